@@ -1,0 +1,12 @@
+namespace Devart.SytaTor.Ad.Campaigns {
+    internal class AlwaysShownCampaign : CampaignPresenter {
+        public AlwaysShownCampaign(Devart.SytaTor.Ad.Model.Campaign c, Devart.SytaTor.Ad.Model.ShowInfo s) : base(c, s) {
+        }
+        /// <summary>
+        /// Returns true regardless of campaign or show details; never blocks display.
+        /// </summary>
+        public override bool CanShow() {
+            return true;
+        }
+    }
+}

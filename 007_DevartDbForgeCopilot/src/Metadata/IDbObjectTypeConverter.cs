@@ -1,0 +1,10 @@
+namespace Devart.DbForge.Copilot.Metadata
+{
+    /// <summary>
+    /// Turns a type name into a DbObjectType.
+    /// </summary>
+    public interface IDbObjectTypeConverter
+    {
+        DbObjectType FromString(string typeString);
+    }
+}

@@ -1,0 +1,10 @@
+namespace BinaryValueDecoders
+{
+    /// <summary>
+    /// Static holder that cannot be instantiated.
+    /// </summary>
+    internal sealed class ProviderConstants
+    {
+        private ProviderConstants() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BinaryValueDecoders
+{
+	internal class ReservedSupport
+	{
+
+	}
+}

@@ -1,0 +1,14 @@
+using System.Data.Common;
+
+namespace Devart.Data.PostgreSql
+{
+  /// <summary>
+  /// Represents the method that will handle the RowUpdating event of a PgSqlDataAdapter.
+  /// </summary>
+  /// <param name="sender">The source of the event.</param>
+  /// <param name="e">
+  /// A PgSqlRowUpdatingEventArgs 
+  /// that contains the event data.
+  /// </param>
+  public delegate void PgSqlRowUpdatingEventHandler(object sender, PgSqlRowUpdatingEventArgs e);
+}

@@ -1,0 +1,149 @@
+using Devart.Data.PostgreSql;
+using Devart.DbForge;
+using Devart.DbForge.DataEditor.LobData;
+using Devart.Shell.Common.Utils;
+using Microsoft.SqlServer.Types;
+using System;
+using System.Collections;
+using System.Data.SqlTypes;
+using System.IO;
+
+#nullable disable
+namespace KmFG
+{
+    /// <summary>
+    /// LOB wrapper that maps PostgreSQL provider values to a content object plus a detected display
+    /// format.
+    /// </summary>
+    internal class PgSqlLob : Lob
+  {
+    public PgSqlLob(bool isBlob)
+      : base(isBlob)
+    {
+    }
+
+    public override Guid Provider
+    {
+      get => Constants.PgSqlProviderId;
+    }
+
+    /// <summary>
+    /// Null values go straight to the base; each geometric type is wrapped in bm6e and raises
+    /// OnValueChanged, since it bypasses base.SetValue.
+    /// </summary>
+    protected override void SetValue(object value)
+    {
+      if (MiscUtils.IsNull(value))
+      {
+        base.SetValue(value);
+      }
+      else
+      {
+        switch (value)
+        {
+          // Bit strings are stored as their text form, so they show as Text rather than binary.
+          case BitArray ba:
+            base.SetValue((object) BitArrayFormatProvider.BitArrayToStr(ba));
+            this.DetectedFormat = LobFormat.Text;
+            break;
+          case PgSqlText pgSqlText:
+            base.SetValue((object) pgSqlText.Value);
+            this.DetectedFormat = LobFormat.Unicode;
+            break;
+          // Blobs need format detection first, because they may hold WKB spatial data.
+          case PgSqlBlob data:
+            this.ParseBlob(data);
+            break;
+          case PgSqlCircle circle:
+            this.Content = (object) new bm6e(circle);
+            this.OnValueChanged();
+            break;
+          case PgSqlBox box:
+            this.Content = (object) new bm6e(box);
+            this.OnValueChanged();
+            break;
+          case PgSqlPoint point:
+            this.Content = (object) new bm6e(point);
+            this.OnValueChanged();
+            break;
+          case PgSqlLine line:
+            this.Content = (object) new bm6e(line);
+            this.OnValueChanged();
+            break;
+          case PgSqlPath path:
+            this.Content = (object) new bm6e(path);
+            this.OnValueChanged();
+            break;
+          case PgSqlLSeg lseg:
+            this.Content = (object) new bm6e(lseg);
+            this.OnValueChanged();
+            break;
+          case PgSqlPolygon polygon:
+            this.Content = (object) new bm6e(polygon);
+            this.OnValueChanged();
+            break;
+          default:
+            base.SetValue(value);
+            break;
+        }
+      }
+    }
+
+    /// <summary>
+    /// Keeps a blob as is when detection finds a known non-text format; otherwise tries WKB, then
+    /// falls back to text.
+    /// </summary>
+    private void ParseBlob(PgSqlBlob data)
+    {
+      LobFormat lobFormat = this.DetectFormat((object) data);
+      if (lobFormat != 0 && lobFormat != LobFormat.Text)
+      {
+        this.DetectedFormat = lobFormat;
+        this.Content = (object) data;
+      }
+      else
+      {
+        SqlBytes sqlBytes = new SqlBytes(data.Value);
+        try
+        {
+          // Parses the bytes as WKB with SRID 1000; a FormatException means the bytes are not
+          // geometry.
+          this.Content = (object) new SpatialData(SqlGeometry.STGeomFromWKB(sqlBytes, 1000));
+          // Size comes from the blob stream length, because Content is now a SpatialData rather
+          // than the bytes.
+          this.Size = ((Stream) data).Length;
+          this.DetectedFormat = LobFormat.Spatial;
+        }
+        catch (FormatException)
+        {
+          base.SetValue((object) data.ToString());
+          this.DetectedFormat = LobFormat.Text;
+        }
+      }
+    }
+
+    /// <summary>
+    /// Checks run in order; BitArray is tested before the spatial and PgSqlText checks, and
+    /// anything else goes to the base detection.
+    /// </summary>
+    protected override LobFormat DetectFormat(object value)
+    {
+      if (value is BitArray)
+        return LobFormat.Text;
+      if (this.IsSpatial(value))
+        return LobFormat.Spatial;
+      if (value is PgSqlText)
+        return LobFormat.Unicode;
+      return base.DetectFormat(value);
+    }
+
+    /// <summary>
+    /// Null and DBNull are never spatial; otherwise SqlGeometry or anything bm6e.fm6i accepts
+    /// counts.
+    /// </summary>
+    private bool IsSpatial(object n)
+    {
+      return n != null && !Convert.IsDBNull(n) && (n is SqlGeometry || bm6e.fm6i(n));
+    }
+  }
+}

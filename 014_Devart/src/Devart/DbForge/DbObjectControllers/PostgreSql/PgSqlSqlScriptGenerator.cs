@@ -1,0 +1,153 @@
+using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers;
+using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.DbObjects;
+using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.Repository;
+using Devart.Shell;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace Devart.DbForge.DbObjectControllers.PostgreSql {
+    /// <summary>
+    /// SQL code generator for the Database Explorer tree support.
+    /// </summary>
+    internal sealed class PgSqlSqlScriptGenerator : SqlScriptGenerator {
+        /// <summary>
+        /// A constructor used to create the SQL code generator.
+        /// </summary>
+        /// <param name="environment">Environment.</param>
+        public PgSqlSqlScriptGenerator(IIocContainer environment)
+            : base(environment, "PgSqlGenerateScriptAs") {
+        }
+
+        /// <summary>
+        /// Generates the code for a specified context by a specified content type. 
+        /// </summary>
+        public override string Generate(ICollection<IDbObject> dbObjects, GenerateContentType contentType, bool tryOrderObjects = true) {
+            // DDL, CREATE and DROP are built from loaded object models; any other content type
+            // goes to the base generator.
+            if (contentType.IsOneOf(GenerateContentType.DDL, GenerateContentType.CREATE, GenerateContentType.DROP)) {
+                // The script builder is resolved with the first object's server information, so
+                // the collection must not be empty here and all objects are treated as being on
+                // that server.
+                var scriptBuilder = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IModelScriptBuilder>(dbObjects.First().ServerInformation);
+
+                StringBuilder result = new StringBuilder();
+                foreach (var m in this.LoadModels(dbObjects)) {
+                    var script = scriptBuilder.GetDdlText(m, contentType);
+
+                    if (!string.IsNullOrEmpty(script)) {
+                        // Two line breaks go between scripts, only once something has been
+                        // written, so no blank lines lead the result.
+                        if (result.Length > 0) {
+                            result.AppendLine().AppendLine();
+                        }
+
+                        result.Append(script ?? "");
+                    }
+
+                }
+                return result.ToString();
+            }
+
+            return base.Generate(dbObjects, contentType, tryOrderObjects);
+        }
+
+        /// <summary>
+        /// Gets data type by a specified value.
+        /// </summary> 
+        protected override DbColumnType GetColumnType(string value) {
+            return (PgSqlColumnType)value;
+        }
+
+        /// <summary>
+        /// Generates the code for a dependent IDB object by a content type. 
+        /// </summary>
+        protected override string Generate(IDbObject dbObject, GenerateContentType contentType, bool includeDependentObjects) {
+            // The schema name prefix is turned off, and the sub-schema prefix is set for each
+            // object instead.
+            this.SynchronizationOptions.SetValue("UseSchemaNamePrefix", false);
+            ((Devart.Shell.Common.OptionGroup.OptionGroup)GenerateAsOptions).SetValue("UseSubSchemaNamePrefix", ShouldUseSubSchemaName(dbObject));
+
+            return base.Generate(dbObject, contentType, includeDependentObjects);
+        }
+
+        private static bool ShouldUseSubSchemaName(IDbObject dbObject) {
+            var subschema = dbObject?.SchemaName;
+
+            // An empty schema, public and pg_catalog all leave the sub-schema prefix off.
+            return !string.IsNullOrEmpty(subschema) && subschema != "public" && subschema != "pg_catalog";
+        }
+
+        /// <summary>
+        /// An empty input gives an empty list. The connection and database of the first object are
+        /// used for every object.
+        /// </summary>
+        IEnumerable<IDbObjectModel> LoadModels(ICollection<IDbObject> dbObjects) {
+            List<IDbObjectModel> rootModels = new List<IDbObjectModel>();
+
+            var iDbObject = dbObjects.FirstOrDefault();
+            if (iDbObject == null)
+                return rootModels;
+
+            var container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+            var objectSourceConnection = container.Resolve<IDbObjectSourceConnection>("Server",
+                                              iDbObject.ConnectionSupport, iDbObject.GetDatabaseName());
+
+            RepositoryOptions repositoryOptions = new RepositoryOptions(objectSourceConnection);
+            var objectRepository = container.Resolve<IObjectRepository>(repositoryOptions);
+            var objectMapper = container.Resolve<IServerObjectMapper>(objectSourceConnection);
+            var iDbObjects = this.LoadObjects(dbObjects, iDbObject.ConnectionSupport, iDbObject.GetDatabaseName());
+            objectMapper.ReaderProvider = new ServerReaderProvider(iDbObjects);
+            objectRepository.AddMapper(objectMapper);
+
+            objectRepository.Fill();
+
+            // DDL triggers are matched under database roots and every other object under schema
+            // roots, so the two id lists do not overlap.
+            List<long> pgDdlTriggerIds = iDbObjects.Where(o => o.ObjectType == "DdlTrigger").Select(o => o.ObjectId).OrderBy(o => o).ToList();
+            List<long> dependentObjectIds = iDbObjects.Select(o => o.ObjectId).Where(id => !pgDdlTriggerIds.Contains(id)).OrderBy(o => o).ToList();
+
+            AddModels(rootModels, objectRepository.GetRootObjects(DbObjectType.Schema), dependentObjectIds);
+            AddModels(rootModels, objectRepository.GetRootObjects(DbObjectType.Database), pgDdlTriggerIds);
+
+            return rootModels;
+        }
+
+        private void AddModels(List<IDbObjectModel> result, IList<IDbObjectModel> models, List<long> dependentObjectTypes) {
+            // An empty id list skips the whole tree walk.
+            if (dependentObjectTypes.Count == 0)
+                return;
+
+            foreach (var item in models) {
+                AddModelsRecursively(result, item, dependentObjectTypes);
+            }
+        }
+
+        private void AddModelsRecursively(List<IDbObjectModel> result, IDbObjectModel model, IEnumerable<long> dependentObjectTypes) {
+            var members = model.Members.GetMembers().Cast<DbObjectModel>();
+            foreach (var member in members) {
+                // Matching members are added before their children, and the walk carries on below
+                // non-matching members too, so nested selections are still found.
+                if (dependentObjectTypes.Contains(member.ObjectId)) {
+                    result.Add(member);
+                }
+
+                AddModelsRecursively(result, member, dependentObjectTypes);
+            }
+        }
+
+        private IEnumerable<IDbObject> LoadObjects(ICollection<IDbObject> dbObjects, IDataConnectionSupport connection, string database) {
+            foreach (var item in dbObjects) {
+                // DML triggers are kept whatever their owner; every other object must be owned by
+                // the database and use the same connection instance.
+                if (item.ConnectionSupport == connection && (item.Owner == database || item.ObjectType == "DmlTrigger")) {
+                    yield return item;
+                }
+            }
+        }
+    }
+}

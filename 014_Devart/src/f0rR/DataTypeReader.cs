@@ -1,0 +1,47 @@
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using System.Text;
+using Devart.DbForge;
+using Devart.DbForge.DbObjectModels.PostgreSql;
+using Devart.DbForge.Repository;
+using Devart.Shell;
+
+namespace f0rR {
+	/// <summary>
+	/// Replaces the data type references of parameters and columns with the names given by
+	/// FORMAT_TYPE.
+	/// </summary>
+	class DataTypeReader : V0eo {
+		private n0ce<ITypedObjectModel> typedObjects = null;		
+		public DataTypeReader() : base("Parameter") {
+			b0ew("Function");
+		}
+
+		public override string GetQuery(string dbId) {
+			typedObjects = new n0ce<ITypedObjectModel>();
+			ListModelCollection parms = Context.GetCollection(this, DbObjectType.Parameter) as ListModelCollection;
+			if (parms != null) {
+				foreach (ITypedObjectModel p in parms)
+					typedObjects.m0Y9(p.DataType.Name, p);
+			}
+			parms = Context.GetCollection(this, DbObjectType.Column) as ListModelCollection;
+			if (parms != null) {
+				foreach (ITypedObjectModel p in parms)
+					typedObjects.m0Y9(p.DataType.Name, p);
+			}
+			if (typedObjects.R0Yl() <= 0)
+				return null;
+			return string.Format("SELECT oid, FORMAT_TYPE(oid, NULL) FROM pg_type WHERE oid IN ({0})", string.Join(",", typedObjects.s0YS()));
+		}
+
+		public override void Read(IDataReader reader) {
+			string oid = reader.GetString(0);
+			IDbObjectReference dtp = W0ep(reader.GetString(1), DbObjectType.AllDataTypes, DbObjectReferenceType.Undefined);
+			// Every parameter or column with this oid shares the same type reference.
+			foreach (ITypedObjectModel p in typedObjects.f0Yq(oid))
+				p.DataType = dtp;
+		}
+	}
+
+}

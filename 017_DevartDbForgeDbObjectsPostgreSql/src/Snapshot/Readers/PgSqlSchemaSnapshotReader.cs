@@ -1,0 +1,64 @@
+using System.Xml;
+
+using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.Snapshot;
+
+namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
+{
+	/// <summary>
+	/// Reads the schema object id and the nested object lists written by the schema serializer.
+	/// </summary>
+	public class PgSqlSchemaSnapshotReader : DbObjectSnapshotDeserializeReader
+	{
+		public PgSqlSchemaSnapshotReader(Devart.Shell.IIocContainer container)
+			: base(container)
+		{
+		}
+
+		protected override void ReadMetaData(XmlReader reader, ISnapshotContext snapshotContext, object obj)
+		{
+			PgSqlSchema schema = (PgSqlSchema)obj;
+			switch (reader.Name)
+			{
+				case "Oid":
+					// Uses the current id as the fallback, so bad text keeps the existing value,
+					// unlike other readers that fall back to 0.
+					schema.ObjectId = SnapshotUtils.DeserializeLong(reader, schema.ObjectId);
+					break;
+				default:
+				{
+					string collection;
+					if (SnapshotUtils.IsCollection(reader, out collection))
+					{
+						// These names are singular, while the serializer writes plural list names
+						// such as "Tables", so they only match if IsCollection maps one to the
+						// other.
+						switch (collection)
+						{
+							case "Function":
+								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Function"), GetObjectDeserializer("Function"));
+								break;
+							case "Procedure":
+								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Procedure"), GetObjectDeserializer("Procedure"));
+								break;
+							case "Table":
+								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Table"), GetObjectDeserializer("Table"));
+								break;
+							case "View":
+								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("View"), GetObjectDeserializer("View"));
+								break;
+							default:
+								base.ReadMetaData(reader, snapshotContext, obj);
+								break;
+						}
+					}
+					else
+					{
+						base.ReadMetaData(reader, snapshotContext, obj);
+					}
+					break;
+				}
+			}
+		}
+	}
+}

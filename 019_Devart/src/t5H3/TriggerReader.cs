@@ -1,0 +1,39 @@
+using System.Data;
+
+using Devart.DbForge.DeclarationRepository;
+using Devart.Shell.Common;
+using Devart.Shell.Drawing;
+
+namespace t5H3
+{
+	/// <summary>
+	/// Reads triggers and passes each one on with the schema id from its row.
+	/// </summary>
+	internal class TriggerReader : U5xQ
+	{
+		public override Devart.Shell.Common.BitSet LoadUpMask
+		{
+			get
+			{
+				return DeclarationType.Trigger;
+			}
+		}
+
+		public override string GetQuery(string databaseName)
+		{
+			return L5HQ.o5H9;
+		}
+
+		public override void Read(IDataReader reader)
+		{
+			string name = reader.GetString(reader.GetOrdinal("tgname"));
+			int schemaId = reader.GetInt32(reader.GetOrdinal("schemaid"));
+			Devart.Shell.Common.BitSet declarationType = DeclarationType.Trigger;
+			Declaration declaration = new Declaration(name, declarationType, new ImageDescriptor(base.Renderer.GetImageIndex(declarationType)), base.Location);
+			declaration.Properties.SetPropertyStatus("SourceText", Devart.DbForge.PropertyStatus.IsSpace);
+			declaration.Options = CompletionTextOptions.Description;
+			// The owning schema is identified by the schemaid column of the same row.
+			K5x1(schemaId, declaration);
+		}
+	}
+}

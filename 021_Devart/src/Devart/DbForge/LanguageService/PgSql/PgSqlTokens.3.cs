@@ -1,0 +1,12 @@
+namespace Devart.DbForge.LanguageService.PgSql
+{
+	/// <summary>
+	/// Holds no members or state; instances carry no data beyond their type.
+	/// </summary>
+	public class PgSqlTokens
+	{
+		public PgSqlTokens()
+		{
+		}
+	}
+}

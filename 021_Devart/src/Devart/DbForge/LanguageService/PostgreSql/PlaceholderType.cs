@@ -1,0 +1,12 @@
+namespace Devart.DbForge.LanguageService.PostgreSql
+{
+    /// <summary>
+    /// Holds no state, and its constructor does nothing.
+    /// </summary>
+    internal class PlaceholderType
+    {
+        public PlaceholderType()
+        {
+        }
+    }
+}

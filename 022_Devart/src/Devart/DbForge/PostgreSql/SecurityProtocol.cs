@@ -1,0 +1,9 @@
+namespace Devart.DbForge.PostgreSql
+{
+  public enum SecurityProtocol
+  {
+    None,
+    SSH,
+    SSL
+  }
+}

@@ -1,0 +1,166 @@
+using Devart.Diagram;
+using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
+
+namespace c0H
+{
+	/// <summary>
+	/// Controller for one plan step: builds a hidden panel holding the step icon centred, an
+	/// optional warning badge, and the cost-range comment.
+	/// </summary>
+	internal class PlanOperationController : TransParentController
+	{
+		public PlanOperationController(ControllerService controllerService, IModel model) : base(controllerService, model)
+		{
+		}
+
+		private rkj ColorScheme
+		{
+			get
+			{
+				return base.ControllerService.ViewService.GetService<rkj>();
+			}
+		}
+
+		private PlanOperationModel OperationModel
+		{
+			get
+			{
+				return (PlanOperationModel)base.Model;
+			}
+		}
+
+		public IShape GetPanel()
+		{
+			return this.panel;
+		}
+
+		/// <summary>
+		/// On mouse enter, posts an ffo for this model to the gfy service before normal handling,
+		/// so hover feedback fires before the base controller sees the command.
+		/// </summary>
+		public override bool Execute(Command command)
+		{
+			if (command is MouseEnterCommand)
+			{
+				base.ControllerService.GetService<gfy>().sfx(new ffo(base.Model));
+			}
+			return base.Execute(command);
+		}
+
+		/// <summary>
+		/// Only focus gets a visual response; a -6 offset draws the rectangle 6 units outside the
+		/// panel, with square corners.
+		/// </summary>
+		public override IShape CreateResponse(Response response)
+		{
+			if (response != Response.Focus)
+			{
+				return null;
+			}
+			return new RoundRectFocusResponse(base.ControllerService.ViewService, this)
+			{
+				Offset = new Dimension(-6.0),
+				RoundRadius = new Dimension(0.0)
+			};
+		}
+
+		public override bool CanFocus()
+		{
+			return true;
+		}
+
+		public override bool CanSelect(SelectFlags flags)
+		{
+			return true;
+		}
+
+		protected override void RegisterCommandHandlers()
+		{
+			base.RegisterCommandHandlers();
+			base.CommandHandlers.Add(new dfw(this, base.ControllerService));
+		}
+
+		/// <summary>
+		/// Children are added while their updates are open, so size and location are applied as one
+		/// change.
+		/// </summary>
+		protected override IShape CreateShape()
+		{
+			this.panel = new K7T(base.ControllerService.ViewService, this)
+			{
+				Size = base.Model.Size,
+				VisibilityMode = VisibilityMode.Hidden,
+				SelectionMode = ShapeSelectionMode.None
+			};
+			this.imageShape = new Etw(base.ControllerService.ViewService, this);
+			this.imageShape.BeginUpdate();
+			this.panel.AddChild(this.imageShape);
+			this.imageShape.TtV(this.OperationModel.Image);
+			this.imageShape.Size = new SizeD(new Dimension(32.0), new Dimension(32.0));
+			// Centres the 32x32 icon; for a 100x60 panel it lands at (34, 14).
+			this.imageShape.Location = new PointD(base.Model.Size.Width.Value / 2.0 - this.imageShape.Size.Width.Value / 2.0, base.Model.Size.Height.Value / 2.0 - this.imageShape.Size.Height.Value / 2.0);
+			this.imageShape.EndUpdate();
+			this.UpdateCostComment();
+			WsT baseModel = this.OperationModel.BaseModel;
+			// BaseModel may be null here, so the badge is skipped rather than failing.
+			if (baseModel != null && baseModel.Lbh())
+			{
+				// The offset from the icon's corner places the 16x16 badge over its lower-right
+				// area: (24.5, 19) on a 32x32 icon.
+				PointD point = new PointD(this.imageShape.Location.X + new Dimension(24.5), this.imageShape.Location.Y + new Dimension(19.0));
+				this.AddIconShape(4577, ref point);
+			}
+			return this.panel;
+		}
+
+		/// <summary>
+		/// Every comment except the cost percentage gets the scheme's text colour; that one keeps
+		/// its own.
+		/// </summary>
+		protected override void FillShape(IShape shape)
+		{
+			base.FillShape(shape);
+			rkj colorScheme = this.ColorScheme;
+			((PanelShape)this.panel).Color = colorScheme.Fk8();
+			CommentModel commentModel;
+			// If no cost-percentage comment exists, commentModel is null and no comment is
+			// excluded.
+			this.OperationModel.TryGetComment(nfY.CostPercentage, out commentModel);
+			foreach (CommentModel otherComment in this.OperationModel.GetComments())
+			{
+				if (otherComment != commentModel)
+				{
+					otherComment.ForeColor = colorScheme.rkC();
+				}
+			}
+		}
+
+		private void AddIconShape(int image, ref PointD p)
+		{
+			TransparentImageShape transparentImageShape = new TransparentImageShape(base.ControllerService.ViewService, this);
+			transparentImageShape.BeginUpdate();
+			this.panel.AddChild(transparentImageShape);
+			transparentImageShape.Image = Devart.Shell.ServiceManager.Images.GetImage(image, 48, 48, Devart.Shell.SkinColors.TabLabelTextDefault);
+			transparentImageShape.Size = new SizeD(new Dimension(16.0), new Dimension(16.0));
+			transparentImageShape.Location = p;
+			transparentImageShape.EndUpdate();
+		}
+
+		/// <summary>
+		/// Unlike CreateShape, this assumes BaseModel is not null. Background colour follows
+		/// PercentCost, and the comment is centred horizontally with its Y unchanged.
+		/// </summary>
+		private void UpdateCostComment()
+		{
+			CommentModel comment = this.OperationModel.GetComment(nfY.Cost);
+			comment.Color = p3B.P3d(this.OperationModel.BaseModel.PercentCost);
+			comment.ForeColor = this.ColorScheme.rkC();
+			((Model)comment).Location = new PointD((base.Model.Size.Width - ((Model)comment).Size.Width) / 2.0, ((Model)comment).Location.Y);
+			comment.Text = string.Format("{0} .. {1}", this.OperationModel.BaseModel.sbf(), this.OperationModel.BaseModel.kbA());
+		}
+
+		private K7T panel;
+
+		private Etw imageShape;
+	}
+}

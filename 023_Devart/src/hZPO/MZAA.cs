@@ -1,0 +1,1496 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Devart.DbForge.LanguageService;
+using Devart.Shell;
+using Devart.Shell.Common;
+using ZG;
+
+namespace hZPO
+{
+	internal sealed class MZAA
+	{
+        private const int NumberToken = 11;
+        private const int WhitespaceToken = 13;
+        private const int IdentifierToken = 16;
+        private const int EndOfLineToken = 30;
+
+        /// <summary>
+        /// Open nodes with the indent of their line; the top is the parent for property lines and
+        /// new nodes.
+        /// </summary>
+        private readonly Stack<(int Indent, OZVO Holder)> nodeStack = new Stack<(int Indent, OZVO Holder)>();
+        private readonly ISingleLineLexer lexer;
+        /// <summary>
+        /// Shared by MatchWords, ParsePropertyName and ReadSortMethod; each clears it before use.
+        /// </summary>
+        private readonly StringBuilder textBuilder = new StringBuilder(48);
+        private readonly OZVO rootNode = new OZVO(true);
+        private readonly List<Token> tokens = new List<Token>();
+        private readonly iZHk diagnostics;
+        /// <summary>
+        /// SortedList throws on a duplicate key, so each property name may be registered only once;
+        /// several names can share one handler.
+        /// </summary>
+        private readonly SortedList<string, Action<uZAG>> propertyHandlers =
+            new SortedList<string, Action<uZAG>>();
+        private string pendingSubplanName;
+        private int position;
+
+        private MZAA()
+        {
+            diagnostics = new iZHk(this);
+            lexer = ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)
+                .Resolve<ISingleLineLexer>();
+            propertyHandlers.Add("Worker-Number", ParseWorker);
+            propertyHandlers.Add("Planning", ParsePlanning);
+            propertyHandlers.Add("Sort-Method", ParseSortMethod);
+            propertyHandlers.Add("Buckets", ParseBuckets);
+            propertyHandlers.Add("JIT", ParseJit);
+            propertyHandlers.Add("Functions", ParseJitFunctions);
+            propertyHandlers.Add("Options", ParseJitOptions);
+            propertyHandlers.Add("Timing", ParseJitTiming);
+            propertyHandlers.Add("Tuples", ParseTuples);
+            propertyHandlers.Add("Hits", ParseCacheHits);
+            propertyHandlers.Add("Full-Sort-Groups", ParseFullSortGroups);
+            propertyHandlers.Add("WAL", ParseWal);
+            propertyHandlers.Add("Sampling", ParseSampling);
+            propertyHandlers.Add("Batches", ParseBatches);
+            propertyHandlers.Add("Heap-Blocks", ParseHeapBlocks);
+            propertyHandlers.Add("Buffers", ParseBuffers);
+            propertyHandlers.Add("I/O-Timings", ParseIOTimings);
+            propertyHandlers.Add("Trigger", ParseTrigger);
+            // Insert, Update, Delete, Merge and ??? all lead to ParseTargetTable, which records
+            // the target relation and not the verb.
+            propertyHandlers.Add("Insert", ParseTargetTable);
+            propertyHandlers.Add("Update", ParseTargetTable);
+            propertyHandlers.Add("Delete", ParseTargetTable);
+            propertyHandlers.Add("Merge", ParseTargetTable);
+            propertyHandlers.Add("???", ParseTargetTable);
+        }
+
+        /// <summary>
+        /// The text of the plan is rebuilt from the rows read, one line per row.
+        /// </summary>
+        public static OZVO uZAb(IDataReader reader)
+        {
+            return new MZAA().Parse(ReadLines(reader));
+        }
+
+        /// <summary>
+        /// The given text is kept as the plan text, so it is not rebuilt from the lines.
+        /// </summary>
+        public static OZVO QZAh(string text)
+        {
+            using (StringReader reader = new StringReader(text))
+            {
+                return new MZAA().Parse(ReadLines(reader), text);
+            }
+        }
+
+        /// <summary>
+        /// A token keeps its line and offsets; the text is cut out only on first request and then
+        /// cached.
+        /// </summary>
+        private sealed class Token
+        {
+            private readonly int start;
+            private readonly int end;
+            private readonly string line;
+            private string text;
+            private readonly int kind;
+
+            public Token(int kind, int start, int end, string line)
+            {
+                this.kind = kind;
+                this.start = start;
+                this.end = end;
+                this.line = line;
+
+                if (IsEndOfLine())
+                {
+                    // The end-of-line token has no width, so its text is fixed as empty.
+                    text = string.Empty;
+                }
+            }
+
+            public int Kind() { return kind; }
+
+            public bool IsEndOfLine()
+            {
+                return Kind() == EndOfLineToken;
+            }
+
+            public string Text()
+            {
+                return text ?? (text = GetText(this));
+            }
+
+            /// <summary>
+            /// With a last token the text runs from this token's start to the end of last, keeping
+            /// the spacing of the line. Without one it runs to the end of the line.
+            /// </summary>
+            public string GetText(Token last = null)
+            {
+                return last == null
+                    ? line.Substring(start)
+                    : line.Substring(start, last.end - start);
+            }
+        }
+
+        public int AZbm() { return position; }
+
+        /// <summary>
+        /// Position is an index into tokens and is rewound by the Skip and Parse helpers when a
+        /// match fails.
+        /// </summary>
+        private void SetPosition(int value) { position = value; }
+
+        private OZVO CurrentParent()
+        {
+            return nodeStack.Count > 0
+                ? nodeStack.Peek().Holder
+                : rootNode;
+        }
+
+        private Token CurrentToken()
+        {
+            return tokens[AZbm()];
+        }
+
+        private static IEnumerable<string> ReadLines(IDataReader reader)
+        {
+            // Only the first column of each row is read as a plan line.
+            while (reader.Read())
+            {
+                yield return reader.GetString(0);
+            }
+        }
+
+        private static IEnumerable<string> ReadLines(StringReader reader)
+        {
+            while (reader.ReadLine() is string line)
+            {
+                yield return line;
+            }
+        }
+
+        private OZVO Parse(IEnumerable<string> lines, string text = null)
+        {
+            OZVO root = null;
+            OnParsingStarted();
+            try
+            {
+                root = ParseLines(lines, text);
+                return root;
+            }
+            finally
+            {
+                OnParsingCompleted(root.UZ40);
+            }
+        }
+
+        private OZVO ParseLines(IEnumerable<string> lines, string text = null)
+        {
+            // A builder is needed only when no text was given, to rebuild the plan text from the
+            // lines.
+            StringBuilder builder = text == null ? new StringBuilder() : null;
+            foreach (string line in lines)
+            {
+                ParseLine(line);
+                builder?.AppendLine(line);
+            }
+
+            return CompleteRoot(text ?? builder.ToString());
+        }
+
+        private OZVO CompleteRoot(string text)
+        {
+            rootNode.UZ40 = text;
+            return rootNode;
+        }
+
+        private void OnParsingStarted()
+        {
+            Tracer.WriteInfoLine("TXT Plan Parsing Started");
+        }
+
+        private void OnParsingCompleted(string text)
+        {
+            Tracer.WriteInfoLine("TXT Plan Parsing Completed");
+            if (diagnostics.jZHu())
+            {
+                diagnostics.aZHT(text);
+            }
+        }
+
+        private void ParseLine(string line)
+        {
+            Tracer.WriteInfoLine(line);
+            try
+            {
+                // Tokenize resets position and sets indent to the width of the leading whitespace.
+                Tokenize(line, out int indent);
+
+                // Nodes at the same or deeper indent are closed, so the next node becomes a
+                // sibling or a child of a shallower node. A property line goes to the nearest
+                // shallower node.
+                while (nodeStack.Count > 0 && nodeStack.Peek().Indent >= indent)
+                {
+                    nodeStack.Pop();
+                }
+
+                // IsNodeLine may consume the leading token of a node line, so it must run before
+                // the other checks.
+                if (IsNodeLine())
+                {
+                    ParseNode(indent);
+                }
+                else if (CurrentToken().Kind() == NumberToken)
+                {
+                    AddAlertMessage(CurrentParent().uZ4J);
+                }
+                else
+                {
+                    ParseProperty(CurrentParent().uZ4J);
+                }
+            }
+            catch (Exception ex)
+            {
+                diagnostics.lZHs(ex);
+            }
+        }
+
+        private void AddAlertMessage(uZAG node)
+        {
+            // The first message creates the list; later ones append to it.
+            List<string> messages = node.KZAg<List<string>>("Alert-Messages");
+            if (messages == null)
+            {
+                node.pZAj("Alert-Messages", new List<string> {ReadToken()});
+                return;
+            }
+
+            messages.Add(ReadToken());
+        }
+
+        private void ParseProperty(uZAG node)
+        {
+            // A subplan name only applies to the node line that comes right after it, so any
+            // property line clears it.
+            pendingSubplanName = null;
+            string name = ParsePropertyName(out jZH4 state);
+            // A name with no known state and no following separator is a subplan heading, kept for
+            // the next node.
+            if (IsSubplanName(state))
+            {
+                pendingSubplanName = name;
+                return;
+            }
+
+            // With a separator, a registered handler wins; otherwise the value is read as the type
+            // its state gives.
+            if (SkipToken(PZhL.YZht))
+            {
+                if (propertyHandlers.TryGetValue(name, out Action<uZAG> handler))
+                {
+                    handler(node);
+                    return;
+                }
+                node.pZAj(name, ReadValue(state));
+            }
+            else if (propertyHandlers.TryGetValue(name, out Action<uZAG> otherHandler))
+            {
+                otherHandler(node);
+            }
+            else
+            {
+                diagnostics.yZHG(name);
+            }
+        }
+
+        private object ReadValue(jZH4 state)
+        {
+            // With no state, or a state that asks for text, the rest of the line is the value and
+            // position is not moved.
+            if (state == null || state.MZHe())
+            {
+                return CurrentToken().GetText();
+            }
+            if (state.CZHc())
+            {
+                return ReadBoolean();
+            }
+            if (state.BZHC())
+            {
+                return ReadDouble();
+            }
+            if (state.OZHW())
+            {
+                return ReadInt32();
+            }
+            if (state.XZHB())
+            {
+                return ReadInt64();
+            }
+
+            // A state that names none of the value types is not expected here.
+            throw new InvalidOperationException();
+        }
+
+        private void ParseSortMethod(uZAG node)
+        {
+            node.pZAj("Sort-Method", ReadSortMethod());
+            // The sort method stops before Memory or Disk, so that word becomes the space type up
+            // to the separator.
+            node.pZAj("Sort-Space-Type", ReadUntil(PZhL.YZht));
+            // Skips the separator between the space type and the amount.
+            NextToken();
+
+            node.pZAj("Sort-Space-Used", ReadInt32());
+        }
+
+		private void ParseBuckets(uZAG node)
+        {
+            node.pZAj("Hash-Buckets", ReadInt32());
+
+            // An opening token here means an original value follows before the closing one.
+            if (SkipToken(PZhL.uZh2))
+            {
+                NextToken();
+
+                node.pZAj("Original-Hash-Buckets", ReadInt32());
+                ExpectToken(PZhL.WZhM);
+            }
+
+            // ExpectWord reports a missing Batches, and the following fields are then skipped.
+            if (ExpectWord("Batches", PZhL.YZht))
+            {
+                node.pZAj("Hash-Batches", ReadInt32());
+                if (SkipToken(PZhL.uZh2))
+                {
+                    NextToken();
+
+                    node.pZAj("Original-Hash-Batches", ReadInt32());
+                    ExpectToken(PZhL.WZhM);
+                }
+
+                ParseMemoryUsage(node);
+            }
+
+            // Any tokens left are reported as unparsed input for this property.
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("Buckets");
+            }
+        }
+
+        private void ParseMemoryUsage(uZAG node)
+        {
+            if (ExpectWord("Memory Usage", PZhL.YZht))
+            {
+                node.pZAj("Peak-Memory-Usage", ReadInt32());
+                // Skips the unit after the amount.
+                NextToken();
+            }
+        }
+
+		private void ParseBatches(uZAG node)
+        {
+            node.pZAj("HashAgg-Batches", ReadInt32());
+            ParseMemoryUsage(node);
+            // Skips the unit after the memory figure.
+            NextToken();
+
+            if (SkipWord("Disk Usage", PZhL.YZht))
+            {
+                node.pZAj("Disk-Usage", ReadInt32());
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("Batches");
+            }
+        }
+
+		private void ParseWorker(uZAG node)
+        {
+            // Each worker line gets its own set of values, added to the node's Workers list.
+            uZAG worker = new uZAG();
+            worker.pZAj("Worker-Number", ReadInt32());
+
+            if (ExpectToken(PZhL.YZht))
+            {
+                // A worker line holds either actual figures or one other property, which is parsed
+                // into the worker.
+                if (SkipKeyword("actual"))
+                {
+                    ParseCost(worker);
+                }
+                else
+                {
+                    ParseProperty(worker);
+                }
+            }
+
+            if (node.cZAZ("Workers"))
+            {
+                node.KZAg<List<uZAG>>("Workers").Add(worker);
+            }
+            else
+            {
+                node.pZAj("Workers", new List<uZAG> {worker});
+            }
+        }
+
+		private void ParseHeapBlocks(uZAG node)
+        {
+            // Each part is optional, but the order is fixed: exact comes before lossy.
+            if (SkipWord("exact", PZhL.FZhN))
+            {
+                node.pZAj("Exact-Heap-Blocks", ReadInt32());
+            }
+
+            if (SkipWord("lossy", PZhL.FZhN))
+            {
+                node.pZAj("Lossy-Heap-Blocks", ReadInt32());
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("Heap-Blocks");
+            }
+        }
+
+		private void ParseSampling(uZAG node)
+        {
+            node.pZAj("Sampling-Method", ReadToken());
+            if (ExpectToken(PZhL.uZh2))
+            {
+                node.pZAj("Sampling-Parameters", ReadUntil(PZhL.WZhM));
+                NextToken();
+            }
+
+            // The seed is read only when REPEATABLE is followed by its opening token.
+            if (SkipKeyword("REPEATABLE") && ExpectToken(PZhL.uZh2))
+            {
+                node.pZAj("Repeatable-Seed", ReadUntil(PZhL.WZhM));
+            }
+        }
+
+		private void ParsePlanning(uZAG node)
+        {
+            // Buffers and I/O-Timings lines that come after this are stored under Planning.
+            node.pZAj("Planning", new uZAG());
+        }
+
+		private void ParseBuffers(uZAG node)
+        {
+            // After a Planning line, the figures belong to planning and not to the node.
+            if (node.cZAZ("Planning"))
+            {
+                node = node.KZAg<uZAG>("Planning");
+            }
+
+            // The groups are optional, but their order is fixed: shared, then local, then temp.
+            // Each group ends at the token kind GZhU.
+            if (SkipKeyword("shared"))
+            {
+                if (SkipWord("hit", PZhL.FZhN))
+                {
+                    node.pZAj("Shared-Hit-Blocks", ReadInt64());
+                }
+                if (SkipWord("read", PZhL.FZhN))
+                {
+                    node.pZAj("Shared-Read-Blocks", ReadInt64());
+                }
+                if (SkipWord("dirtied", PZhL.FZhN))
+                {
+                    node.pZAj("Shared-Dirtied-Blocks", ReadInt64());
+                }
+                if (SkipWord("written", PZhL.FZhN))
+                {
+                    node.pZAj("Shared-Written-Blocks", ReadInt64());
+                }
+
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (SkipKeyword("local"))
+            {
+                if (SkipWord("hit", PZhL.FZhN))
+                {
+                    node.pZAj("Local-Hit-Blocks", ReadInt64());
+                }
+                if (SkipWord("read", PZhL.FZhN))
+                {
+                    node.pZAj("Local-Read-Blocks", ReadInt64());
+                }
+                if (SkipWord("dirtied", PZhL.FZhN))
+                {
+                    node.pZAj("Local-Dirtied-Blocks", ReadInt64());
+                }
+                if (SkipWord("written", PZhL.FZhN))
+                {
+                    node.pZAj("Local-Written-Blocks", ReadInt64());
+                }
+
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (SkipKeyword("temp"))
+            {
+                if (SkipWord("read", PZhL.FZhN))
+                {
+                    node.pZAj("Temp-Read-Blocks", ReadInt64());
+                }
+                if (SkipWord("written", PZhL.FZhN))
+                {
+                    node.pZAj("Temp-Written-Blocks", ReadInt64());
+                }
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("Buffers");
+            }
+        }
+
+		private void ParseIOTimings(uZAG node)
+        {
+            if (node.cZAZ("Planning"))
+            {
+                node = node.KZAg<uZAG>("Planning");
+            }
+
+            // The groups run in the order shared/local then temp, and each one may be missing.
+            if (SkipKeyword("shared/local"))
+            {
+                if (SkipWord("read", PZhL.FZhN))
+                {
+                    node.pZAj("I/O-Read-Time", ReadDouble());
+                }
+
+                if (SkipWord("write", PZhL.FZhN))
+                {
+                    node.pZAj("I/O-Write-Time", ReadDouble());
+                }
+
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (SkipKeyword("temp"))
+            {
+                if (SkipWord("read", PZhL.FZhN))
+                {
+                    node.pZAj("Temp-I/O-Read-Time", ReadDouble());
+                }
+
+                if (SkipWord("write", PZhL.FZhN))
+                {
+                    node.pZAj("Temp-I/O-Write-Time", ReadDouble());
+                }
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("I/O-Timings");
+            }
+        }
+
+        private void ParseJit(uZAG node)
+        {
+            node.pZAj("JIT", new uZAG());
+        }
+
+		private void ParseTrigger(uZAG node)
+        {
+            uZAG trigger = new uZAG();
+
+            // A trigger may have no name of its own, for example when it is named only by a
+            // constraint.
+            if (CurrentToken().Kind() == IdentifierToken)
+            {
+                trigger.pZAj("Trigger-Name", ReadIdentifier());
+            }
+
+            if (SkipKeyword("for") && ExpectKeyword("constraint"))
+            {
+                trigger.pZAj("Constraint-Name", ReadIdentifier());
+            }
+
+            if (SkipKeyword("on"))
+            {
+                trigger.pZAj("Relation", ReadIdentifier());
+            }
+
+            if (ExpectToken(PZhL.YZht))
+            {
+                // The rest of the line is read as key/value pairs, such as time and calls.
+                jZH4 state = ParseKeyValues(trigger, jZH4.bZAS);
+                if (state.MZHe() || !state.qZHN())
+                {
+                    diagnostics.YZHj("Trigger");
+                }
+            }
+
+            uZAG triggers = node.KZAg<uZAG>("Triggers");
+            if (triggers == null)
+            {
+                node.pZAj("Triggers", triggers = new uZAG());
+            }
+
+            // The trigger is filed under the first of these that is present: its name, then its
+            // constraint, then its relation. The key that was used is passed to NZAx.
+            string key = "Trigger-Name";
+            string name = trigger.KZAg<string>(key);
+            if (name == null)
+            {
+                key = "Constraint-Name";
+                name = trigger.KZAg<string>(key);
+                if (name == null)
+                {
+                    key = "Relation";
+                    name = trigger.KZAg<string>(key);
+                }
+            }
+            trigger.NZAx(key);
+            triggers.pZAj(name, trigger);
+        }
+
+        private void ParseJitFunctions(uZAG node)
+        {
+            // These handlers expect a JIT entry from an earlier JIT line.
+            node.KZAg<uZAG>("JIT").pZAj("Functions", ReadInt32());
+        }
+
+		private void ParseJitOptions(uZAG node)
+        {
+            uZAG options = new uZAG();
+            if (ExpectKeyword("Inlining"))
+            {
+                // Each option runs up to the separator of kind GZhU; the last one, Deforming, runs
+                // to the end of the line.
+                options.pZAj("Inlining", ReadUntil(PZhL.GZhU));
+                NextToken();
+            }
+
+            if (ExpectKeyword("Optimization"))
+            {
+                options.pZAj("Optimization", ReadUntil(PZhL.GZhU));
+                NextToken();
+            }
+
+            if (ExpectKeyword("Expressions"))
+            {
+                options.pZAj("Expressions", ReadUntil(PZhL.GZhU));
+                NextToken();
+            }
+
+            if (ExpectKeyword("Deforming"))
+            {
+                options.pZAj("Deforming", ReadUntil(EndOfLineToken));
+            }
+
+            node.KZAg<uZAG>("JIT").pZAj("Options", options);
+        }
+
+		private void ParseJitTiming(uZAG node)
+        {
+            uZAG timing = new uZAG();
+            if (ExpectKeyword("Generation"))
+            {
+                // Each time is a number followed by a unit, which NextToken skips, and then a
+                // separator.
+                timing.pZAj("Generation", ReadDouble());
+                NextToken();
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (ExpectKeyword("Inlining"))
+            {
+                timing.pZAj("Inlining", ReadDouble());
+                NextToken();
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (ExpectKeyword("Optimization"))
+            {
+                timing.pZAj("Optimization", ReadDouble());
+                NextToken();
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (ExpectKeyword("Emission"))
+            {
+                timing.pZAj("Emission", ReadDouble());
+                NextToken();
+                SkipToken(PZhL.GZhU);
+            }
+
+            if (ExpectKeyword("Total"))
+            {
+                timing.pZAj("Total", ReadDouble());
+            }
+
+            node.KZAg<uZAG>("JIT").pZAj("Timing", timing);
+        }
+
+		private void ParseWal(uZAG node)
+        {
+            if (SkipWord("records", PZhL.FZhN))
+            {
+                node.pZAj("WAL-Records", ReadInt64());
+            }
+
+            if (SkipWord("fpi", PZhL.FZhN))
+            {
+                node.pZAj("WAL-FPI", ReadInt64());
+            }
+
+            if (SkipWord("bytes", PZhL.FZhN))
+            {
+                node.pZAj("WAL-Bytes", ReadInt64());
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("WAL");
+            }
+        }
+
+		private void ParseTuples(uZAG node)
+        {
+            if (SkipWord("inserted", PZhL.FZhN))
+            {
+                node.pZAj("Tuples-Inserted", ReadDouble());
+            }
+
+            if (SkipWord("updated", PZhL.FZhN))
+            {
+                node.pZAj("Tuples-Updated", ReadDouble());
+            }
+
+            if (SkipWord("deleted", PZhL.FZhN))
+            {
+                node.pZAj("Tuples-Deleted", ReadDouble());
+            }
+
+            if (SkipWord("skipped", PZhL.FZhN))
+            {
+                node.pZAj("Tuples-Skipped", ReadDouble());
+            }
+
+            if (!CurrentToken().IsEndOfLine())
+            {
+                diagnostics.yZHG("Tuples");
+            }
+        }
+
+		private void ParseCacheHits(uZAG node)
+        {
+            node.pZAj("Cache-Hits", ReadInt32());
+
+            if (ExpectWord("Misses", PZhL.YZht))
+            {
+                node.pZAj("Cache-Misses", ReadInt32());
+            }
+
+            if (ExpectWord("Evictions", PZhL.YZht))
+            {
+                node.pZAj("Cache-Evictions", ReadInt32());
+            }
+
+            if (ExpectWord("Overflows", PZhL.YZht))
+            {
+                node.pZAj("Cache-Overflows", ReadInt32());
+            }
+
+            if (ExpectWord("Memory Usage", PZhL.YZht))
+            {
+                node.pZAj("Peak-Memory-Usage", ReadInt32());
+            }
+        }
+
+		private void ParseTargetTable(uZAG node)
+        {
+            uZAG table = new uZAG();
+            // The relation key comes from the type of the node that owns this line, e.g.
+            // ModifyTable gives Relation-Name.
+            ParseRelation(table, CurrentParent().eZ4Q());
+
+            if (node.cZAZ("Target-Tables"))
+            {
+                node.KZAg<List<uZAG>>("Target-Tables").Add(table);
+            }
+            else
+            {
+                node.pZAj("Target-Tables", new List<uZAG> {table});
+            }
+        }
+
+		/// <summary>
+		/// This line is only reported as unparsed and adds no values.
+		/// </summary>
+		private void ParseFullSortGroups(uZAG node)
+        {
+            diagnostics.yZHG("Full-Sort-Groups");
+        }
+
+        /// <summary>
+        /// A node line has the form: type, optional relation or strategy, then up to two cost
+        /// blocks.
+        /// </summary>
+        private void ParseNode(int indent)
+        {
+            OZVO holder = new OZVO(false);
+            uZAG node = holder.uZ4J;
+
+            string nodeType = ParseNodeType(node);
+            node.pZAj("Node-Type", nodeType);
+
+            // A pending subplan name from the previous line is attached to this node and then used
+            // up.
+            if (pendingSubplanName != null)
+            {
+                node.pZAj("Subplan-Name", pendingSubplanName);
+                pendingSubplanName = null;
+            }
+
+            switch (nodeType)
+            {
+                case "Index Scan":
+                case "Index Only Scan":
+                    ParseIndexScan(node);
+                    break;
+                case "Custom Scan":
+                    ParseCustomScan(node);
+                    break;
+                // Partial-Mode may already have been set by a word of the node type; otherwise it
+                // is Simple.
+                case "Aggregate":
+                    if (!node.cZAZ("Partial-Mode"))
+                    {
+                        node.pZAj("Partial-Mode", "Simple");
+                    }
+                    break;
+            }
+
+            if (HasRelation(nodeType))
+            {
+                ParseRelation(node, nodeType);
+            }
+
+            if (HasDistributionStrategy(nodeType))
+            {
+                node.pZAj("Distribution-Strategy", ReadToken());
+            }
+
+            // Called twice: first for the estimated costs, then for the actual figures. A missing
+            // block leaves the position unchanged.
+            ParseCostBlock(node);
+            ParseCostBlock(node);
+
+            // The node is added under the current parent before it is pushed, so later deeper
+            // lines attach to it.
+            CurrentParent().lZVX(holder);
+            nodeStack.Push((indent, holder));
+        }
+
+        private void AppendText(string text, char separator)
+        {
+            if (textBuilder.Length > 0)
+            {
+                textBuilder.Append(separator);
+            }
+            textBuilder.Append(text);
+        }
+
+        /// <summary>
+        /// Words are consumed while the state machine accepts them. The filter can keep a word out
+        /// of the joined text and still advance the state.
+        /// </summary>
+        private TState MatchWords<TState>(TState state, char separator,
+            Func<TState, string, bool> filter = null)
+            where TState : bZ3z<TState>
+        {
+            textBuilder.Clear();
+            while (state.wZHq(CurrentToken().Text(), out TState next))
+            {
+                if (filter?.Invoke(next, CurrentToken().Text()) ?? true)
+                {
+                    AppendText(CurrentToken().Text(), separator);
+                }
+                state = next;
+                NextToken();
+            }
+
+            return state;
+        }
+
+        private string ParseNodeType(uZAG node)
+        {
+            iZAl state = MatchWords(iZAl.qZAD, ' ', (word, text) =>
+            {
+                if (word.sZAU())
+                {
+                    node.pZAj(word.iZA8().Item1, word.iZA8().Item2 ?? text);
+                }
+                return word.HZAd();
+            });
+
+            // A known state name is used first, then the joined words; if no word matched, the
+            // current token is used.
+            string nodeType = state.Name ?? ((textBuilder.Length == 0) ? CurrentToken().Text() : textBuilder.ToString());
+
+            if (!state.qZHN())
+            {
+                diagnostics.TZHF(nodeType);
+            }
+            return nodeType;
+        }
+
+        private string ParsePropertyName(out jZH4 state)
+        {
+            // Property names are joined with '-', e.g. "Sort Method" becomes "Sort-Method".
+            state = MatchWords(jZH4.RZA6, '-');
+
+            string matched = state.Name ?? textBuilder.ToString();
+            if (state.qZHN())
+            {
+                return matched;
+            }
+
+            // If no word matched, the state is cleared, and the line may then be read as a subplan
+            // name.
+            if (ReferenceEquals(state, jZH4.RZA6))
+            {
+                state = null;
+            }
+
+            // Unmatched words up to the separator are added with spaces, so the name keeps what
+            // was written.
+            string name = ReadUntil(PZhL.YZht, false);
+            if (!string.IsNullOrEmpty(name))
+            {
+                AppendText(name, ' ');
+            }
+
+            name = textBuilder.ToString();
+            // A subplan heading is expected to be unknown, so it is not reported.
+            if (!IsSubplanName(state))
+            {
+                diagnostics.SZHZ(name);
+            }
+
+            return name;
+        }
+
+        private bool IsSubplanName(jZH4 state)
+        {
+            return (state == null) && (CurrentToken().Kind() != PZhL.YZht);
+        }
+
+        private void ParseCustomScan(uZAG node)
+        {
+            int start = AZbm();
+            // An opening token with cost after it is the cost block, not a provider name, so
+            // position is rewound for ParseCostBlock.
+            if (SkipToken(PZhL.uZh2)
+                && !SkipWord("cost", PZhL.FZhN))
+            {
+                node.pZAj("Custom-Plan-Provider", ReadIdentifier());
+                ExpectToken(PZhL.WZhM);
+            }
+            else
+            {
+                SetPosition(start);
+            }
+        }
+
+        private void ParseCostBlock(uZAG node)
+        {
+            if (CurrentToken().Kind() == PZhL.uZh2)
+            {
+                // "never executed" gives no figures; only the closing token is skipped.
+                if ((NextToken().Text() != "never") && !SkipKeyword("executed"))
+                {
+                    // The actual block starts with the word actual, which is not a key.
+                    if (CurrentToken().Text() == "actual")
+                    {
+                        NextToken();
+                    }
+
+                    ParseCost(node);
+                }
+
+                if (CurrentToken().Kind() == PZhL.WZhM)
+                {
+                    NextToken();
+                }
+            }
+        }
+
+        private void ParseCost(uZAG node)
+        {
+            jZH4 state = ParseKeyValues(node, jZH4.uZAq);
+            if (state.MZHe() || !state.qZHN())
+            {
+                diagnostics.YZHj("Cost");
+            }
+        }
+
+        private jZH4 ParseKeyValues(uZAG node, jZH4 state)
+        {
+            // Stops at the first word the state does not accept, or when the state asks for text,
+            // leaving that word unread.
+            while (state.wZHq(CurrentToken().Text(), out jZH4 next)
+                   && !next.MZHe())
+            {
+                // Skips the separator of kind FZhN between key and value when it is there.
+                if (NextToken().Kind() == PZhL.FZhN)
+                {
+                    NextToken();
+                }
+                node.pZAj(next.Name, ReadValue(next));
+                state = next;
+            }
+
+            return state;
+        }
+
+        private void ParseIndexScan(uZAG node)
+        {
+            if (SkipKeyword("Backward"))
+            {
+                node.pZAj("Scan-Direction", "Backward");
+            }
+
+            if (ExpectKeyword("using"))
+            {
+                node.pZAj("Index-Name", ReadIdentifier());
+            }
+        }
+
+        private void ParseRelation(uZAG node, string nodeType)
+        {
+            // The leading "on" is optional; its result is discarded on purpose.
+            _ = SkipKeyword("on");
+
+            if (SkipKeyword("PartitionInfo"))
+            {
+                _ = ExpectKeyword("of");
+            }
+
+            string name = ReadIdentifier();
+            // A qualified name: the first part is the schema and the second part is the relation.
+            if (SkipToken(PZhL.EZhd))
+            {
+                node.pZAj("Schema", name);
+                node.pZAj(GetRelationKey(nodeType), ReadIdentifier());
+            }
+            else
+            {
+                node.pZAj(GetRelationKey(nodeType), name);
+            }
+
+            // Seq Scan may give a location before or after its alias.
+            if (nodeType == "Seq Scan")
+            {
+                if (ParseLocation(node))
+                {
+                    return;
+                }
+
+                ParseAlias(node);
+
+                if (ParseLocation(node))
+                {
+                    return;
+                }
+            }
+            else
+            {
+                ParseAlias(node);
+            }
+        }
+
+        private void ParseAlias(uZAG node)
+        {
+            // An alias already set, for example from GetRelationKey's default, is not overwritten.
+            if (!node.cZAZ("Alias") && IsIdentifier(CurrentToken().Kind()))
+            {
+                node.pZAj("Alias", ReadToken());
+            }
+        }
+
+        private bool ParseLocation(uZAG node)
+        {
+            if (SkipWord("location", PZhL.YZht))
+            {
+                node.pZAj("Location", ReadToken());
+
+                if (SkipWord("format", PZhL.YZht))
+                {
+                    node.pZAj("Format", ReadToken());
+                }
+
+                return true;
+            }
+
+            return false;
+        }
+
+        private bool HasRelation(string nodeType)
+        {
+            switch (nodeType)
+            {
+                case "Seq Scan":
+                case "Tid Scan":
+                case "CTE Scan":
+                case "Sample Scan":
+                case "Custom Scan":
+                case "Values Scan":
+                case "Index Scan":
+                case "Query Scan":
+                case "Index Only Scan":
+                case "Bitmap Heap Scan":
+                case "Tid Range Scan":
+                case "WorkTable Scan":
+                case "RLS SecureScan":
+                case "Foreign Scan":
+                case "Function Scan":
+                case "Subquery Scan":
+                case "Table Function Scan":
+                case "Bitmap Index Scan":
+                case "Named Tuplestore Scan":
+                    return true;
+
+                case "ModifyTable":
+                    // ModifyTable has a relation only when the next token does not open the cost
+                    // block.
+                    return CurrentToken().Kind() != PZhL.uZh2;
+
+                default:
+                    return false;
+            }
+        }
+
+        private bool HasDistributionStrategy(string nodeType)
+        {
+            // Join types name a strategy only when the next token does not open the cost block.
+            return ((nodeType == "Hash Join") || (nodeType == "Merge Join") || (nodeType == "Nested Loop"))
+                   && (CurrentToken().Kind() != PZhL.uZh2);
+        }
+
+        private string GetRelationKey(string nodeType)
+        {
+            switch (nodeType)
+            {
+                case "Seq Scan":
+                case "Tid Scan":
+                case "Sample Scan":
+                case "Custom Scan":
+                case "ModifyTable":
+                case "Index Scan":
+                case "Index Only Scan":
+                case "Bitmap Heap Scan":
+                case "Tid Range Scan":
+                case "RLS SecureScan":
+                case "Foreign Scan":
+                    return "Relation-Name";
+
+                case "Function Scan":
+                    return "Function-Name";
+
+                case "Table Function Scan":
+                    return "Table-Function-Name";
+
+                case "CTE Scan":
+                case "WorkTable Scan":
+                    return "CTE-Name";
+
+                case "Bitmap Index Scan":
+                    return "Index-Name";
+
+                case "Named Tuplestore Scan":
+                    return "Tuplestore-Name";
+
+                default:
+                    return "Alias";
+            }
+        }
+
+        private void Tokenize(string line, out int indent)
+        {
+            // The line counter used by diagnostics is moved on before tokenizing, so reports point
+            // at this line.
+            int lineNumber = diagnostics.AZHp();
+            diagnostics.EZH5(lineNumber + 1);
+            tokens.Clear();
+            SetPosition(0);
+            indent = 0;
+
+            LexerProcedureParameters state = new LexerProcedureParameters();
+            while (state.CurrentPos < line.Length)
+            {
+                int start = state.CurrentPos;
+                int kind = lexer.NextToken(ref state, line);
+                if (kind != WhitespaceToken)
+                {
+                    tokens.Add(new Token(kind, start, state.CurrentPos, line));
+                }
+                else if (tokens.Count == 0)
+                {
+                    indent = state.CurrentPos;
+                }
+            }
+            // A zero-width end-of-line token always ends the list, so CurrentToken stays in range
+            // on an empty line.
+            tokens.Add(new Token(EndOfLineToken,
+                state.CurrentPos, state.CurrentPos, line));
+        }
+
+        private string ReadIdentifier()
+        {
+            if (IsIdentifier(CurrentToken().Kind()))
+            {
+                return ReadToken();
+            }
+            diagnostics.YZHj("Identifier");
+            return null;
+        }
+
+        private bool IsIdentifier(int kind)
+        {
+            // Every token but end of line and the cost-block opener counts as an identifier.
+            return (kind != EndOfLineToken)
+                   && ((kind == IdentifierToken)
+                   || (kind != PZhL.uZh2));
+        }
+
+        private string ReadSortMethod()
+        {
+            textBuilder.Clear();
+            textBuilder.Append(ReadToken());
+            string word;
+
+            // ReadToken returns null at end of line, which also stops the loop.
+            for (word = ReadToken(); (word != null) && (word != "Memory") && (word != "Disk"); word = ReadToken())
+            {
+                textBuilder.Append(' ').Append(word);
+            }
+
+            int current = AZbm();
+            // Steps back one token, so the stop word is read again by the caller.
+            SetPosition(current - 1);
+            word = textBuilder.ToString();
+
+            return word;
+        }
+
+        private bool SkipToken(int kind)
+        {
+            if (CurrentToken().Kind() == kind)
+            {
+                NextToken();
+                return true;
+            }
+
+            return false;
+        }
+
+        private bool ExpectToken(int kind)
+        {
+            if (SkipToken(kind))
+            {
+                return true;
+            }
+
+            diagnostics.DZHJ(CurrentToken().Text());
+            return false;
+        }
+
+        private bool SkipWord(string word, int terminator)
+        {
+            int start = AZbm();
+
+            // No report if the terminator is missing; position is restored on a mismatch, so a
+            // failed try consumes nothing.
+            if (word == ReadUntil(terminator, false))
+            {
+                NextToken();
+                return true;
+            }
+
+            SetPosition(start);
+            return false;
+        }
+
+        private bool ExpectWord(string word, int terminator)
+        {
+            if (SkipWord(word, terminator))
+            {
+                return true;
+            }
+
+            diagnostics.yZHx(word);
+            return false;
+
+        }
+
+        private bool SkipKeyword(string keyword)
+        {
+            if (keyword == CurrentToken().Text())
+            {
+                NextToken();
+                return true;
+            }
+
+            return false;
+        }
+
+        private bool ExpectKeyword(string keyword)
+        {
+            if (SkipKeyword(keyword))
+            {
+                return true;
+            }
+
+            diagnostics.DZHJ(keyword);
+            return false;
+        }
+
+        private object ReadBoolean()
+        {
+            if (bool.TryParse(ReadToken(), out bool value))
+            {
+                // Values are stored as strings, so a parsed value is converted back to text.
+                return value.ToString();
+            }
+            diagnostics.YZHj("Boolean");
+            return false;
+        }
+
+        private object ReadDouble()
+        {
+            string text = ReadToken();
+
+            // The current culture is tried first, then the invariant one, so "0.05" can still be
+            // read where the decimal mark is a comma.
+            if (double.TryParse(text, NumberStyles.Float,
+                    NumberFormatInfo.CurrentInfo, out double value)
+                || double.TryParse(text, NumberStyles.Float,
+                    NumberFormatInfo.InvariantInfo, out value))
+            {
+                return value.ToString();
+            }
+
+            diagnostics.YZHj("Double");
+            // On failure a boxed zero is returned instead of a string.
+            return 0;
+        }
+
+        private object ReadInt32()
+        {
+            if (int.TryParse(ReadToken(), NumberStyles.AllowLeadingSign,
+                    NumberFormatInfo.CurrentInfo, out int value))
+            {
+                return value.ToString();
+            }
+
+            diagnostics.YZHj("Integer 32");
+            return 0;
+        }
+
+        private object ReadInt64()
+        {
+            if (long.TryParse(ReadToken(), NumberStyles.AllowLeadingSign,
+                    NumberFormatInfo.CurrentInfo, out long value))
+            {
+                return value.ToString();
+            }
+
+            diagnostics.YZHj("Integer 64");
+            return 0;
+        }
+
+        private Token NextToken()
+        {
+            // Never moves past the end-of-line token, so repeated calls keep returning it.
+            if (AZbm() < tokens.Count - 1)
+            {
+                int current = AZbm();
+                SetPosition(current + 1);
+            }
+            return CurrentToken();
+        }
+
+        private string ReadToken()
+        {
+            if (!CurrentToken().IsEndOfLine())
+            {
+                string text = CurrentToken().Text();
+                NextToken();
+                return text;
+            }
+
+            diagnostics.DZHJ("EOL");
+            return null;
+        }
+
+        private string ReadUntil(int terminator, bool reportMissing = true)
+        {
+            // Already at the terminator gives an empty string and does not move the position.
+            if (CurrentToken().Kind() == terminator)
+            {
+                return string.Empty;
+            }
+
+            Token first = CurrentToken();
+            Token last = first;
+            // The last token before the terminator or the end of the line is remembered. E.g.
+            // "Memory Usage:" gives "Memory Usage".
+            while ((NextToken().Kind() != terminator) && !CurrentToken().IsEndOfLine())
+            {
+                last = CurrentToken();
+            }
+
+            if (CurrentToken().Kind() == terminator)
+            {
+                return first.GetText(last);
+            }
+
+            if (reportMissing)
+            {
+                diagnostics.DZHK($"Terminator not found {terminator}.");
+            }
+            // Without a terminator the text runs to the end of the line, and position is left on
+            // the end-of-line token.
+            return first.GetText();
+        }
+
+        private bool IsNodeLine()
+        {
+            // Before the first node, the root's state decides whether this line is a node line.
+            if (nodeStack.Count == 0)
+            {
+                return !rootNode.fZ4x();
+            }
+
+            // After the first node, a node line starts with a marker token of kind nZh0, which is
+            // consumed here.
+            if (CurrentToken().Kind() == PZhL.nZh0)
+            {
+                NextToken();
+                return true;
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Xml;
+using Devart.DbForge.QueryProfiler;
+using Devart.Shell;
+
+namespace hZPO
+{
+	internal class PgSqlProfilerHistorySerializer : SqlProfilerHistorySerializer
+	{
+		public PgSqlProfilerHistorySerializer(IIocContainer container)
+			: base(container)
+		{
+		}
+
+		/// <summary>
+		/// Rebuilds the same four child views as a fresh profiling result, all sharing one plan.
+		/// </summary>
+		protected override ProfilerElement LoadProfilerElement(XmlNode node)
+		{
+			OZVO plan = pZAu.YZAR(node);
+			List<ProfilerElement> children = new List<ProfilerElement>(4)
+			{
+				new ProfilerElement(ProfilerElementType.PlanTree, plan),
+				new ProfilerElement(ProfilerElementType.Diagram, plan),
+				new ProfilerElement(ProfilerElementType.TopOperations, plan),
+				new ProfilerElement(ProfilerElementType.PlanXml, plan)
+			};
+			return new ProfilerElement(ProfilerElementType.Properties, plan, children);
+		}
+
+		protected override ProfilerHistoryElement LoadProfilerResult(XmlNode node)
+		{
+			ProfilerHistoryElement result = base.LoadProfilerResult(node);
+			if (result != null)
+			{
+				// The plan loaded from the file has no query text, so the history's SQL is copied
+				// to the node name and the plan.
+				ProfilerElement element = (ProfilerElement)((ProfilerElement)result).Elements[0];
+				element.Name = result.SqlText;
+				((OZVO)element.Data).lZ4k = result.SqlText;
+			}
+			return result;
+		}
+
+		protected override void SaveProfilerElement(XmlWriter writer, ProfilerElement profilerElement)
+		{
+			// Only the Properties node is written; the child views are rebuilt from the same plan
+			// on load.
+			if (profilerElement.ElementType == ProfilerElementType.Properties)
+			{
+				OZVO plan = (OZVO)profilerElement.Data;
+				writer.WriteAttributeString("TextFormat", plan.tZ4d().ToString());
+				// The plan is written raw, so it must already be well-formed XML or escaped text.
+				writer.WriteRaw(plan.UZ40);
+			}
+		}
+	}
+}
