@@ -1,6 +1,6 @@
-namespace Devart.SytaTor.Ad.Campaigns {
+namespace Devart.DbForge.Ad.Campaigns {
     internal class AlwaysShownCampaign : CampaignPresenter {
-        public AlwaysShownCampaign(Devart.SytaTor.Ad.Model.Campaign c, Devart.SytaTor.Ad.Model.ShowInfo s) : base(c, s) {
+        public AlwaysShownCampaign(Devart.DbForge.Ad.Model.Campaign c, Devart.DbForge.Ad.Model.ShowInfo s) : base(c, s) {
         }
         /// <summary>
         /// Returns true regardless of campaign or show details; never blocks display.

@@ -420,5 +420,45 @@ namespace Devart.DbForge.PostgreSql
         return PgSqlSR.ResourceManager.GetString("WarningExecuteToDatabase", PgSqlSR.Culture);
       }
     }
+
+    public static string Send
+    {
+      get
+      {
+        return PgSqlSR.ResourceManager.GetString("Send", PgSqlSR.Culture);
+      }
+    }
+
+    public static string DontSend
+    {
+      get
+      {
+        return PgSqlSR.ResourceManager.GetString("DontSend", PgSqlSR.Culture);
+      }
+    }
+
+    public static string DontShowMessageAgain
+    {
+      get
+      {
+        return PgSqlSR.ResourceManager.GetString("DontShowMessageAgain", PgSqlSR.Culture);
+      }
+    }
+
+    public static string PleaseSendAutomaticallyGeneratedError
+    {
+      get
+      {
+        return PgSqlSR.ResourceManager.GetString("PleaseSendAutomaticallyGeneratedError", PgSqlSR.Culture);
+      }
+    }
+
+    public static string ProcessingQueryExecutionPlanProblem
+    {
+      get
+      {
+        return PgSqlSR.ResourceManager.GetString("ProcessingQueryExecutionPlanProblem", PgSqlSR.Culture);
+      }
+    }
   }
 }

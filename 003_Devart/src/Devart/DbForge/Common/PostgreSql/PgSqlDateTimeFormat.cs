@@ -28,7 +28,7 @@ namespace Devart.DbForge.Common.PostgreSql
 				{
 					case 'd':
 						// The whole run of identical letters is consumed here. Examples: "d" gives
-						// fmDD, "dd" gives DD, "ddd" gives fmDAY, and "dddd" or longer gives DY.
+						// fmDD, "dd" gives DD, "ddd" gives DY, and "dddd" or longer gives fmDAY.
 						switch (GetPossitionsCount(csFormat, csFormat[idx], ref idx))
 						{
 							case 1:
@@ -38,15 +38,15 @@ namespace Devart.DbForge.Common.PostgreSql
 								postgreFormat.Append("DD");
 								break;
 							case 3:
-								postgreFormat.Append("fmDAY");
+								postgreFormat.Append("DY");
 								break;
 							default:
-								postgreFormat.Append("DY");
+								postgreFormat.Append("fmDAY");
 								break;
 						}
 						break;
 					case 'M':
-						// "MMM" gives MONTH, while four or more M give MON.
+						// "MMM" gives MON, while four or more M give MONTH.
 						switch (GetPossitionsCount(csFormat, csFormat[idx], ref idx))
 						{
 							case 1:
@@ -56,10 +56,10 @@ namespace Devart.DbForge.Common.PostgreSql
 								postgreFormat.Append("MM");
 								break;
 							case 3:
-								postgreFormat.Append("MONTH");
+								postgreFormat.Append("MON");
 								break;
 							default:
-								postgreFormat.Append("MON");
+								postgreFormat.Append("MONTH");
 								break;
 						}
 						break;

@@ -1,0 +1,68 @@
+// Stand-ins for the shell's document contracts: a factory opens a file (by extension) as a document whose control
+// the main window shows.
+namespace Devart.Shell
+{
+	using System;
+
+	public interface IDocumentData
+	{
+		string View { get; set; }
+	}
+
+	public class DocumentData : IDocumentData
+	{
+		public string View { get; set; }
+	}
+
+	public interface IDocument : IDisposable
+	{
+		string FileName { get; }
+
+		System.Windows.Forms.Control Control { get; }
+	}
+
+	public interface IDocumentFactory
+	{
+		Type GetDocumentType(string fileName);
+
+		IDocument CreateDocument(string fileName, IDocumentData data);
+	}
+
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+	public sealed class DocumentFactoryAttribute : Attribute
+	{
+		public DocumentFactoryAttribute(string id)
+		{
+			Id = new Guid(id);
+		}
+
+		public Guid Id { get; }
+		public string Feature { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class DocumentFactoryExtensionAttribute : Attribute
+	{
+		public string Extension { get; set; }
+		public int Order { get; set; }
+	}
+
+	/// <summary>Commands that modules register and the handlers that run them.</summary>
+	public static class ShellCommands
+	{
+		private static readonly System.Collections.Generic.Dictionary<string, Action> handlers =
+			new System.Collections.Generic.Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase);
+
+		public static void SetHandler(string command, Action handler) => handlers[command] = handler;
+
+		public static bool Execute(string command)
+		{
+			if (!handlers.TryGetValue(command, out Action handler))
+				return false;
+			handler();
+			return true;
+		}
+
+		public static void Clear() => handlers.Clear();
+	}
+}

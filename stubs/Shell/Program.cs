@@ -1,0 +1,59 @@
+// Stand-in for the host program (the start): with "/<command> ..." arguments it is the command-line shell, with
+// none the standalone shell's main window.
+namespace Devart.Shell.Host
+{
+	using System;
+	using System.IO;
+	using System.Linq;
+
+	public static class Program
+	{
+		[STAThread]
+		public static int Main(string[] args) => Run(args, null);
+
+		/// <summary>Starts the shell over the parts beside it; <paramref name="gate"/> is a test's own feature gate.</summary>
+		public static int Run(string[] args, Features gate, TextWriter output = null)
+		{
+			output = output ?? Console.Out;
+			bool commandLine = args.Length > 0 && args[0].StartsWith("/", StringComparison.Ordinal);
+			ServiceManager.Reset(new ShellHost { IdeType = commandLine ? IdeType.CommandLine : IdeType.Standalone }, gate ?? new Features());
+			LoadedParts loaded = Start(AppDomain.CurrentDomain.BaseDirectory);
+			output.WriteLine(loaded);
+			foreach (string error in loaded.Errors)
+				Console.Error.WriteLine("warning: " + error);
+			if (!commandLine)
+			{
+				System.Windows.Forms.Application.EnableVisualStyles();
+				System.Windows.Forms.Application.Run(new MainWindow(loaded));
+				return 0;
+			}
+			return RunCommand(loaded, args[0].Substring(1), args.Skip(1).ToArray(), output);
+		}
+
+		public static LoadedParts Start(string directory) => new PartLoader().Load(directory);
+
+		private static int RunCommand(LoadedParts loaded, string command, string[] arguments, TextWriter output)
+		{
+			if (!loaded.CommandLineProviders.TryGetValue(command, out Type type))
+			{
+				bool help = command == "?" || command.Equals("help", StringComparison.OrdinalIgnoreCase);
+				output.WriteLine((help ? "" : $"Unknown command /{command}.\n") + "Usage: Shell.exe /<command> [arguments]\nCommands: " +
+					string.Join(", ", loaded.CommandLineProviders.Keys.OrderBy(k => k).Select(k => "/" + k)));
+				return help ? 0 : 1;
+			}
+			var attribute = (CommandLineProviderAttribute)Attribute.GetCustomAttribute(type, typeof(CommandLineProviderAttribute));
+			if (!string.IsNullOrEmpty(attribute.Feature) && !ServiceManager.Features.IsAvailable(attribute.Feature))
+			{
+				output.WriteLine($"The /{command} command is not available in this edition.");
+				return 3;
+			}
+			object provider = ServiceManager.GetContainer(PartLoader.ProviderId(loaded.Parts)).Resolve(type);
+			if (!(provider is ICommandLineProvider runner))
+			{
+				output.WriteLine($"The /{command} command cannot run here.");
+				return 1;
+			}
+			return runner.Execute(command, arguments);
+		}
+	}
+}

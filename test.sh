@@ -1,0 +1,41 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests. Installs what a new machine lacks (Mono, Xvfb, PostgreSQL 15), starts a
+# throwaway PostgreSQL 15 cluster on a local port for the tests that need one, and stops it afterwards.
+set -euo pipefail
+cd "$(dirname "$0")"
+root=$(pwd)
+
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+[ -x /usr/lib/postgresql/15/bin/initdb ] || need+=(postgresql-15)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+
+dotnet build PostgreSqlIde.sln -nologo -v q -clp:ErrorsOnly
+
+# The throwaway cluster: initdb must not run as root, so it runs as postgres.
+pgbin=/usr/lib/postgresql/15/bin
+pgdir=$(mktemp -d /tmp/pgtest.XXXXXX)
+port=${PGTEST_PORT:-55432}
+as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
+[ "$(id -u)" = 0 ] && chown postgres "$pgdir"
+echo postgres > "$pgdir/pw"
+as_pg "$pgbin/initdb" -D "$pgdir/data" -U postgres --auth=scram-sha-256 --pwfile="$pgdir/pw" >/dev/null
+as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -l "$pgdir/log" -w \
+  -o "-p $port -k $pgdir -c listen_addresses=127.0.0.1" start >/dev/null
+stop() { as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -m immediate stop >/dev/null 2>&1 || true; rm -rf "$pgdir"; }
+trap stop EXIT
+export PGTEST_CONNECTION="Host=127.0.0.1;Port=$port;User Id=postgres;Password=postgres;Database=postgres"
+
+set +e
+xvfb-run -a dotnet test tests/Tests.csproj --no-build -nologo 2>&1 | tee "$pgdir/test.log"
+code=${PIPESTATUS[0]}
+set -e
+summary=$(grep -E "^(Passed|Failed)!" "$pgdir/test.log" | tail -1)
+failed=$(sed -E 's/.*Failed: *([0-9]+).*/\1/' <<<"$summary")
+passed=$(sed -E 's/.*Passed: *([0-9]+).*/\1/' <<<"$summary")
+echo "${passed:-0} passed, ${failed:-0} failed"
+exit "$code"
