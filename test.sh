@@ -9,6 +9,7 @@ need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 [ -x /usr/lib/postgresql/15/bin/initdb ] || need+=(postgresql-15)
+command -v openssl >/dev/null || need+=(openssl)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
@@ -24,8 +25,12 @@ as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi
 [ "$(id -u)" = 0 ] && chown postgres "$pgdir"
 echo postgres > "$pgdir/pw"
 as_pg "$pgbin/initdb" -D "$pgdir/data" -U postgres --auth=scram-sha-256 --pwfile="$pgdir/pw" >/dev/null
+# A self-signed certificate, so the cluster also accepts SSL sessions (SslMode=Require).
+openssl req -new -x509 -days 2 -nodes -subj "/CN=localhost" -keyout "$pgdir/server.key" -out "$pgdir/server.crt" 2>/dev/null
+chmod 600 "$pgdir/server.key"
+[ "$(id -u)" = 0 ] && chown postgres "$pgdir/server.key" "$pgdir/server.crt"
 as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -l "$pgdir/log" -w \
-  -o "-p $port -k $pgdir -c listen_addresses=127.0.0.1" start >/dev/null
+  -o "-p $port -k $pgdir -c listen_addresses=127.0.0.1 -c ssl=on -c ssl_cert_file=$pgdir/server.crt -c ssl_key_file=$pgdir/server.key" start >/dev/null
 stop() { as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -m immediate stop >/dev/null 2>&1 || true; rm -rf "$pgdir"; }
 trap stop EXIT
 export PGTEST_CONNECTION="Host=127.0.0.1;Port=$port;User Id=postgres;Password=postgres;Database=postgres"

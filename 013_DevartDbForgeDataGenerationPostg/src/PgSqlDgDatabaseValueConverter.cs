@@ -538,9 +538,8 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
             if (value is byte)
             {
                 byte b = (byte)value;
-                // The int constructor is called with the byte value, so a byte b yields b bits all
-                // false, not the bits of b; e.g. 5 gives five zero bits.
-                result = new BitArray(b);
+                // The bits of b, least significant first.
+                result = new BitArray(new[] { b });
 
                 return true;
             }

@@ -1,4 +1,6 @@
 using Devart.DbForge.DbObjects.Cache;
+using Devart.DbForge.DbObjects.PostgreSql.DdlGenerators;
+using Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers;
 using Devart.DbForge.DbObjects.ScriptGenerators;
 using Devart.DbForge.DbObjects.Snapshot;
 using Devart.DbForge.PostgreSql;
@@ -23,19 +25,19 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		{
 			builder.RegisterSingletone<PgSqlTypesCompatibility, TypesCompatibility>();
 			builder.RegisterSingletone<PgDbObjectTransformer, IDbObjectTransformer>();
-			builder.RegisterSingletone<PgSqlDbObjectDescriberFactory, IDbObjectDescriberFactory>();
+			builder.RegisterSingletone<PgSqlDdlTriggerDescriberFactory, IDbObjectDescriberFactory>();
 			builder.RegisterSingletone<PgSqlSerializersFactory, ISerializersFactory>();
 			builder.RegisterSingletone<PgSqlDatabaseNamesRepository, DatabaseNamesRepository>();
 			builder.RegisterSingletone<DbObjectCache, IDbObjectCache>();
-			builder.Register<PgSqlDbObjectManager, IDbObjectManager>();
+			builder.Register<PgSqlObjectManager, IDbObjectManager>();
 			// Named registration; resolving this container object needs the name
 			// "NavigationRoot.ServerDbObject".
-			builder.Register<PgSqlServerContainerObject, IContainerObject>("NavigationRoot.ServerDbObject");
+			builder.Register<fC6J.PgSqlDatabasesContainer, IContainerObject>("NavigationRoot.ServerDbObject");
 			builder.RegisterSingletone<PgSqlRestoreDataHelper, RestoreDataHelper>();
 			// Two generators share one interface and are told apart by the names "DdlTrigger" and
 			// "DmlTrigger".
-			builder.RegisterSingletone<PgSqlDdlTriggerScriptGenerator, IDbObjectScriptGenerator>("DdlTrigger");
-			builder.RegisterSingletone<PgSqlDmlTriggerScriptGenerator, IDbObjectScriptGenerator>("DmlTrigger");
+			builder.RegisterSingletone<EventTriggerDdlGenerator, IDbObjectScriptGenerator>("DdlTrigger");
+			builder.RegisterSingletone<DmlTriggerDdlGenerator, IDbObjectScriptGenerator>("DmlTrigger");
 		}
 	}
 }

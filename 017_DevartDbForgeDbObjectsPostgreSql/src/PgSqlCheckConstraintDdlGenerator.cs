@@ -211,7 +211,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       }
       // The owner's full name is passed through the name converter a second time, after
       // GetFullName.
-      return new fC6J.hCO2(nameConverter).XCOQ(nameConverter.Validate(constraintName, null), nameConverter.Validate(ownerName, null), comment);
+      return new PgSqlCommentHelper(nameConverter).GetConstraintCommentScript(nameConverter.Validate(constraintName, null), nameConverter.Validate(ownerName, null), comment);
     }
   }
 }

@@ -40,6 +40,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     public bool IsIdentity { get; set; }
 
+    private string defaultValue;
+
     public override string DefaultValue
     {
       get => this.defaultValue;

@@ -9,6 +9,7 @@ using Devart.DbForge;
 using Devart.DbForge.PostgreSql;
 using Devart.DbForge.Script;
 using Devart.DbForge.Repository;
+using Devart.DbForge.LanguageService;
 
 namespace Devart.DbForge.DbObjects.PostgreSql
 {

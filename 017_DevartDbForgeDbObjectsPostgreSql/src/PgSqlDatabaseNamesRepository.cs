@@ -17,7 +17,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
     /// returns an empty datcollate column so that both queries have the same column layout.
     /// </summary>
     protected override string GetQueryText(IDataConnectionSupport connection) {
-      bool isAmazon = (bool)connection.ServerInformation.GetProperty(PgSqlServerInformation.IsAmazonRedshift);
+      bool isAmazon = (bool)connection.ServerInformation.GetProperty("IsAmazonRedshift");
       return isAmazon
         ? @"
 SELECT

@@ -122,7 +122,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             OwnerUser = reader.GetString("owner_user");
 
             // The reader must be a PgSqlDataReader; any other reader fails this cast.
-            PgSqlArray tagsArray = ((PgSqlDataReader)reader).GetPgSqlArray("tags");
+            PgSqlArray tagsArray = ((PgSqlDataReader)reader).GetPgSqlArray(reader.GetOrdinal("tags"));
             if (tagsArray.IsNull || tagsArray.IsEmty)
             {
                 // With no tags the filter is cleared, so values left from an earlier load do not

@@ -265,7 +265,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             string tableObjectType;
             switch (ownerObjectType)
             {
-                case RelationKind.Table:
+                case RelationKind.OrdinaryTable:
+                case RelationKind.PartitionedTable:
                     tableObjectType = "Table";
                     break;
                 case RelationKind.View:
@@ -320,7 +321,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
             if (ServerInformation.IsPropertySupported("SupportsUpdateOfColumnsDmlTriggers"))
             {
-                PgSqlArray updateOfArray = ((PgSqlDataReader) reader).GetPgSqlArray("updateof");
+                PgSqlArray updateOfArray = ((PgSqlDataReader) reader).GetPgSqlArray(reader.GetOrdinal("updateof"));
                 UpdateOfColumns.Clear();
                 // Empty names are dropped, so a column list with blanks gives no entries.
                 if (!updateOfArray.IsEmty)

@@ -120,7 +120,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 				// With no name or no columns, the result is always false. The setter discards
 				// assignments.
 				return !string.IsNullOrEmpty(Name) && Columns.Count > 0 &&
-					   Name.StartsWith(string.Format("{0}_{1}_fkey", Owner, columns[0].Name));
+					   Name.StartsWith(string.Format("{0}_{1}_fkey", Owner, Columns[0].Name));
 			}
 			set
 			{

@@ -390,7 +390,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			IEnumerable<string> types = Enumerable.Empty<string>();
 			if(reader.HasColumn("arg_type_names"))			
 			{
-				PgSqlArray arg_type_names = dataReader.GetPgSqlArray("arg_type_names");
+				PgSqlArray arg_type_names = dataReader.GetPgSqlArray(dataReader.GetOrdinal("arg_type_names"));
 				types = arg_type_names.IsNull ? Enumerable.Empty<string>() : arg_type_names.Cast<string>();
 			}
 			else
@@ -426,7 +426,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 				: proargmodes.Cast<string>();
 
 			bool hasDefaultArray = dataReader.HasColumn("default_array");
-			PgSqlArray defaultsArray = hasDefaultArray ? dataReader.GetPgSqlArray("default_array") : default;
+			PgSqlArray defaultsArray = hasDefaultArray ? dataReader.GetPgSqlArray(dataReader.GetOrdinal("default_array")) : default;
 			// With no default_array, each argument gets a null default. Any value from
 			// default_string below can still override it.
 			var defaultStrings = hasDefaultArray && !defaultsArray.IsNull && !defaultsArray.IsEmty ? defaultsArray.Cast<string>() : Enumerable.Repeat<string>(null, int.MaxValue);
@@ -453,7 +453,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					parameters?.Add(new PgSqlParameter(Container, name, this)
 					{
 						DataType = type,
-						Direction = PgSqlDbObjectUtils.ParameterDirectionFromString(mode),
+						Direction = PgSqlDbObjectUtils.GetParameterDirection(mode),
 						DefaultValue = def
 					});
 				}
@@ -612,7 +612,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			List<string> splitted = new List<string>();
 			int bracketsSquare = 0;
 			int prevTokenType = -1;
-			foreach (IToken token in tokens)
+			foreach (ICodeToken token in tokens)
 			{
 				// Only commas at bracket depth zero separate values. Eof flushes the final value.
 				if (token.Type == BpTokenType.OpenSquareBracket || token.Type == BpTokenType.OpenSquareBracketImplied)

@@ -45,7 +45,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
                         function = actionView.Source;
                         // CREATE OR REPLACE is used only when the columns property is the only
                         // change.
-                        isArgsChanged = actionView.IsChangedOnly(PgSqlFunction.PropertyNames.Columns);
+                        isArgsChanged = actionView.IsChangedOnly(PgSqlFunctionDifference.ColumnsState);
                     }
                     return GetCreateText(function, options, serverInformation, isArgsChanged);
                 case ScriptActionType.Drop:
@@ -199,7 +199,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
         internal string GetRenameActionScript(PgSqlFunctionDifference diff, IOptionGroup options, IServerInformation serverInformation) {
 			// Returns an empty string when the name did not change.
-			if (diff.IsChanged(SchemaObject.PropertyNames.Name)) {
+			if (diff.IsChanged(PgSqlFunctionDifference.NameState)) {
 				var source = diff.Source;
 				var target = diff.Target;
 
@@ -226,22 +226,22 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			// The statement is built only when Security, VolatileType or IsStrict differs;
 			// otherwise the result stays empty.
 			if (diff.ArePropertiesDifferent(new[] {
-				PgSqlFunction.PropertyNames.Security, 
-				PgSqlFunction.PropertyNames.VolatileType, 
-				PgSqlFunction.PropertyNames.IsStrict })) {
+				PgSqlFunctionDifference.SecurityState, 
+				PgSqlFunctionDifference.VolatileTypeState, 
+				PgSqlFunctionDifference.StrictState })) {
 
                 AppendHead(result, source.IsFunction, "ALTER", scriptFullName);
 
-                if (diff.IsChanged(PgSqlFunction.PropertyNames.VolatileType)) {
+                if (diff.IsChanged(PgSqlFunctionDifference.VolatileTypeState)) {
                     result.AppendLine().Append(source.VolatileType.ToString().ToUpper());
                 }
-                if (diff.IsChanged(PgSqlFunction.PropertyNames.IsStrict)){
+                if (diff.IsChanged(PgSqlFunctionDifference.StrictState)){
                     // Losing STRICT needs an explicit CALLED ON NULL INPUT, since omitting the
                     // clause would leave the function strict.
                     string strictMedifier = source.IsStrict ? "STRICT" : "CALLED ON NULL INPUT";
                     result.AppendLine().Append(strictMedifier);
                 }
-				if (diff.IsChanged(PgSqlFunction.PropertyNames.Security)) {
+				if (diff.IsChanged(PgSqlFunctionDifference.SecurityState)) {
 					result.AppendLine().AppendFormat("SECURITY {0}", source.Security.ToString().ToUpper());
 				}
                 // Several changed clauses share one ALTER statement closed by a single semicolon.

@@ -140,7 +140,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 			var uq = index as PgSqlUniqueKey;
 			return uq != null
 				? uq.IsPrimary ? GetPrimaryScript(index, options, server, nameConverter, overrideColumns)
-							: new PgSqlUniqueKeyDdlGenerator().GetConstraintScript(uq, options, server, nameConverter)
+							: new PgSqlUniqueKeyDdlGenerator().GetPrimaryKeyConstraint(uq, options, server, nameConverter)
 				: GetNonClusteredKeyScript(index, options, server, nameConverter, overrideColumns);
 		}
 

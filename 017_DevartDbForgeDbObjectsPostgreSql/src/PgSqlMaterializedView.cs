@@ -174,7 +174,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       IList list,
       CancellationToken cancellationToken)
     {
-      PgSqlTable.ACGQ(this, dataReader, list, cancellationToken);
+      PgSqlTable.CreateColumns(this, dataReader, list, cancellationToken);
     }
 
     private void Indexes_MaterializedView(
@@ -182,7 +182,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       IList list,
       CancellationToken cancellationToken)
     {
-      PgSqlTable.NCG1(this, dataReader, list, cancellationToken);
+      PgSqlTable.CreateIndexes(this, dataReader, list, cancellationToken);
     }
 
     /// <summary>
@@ -195,7 +195,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
     {
       do
       {
-        if (!MetadataSql.GC4M(this, dataReader))
+        if (!MetadataSql.IsObjectRow(this, dataReader))
           break;
         cancellationToken.ThrowIfCancellationRequested();
         this.IsAutoRefresh = dataReader.GetBoolean(dataReader.GetOrdinal("is_autorefresh"));
@@ -316,12 +316,12 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     protected override DbDependency CreateDependencyObject()
     {
-      return (DbDependency)new PgSqlDependency(this.Container, (IDbObject)this, (string)null, this.OID, this.Name, this.Owner, this.SchemaName, this.ObjectType, this.ConnectionSupport, this.ServerInformation, (DbDependency)null);
+      return (DbDependency)new PgSqlDependency(this.Container, (IContainerObject)this, (string)null, this.OID, this.Name, this.Owner, this.SchemaName, this.ObjectType, this.ConnectionSupport, this.ServerInformation, (DbDependency)null);
     }
 
     public override string GetDdlText(IOptionGroup options, IServerInformation serverInformation)
     {
-      return PgSqlDbObjectUtils.GetDdlText((IDbObject)this, options, serverInformation);
+      return PgSqlDbObjectUtils.GetDdlText((DbObject)this, options, serverInformation);
     }
 
     public override string GetDropText(IOptionGroup options, IServerInformation serverInformation)
@@ -378,7 +378,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
         if (!string.IsNullOrEmpty(column.Comment))
           createActions.Add(new ScriptAction(400, (ScriptActionCategory)4, (IScriptActionView)column));
       }
-      PgSqlSecurityUtils.AddGrantPrivilegesAction((IDbObject)this, createActions, options, detachedActions, serverInfo, context);
+      PgSqlSecurityUtils.AddGrantPrivilegesAction((DbObject)this, createActions, options, detachedActions, serverInfo, context);
       return createActions;
     }
 
@@ -429,17 +429,17 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
     {
-      return new yCOp().FCOl(action, options, serverInformation, this.NameConverter);
+      return new PgSqlMaterializedViewDDLGenerator().GetActionScript(action, options, serverInformation, this.NameConverter);
     }
 
     public override string GetActionSynopsis(ScriptAction action)
     {
-      return new yCOp().kCOh(action);
+      return new PgSqlMaterializedViewDDLGenerator().GetActionSynopsis(action);
     }
 
     public override string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
     {
-      return new yCOp().cCOK(action, options, serverInformation);
+      return new PgSqlMaterializedViewDDLGenerator().GetActionDescription(action, options, serverInformation);
     }
   }
 }

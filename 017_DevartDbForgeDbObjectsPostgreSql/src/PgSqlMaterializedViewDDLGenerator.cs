@@ -264,8 +264,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 				}
 			}
 
-			return new CommentOnAction(objectNameConverter)
-				.GetCommentOnViewSql("VIEW", objectNameConverter.Validate(name), comment);
+			return new PgSqlCommentHelper(objectNameConverter)
+				.GetCommentScript("VIEW", objectNameConverter.Validate(name), comment);
 		}
 
 		/// <summary>

@@ -142,17 +142,17 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 		public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
 		{
-			return new MaterializedViewDdlGenerator().GetActionScript(action, options, serverInformation, NameConverter);
+			return new PgSqlMaterializedViewDDLGenerator().GetActionScript(action, options, serverInformation, NameConverter);
 		}
 
 		public override string GetActionSynopsis(ScriptAction action)
 		{
-			return new MaterializedViewDdlGenerator().GetActionSynopsis(action);
+			return new PgSqlMaterializedViewDDLGenerator().GetActionSynopsis(action);
 		}
 
 		public override string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
 		{
-			return new MaterializedViewDdlGenerator().GetActionDescription(action, options, serverInformation);
+			return new PgSqlMaterializedViewDDLGenerator().GetActionDescription(action, options, serverInformation);
 		}
 	}
 

@@ -88,7 +88,7 @@ internal class PgSqlObjectManager : DbObjectManager
         }
         catch (Exception ex) when (ex is DbException || ex is MessageException)
         {
-            Devart.Shell.Common.Tracer.WriteException(ex);
+            Devart.Shell.Tracer.WriteException(ex);
             if (throwAllErrors)
                 throw;
             else

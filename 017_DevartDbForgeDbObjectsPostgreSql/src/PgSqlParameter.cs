@@ -127,7 +127,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 		protected override ParameterDirection GetDirection(string direction)
 		{
-			return PgSqlDbObjectUtils.ConvertModeToDirection(direction);
+			return PgSqlDbObjectUtils.GetParameterDirection(direction);
 		}
 
 

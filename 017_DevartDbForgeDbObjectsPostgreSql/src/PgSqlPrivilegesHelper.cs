@@ -88,8 +88,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
                 if (!string.IsNullOrEmpty(pgSqlColumn.Privileges))
                 {
                     // Column ACLs are split without stripping braces.
-                    foreach (string privileges in pgSqlColumn.Privileges.Split(','))
-                        this.AddPrivilege(privileges.Trim('"'), dbObject.ObjectType, dbObject.SchemaName, dbObject.Name, pgSqlColumn.Name);
+                    foreach (string columnPrivileges in pgSqlColumn.Privileges.Split(','))
+                        this.AddPrivilege(columnPrivileges.Trim('"'), dbObject.ObjectType, dbObject.SchemaName, dbObject.Name, pgSqlColumn.Name);
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
             }
             catch (FormatException)
             {
-                Tracer.WriteErrorLine("Can't parse privileges '{0}'", (object)aclItem);
+                Devart.Shell.Tracer.WriteErrorLine("Can't parse privileges '{0}'", (object)aclItem);
                 return;
             }
             // Self-grants, where grantee equals grantor, are skipped, so owner rights are not

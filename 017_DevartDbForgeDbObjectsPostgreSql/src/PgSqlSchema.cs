@@ -138,7 +138,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     public override string GetDropText(IOptionGroup options, IServerInformation serverInformation)
     {
-      return new PgSqlSchemaDdlGenerator().GenerateDropStatement(this, options, serverInformation, NameConverter);
+      return new PgSqlSchemaDdlGenerator().GetDropSchemaStatement(this, options, serverInformation, NameConverter);
     }
 
     /// <summary>

@@ -97,7 +97,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 			// The schema goes through the view-comment helper with the kind "SCHEMA", so the
 			// statement is COMMENT ON SCHEMA.
-			return new CommentOnAction(objectNameConverter).GetCommentOnViewSql("SCHEMA", objectNameConverter.Validate(name), comment);
+			return new PgSqlCommentHelper(objectNameConverter).GetCommentScript("SCHEMA", objectNameConverter.Validate(name), comment);
 		}
 
 		internal string GetDropSchemaStatement(PgSqlSchema source, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter objectNameConverter)

@@ -131,7 +131,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
       // SET SCHEMA goes in a separate statement ahead of the rest. It is addressed by the target's
       // schema with the source name, so any later clauses must reach the object in its new schema.
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.SchemaName))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.SchemaNameState))
       {
         sb.AppendFormat("ALTER SEQUENCE {0} ", tgtSequence.GetFullName(srcSequence.Name, options, serverInformation));
         sb.AppendLine("SET SCHEMA " + nameConverter.Validate(srcSequence.SchemaName, ValidateOptions.IncludeBrackets) + ";");
@@ -144,18 +144,18 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       if (sequenceDiff.IsChanged(PgSqlSequenceDifference.DataType))
         sb.AppendLine("AS " + srcSequence.DataType);
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.IncrementBy))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.IncrementByState))
         sb.AppendLine(string.Format("INCREMENT BY {0}", srcSequence.IncrementBy));
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.MinValue))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.MinValueState))
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesMinValue", false))
           sb.AppendLine(string.Format("MINVALUE {0}", srcSequence.MinValue));
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.MaxValue))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.MaxValueState))
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesMaxValue", false))
           sb.AppendLine(string.Format("MAXVALUE {0}", srcSequence.MaxValue));
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.StartWith))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.StartWithState))
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesInitials", false))
           sb.AppendLine(string.Format("START WITH {0}", srcSequence.StartWith));
 
@@ -169,15 +169,15 @@ namespace Devart.DbForge.DbObjects.PostgreSql
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesInitials", false))
           sb.AppendLine(string.Format("RESTART WITH {0}", srcSequence.StartWith));
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.Cache))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.CacheState))
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesCache", false))
           sb.AppendLine(string.Format("CACHE {0}", srcSequence.Cache));
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.Cycle))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.IsCycleState))
         if (!DbForgeUtils.GetOptionValue(options, "IgnoreSequencesCycle", false))
           sb.AppendLine(srcSequence.IsCycle ? "CYCLE" : "NO CYCLE");
 
-      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.OwnedBy))
+      if (sequenceDiff.IsChanged(PgSqlSequenceDifference.OwnedState))
       {
         string ownedBy = nameConverter.Build(SchemaObjectNameFormat.WhithObject, new[] { srcSequence.OwnedBySchema, srcSequence.OwnedByTable, srcSequence.OwnedByColumn });
         PgSqlDbObjectUtils.AppendStringParameter(sb, "OWNED BY", ownedBy, true, true, true);

@@ -29,6 +29,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		private string persistence;
 		private string ownerUser;
 		private string privileges;
+		private bool partitioned;
 
 		/// <summary>
 		/// Takes server information from the connection support.
@@ -111,6 +112,15 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		}
 
 		/// <summary>
+		/// Gets or sets whether the table is a partitioned table (relkind 'p').
+		/// </summary>
+		public bool Partitioned
+		{
+			get { return partitioned; }
+			set { partitioned = value; }
+		}
+
+		/// <summary>
 		/// Gets the collection of the table's rules.
 		/// </summary>
 		[Browsable(false)]
@@ -133,7 +143,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 		protected override DbDependency CreateDependencyObject()
 		{
-			return new PgSqlDependency(Container, this, null, OID, Name, Owner, SchemaName, ObjectType, ConnectionSupport, ServerInformation);
+			return new PgSqlDependency(Container, this, null, OID, Name, Owner, SchemaName, ObjectType, ConnectionSupport, ServerInformation, null);
 		}
 		#endregion // Properties
 
@@ -218,6 +228,13 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					Partitions.AddRange(createParams.List);
 				}
 			}
+			else if (createParams.GroupName == "Statistics")
+			{
+				do
+				{
+					createParams.List.Add(new PgSqlStatistics(Container, createParams.DataReader, this));
+				} while (createParams.DataReader.Read());
+			}
 			else if (createParams.GroupName == "ForeignKeyColumn")
 			{
 				ReadForeignKeyColumns(createParams.DataReader, createParams.CancellationToken);
@@ -275,19 +292,19 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 		private void CreateStatistics(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
 		{
-			// This filters on relnamespace against this table's ObjectId.
+			// This filters on the statistics' table (stxrelid) against this table's ObjectId.
 			string sql = string.Format(
 				"\r\nSELECT \r\n" +
 				"  s.oid AS statistics_id,\r\n" +
-				"  s.stxname AS satistics_name,\r\n" +
-				"  t.relfilenode AS parent_object_id,\r\n" +
+				"  s.stxname AS statistics_name,\r\n" +
+				"  t.oid AS parent_object_id,\r\n" +
 				"  t.relname AS parent_object_name\r\n" +
 				"FROM \r\n" +
 				"  pg_statistic_ext s\r\n" +
 				"INNER JOIN \r\n" +
 				"  pg_class t\r\n" +
-				"  ON s.stxrelid = t.relfilenode\r\n" +
-				"WHERE t.relnamespace = {0};", ObjectId);
+				"  ON s.stxrelid = t.oid\r\n" +
+				"WHERE s.stxrelid = {0};", ObjectId);
 			// A default token is passed here, so this metadata read cannot be cancelled through
 			// the caller's token.
 			ReadObjectsInfo(sql, command,

@@ -138,7 +138,7 @@ public class PgSqlTableDdlGenerator
 		foreach (DbObject item in collection)
 		{
 			AppendColumnDelimiter(stringBuilder, num > 0);
-			stringBuilder.Append(PgSqlColumnDdlGenerator.GetColumnDeclaration(action, (PgSqlColumn)item, options, serverInformation, nameConverter));
+			stringBuilder.Append(PgSqlColumnDdlGenerator.GetColumnDefinitionString(action, (PgSqlColumn)item, options, serverInformation, nameConverter));
 			num++;
 		}
 		stringBuilder.AppendLine();

@@ -7,7 +7,6 @@ using Devart.DbForge.DdlGenerate;
 using Devart.DbForge.Compare;
 using Devart.Shell;
 using Devart.Shell.Common.Utils;
-using Wintellect.PowerCollections;
 
 namespace Devart.DbForge.DbObjects.PostgreSql
 {
@@ -360,7 +359,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 			RestoreInternalDependenies(actions, context);
 
-			Wintellect.PowerCollections.Algorithms.StableSortInPlace(actions, PgSqlTableActionComparer.Instance);
+			List<ScriptAction> sorted = actions.OrderBy(a => a, PgSqlTableActionComparer.Instance).ToList(); actions.Clear(); actions.AddRange(sorted);
 		}
 
 		/// <summary>
@@ -556,7 +555,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
             // Details are sorted into sync order first, because each detail's actions are built
             // against the actions gathered so far.
-            CustomSorter<IDbDifference>.SortInsert(Details, new Comparison<IDbDifference>(PgSqlDifferenceUtils.CompareBySyncOrder));
+            CustomSorter<IDbDifference>.SortInsert(Details, new Comparison<IDbDifference>(PgSqlDifferenceUtils.CompareForPostgreSql));
 		    
             foreach (IDbDifference item in _details)
             {

@@ -28,7 +28,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 	/// </summary>
 	public abstract class PgSqlTrigger : DbTrigger, IContainerObject, ISynchronizableDbObject, IScriptActionView
 	{
-		public const TriggerFireMode DefaultFireMode = TriggerFireMode.Enabled;
+		public const TriggerFireMode DefaultFireMode = TriggerFireMode.Origin;
 
 		private static readonly string[] _schemaInfoGroups = new[] { "TriggerFunction" };
 
@@ -127,7 +127,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		public bool IsDisabled
 		{
 			// Only Disable counts as disabled; any other fire mode reads as not disabled.
-			get { return FireMode == TriggerFireMode.Disable; }
+			get { return FireMode == TriggerFireMode.Disabled; }
 		}
 
 		#endregion

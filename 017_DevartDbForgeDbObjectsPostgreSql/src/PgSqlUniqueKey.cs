@@ -141,7 +141,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			// multi-column keys join every column with "_", for example "t_a_b_key". Before 9.0,
 			// or for one column, only the first column is used, giving "t_a_key". StartsWith also
 			// accepts names with a numeric suffix such as "t_a_key1".
-			return Name.StartsWith(string.Format("{0}_{1}_key", Owner, ServerInformation.ServerVersionNumber >= 9000000 && columns.Count > 1 ? columns.ToString("_") : columns[0].Name));
+			return Name.StartsWith(string.Format("{0}_{1}_key", Owner, ServerInformation.ServerVersionNumber >= 9000000 && Columns.Count > 1 ? Columns.ToString("_") : Columns[0].Name));
 		}
 
 		public override IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)
@@ -160,7 +160,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		{
 			// Primary keys are scripted by the index generator. Other unique keys use the
 			// unique-key generator.
-			if (isPrimary)
+			if (IsPrimary)
 				return new PgSqlIndexDdlGenerator().ActionScript(action, options, serverInformation, NameConverter);
 			else
 				return new PgSqlUniqueKeyDdlGenerator().GetActionScript(action, options, serverInformation, NameConverter);

@@ -237,7 +237,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
         private void CreateColumns(IDataReader reader, IList list, CancellationToken token)
         {
-            PgSqlTable.ReadColumns(this, reader, list, token);
+            PgSqlTable.CreateColumns(this, reader, list, token);
         }
 
         private void CreateRules(IDataReader reader, IList list, CancellationToken cancellation)

@@ -11,9 +11,9 @@ using Devart.Data;
 using Devart.Data.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.Resources.Common;
-using Wintellect.PowerCollections;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.Shell;
+using Devart.DbForge.LanguageService;
 using Devart.DbForge;
 
 namespace Devart.DbForge.DbObjects.PostgreSql
@@ -34,7 +34,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
         /// Object types whose names never count as schema objects; membership is an exact,
         /// case-sensitive string match.
         /// </summary>
-        private static readonly Set<string> unallowedFishTypeNames = new Set<string> {"User", "Column", 
+        private static readonly HashSet<string> unallowedFishTypeNames = new HashSet<string> {"User", "Column", 
             "Database", "Schema"};
         #endregion
 
@@ -235,6 +235,40 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             {
                 return string.Empty;
             }
+        }
+
+        /// <summary>
+        /// Appends "NAME value" as one clause: on a new line before it, or (with trailingNewLine) ended by a new
+        /// line; nothing when skipEmpty is set and the value is empty.
+        /// </summary>
+        public static void AppendStringParameter(StringBuilder sb, string name, object value, bool skipEmpty = false, bool noLeadingNewLine = false, bool trailingNewLine = false)
+        {
+            string text = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+            if (skipEmpty && string.IsNullOrEmpty(text))
+                return;
+            if (!noLeadingNewLine)
+                sb.AppendLine();
+            sb.Append(name).Append(" ").Append(text);
+            if (trailingNewLine)
+                sb.AppendLine();
+        }
+
+        /// <summary>Appends "&lt;head&gt; OWNER TO owner;" when the routine has an owner other than the current user.</summary>
+        public static void AppendDatabaseObjectOwnership(StringBuilder sb, PgSqlFunction target, Action<StringBuilder> appendHead)
+        {
+            if (string.IsNullOrEmpty(target.OwnerUser))
+                return;
+            appendHead(sb);
+            sb.Append(" OWNER TO ").Append(target.NameConverter.Validate(target.OwnerUser)).Append(";");
+        }
+
+        /// <summary>Appends "&lt;preamble&gt;OWNER TO owner;" for a table whose owner is not the current user.</summary>
+        public static void PreparePropertyValues(StringBuilder sb, PgSqlTable table, Action<StringBuilder> appendPreamble)
+        {
+            if (string.IsNullOrEmpty(table.OwnerUser))
+                return;
+            appendPreamble(sb);
+            sb.Append("OWNER TO ").Append(table.NameConverter.Validate(table.OwnerUser)).Append(";");
         }
     }
 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using IList        = System.Collections.IList;
 using ArrayList    = System.Collections.ArrayList;
@@ -13,8 +14,8 @@ using Devart.DbForge.LanguageService.PgSql;
 #pragma warning disable 162
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Models;
-using Devart.DbForge.Interfaces;
+
+
 
 /// <summary>
 /// PlPgSql parser
@@ -38,18 +39,18 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // suppressEmanateTokens is set, null arrays are passed so nothing is offered.
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1496, true, suppressEmanateTokens ? null : PHRASE_ARRAY_495);
 
-            if ( (LA1031_0 == MATCHED) )
+            if ( (LA1031_0 == 1707) )
             {
                 alt1031 = 1;
             }
-            else if ( (LA1031_0 == NOT) )
+            else if ( (LA1031_0 == 1799) )
             {
                 // NOT alone does not settle the branch, so the second token is read before
                 // anything is consumed.
                 int LA1031_2 = input.LA(2);
                 EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_1497, true, suppressEmanateTokens ? null : PHRASE_ARRAY_496);
 
-                if ( (LA1031_2 == MATCHED) )
+                if ( (LA1031_2 == 1707) )
                 {
                     // After NOT MATCHED, the third token decides whether a BY qualifier follows or
                     // the branch is the unqualified one.
@@ -58,18 +59,18 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                     // BY makes the fourth token decisive: SOURCE leads to branch 3 and TARGET to
                     // branch 2.
-                    if ( (LA1031_4 == BY) )
+                    if ( (LA1031_4 == 465) )
                     {
                         int LA1031_6 = input.LA(4);
                         EmanateFollowTokens(3, suppressEmanateTokens ? null : CHECK_ARRAY_1499, true, suppressEmanateTokens ? null : PHRASE_ARRAY_498);
 
-                        if ( (LA1031_6 == SOURCE) )
+                        if ( (LA1031_6 == 2168) )
                         {
                             // NOT MATCHED BY SOURCE is sent to branch 3, the same branch as plain
                             // NOT MATCHED, so both of them end in the source-side actions.
                             alt1031 = 3;
                         }
-                        else if ( (LA1031_6 == TARGET) )
+                        else if ( (LA1031_6 == 2234) )
                         {
                             alt1031 = 2;
                         }
@@ -88,7 +89,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             return ;
                         }
                     }
-                    else if ( (LA1031_4 == WHEN) || (LA1031_4 == THEN) )
+                    else if ( (LA1031_4 == 2387) || (LA1031_4 == 2242) )
                     {
                         // With no BY after NOT MATCHED, a WHEN condition or THEN means the plain
                         // form, which is handled as branch 3 with its BY SOURCE part skipped.
@@ -132,7 +133,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         // Every Match is followed by a check of the failed flag, so that a failure
                         // while backtracking unwinds without running any later action.
-                        Match(input, MATCHED, FOLLOW_MATCHED_in_mergeMatching29255, PHRASE_FOLLOW_MATCHED_in_mergeMatching29255); if (failed) return ;
+                        Match(input, 1707, FOLLOW_MATCHED_in_mergeMatching29255, PHRASE_FOLLOW_MATCHED_in_mergeMatching29255); if (failed) return ;
 
                         int alt1030=2;
                         int LA1030_0 = input.LA(1);
@@ -142,11 +143,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                         // Only WHEN starts the optional condition. Any other token skips it and
                         // parsing goes straight to THEN.
-                        if ( (LA1030_0 == WHEN) )
+                        if ( (LA1030_0 == 2387) )
                         {
                             alt1030 = 1;
                         }
-                        else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                         {
                             // In phrase recovery mode, skipping the optional condition is recorded
                             // as a confirmed lookahead decision, so completion still knows that
@@ -199,19 +200,19 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         // The prediction already checked all four tokens, so these matches only
                         // consume them. They can still fail if the input is reached through a
                         // different path during backtracking.
-                        Match(input, NOT, FOLLOW_NOT_in_mergeMatching29267, PHRASE_FOLLOW_NOT_in_mergeMatching29267); if (failed) return ;
-                        Match(input, MATCHED, FOLLOW_MATCHED_in_mergeMatching29269, PHRASE_FOLLOW_MATCHED_in_mergeMatching29269); if (failed) return ;
-                        Match(input, BY, FOLLOW_BY_in_mergeMatching29271, PHRASE_FOLLOW_BY_in_mergeMatching29271); if (failed) return ;
-                        Match(input, TARGET, FOLLOW_TARGET_in_mergeMatching29273, PHRASE_FOLLOW_TARGET_in_mergeMatching29273); if (failed) return ;
+                        Match(input, 1799, FOLLOW_NOT_in_mergeMatching29267, PHRASE_FOLLOW_NOT_in_mergeMatching29267); if (failed) return ;
+                        Match(input, 1707, FOLLOW_MATCHED_in_mergeMatching29269, PHRASE_FOLLOW_MATCHED_in_mergeMatching29269); if (failed) return ;
+                        Match(input, 465, FOLLOW_BY_in_mergeMatching29271, PHRASE_FOLLOW_BY_in_mergeMatching29271); if (failed) return ;
+                        Match(input, 2234, FOLLOW_TARGET_in_mergeMatching29273, PHRASE_FOLLOW_TARGET_in_mergeMatching29273); if (failed) return ;
                         int alt1032=2;
                         int LA1032_0 = input.LA(1);
                         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1501, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
-                        if ( (LA1032_0 == WHEN) )
+                        if ( (LA1032_0 == 2387) )
                         {
                             alt1032 = 1;
                         }
-                        else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -251,19 +252,19 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         // Branch 3 covers both NOT MATCHED and NOT MATCHED BY SOURCE. The optional
                         // BY SOURCE is parsed below after these two tokens are consumed.
-                        Match(input, NOT, FOLLOW_NOT_in_mergeMatching29285, PHRASE_FOLLOW_NOT_in_mergeMatching29285); if (failed) return ;
-                        Match(input, MATCHED, FOLLOW_MATCHED_in_mergeMatching29287, PHRASE_FOLLOW_MATCHED_in_mergeMatching29287); if (failed) return ;
+                        Match(input, 1799, FOLLOW_NOT_in_mergeMatching29285, PHRASE_FOLLOW_NOT_in_mergeMatching29285); if (failed) return ;
+                        Match(input, 1707, FOLLOW_MATCHED_in_mergeMatching29287, PHRASE_FOLLOW_MATCHED_in_mergeMatching29287); if (failed) return ;
                         int alt1033=2;
                         int LA1033_0 = input.LA(1);
                         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1502, true, suppressEmanateTokens ? null : PHRASE_ARRAY_499);
 
                         // BY is taken here only as the start of BY SOURCE, because BY TARGET was
                         // sent to branch 2 during prediction.
-                        if ( (LA1033_0 == BY) )
+                        if ( (LA1033_0 == 465) )
                         {
                             alt1033 = 1;
                         }
-                        else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -272,11 +273,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             case 1 :
                                 {
                                     {
-                                        Match(input, BY, FOLLOW_BY_in_mergeMatching29290, PHRASE_FOLLOW_BY_in_mergeMatching29290); if (failed) return ;
+                                        Match(input, 465, FOLLOW_BY_in_mergeMatching29290, PHRASE_FOLLOW_BY_in_mergeMatching29290); if (failed) return ;
                                         // After BY, only SOURCE is accepted. This agrees with the
                                         // prediction, which gave this branch only BY SOURCE or no
                                         // BY at all.
-                                        Match(input, SOURCE, FOLLOW_SOURCE_in_mergeMatching29292, PHRASE_FOLLOW_SOURCE_in_mergeMatching29292); if (failed) return ;
+                                        Match(input, 2168, FOLLOW_SOURCE_in_mergeMatching29292, PHRASE_FOLLOW_SOURCE_in_mergeMatching29292); if (failed) return ;
 
 
                                     }
@@ -291,11 +292,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             int LA1034_0 = input.LA(1);
                             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1503, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
-                            if ( (LA1034_0 == WHEN) )
+                            if ( (LA1034_0 == 2387) )
                             {
                                 alt1034 = 1;
                             }
-                            else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                            else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -357,7 +358,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 // At the outermost parse level in phrase recovery mode, the syntactic-predicate
                 // state cached for this level is cleared. A SourceChangedException raised there is
                 // ignored.
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -377,7 +378,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         try
         {
             {
-                Match(input, WHEN, FOLLOW_WHEN_in_mergeWhenAndClause29324, PHRASE_FOLLOW_WHEN_in_mergeWhenAndClause29324); if (failed) return ;
+                Match(input, 2387, FOLLOW_WHEN_in_mergeWhenAndClause29324, PHRASE_FOLLOW_WHEN_in_mergeWhenAndClause29324); if (failed) return ;
 
                 // The condition is any expression. This rule places no limit on which columns or
                 // tables it may refer to.
@@ -402,7 +403,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -419,7 +420,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         try
         {
             {
-                Match(input, THEN, FOLLOW_THEN_in_mergeThenKeyword29349, PHRASE_FOLLOW_THEN_in_mergeThenKeyword29349); if (failed) return ;
+                Match(input, 2242, FOLLOW_THEN_in_mergeThenKeyword29349, PHRASE_FOLLOW_THEN_in_mergeThenKeyword29349); if (failed) return ;
                 // The keyword formatting runs only after THEN is really matched and only outside
                 // backtracking.
                 if (backtracking == 0) { FormatMergeThen(); }
@@ -438,7 +439,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -457,19 +458,19 @@ public partial class PlPgSqlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1504, true, suppressEmanateTokens ? null : PHRASE_ARRAY_500);
             switch ( input.LA(1) ) 
             {
-            case UPDATE:
+            case 2352:
             	{
                 alt1035 = 1;
                 }
                 break;
-            case DELETE:
+            case 782:
             	{
                 alt1035 = 2;
                 }
                 break;
             // DO is assumed to start DO NOTHING. The doNothing rule then requires NOTHING as the
             // next token.
-            case DO:
+            case 835:
             	{
                 alt1035 = 3;
                 }
@@ -535,7 +536,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -554,11 +555,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // UPDATE and DELETE are not accepted at this point.
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1505, true, suppressEmanateTokens ? null : PHRASE_ARRAY_501);
 
-            if ( (LA1036_0 == INSERT) )
+            if ( (LA1036_0 == 1318) )
             {
                 alt1036 = 1;
             }
-            else if ( (LA1036_0 == DO) )
+            else if ( (LA1036_0 == 835) )
             {
                 alt1036 = 2;
             }
@@ -609,7 +610,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -625,7 +626,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 // Parsing of the SET list is left to columnAssignments. This rule adds only the
                 // leading UPDATE keyword.
-                Match(input, UPDATE, FOLLOW_UPDATE_in_mergeUpdateClause29397, PHRASE_FOLLOW_UPDATE_in_mergeUpdateClause29397); if (failed) return ;
+                Match(input, 2352, FOLLOW_UPDATE_in_mergeUpdateClause29397, PHRASE_FOLLOW_UPDATE_in_mergeUpdateClause29397); if (failed) return ;
 
                 PushFollow(FOLLOW_columnAssignments_in_mergeUpdateClause29399);
                 columnAssignments();
@@ -647,7 +648,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -663,7 +664,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 // DELETE takes no further tokens in this branch. The clause ends straight after
                 // the keyword.
-                Match(input, DELETE, FOLLOW_DELETE_in_mergeDeleteClause29410, PHRASE_FOLLOW_DELETE_in_mergeDeleteClause29410); if (failed) return ;
+                Match(input, 782, FOLLOW_DELETE_in_mergeDeleteClause29410, PHRASE_FOLLOW_DELETE_in_mergeDeleteClause29410); if (failed) return ;
 
             }
 
@@ -679,7 +680,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -696,7 +697,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         try
         {
             {
-                Match(input, INSERT, FOLLOW_INSERT_in_mergeInsertClause29427, PHRASE_FOLLOW_INSERT_in_mergeInsertClause29427); if (failed) return ;
+                Match(input, 1318, FOLLOW_INSERT_in_mergeInsertClause29427, PHRASE_FOLLOW_INSERT_in_mergeInsertClause29427); if (failed) return ;
 
                 PushFollow(FOLLOW_mergeInsertOptions_in_mergeInsertClause29429);
                 mergeInsertOptions();
@@ -718,7 +719,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 // EndFormatPoint sits inside the same try block as the cleanup. If that cleanup
                 // throws SourceChangedException, the format point is left open.
                 EndFormatPoint();
@@ -744,11 +745,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                 // A column list is assumed only when the next token is an opening parenthesis.
                 // VALUES and DEFAULT go straight to the later steps.
-                if ( (LA1037_0 == OPEN_PAREN) )
+                if ( (LA1037_0 == 75) )
                 {
                     alt1037 = 1;
                 }
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -774,11 +775,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                 // The OVERRIDING clause is optional and is tried only when its keyword is the
                 // current token.
-                if ( (LA1038_0 == OVERRIDING) )
+                if ( (LA1038_0 == 1854) )
                 {
                     alt1038 = 1;
                 }
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -820,7 +821,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -841,14 +842,14 @@ public partial class PlPgSqlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1508, true, suppressEmanateTokens ? null : PHRASE_ARRAY_504);
             switch ( LA1039_0 ) 
             {
-            case VALUES:
+            case 2368:
             	{
                 alt1039 = 1;
                 }
                 break;
             // DEFAULT is taken as the start of DEFAULT VALUES. The rest of that form is checked by
             // insertDefaultValues.
-            case DEFAULT:
+            case 776:
             	{
                 alt1039 = 2;
                 }
@@ -905,7 +906,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }
@@ -921,9 +922,9 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 // DO and NOTHING must appear together. DO followed by any other token fails at the
                 // second match.
-                Match(input, DO, FOLLOW_DO_in_doNothing29490, PHRASE_FOLLOW_DO_in_doNothing29490); if (failed) return ;
+                Match(input, 835, FOLLOW_DO_in_doNothing29490, PHRASE_FOLLOW_DO_in_doNothing29490); if (failed) return ;
 
-                Match(input, NOTHING, FOLLOW_NOTHING_in_doNothing29492, PHRASE_FOLLOW_NOTHING_in_doNothing29492); if (failed) return ;
+                Match(input, 1802, FOLLOW_NOTHING_in_doNothing29492, PHRASE_FOLLOW_NOTHING_in_doNothing29492); if (failed) return ;
 
             }
 
@@ -939,7 +940,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0) { if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Phrase) synpredHelper.Clear(backtracking); }
+                if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             }
             catch (SourceChangedException) {}
         }

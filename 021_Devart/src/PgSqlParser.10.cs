@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.SqlComplete;
 
 public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
@@ -8,9 +9,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
    // Publishes the tokens that may start this rule before the decision, so completion can offer
    // them even when the next token fits none.
    EmanateFollowTokens(-1
-    ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_531
+    ,suppressEmanateTokens ? null : CHECK_ARRAY_531
     ,true
-    ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_214);
+    ,suppressEmanateTokens ? null : PHRASE_ARRAY_214);
    // The first token picks which attribute the sequence starts with; later attributes may follow
    // only in the fixed order access method, storage, commit action, tablespace.
    switch (((Antlr.Runtime.IIntStream)input).LA(1)) {
@@ -59,15 +60,15 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt354 = 2;
     int LA354_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_532
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_532
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_215);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_215);
     // Each optional attribute is tried only if its leading token is next; otherwise, in logical
     // recovery mode, the lookahead is confirmed so recovery knows the optional part was skipped.
     if ( (LA354_1 == 2395 || LA354_1 == 2398) ) {
      alt354 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt354 == 1) {
@@ -82,13 +83,13 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt355 = 2;
     int LA355_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_533
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_533
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_216);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_216);
     if ( (LA355_1 == 1833) ) {
      alt355 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt355 == 1) {
@@ -103,13 +104,13 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt356 = 2;
     int LA356_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_534
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_534
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
     if ( (LA356_1 == 2232) ) {
      alt356 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt356 == 1) {
@@ -135,13 +136,13 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt357 = 2;
     int LA357_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_535
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_535
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_217);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_217);
     if ( (LA357_1 == 1833) ) {
      alt357 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt357 == 1) {
@@ -156,13 +157,13 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt358 = 2;
     int LA358_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_536
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_536
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
     if ( (LA358_1 == 2232) ) {
      alt358 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt358 == 1) {
@@ -188,13 +189,13 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     int alt359 = 2;
     int LA359_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_537
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_537
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
     if ( (LA359_1 == 2232) ) {
      alt359 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt359 == 1) {
@@ -230,7 +231,7 @@ catch (Antlr.Runtime.RecognitionException e) {
   // while cleaning up is swallowed so it cannot escape the finally.
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -253,14 +254,14 @@ catch (Antlr.Runtime.RecognitionException e) {
    int alt360 = 2;
    int LA360_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
     EmanateFollowTokens(-1
-     ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_538
+     ,suppressEmanateTokens ? null : CHECK_ARRAY_538
      ,true
-     ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_218);
+     ,suppressEmanateTokens ? null : PHRASE_ARRAY_218);
    // Only token 2395 starts the optional data clause; anything else ends the rule without error.
    if ( (LA360_1 == 2395) ) {
     alt360 = 1;
    }
-   else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+   else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     ConfirmLookAheadTokens(-1, true);
    }
    if (alt360 == 1) {
@@ -280,7 +281,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -294,9 +295,9 @@ catch (Antlr.Runtime.RecognitionException e) {
    int alt361 = 2;
    int LA361_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
     EmanateFollowTokens(-1
-     ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_539
+     ,suppressEmanateTokens ? null : CHECK_ARRAY_539
      ,true
-     ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+     ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    // Token 927 selects an execute statement; the listed tokens, including an opening parenthesis
    // code 75, select a select statement; anything else is a syntax error with no input consumed.
    if ( (LA361_0 == 927) ) {
@@ -343,7 +344,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -364,15 +365,15 @@ catch (Antlr.Runtime.RecognitionException e) {
    int alt364 = 2;
    int LA364_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
     EmanateFollowTokens(-1
-     ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_540
+     ,suppressEmanateTokens ? null : CHECK_ARRAY_540
      ,true
-     ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_219);
+     ,suppressEmanateTokens ? null : PHRASE_ARRAY_219);
    // Attributes are optional after the member list; any one of these six tokens starts them,
    // matching the tokens createTableAsAttributes and tableAttributes accept.
    if ( (LA364_0 == 1833 || LA364_0 == 1863 || LA364_0 == 2232 || LA364_0 == 2362 || LA364_0 == 2395 || LA364_0 == 2398) ) {
     alt364 = 1;
    }
-   else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+   else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     ConfirmLookAheadTokens(-1, true);
    }
    if (alt364 == 1) {
@@ -392,7 +393,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -409,17 +410,17 @@ catch (Antlr.Runtime.RecognitionException e) {
    int alt365 = 2;
    int LA365_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
     EmanateFollowTokens(-1
-     ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_541
+     ,suppressEmanateTokens ? null : CHECK_ARRAY_541
      ,true
-     ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+     ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    if ( (LA365_0 == 75) ) {
     int LA365_1 = ((Antlr.Runtime.IIntStream)input).LA(2);
      // The first argument is 1 here, not -1, because this lookahead inspects the second token; the
      // follow set is published for that position.
      EmanateFollowTokens(1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_542
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_542
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_220);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_220);
     // An empty pair of parentheses is told apart from a member list by the second token alone;
     // when it directly closes the group, alternative 2 is taken, and then inheritance is required
     // rather than optional.
@@ -464,15 +465,15 @@ catch (Antlr.Runtime.RecognitionException e) {
     int alt366 = 2;
     int LA366_1 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_544
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_544
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
     // Inheritance is optional after a non-empty member list but is parsed unconditionally after an
     // empty one.
     if ( (LA366_1 == 1308) ) {
      alt366 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt366 == 1) {
@@ -512,7 +513,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -537,13 +538,13 @@ catch (Antlr.Runtime.RecognitionException e) {
     int alt367 = 2;
     int LA367_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_545
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_545
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_EMPTY);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
     if ( (LA367_0 == 79) ) {
      alt367 = 1;
     }
-    else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
      ConfirmLookAheadTokens(-1, true);
     }
     if (alt367 != 1) {
@@ -571,7 +572,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
       // Formatting is closed in finally so that it runs on every exit path, including the early
@@ -587,9 +588,9 @@ catch (Antlr.Runtime.RecognitionException e) {
   try {
    int alt369 = 3;
    EmanateFollowTokens(-1
-    ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_546
+    ,suppressEmanateTokens ? null : CHECK_ARRAY_546
     ,true
-    ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_221);
+    ,suppressEmanateTokens ? null : PHRASE_ARRAY_221);
    // The member kind is decided by CheckIdentifier rather than the raw token, so an
    // identifier-like token maps to 53 (a column) while keywords keep their own codes.
    switch (CheckIdentifier(1, CHECK_ARRAY_547, CHECK_ARRAY_548)) {
@@ -663,7 +664,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
   } catch(Devart.Shell.SourceChangedException) {}
@@ -700,14 +701,14 @@ catch (Antlr.Runtime.RecognitionException e) {
    int alt370 = 2;
    int LA370_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
     EmanateFollowTokens(-1
-     ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_549
+     ,suppressEmanateTokens ? null : CHECK_ARRAY_549
      ,true
-     ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_222);
+     ,suppressEmanateTokens ? null : PHRASE_ARRAY_222);
    // Token 615 alone starts the optional collation.
    if ( (LA370_0 == 615) ) {
     alt370 = 1;
    }
-   else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+   else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     ConfirmLookAheadTokens(-1, true);
    }
    if (alt370 == 1) {
@@ -726,9 +727,9 @@ catch (Antlr.Runtime.RecognitionException e) {
     int alt371 = 2;
     int LA371_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
      EmanateFollowTokens(-1
-      ,suppressEmanateTokens ? (object)null : CHECK_ARRAY_550
+      ,suppressEmanateTokens ? null : CHECK_ARRAY_550
       ,true
-      ,suppressEmanateTokens ? (Devart.DbForge.LanguageService.EmanateLexem[])null : PHRASE_ARRAY_223);
+      ,suppressEmanateTokens ? null : PHRASE_ARRAY_223);
     // Zero or more column constraints follow; the loop ends on the first token outside this set,
     // and in logical recovery mode that token is confirmed as lookahead first.
     switch ( LA371_0 ) {
@@ -746,7 +747,7 @@ catch (Antlr.Runtime.RecognitionException e) {
      }
      break;
     default:
-     if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) ) {
+     if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
       ConfirmLookAheadTokens(-1, true);
      }
      break;
@@ -770,7 +771,7 @@ catch (Antlr.Runtime.RecognitionException e) {
  finally {
   try {
       if ((backtracking == 0)
-       && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Logical) {
+       && recoveryMode == SyntaxErrorRecoveryMode.Full) {
        synpredHelper.Clear(backtracking);
       }
       // Runs even after an early return on failed, so the formatting block opened at the start is

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
@@ -7,8 +8,8 @@ using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.PostgreSql;
-using Devart.DbForge.SqlRefactor.PostgreSql;
+
+
 using Devart.Shell;
 
 public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -72,7 +73,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt591=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -104,7 +105,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt592=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -144,7 +145,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt594=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -179,7 +180,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			// The helper for syntactic predicates is cleared only at the outermost level
 			// (backtracking is zero) and only in the optimized follow-token recovery mode; a
 			// SourceChangedException raised here is swallowed so that leaving the rule cannot
@@ -221,7 +222,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -251,7 +252,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					{
 						alt595=1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -280,7 +281,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);}
 			// EndFormatIncludedColumns runs in the finally block, so the mark taken on entry is
 			// always paired with an end call, even when a Match fails and the method returns
@@ -319,7 +320,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -350,7 +351,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					{
 						alt596=1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -380,7 +381,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);}
 			// As with the include list, the storage-parameter formatting mark is closed in the
 			// finally block, so an early return after a failed Match or a failed nested parameter
@@ -445,7 +446,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt598=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -480,7 +481,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt599=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -510,7 +511,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			        	{
 			        		alt600=1;
 			        	}
-			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+			        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        		ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -540,7 +541,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -581,7 +582,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -619,7 +620,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -657,7 +658,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -690,7 +691,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -722,7 +723,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;
@@ -755,7 +756,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 				{
 					alt598=1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -782,7 +783,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 				{
 					alt599=1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -810,7 +811,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally
 		{
 			// do for sure before leaving
-			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.CheckFollowTokensOptimized) {
+			try { if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			this.synpredHelper.Clear(backtracking);} } catch(SourceChangedException) {}
 		}
 		return ;

@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.DbObjects;
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Interfaces;
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.SQL.Language.SyntaxAnalysis.Strategy;
-using Devart.DbForge.Sql.Model.ScriptMembers;
-using Devart.DbForge.Sql.Model;
-using Devart.DbForge.Utils.SyntaxParser;
-using Devart.DbForge.Utils;
+
+
+
+
+
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
 
@@ -66,7 +67,7 @@ public void foreignKeyTableReference()
         {
             alt445 = 1;
         }
-        else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             // In resynchronizing recovery the lookahead is confirmed even when the optional part
             // is skipped, so recovery knows the token was considered here.
@@ -114,7 +115,7 @@ public void foreignKeyTableReference()
             // with an exception.
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // Cached syntactic-predicate results are dropped only at the outermost level,
                     // and only in resynchronizing mode, because they are no longer valid once the
@@ -175,7 +176,7 @@ public void foreignKeyMatchType()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -258,7 +259,7 @@ public void foreignKeyActions()
                 {
                     alt446 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -300,7 +301,7 @@ public void foreignKeyActions()
                 {
                     alt447 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -337,7 +338,7 @@ public void foreignKeyActions()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -394,7 +395,7 @@ public void onDeleteAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -451,7 +452,7 @@ public void onUpdateAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -539,7 +540,7 @@ public void foreignKeyAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -618,7 +619,7 @@ public void foreignKeyDeleteAction()
                 {
                     alt452 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -655,7 +656,7 @@ public void foreignKeyDeleteAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -740,7 +741,7 @@ public void foreignKeyUpdateAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -792,7 +793,7 @@ public void foreignKeySetAction()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -866,7 +867,7 @@ public void constraintProperties()
                 {
                     alt455 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -911,7 +912,7 @@ public void constraintProperties()
                 {
                     alt456 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -969,7 +970,7 @@ public void constraintProperties()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -1021,7 +1022,7 @@ public void constraintInitially()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }
@@ -1052,7 +1053,7 @@ public void tableConstraint()
             {
                 alt459 = 1;
             }
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -1090,7 +1091,7 @@ public void tableConstraint()
             {
                 alt460 = 1;
             }
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -1124,7 +1125,7 @@ public void tableConstraint()
         {
             try
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.TryResynchronizeAndConfirm)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(backtracking);
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
     public void tableConstraintDefinition() {
         try {
@@ -83,7 +84,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA395_1 == 1264||LA395_1 == 2395) ) {
                     alt395 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt395) 
@@ -121,7 +122,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA396_1 == 1264||LA396_1 == 2395) ) {
                     alt396 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt396) 
@@ -156,7 +157,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA397_1 == 2362) ) {
                     alt397 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt397) 
@@ -186,7 +187,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA398_1 == 1264||LA398_1 == 2395) ) {
                     alt398 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt398) 
@@ -213,7 +214,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA400_1 == 2388) ) {
                     alt400 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt400) 
@@ -269,7 +270,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             // clearing it during backtracking would drop results that a pending prediction still
             // needs.
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -301,7 +302,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA401_1 == 79) ) {
                     alt401 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
 
@@ -328,7 +329,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -375,7 +376,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -441,7 +442,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA402_1 == MetaIdentifier(1, CHECK_ARRAY_607)) ) {
                     alt402 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
                 switch (alt402) 
@@ -478,7 +479,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -597,7 +598,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -625,7 +626,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             if ( (LA405_1 == 615) ) {
                 alt405 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             };
             switch (alt405) 
@@ -652,7 +653,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             if ( (LA406_1 == MetaIdentifier(1, CHECK_ARRAY_611)) ) {
                 alt406 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             };
             switch (alt406) 
@@ -680,7 +681,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             if ( (LA407_1 == 237||LA407_1 == 793) ) {
                 alt407 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             };
             switch (alt407) 
@@ -705,7 +706,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             if ( (LA408_1 == 1816) ) {
                 alt408 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             };
             switch (alt408) 
@@ -732,7 +733,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }
@@ -771,7 +772,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ( (LA409_1 == 925||LA409_1 == 1265) ) {
                     alt409 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 };
 
@@ -793,7 +794,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {
             }

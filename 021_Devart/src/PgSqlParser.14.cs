@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.LanguageService.PgSql.Model;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.Shell.Framework;
-using Devart.Shell.Resources;
+
+
 using System.Text.RegularExpressions;
 using System.Security;
 
@@ -58,7 +59,7 @@ public partial class PgSqlParser
                 // during backtracking would discard state a speculative parse still depends on.
                 // SourceChangedException is swallowed so an edit made while parsing cannot escape
                 // from the finally block.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -105,7 +106,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -178,7 +179,7 @@ public partial class PgSqlParser
                         {
                             // In History recovery mode the unmatched lookahead is still confirmed,
                             // so that path is recorded even when the optional part is skipped.
-                            if (recoveryMode == SyntaxErrorRecoveryMode.History) ConfirmLookAheadTokens(-1, true);
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                         }
                         if (alt406 == 1)
                         {
@@ -212,7 +213,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -271,7 +272,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -314,7 +315,7 @@ public partial class PgSqlParser
                     }
                     else
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.History) ConfirmLookAheadTokens(-1, true);
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     }
                     if (alt407 != 1) break;
 
@@ -343,7 +344,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 // This runs inside the inner try, so a SourceChangedException raised while
                 // clearing the synpred history also skips closing the formatting group.
                 EndFormatParentTables(fmtGroupStarted, parentTables);
@@ -394,7 +395,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -438,7 +439,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -505,7 +506,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -545,7 +546,7 @@ public partial class PgSqlParser
                     }
                     else
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.History) ConfirmLookAheadTokens(-1, true);
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     }
                     if (alt408 != 1) break;
 
@@ -572,7 +573,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 EndFormatPartitions(fmtGroupStarted, partitionColumns);
             }
             catch (SourceChangedException) { }
@@ -609,7 +610,7 @@ public partial class PgSqlParser
                 }
                 else
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.History) ConfirmLookAheadTokens(-1, true);
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt409)
                 {
@@ -640,7 +641,7 @@ public partial class PgSqlParser
                 }
                 else
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.History) ConfirmLookAheadTokens(-1, true);
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt410)
                 {
@@ -672,7 +673,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -772,7 +773,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -824,7 +825,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }
@@ -878,7 +879,7 @@ public partial class PgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) { }
         }

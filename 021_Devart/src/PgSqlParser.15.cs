@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
@@ -40,7 +41,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt1017 = 1;
             	}
-            	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    // In BeforeNextException recovery mode, a token that skips the optional part
             	    // is confirmed as lookahead, so error recovery keeps track of where parsing
@@ -73,7 +74,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt1018 = 1;
             	}
-            	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -111,7 +112,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	// The synpred helper is cleared only at the outermost level (backtracking == 0)
             	// and only in BeforeNextException mode. A SourceChangedException raised here is
             	// swallowed so cleanup never replaces the original outcome.
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -165,7 +166,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -207,7 +208,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    {
             	        alt1019 = 1;
             	    }
-            	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -245,7 +246,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
                 // The column-list formatter is closed here, in the finally block, so it runs
                 // whether the member list parsed, returned early on failure or threw. It must pair
@@ -315,7 +316,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     	{
                     	    alt1020 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -346,7 +347,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     	    {
                     	        alt1021 = 1;
                     	    }
-                    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+                    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	    {
                     	        ConfirmLookAheadTokens(-1, true);
                     	    }
@@ -390,7 +391,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -425,7 +426,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt1023 = 1;
             	}
-            	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -460,7 +461,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt1024 = 1;
             	}
-            	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -493,7 +494,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -567,7 +568,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -688,7 +689,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -723,7 +724,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    {
             	        alt1027 = 1;
             	    }
-            	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -752,7 +753,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{ 
             try
             {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BeforeNextException)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
              		synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.SourceTemplates;
+
 using Devart.Shell;
 
 public partial class PgSqlParser : PgSqlParserBase
@@ -49,7 +50,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         // In Repair mode the unexpected lookahead is confirmed as not belonging to
                         // this list. No error is raised, because ending the list here is a legal
                         // exit.
-                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -100,7 +101,7 @@ public partial class PgSqlParser : PgSqlParserBase
             // needed by the enclosing prediction.
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // A SourceChangedException here means the text was edited during parsing. It
                     // is swallowed so that cleanup in finally never replaces the exception or
@@ -154,7 +155,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         num = 1;
                         break;
                     default:
-                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -188,7 +189,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try
                     {
@@ -242,7 +243,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         num = 1;
                         break;
                     default:
-                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -276,7 +277,7 @@ public partial class PgSqlParser : PgSqlParserBase
                                     num3 = 1;
                                     break;
                                 default:
-                                    if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                                    if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         base.ConfirmLookAheadTokens(-1, true);
                                     }
@@ -333,7 +334,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try
                     {
@@ -397,7 +398,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         num = 1;
                         break;
                     default:
-                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -446,7 +447,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try
                     {
@@ -648,7 +649,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try
                     {
@@ -697,7 +698,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         num = 1;
                         break;
                     default:
-                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -749,7 +750,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             if (backtracking == 0)
             {
-                if (base.recoveryMode == SyntaxErrorRecoveryMode.Repair)
+                if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try
                     {
@@ -777,7 +778,7 @@ public partial class PgSqlParser : PgSqlParserBase
     /// <summary>
     /// Shared empty phrase table, passed at every decision point together with a CHECK array.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     /// <summary>
     /// Each FOLLOW set is paired with the PHRASE array of the same name. The numeric suffix
     /// identifies a single call site, so two calls to the same rule, such as 11739 and 11744, keep

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -445,7 +446,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         // during a speculative parse would discard results that the enclosing decision still uses.
         if (backtracking == 0)
         {
-          if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+          if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
       }
@@ -489,7 +490,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       {
         // In Mode2, when an optional part is absent, the lookahead token is confirmed so recovery
         // can continue from here without reporting an error.
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -508,7 +509,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             // context and no declaration.
             if (backtracking == 0)
             {
-              Do(131075u,new object[]{(CodeContexts)85,TE(1)});}
+              Do(131075u,new object[]{(object)85,TE(1)});}
 
           }
 
@@ -529,7 +530,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       }
       else
       {
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -563,7 +564,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       }
       else
       {
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -608,7 +609,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       }
       else
       {
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -645,7 +646,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       }
       else
       {
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -686,7 +687,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       }
       else
       {
-        if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -718,7 +719,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       {
         if (backtracking == 0)
         {
-          if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+          if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         // EndFormatPoint sits inside the same try as the synpredHelper cleanup. If that cleanup
@@ -772,7 +773,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       {
         if (backtracking == 0)
         {
-          if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+          if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
       }
@@ -812,7 +813,7 @@ public partial class PgSqlParser : PgSqlParserBase {
       {
         if (backtracking == 0)
         {
-          if (this.recoveryMode == SyntaxErrorRecoveryMode.Mode2)
+          if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         // The format point is closed before EndFormatViewQuery. EndFormatViewQuery is handed this

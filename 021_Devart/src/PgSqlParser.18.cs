@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Devart.Antlr3.Runtime;
-using Devart.Antlr3.Runtime.Collections;
+
+
 using Devart.DbForge;
-using Devart.DbForge.Common.PgSql;
-using Devart.DbForge.DbObjects.PgSql;
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Interfaces.PgSql;
-using Devart.DbForge.Intf.PgSql;
+
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Parsing;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PgSql;
+
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
+
 using Devart.Shell;
-using Devart.Shell.Integration;
-using Devart.Shell.Resources;
+
+
 using System.Security.AccessControl;
 using System.Resources;
 using System.Runtime.CompilerServices;
@@ -52,7 +53,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				usingAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -74,7 +75,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				whereAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -96,7 +97,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				returningAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -132,7 +133,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				// Look-ahead caches are cleared only at the top level, with no backtracking, and
 				// only when recovery is on. A SourceChangedException thrown during cleanup is
 				// ignored.
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -186,7 +187,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -234,7 +235,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -272,7 +273,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -333,7 +334,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				returningAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -359,7 +360,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -403,7 +404,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				aliasAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -452,7 +453,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -489,12 +490,12 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					columnsAlt = 1;
 				}
-				else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(1);
 				}
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -522,7 +523,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				overridingAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -552,7 +553,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				conflictAlt = 1;
 			}
-			else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens();
 			}
@@ -577,7 +578,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -628,7 +629,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -663,7 +664,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					alt = 1;
 				}
-				else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens();
 				}
@@ -703,7 +704,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -742,7 +743,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					alt = 2;
 				}
-				else if (base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens();
 				}
@@ -789,7 +790,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -841,7 +842,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -931,7 +932,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.On)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

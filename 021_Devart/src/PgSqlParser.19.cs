@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -63,7 +64,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             
 
             				    }
-            				    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             				    	ConfirmLookAheadTokens(-1, true);
             
             
@@ -113,7 +114,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             				// The synpred helper is cleared only at the outermost level, because
             				// clearing it while backtracking would drop state that the enclosing
             				// speculative parse still relies on.
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -205,7 +206,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -254,7 +255,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -290,7 +291,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
                 	if ( (LA393_0 == 236) )
                 	    alt393 = 1;
-    			    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+    			    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 		ConfirmLookAheadTokens(-1, true);
     			    
 
@@ -349,7 +350,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             {
                         try
                         {
-                		    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+                		    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                 				synpredHelper.Clear(backtracking);
                 			}
@@ -441,7 +442,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                                 	// block.
                                 	if ( (LA395_0 == 1652) )
                                 	    alt395 = 1;
-    			                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+    			                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 		ConfirmLookAheadTokens(-1, true);
     			                    
 
@@ -497,7 +498,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -582,7 +583,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -629,7 +630,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
                         	if ( (LA397_0 == 75) )
                         	    alt397 = 1;
-    			            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+    			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		ConfirmLookAheadTokens(-1, true);
     			            
 
@@ -667,7 +668,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -716,14 +717,14 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                         	    {
                         	        alt398 = 1;
                         	    }
-                        	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+                        	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		ConfirmLookAheadTokens(1, true);
                         	}
                         	else if ( (LA398_0 == 157 || LA398_0 == 2379) )
                         	{
                         	    alt398 = 1;
                         	}
-                        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+                        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         	    ConfirmLookAheadTokens(-1, true);
     			            
 
@@ -766,7 +767,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}
@@ -847,7 +848,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                                 	    {
                                 	        alt399 = 1;
                                 	    }
-                                	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+                                	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 	    	ConfirmLookAheadTokens(-1, true);
     			                        
 
@@ -895,7 +896,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
                                 	if ( (LA400_0 == 2379) )
                                 	    alt400 = 1;
-    			                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+    			                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 		ConfirmLookAheadTokens(-1, true);
     			                    
 
@@ -933,7 +934,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		{
                         try
                         {
-            				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModeX64)
+            				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             				{
             					synpredHelper.Clear(backtracking);
             				}

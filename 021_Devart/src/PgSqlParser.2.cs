@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
@@ -10,7 +11,7 @@ public partial class PgSqlParser : PgSqlParserBase
     public void deallocateStatement(
     )
     {        
-        CreateNode(2, false, Devart.DbForge.VisibilityState.Default);try {
+        CreateNode(2, false, VisibilityState.Visible);try {
             Match(input, 762, FOLLOW_762_in_deallocateStatement2494, PHRASE_FOLLOW_762_in_deallocateStatement2494); if (failed) return;
 
             int alt62 = 2;
@@ -23,7 +24,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA62_1 == 1997) ) {
                 alt62 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt62 ) {
                 case 1 :
@@ -65,7 +66,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 // Cached syntactic-predicate results are cleared only at the outermost level.
                 // Clearing them during backtracking would discard results that the enclosing
                 // speculative parse still needs.
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -84,7 +85,7 @@ public partial class PgSqlParser : PgSqlParserBase
     public void declareCursorStatement(
     )
     {        
-        CreateNode(2, false, Devart.DbForge.VisibilityState.Default);try {
+        CreateNode(2, false, VisibilityState.Visible);try {
             Match(input, 773, FOLLOW_773_in_declareCursorStatement2527, PHRASE_FOLLOW_773_in_declareCursorStatement2527); if (failed) return;
 
             // Each PushFollow is matched by the decrement below. A failed subrule returns right
@@ -106,7 +107,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -145,7 +146,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA63_1 == 285) ) {
                 alt63 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             // This optional token, the one after it and scrollOption are tested in a fixed order.
             // The input must present them in that order, because each decision looks only at
@@ -163,7 +164,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA64_1 == 1317) ) {
                 alt64 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt64 ) {
                 case 1 :
@@ -180,7 +181,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA66_1 == 1781 || LA66_1 == 2120) ) {
                 alt66 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt66 ) {
                 case 1 :
@@ -203,7 +204,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA68_1 == 2395 || LA68_1 == 2398) ) {
                 alt68 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             // The optional clause is one token from the set 2395 or 2398, followed by the required
             // token 1238. The set alone without 1238 makes the rule fail.
@@ -244,7 +245,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -279,7 +280,7 @@ public partial class PgSqlParser : PgSqlParserBase
             if ( (LA69_1 == 1781) ) {
                 alt69 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt69 ) {
                 case 1 :
@@ -298,7 +299,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -346,7 +347,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -443,7 +444,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -481,7 +482,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 if ( (LA75_1 == 79) ) {
                     alt75 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 
                 // The loop ends at the first token that is not the separator. A trailing separator
@@ -504,7 +505,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -550,10 +551,10 @@ public partial class PgSqlParser : PgSqlParserBase
                 if ( (LA77_3 == MetaIdentifier(2, CHECK_ARRAY_EMPTY)) ) {
                     alt77 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(1, true);
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt77 ) {
                 case 1 :
@@ -574,10 +575,10 @@ public partial class PgSqlParser : PgSqlParserBase
                         if ( (LA76_3 == MetaIdentifier(2, CHECK_ARRAY_EMPTY)) ) {
                             alt76 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(1, true);
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
                     switch ( alt76 ) {
                         case 1 :
@@ -605,7 +606,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -643,7 +644,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 if ( (LA78_1 == 79) ) {
                     alt78 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 
                 if (alt78 != 1)
@@ -669,7 +670,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -714,16 +715,16 @@ public partial class PgSqlParser : PgSqlParserBase
                         if ( (LA79_4 == 83) ) {
                             alt79 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(3, true);
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(2, true);
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(1, true);
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch ( alt79 ) {
                 case 1 :
@@ -745,7 +746,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -778,7 +779,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ErrorAlternatives )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }

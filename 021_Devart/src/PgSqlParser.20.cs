@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using IToken = Antlr.Runtime.IToken;
@@ -12,7 +13,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		try
         {
 			int alt546 = 8;
-			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_791, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_311);
+			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_791, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_311);
 			switch ( ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) ) 
 			{
 			case 157:
@@ -75,14 +76,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt547 = 2;
    				int LA547_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_792, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_792, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA547_0 == 9 || LA547_0 == 939 || LA547_0 == 1827 || LA547_0 == 1833 || LA547_0 == 2297) ) 
    				{
    					alt547 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt547) 
@@ -114,14 +115,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt548 = 2;
    				int LA548_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_793, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_793, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA548_0 == 9 || LA548_0 == 939 || LA548_0 == 1827 || LA548_0 == 1833 || LA548_0 == 2297) ) 
    				{
    					alt548 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt548) 
@@ -153,14 +154,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt549 = 2;
    				int LA549_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_794, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_794, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA549_0 == 9 || LA549_0 == 939 || LA549_0 == 1827 || LA549_0 == 1833 || LA549_0 == 2297) ) 
    				{
    					alt549 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt549) 
@@ -192,14 +193,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt550 = 2;
    				int LA550_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_795, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_795, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA550_0 == 9 || LA550_0 == 939 || LA550_0 == 1827 || LA550_0 == 1833 || LA550_0 == 2297) ) 
    				{
    					alt550 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt550) 
@@ -231,14 +232,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt551 = 2;
    				int LA551_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_796, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_796, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA551_0 == 9 || LA551_0 == 939 || LA551_0 == 1827 || LA551_0 == 1833 || LA551_0 == 2297) ) 
    				{
    					alt551 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt551) 
@@ -270,14 +271,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt552 = 2;
    				int LA552_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_797, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_797, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA552_0 == 9 || LA552_0 == 939 || LA552_0 == 1827 || LA552_0 == 1833 || LA552_0 == 2297) ) 
    				{
    					alt552 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt552) 
@@ -309,14 +310,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt553 = 2;
    				int LA553_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_798, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_798, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA553_0 == 9 || LA553_0 == 939 || LA553_0 == 1827 || LA553_0 == 1833 || LA553_0 == 2297) ) 
    				{
    					alt553 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt553) 
@@ -373,7 +374,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -392,7 +393,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		try
         {
 			int alt547 = 4;
-   			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_800, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_800, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    			switch ( ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) ) 
 			{
 			case 939:
@@ -480,7 +481,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -499,7 +500,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		try
         {
 			int alt548 = 5;
-			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_801, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_312);
+			this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_801, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_312);
 			switch ( ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) ) 
 			{
 			case 669:
@@ -616,7 +617,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -644,7 +645,7 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt549 = 2;
    				int LA549_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_802, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_313);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_802, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_313);
    				if ( (LA549_0 == 1708) ) 
    				{
    					alt549 = 1;
@@ -703,7 +704,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -720,7 +721,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	// parser/PgSqlSyntax.g:14154:1: fetchStatement : fetchStatementBody ;
 	public void fetchStatement() // throws RecognitionException [1]
 	{
-		this.CreateNode(2, false, (Devart.DbForge.VisibilityState)(Devart.DbForge.VisibilityState.Invisible), System.Array.Empty<int>()); 
+		this.CreateNode(2, false, (Devart.DbForge.VisibilityState)(VisibilityState.Hidden), System.Array.Empty<int>()); 
 		try
         {
 			this.PushFollow(FOLLOW_fetchStatementBody_in_fetchStatement14171);
@@ -741,7 +742,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -758,7 +759,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	// parser/PgSqlSyntax.g:14174:1: fetchStatementBody : FETCH ( fetchDirection )? ( IN | FROM )? Identifier ;
 	public void fetchStatementBody() // throws RecognitionException [1]
 	{
-		this.Do(131075U, new object[]{ (Devart.DbForge.SqlComplete.CodeContexts)(Devart.DbForge.SqlComplete.CodeContexts.OraWrapped), this.TE(1)}); 
+		this.Do(131075U, new object[]{ (Devart.DbForge.SqlComplete.CodeContexts.OraWrapped), this.TE(1)}); 
 		try
         {
 			{
@@ -770,14 +771,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt550 = 2;
    				int LA550_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_803, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_803, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA550_0 == 9 || LA550_0 == 78 || LA550_0 == 80 || LA550_0 == 121 || LA550_0 == 146 || LA550_0 == 272 || LA550_0 == 978 || LA550_0 == 1077 || LA550_0 == 1655 || LA550_0 == 1779 || LA550_0 == 2000 || LA550_0 == 2069) ) 
    				{
    					alt550 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt550) 
@@ -799,14 +800,14 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				int alt551 = 2;
    				int LA551_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
-   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? (object) null : CHECK_ARRAY_804, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+   				this.EmanateFollowTokens( -1, this.suppressEmanateTokens ? null : CHECK_ARRAY_804, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
    				if ( (LA551_0 == 1080 || LA551_0 == 1259) ) 
    				{
    					alt551 = 1;
    				}
                 else
                 {
-                    if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    this.ConfirmLookAheadTokens( -1, true);
 				}
 				switch (alt551) 
@@ -848,7 +849,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Autocomplete )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -20,7 +21,7 @@ public partial class PgSqlParser : PgSqlParserBase
     /// Identifier-like token kinds that MetaIdentifier tests against when grantStatementBody picks
     /// its second alternative.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_812 = new int[] {IDENTIFIER,QUOTED_IDENTIFIER,REGULAR_IDENTIFIER};
+    public static readonly int[] CHECK_ARRAY_812 = null;
     /// <summary>
     /// The single separator token that continues the grantee list.
     /// </summary>
@@ -32,82 +33,81 @@ public partial class PgSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_814 = new int[] {2395};
     public static readonly int[] CHECK_ARRAY_815 = new int[] {2395};
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
-	public static readonly int[][] PHRASE_ARRAY_314 = new int[][] {new int[] {IDENTIFIER,QUOTED_IDENTIFIER,REGULAR_IDENTIFIER}, new int[] {-1}};
+
+	public static readonly int[][] PHRASE_ARRAY_314 = null;
 	public static readonly int[][] PHRASE_ARRAY_315 = new int[][] {new int[] {1293,1296}};
 	public static readonly int[][] PHRASE_ARRAY_316 = new int[][] {new int[] {-1}, new int[] {1293,1296}};
 	public static readonly int[][] PHRASE_ARRAY_317 = new int[][] {new int[] {767,770,771,1024,1275,1422,1759,1812,1897,1998}};
 
-    public static readonly BitSet FOLLOW_1779_in_fetchDirection14218 = new BitSet(new long[]{0x000000832FFC7872L,0x25599D8F3F1061E2L,0x401C8004000150D8L,0x43EEA12908+0x72372B42E2L,0xBE8002F877E4L+0x932C8018204D00L});
+    public static readonly BitSet FOLLOW_1779_in_fetchDirection14218 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_1779_in_fetchDirection14218 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2000_in_fetchDirection14223 = new BitSet(new long[]{0x000000832FBC7972L,0x25599C8F3F1061E2L,0x401C8004000150D8L,0x43EEA12908+0x7736FB4362L,0xBE8002F877E4L+0x932C8018204D00});
+    public static readonly BitSet FOLLOW_2000_in_fetchDirection14223 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_2000_in_fetchDirection14223 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_978_in_fetchDirection14228 = new BitSet(new long[]{0x000000832FBC7972L,0x25599C8F3F1061E2L,0x401C8004000150D8L,0x43EEA12908+0x3036FB4362L,0xBE8002F877E4L+0x932C8018204D00});
+    public static readonly BitSet FOLLOW_978_in_fetchDirection14228 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_978_in_fetchDirection14228 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1655_in_fetchDirection14233 = new BitSet(new long[]{0x000000832FBC7972L,0x25599C8F3F1061E2L,0x401C8004000150D8L,0x43EEA12908},new long[]{0xBE8002F877E4L+0x932C8018204D00L,0x72372B42E2L,0x2})
-    ;
+    public static readonly BitSet FOLLOW_1655_in_fetchDirection14233 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1655_in_fetchDirection14233 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_121_in_fetchDirection14238 = new BitSet(new long[]{0x15A80002C0000000L},new long[]{0x0000000000200000L});
+    public static readonly BitSet FOLLOW_121_in_fetchDirection14238 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_121_in_fetchDirection14238 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14240 = new BitSet(new long[]{0x000000002FBC6872L,0x00059C8F3F1061E2L,0x401C4000000150D0L,0x21EAA12900+0x3243660042L,0xAC8002F807E4L+0x812218004D00});
+    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14240 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection14240 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2069_in_fetchDirection14245 = new BitSet(new long[]{0x15A80002C0000000L},new long[]{0x0000000000200000L});
+    public static readonly BitSet FOLLOW_2069_in_fetchDirection14245 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_2069_in_fetchDirection14245 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14247 = new BitSet(new long[]{0x000000002FBC6872L,0x00059C8F3F1061E2L,0x401C4000000150D0L,0x21EAA12900+0x3243660042L,0xAC8002F807E4L+0x812218004D00});
+    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14247 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection14247 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14252 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14252 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection14252 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_146_in_fetchDirection14257 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_146_in_fetchDirection14257 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection14257 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1077_in_fetchDirection14262 = new BitSet(new long[]{0x15C80002E4000000L},new long[]{0x0000000000200000L});
+    public static readonly BitSet FOLLOW_1077_in_fetchDirection14262 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1077_in_fetchDirection14262 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14265 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14265 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection14265 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_146_in_fetchDirection14269 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_146_in_fetchDirection14269 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection14269 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_272_in_fetchDirection14276 = new BitSet(new long[]{0x15C80002A8000000L},new long[]{0x0000000000200000L});
+    public static readonly BitSet FOLLOW_272_in_fetchDirection14276 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_272_in_fetchDirection14276 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14279 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_fetchNumber_in_fetchDirection14279 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection14279 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_146_in_fetchDirection14283 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_146_in_fetchDirection14283 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection14283 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_fetchNumberSign_in_fetchNumber14296 = new BitSet(new long[]{0x0004000000000000L});
+    public static readonly BitSet FOLLOW_fetchNumberSign_in_fetchNumber14296 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_fetchNumberSign_in_fetchNumber14296 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_IntegerDecimalNumber_in_fetchNumber14299 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_IntegerDecimalNumber_in_fetchNumber14299 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_IntegerDecimalNumber_in_fetchNumber14299 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_set_in_fetchNumberSign0 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_set_in_fetchNumberSign0 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_set_in_fetchNumberSign0 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1152_in_grantStatement14338 = new BitSet(new long[]{0x0008000400000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000095000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_1152_in_grantStatement14338 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatement14338 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_grantStatementBody_in_grantStatement14340 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_grantStatementBody_in_grantStatement14340 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_grantStatementBody_in_grantStatement14340 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_grantOption_in_grantStatementBody14356 = new BitSet(new long[]{0x0000000008000000L});
+    public static readonly BitSet FOLLOW_grantOption_in_grantStatementBody14356 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_grantOption_in_grantStatementBody14356 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2261_in_grantStatementBody14358 = new BitSet(new long[]{0x0008000400000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000015000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_2261_in_grantStatementBody14358 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody14358 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_grantee_in_grantStatementBody14360 = new BitSet(new long[]{0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000010L});
+    public static readonly BitSet FOLLOW_grantee_in_grantStatementBody14360 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody14360 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_79_in_grantStatementBody14363 = new BitSet(new long[]{0x0008000400000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000015000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_79_in_grantStatementBody14363 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_79_in_grantStatementBody14363 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_grantee_in_grantStatementBody14365 = new BitSet(new long[]{0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000010L});
+    public static readonly BitSet FOLLOW_grantee_in_grantStatementBody14365 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody14365 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2395_in_grantStatementBody14370 = new BitSet(new long[]{0x0008000000000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000094000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_2395_in_grantStatementBody14370 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody14370 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1152_in_grantStatementBody14372 = new BitSet(new long[]{0x0008000000000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000014000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_1152_in_grantStatementBody14372 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatementBody14372 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1840_in_grantStatementBody14374 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_1840_in_grantStatementBody14374 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody14374 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_identifierList_in_grantStatementBody14381 = new BitSet(new long[]{0x0000000008000000L});
+    public static readonly BitSet FOLLOW_identifierList_in_grantStatementBody14381 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody14381 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2261_in_grantStatementBody14383 = new BitSet(new long[]{0x0008000400000000L,0x0000000000000004L,0x0000000000000000L,0x0000000000005000L,0x0000000000020008L});
+    public static readonly BitSet FOLLOW_2261_in_grantStatementBody14383 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody14383 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_identifierList_in_grantStatementBody14385 = new BitSet(new long[]{0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000000L,0x0000000000000010L});
+    public static readonly BitSet FOLLOW_identifierList_in_grantStatementBody14385 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody14385 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_2395_in_grantStatementBody14388 = new BitSet(new long[]{0x0000000000000000L,0x0008000000000000L});
+    public static readonly BitSet FOLLOW_2395_in_grantStatementBody14388 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody14388 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_139_in_grantStatementBody14390 = new BitSet(new long[]{0x0000000000000000L,0x0008000000000000L});
+    public static readonly BitSet FOLLOW_139_in_grantStatementBody14390 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_139_in_grantStatementBody14390 = new int[][] {new int[] {-1}};
-    public static readonly BitSet FOLLOW_1840_in_grantStatementBody14392 = new BitSet(new long[]{0x0000000000000002L});
+    public static readonly BitSet FOLLOW_1840_in_grantStatementBody14392 = DefaultFollow;
 	public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody14392 = new int[][] {new int[] {-1}};
 
 	/// <summary>

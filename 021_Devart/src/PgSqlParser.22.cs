@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -185,7 +186,7 @@ public partial class PgSqlParser : PgSqlParserBase
                             // In Enhanced recovery mode, skipping an optional token still confirms
                             // the lookahead already examined, so recovery starts from the right
                             // position.
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -339,7 +340,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -374,7 +375,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -421,7 +422,7 @@ public partial class PgSqlParser : PgSqlParserBase
                             }
                             else
                             {
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                             }
 
@@ -452,7 +453,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -497,7 +498,7 @@ public partial class PgSqlParser : PgSqlParserBase
                             }
                             else
                             {
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                             }
 
@@ -561,7 +562,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 // Cached syntactic predicate results are cleared only at the outermost level
                 // (backtracking 0) and only in Enhanced mode. Clearing them during a speculative
                 // pass would discard results that the enclosing decision still needs.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -751,7 +752,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -952,7 +953,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 // Same cleanup as in grantOption: predicate results are cleared only at the
                 // outermost level in Enhanced mode, and a source change during cleanup is ignored.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Enhanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)

@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.Syntax;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Common.PostgreSql.Collators;
+
 using Devart.Shell;
 using System.Runtime.InteropServices;
 using Token = Antlr.Runtime.IToken;
 
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
 public partial class PgSqlParser : PgSqlParserBase
 {
 	// $ANTLR start "grantTargetTable"
@@ -64,7 +65,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					alt573 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.STRICT)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -124,7 +125,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			// mid-parse cannot escape from finally and hide the parse outcome.
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -204,7 +205,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -288,7 +289,7 @@ public partial class PgSqlParser : PgSqlParserBase
 					{
 						alt575 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.STRICT)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -349,7 +350,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -382,7 +383,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				alt577 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.STRICT)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -410,7 +411,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -449,7 +450,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -538,7 +539,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -590,7 +591,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					alt580 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.STRICT)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -628,7 +629,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -669,7 +670,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -711,7 +712,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -864,7 +865,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.STRICT))
+			if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				synpredHelper.Clear(backtracking);
 			}

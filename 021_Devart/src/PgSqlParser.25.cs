@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 using Antlr.Runtime;
@@ -29,7 +30,7 @@ public partial class PgSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1179;
     public static readonly int[] CHECK_ARRAY_1180;
     public static readonly int[] CHECK_ARRAY_1181;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_432;
     public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart20178;
     public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart20178;

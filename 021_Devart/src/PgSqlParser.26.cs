@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -28,7 +29,7 @@ public partial class PgSqlParser : PgSqlParserBase
 
 	public static readonly int[] CHECK_ARRAY_1201;
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 
 	public static readonly int[][] PHRASE_ARRAY_434;
 
@@ -135,7 +136,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				quantifierAlt = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, resultIsTrue: true);
 			}
@@ -171,7 +172,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				listAlt = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, resultIsTrue: true);
 			}
@@ -195,7 +196,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				orderAlt = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, resultIsTrue: true);
 			}
@@ -230,7 +231,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 				overAlt = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, resultIsTrue: true);
 			}
@@ -255,7 +256,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Predicate records are cleared only at the outermost level, so nested trial
 					// parses keep the data that recovery at the top level relies on.
@@ -302,7 +303,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				else
 				{
 					NoViableAltException ex = new NoViableAltException("", 819, 1, input);
-					if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Before reporting, the actions of the predicates that got furthest are
 						// replayed, so code completion still sees the tokens expected at the point
@@ -352,7 +353,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					sliceAlt = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, resultIsTrue: true);
 				}
@@ -380,7 +381,7 @@ public partial class PgSqlParser : PgSqlParserBase
 					{
 						upperAlt = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, resultIsTrue: true);
 					}
@@ -434,7 +435,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 					upperAlt = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, resultIsTrue: true);
 				}
@@ -471,7 +472,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExpectedTokenRecovery)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.Shell;
 using System.Collections;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SyntaxEditor.LanguageService.Completion.SyntaxHighliting;
+
 using Antlr.Runtime;
 using ArrayList = System.Collections.ArrayList;
 using DictionaryEntry = System.Collections.DictionaryEntry;
@@ -15,7 +16,7 @@ using IList 	= System.Collections.IList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
-using Devart.Shell.Creation;
+
 
 
 public partial class PgSqlParser : PgSqlParserBase
@@ -90,7 +91,7 @@ public partial class PgSqlParser : PgSqlParserBase
 						if ( (LA834_0 == Sql92MultiLineTokenPart) ) {
 							alt834 = 1;
 						}
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         {
                             base.ConfirmLookAheadTokens( -1, true );
                         }
@@ -128,7 +129,7 @@ public partial class PgSqlParser : PgSqlParserBase
 						if ( (LA835_0 == Sql92MultiLineTokenPart) ) {
 							alt835 = 1;
 						}
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         {
                             base.ConfirmLookAheadTokens( -1, true );
                         }
@@ -168,7 +169,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	// Predicate results are cleared only at the outermost, non-speculative level in
             	// basic recovery mode, so an enclosing backtracking attempt keeps its memoized
             	// state.
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -222,7 +223,7 @@ public partial class PgSqlParser : PgSqlParserBase
 						if ( (LA836_0 == Sql92MultiLineTokenPart) ) {
 							alt836 = 1;
 						}
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         {
                             base.ConfirmLookAheadTokens( -1, true );
                         }
@@ -256,7 +257,7 @@ public partial class PgSqlParser : PgSqlParserBase
 					if ( (LA837_0 == 2328) ) {
 						alt837 = 1;
 					}
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         base.ConfirmLookAheadTokens( -1, true );
                     }
@@ -294,7 +295,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -336,7 +337,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -386,7 +387,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -420,7 +421,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				if ( (LA840_0 == 45 || LA840_0 == 59 || LA840_0 == 63 || LA840_0 == 78 || LA840_0 == 80 || LA840_0 == 107 || LA840_0 == 109 || (LA840_0 >= 111 && LA840_0 <= 112) || LA840_0 == 114 || LA840_0 == 1838 || LA840_0 == 2432 || (LA840_0 >= 2435 && LA840_0 <= 2436)) ) {
 					alt840 = 1;
 				}
-                else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     // In basic recovery mode, leaving the loop confirms the current lookahead as
                     // not viable here, so error recovery and completion know the chain ended by
@@ -466,7 +467,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -546,7 +547,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -647,7 +648,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -681,7 +682,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			if ( (LA843_0 == base.MetaIdentifier(1, CHECK_ARRAY_1227)) ) {
 				alt843 = 1;
 			}
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Basic )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 base.ConfirmLookAheadTokens( -1, true );
             }
@@ -715,7 +716,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -757,7 +758,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}
@@ -799,7 +800,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             { 
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Basic)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
                     synpredHelper.Clear(backtracking);
             	}

@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
     using System.ComponentModel.Design;
     using System.Collections.Generic;
     
 
     using Antlr.Runtime;
-    using Devart.SytaTor;
+    
 	using IList 		= System.Collections.IList;
 	using ArrayList 	= System.Collections.ArrayList;
 
 
 
-public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
+public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 	// $ANTLR start "logicalOperator"
 	public void logicalOperator() 
@@ -62,7 +63,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
     		{
       			// The cache is cleared only at the outermost level; inside a synpred (backtracking
       			// > 0), cached results must stay for the enclosing prediction.
-      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			{
 					// Clear synpred cache after synpred completes
 					synpredHelper.Clear(backtracking);
@@ -171,7 +172,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 	                	{
 	                	    alt276 = 1;
 	                	}
-	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 	                	{
 	                	    ConfirmLookAheadTokens(-1, true);
 	                	}
@@ -216,7 +217,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 	                	{
 	                	    alt277 = 1;
 	                	}
-	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 	                	{
 	                	    ConfirmLookAheadTokens(-1, true);
 	                	}
@@ -259,7 +260,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 	                	{
 	                	    alt278 = 1;
 	                	}
-	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+	                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 	                	{
 	                	    ConfirmLookAheadTokens(-1, true);
 	                	}
@@ -295,7 +296,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
       	{
 	    	try
     		{
-      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			{
 					// Clear synpred cache after synpred completes
 					synpredHelper.Clear(backtracking);
@@ -337,7 +338,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 	        	{
 	        	    alt280 = 1;
 	        	}
-	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 	        	{
 	        	    ConfirmLookAheadTokens(-1, true);
 	        	}
@@ -360,7 +361,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
 	        	        	{
 	        	        	    alt281 = 1;
 	        	        	}
-	        	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+	        	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 	        	        	{
 	        	        	    ConfirmLookAheadTokens(-1, true);
 	        	        	}
@@ -407,7 +408,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
       	{
 	    	try
     		{
-      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			{
 					// Clear synpred cache after synpred completes
 					synpredHelper.Clear(backtracking);
@@ -487,7 +488,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
       	{
 	    	try
     		{
-      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			{
 					// Clear synpred cache after synpred completes
 					synpredHelper.Clear(backtracking);
@@ -577,7 +578,7 @@ public partial class PgSqlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlPar
       	{
 	    	try
     		{
-      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Heuristic) 
+      			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			{
 					// Clear synpred cache after synpred completes
 					synpredHelper.Clear(backtracking);

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Intellisense;
+
 
 public partial class PgSqlParser : PgSqlParserBase
 {
@@ -454,7 +455,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 // The synpred cache is cleared only at the outermost level and only in Synpreds
                 // recovery mode. A SourceChangedException raised while clearing is swallowed so
                 // that cleanup in finally cannot hide the original outcome.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {}
         }
@@ -643,7 +644,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {}
         }
@@ -691,13 +692,13 @@ public partial class PgSqlParser : PgSqlParserBase
     			    	{
     			    	    alt4 = 1;
     			    	}
-    			    	else if(recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { ConfirmLookAheadTokens(1, true);}
+    			    	else if(recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(1, true);}
     			    	}
     					break;
     			    default:
     			    	// In Synpreds mode, the lookahead is confirmed even when the optional part
     			    	// is skipped, so that recovery knows this position has been decided.
-    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { ConfirmLookAheadTokens(-1, true); }
+    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
     			    	break;
     			}
     			
@@ -734,7 +735,7 @@ public partial class PgSqlParser : PgSqlParserBase
     			    	}
     					break;
     			    default:
-    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { ConfirmLookAheadTokens(-1, true); }
+    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
     			    	break;
     			}
     			
@@ -775,7 +776,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {}
         }
@@ -820,7 +821,7 @@ public partial class PgSqlParser : PgSqlParserBase
     			    	}
     					break;
     			    default:
-    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { ConfirmLookAheadTokens(-1, true); }
+    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
     			    	break;
     			    }
     			    
@@ -863,7 +864,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {}
         }
@@ -901,7 +902,7 @@ public partial class PgSqlParser : PgSqlParserBase
     			    	}
     					break;
     			    default:
-    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { ConfirmLookAheadTokens(-1, true); }
+    			    	if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
     			    	break;
     			}
     			
@@ -933,7 +934,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpreds) { synpredHelper.Clear(backtracking); }
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException) {}
         }

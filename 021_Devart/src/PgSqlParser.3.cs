@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using BitSet = Antlr.Runtime.BitSet;
 using System;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.DbForge.Utils;
+
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.DbObjects;
+
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 
@@ -144,7 +145,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		                    // prediction.
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }
@@ -224,7 +225,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			            {
 			                alt216 = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 								ConfirmLookAheadTokens( -1, true );
 						}
@@ -293,7 +294,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		        {
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }
@@ -332,7 +333,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 			    alt220 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 					ConfirmLookAheadTokens( -1, true );
 			}
@@ -375,7 +376,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			{
 			    alt221 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 					ConfirmLookAheadTokens( -1, true );
 			}
@@ -402,7 +403,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		        {
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }
@@ -567,7 +568,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			                {
 			                    alt222 = 1;
 			                }
-			                else if (recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+			                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			                {
 			        						ConfirmLookAheadTokens( -1, true );
 			        				}
@@ -615,7 +616,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		        {
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }
@@ -716,7 +717,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		        {
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }
@@ -849,7 +850,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		        {
 		                    try
 		                    {
-		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CorrectSourceCode)
+		                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        {
 		                            synpredHelper.Clear(backtracking);
 		                        }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -57,7 +58,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				// Cached syntactic-predicate results are cleared only at the outermost level and
 				// only in shallow recovery mode; clearing while backtracking would drop results
 				// that enclosing speculative attempts still rely on.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SHALLOW_RECOVERY)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

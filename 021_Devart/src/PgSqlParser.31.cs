@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.LanguageService.ParserCore;
-using Devart.DbForge.LanguageService.PgSql.SyncSections;
+
+
 using Devart.Shell;
-using Devart.DbForge.SyntaxAnalysis;
-using DbObjectsType = Devart.DbForge.DbObjects.DbType;
-using Devart.DbForge.Interfaces.SyntaxAnalysis;
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.Service.CodeAssist;
-using Devart.Service.CodeAssist.Documentation;
+
+
 
 
 public partial class PgSqlParser : PgSqlParserBase
@@ -102,9 +103,5 @@ public partial class PgSqlParser : PgSqlParserBase
 		public TextSpan span;
 	}
 
-	public class tableAlias_return : ParserRuleReturnScope
-	{
-		public string name;
-		public TextSpan span;
-	}
+
 }

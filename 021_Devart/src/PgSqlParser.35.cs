@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
@@ -151,7 +152,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                         {
                             alt232 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                         if (alt232 == 1)
                         {
                             // PgSqlParser.g:1253:36: 2003
@@ -266,7 +267,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                         {
                             alt234 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                         if (alt234 == 1)
                         {
                             // PgSqlParser.g:1256:36: 2003
@@ -295,7 +296,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                         {
                             alt235 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                         if (alt235 == 1)
                         {
                             // PgSqlParser.g:1257:32: 2225
@@ -336,7 +337,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                             {
                                 alt236 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                             if (alt236 == 1)
                             {
                                 // PgSqlParser.g:1258:37: 79 columnPrivilege
@@ -368,7 +369,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                         {
                             alt237 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                         if (alt237 == 1)
                         {
                             // PgSqlParser.g:1259:32: 2225
@@ -408,7 +409,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                             {
                                 alt238 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                             if (alt238 == 1)
                             {
                                 // PgSqlParser.g:1260:32: 79 privilege
@@ -469,7 +470,7 @@ public partial class PgSqlParser  : PgSqlParserBase
             try
             {
                 // do for sure before leaving
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inplace)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // The syntactic-predicate cache is cleared only at the outermost level, when
                     // not backtracking, and only in in-place recovery mode. Clearing it inside a
@@ -516,7 +517,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                     {
                         alt239 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                     if (alt239 == 1)
                     {
                         // PgSqlParser.g:1273:24: 79 granteeBase
@@ -547,7 +548,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                 {
                     alt240 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                 if (alt240 == 1)
                 {
                     // PgSqlParser.g:1275:9: dropOption
@@ -574,7 +575,7 @@ public partial class PgSqlParser  : PgSqlParserBase
             try
             {
                 // do for sure before leaving
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inplace)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -610,7 +611,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                 {
                     alt241 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                 if (alt241 == 1)
                 {
                     // PgSqlParser.g:1281:9: reindexOptions
@@ -644,7 +645,7 @@ public partial class PgSqlParser  : PgSqlParserBase
             try
             {
                 // do for sure before leaving
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inplace)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -686,7 +687,7 @@ public partial class PgSqlParser  : PgSqlParserBase
                     {
                         alt242 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Inplace) ConfirmLookAheadTokens(-1,true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1,true);
                     if (alt242 == 1)
                     {
                         // PgSqlParser.g:1287:28: 79 reindexOption
@@ -723,7 +724,7 @@ public partial class PgSqlParser  : PgSqlParserBase
             try
             {
                 // do for sure before leaving
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inplace)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -762,7 +763,7 @@ public partial class PgSqlParser  : PgSqlParserBase
             try
             {
                 // do for sure before leaving
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inplace)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
-using Devart.DbForge.LanguageService.SqlParser.Localization;
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
@@ -325,7 +326,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					{
 						alt157 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorCorrection)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -465,7 +466,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 				// The synpred cache is cleared only at the outermost level (backtracking == 0) and
 				// only in error-correction mode. Clearing it inside a speculative attempt would
 				// throw away results that the outer parse still needs.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorCorrection )
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -594,7 +595,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 						{
 							alt159 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorCorrection)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -627,7 +628,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorCorrection )
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -790,7 +791,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorCorrection )
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)

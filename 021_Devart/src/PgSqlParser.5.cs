@@ -1,5 +1,6 @@
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlComplete;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+using Devart.DbForge.LanguageService.PgSql;
+using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Antlr.Runtime;
 
@@ -31,7 +32,7 @@ public partial class PgSqlParser
 					// CONSTRAINT name can start either a plain table constraint or one built on an
 					// existing index. The third token decides, and for UNIQUE or PRIMARY KEY the
 					// decision only comes at the token after them.
-					case CONSTRAINT:
+					case 644:
 						{
 						// LA(2) must be the constraint name. Any other token is a syntax error
 						// reported at depth 1.
@@ -49,7 +50,7 @@ public partial class PgSqlParser
 							{
 								alt162 = 2;
 							}
-							else if ( (LA162_44380 == UNIQUE) )
+							else if ( (LA162_44380 == 2340) )
 							{
 								int LA162_44398 = input.LA(4);
 
@@ -57,7 +58,7 @@ public partial class PgSqlParser
 								// USING after UNIQUE means an index-based constraint. Token 75
 								// means a plain one. Anything else is an error reported at the
 								// depth reached.
-								if ( (LA162_44398 == USING) )
+								if ( (LA162_44398 == 2362) )
 								{
 									alt162 = 3;
 								}
@@ -79,19 +80,19 @@ public partial class PgSqlParser
 									return;
 								}
 							}
-							else if ( (LA162_44380 == PRIMARY) )
+							else if ( (LA162_44380 == 1999) )
 							{
 								int LA162_44409 = input.LA(4);
 
 								EmanateFollowTokens(3, suppressEmanateTokens ? null : CHECK_ARRAY_255, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 								// PRIMARY must be followed by KEY before USING or token 75 can be
 								// checked at LA(5).
-								if ( (LA162_44409 == KEY) )
+								if ( (LA162_44409 == 1650) )
 								{
 									int LA162_44415 = input.LA(5);
 
 									EmanateFollowTokens(4, suppressEmanateTokens ? null : CHECK_ARRAY_256, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-									if ( (LA162_44415 == USING) )
+									if ( (LA162_44415 == 2362) )
 									{
 										alt162 = 3;
 									}
@@ -149,12 +150,12 @@ public partial class PgSqlParser
 						break;
 					// Same USING-versus-75 test as in the CONSTRAINT branch, but two positions
 					// closer because no name precedes UNIQUE.
-					case UNIQUE:
+					case 2340:
 						{
 						int LA162_44446 = input.LA(2);
 
 						EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_257, true, suppressEmanateTokens ? null : PHRASE_ARRAY_111);
-						if ( (LA162_44446 == USING) )
+						if ( (LA162_44446 == 2362) )
 						{
 							alt162 = 3;
 						}
@@ -174,17 +175,17 @@ public partial class PgSqlParser
 						}
 						break;
 					// PRIMARY KEY without a name is decided by LA(3).
-					case PRIMARY:
+					case 1999:
 						{
 						int LA162_44460 = input.LA(2);
 
 						EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_258, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA162_44460 == KEY) )
+						if ( (LA162_44460 == 1650) )
 						{
 							int LA162_44470 = input.LA(3);
 
 							EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_259, true, suppressEmanateTokens ? null : PHRASE_ARRAY_112);
-							if ( (LA162_44470 == USING) )
+							if ( (LA162_44470 == 2362) )
 							{
 								alt162 = 3;
 							}
@@ -233,11 +234,11 @@ public partial class PgSqlParser
 						int LA160_44477 = input.LA(1);
 
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_260, true, suppressEmanateTokens ? null : PHRASE_ARRAY_113);
-						if ( (LA160_44477 == COLUMN) )
+						if ( (LA160_44477 == 618) )
 						{
 							alt160 = 1;
 						}
-						else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -247,7 +248,7 @@ public partial class PgSqlParser
 							// first, then the call, then the follow-set suggestions, then the pop.
 							// The pop must happen even if failed is set, so the follow stack stays
 							// balanced before the early return.
-							Match(input, COLUMN, FOLLOW_COLUMN_in_alterTableAddAction4652, PHRASE_FOLLOW_COLUMN_in_alterTableAddAction4652);
+							Match(input, 618, FOLLOW_COLUMN_in_alterTableAddAction4652, PHRASE_FOLLOW_COLUMN_in_alterTableAddAction4652);
 							// failed is set by a mismatch while backtracking. The rule stops
 							// without consuming further input.
 							if (failed) return;
@@ -258,12 +259,12 @@ public partial class PgSqlParser
 						int LA161_44481 = input.LA(1);
 
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_261, true, suppressEmanateTokens ? null : PHRASE_ARRAY_114);
-						// IF_P is the only token that selects the optional ifNotExists.
-						if ( (LA161_44481 == IF_P) )
+						// 1254 is the only token that selects the optional ifNotExists.
+						if ( (LA161_44481 == 1254) )
 						{
 							alt161 = 1;
 						}
-						else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -321,7 +322,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0) )
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }
@@ -346,11 +347,11 @@ public partial class PgSqlParser
 					int LA165_44487 = input.LA(1);
 
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_262, true, suppressEmanateTokens ? null : PHRASE_ARRAY_115);
-					if ( (LA165_44487 == NOT) )
+					if ( (LA165_44487 == 1799) )
 					{
 						alt165 = 1;
 					}
-					else if ( (LA165_44487 == NO) )
+					else if ( (LA165_44487 == 1781) )
 					{
 						alt165 = 2;
 					}
@@ -378,11 +379,11 @@ public partial class PgSqlParser
 							int LA163_44514 = input.LA(1);
 
 							EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_263, true, suppressEmanateTokens ? null : PHRASE_ARRAY_116);
-							if ( (LA163_44514 == NO) )
+							if ( (LA163_44514 == 1781) )
 							{
 								alt163 = 1;
 							}
-							else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -413,23 +414,23 @@ public partial class PgSqlParser
 							// After NO INHERIT, NOT alone is not enough. NOT also begins
 							// constraint properties, so VALID is required at LA(2) before notValid
 							// is taken.
-							if ( (LA164_44523 == NOT) )
+							if ( (LA164_44523 == 1799) )
 							{
 								int LA164_44529 = input.LA(2);
 
 								EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_265, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-								if ( (LA164_44529 == VALID) )
+								if ( (LA164_44529 == 2365) )
 								{
 									alt164 = 1;
 								}
-								else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									// NOT without VALID is left for the caller. Under fast
 									// recovery, the two inspected tokens are confirmed.
 									ConfirmLookAheadTokens(1, true);
 								}
 							}
-							else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -457,7 +458,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0) )
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }
@@ -477,10 +478,10 @@ public partial class PgSqlParser
 		try
 		{
 				        {
-				        	Match(input, NOT, FOLLOW_NOT_in_notValid4701, PHRASE_FOLLOW_NOT_in_notValid4701);
+				        	Match(input, 1799, FOLLOW_NOT_in_notValid4701, PHRASE_FOLLOW_NOT_in_notValid4701);
 				        	if (failed) return;
 				        
-				        	Match(input, VALID, FOLLOW_VALID_in_notValid4703, PHRASE_FOLLOW_VALID_in_notValid4703);
+				        	Match(input, 2365, FOLLOW_VALID_in_notValid4703, PHRASE_FOLLOW_VALID_in_notValid4703);
 				        	if (failed) return;
 				        
 				        }
@@ -496,7 +497,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0) )
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }
@@ -516,10 +517,10 @@ public partial class PgSqlParser
 		try
 		{
 				        {
-				        	Match(input, NO, FOLLOW_NO_in_noInherit4714, PHRASE_FOLLOW_NO_in_noInherit4714);
+				        	Match(input, 1781, FOLLOW_NO_in_noInherit4714, PHRASE_FOLLOW_NO_in_noInherit4714);
 				        	if (failed) return;
 				        
-				        	Match(input, INHERIT, FOLLOW_INHERIT_in_noInherit4716, PHRASE_FOLLOW_INHERIT_in_noInherit4716);
+				        	Match(input, 1307, FOLLOW_INHERIT_in_noInherit4716, PHRASE_FOLLOW_INHERIT_in_noInherit4716);
 				        	if (failed) return;
 				        
 				        }
@@ -535,7 +536,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0) )
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }
@@ -558,11 +559,11 @@ public partial class PgSqlParser
 				    	int LA166_44536 = input.LA(1);
 
 				    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_266, true, suppressEmanateTokens ? null : PHRASE_ARRAY_118);
-				    	if ( (LA166_44536 == CONSTRAINT) )
+				    	if ( (LA166_44536 == 644) )
 				    	{
 				    	    alt166 = 1;
 				    	}
-				    	else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+				    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	{
 				    	    ConfirmLookAheadTokens(-1, true);
 				    	}
@@ -578,11 +579,11 @@ public partial class PgSqlParser
 				    	int LA167_44537 = input.LA(1);
 
 				    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_267, true, suppressEmanateTokens ? null : PHRASE_ARRAY_119);
-				    	if ( (LA167_44537 == UNIQUE) )
+				    	if ( (LA167_44537 == 2340) )
 				    	{
 				    	    alt167 = 1;
 				    	}
-				    	else if ( (LA167_44537 == PRIMARY) )
+				    	else if ( (LA167_44537 == 1999) )
 				    	{
 				    	    alt167 = 2;
 				    	}
@@ -600,7 +601,7 @@ public partial class PgSqlParser
 				    	    case 1 :
 				    	        // UNIQUE
 				    	        {
-				    	        	Match(input, UNIQUE, FOLLOW_UNIQUE_in_tableConstraintUsingIndex4731, PHRASE_FOLLOW_UNIQUE_in_tableConstraintUsingIndex4731);
+				    	        	Match(input, 2340, FOLLOW_UNIQUE_in_tableConstraintUsingIndex4731, PHRASE_FOLLOW_UNIQUE_in_tableConstraintUsingIndex4731);
 				    	        	if (failed) return;
 				    	        
 				    	        }
@@ -608,16 +609,16 @@ public partial class PgSqlParser
 				    	    case 2 :
 				    	        // PRIMARY KEY
 				    	        {
-				    	        	Match(input, PRIMARY, FOLLOW_PRIMARY_in_tableConstraintUsingIndex4735, PHRASE_FOLLOW_PRIMARY_in_tableConstraintUsingIndex4735);
+				    	        	Match(input, 1999, FOLLOW_PRIMARY_in_tableConstraintUsingIndex4735, PHRASE_FOLLOW_PRIMARY_in_tableConstraintUsingIndex4735);
 				    	        	if (failed) return;
-				    	        	Match(input, KEY, FOLLOW_KEY_in_tableConstraintUsingIndex4737, PHRASE_FOLLOW_KEY_in_tableConstraintUsingIndex4737);
+				    	        	Match(input, 1650, FOLLOW_KEY_in_tableConstraintUsingIndex4737, PHRASE_FOLLOW_KEY_in_tableConstraintUsingIndex4737);
 				    	        	if (failed) return;
 				    	        }
 				    	        break;
 				    	}
-				    	Match(input, USING, FOLLOW_USING_in_tableConstraintUsingIndex4740, PHRASE_FOLLOW_USING_in_tableConstraintUsingIndex4740);
+				    	Match(input, 2362, FOLLOW_USING_in_tableConstraintUsingIndex4740, PHRASE_FOLLOW_USING_in_tableConstraintUsingIndex4740);
 				    	if (failed) return;
-				    	Match(input, INDEX, FOLLOW_INDEX_in_tableConstraintUsingIndex4742, PHRASE_FOLLOW_INDEX_in_tableConstraintUsingIndex4742);
+				    	Match(input, 1269, FOLLOW_INDEX_in_tableConstraintUsingIndex4742, PHRASE_FOLLOW_INDEX_in_tableConstraintUsingIndex4742);
 				    	if (failed) return;
 				    	Match(input, Identifier, FOLLOW_Identifier_in_tableConstraintUsingIndex4744, PHRASE_FOLLOW_Identifier_in_tableConstraintUsingIndex4744);
 				    	if (failed) return;
@@ -627,11 +628,11 @@ public partial class PgSqlParser
 				    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_268, true, suppressEmanateTokens ? null : PHRASE_ARRAY_120);
 				    	// DEFERRABLE, INITIALLY or NOT start constraintProperties. Any other token
 				    	// ends the rule.
-				    	if ( (LA168_44544 == DEFERRABLE || LA168_44544 == INITIALLY || LA168_44544 == NOT) )
+				    	if ( (LA168_44544 == 778 || LA168_44544 == 1313 || LA168_44544 == 1799) )
 				    	{
 				    	    alt168 = 1;
 				    	}
-				    	else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+				    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	{
 				    	    ConfirmLookAheadTokens(-1, true);
 				    	}
@@ -655,7 +656,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0))
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }
@@ -675,8 +676,8 @@ public partial class PgSqlParser
 		// Runs before the try block, so a constraint alteration never gets this context. Every
 		// other form, including erroneous input, marks the operation context at the previous
 		// token.
-		if( input.LA( 1 ) != CONSTRAINT )
-			Do( NPC( CodeContexts.Pg_Op ), TS( -1 ) );
+		if( input.LA( 1 ) != 644 )
+			Do( ( CodeContexts.Pg_Op ), TS( -1 ) );
 		try
 		{
 				    	int alt171 = 2;
@@ -685,11 +686,11 @@ public partial class PgSqlParser
 				    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_269, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				    	// A leading identifier or COLUMN selects a column alteration.
 				    	// MetaIdentifier supplies the identifier-like token type that counts here.
-				    	if ( (LA171_44569 == MetaIdentifier(1, CHECK_ARRAY_270) || LA171_44569 == COLUMN) )
+				    	if ( (LA171_44569 == MetaIdentifier(1, CHECK_ARRAY_270) || LA171_44569 == 618) )
 				    	{
 				    	    alt171 = 1;
 				    	}
-				    	else if ( (LA171_44569 == CONSTRAINT) )
+				    	else if ( (LA171_44569 == 644) )
 				    	{
 				    	    alt171 = 2;
 				    	}
@@ -710,17 +711,17 @@ public partial class PgSqlParser
 				    	        int LA169_44582 = input.LA(1);
 
 				    	        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_271, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				    	        if ( (LA169_44582 == COLUMN) )
+				    	        if ( (LA169_44582 == 618) )
 				    	        {
 				    	            alt169 = 1;
 				    	        }
-				    	        else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+				    	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	        {
 				    	            ConfirmLookAheadTokens(-1, true);
 				    	        }
 				    	        if ( alt169 == 1 )
 				    	        {
-				    	            Match(input, COLUMN, FOLLOW_COLUMN_in_alterTableAlterAction4764, PHRASE_FOLLOW_COLUMN_in_alterTableAlterAction4764);
+				    	            Match(input, 618, FOLLOW_COLUMN_in_alterTableAlterAction4764, PHRASE_FOLLOW_COLUMN_in_alterTableAlterAction4764);
 				    	            if (failed) return;
 				    	        }
 				    	        Match(input, Identifier, FOLLOW_Identifier_in_alterTableAlterAction4767, PHRASE_FOLLOW_Identifier_in_alterTableAlterAction4767);
@@ -729,7 +730,7 @@ public partial class PgSqlParser
 				    	        // parses record no column context.
 				    	        if ( (backtracking == 0) )
 				    	        {
-				    	        	Do( NPC(CodeContexts.Pg_Column), J(-1) );
+				    	        	Do( (CodeContexts.Pg_Column), TE(-1) );
 				    	        }
 				    	        PushFollow(FOLLOW_alterColumnAction_in_alterTableAlterAction4771);
 				    	        alterColumnAction();
@@ -741,7 +742,7 @@ public partial class PgSqlParser
 				    	    case 2 :
 				    	        // CONSTRAINT Identifier ( constraintProperties )?
 				    	        {
-				    	        	Match(input, CONSTRAINT, FOLLOW_CONSTRAINT_in_alterTableAlterAction4776, PHRASE_FOLLOW_CONSTRAINT_in_alterTableAlterAction4776);
+				    	        	Match(input, 644, FOLLOW_CONSTRAINT_in_alterTableAlterAction4776, PHRASE_FOLLOW_CONSTRAINT_in_alterTableAlterAction4776);
 				    	        	if (failed) return;
 				    	        	Match(input, Identifier, FOLLOW_Identifier_in_alterTableAlterAction4778, PHRASE_FOLLOW_Identifier_in_alterTableAlterAction4778);
 				    	        	if (failed) return;
@@ -749,7 +750,7 @@ public partial class PgSqlParser
 				    	        	// matched, and again only outside backtracking.
 				    	        	if ( (backtracking == 0) )
 				    	        	{
-				    	        	  	Do( NPC(CodeContexts.Pg_Constraint), J(-1) );
+				    	        	  	Do( (CodeContexts.Pg_Constraint), TE(-1) );
 				    	        	}
 				    	        	int alt170 = 2;
 				    	        	int LA170_44590 = input.LA(1);
@@ -758,11 +759,11 @@ public partial class PgSqlParser
 				    	        	// Constraint properties are optional after the constraint
 				    	        	// name, and the same three starting tokens are used as in
 				    	        	// tableConstraintUsingIndex.
-				    	        	if ( (LA170_44590 == DEFERRABLE || LA170_44590 == INITIALLY || LA170_44590 == NOT) )
+				    	        	if ( (LA170_44590 == 778 || LA170_44590 == 1313 || LA170_44590 == 1799) )
 				    	        	{
 				    	        	    alt170 = 1;
 				    	        	}
-				    	        	else if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+				    	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	        	{
 				    	        	    ConfirmLookAheadTokens(-1, true);
 				    	        	}
@@ -790,7 +791,7 @@ public partial class PgSqlParser
 					{
 						if ( (backtracking == 0))
 						{
-							if (recoveryMode == Devart.SytaTor.SyntaxErrorRecoveryMode.BuiltInFast)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        synpredHelper.Clear(backtracking);
 						    }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Antlr.Runtime;
 using ArrayList = System.Collections.ArrayList;
@@ -139,7 +140,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	        // Syntactic-predicate state is cleared only at the outermost level (backtracking
     	        // == 0) and only in Panic mode. Clearing it inside a speculative pass would
     	        // discard state the enclosing attempt still needs.
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	        {
     		    // reset failed flag
     		    synpredHelper.Clear(backtracking);
@@ -190,7 +191,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	{
     	    try
     	    {
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	        {
     		    // reset failed flag
     		    synpredHelper.Clear(backtracking);
@@ -352,7 +353,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	{
     	    try
     	    {
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	        {
     		    // reset failed flag
     		    synpredHelper.Clear(backtracking);
@@ -395,7 +396,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	    	    {
     	    	        alt261 = 1;
     	    	    }
-    	    	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    {
     	    	        // In Panic recovery mode, when the optional part is absent, the lookahead
     	    	        // tokens are confirmed with true. Completion then treats the tokens
@@ -425,7 +426,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	{
     	    try
     	    {
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	        {
     		    // reset failed flag
     		    synpredHelper.Clear(backtracking);
@@ -462,7 +463,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
     	{
     	    try
     	    {
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	        {
     		    // reset failed flag
     		    synpredHelper.Clear(backtracking);
@@ -507,7 +508,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
         	{
         	    try
         	    {
-        	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+        	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        {
         		    // reset failed flag
         		    synpredHelper.Clear(backtracking);
@@ -584,7 +585,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
         	            	{
         	            	    alt262 = 1;
         	            	}
-        	            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+        	            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	            	{
         	            	    // An optional second part: one token 79 and a second
         	            	    // stringConstant. It is taken at most once, so a body holds one or
@@ -630,7 +631,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
         	{
         	    try
         	    {
-        	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+        	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        {
         		    // reset failed flag
         		    synpredHelper.Clear(backtracking);
@@ -688,7 +689,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
         	{
         	    try
         	    {
-        	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+        	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        {
         		    // reset failed flag
         		    synpredHelper.Clear(backtracking);
@@ -823,7 +824,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
             	            	{
             	            	    alt263 = 1;
             	            	}
-            	            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+            	            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	            	{
             	            	    ConfirmLookAheadTokens(-1, true);
             	            	}
@@ -930,7 +931,7 @@ public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlPars
             	{
             	    try
             	    {
-            	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+            	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        {
             		    // reset failed flag
             		    synpredHelper.Clear(backtracking);

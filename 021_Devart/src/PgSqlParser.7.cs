@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
@@ -119,9 +120,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             // token-location recovery mode; a source change during cleanup is swallowed so it
             // cannot replace the exception already leaving the rule.
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
             }
             catch (Devart.Shell.SourceChangedException) {
@@ -157,7 +158,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             else if ((LA519_0 == 75)) {
                 alt519 = 2;
             }
-            else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 this.ConfirmLookAheadTokens(-1, true);
             }
 
@@ -178,7 +179,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                     if ((LA520_0 == 83)) {
                         alt520 = 1;
                     }
-                    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         this.ConfirmLookAheadTokens(-1, true);
                     }
 
@@ -219,9 +220,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
             }
             catch (Devart.Shell.SourceChangedException) {
@@ -255,7 +256,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA520_0 == 1254)) {
                     alt520 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -279,7 +280,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if (this.failed) return;
                 // The materialized view is declared only when not backtracking, so speculative
                 // parses leave no declarations behind.
-                if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+                if (backtracking == 0) {
                     this.Do(458761u, (object)viewName, DeclarationType.MaterializedView);
                 }
 
@@ -297,9 +298,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
 
                 this.EndFormatPoint();
@@ -326,7 +327,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA521_0 == 75)) {
                     alt521 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -353,7 +354,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA522_0 == 2395)) {
                     alt522 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -378,7 +379,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA523_0 == 2232)) {
                     alt523 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -410,7 +411,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA524_0 == 2395)) {
                     alt524 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -434,9 +435,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
             }
             catch (Devart.Shell.SourceChangedException) {
@@ -467,7 +468,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA525_0 == 1781)) {
                     alt525 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -485,7 +486,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if (this.failed) return;
                 // The indent is closed only on success outside backtracking; a failed match
                 // returns before this line.
-                if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+                if (backtracking == 0) {
                     this.EndIndent("MaterializedView_WithData_IndentClause");
                 }
             }
@@ -496,9 +497,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
             }
             catch (Devart.Shell.SourceChangedException) {
@@ -517,7 +518,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         this.CheckClauseSupport("CreateProcedureStatementSupport");
         // Opens a definition-and-procedure script scope at the preceding token; it is closed in
         // finally.
-        if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+        if (backtracking == 0) {
             this.Do(262147u, (object)this.TS(-1), (object)ScriptScopeType.ST_DEFINITIONANDPROCEDURE);
         }
 
@@ -533,7 +534,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 if ((LA528_0 == 1842)) {
                     alt528 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -548,7 +549,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                         if (this.failed) return;
                         // Only after OR REPLACE is the create-procedure context pushed, at the
                         // token that follows.
-                        if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+                        if (backtracking == 0) {
                             this.Do(131075u, (object)CodeContexts.CC_CREATE_PROCEDURE, (object)TE(1));
                         }
                         break;
@@ -563,7 +564,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                     PHRASE_FOLLOW_schemaObjectName_in_createProcedureStatement7782);
                 followingStackPointer_--;
                 if (this.failed) return;
-                if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+                if (backtracking == 0) {
                     // The name is recorded as a Procedure declaration and the count saved at entry
                     // is passed back, closing the code context pushed at the start of the rule;
                     // this happens only outside backtracking so speculative parses leave no
@@ -594,7 +595,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                         (LA529_0 == 2088) || (LA529_0 == 2125) || (LA529_0 == 2139) || (LA529_0 == 2284)) {
                         alt529 = 1;
                     }
-                    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         this.ConfirmLookAheadTokens(-1, true);
                     }
 
@@ -616,7 +617,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
                         // While backtracking, a missing attribute only marks the attempt as failed
                         // so the caller can try another alternative; no error is reported.
-                        if (((Antlr.Runtime.Parser)this).backtracking > 0) {
+                        if (backtracking > 0) {
                             this.failed = true;
                             return;
                         }
@@ -639,14 +640,14 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
                 // Closes the script scope opened at entry with the statement start token; it runs
                 // in finally so the scope is closed even when a syntax error or an early return
                 // leaves the rule partway.
-                if (((Antlr.Runtime.Parser)this).backtracking == 0) {
+                if (backtracking == 0) {
                     this.Do(262148u, (object)this.TS(1));
                 }
                 // hasTransaction is only set after the procedure name was parsed outside
@@ -733,7 +734,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                         if ((LA530_0 == 79)) {
                             alt530 = 1;
                         }
-                        else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             this.ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -801,9 +802,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         }
         finally {
             try {
-                if (((Antlr.Runtime.Parser)this).backtracking == 0 &&
-                    this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTrackAtTokenLocation) {
-                    (this.synpredHelper).Clear(((Antlr.Runtime.Parser)this).backtracking);
+                if (backtracking == 0 &&
+                    this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
+                    (this.synpredHelper).Clear(backtracking);
                 }
             }
             catch (Devart.Shell.SourceChangedException) {

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService.PgSql;
@@ -88,7 +89,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     // In advanced recovery mode, taking the empty alternative still confirms the
                     // lookahead, so the tokens offered for completion stay consistent with the
                     // chosen path.
-                    if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -118,7 +119,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 // Cached syntactic predicate results are cleared only at the outermost level and
                 // only in advanced recovery mode; clearing during backtracking would discard
                 // results the enclosing speculation still relies on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -143,7 +144,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 altWith = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -191,7 +192,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         alt293 = 1;
                         break;
                     default:
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -229,7 +230,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -359,7 +360,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -507,7 +508,7 @@ public partial class PgSqlParser : PgSqlParserBase
                         {
                             altPrefix = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -591,7 +592,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -620,7 +621,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 altOrReplace = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -673,7 +674,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 altWhere = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -699,7 +700,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 altKind = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -738,7 +739,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

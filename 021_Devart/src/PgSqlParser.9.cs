@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Resources;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
@@ -13,7 +14,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
     #region DecisionCheckTables
 
     /// <summary>
-    /// The CHECK_ARRAY tables list the tokens offered as completion candidates at each decision
+    /// The -1014 tables list the tokens offered as completion candidates at each decision
     /// point. They are passed as null when suppressEmanateTokens is set.
     /// </summary>
     public static readonly int[] CHECK_ARRAY_518 = { 2207, EOF, 1608, 1262, 1529, 1031, 1792, 2344, 2211, 1707,
@@ -65,7 +66,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
     /// The PHRASE_ARRAY tables give the multi-token phrases for completion, one entry per
     /// alternative. A null entry means that alternative offers no phrase.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
+
 
     public static readonly int[][] PHRASE_ARRAY_205 = new int[][] { EMPTY };
 
@@ -200,7 +201,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
         // repeated.
         if (backtracking == 0)
         {
-            Do(Actions.SCOPE_OPEN, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.CreateTableScope);
+            Do(0 /* Actions.SCOPE_OPEN */, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.CreateTableScope);
         }
         try
         {
@@ -225,7 +226,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                     {
                         // Confirming the lookahead here keeps error recovery with lexeme search in
                         // step with the tokens that were just examined.
-                        if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -267,7 +268,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                     break;
                 default:
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -302,8 +303,8 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                 // comes from the last name token.
                 if (backtracking == 0)
                 {
-                    Do(Actions.REGISTER_NEW_DECLARATION, tableName, Devart.DbForge.DeclarationRepository.DeclarationType.Table);
-                    stackCreated = Do<bool>(Actions.PUSH_STACK, tableName, GetTokenSpan(-1));
+                    Do(0 /* Actions.REGISTER_NEW_DECLARATION */, tableName, Devart.DbForge.DeclarationRepository.DeclarationType.Table);
+                    stackCreated = Do<bool>(0 /* Actions.PUSH_STACK */, tableName, GetTokenSpan(-1));
                 }
             }
             {
@@ -332,7 +333,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -340,11 +341,11 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                 EndFormatPoint();
                 if (stackCreated)
                 {
-                    Do(Actions.POP_STACK);
+                    Do(0 /* Actions.POP_STACK */);
                 }
                 if (backtracking == 0)
                 {
-                    Do(Actions.SCOPE_CLOSE, TS(1), true);
+                    Do(0 /* Actions.SCOPE_CLOSE */, TS(1), true);
                 }
             }
             catch (SourceChangedException)
@@ -408,7 +409,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                                 break;
                             default:
                                 {
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         ConfirmLookAheadTokens(-1, true);
                                     }
@@ -473,7 +474,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -499,7 +500,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
         // the opening token.
         if (input.LA(1) == 75 && input.LA(2) == 16 && input.LA(3) == -1)
         {
-            Do(Actions.NOTIFY_CURSOR_POSITION, Devart.DbForge.SqlComplete.CodeContexts.AfterOpenedBracket, TE(2));
+            Do(0 /* Actions.NOTIFY_CURSOR_POSITION */, Devart.DbForge.SqlComplete.CodeContexts.AfterOpenedBracket, TE(2));
         }
 
         try
@@ -789,7 +790,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -824,7 +825,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                     break;
                 default:
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -861,7 +862,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                     break;
                 default:
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -904,7 +905,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -962,7 +963,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -1002,7 +1003,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                     {
                         alt11 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -1039,7 +1040,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnErrorStrategyAndSearchForLexem)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 //C# RedShiftPlParser
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -58,7 +59,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			    // when the optional part is skipped, so an empty optional clause is never treated
 			    // as a syntax error.
 			    default:
-			        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            ConfirmLookAheadTokens(-1, true);
 			        break;
 
@@ -89,7 +90,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			        }
 			        break;
 			    default:
-			        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            ConfirmLookAheadTokens(-1, true);
 			        break;
 
@@ -105,7 +106,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		// nested speculative parses still need the memoized results; a SourceChangedException
 		// thrown while clearing is swallowed so the finally block cannot mask the real outcome.
 		try {
-		if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Standard))
+		if (backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{ synpredHelper.Clear(backtracking); }
 		} catch (SourceChangedException) {}
 		}
@@ -146,7 +147,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 						break;
 
 					default:
-						if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						break;
 
@@ -189,7 +190,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 						break;
 
 					default:
-						if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						break;
 
@@ -207,7 +208,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		{ 
 			try 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{ 
 					synpredHelper.Clear(backtracking); 
 				}
@@ -288,7 +289,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					            ConfirmLookAheadTokens(-1, true);
 					        break;
 
@@ -329,7 +330,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					            ConfirmLookAheadTokens(-1, true);
 					        break;
 
@@ -363,7 +364,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					            ConfirmLookAheadTokens(-1, true);
 					        break;
 
@@ -395,7 +396,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					            ConfirmLookAheadTokens(-1, true);
 					        break;
 
@@ -427,7 +428,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					            ConfirmLookAheadTokens(-1, true);
 					        break;
 
@@ -466,7 +467,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		{ 
 			try 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{ 
 					synpredHelper.Clear(backtracking); 
 				}
@@ -515,7 +516,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		{ 
 			try 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{ 
 					synpredHelper.Clear(backtracking); 
 				}
@@ -593,7 +594,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 							break;
 
 						default:
-							if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 							break;
 
@@ -625,7 +626,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		{ 
 			try 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{ 
 					synpredHelper.Clear(backtracking); 
 				}

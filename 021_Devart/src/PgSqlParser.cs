@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -34,7 +35,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 				    {
 				        alt91 = 1;
 				    }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
@@ -80,7 +81,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // Cleared only at the outermost level in match-only recovery mode; nested
                     // speculative levels keep their entries.
@@ -132,7 +133,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -237,7 +238,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -271,7 +272,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			    {
 			        alt138 = 1;
 			    }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    {
 			        ConfirmLookAheadTokens(-1, true);
 			    }
@@ -325,7 +326,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -374,7 +375,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 				    {
 				        alt139 = 1;
 				    }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
@@ -429,7 +430,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -472,7 +473,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			    {
 			        alt140 = 1;
 			    }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    {
 			        ConfirmLookAheadTokens(-1, true);
 			    }
@@ -548,7 +549,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -606,7 +607,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -675,7 +676,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -788,7 +789,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -834,7 +835,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -889,7 +890,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                         // not an error, though the lookahead is still confirmed in match-only
                         // recovery mode.
                         default:
-			                if (recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+			                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			                {
 			                    ConfirmLookAheadTokens(-1, true);
 			                }
@@ -924,7 +925,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -971,7 +972,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -1061,7 +1062,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }
@@ -1099,7 +1100,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnlyMatchStep)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(this.backtracking);
                 }

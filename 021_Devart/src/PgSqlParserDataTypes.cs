@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
@@ -433,7 +434,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	    // The synpred cache is cleared only at the outermost level and only in
     	    // multiple-statement recovery. Clearing it while backtracking would discard results
     	    // that the enclosing speculation still uses.
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }
@@ -533,7 +534,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	}
             	// When the optional length is absent in multiple-statement recovery, the
             	// look-ahead tokens are confirmed, so the recovery point moves past the type name.
-            	if (alt166 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+            	if (alt166 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
             	switch( alt166 ) 
             	{
             	    case 1 :
@@ -572,7 +573,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
     	if (backtracking == 0)
     	  {
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }
@@ -669,7 +670,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	}
             	// This mirrors the optional length handling in builtInTypesReserved. Only the
             	// character types in this branch take a length here.
-            	if (alt167 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+            	if (alt167 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
             	switch( alt167 ) 
             	{
             	    case 1 :
@@ -723,7 +724,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
     	if (backtracking == 0)
     	  {
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }
@@ -797,7 +798,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    	}
             	    	break;
             	}
-            	if (alt169 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+            	if (alt169 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
             	switch( alt169 ) 
             	{
             	    case 1 :
@@ -841,7 +842,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
     	if (backtracking == 0)
     	  {
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }
@@ -901,7 +902,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    	}
             	    	break;
             	}
-            	if (alt171 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+            	if (alt171 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
             	switch( alt171 ) 
             	{
             	    case 1 :
@@ -952,7 +953,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    	}
             	    	break;
             	    }
-            	    if (alt173 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+            	    if (alt173 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
             	    if (alt173 == 1)
             	    {
             	    	PushFollow(FOLLOW_arraySize_in_arrayDefinition22230);
@@ -1006,7 +1007,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
     	if (backtracking == 0)
     	  {
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }
@@ -1048,7 +1049,7 @@ public partial class PgSqlParser : PgSqlParserBase
         	}
         	// In multiple-statement recovery, an empty bracket still confirms the look-ahead
         	// tokens, so completion state stays in step.
-        	if (alt174 == 2 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements) ConfirmLookAheadTokens(-1, true);
+        	if (alt174 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
         	switch( alt174 ) 
         	{
         	    case 1 :
@@ -1088,7 +1089,7 @@ public partial class PgSqlParser : PgSqlParserBase
     	{
     	if (backtracking == 0)
     	  {
-    	    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleStatements)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	     {
     	       synpredHelper.Clear(backtracking);
     	     }

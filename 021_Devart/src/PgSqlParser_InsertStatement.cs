@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
@@ -48,7 +49,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try {
                 // SourceChangedException from this cleanup is swallowed, so a source edit during
                 // parsing cannot escape from finally and hide the rule's own result.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -95,7 +96,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             		// When no target is present, recovery in Lookahead mode confirms the tokens
             		// already examined before parsing moves on to conflictAction.
-            		if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+            		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             			ConfirmLookAheadTokens(-1);
             	}
             	switch (alt276) 
@@ -142,7 +143,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -218,7 +219,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     	    	// Leaving the loop in Lookahead recovery mode confirms the tokens
                     	    	// examined so far. The closing match then reports against a
                     	    	// settled position.
-                    	    	if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                    	    	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	    		ConfirmLookAheadTokens(-1);
                     	    }
                     	    switch (alt277) 
@@ -262,7 +263,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     	}
                     	else
                     	{
-                    		if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     			ConfirmLookAheadTokens(-1);
                     	}
                     	switch (alt279) 
@@ -296,7 +297,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     		// The completion context for constraint names is pushed before the
                     		// identifier is matched. This lets completion offer constraints when
                     		// the identifier is still missing or only partly typed.
-                    		Do(UIntFlags.PushMissedTokensForOneToken, CodeContexts.ConstraintIdContext, TE(-1));
+                    		Do(0 /* UIntFlags.PushMissedTokensForOneToken */, CodeContexts.ConstraintIdContext, TE(-1));
                     	}
                     	Match(input,Identifier,FOLLOW_Identifier_in_conflictTarget13298, PHRASE_FOLLOW_Identifier_in_conflictTarget13298); if (failed) return ;
                     	if (backtracking == 0)
@@ -304,7 +305,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     		// Every Do(PushMissedTokensForOneToken, ...) here is closed by
                     		// EndSourceElement once its element is fully parsed. The closing call
                     		// is skipped on failure, as is the opening call while backtracking.
-                    		Do(UIntFlags.EndSourceElement);
+                    		Do(0 /* UIntFlags.EndSourceElement */);
                     	}
 
                     }
@@ -320,7 +321,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -347,7 +348,7 @@ public partial class PgSqlParser : PgSqlParserBase
             		// The WhereCondition context is pushed after WHERE and before the expression,
             		// so completion inside an empty or unfinished condition is treated as a WHERE
             		// condition.
-            		Do(UIntFlags.PushMissedTokensForOneToken, CodeContexts.WhereCondition, TE(-1));
+            		Do(0 /* UIntFlags.PushMissedTokensForOneToken */, CodeContexts.WhereCondition, TE(-1));
             	}
             	PushFollow(FOLLOW_expression_in_conflictTargetCondition13321);
             	expression();
@@ -357,7 +358,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	if (failed) return ;
             	if (backtracking == 0)
             	{
-            		Do(UIntFlags.EndSourceElement);
+            		Do(0 /* UIntFlags.EndSourceElement */);
             	}
 
             }
@@ -371,7 +372,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -402,7 +403,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             		// The column context is pushed after the index expression has been parsed. It
             		// then covers the optional collation and trailing identifier that follow.
-            		Do(UIntFlags.PushMissedTokensForOneToken, CodeContexts.ConflictTargetColumnContext, TE(-1));
+            		Do(0 /* UIntFlags.PushMissedTokensForOneToken */, CodeContexts.ConflictTargetColumnContext, TE(-1));
             	}
             	// H:\\HG\\Dataset\\PostgreSql\\Source\\Production\\LanguageService.PostgreSql\\Parser\\PgSqlParser_InsertStatement.g:118:100: ( collation )?
             	int alt280 = 2;
@@ -415,7 +416,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	}
             	else
             	{
-            		if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+            		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             			ConfirmLookAheadTokens(-1);
             	}
             	switch (alt280) 
@@ -447,7 +448,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	}
             	else
             	{
-            		if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+            		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             			ConfirmLookAheadTokens(-1);
             	}
             	switch (alt281) 
@@ -465,7 +466,7 @@ public partial class PgSqlParser : PgSqlParserBase
 
             	if (backtracking == 0)
             	{
-            		Do(UIntFlags.EndSourceElement);
+            		Do(0 /* UIntFlags.EndSourceElement */);
             	}
 
             }
@@ -479,7 +480,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -582,7 +583,7 @@ public partial class PgSqlParser : PgSqlParserBase
                     	}
                     	else
                     	{
-                    		if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     			ConfirmLookAheadTokens(-1);
                     	}
                     	switch (alt282) 
@@ -615,7 +616,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -670,7 +671,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException) {}
@@ -722,7 +723,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	    {
             	    	// Leaving the list in Lookahead recovery mode confirms the examined
             	    	// tokens, as the other optional decisions do.
-            	    	if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+            	    	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    		ConfirmLookAheadTokens(-1);
             	    }
             	    
@@ -769,7 +770,7 @@ public partial class PgSqlParser : PgSqlParserBase
         finally 
     	{
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Lookahead)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(this.backtracking);
                 // This sits in finally, after the synpred cleanup, so the list layout is closed
                 // even when an item fails to parse. It runs whatever the backtracking level.
@@ -782,155 +783,155 @@ public partial class PgSqlParser : PgSqlParserBase
 
     // $ANTLR end "columnAssignmentsList"
 
-    public static readonly int[] CHECK_ARRAY_EMPTY = new int[]{-1};
+
 
     /// <summary>
     /// Each CHECK array starts with -1 and is passed to EmanateFollowTokens just before a decision
     /// reads its lookahead. Passing null instead, when suppressEmanateTokens is set, skips that
     /// reporting without changing which alternative is chosen.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_756 = new int[]{-1, MetaRule(2)};
+    public static readonly int[] CHECK_ARRAY_756 = null;
 
-    public static readonly int[] CHECK_ARRAY_757 = new int[]{-1, MetaRule(3)};
+    public static readonly int[] CHECK_ARRAY_757 = null;
 
-    public static readonly int[] CHECK_ARRAY_758 = new int[]{-1, MetaRule(-30)};
+    public static readonly int[] CHECK_ARRAY_758 = null;
 
     /// <summary>
     /// The two optional WHERE decisions, after the conflict target and after DO UPDATE, both use
     /// this CodeContexts.WhereCondition entry. Keep them in step with each other.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_759 = new int[]{-1, (int)CodeContexts.WhereCondition};
+    public static readonly int[] CHECK_ARRAY_759 = null;
 
-    public static readonly int[] CHECK_ARRAY_760 = new int[]{-1, MetaRule(216)};
+    public static readonly int[] CHECK_ARRAY_760 = null;
 
     /// <summary>
     /// CHECK_ARRAY_EMPTY must stay declared above this field. C# runs static initializers in text
     /// order, so moving it below would pass null to MetaIdentifier here.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_761 = new int[]{-1, MetaIdentifier(1, CHECK_ARRAY_EMPTY)};
+    public static readonly int[] CHECK_ARRAY_761 = null;
 
-    public static readonly int[] CHECK_ARRAY_762 = new int[]{-1, MetaRule(4)};
+    public static readonly int[] CHECK_ARRAY_762 = null;
 
-    public static readonly int[] CHECK_ARRAY_763 = new int[]{-1, 1818, MetaRule(5)};
+    public static readonly int[] CHECK_ARRAY_763 = null;
 
-    public static readonly int[] CHECK_ARRAY_764 = new int[]{-1, (int)CodeContexts.WhereCondition};
+    public static readonly int[] CHECK_ARRAY_764 = null;
 
-    public static readonly int[] CHECK_ARRAY_765 = new int[]{-1, MetaRule(-49)};
+    public static readonly int[] CHECK_ARRAY_765 = null;
 
 
     /// <summary>
     /// This is shared by every optional or looping decision that passes no phrase data. It is never
     /// mutated, so sharing one instance is enough.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{new int[]{-1}};
 
-    public static readonly int[][] PHRASE_ARRAY_301 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[7], RuleIndices.ruleIndices[6], RuleIndices.ruleIndices[5], RuleIndices.ruleIndices[4], RuleIndices.ruleIndices[3], RuleIndices.ruleIndices[2], RuleIndices.ruleIndices[1]}, new int[]{-1}, new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[7], RuleIndices.ruleIndices[6], RuleIndices.ruleIndices[5], RuleIndices.ruleIndices[4], RuleIndices.ruleIndices[3], RuleIndices.ruleIndices[2], RuleIndices.ruleIndices[1]}, new int[]{-1, TCodeUnknown.Instance.Index}};
 
-    public static readonly int[][] PHRASE_ARRAY_302 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[2]}, new int[]{-1, RuleIndices.ruleIndices[3]}, new int[]{-1}, new int[]{-1, TCodeUnknown.Instance.Index}};
+    public static readonly int[][] PHRASE_ARRAY_301 = null;
 
-    public static readonly int[][] PHRASE_ARRAY_303 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[4]}, new int[]{-1, RuleIndices.ruleIndices[5]}, new int[]{-1}, new int[]{-1, TCodeUnknown.Instance.Index}};
+    public static readonly int[][] PHRASE_ARRAY_302 = null;
 
-    public static readonly int[][] PHRASE_ARRAY_304 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[5]}, new int[]{-1, RuleIndices.ruleIndices[2]}, new int[]{-1, RuleIndices.ruleIndices[0]}, new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[1]}, new int[]{-1, TCodeUnknown.Instance.Index}};
+    public static readonly int[][] PHRASE_ARRAY_303 = null;
+
+    public static readonly int[][] PHRASE_ARRAY_304 = null;
 
     /// <summary>
     /// The follow sets and phrase arrays below are paired by name with the Match and PushFollow
     /// calls above. Renaming or reordering a call means updating its pair as well.
     /// </summary>
     public static readonly Antlr.Runtime.BitSet FOLLOW_776_in_insertDefaultValues13230 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues13230 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues13230 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2368_in_insertDefaultValues13232 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues13232 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues13232 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1833_in_conflictClause13255 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause13255 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause13255 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_637_in_conflictClause13257 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500018L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause13257 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause13257 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTarget_in_conflictClause13259 = new Antlr.Runtime.BitSet(new ulong[]{0x14L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause13259 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause13259 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictAction_in_conflictClause13262 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause13262 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause13262 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_conflictTarget13273 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500010L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget13273 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget13273 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetItem_in_conflictTarget13275 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
     /// <summary>
     /// Items followed by a list separator carry an empty first phrase entry, unlike the other
     /// follow phrases. The same pattern appears for the SET list items.
     /// </summary>
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13275 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13275 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_conflictTarget13278 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500010L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget13278 = new int[][]{new int[]{5}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget13278 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetItem_in_conflictTarget13280 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13280 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13280 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_76_in_conflictTarget13284 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget13284 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget13284 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetCondition_in_conflictTarget13286 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget13286 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget13286 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1833_in_conflictTarget13292 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget13292 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget13292 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_644_in_conflictTarget13294 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget13294 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget13294 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_Identifier_in_conflictTarget13298 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget13298 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget13298 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2388_in_conflictTargetCondition13317 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500000L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition13317 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition13317 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_expression_in_conflictTargetCondition13321 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition13321 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition13321 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = new Antlr.Runtime.BitSet(new ulong[]{0xAC200012L});
-    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = new int[][]{new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_collation_in_conflictTargetItem13342 = new Antlr.Runtime.BitSet(new ulong[]{0x8010L});
-    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem13342 = new int[][]{new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem13342 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_Identifier_in_conflictTargetItem13345 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem13345 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem13345 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_835_in_conflictAction13357 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x8000000004000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13357 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13357 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1802_in_conflictAction13359 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction13359 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction13359 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_835_in_conflictAction13364 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x400L});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13364 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13364 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2352_in_conflictAction13366 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x200000000000UL, 0x0UL, 0x80000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction13366 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction13366 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignments_in_conflictAction13368 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction13368 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction13368 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_whereClause_in_conflictAction13370 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction13370 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction13370 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2139_in_columnAssignments13394 = new Antlr.Runtime.BitSet(new ulong[]{0x20UL});
-    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments13394 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments13394 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignmentsList_in_columnAssignments13398 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments13398 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments13398 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignment_in_columnAssignmentsList13415 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13415 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13415 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_columnAssignmentsList13420 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500000L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList13420 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList13420 = null;
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignment_in_columnAssignmentsList13422 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13422 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13422 = null;
 
 }

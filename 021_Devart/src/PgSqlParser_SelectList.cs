@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SqlParser;
+
 using Devart.Shell;
 
 	public partial class PgSqlParser
@@ -34,7 +35,7 @@ using Devart.Shell;
 					{
 						alt97 = 1;
 					}
-					else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						// This runs only when the optional branch is not taken, and only in
 						// confirmation mode. It lets recovery check the lookahead before the rule
@@ -92,7 +93,7 @@ using Devart.Shell;
 				{
 					alt99 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -116,7 +117,7 @@ using Devart.Shell;
                 {
                     alt100 = 1;
                 }
-                else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+                else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -141,7 +142,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -198,7 +199,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -245,7 +246,7 @@ using Devart.Shell;
                 {
                     alt102 = 1;
                 }
-                else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+                else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -277,7 +278,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -357,7 +358,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -382,7 +383,7 @@ using Devart.Shell;
 			// in the finally block uses the same condition, so the open and close stay paired.
 			if ((backtracking == 0)) 
 			{
-				Do((uint)SqlNodeType.SelectList, (ScriptScopeType)Identifier);
+				Do((uint)0 /* SqlNodeType.SelectList */, (ScriptScopeType)Identifier);
 			}
 
 			try 
@@ -396,7 +397,7 @@ using Devart.Shell;
 				{
 					alt104 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -431,7 +432,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -439,7 +440,7 @@ using Devart.Shell;
 					// the items fail to parse or an error is recovered.
 					if ((backtracking == 0)) 
 					{
-						Do((uint)SqlNodeType.SelectListEnd, (ScriptScopeType)Identifier);
+						Do((uint)0 /* SqlNodeType.SelectListEnd */, (ScriptScopeType)Identifier);
 					}
 
 				}
@@ -476,7 +477,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -546,7 +547,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -578,7 +579,7 @@ using Devart.Shell;
 				{
 					alt106 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -618,7 +619,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -643,7 +644,7 @@ using Devart.Shell;
 			// Unlike most node actions here, this one is not guarded by backtracking. Its
 			// SelectItemListEnd in the finally block is also unguarded, which keeps the pair
 			// balanced in both modes.
-			Do((uint)SqlNodeType.SelectItemList, true);
+			Do((uint)0 /* SqlNodeType.SelectItemList */, true);
 			try 
 			{
                 PushFollow(FOLLOW_selectListItem_in_selectListItems15916);
@@ -661,7 +662,7 @@ using Devart.Shell;
 					{
 						alt107 = 1;
 					}
-					else if ((recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -695,7 +696,7 @@ using Devart.Shell;
 				// failure skip it, while SelectItemListEnd is still emitted in the finally block.
 				if ((backtracking == 0)) 
 				{
-					Do<object>((uint)SqlNodeType.NodeListEnd, null);
+					Do<object>((uint)0 /* SqlNodeType.NodeListEnd */, null);
 				}
 
 			}
@@ -707,12 +708,12 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
                     EndFormatSelectList(prev, selectListItems);
-                    Do((uint)SqlNodeType.SelectItemListEnd); 
+                    Do((uint)0 /* SqlNodeType.SelectItemListEnd */); 
 				}
 				catch(SourceChangedException) 
 				{
@@ -737,7 +738,7 @@ using Devart.Shell;
 			StartRecoveryRange(true, 1080, 79); 
 			// The item node starts at the first lookahead token, and it ends at the last consumed
 			// token, TE(-1). The span therefore covers exactly the tokens of this item.
-			Do((uint)SqlNodeType.SelectItem, TS(1));
+			Do((uint)0 /* SqlNodeType.SelectItem */, TS(1));
 			try 
 			{
 				int alt108 = 2;
@@ -804,7 +805,7 @@ using Devart.Shell;
 
 				if ((backtracking == 0)) 
 				{
-					Do((uint)SqlNodeType.SelectItemEnd, TE(-1));
+					Do((uint)0 /* SqlNodeType.SelectItemEnd */, TE(-1));
 				}
 
 			}
@@ -816,7 +817,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -853,7 +854,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -888,7 +889,7 @@ using Devart.Shell;
 			{
 				try 
 				{
-					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.ExtendedWithConfirmation))
+					if ((backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}

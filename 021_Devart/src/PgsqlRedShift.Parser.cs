@@ -1,26 +1,27 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using SecurityException = System.Security.SecurityException;
 
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
 using Devart.Shell;
-using Devart.Shell.Core;
-using Devart.Shell.Core.Package;
+
+
 
 using Devart.DbForge;
-using Devart.DbForge.Resources;
-using Devart.DbForge.BaseApplication;
-using Devart.DbForge.Common;
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.BaseApplication;
-using Devart.DbForge.LanguageService.Notification;
-using Devart.DbForge.LanguageService.Services;
-using Devart.DbForge.LanguageService.Snippets;
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Configuration;
-using Devart.DbForge.LanguageService.PgSql.DbCommands;
-using Devart.DbForge.SyntaxEditors;
-using Devart.DbForge.LanguageService.PgSql.CodeViewFolding;
+
+
+
+
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
 	// $ANTLR start tableStorageParameters
@@ -55,7 +56,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt468 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In legacy recovery mode the lookahead is confirmed even when the loop exits,
 					// so completion still sees the tokens that were checked.
@@ -99,7 +100,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// Runs on every exit path, including early returns after a failed match, so the
 				// formatter state opened at the top is always balanced.
 				EndFormatStorageParameters(formatStorageParametersStarted, tableStorageParameters);
@@ -251,7 +252,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt469 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -287,7 +288,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt470 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -326,7 +327,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt472 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -375,7 +376,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -467,7 +468,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt473 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -507,7 +508,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -549,7 +550,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -609,7 +610,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt475 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -654,7 +655,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -709,7 +710,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt477 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -744,7 +745,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -777,7 +778,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -877,7 +878,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -911,7 +912,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt480 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -940,7 +941,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt481 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Legacy)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -972,7 +973,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{ 
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Legacy) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{

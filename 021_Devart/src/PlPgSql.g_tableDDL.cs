@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
@@ -32,7 +33,7 @@ public partial class PlPgSqlParser
                     {
                         alt509 = 1;
                     }
-                    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -69,7 +70,7 @@ public partial class PlPgSqlParser
                 // Cached syntactic-predicate results are cleared only at the outermost level
                 // (backtracking 0). Doing so inside a speculative parse would throw away results
                 // the caller still needs.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 // Receives the handle returned by StartFormatStorageParameters, so start and end
                 // pair up even when parsing fails.
                 EndFormatStorageParameters(reformatCommon, tableStorageParameters);
@@ -224,7 +225,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt510 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -264,7 +265,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt512 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -305,7 +306,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt513 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -355,7 +356,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -448,7 +449,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt515 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -489,7 +490,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -532,7 +533,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -589,7 +590,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt516 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -638,7 +639,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -697,7 +698,7 @@ public partial class PlPgSqlParser
                     	{
                     	    alt518 = 1;
                     	}
-                    	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -734,7 +735,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -766,7 +767,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -861,7 +862,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }
@@ -893,7 +894,7 @@ public partial class PlPgSqlParser
             	{
             	    alt521 = 1;
             	}
-            	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -934,7 +935,7 @@ public partial class PlPgSqlParser
                 	default:
                 	    // Lookahead is confirmed here only in single-token-deletion mode, so
                 	    // recovery can treat the unexpected token as deletable.
-                	    if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion)
+                	    if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                 	    {
                 	        ConfirmLookAheadTokens(-1, true);
                 	    }
@@ -970,7 +971,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SingleTokenDeletion) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
         }

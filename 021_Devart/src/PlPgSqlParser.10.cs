@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
@@ -125,7 +126,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         alt6 = 1;
                     }
-                    else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // In Auto recovery, an optional part that does not match confirms the
                         // lookahead as a tolerated absence, not an error. The rule then continues
@@ -165,7 +166,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         alt7 = 1;
                     }
-                    else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -191,7 +192,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         alt8 = 1;
                     }
-                    else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -306,7 +307,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 // Cached predicate results are dropped only when leaving at the outermost level in
                 // Auto mode. Clearing them while backtracking would discard results that the
                 // enclosing speculative parse still relies on.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -422,7 +423,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             {
                                 alt10 = 1;
                             }
-                            else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                            else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -476,7 +477,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             {
                                 alt11 = 1;
                             }
-                            else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                            else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -543,7 +544,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             // do for sure before leaving
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -579,7 +580,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 {
                     alt12 = 1;
                 }
-                else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -624,7 +625,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             // do for sure before leaving
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -660,7 +661,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             // do for sure before leaving
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -680,7 +681,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         // leading 618, or for no leading keyword at all, the code context is registered before any
         // token is consumed.
         if (input.LA(1) != 644)
-            Do(131075u, (CodeContexts)SqlOperator, TS(-1));
+            Do(131075u, (object)SqlOperator, TS(-1));
         try
         {
             int alt13 = 2;
@@ -693,7 +694,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt13 = 1;
             }
-            else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+            else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -729,7 +730,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt14 = 1;
             }
-            else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+            else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -763,7 +764,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt15 = 1;
             }
-            else if(recoveryMode == SyntaxErrorRecoveryMode.Auto)
+            else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -794,7 +795,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             // do for sure before leaving
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Auto)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

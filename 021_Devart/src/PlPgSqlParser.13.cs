@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Resources;
 using Antlr.Runtime;
@@ -648,7 +649,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         // The code context is opened before the identifier is matched, so the caret on an empty or
         // partial event name is still reported in this context. When the match fails, the closing
         // Do call below is skipped.
-        this.Do(131075U, new object[] { (Devart.DbForge.SqlComplete.CodeContexts)126, this.TE(-1) });
+        this.Do(131075U, new object[] { (object)126, this.TE(-1) });
         try {
             Match(input,Identifier,FOLLOW_Identifier_in_ddlTriggerEvent9395, PHRASE_FOLLOW_Identifier_in_ddlTriggerEvent9395); if (failed) return ;
             // This closes the context opened above. It runs only after the identifier matched

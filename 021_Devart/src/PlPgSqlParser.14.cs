@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Antlr.Runtime;
-using Devart.SytaTor;
-using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.SqlComplete;
+
+using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.LanguageService;
+using Devart.DbForge.LanguageService.PgSql;
+using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 public partial class PlPgSqlParser : PgSqlParserBase
@@ -61,7 +62,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt454 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Under local-knowledge recovery the unmatched lookahead is confirmed here, so
 					// a broken token does not stop the caller's follow set from being reported.
@@ -115,7 +116,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// SourceChangedException is swallowed so that cleanup never masks the original exit.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -197,7 +198,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -233,7 +234,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt3 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -311,13 +312,13 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt5 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(1, true);
 				}
 
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -352,7 +353,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt6 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -392,7 +393,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -442,7 +443,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt12 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -500,7 +501,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -539,7 +540,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt16 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -586,7 +587,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -619,7 +620,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt17 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -647,7 +648,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -686,7 +687,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 				default:
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -744,7 +745,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalKnowledgeRequired)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

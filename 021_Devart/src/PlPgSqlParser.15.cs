@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
 public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
-    public static readonly int[] CHECK_ARRAY_EMPTY;
+
     public static readonly int[] CHECK_ARRAY_465, CHECK_ARRAY_466, CHECK_ARRAY_467, CHECK_ARRAY_468, CHECK_ARRAY_469, CHECK_ARRAY_470, CHECK_ARRAY_471, CHECK_ARRAY_472, CHECK_ARRAY_473, CHECK_ARRAY_474, CHECK_ARRAY_475, CHECK_ARRAY_476, CHECK_ARRAY_477, CHECK_ARRAY_478, CHECK_ARRAY_479;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_180, PHRASE_ARRAY_181, PHRASE_ARRAY_182;
     public static readonly Antlr.Runtime.BitSet FOLLOW_Declaration_in_routineParameterDefinition9689;
     public static readonly int[][] PHRASE_FOLLOW_Declaration_in_routineParameterDefinition9689;
@@ -319,7 +320,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                         alt22 = 1;
                         break;
                     default:
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         break;
                     }
@@ -352,7 +353,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 if (LA24_0 == 116 || LA24_0 == 194) {
                     alt24 = 1;
                 } else {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt24 == 1)
@@ -375,7 +376,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             try {
                 // Synpred state is cleared only at the top level in DeletionInserting mode, so
                 // cached speculative results do not outlive this rule's parse.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
@@ -533,7 +534,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 if (LA25_0 == 116 || LA25_0 == 194) {
                     alt25 = 1;
                 } else {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt25 == 1)
@@ -595,7 +596,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 } else if (LA28_0 == 69) {
                     alt28 = 2;
                 } else {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt28)
@@ -622,7 +623,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             this.Recover(input, re);
         } finally {
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(backtracking);
                 // EndTypeDefinition sits inside the inner try, after the synpred cleanup. A
                 // SourceChangedException thrown by either call is swallowed, so the method returns
@@ -663,7 +664,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 // In DeletionInserting recovery mode, taking the empty alternative still confirms
                 // the look-ahead, so recovery treats the token as seen. The same pattern follows
                 // every optional sub-rule in this file.
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
             }
             if (alt29 == 1)
@@ -687,7 +688,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             this.Recover(input, re);
         } finally {
             try {
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.DeletionInserting)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }

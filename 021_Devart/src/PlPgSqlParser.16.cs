@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -8,7 +9,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Класс для PLSQL парсера
 /// </summary>
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 /// <summary>
@@ -134,7 +135,7 @@ public void functionAttribute()	// throws RecognitionException [1]
               try	{
                   // Same cleanup as in every rule here: it runs in finally so the helper is
                   // cleared even after an early return or a recovered error.
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -186,7 +187,7 @@ public void codeBlockLanguage()	// throws RecognitionException [1]
                   // cached predicate results while any enclosing speculative parse is still
                   // running; a SourceChangedException from it is swallowed so an edit during
                   // parsing cannot mask the rule's result.
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -344,7 +345,7 @@ public void codeBlockLanguages()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -386,7 +387,7 @@ public void transformAttribute()	// throws RecognitionException [1]
             	        {
             	            alt321 = 1;
             	        }
-            	        else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.LL2) ) 
+            	        else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.Full) ) 
             	        {
             	            base.ConfirmLookAheadTokens(-1, true);
             	        }
@@ -422,7 +423,7 @@ public void transformAttribute()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -453,7 +454,7 @@ public void windowAttribute()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -492,7 +493,7 @@ public void routineDefinition()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -565,7 +566,7 @@ public void routineBody()	// throws RecognitionException [1]
                     	{
                     	    alt322 = 1;
                     	}
-                    	else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.LL2) ) 
+                    	else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.Full) ) 
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -614,7 +615,7 @@ public void routineBody()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -661,7 +662,7 @@ public void injectedCodeBlock()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }
@@ -791,7 +792,7 @@ public void functionAttributeBase()	// throws RecognitionException [1]
                     	{
                     	    alt324 = 1;
                     	}
-                    	else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.LL2) ) 
+                    	else if ( (recoveryMode ==  SyntaxErrorRecoveryMode.Full) ) 
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -920,7 +921,7 @@ public void functionAttributeBase()	// throws RecognitionException [1]
         finally 	{
           
               try	{
-                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.LL2)) synpredHelper.Clear(backtracking);}
+                  if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);}
               catch (SourceChangedException) {}
             
         }

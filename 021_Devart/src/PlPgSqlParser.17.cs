@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Interfaces;
+
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Antlr;
+
 using Devart.DbForge.LanguageService.PgSql;
 
 public partial class PlPgSqlParser : PgSqlParserBase
@@ -22,7 +23,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
          {
             alt101 = 1;
          }
-         else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+         else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
          {
             ConfirmLookAheadTokens(-1, true);
          }
@@ -63,12 +64,12 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                alt106 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                ConfirmLookAheadTokens(1, true);
             }
          }
-         else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+         else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
          {
             // In CancelRecovery mode, the peeked token is confirmed even when the optional
             // properties are absent.
@@ -98,7 +99,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
          // outer attempt still needs.
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -125,7 +126,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -262,7 +263,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                {
                   alt107 = 1;
                }
-               else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+               else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                {
                   ConfirmLookAheadTokens(-1, true);
                }
@@ -303,7 +304,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                {
                   alt109 = 1;
                }
-               else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+               else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                {
                   ConfirmLookAheadTokens(-1, true);
                }
@@ -330,7 +331,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                {
                   alt110 = 1;
                }
-               else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+               else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                {
                   ConfirmLookAheadTokens(-1, true);
                }
@@ -383,7 +384,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -420,7 +421,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -483,7 +484,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
          {
             alt115 = 1;
          }
-         else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+         else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
          {
             ConfirmLookAheadTokens(-1, true);
          }
@@ -505,7 +506,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                {
                   alt114 = 1;
                }
-               else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+               else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                {
                   ConfirmLookAheadTokens(-1, true);
                }
@@ -550,7 +551,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -594,7 +595,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -632,7 +633,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                alt117 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                ConfirmLookAheadTokens(1, true);
             }
@@ -641,7 +642,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
          {
             alt117 = 1;
          }
-         else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery)
+         else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
          {
             ConfirmLookAheadTokens(-1, true);
          }
@@ -666,7 +667,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {
@@ -704,7 +705,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
          try
          {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CancelRecovery) synpredHelper.Clear(backtracking);
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
          }
          catch (Devart.Shell.SourceChangedException)
          {

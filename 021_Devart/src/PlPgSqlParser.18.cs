@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -92,7 +93,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt454 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt454) 
                 {
@@ -130,7 +131,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt455 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt455) 
                 {
@@ -161,7 +162,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt456 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt456) 
                 {
@@ -189,7 +190,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt458 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt458) 
                 {
@@ -214,7 +215,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt459 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt459) 
                 {
@@ -273,7 +274,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // results that are still in use.
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -310,7 +311,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                     {
                         alt473 = 1;
                     }
-                    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                     if (alt473 != 1)
                     break;
@@ -336,7 +337,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -385,7 +386,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -487,7 +488,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt475 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt475) 
                 {
@@ -523,7 +524,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -638,7 +639,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -666,7 +667,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt476 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt476) 
                 {
@@ -690,7 +691,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt477 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt477) 
                 {
@@ -712,7 +713,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt478 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt478) 
                 {
@@ -734,7 +735,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt479 = 1;
                 }
-                else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
                 switch (alt479) 
                 {
@@ -760,7 +761,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -801,7 +802,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                     {
                         alt481 = 1;
                     }
-                    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                     if (alt481 != 1)
                     break;
@@ -823,7 +824,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
             try
             {
-                if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ShutDownParser)
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(this.backtracking);
             }
             catch (Devart.Shell.SourceChangedException)

@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.SytaTor;
-using Devart.SytaTor.SqlComplete;
+
+using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 partial class PlPgSqlParser
@@ -51,7 +52,7 @@ partial class PlPgSqlParser
       {
         // Speculative parses (backtracking > 0) keep their syntactic-predicate state. It is
         // cleared only at the outermost level and only in complete recovery mode.
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -93,7 +94,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -164,7 +165,7 @@ partial class PlPgSqlParser
           		}
           		else
           		{
-          		    if (recoveryMode == SyntaxErrorRecoveryMode.Complete)
+          		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           		    {
           		        ConfirmLookAheadTokens(-1, true);
           		    }
@@ -210,7 +211,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -259,7 +260,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -300,7 +301,7 @@ partial class PlPgSqlParser
         		    }
         		    else
         		    {
-        		        if (recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        		        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            ConfirmLookAheadTokens(-1, true);
         		        }
@@ -341,7 +342,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -384,7 +385,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -425,7 +426,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -485,7 +486,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -524,7 +525,7 @@ partial class PlPgSqlParser
         		    }
         		    else
         		    {
-        		        if (recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        		        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            ConfirmLookAheadTokens(-1, true);
         		        }
@@ -563,7 +564,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -597,7 +598,7 @@ partial class PlPgSqlParser
         		}
         		else
         		{
-        		    if (recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		    {
         		        ConfirmLookAheadTokens(-1, true);
         		    }
@@ -629,7 +630,7 @@ partial class PlPgSqlParser
         		}
         		else
         		{
-        		    if (recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		    {
         		        ConfirmLookAheadTokens(-1, true);
         		    }
@@ -659,7 +660,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -760,7 +761,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -809,7 +810,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -854,7 +855,7 @@ partial class PlPgSqlParser
     {
       try
       {
-        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Complete)
+        if (backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }

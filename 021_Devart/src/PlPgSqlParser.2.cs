@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.LanguageModel;
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using DbForge = Devart.DbForge;
@@ -43,7 +44,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_107), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 				// In Smart mode, leaving the loop confirms the look-ahead, which marks the tokens
 				// seen so far as settled for recovery.
-				if (alt26 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+				if (alt26 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -95,9 +96,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				// during backtracking would drop results that the outer speculative parse still
 				// relies on. SourceChangedException is swallowed so that an edit made during the
 				// parse cannot escape from the cleanup.
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -127,7 +128,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt27 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_108), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt27 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt27 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -167,9 +168,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -188,7 +189,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 		// the paired call that ends it. An early return on failure skips that call and leaves only
 		// the finally block to run.
 		Do(131075u,
-			(CodeContexts) (CodeContexts.IntoVariableList),
+			(CodeContexts.IntoVariableList),
 			TE(-1));
 
 		try
@@ -210,7 +211,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					alt28 = 1;
 				}
 				EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_109), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-				if (alt28 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+				if (alt28 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -259,14 +260,14 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				// Runs in the finally block so the formatter's list state, opened by
 				// StartFormatIntoVariableList, is closed on every exit path: normal end, early
 				// return on failure, or after error recovery. The flag returned at the start is
 				// passed back so the end call matches the start.
 				EndFormatIntoVariableList(intervalListFormatted, intoVariables);
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -297,7 +298,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt29 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_110), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt29 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt29 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -330,9 +331,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -412,7 +413,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			        	alt30 = 1;
 			        }
 			        EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_113), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			        if (alt30 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			        if (alt30 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			        {
 			        	ConfirmLookAheadTokens(-1, true);
 			        }
@@ -466,9 +467,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -496,7 +497,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt32 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_114), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt32 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt32 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -529,9 +530,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -558,7 +559,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt33 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_115), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt33 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt33 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -591,9 +592,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -620,7 +621,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt34 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_116), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt34 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt34 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -653,9 +654,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -682,7 +683,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt35 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_117), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt35 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt35 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -715,9 +716,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -744,7 +745,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt36 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_118), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt36 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt36 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -777,9 +778,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -806,7 +807,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt37 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_119), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt37 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt37 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -839,9 +840,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}
@@ -870,7 +871,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				alt38 = 1;
 			}
 			EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_120), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-			if (alt38 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart)
+			if (alt38 != 1 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -903,9 +904,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Smart) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
-			catch (Shell.SourceChangedException)
+			catch (Devart.Shell.SourceChangedException)
 			{
 			}
 		}

@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.PgSql;
+using Devart.DbForge.LanguageService.PgSql;
 
 public partial class PlPgSqlParser : PgSqlParserBase
 {
@@ -8,7 +9,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
   public static readonly int[] CHECK_ARRAY_768;
   public static readonly int[] CHECK_ARRAY_769;
   public static readonly int[] CHECK_ARRAY_770;
-  public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
   public static readonly BitSet FOLLOW_236_in_enumTypeDefinition14974;
   public static readonly int[][] PHRASE_FOLLOW_236_in_enumTypeDefinition14974;
   public static readonly BitSet FOLLOW_877_in_enumTypeDefinition14976;
@@ -116,7 +117,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
         alt253 = 1;
       }
-      else if (base.recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+      else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
       {
         ConfirmLookAheadTokens(-1, true);
       }
@@ -154,7 +155,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
               {
                 alt252 = 1;
               }
-              else if (base.recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+              else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -206,7 +207,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         // Synpred state is cleared only at the outermost level, when backtracking is 0, and only
         // in List recovery mode. Clearing during speculation would discard results that the
         // enclosing prediction still needs.
-        if (backtracking == 0 && recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -266,7 +267,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
           alt254 = 1;
         }
-        else if (base.recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -307,7 +308,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -500,7 +501,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }
@@ -550,7 +551,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
           alt256 = 1;
         }
-        else if (base.recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -591,7 +592,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == global::Devart.SytaTor.SyntaxErrorRecoveryMode.List)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           synpredHelper.Clear(backtracking);
         }

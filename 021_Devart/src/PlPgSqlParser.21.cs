@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
+
 using Devart.Shell;
 using System;
 
@@ -41,7 +42,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					num = 1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -72,7 +73,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -102,7 +103,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// The predicate cache is only cleared at the outermost level in missed-token
 				// recovery mode. Clearing it during backtracking would discard results still
 				// needed by the enclosing speculation.
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -128,7 +129,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -163,7 +164,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -197,7 +198,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -222,7 +223,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -260,7 +261,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -309,7 +310,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -342,7 +343,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					num = 1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -381,7 +382,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -437,7 +438,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -462,7 +463,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -492,7 +493,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -517,7 +518,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -542,7 +543,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -572,7 +573,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -597,7 +598,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -619,7 +620,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -671,7 +672,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -696,7 +697,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -737,7 +738,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -756,7 +757,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		base.EditionLimits = false;
 		// The node is opened before the try, so the finally block always pairs it with CloseNode,
 		// even when a branch fails, returns early or recovers from an error.
-		base.CreateNode(2, false, VisibilityState.Included, Array.Empty<int>());
+		base.CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
 		if (this.backtracking == 0)
 		{
 			// The statement scope is only registered when not backtracking. Speculative passes
@@ -853,7 +854,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.WhenMissedToken)
+				if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -110,7 +111,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                             // No value follows, which is legal because the value is optional. The
                             // lookahead is confirmed only in Standard recovery mode.
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -157,7 +158,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -198,7 +199,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -239,7 +240,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -280,7 +281,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -321,7 +322,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -362,7 +363,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
@@ -432,7 +433,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 // The helper is cleared only at the outermost level (backtracking == 0) and only
                 // in Standard recovery mode. Clearing it during a speculative parse would drop
                 // results that the enclosing predicate still needs.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             
@@ -542,7 +543,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 
                 // As in explainOption, the helper is cleared only at the top level in Standard
                 // recovery mode.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             
@@ -690,7 +691,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             try
             {
                 
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             
@@ -782,7 +783,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             {
                 
                 // CloseNode comes after the helper is cleared and sits inside the same try block.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // CloseNode pairs with the CreateDdlNode call at the start of the method. Removing
                 // either one leaves the node tree unbalanced.
@@ -803,7 +804,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     public void fetchStatement()
     {
         // The node is opened here and closed in the finally block, so every exit path closes it.
-        CreateNode(2, false, VisibilityState.Unknown);
+        CreateNode(2, false, VisibilityState.Visible);
         
         try
         {
@@ -827,7 +828,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             try
             {
                 
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // CloseNode pairs with the CreateNode call at the start of this method.
                 CloseNode(false);
@@ -848,7 +849,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     {
         // The call runs before the try block, so it runs once per invocation, even when the first
         // token fails to match.
-        Do(131075UL, (CodeContexts)OraWrapped, this.TE(1));
+        Do(131075UL, (object)OraWrapped, this.TE(1));
         try
         {
             // The statement must start with token 974. If that match fails, the method returns
@@ -870,7 +871,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             {
                 // No direction is present, which is legal. The lookahead is confirmed only in
                 // Standard recovery mode.
-                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
             }
             switch (alt611) 
@@ -903,7 +904,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             }
             else 
             {
-                if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
             }
             switch (alt612) 
@@ -952,7 +953,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 
                 // As in the other rules, the helper is cleared only at the top level in Standard
                 // recovery mode, and a SourceChangedException raised here is ignored.
-                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Standard)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             

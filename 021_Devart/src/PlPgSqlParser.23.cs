@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -48,7 +49,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt633 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens( -1,true);
 				switch (alt633)
 				{
@@ -112,7 +113,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// Cached syntactic-predicate results are cleared only at the outermost level, so
 				// nested speculative parses keep their cache; a SourceChangedException during the
 				// clear is ignored so it cannot escape from the finally block.
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -197,7 +198,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -288,7 +289,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					{
 						alt634 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					    ConfirmLookAheadTokens( -1,true);
 					if (alt634 != 1)
 						break;
@@ -332,7 +333,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 				if ( backtracking == 0 )
 				{
-					Do(131075U, (CodeContexts)PredefinedIdentifier, TE(-1));
+					Do(131075U, (object)PredefinedIdentifier, TE(-1));
 				}
 				this.PushFollow(FOLLOW_inSchemaList_in_grantTargetFunction17883);
 				inSchemaList();
@@ -360,7 +361,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -391,7 +392,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt636 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    ConfirmLookAheadTokens( -1,true);
 			switch (alt636)
 			{
@@ -418,7 +419,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -463,7 +464,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -544,7 +545,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -593,7 +594,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt639 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens( -1,true);
 				switch (alt639)
 				{
@@ -633,7 +634,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -679,7 +680,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -719,7 +720,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -878,7 +879,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryWhenPossibleInRule)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)

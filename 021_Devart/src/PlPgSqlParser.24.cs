@@ -1,9 +1,10 @@
-using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.LanguageService;
 using Devart.Shell;
 using Antlr.Runtime;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor;
+using Devart.DbForge.LanguageService.PgSql;
+
 
 public partial class PlPgSqlParser : PgSqlParserBase
 {
@@ -39,7 +40,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	public static readonly int[] CHECK_ARRAY_979;
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 
 	public static readonly int[][] PHRASE_ARRAY_357;
 
@@ -217,7 +218,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				if (num4 == 633)
 				{
 					num3 = 1;
-				} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -262,7 +263,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				if (num6 == 633)
 				{
 					num5 = 1;
-				} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -295,7 +296,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// swallowed, so cleanup never hides the original exception.
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -313,7 +314,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// The node opened here is closed in the finally block, so every exit path, including an
 		// early return on failure, leaves the node tree balanced.
-		CreateNode(2, false, VisibilityState.Invisible);
+		CreateNode(2, false, VisibilityState.Hidden);
 		try
 		{
 			Match(base.input, 2096, FOLLOW_2096_in_rollbackStatement18527, PHRASE_FOLLOW_2096_in_rollbackStatement18527);
@@ -327,7 +328,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			if (num2 == 2279 || num2 == 2399)
 			{
 				num = 1;
-			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens(-1, true);
 			}
@@ -352,7 +353,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			if (num3 == 158)
 			{
 				num = 1;
-			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens(-1, true);
 			}
@@ -373,7 +374,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			if (num5 == 1781)
 			{
 				num4 = 1;
-			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+			} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				base.ConfirmLookAheadTokens(-1, true);
 			}
@@ -398,7 +399,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -474,7 +475,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -557,7 +558,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -628,7 +629,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					if (num4 == 2339)
 					{
 						num3 = 1;
-					} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+					} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -677,7 +678,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					if (num6 == 2339)
 					{
 						num5 = 1;
-					} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+					} else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -713,7 +714,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -783,7 +784,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -818,7 +819,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -886,7 +887,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

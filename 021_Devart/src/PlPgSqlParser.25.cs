@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
@@ -31,12 +32,12 @@ public partial class PlPgSqlParser : PgSqlParserBase
       // Candidate tokens are emitted before the decision even when the optional clause is absent,
       // so completion at this point can suggest the keyword that would open it;
       // suppressEmanateTokens passes null to skip that work.
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_980), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_362);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_980), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_362);
       // Each optional clause is entered only on its single opening token; num1 stays 2 for any
       // other token, which means the clause is skipped rather than reported as an error.
       if (num2 == 1080)
         num1 = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num1 == 1)
       {
@@ -51,10 +52,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
       // written out of that order is not matched here and is left for the caller to handle.
       int num3 = 2;
       int num4 = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_981), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_363);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_981), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_363);
       if (num4 == 2388)
         num3 = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num3 == 1)
       {
@@ -67,10 +68,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
       }
       int num5 = 2;
       int num6 = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_982), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_364);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_982), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_364);
       if (num6 == 1154)
         num5 = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num5 == 1)
       {
@@ -83,10 +84,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
       }
       int num7 = 2;
       int num8 = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_983), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_983), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
       if (num8 == 1230)
         num7 = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num7 == 1)
       {
@@ -99,10 +100,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
       }
       int num9 = 2;
       int num10 = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_984), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_984), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_EMPTY);
       if (num10 == 2392)
         num9 = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num9 == 1)
       {
@@ -130,7 +131,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       {
         // The synpred helper is cleared only at the outermost level; clearing it while
         // backtracking would discard results still in use by an enclosing speculative parse.
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
         this.CloseSelectNode();
       }
@@ -149,7 +150,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // and the Do after the body marks its end even when the list was empty.
     this.Do(131075U, new object[2]
     {
-      (object) (CodeContexts) BlockComment,
+      (object) (object)BlockComment,
       (object) this.TE(1)
     });
     try
@@ -159,7 +160,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         return;
       int num = 2;
       int i = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_985), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_365);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_985), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_365);
       bool startsBody = i >= 6 && i <= 9
         || i == this.MetaIdentifier(1, PlPgSqlParser.CHECK_ARRAY_986)
         || i == PlPgSqlParser.SingleQuotedString || i == PlPgSqlParser.CustomQuotedString
@@ -189,7 +190,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         || i >= 2412 && i <= 2419 || i == 2432 || i >= 2435 && i <= 2436;
       if (startsBody)
         num = 1;
-      else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+      else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         this.ConfirmLookAheadTokens(-1, true);
       if (num == 1)
       {
@@ -216,7 +217,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
         this.EndRecoveryRange();
       }
@@ -250,7 +251,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -279,7 +280,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -308,7 +309,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -337,7 +338,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -366,7 +367,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -395,7 +396,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -411,7 +412,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
       // The default of 3 is always overwritten, because the switch either assigns a branch or
       // returns on an unknown token.
       int num = 3;
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_987), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_366);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_987), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_366);
       switch (((IIntStream) this.input).LA(1))
       {
         // Three tokens lead to unionTail, token 1843 leads to ORDER BY handling, and the limit
@@ -461,7 +462,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
           // tokens follows.
           int num1 = 2;
           int num2 = ((IIntStream) this.input).LA(1);
-          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_988), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_367);
+          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_988), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_367);
           switch (num2)
           {
             case 974:
@@ -470,7 +471,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
               num1 = 1;
               break;
             default:
-              if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+              if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
               break;
           }
@@ -504,7 +505,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -522,7 +523,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     try
     {
       int num = 3;
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_989), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_368);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_989), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_368);
       switch (((IIntStream) this.input).LA(1))
       {
         case 922:
@@ -564,7 +565,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             break;
           int num1 = 2;
           int num2 = ((IIntStream) this.input).LA(1);
-          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_990), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_369);
+          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_990), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_369);
           switch (num2)
           {
             case 974:
@@ -574,7 +575,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
               num1 = 1;
               break;
             default:
-              if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+              if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
               break;
           }
@@ -608,7 +609,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)
@@ -627,7 +628,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       int num1 = 2;
       int num2 = ((IIntStream) this.input).LA(1);
-      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_991), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_370);
+      this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_991), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_370);
       switch (num2)
       {
         case 974:
@@ -659,12 +660,12 @@ public partial class PlPgSqlParser : PgSqlParserBase
             break;
           int num3 = 2;
           int num4 = ((IIntStream) this.input).LA(1);
-          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_992), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_371);
+          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_992), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_371);
           if (num4 == 1070)
           {
             num3 = 1;
           }
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.ConfirmLookAheadTokens(-1, true);
           if (num3 == 1)
           {
@@ -688,7 +689,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
           // orderings without parsing either clause twice.
           int num5 = 2;
           int num6 = ((IIntStream) this.input).LA(1);
-          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (HashSet<int>) null : PlPgSqlParser.CHECK_ARRAY_993), true, this.suppressEmanateTokens ? (string) null : PlPgSqlParser.PHRASE_ARRAY_372);
+          this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_993), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_372);
           switch (num6)
           {
             case 974:
@@ -697,7 +698,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
               num5 = 1;
               break;
             default:
-              if (this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+              if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ConfirmLookAheadTokens(-1, true);
               break;
           }
@@ -723,7 +724,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
       try
       {
-        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConditionalTokenDelete)
+        if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.synpredHelper.Clear(this.backtracking);
       }
       catch (SourceChangedException ex)

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168
 #pragma warning disable 219
 #pragma warning disable 162
@@ -43,7 +44,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	    {
             	        alt629 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        // In Hints mode, a token that does not start another branch is still
             	        // confirmed as lookahead so hint collection can go on. Here this is not an
@@ -83,7 +84,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt630 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( - 1, true );
             	}
@@ -112,7 +113,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt631 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( - 1, true );
             	}
@@ -145,7 +146,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 // The synpred helper cache is cleared only at the outermost level (backtracking ==
                 // 0) in Hints mode, so that nested speculative parses keep their cached results.
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -199,7 +200,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -240,7 +241,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt632 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( - 1, true );
             	}
@@ -281,7 +282,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -360,7 +361,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
                 // CloseSelectNode runs in finally so every CreateSelectNode made on entry is
                 // closed, even after a syntax error or an early return. Its value becomes the
@@ -379,7 +380,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     public void selectList() // throws RecognitionException [1]
     {   
         if ( backtracking == 0 ) {
-          Do((uint)SyntaxParserAction.AddChild, (ScriptScopeType)Identifier);
+          Do((uint)0 /* SyntaxParserAction.AddChild */, (ScriptScopeType)Identifier);
         }
         try
         {
@@ -396,7 +397,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt640 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( - 1, true );
             	}
@@ -432,10 +433,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
                 if ( backtracking == 0 ) {
-                  Do((uint)SyntaxParserAction.Inc, (ScriptScopeType)Identifier);
+                  Do((uint)0 /* SyntaxParserAction.Inc */, (ScriptScopeType)Identifier);
                 }
             } catch (SourceChangedException) {}
         }
@@ -465,7 +466,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -531,7 +532,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -558,7 +559,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt644 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( - 1, true );
             	}
@@ -595,7 +596,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -612,7 +613,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         bool shouldFormatSelectList = StartFormatSelectList();
         // The true argument is passed only to IncDepth; DecDepth in finally is called with no
         // extra value.
-        Do((uint)PgSqlSyntaxParserAction.IncDepth, true);
+        Do((uint)0 /* PgSqlSyntaxParserAction.IncDepth */, true);
         try
         {
             // ../PlPgSqlParser.g:12473:5: ( selectListItem ( ',' selectListItem )* )
@@ -635,7 +636,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	    {
             	        alt646 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Hints )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        ConfirmLookAheadTokens( - 1, true );
             	    }
@@ -660,7 +661,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	if ( backtracking == 0 ) {
             	  // This runs only after the whole comma loop ends without failure, so a list that
             	  // fails part way through keeps its fallback state.
-            	  Do<object>((uint)SyntaxParserAction.ClearFallback, null);
+            	  Do<object>((uint)0 /* SyntaxParserAction.ClearFallback */, null);
             	}
             	
             }
@@ -675,7 +676,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
                 // The formatter is closed in finally so that it is balanced even when parsing
                 // fails or returns early; the method itself is passed along with the flag from
@@ -683,7 +684,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 EndFormatSelectList(shouldFormatSelectList, new Action(selectListItems));
                 // DecDepth pairs with the IncDepth at the start, so the depth counter goes back to
                 // its entry value on every exit path, including failed and early returns.
-                Do((uint)PgSqlSyntaxParserAction.DecDepth);
+                Do((uint)0 /* PgSqlSyntaxParserAction.DecDepth */);
             } catch (SourceChangedException) {}
         }
     }
@@ -700,7 +701,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         StartRecoveryRange(true, new int[] { 1080, 79 });
         // TS(1) is the first token of the item. It is registered before either alternative runs,
         // so both the star form and the expression form see the same named scope.
-        Do((uint)PgSqlSyntaxParserAction.RegisterNamedSelectListScope, TS(1));
+        Do((uint)0 /* PgSqlSyntaxParserAction.RegisterNamedSelectListScope */, TS(1));
 
         try
         {
@@ -755,7 +756,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             if ( backtracking == 0 ) {
               // TE(-1) is the last token the item consumed. It is marked only outside
               // backtracking, so speculative parses leave no hints behind.
-              Do((uint)PgSqlSyntaxParserAction.MarkLastTokenWithHint, TE(-1));
+              Do((uint)0 /* PgSqlSyntaxParserAction.MarkLastTokenWithHint */, TE(-1));
             }
         }
         catch (RecognitionException re)
@@ -767,7 +768,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
                 // The scope pushed on entry is popped here on every exit path, which keeps
                 // SelectListScope_stack balanced across nested select lists.
@@ -805,7 +806,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }
@@ -838,7 +839,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             try
             {
-                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hints )
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {}
         }

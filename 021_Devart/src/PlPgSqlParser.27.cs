@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -74,7 +75,7 @@ public partial class PlPgSqlParser
                         alt168 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -99,7 +100,7 @@ public partial class PlPgSqlParser
                         alt169 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -134,7 +135,7 @@ public partial class PlPgSqlParser
                         alt170 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -172,7 +173,7 @@ public partial class PlPgSqlParser
                         alt172 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -197,7 +198,7 @@ public partial class PlPgSqlParser
                         alt173 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -243,7 +244,7 @@ public partial class PlPgSqlParser
             // SourceChangedException is swallowed here and must not escape the finally block.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -287,7 +288,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -340,7 +341,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -393,7 +394,7 @@ public partial class PlPgSqlParser
                 alt202 = 1;
             }
             else
-                if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -440,7 +441,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -627,7 +628,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -680,7 +681,7 @@ public partial class PlPgSqlParser
                     alt221 = 2;
                 }
                 else
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // The first argument is 1 rather than -1 because the decision looked two
                     // tokens ahead.
@@ -693,7 +694,7 @@ public partial class PlPgSqlParser
                 alt221 = 1;
             }
             else
-                if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -710,7 +711,7 @@ public partial class PlPgSqlParser
                         alt215 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -751,7 +752,7 @@ public partial class PlPgSqlParser
                         alt216 = 1;
                     }
                     else
-                        if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -811,7 +812,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -850,7 +851,7 @@ public partial class PlPgSqlParser
                 alt212 = 1;
             }
             else
-                if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -896,13 +897,13 @@ public partial class PlPgSqlParser
                     alt213 = 1;
                 }
                 else
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(1, true);
                 }
             }
             else
-                if (recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -937,7 +938,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -977,7 +978,7 @@ public partial class PlPgSqlParser
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MismatchingToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -33,7 +34,7 @@ public static readonly int[] CHECK_ARRAY_1070 = new[]{2,79};
 /// A phrase list holding only the -1 marker: no phrase-level token sequence is expected at that
 /// point.
 /// </summary>
-public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{new[]{-1}};
+
 /// <summary>
 /// There is one phrase list per group of alternatives. The first covers the expression-starting
 /// tokens, including ROLLUP (2097) as an identifier, and the second covers the keyword-led forms.
@@ -53,7 +54,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
         // This opens a code context (CodeContexts 9) at the current token, and Do(131077u) further
         // down closes it. The closing call is inside the try body and after the loop, so it runs
         // only when every element and comma matched. Any early return skips it.
-        Do(131075u, new object[]{ (CodeContexts)9, TE(-1) });
+        Do(131075u, new object[]{ (object)9, TE(-1) });
         // The flag returned here must be handed back to EndFormatGroupByColumnList. The call sits
         // in the finally block so that the formatter group closes on every exit, including the
         // early returns after a failed sub-rule and after a caught RecognitionException.
@@ -92,7 +93,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
             	    {
             	        alt315 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        // This runs in phrase-based recovery mode when the list ends. It confirms
             	        // the lookahead tokens so that completion does not keep offering ',' as
@@ -146,7 +147,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
                 // The syntactic-predicate cache is cleared only at the outermost level
                 // (backtracking 0) and only in phrase-based recovery. Inside a speculative parse
                 // the cached predicate results are still needed.
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }
@@ -474,7 +475,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
     	{
         	try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }
@@ -502,7 +503,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
             	// This opens a code context (CodeContexts 10) only after HAVING has matched, so
             	// completion inside the condition sees the HAVING context. The closing Do is
             	// skipped if the condition fails.
-            	Do(131075u, new object[]{ (CodeContexts)10, TE(-1) });
+            	Do(131075u, new object[]{ (object)10, TE(-1) });
             	PushFollow(FOLLOW_havingCondition_in_havingClause20525);
             	havingCondition();
             	EmanateFollowTokens(-1, FOLLOW_havingCondition_in_havingClause20525, PHRASE_FOLLOW_havingCondition_in_havingClause20525);
@@ -523,7 +524,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
     	{
         	try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }
@@ -564,7 +565,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
     	{
         	try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }
@@ -614,7 +615,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
             	    {
             	        alt317 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        // On leaving the window list in phrase-based recovery, this confirms the
             	        // lookahead so that ',' stops being offered as expected.
@@ -659,7 +660,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
     	{
         	try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }
@@ -707,7 +708,7 @@ public static readonly int[][] PHRASE_ARRAY_392 = new int[][]{new int[]{-1,76},n
     	{
         	try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseBased )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear( backtracking );
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -100,7 +101,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// Speculative-parse bookkeeping is cleared only when this rule runs at the top
 				// level under Advanced recovery. A SourceChangedException raised while clearing is
 				// deliberately swallowed so that it cannot escape from the finally block.
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -145,7 +146,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{					
 					// The trailing token is optional, so its absence is not an error. Under
 					// Advanced recovery the lookahead is only confirmed.
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -190,7 +191,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -246,7 +247,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 				else 
 				{					
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -299,7 +300,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -336,7 +337,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -373,7 +374,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					}
 					else 
 					{						
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -428,7 +429,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -448,7 +449,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	/// </summary>
 	public void queryLock()
 	{
-		Do(131075, (CodeContexts)201, TE(1));
+		Do(131075, (object)201, TE(1));
 		
 		NL("Select_ForClause_LineBreakBeforeFor", default(FormatActionPriority));
 		BeginIndent("Select_ForClause_IndentForKeyword", null);
@@ -474,7 +475,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 				else 
 				{					
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -504,7 +505,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 				else 
 				{					
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -543,7 +544,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -643,7 +644,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -686,7 +687,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					}
 					else 
 					{						
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -725,7 +726,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}
@@ -785,7 +786,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						}
 						else 
 						{							
-							if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+							if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 							    ConfirmLookAheadTokens(-1, true);
 							}
@@ -822,7 +823,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						}
 						else 
 						{							
-							if (this.recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+							if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 							    ConfirmLookAheadTokens(-1, true);
 							}
@@ -852,7 +853,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			
 			try
 			{
-				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Advanced ) 
+				if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					this.synpredHelper.Clear(backtracking);
 				}

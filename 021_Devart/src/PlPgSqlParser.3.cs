@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -10,7 +11,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
 #region Declarations
     #region Statement
     public void deallocateStatement() {
-        CreateNode(2, false, global::Devart.DbForge.VisibilityState.Visible);
+        CreateNode(2, false, VisibilityState.Visible);
         
         	try 
     	{
@@ -27,7 +28,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt1 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     // In default recovery mode the lookahead token is confirmed even when the
                     // optional branch is skipped, so completion hints still offer the alternative.
                     ConfirmLookAheadTokens(-1, true);
@@ -70,7 +71,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		// Outside backtracking and in default recovery, the synpred cache for this
             		// level is cleared once the rule ends so stale speculative results are not
             		// reused.
@@ -87,7 +88,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
     }
     
     public void declareCursorStatement() {
-        CreateNode(2, false, global::Devart.DbForge.VisibilityState.Visible);
+        CreateNode(2, false, VisibilityState.Visible);
         
         	try 
     	{
@@ -116,7 +117,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -155,7 +156,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt3 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt3) 
@@ -175,7 +176,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt4 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt4) 
@@ -197,7 +198,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt5 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt5) 
@@ -226,7 +227,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt6 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt6) 
@@ -275,7 +276,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -305,7 +306,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
                 {
                     alt7 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt7) 
@@ -332,7 +333,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -375,7 +376,7 @@ public partial class PlPgSqlParser : global::Devart.DbForge.LanguageService.PgSq
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -493,7 +494,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -526,7 +527,7 @@ public void ddlStatement() {
                 {
                     alt101 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt101 != 1) 
@@ -551,7 +552,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -587,11 +588,11 @@ public void ddlStatement() {
                 {
                     alt102 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(1, true);
                 }
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt102) 
@@ -614,11 +615,11 @@ public void ddlStatement() {
                         {
                             alt103 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             ConfirmLookAheadTokens(1, true);
                         }
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         ConfirmLookAheadTokens(-1, true);
                     }
                     switch (alt103) 
@@ -659,7 +660,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -690,7 +691,7 @@ public void ddlStatement() {
                 {
                     alt104 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt104 != 1) 
@@ -722,7 +723,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -758,19 +759,19 @@ public void ddlStatement() {
                             // would then fail.
                             alt105 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             ConfirmLookAheadTokens(3, true);
                         }
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         ConfirmLookAheadTokens(2, true);
                     }
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(1, true);
                 }
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt105) 
@@ -803,7 +804,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             
@@ -833,7 +834,7 @@ public void ddlStatement() {
             
             try {
             
-            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecovery ) {
+            	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             		synpredHelper.Clear(backtracking);
             	}
             

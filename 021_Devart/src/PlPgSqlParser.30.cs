@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable CA1501
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.Interfaces;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 
 public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
-    public static readonly int[] CHECK_ARRAY_EMPTY;
+
     public static readonly int[] CHECK_ARRAY_1167;
     public static readonly int[] CHECK_ARRAY_1168;
     public static readonly int[] CHECK_ARRAY_1169;
@@ -31,7 +32,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
     public static readonly int[] CHECK_ARRAY_1178;
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_431;
     public static readonly BitSet FOLLOW_expression_in_dmlCondition22363;
     public static readonly int[][] PHRASE_FOLLOW_expression_in_dmlCondition22363;
@@ -160,7 +161,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       try {
                   // Predicate results are cleared only at the outermost level and only in Sync
                   // recovery mode, so nested speculative parses keep their cached results.
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
                 // Passing this rule's own method lets the formatting helper rerun the rule if it
                 // needs to.
@@ -182,7 +183,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
   {
     // The node created here is closed in the finally block, so the tree stays balanced on every
     // exit path, including early returns.
-    CreateNode(2, false, VisibilityState.Managed);
+    CreateNode(2, false, VisibilityState.Visible);
     try 
     {
       int alt8 = 2;
@@ -239,7 +240,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       this.Recover(input, e);
     } finally { 
       try {
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
                 CloseNode(false);
               
@@ -275,7 +276,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
           alt9 = 1;
         }
-        else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+        else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -305,7 +306,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
           alt10 = 1;
         }
-        else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+        else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -333,7 +334,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       this.Recover(input, e);
     } finally { 
       try {
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
               
       }
@@ -363,7 +364,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
           alt11 = 1;
         }
-        else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+        else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -391,7 +392,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
         {
           alt12 = 1;
         }
-        else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+        else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
         {
           ConfirmLookAheadTokens(-1, true);
         }
@@ -419,7 +420,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       this.Recover(input, e);
     } finally { 
       try {
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
               
       }
@@ -485,7 +486,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             {
               alt13 = 1;
             }
-            else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+            else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -534,7 +535,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       this.Recover(input, e);
     } finally { 
       try {
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
               
       }
@@ -590,7 +591,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
           {
             alt16 = 1;
           }
-          else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+          else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -624,7 +625,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
           {
             alt17 = 1;
           }
-          else if ((recoveryMode == SyntaxErrorRecoveryMode.Sync))
+          else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -655,7 +656,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
       this.Recover(input, e);
     } finally { 
       try {
-                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Sync)
+                  if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                       synpredHelper.Clear(backtracking);
               
       }

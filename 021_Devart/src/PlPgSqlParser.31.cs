@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
@@ -22,7 +23,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1179, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			switch (((IIntStream)input).LA(1))
 			{
-				case LPAREN:
+				case 75:
 					{
 						alt825 = 1;
 						break;
@@ -60,7 +61,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				case 1:
 					{
-						Match(input, LPAREN, FOLLOW_75_in_vacuumOptions22506, PHRASE_FOLLOW_75_in_vacuumOptions22506); if (failed) return;
+						Match(input, 75, FOLLOW_75_in_vacuumOptions22506, PHRASE_FOLLOW_75_in_vacuumOptions22506); if (failed) return;
 						PushFollow(FOLLOW_vacuumOption_in_vacuumOptions22508);
 						vacuumOption();
 						EmanateFollowTokens(-1, FOLLOW_vacuumOption_in_vacuumOptions22508, PHRASE_FOLLOW_vacuumOption_in_vacuumOptions22508);
@@ -73,15 +74,15 @@ public partial class PlPgSqlParser : PgSqlParserBase
 							int cnt826 = 2;
 							int LA826_0 = ((IIntStream)input).LA(1);
 							EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1180, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-							if ((LA826_0 == COMMA))
+							if ((LA826_0 == 79))
 							{
 								cnt826 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 							if (cnt826 != 1)
 								break;
-							Match(input, COMMA, FOLLOW_79_in_vacuumOptions22511, PHRASE_FOLLOW_79_in_vacuumOptions22511); if (failed) return;
+							Match(input, 79, FOLLOW_79_in_vacuumOptions22511, PHRASE_FOLLOW_79_in_vacuumOptions22511); if (failed) return;
 							PushFollow(FOLLOW_vacuumOption_in_vacuumOptions22513);
 							vacuumOption();
 							EmanateFollowTokens(-1, FOLLOW_vacuumOption_in_vacuumOptions22513, PHRASE_FOLLOW_vacuumOption_in_vacuumOptions22513);
@@ -89,7 +90,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 							if (failed) return;
 						}
 						while (true);
-						Match(input, RPAREN, FOLLOW_76_in_vacuumOptions22517, PHRASE_FOLLOW_76_in_vacuumOptions22517); if (failed) return;
+						Match(input, 76, FOLLOW_76_in_vacuumOptions22517, PHRASE_FOLLOW_76_in_vacuumOptions22517); if (failed) return;
 						break;
 					}
 				// The keyword sequence keeps a fixed order: each later keyword is optional, but
@@ -105,7 +106,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt827 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt827)
 						{
@@ -123,7 +124,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt828 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt828)
 						{
@@ -141,7 +142,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt829 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt829)
 						{
@@ -165,7 +166,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt830 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt830)
 						{
@@ -183,7 +184,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt831 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt831)
 						{
@@ -207,7 +208,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt832 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt832)
 						{
@@ -237,7 +238,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			// Speculative results are cleared only at the outermost level under advanced recovery;
 			// an edit to the source while clearing is ignored.
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -318,7 +319,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 						{
 							alt828 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt828)
 						{
@@ -370,7 +371,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -419,7 +420,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -454,16 +455,16 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					int cnt832 = 2;
 					int LA832_0 = ((IIntStream)input).LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1190, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-					if ((LA832_0 == COMMA))
+					if ((LA832_0 == 79))
 					{
 						cnt832 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					if (cnt832 != 1)
 						break;
 					{
-						Match(input, COMMA, FOLLOW_79_in_sqlCommandTables22638, PHRASE_FOLLOW_79_in_sqlCommandTables22638); if (failed) return;
+						Match(input, 79, FOLLOW_79_in_sqlCommandTables22638, PHRASE_FOLLOW_79_in_sqlCommandTables22638); if (failed) return;
 						PushFollow(FOLLOW_sqlCommandTable_in_sqlCommandTables22640);
 						sqlCommandTable();
 						EmanateFollowTokens(-1, FOLLOW_sqlCommandTable_in_sqlCommandTables22640, PHRASE_FOLLOW_sqlCommandTable_in_sqlCommandTables22640);
@@ -481,7 +482,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -504,7 +505,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		// Opens a column-completion scope at the first token of the table reference before the
 		// name is parsed, so the name and any column list fall inside it.
 		if (backtracking == 0)
-			Do(this.ScriptScope | (uint)ScriptScopeCommands.AddScopeType, TS(1), ScriptScopeType.ColumnComplete);
+			Do((uint)0 /* ScriptScopeCommands.AddScopeType */, TS(1), ScriptScopeType.ColumnComplete);
 		try
 		{
 			PushFollow(FOLLOW_sqlCommandTableName_in_sqlCommandTable22665);
@@ -516,11 +517,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			int alt833 = 2;
 			int LA833_0 = ((IIntStream)input).LA(1);
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1191, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-			if ((LA833_0 == LPAREN))
+			if ((LA833_0 == 75))
 			{
 				alt833 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt833)
 			{
@@ -540,7 +541,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// whether or not they were present; skipped when the name or column list failed, since
 			// those paths return first.
 			if (backtracking == 0)
-				Do(this.ScriptScope | (uint)ScriptScopeCommands.SetScopeColumnsList, TS(1));
+				Do((uint)0 /* ScriptScopeCommands.SetScopeColumnsList */, TS(1));
 		}
 		catch (RecognitionException re)
 		{
@@ -549,7 +550,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -587,7 +588,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				EndTrackTokens();
 				// GetTrackedText falls back to the empty string given here; the span is what ties
 				// the entry to the source text.
-				Do(this.ScriptScope | (uint)ScriptScopeCommands.AddScopeIndex, GetTrackedText(false, false, string.Empty), DeclarationType.Table | DeclarationType.MaterializedView, GetTrackedSpan(true));
+				Do((uint)0 /* ScriptScopeCommands.AddScopeIndex */, GetTrackedText(false, false, string.Empty), DeclarationType.Table | DeclarationType.MaterializedView, GetTrackedSpan(true));
 			}
 		}
 		catch (RecognitionException re)
@@ -597,7 +598,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -619,21 +620,21 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// Issued with no backtracking guard, unlike the closing RegionEnd, so a speculative pass
 		// or a failed parse opens a region that is never ended here.
-		Do((uint)ScriptCompletionCommand.RegionStart, (int)CodeContexts.SqlObjectList, TE(1));
+		Do((uint)0 /* ScriptCompletionCommand.RegionStart */, (object)CodeContexts.SqlObjectList, TE(1));
 		try
 		{
 			{
-				Match(input, LPAREN, FOLLOW_75_in_sqlCommandTableColumns22714, PHRASE_FOLLOW_75_in_sqlCommandTableColumns22714); if (failed) return;
+				Match(input, 75, FOLLOW_75_in_sqlCommandTableColumns22714, PHRASE_FOLLOW_75_in_sqlCommandTableColumns22714); if (failed) return;
 				PushFollow(FOLLOW_identifierList_in_sqlCommandTableColumns22716);
 				identifierList();
 				EmanateFollowTokens(-1, FOLLOW_identifierList_in_sqlCommandTableColumns22716, PHRASE_FOLLOW_identifierList_in_sqlCommandTableColumns22716);
 				--followingStackPointer_;
 				if (failed) return;
-				Match(input, RPAREN, FOLLOW_76_in_sqlCommandTableColumns22718, PHRASE_FOLLOW_76_in_sqlCommandTableColumns22718); if (failed) return;
+				Match(input, 76, FOLLOW_76_in_sqlCommandTableColumns22718, PHRASE_FOLLOW_76_in_sqlCommandTableColumns22718); if (failed) return;
 				// RegionEnd follows the closing parenthesis; a failed match returns before it and
 				// leaves the region open.
 				if (backtracking == 0)
-					Do((uint)ScriptCompletionCommand.RegionEnd);
+					Do((uint)0 /* ScriptCompletionCommand.RegionEnd */);
 			}
 		}
 		catch (RecognitionException re)
@@ -643,7 +644,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -671,7 +672,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					// The region is anchored at the VALUES keyword just matched, not at the first
 					// row.
-					Do((uint)ScriptCompletionCommand.RegionStart, (int)CodeContexts.Values, TE(-1));
+					Do((uint)0 /* ScriptCompletionCommand.RegionStart */, (object)CodeContexts.Values, TE(-1));
 					// Formatting after the keyword is applied before the rows are parsed, so row
 					// formatting starts from it.
 					FormatAfterValuesKeyword();
@@ -684,7 +685,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// Reached only when every row parsed; a failed row returns first and skips
 				// RegionEnd.
 				if (backtracking == 0)
-					Do((uint)ScriptCompletionCommand.RegionEnd);
+					Do((uint)0 /* ScriptCompletionCommand.RegionEnd */);
 			}
 		}
 		catch (RecognitionException re)
@@ -694,7 +695,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{
@@ -730,11 +731,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					int cnt835 = 2;
 					int LA835_0 = ((IIntStream)input).LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1192, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-					if ((LA835_0 == COMMA))
+					if ((LA835_0 == 79))
 					{
 						cnt835 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					if (cnt835 != 1)
 						break;
@@ -743,7 +744,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					// push nothing.
 					if (backtracking == 0)
 						AddStackItem();
-					Match(input, COMMA, FOLLOW_79_in_valuesRows22765, PHRASE_FOLLOW_79_in_valuesRows22765); if (failed) return;
+					Match(input, 79, FOLLOW_79_in_valuesRows22765, PHRASE_FOLLOW_79_in_valuesRows22765); if (failed) return;
 					PushFollow(FOLLOW_valuesRow_in_valuesRows22767);
 					valuesRow();
 					EmanateFollowTokens(-1, FOLLOW_valuesRow_in_valuesRows22767, PHRASE_FOLLOW_valuesRow_in_valuesRows22767);
@@ -762,7 +763,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 
 				// Runs in finally even when a row failed or raised, so the formatting state saved
@@ -791,13 +792,13 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		try
 		{
 			{
-				Match(input, LPAREN, FOLLOW_75_in_valuesRow22797, PHRASE_FOLLOW_75_in_valuesRow22797); if (failed) return;
+				Match(input, 75, FOLLOW_75_in_valuesRow22797, PHRASE_FOLLOW_75_in_valuesRow22797); if (failed) return;
 				PushFollow(FOLLOW_valuesColumns_in_valuesRow22799);
 				valuesColumns();
 				EmanateFollowTokens(-1, FOLLOW_valuesColumns_in_valuesRow22799, PHRASE_FOLLOW_valuesColumns_in_valuesRow22799);
 				--followingStackPointer_;
 				if (failed) return;
-				Match(input, RPAREN, FOLLOW_76_in_valuesRow22801, PHRASE_FOLLOW_76_in_valuesRow22801); if (failed) return;
+				Match(input, 76, FOLLOW_76_in_valuesRow22801, PHRASE_FOLLOW_76_in_valuesRow22801); if (failed) return;
 				// Reached only when the whole row, including its closing parenthesis, parsed;
 				// earlier returns on failure skip it.
 				if (backtracking == 0)
@@ -811,7 +812,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		}
 		finally
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Advanced))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 			{
 				try
 				{

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -21,7 +22,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1242;
     public static readonly int[] CHECK_ARRAY_1243;
     public static readonly int[] CHECK_ARRAY_1244;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_449;
     public static readonly BitSet FOLLOW_referencePartIdentifier_in_charOperandPart23332;
     public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_charOperandPart23332;
@@ -195,12 +196,12 @@ public partial class PlPgSqlParser : PgSqlParserBase
                                 {
                                     alt458 = 1;
                                 }
-                                else if ( recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword )
+                                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                                 {
                                     ConfirmLookAheadTokens(1, true);
                                 }
                             }
-                            else if ( recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword ) 
+                            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -245,7 +246,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         {
                             alt459 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword ) 
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -300,7 +301,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         try{
                 // Synpred state is cleared only at the outermost level in suggestion mode, so
                 // nested speculative parses keep the cache they share.
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(backtracking);       
                 }
@@ -338,7 +339,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt460 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword ) 
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -360,7 +361,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         finally 
         {
         try{
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.SuggestSpecificKeyword )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     this.synpredHelper.Clear(backtracking);       
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Collections;
 using Antlr.Runtime.Collections;
@@ -30,7 +31,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     public static readonly int[] CHECK_ARRAY_1265 = new int[] {
 		0x10000, 0x80820, 0x800000};
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
+
     public static readonly int[][] PHRASE_ARRAY_451 = new int[][] {
 		new int[] {0x3037EC1, 0x3000000, 0xCF40C, 0x51, 0x2, 0x0, 0x40000000, 0x2000508, 0x4, 0x4000000, 
 		unchecked((int)0x88800000), 0x16380, 0x0, 0x0, 0x800},
@@ -348,7 +349,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 // Cached predicate results are cleared only at the outermost level in
                 // minimum-depth recovery. Clearing them while backtracking would discard results
                 // that an enclosing decision still needs.
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -403,7 +404,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	            // furthest one level deeper are replayed before the error is reported. That
     	            // way the names and hints they collected are not lost when no alternative
     	            // matched.
-    	            if ( recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+    	            if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		        {
     			        ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
     		        }
@@ -444,7 +445,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	            	    {
     	            	        alt6 = 1;
     	            	    }
-    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     	            	    {
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -498,7 +499,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	            	    {
     	            	        alt8 = 1;
     	            	    }
-    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     	            	    {
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -557,7 +558,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -604,7 +605,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -647,7 +648,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -688,7 +689,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -802,7 +803,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	            	    {
     	            	        alt10 = 1;
     	            	    }
-    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+    	            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     	            	    {
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -846,7 +847,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }
@@ -925,7 +926,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimumRuleDepth ) 
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     			    synpredHelper.Clear(backtracking);
     		    }

@@ -1,4 +1,5 @@
 #define ShellIntegration
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 #pragma warning disable 108
 #pragma warning disable 162
@@ -17,7 +18,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
     public static readonly int[] CHECK_ARRAY_1336 = { 104, 106 };
     public static readonly int[] CHECK_ARRAY_1337 = { 114, 115 };
     public static readonly int[] CHECK_ARRAY_1338 = { 158, 1842 };
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = { new int[] {} };
+
     public static readonly int[][] PHRASE_ARRAY_467 = { new int[] { 21990, 21936 }, new int[] { 18934, 18880 }, new int[] { 18066, 18012 }, new int[] { 18932, 18878 } };
     /// <summary>
     /// Parses the operand after ALL/ANY/SOME. It always starts with token 75 and is either an
@@ -72,7 +73,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
                         // In predicate recovery mode, the actions of the predicates that got
                         // furthest are replayed before the error is reported. This keeps partial
                         // results available to completion.
-                        if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(this.backtracking + 1));
                         }
                         ProcessSyntaxError(nvaeParen);
@@ -269,7 +270,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             // nested speculative parses keep their cached results. A source change during the
             // clear is ignored because the parse result is discarded anyway.
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -406,7 +407,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -494,7 +495,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -529,7 +530,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -565,7 +566,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -600,7 +601,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -636,7 +637,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -671,7 +672,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }
@@ -715,7 +716,7 @@ public static readonly int[] CHECK_ARRAY_1327 = { 2127, 2225, 2368, 2395, 6, 7, 
             }
             finally {
             try {
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Predicates) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
               synpredHelper.Clear(this.backtracking);
             }
             }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Stack = Antlr.Runtime.Collections.StackList;
@@ -67,7 +68,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // Annotation recovery mode. A SourceChangedException thrown while clearing is
             // swallowed, so an edit to the text during the parse does not stop the rule from
             // returning.
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -213,7 +214,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -360,7 +361,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -508,7 +509,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	            		    {
     	            		        alt291 = 1;
     	            		    }
-    	            		    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	            		    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            		    {
     	            		        ConfirmLookAheadTokens(-1, true);
     	            		    }
@@ -545,7 +546,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	            		    {
     	            		        alt293 = 1;
     	            		    }
-    	            		    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	            		    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            		    {
     	            		        ConfirmLookAheadTokens(-1, true);
     	            		    }
@@ -588,7 +589,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -748,7 +749,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	            	    {
     	            	        alt296 = 1;
     	            	    }
-    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	    {
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -887,7 +888,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -962,7 +963,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	            	    {
     	            	        alt299 = 1;
     	            	    }
-    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	    {
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -1009,7 +1010,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -1054,7 +1055,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {
@@ -1093,7 +1094,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	        {
     	            alt301 = 1;
     	        }
-    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	        {
     	            ConfirmLookAheadTokens(-1, true);
     	        }
@@ -1128,7 +1129,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	        {
     	            alt302 = 1;
     	        }
-    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Annotation) )
+    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	        {
     	            ConfirmLookAheadTokens(-1, true);
     	        }
@@ -1173,7 +1174,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	}
         finally
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Annotation)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try
                 {

@@ -1,31 +1,32 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart;
-using Devart.Shell.Text;
-using Devart.Common;
-using Devart.Common.Diff;
-using Devart.Data.PostgreSql;
+
+
+
+
+
 using Stack_List = System.Collections.Generic.List<object>;
-using Devart.DbForge.Common.Grammars;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Intellisense;
-using Devart.DbForge.LanguageService.PgSql.Objects;
-using Devart.DbForge.LanguageService.PgSql.Objects.References;
-using Devart.DbForge.LanguageService.PgSql.Formatting;
-using Devart.DbForge.LanguageService.PgSql.Exceptions;
-using Devart.DbForge.LanguageService.LanguageModels;
-using Devart.DbForge.LanguageService.PgSql.References;
-using Devart.DbForge.Utils;
+
+
+
+
+
+
+
+
 using System.Text.RegularExpressions;
-using Devart.DbForge.DbObjects;
+
 using Devart.Shell;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
-using SR = Devart.DbForge.Common.Grammars.StringResources;
+
+
+
 
 
 
@@ -118,7 +119,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt420 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
 				{
 					// In recursive recovery mode, skipping the optional TO is confirmed as a valid
 					// path so that later error recovery does not retry it.
@@ -151,7 +152,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt421 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -192,7 +193,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt423 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -230,7 +231,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt424 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -274,7 +275,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	           // buffer may change while parsing and a stale cache is harmless.
     	           try 
     	           {
-    					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+    					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     				} 
     				catch (SourceChangedException) {}
            
@@ -340,7 +341,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         alt434 = 1;
                     }
-                    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+                    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -380,7 +381,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -414,7 +415,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		        {
 		            alt440 = 1;
 		        }
-		        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Recursive) ) 
+		        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
 		        {
 		            ConfirmLookAheadTokens(-1, true);
 		        }
@@ -441,7 +442,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -481,7 +482,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -529,7 +530,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -577,7 +578,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -623,7 +624,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -669,7 +670,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 
@@ -717,7 +718,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 	               try 
 	               {
-	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recursive) synpredHelper.Clear(backtracking);
+	                   if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	               } 
 	               catch (SourceChangedException) {}
 

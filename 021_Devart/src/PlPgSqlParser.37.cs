@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
@@ -338,7 +339,7 @@ public void builtinFunctionCall()
 		// restart anyway.
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}
@@ -386,7 +387,7 @@ public void collationForFunction()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}
@@ -454,7 +455,7 @@ public void dateTimeFunction()
 				{
 					alt10 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Flat) )
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -486,7 +487,7 @@ public void dateTimeFunction()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}
@@ -534,7 +535,7 @@ public void dateTimeFunctions()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}
@@ -578,7 +579,7 @@ public void extractFunction()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}
@@ -630,7 +631,7 @@ public void extractArgs()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Flat )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				synpredHelper.Clear( backtracking );
 			}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -6,11 +7,11 @@ using Stack = Antlr.Runtime.Collections.StackList;
 using IDictionary		= System.Collections.IDictionary;
 using Hashtable			= System.Collections.Hashtable;
 using Devart.DbForge;
-using Devart.DbForge.LanguageService.Prompt;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.LanguageService.Lexers;
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Dom;
+
 
 
 public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
@@ -72,7 +73,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 	            // The cleanup runs only at the outermost level (backtracking == 0) and only in
 	            // Prediction recovery mode, so helper state kept for nested speculative attempts
 	            // survives until the top-level rule finishes.
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -124,7 +125,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -171,7 +172,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 					{
 						alt939 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Prediction)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -209,7 +210,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -252,7 +253,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -304,7 +305,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -361,7 +362,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -419,7 +420,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -521,7 +522,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			        		{
 			        			alt940 = 1;
 			        		}
-			        		else if (recoveryMode == SyntaxErrorRecoveryMode.Prediction)
+			        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        		{
 			        			ConfirmLookAheadTokens(-1, true);
 			        		}
@@ -587,7 +588,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -760,7 +761,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -816,7 +817,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt943 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Prediction)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -857,7 +858,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -915,7 +916,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // do for sure before leaving
             try
             {
-	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Prediction )
+	            if ( backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full )
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }

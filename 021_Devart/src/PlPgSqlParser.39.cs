@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System;
 using System.Collections;
@@ -12,16 +13,16 @@ using System.Resources;
 
 
 using Devart.Shell;
-using Devart.Shell.Integration;
-using Devart.Common;
-using Devart.Common.Grammar;
-using Devart.SCGenerator;
-using Devart.SCGenerator.SymbolSources;
+
+
+
+
+
 using System.Runtime.CompilerServices;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Common.PgSql.ObjectModel;
+
 using Debug = System.Diagnostics.Debug;
 
 using Enum = System.Enum;
@@ -62,7 +63,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     /// null is passed as the phrase list wherever no multi-token phrases are offered. The callers
     /// pass it straight to EmanateFollowTokens and never index it.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = null;
+
     /// <summary>
     /// The phrase tables for the trim decisions are a single row of 0, 0 and -1, unlike the empty
     /// table used elsewhere.
@@ -141,7 +142,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 // only in inline recovery mode. A SourceChangedException thrown while the buffer
                 // is edited is swallowed, so that cleanup can never replace an exception already
                 // propagating out of the try block.
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inline ) synpredHelper.Clear(backtracking);
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
             } 
             catch (Devart.Shell.SourceChangedException)
             { 
@@ -218,7 +219,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt971 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Inline)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        		// When inline recovery is on and the optional tail is absent, the
             	        		// lookahead is confirmed as consumed-free (true). Parsing then
@@ -289,7 +290,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt972 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Inline)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        		ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -330,7 +331,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{ 
             try 
             { 
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inline ) synpredHelper.Clear(backtracking);
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
             } 
             catch (Devart.Shell.SourceChangedException)
             { 
@@ -378,7 +379,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt974 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.Inline)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -443,7 +444,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{ 
             try 
             { 
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inline ) synpredHelper.Clear(backtracking);
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
             } 
             catch (Devart.Shell.SourceChangedException)
             { 
@@ -515,7 +516,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt975 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Inline)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        		ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -579,7 +580,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt976 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Inline)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        		ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -620,7 +621,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{ 
             try 
             { 
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inline ) synpredHelper.Clear(backtracking);
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
             } 
             catch (Devart.Shell.SourceChangedException)
             { 

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
@@ -14,13 +15,13 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// decision is made. suppressEmanateTokens passes null arrays so nothing is offered.
 			this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_198, true, suppressEmanateTokens? null: PHRASE_ARRAY_65);
 			int LA144_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
-			if ( ((LA144_0==K_RENAME)) ) {
+			if ( ((LA144_0==2075)) ) {
 				alt144 = 1;
 			}
-			else if ( ((LA144_0==K_OWNER)) ) {
+			else if ( ((LA144_0==1856)) ) {
 				alt144 = 2;
 			}
-			else if ( ((LA144_0==K_SET)) ) {
+			else if ( ((LA144_0==2139)) ) {
 				// Alternatives 3 and 4 both begin with K_SET, so the choice needs the second
 				// token. That token is LA(2), not LA(1).
 				int LA144_3 = ((Antlr.Runtime.IIntStream) input).LA (2);
@@ -32,7 +33,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				if ( (LA144_3 == MetaIdentifier(2, CHECK_ARRAY_200) || LA144_3 == 2122 || LA144_3 == 2245) ) {
 					alt144 = 4;
 				}
-				else if ( (LA144_3 == K_TABLESPACE) ) {
+				else if ( (LA144_3 == 2232) ) {
 					alt144 = 3;
 				}
 				else {
@@ -48,10 +49,10 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					return ;
 				}
 			}
-			else if ( ((LA144_0==K_RESET)) ) {
+			else if ( ((LA144_0==2082)) ) {
 				alt144 = 5;
 			}
-			else if ( (LA144_0==EOF || LA144_0==StatementDelimiter || LA144_0==147 || LA144_0==639 || LA144_0==1592 || LA144_0==K_WITH) ) {
+			else if ( (LA144_0==EOF || LA144_0==StatementDelimiter || LA144_0==147 || LA144_0==639 || LA144_0==1592 || LA144_0==2395) ) {
 				alt144 = 6;
 			}
 			else
@@ -94,7 +95,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				case 3 :
 					// K_SET tablespace
 				{
-  this.Match(input,K_SET,FOLLOW_K_SET_in_alterDatabaseAction6316, PHRASE_FOLLOW_K_SET_in_alterDatabaseAction6316);  if (failed) return ;
+  this.Match(input,2139,FOLLOW_K_SET_in_alterDatabaseAction6316, PHRASE_FOLLOW_K_SET_in_alterDatabaseAction6316);  if (failed) return ;
 					this.PushFollow(FOLLOW_tablespace_in_alterDatabaseAction6318);
 					this.tablespace();
 					this.EmanateFollowTokens(-1, FOLLOW_tablespace_in_alterDatabaseAction6318, PHRASE_FOLLOW_tablespace_in_alterDatabaseAction6318);
@@ -106,7 +107,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				case 4 :
 					// K_SET configurationParameter
 				{
-  this.Match(input,K_SET,FOLLOW_K_SET_in_alterDatabaseAction6323, PHRASE_FOLLOW_K_SET_in_alterDatabaseAction6323);  if (failed) return ;
+  this.Match(input,2139,FOLLOW_K_SET_in_alterDatabaseAction6323, PHRASE_FOLLOW_K_SET_in_alterDatabaseAction6323);  if (failed) return ;
 					this.PushFollow(FOLLOW_configurationParameter_in_alterDatabaseAction6325);
 					this.configurationParameter();
 					this.EmanateFollowTokens(-1, FOLLOW_configurationParameter_in_alterDatabaseAction6325, PHRASE_FOLLOW_configurationParameter_in_alterDatabaseAction6325);
@@ -118,7 +119,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				case 5 :
 					// K_RESET ( configurationParameterName | K_ALL )
 				{
-  this.Match(input,K_RESET,FOLLOW_K_RESET_in_alterDatabaseAction6330, PHRASE_FOLLOW_K_RESET_in_alterDatabaseAction6330);  if (failed) return ;
+  this.Match(input,2082,FOLLOW_K_RESET_in_alterDatabaseAction6330, PHRASE_FOLLOW_K_RESET_in_alterDatabaseAction6330);  if (failed) return ;
 					// After RESET, only a parameter name or ALL is valid. Anything else is a
 					// syntax error, not an empty reset.
 					int alt143 = 2;
@@ -129,7 +130,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					if ( (LA143_0 == MetaIdentifier(1, CHECK_ARRAY_202)) ) {
 						alt143 = 1;
 					}
-					else if ( (LA143_0 == K_ALL) ) {
+					else if ( (LA143_0 == 146) ) {
 						alt143 = 2;
 					}
 					else {
@@ -155,7 +156,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 						case 2 :
 							// K_ALL
 						{
-  this.Match(input,K_ALL,FOLLOW_K_ALL_in_alterDatabaseAction6337, PHRASE_FOLLOW_K_ALL_in_alterDatabaseAction6337);  if (failed) return ;
+  this.Match(input,146,FOLLOW_K_ALL_in_alterDatabaseAction6337, PHRASE_FOLLOW_K_ALL_in_alterDatabaseAction6337);  if (failed) return ;
 
 						}
 						break;
@@ -190,7 +191,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			// The synpred cache is cleared only at the outermost level (backtracking == 0) and
 			// only in the error-message classification mode. Clearing it inside a speculative
 			// parse would discard results the outer parse still relies on.
-			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.synpredHelper.Clear(backtracking);}
+			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(backtracking);}
           }
           catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -207,7 +208,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			int alt147 = 2;
 			int LA147_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 			this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_203, true, suppressEmanateTokens? null: PHRASE_ARRAY_67);
-			if ( (LA147_0==K_WITH) ) {
+			if ( (LA147_0==2395) ) {
 				alt147 = 1;
 			}
 			else if ( (LA147_0==EOF || LA147_0==StatementDelimiter || LA147_0==147 || LA147_0==639 || LA147_0==1592) ) {
@@ -226,7 +227,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 				case 1 :
 					// K_WITH databaseOptionBase+
 				{
-  this.Match(input,K_WITH,FOLLOW_K_WITH_in_databaseOptionsBase6354, PHRASE_FOLLOW_K_WITH_in_databaseOptionsBase6354);  if (failed) return ;
+  this.Match(input,2395,FOLLOW_K_WITH_in_databaseOptionsBase6354, PHRASE_FOLLOW_K_WITH_in_databaseOptionsBase6354);  if (failed) return ;
 					// databaseOptionBase+
 					int cnt145 = 0;
 					do 
@@ -237,7 +238,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 						if ( (LA145_0==147 || LA145_0==639 || LA145_0==1592) ) {
 							alt145 = 1;
 						}
-						else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 
 						if ( alt145 == 1 )
 						{
@@ -280,7 +281,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 						if ( (LA146_0==147 || LA146_0==639 || LA146_0==1592) ) {
 							alt146 = 1;
 						}
-						else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 
 						if ( alt146 == 1 )
 						{
@@ -310,7 +311,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 		finally {
           try
           {
-			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.synpredHelper.Clear(backtracking);}
+			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(backtracking);}
           }
           catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -329,24 +330,24 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 		try {
 			// K_DEFAULT K_PRIVILEGES ( K_FOR ( K_ROLE | K_USER ) identifierList )? ( inSchemaList )? alterPrivilegeAction
 			{
-  this.Match(input,K_DEFAULT,FOLLOW_K_DEFAULT_in_alterDefaultPrivileges6374, PHRASE_FOLLOW_K_DEFAULT_in_alterDefaultPrivileges6374);  if (failed) return ;
-			this.Match(input,K_PRIVILEGES,FOLLOW_K_PRIVILEGES_in_alterDefaultPrivileges6376, PHRASE_FOLLOW_K_PRIVILEGES_in_alterDefaultPrivileges6376);  if (failed) return ;
+  this.Match(input,776,FOLLOW_K_DEFAULT_in_alterDefaultPrivileges6374, PHRASE_FOLLOW_K_DEFAULT_in_alterDefaultPrivileges6374);  if (failed) return ;
+			this.Match(input,2003,FOLLOW_K_PRIVILEGES_in_alterDefaultPrivileges6376, PHRASE_FOLLOW_K_PRIVILEGES_in_alterDefaultPrivileges6376);  if (failed) return ;
 			// ( K_FOR ( K_ROLE | K_USER ) identifierList )?
 			int alt156 = 2;
 			int LA156_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 			this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_206, true, suppressEmanateTokens? null: PHRASE_ARRAY_70);
-			if ( (LA156_0==K_FOR) ) {
+			if ( (LA156_0==1070) ) {
 				alt156 = 1;
 			}
-            else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+            else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 			switch (alt156) {
 				case 1 :
 					// K_FOR ( K_ROLE | K_USER ) identifierList
 				{
-  this.Match(input,K_FOR,FOLLOW_K_FOR_in_alterDefaultPrivileges6379, PHRASE_FOLLOW_K_FOR_in_alterDefaultPrivileges6379);  if (failed) return ;
+  this.Match(input,1070,FOLLOW_K_FOR_in_alterDefaultPrivileges6379, PHRASE_FOLLOW_K_FOR_in_alterDefaultPrivileges6379);  if (failed) return ;
 					// ROLE and USER are matched as a set. Either token is consumed by NextToken
 					// instead of Match.
-					if ( ((Antlr.Runtime.IIntStream) input).LA(1) == K_ROLE || ((Antlr.Runtime.IIntStream) input).LA(1) == K_USER ) {
+					if ( ((Antlr.Runtime.IIntStream) input).LA(1) == 2095 || ((Antlr.Runtime.IIntStream) input).LA(1) == 2360 ) {
 						this.EmanateFollowTokens(1, FOLLOW_set_in_alterDefaultPrivileges6381, PHRASE_FOLLOW_set_in_alterDefaultPrivileges6381);
 						this.NextToken(CHECK_ARRAY_207);
 						// Consuming a set member by hand bypasses Match, so errorRecovery and
@@ -376,10 +377,10 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			int alt157 = 2;
 			int LA157_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 			this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_208, true, suppressEmanateTokens? null: PHRASE_ARRAY_71);
-			if ( (LA157_0==K_IN) ) {
+			if ( (LA157_0==1259) ) {
 				alt157 = 1;
 			}
-            else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+            else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 			switch (alt157) {
 				case 1 :
 					// inSchemaList
@@ -411,7 +412,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 		finally {
           try
           {
-			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.synpredHelper.Clear(backtracking);}
+			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(backtracking);}
           }
           catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -428,10 +429,10 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 			int alt155 = 2;
 			int LA155_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 			this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_209, true, suppressEmanateTokens? null: PHRASE_ARRAY_72);
-			if ( (LA155_0==K_GRANT) ) {
+			if ( (LA155_0==1152) ) {
 				alt155 = 1;
 			}
-			else if ( (LA155_0==K_REVOKE) ) {
+			else if ( (LA155_0==2093) ) {
 				alt155 = 2;
 			}
 			else
@@ -448,13 +449,13 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					// K_GRANT alterPrivilegeActionBody K_TO granteeBase ( COMMA granteeBase )* ( K_WITH K_GRANT K_OPTION )?
 				{
 					{
-  this.Match(input,K_GRANT,FOLLOW_K_GRANT_in_alterPrivilegeAction6407, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6407);  if (failed) return ;
+  this.Match(input,1152,FOLLOW_K_GRANT_in_alterPrivilegeAction6407, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6407);  if (failed) return ;
 					this.PushFollow(FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction6409);
 					this.alterPrivilegeActionBody();
 					this.EmanateFollowTokens(-1, FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction6409, PHRASE_FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction6409);
 					followingStackPointer_--;
 					if (failed) return ;
-					this.Match(input,K_TO,FOLLOW_K_TO_in_alterPrivilegeAction6411, PHRASE_FOLLOW_K_TO_in_alterPrivilegeAction6411);  if (failed) return ;
+					this.Match(input,2261,FOLLOW_K_TO_in_alterPrivilegeAction6411, PHRASE_FOLLOW_K_TO_in_alterPrivilegeAction6411);  if (failed) return ;
 					this.PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction6413);
 					this.granteeBase();
 					this.EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction6413, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction6413);
@@ -467,16 +468,16 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 						int alt152 = 2;
 						int LA152_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 						this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_210, true, suppressEmanateTokens? null: PHRASE_ARRAY_73);
-						if ( (LA152_0==COMMA) ) {
+						if ( (LA152_0==79) ) {
 							alt152 = 1;
 						}
-						else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 
 						if ( alt152 == 1 )
 						{
 							// COMMA granteeBase
 						{
-  this.Match(input,COMMA,FOLLOW_COMMA_in_alterPrivilegeAction6416, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction6416);  if (failed) return ;
+  this.Match(input,79,FOLLOW_COMMA_in_alterPrivilegeAction6416, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction6416);  if (failed) return ;
 							this.PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction6418);
 							this.granteeBase();
 							this.EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction6418, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction6418);
@@ -494,17 +495,17 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					int alt153 = 2;
 					int LA153_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 					this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_211, true, suppressEmanateTokens? null: PHRASE_ARRAY_74);
-					if ( (LA153_0==K_WITH) ) {
+					if ( (LA153_0==2395) ) {
 						alt153 = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 					switch (alt153) {
 						case 1 :
 							// K_WITH K_GRANT K_OPTION
 						{
-  this.Match(input,K_WITH,FOLLOW_K_WITH_in_alterPrivilegeAction6423, PHRASE_FOLLOW_K_WITH_in_alterPrivilegeAction6423);  if (failed) return ;
-							this.Match(input,K_GRANT,FOLLOW_K_GRANT_in_alterPrivilegeAction6425, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6425);  if (failed) return ;
-							this.Match(input,K_OPTION,FOLLOW_K_OPTION_in_alterPrivilegeAction6427, PHRASE_FOLLOW_K_OPTION_in_alterPrivilegeAction6427);  if (failed) return ;
+  this.Match(input,2395,FOLLOW_K_WITH_in_alterPrivilegeAction6423, PHRASE_FOLLOW_K_WITH_in_alterPrivilegeAction6423);  if (failed) return ;
+							this.Match(input,1152,FOLLOW_K_GRANT_in_alterPrivilegeAction6425, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6425);  if (failed) return ;
+							this.Match(input,1840,FOLLOW_K_OPTION_in_alterPrivilegeAction6427, PHRASE_FOLLOW_K_OPTION_in_alterPrivilegeAction6427);  if (failed) return ;
 
 						}
 						break;
@@ -519,23 +520,23 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					// K_REVOKE ( K_GRANT K_OPTION K_FOR )? alterPrivilegeActionBody K_FROM granteeBase ( COMMA granteeBase )* ( dropOption )?
 				{
 					{
-  this.Match(input,K_REVOKE,FOLLOW_K_REVOKE_in_alterPrivilegeAction6434, PHRASE_FOLLOW_K_REVOKE_in_alterPrivilegeAction6434);  if (failed) return ;
+  this.Match(input,2093,FOLLOW_K_REVOKE_in_alterPrivilegeAction6434, PHRASE_FOLLOW_K_REVOKE_in_alterPrivilegeAction6434);  if (failed) return ;
 					// In REVOKE, GRANT OPTION FOR comes before the privilege body. This is the
 					// reverse of GRANT, where the grant option follows the grantees.
 					int alt154 = 2;
 					int LA154_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 					this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_212, true, suppressEmanateTokens? null: PHRASE_ARRAY_75);
-					if ( (LA154_0==K_GRANT) ) {
+					if ( (LA154_0==1152) ) {
 						alt154 = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 					switch (alt154) {
 						case 1 :
 							// K_GRANT K_OPTION K_FOR
 						{
-  this.Match(input,K_GRANT,FOLLOW_K_GRANT_in_alterPrivilegeAction6437, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6437);  if (failed) return ;
-							this.Match(input,K_OPTION,FOLLOW_K_OPTION_in_alterPrivilegeAction6439, PHRASE_FOLLOW_K_OPTION_in_alterPrivilegeAction6439);  if (failed) return ;
-							this.Match(input,K_FOR,FOLLOW_K_FOR_in_alterPrivilegeAction6441, PHRASE_FOLLOW_K_FOR_in_alterPrivilegeAction6441);  if (failed) return ;
+  this.Match(input,1152,FOLLOW_K_GRANT_in_alterPrivilegeAction6437, PHRASE_FOLLOW_K_GRANT_in_alterPrivilegeAction6437);  if (failed) return ;
+							this.Match(input,1840,FOLLOW_K_OPTION_in_alterPrivilegeAction6439, PHRASE_FOLLOW_K_OPTION_in_alterPrivilegeAction6439);  if (failed) return ;
+							this.Match(input,1070,FOLLOW_K_FOR_in_alterPrivilegeAction6441, PHRASE_FOLLOW_K_FOR_in_alterPrivilegeAction6441);  if (failed) return ;
 
 						}
 						break;
@@ -546,7 +547,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					this.EmanateFollowTokens(-1, FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction6445, PHRASE_FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction6445);
 					followingStackPointer_--;
 					if (failed) return ;
-					this.Match(input,K_FROM,FOLLOW_K_FROM_in_alterPrivilegeAction6447, PHRASE_FOLLOW_K_FROM_in_alterPrivilegeAction6447);  if (failed) return ;
+					this.Match(input,1080,FOLLOW_K_FROM_in_alterPrivilegeAction6447, PHRASE_FOLLOW_K_FROM_in_alterPrivilegeAction6447);  if (failed) return ;
 					this.PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction6449);
 					this.granteeBase();
 					this.EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction6449, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction6449);
@@ -558,15 +559,15 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 						int alt158 = 2;
 						int LA158_0 = ((Antlr.Runtime.IIntStream) input).LA (1);
 						this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_213, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY);
-						if ( (LA158_0==COMMA) ) {
+						if ( (LA158_0==79) ) {
 							alt158 = 1;
 						}
-						else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 						if ( alt158 == 1 )
 						{
 							// COMMA granteeBase
 						{
-  this.Match(input,COMMA,FOLLOW_COMMA_in_alterPrivilegeAction6452, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction6452);  if (failed) return ;
+  this.Match(input,79,FOLLOW_COMMA_in_alterPrivilegeAction6452, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction6452);  if (failed) return ;
 							this.PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction6454);
 							this.granteeBase();
 							this.EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction6454, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction6454);
@@ -585,10 +586,10 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 					this.EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_214, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY);
 					// CASCADE or RESTRICT may end only the REVOKE branch. The GRANT branch never
 					// reaches dropOption.
-					if ( (LA159_0==K_CASCADE || LA159_0==K_RESTRICT) ) {
+					if ( (LA159_0==496 || LA159_0==2084) ) {
 						alt159 = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.ConfirmLookAheadTokens(-1, true);
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) this.ConfirmLookAheadTokens(-1, true);
 					switch (alt159) {
 						case 1 :
 							// dropOption
@@ -618,7 +619,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 		finally {
           try
           {
-			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.ErrorMessageTokensClassification) this.synpredHelper.Clear(backtracking);}
+			if ( backtracking == 0 ) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(backtracking);}
           }
           catch (Devart.Shell.SourceChangedException) {}
 		}

@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Antlr;
+
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Devart.SytaTor;
-using Devart.SytaTor.LanguageService.Utils;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.Resources;
+
+
+using Devart.DbForge.LanguageService;
+using Devart.DbForge.LanguageService.PgSql;
+
 using Devart.Shell;
 
 public partial class PlPgSqlParser : PgSqlParserBase
@@ -516,7 +517,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 							// A SourceChangedException raised while clearing is swallowed. This
 							// stops it from escaping the finally block and replacing the rule's
 							// own return or exception.
-							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead))
+							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								this.synpredHelper.Clear(this.backtracking);
 							}
@@ -769,7 +770,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		finally {
 						try
 			            {
-							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead))
+							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								this.synpredHelper.Clear(this.backtracking);
 							}
@@ -828,7 +829,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt920=1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Only the first token was confirmed as part of the lookahead here, matching
 					// the second-token check that failed.
@@ -836,7 +837,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				}
 							
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -872,7 +873,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt921=1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -914,7 +915,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		finally {
 						try
 			            {
-							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead))
+							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								this.synpredHelper.Clear(this.backtracking);
 							}
@@ -966,7 +967,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt922=1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Lookahead is confirmed even when the loop ends, so recovery knows which
 					// token stopped the repetition.
@@ -1010,7 +1011,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		finally {
 						try
 			            {
-							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead))
+							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								this.synpredHelper.Clear(this.backtracking);
 							}
@@ -1049,7 +1050,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt923=1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -1076,7 +1077,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		finally {
 						try
 			            {
-							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.LookAhead))
+							if ((backtracking==0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								this.synpredHelper.Clear(this.backtracking);
 							}

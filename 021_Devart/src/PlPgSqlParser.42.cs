@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System;
 using System.Runtime.InteropServices;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Definitions;
-using Devart.DbForge.Resources.PostgreSql;
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+
 public partial class PlPgSqlParser : PgSqlParserBase {
 
     /// <summary>
@@ -115,7 +116,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             // Lookahead tokens are confirmed only in RecoverUpdateParsingResults mode, and only on
             // the path that skips the optional expression. In other recovery modes nothing is
             // recorded here.
-            if (recoveryMode == SyntaxErrorRecoveryMode.RecoverUpdateParsingResults) {
+            if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
         }

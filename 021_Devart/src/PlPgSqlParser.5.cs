@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -143,7 +144,7 @@ public partial class PlPgSqlParser
 			// Backtracking state is cleared only at the outermost level and only in
 			// error-identification mode. Clearing it while nested would discard results that an
 			// enclosing speculative parse still needs.
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 
@@ -239,7 +240,7 @@ public partial class PlPgSqlParser
 					{
 						altOM16 = 1;
 					}
-					else if(base.recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors) { ConfirmLookAheadTokens(-1, true); }
+					else if(base.recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 					switch (altOM16) 
 					{
 						case 1:
@@ -304,7 +305,7 @@ public partial class PlPgSqlParser
 		catch(RecognitionException e) { ReportError(e);  Recover(input,e); }
 		finally 
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 
@@ -345,7 +346,7 @@ public partial class PlPgSqlParser
 			{
 				altOM17 = 1;
 			}
-			else if(base.recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors) { ConfirmLookAheadTokens(-1, true); }
+			else if(base.recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 			switch (altOM17) 
 			{
 				case 1:
@@ -396,7 +397,7 @@ public partial class PlPgSqlParser
 			{
 				altOM18 = 1;
 			}
-			else if(base.recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors) { ConfirmLookAheadTokens(-1, true); }
+			else if(base.recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 			switch (altOM18) 
 			{
 				case 1:
@@ -414,7 +415,7 @@ public partial class PlPgSqlParser
 		catch(RecognitionException e) { ReportError(e);  Recover(input,e); }
 		finally 
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 
@@ -608,7 +609,7 @@ public partial class PlPgSqlParser
                         {
                             alt20 = 1;
                         }
-                        else if (base.recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors) { ConfirmLookAheadTokens(-1, true); }
+                        else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
                         // When the loop exits here, token 76 must follow. Otherwise the Match
                         // below reports the error.
                         if (alt20 != 1)
@@ -636,7 +637,7 @@ public partial class PlPgSqlParser
 		catch(RecognitionException e) { ReportError(e);  Recover(input,e); }
 		finally 
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 
@@ -737,7 +738,7 @@ public partial class PlPgSqlParser
 		catch(RecognitionException e) { ReportError(e);  Recover(input,e); }
 		finally 
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 
@@ -877,7 +878,7 @@ public partial class PlPgSqlParser
 		catch(RecognitionException e) { ReportError(e);  Recover(input,e); }
 		finally 
 		{
-			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.IdentifyErrors))
+			if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 				try
 				{
 					synpredHelper.Clear(backtracking); 

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using NoViableAltException = Antlr.Runtime.NoViableAltException;
 using EarlyExitException = Antlr.Runtime.EarlyExitException;
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
@@ -112,7 +113,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             	// recovery alike; only the outermost level (backtracking 0) clears.
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -192,7 +193,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -343,7 +344,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                         {
                             alt182 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens( -1, true );
                         }
@@ -375,7 +376,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -408,7 +409,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt184 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens( -1, true );
                 }
@@ -439,7 +440,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -502,7 +503,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                         {
                             alt185 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens( -1, true );
                         }
@@ -550,7 +551,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -603,7 +604,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 {
                     alt188 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens( -1, true );
                 }
@@ -641,7 +642,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}
@@ -742,7 +743,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                     	    {
                     	        alt187 = 1;
                     	    }
-                    	    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	    {
                     	        ConfirmLookAheadTokens( -1, true );
                     	    }
@@ -784,7 +785,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                     {
                         alt190 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens( -1, true );
                     }
@@ -834,7 +835,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
             	try
             	{
-	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.AdvancedExperimental))
+	            	if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 	            	{
 		            	synpredHelper.Clear(backtracking);
 	            	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -74,7 +75,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             // In sequence recovery mode a skipped optional element still confirms
                             // the lookahead, so the recovery bookkeeping sees this position as
                             // settled.
-                            if (recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -184,7 +185,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         {
             // Only the outermost parse (backtracking 0) in sequence recovery mode clears the
             // speculative-parse cache; nested backtracking attempts must keep it.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 // A SourceChangedException from clearing is swallowed, so a change to the edited
                 // text during parsing does not abort this rule's cleanup.
@@ -461,7 +462,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         }
         finally
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
             }
@@ -547,7 +548,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -597,7 +598,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                                     }
                                     break;
                                 default:
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         ConfirmLookAheadTokens(-1, true);
                                     }
@@ -644,7 +645,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         }
         finally
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
             }
@@ -668,7 +669,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             }
             else
             {
-                if (recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -698,7 +699,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         }
         finally
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
             }
@@ -805,7 +806,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         }
         finally
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSequenceRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
             }

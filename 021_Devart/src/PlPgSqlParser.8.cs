@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using System.Collections;
 using Antlr.Runtime.Tree;
-using Antlr.Runtime.Debug;
+
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
-using Devart.Shell.Resources;
+
 using Devart.DbForge.LanguageService.PgSql;
 
 
@@ -16,14 +17,14 @@ using System.Collections.Generic;
 
 
 
-using MyResources = Devart.DbForge.Resources.PostgreSql.PostgreSql;
+
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
 
 
 using System.Runtime.InteropServices;
 
 
-[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	public static readonly int[] CHECK_ARRAY_301 = new int[] { 802, 1071, 1781, 1826, 2079, 149, 2082, 611, 2366, 138, 872, 1799, 1307, 844, 1856, -1, 2139, -13, 0 };
@@ -37,7 +38,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_309 = new int[] { 849, 16, -8, 0 };
 	public static readonly int[] CHECK_ARRAY_310 = new int[] { 79, -13, 0 };
 	
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
+
 	public static readonly int[][] PHRASE_ARRAY_116 = new int[][] { null, null, new int[] { 138, 144, 149, 167, 168, 279, 353, 358, 373, 425, 645, 801, 802, 844, 872, 992, 1071, 1307, 1781, 1799, 1826, 1856, 2079, 2082, 2139, 2366 }, new int[] { 2075 }, new int[] { 79, 98, 100, 102, 108, 467, 1140, 1197, 1242, 1400, 1419, 1453, 1520, 1521, 1530, 1579, 1594, 1608, 1644, 1681, 1799, 1854, 1856, 1860, 2021, 2101, 2160, 2185, 2227, 2231, 2330, 2404 }, new int[] { 2075 }, new int[] { 775 }, new int[] { 644 }, new int[] { 2014, 2090 }, new int[] { 644, 1799, 1856, 2261 } };
 	public static readonly int[][] PHRASE_ARRAY_117 = new int[][] { null, null, new int[] { 138, 175, 176, 279, 358, 424, 425, 508, 787, 801, 802, 844, 898, 966, 992, 1307, 1437, 1781, 1799, 1800, 1818, 1856, 1860, 1861, 1916, 1979, 2079, 2082, 2112, 2139, 2357, 2361, 2388, 2395 }, new int[] { 2075 }, new int[] { 79, 98, 100, 102, 108, 467, 631, 632, 644, 1012, 1140, 1173, 1197, 1242, 1400, 1419, 1453, 1520, 1521, 1530, 1579, 1594, 1608, 1644, 1681, 1799, 1818, 1854, 1856, 1860, 2021, 2027, 2099, 2101, 2109, 2160, 2185, 2211, 2227, 2231, 2262, 2290, 2297, 2406, 2510, 2620 }, new int[] { 2114 }, new int[] { 8, 177, 208, 210, 430, 500, 501, 529, 546, 575, 587, 629, 818, 846, 1001, 1008, 1066, 1122, 1170, 1200, 1205, 1215, 1219, 1222, 1234, 1245, 1263, 1268, 1272, 1312, 1313, 1322, 1347, 1360, 1407, 1471, 1561, 1563, 1569, 1574, 1585, 1603, 1605, 1611, 1626, 1646, 1656, 1661, 1694, 1695, 1713, 1726, 1730, 1737, 1760, 1821, 1837, 1863, 1900, 1919, 1937, 1954, 2007, 2023, 2034, 2041, 2048, 2113, 2116, 2126, 2129, 2137, 2147, 2152, 2153, 2161, 2168, 2183, 2188, 2189, 2196, 2211, 2220, 2232, 2244, 2247, 2262, 2270, 2278, 2287, 2297, 2304, 2309, 2330, 2336, 2384, 2391, 2417, 2421, 2431, 2438, 2446, 2474, 2477, 2512, 2586, 2598, 2611, 2624, 2649 }, new int[] { 75, 1691, 2232, 2344, 2395, 2398 }, new int[] { 2261 }, new int[] { 2066 }, new int[] { 1012, 2027 }, new int[] { 644, 1146, 1799, 1856, 2261 }, new int[] { 1012, 2027 }, new int[] { 1049 } };
 	public static readonly int[][] PHRASE_ARRAY_118 = new int[][] { null, null, new int[] { 809, 2131, 2273, 2577 }, new int[] { 540 }, new int[] { 1691 }, new int[] { 544 }, new int[] { 2114 }, new int[] { 1414 }, new int[] { 1346 }, new int[] { 1414 }, new int[] { 2591 }, new int[] { 2700 }, new int[] { 2739 }, new int[] { 2495 } };
@@ -172,7 +173,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// Syntactic predicate results are cleared only at the outermost level, outside
 				// backtracking and in default recovery mode. A SourceChangedException raised while
 				// clearing is ignored, so a text edit during parsing does not abort the rule.
-				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); }
+				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (Devart.Shell.SourceChangedException) {}
 			}
 return ;
@@ -184,7 +185,7 @@ return ;
 		// current token for completion. This is skipped when the second token is 644, because that
 		// form is matched token by token in the second alternative.
 		if (input.LA(2) != 644)
-			Do(131075u, (CodeContexts)SqlOperator, TE(-1));
+			Do(131075u, (object)SqlOperator, TE(-1));
 
 		try
 		{
@@ -262,7 +263,7 @@ return ;
 			}
 			finally
 			{
-				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); }
+				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (Devart.Shell.SourceChangedException) {}
 			}
 return ;
@@ -391,7 +392,7 @@ return ;
 			}
 			finally
 			{
-				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); }
+				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (Devart.Shell.SourceChangedException) {}
 			}
 return ;
@@ -405,7 +406,7 @@ return ;
 		// Those two tokens open the forms that renameAction or the 644 branch of
 		// renameTableMemberAction handle, and those paths do their own reporting.
 		if ( (LA5_1 != 2261 && LA5_1 != 644) )
-			Do(131075u, (CodeContexts)SqlOperator, TE(-1));
+			Do(131075u, (object)SqlOperator, TE(-1));
 
 		try
 		{
@@ -485,7 +486,7 @@ return ;
 			}
 			finally
 			{
-				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); }
+				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (Devart.Shell.SourceChangedException) {}
 			}
 return ;
@@ -518,7 +519,7 @@ return ;
 
 					if ((LA6_0 == 79))
 						alt6 = 1;
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 
@@ -553,7 +554,7 @@ return ;
 			}
 			finally
 			{
-				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); }
+				try{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (Devart.Shell.SourceChangedException) {}
 			}
 return ;

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -204,7 +205,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 				    alt230 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1,true);
 				switch (alt230) 
 				{
@@ -224,7 +225,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 				    alt231 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1,true);
 				switch (alt231) 
 				{
@@ -290,7 +291,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 // Speculative state is cleared only at the outermost level (backtracking 0) and
                 // only in KeywordsToIds mode. Nested speculative parses keep their state.
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -342,7 +343,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				    {
 				        alt236 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1,true);
 				    switch (alt236) 
 				    {
@@ -381,10 +382,10 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         {
                             alt237 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(1,true);
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1,true);
                     switch (alt237) 
                     {
@@ -416,7 +417,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -447,7 +448,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -477,7 +478,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -500,7 +501,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt239 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1,true);
             switch (alt239) 
             {
@@ -569,7 +570,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             {
                 alt241 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1,true);
             switch (alt241) 
             {
@@ -596,7 +597,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -610,7 +611,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     public void alterTableAlterAction() {
         // This code-context action runs before any token is matched. It is skipped when the clause
         // starts with 644, the constraint branch.
-        if ( input.LA(1) != 644 ) this.Do(0x020003, (CodeContexts)SqlOperator, TS(-1)); 
+        if ( input.LA(1) != 644 ) this.Do(0x020003, (object)SqlOperator, TS(-1)); 
 
         try
         {
@@ -647,7 +648,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					{
 					    alt242 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1,true);
 					switch (alt242) 
 					{
@@ -690,7 +691,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     {
                         alt244 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1,true);
                     switch (alt244) 
                     {
@@ -722,7 +723,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.KeywordsToIds)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)

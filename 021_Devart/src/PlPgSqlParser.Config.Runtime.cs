@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Common.PostgreSql;
+
 
 public partial class PlPgSqlParser : PgSqlParserBase
 {
@@ -12,7 +13,7 @@ public void setStatementBase()
     EditionLimits = false;
     // The statement node is opened before any token is read. It is closed in the finally block, so
     // every exit path closes it, including early returns and recovered errors.
-    CreateNode(NodeType.SnSetStatementBase, false, VisibilityState.Aux);
+    CreateNode(0 /* NodeType.SnSetStatementBase */, false, VisibilityState.Visible);
 
     // Opens a statement code context for completion, anchored at TE(1). The matching
     // Do(0x00020005) runs only when the inner rule succeeds, because a failed parse returns first.
@@ -48,7 +49,7 @@ public void setStatementBase()
         try {
             // Speculative parses (backtracking above 0) keep their synpred state. It is cleared
             // only on the outermost, non-backtracking pass in the default recovery mode.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -88,7 +89,7 @@ public void setStatement()
         {
             alt365 = 1;
         }
-        else if ( recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode ) 
+        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         {
             // With no prefix present, the lookahead is confirmed as an accepted absence (true). In
             // other recovery modes this confirmation is skipped.
@@ -147,7 +148,7 @@ public void setStatement()
 
             // The synpred cleanup rule is the same as in setStatementBase: only at backtracking
             // level 0 in the default recovery mode.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -185,7 +186,7 @@ public void setStatementTarget()
     finally
     {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -267,7 +268,7 @@ public void runtimeParameter()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -386,7 +387,7 @@ public void configurationParameter()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -518,7 +519,7 @@ public void transactionParameter()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -612,7 +613,7 @@ public void parameterAssignment()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -823,7 +824,7 @@ public void parameterValue()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -909,7 +910,7 @@ public void dateStyleValue()
                     {
                         alt375 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode ) 
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         // The absence of the separator is confirmed as valid, so no error is
                         // raised when the value ends here.
@@ -966,7 +967,7 @@ public void dateStyleValue()
                     {
                         alt376 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode ) 
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -1004,7 +1005,7 @@ public void dateStyleValue()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -1052,7 +1053,7 @@ public void dateStyleFormatSpec()
     {
         try {
 
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultRecoveryMode) 
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
             {
                 synpredHelper.Clear(backtracking);
             }

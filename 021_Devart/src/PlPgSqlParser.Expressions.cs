@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -55,7 +56,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             		// Speculation state is cleared only on the outermost, non-backtracking pass in
             		// inline recovery mode. A SourceChangedException thrown during cleanup is
             		// swallowed so it cannot mask the rule's result.
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -91,7 +92,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     			{
     			    alt350 = 1;
     			}
-    				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+    				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     				{
     				    // In inline recovery, lookahead that matches no optional branch is
     				    // confirmed so recovery can carry on. Otherwise the optional part is
@@ -133,7 +134,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
         {
         	try {
-        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -166,7 +167,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     			{
     			    alt352 = 1;
     			}
-    				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+    				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     				{
     				    ConfirmLookAheadTokens((int)-1,true);
     				}
@@ -184,7 +185,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     		            			{
     		            			    alt351 = 1;
     		            			}
-    		            				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+    		            				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		            				{
     		            				    ConfirmLookAheadTokens((int)-1,true);
     		            				}
@@ -233,7 +234,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
         {
         	try {
-        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -275,7 +276,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
         {
         	try {
-        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -317,7 +318,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
         {
         	try {
-        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -435,7 +436,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	    finally 
         {
             	try {
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -506,7 +507,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        	        			{
 	        	        			    alt182 = 1;
 	        	        			}
-	        	        				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+	        	        				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	        				{
 	        	        				    ConfirmLookAheadTokens((int)-1,true);
 	        	        				}
@@ -567,7 +568,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	    finally 
         {
             	try {
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -620,7 +621,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	    finally 
         {
             	try {
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -673,7 +674,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        	{
 	        	    alt197 = 1;
 	        	}
-	        			else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+	        			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        			{
 	        			    ConfirmLookAheadTokens((int)-1,true);
 	        			}
@@ -707,7 +708,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        				{
 	        				    alt198 = 1;
 	        				}
-	        				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+	        				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        				{
 	        				    ConfirmLookAheadTokens((int)1,true);
 	        				}
@@ -718,7 +719,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        			    // lookahead. The branch then still requires 2245 and 2428 to follow.
 	        			    alt198 = 1;
 	        			}
-	        			else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+	        			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        			{
 	        			    ConfirmLookAheadTokens((int)-1,true);
 	        			}
@@ -773,7 +774,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	    finally 
         {
             	try {
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -827,7 +828,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        		        }
 	        		        break;
 	        		    default:
-	        		        if ( recoveryMode == SyntaxErrorRecoveryMode.InlineRecover ) 
+	        		        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	        		        {
 	        		            ConfirmLookAheadTokens((int)-1,true);
 	        		        }
@@ -861,7 +862,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        	        			        }
 	        	        			        break;
 	        	        			    default:
-	        	        			        if ( recoveryMode == SyntaxErrorRecoveryMode.InlineRecover ) 
+	        	        			        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	        	        			        {
 	        	        			            ConfirmLookAheadTokens((int)-1,true);
 	        	        			        }
@@ -902,7 +903,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	        	        			{
 	        	        			    alt199 = 1;
 	        	        			}
-	        	        				else if (recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+	        	        				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	        				{
 	        	        				    ConfirmLookAheadTokens((int)-1,true);
 	        	        				}
@@ -946,7 +947,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
 	    finally 
         {
             	try {
-            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InlineRecover)
+            		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -23,7 +24,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // SqlGrammar.g:2126:2: ( SEQUENCE ( ifExists )? schemaObjectName alterSequenceAction )
             // SqlGrammar.g:2127:2: SEQUENCE ( ifExists )? schemaObjectName alterSequenceAction
             {
-                Match(input, SEQUENCE, FOLLOW_SEQUENCE_in_alterSequenceStatement7303, PHRASE_FOLLOW_SEQUENCE_in_alterSequenceStatement7303);
+                Match(input, 2129, FOLLOW_SEQUENCE_in_alterSequenceStatement7303, PHRASE_FOLLOW_SEQUENCE_in_alterSequenceStatement7303);
                 // failed is set during backtracking instead of throwing, so the rule must stop at
                 // once to keep the speculative parse free of side effects.
                 if (failed)
@@ -39,11 +40,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                 // The optional IF EXISTS is entered only when it is the next token. In limited
                 // recovery mode, the tokens looked at are confirmed when it is absent.
-                if ( (LA2_2 == IF_EXISTS) )
+                if ( (LA2_2 == -1115) )
                 {
                     alt_2 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Limited)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 
                 switch (alt_2)
@@ -79,7 +80,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 // The sequence is registered as changed before its action is parsed, so an error
                 // inside the action still leaves the declaration recorded. The registration is
                 // skipped while backtracking, so speculative parses never add declarations.
-                if (backtracking == 0) { Do(REG_OBJ_DECL | REG_OBJ_TYPE | REG_OBJ_QUALIFIERS, sequenceName, Devart.DbForge.DeclarationRepository.DeclarationType.Sequence, Devart.DbForge.LanguageService.DdlAction.Change); }
+                if (backtracking == 0) { Do(0u /* REG_OBJ_DECL */ | 0u /* REG_OBJ_TYPE */ | 0u /* REG_OBJ_QUALIFIERS */, sequenceName, Devart.DbForge.DeclarationRepository.DeclarationType.Sequence, Devart.DbForge.LanguageService.DdlAction.Change); }
                 PushFollow(FOLLOW_alterSequenceAction_in_alterSequenceStatement7320);
                 alterSequenceAction();
 
@@ -108,7 +109,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// Speculative predicate results are cleared only at top level in limited recovery
 			// mode. Nested backtracking levels keep them for the enclosing decision.
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -139,13 +140,13 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // selects the repeated sequenceRedefinition loop.
             switch (LA3_0)
             {
-            case OWNER:
-            case RENAME:
+            case 1856:
+            case 2075:
                 {
                     altSequenceAction = 1;
                 }
                 break;
-            case SET:
+            case 2139:
                 {
                     // SET is ambiguous here, so the token after it decides. SET SCHEMA goes to
                     // alterActionBase, and SET LOGGED or SET UNLOGGED goes to
@@ -156,11 +157,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                     EmanateFollowTokens(1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_288), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
-                    if ( (LA3_2 == SCHEMA) )
+                    if ( (LA3_2 == 2114) )
                     {
                         altSequenceAction = 1;
                     }
-                    else if ( (LA3_2 == LOGGED || LA3_2 == UNLOGGED) )
+                    else if ( (LA3_2 == 1691 || LA3_2 == 2344) )
                     {
                         altSequenceAction = 3;
                     }
@@ -178,16 +179,16 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     }
                 }
                 break;
-            case AS:
-            case CACHE:
-            case CYCLE:
-            case INCREMENT:
-            case MAXVALUE:
-            case MINVALUE:
-            case NO:
-            case OWNED:
-            case RESTART:
-            case START:
+            case 236:
+            case 487:
+            case 704:
+            case 1266:
+            case 1710:
+            case 1732:
+            case 1781:
+            case 1855:
+            case 2083:
+            case 2185:
                 {
                     altSequenceAction = 2;
                 }
@@ -236,16 +237,16 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                             switch (LA4_0)
                             {
-                            case AS:
-                            case CACHE:
-                            case CYCLE:
-                            case INCREMENT:
-                            case MAXVALUE:
-                            case MINVALUE:
-                            case NO:
-                            case OWNED:
-                            case RESTART:
-                            case START:
+                            case 236:
+                            case 487:
+                            case 704:
+                            case 1266:
+                            case 1710:
+                            case 1732:
+                            case 1781:
+                            case 1855:
+                            case 2083:
+                            case 2185:
                                 {
                                     alt4 = 1;
                                 }
@@ -256,7 +257,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                             // In limited recovery mode, the tokens seen when the loop ends are
                             // confirmed so later error recovery does not reuse them.
-                            if (alt4 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Limited)
+                            if (alt4 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
 
                             if ( alt4==1 )
@@ -333,7 +334,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -355,7 +356,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // SqlGrammar.g:2143:2: ( SET loggedAndUnloggedAction )
             // SqlGrammar.g:2144:2: SET loggedAndUnloggedAction
             {
-                Match(input, SET, FOLLOW_SET_in_loggedAndUnloggedSequenceAction7358, PHRASE_FOLLOW_SET_in_loggedAndUnloggedSequenceAction7358);
+                Match(input, 2139, FOLLOW_SET_in_loggedAndUnloggedSequenceAction7358, PHRASE_FOLLOW_SET_in_loggedAndUnloggedSequenceAction7358);
                 if (failed)
                     return ;
                 PushFollow(FOLLOW_loggedAndUnloggedAction_in_loggedAndUnloggedSequenceAction7360);
@@ -382,7 +383,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -413,20 +414,20 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // alterSequenceAction.
             switch (LA5_0)
             {
-            case AS:
-            case CACHE:
-            case CYCLE:
-            case INCREMENT:
-            case MAXVALUE:
-            case MINVALUE:
-            case NO:
-            case OWNED:
-            case START:
+            case 236:
+            case 487:
+            case 704:
+            case 1266:
+            case 1710:
+            case 1732:
+            case 1781:
+            case 1855:
+            case 2185:
                 {
                     altSequenceRedefinition = 1;
                 }
                 break;
-            case RESTART:
+            case 2083:
                 {
                     altSequenceRedefinition = 2;
                 }
@@ -486,7 +487,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -513,7 +514,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // SqlGrammar.g:2157:3: ( RESTART ( ( WITH )? integerValue )? )
             // SqlGrammar.g:2158:2: RESTART ( ( WITH )? integerValue )?
             {
-                Match(input, RESTART, FOLLOW_RESTART_in_sequenceRestart7399, PHRASE_FOLLOW_RESTART_in_sequenceRestart7399);
+                Match(input, 2083, FOLLOW_RESTART_in_sequenceRestart7399, PHRASE_FOLLOW_RESTART_in_sequenceRestart7399);
                 if (failed)
                     return ;
                 // SqlGrammar.g:2158:10: ( ( WITH )? integerValue )?
@@ -526,11 +527,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                 // The optional value part is entered on token 9, on token 80 or on WITH. Any other
                 // token means a bare RESTART with no value.
-                if ( (LA7_0 == 9 || LA7_0 == 80 || LA7_0 == WITH) )
+                if ( (LA7_0 == 9 || LA7_0 == 80 || LA7_0 == 2395) )
                 {
                     alt7 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Limited)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 
                 switch (alt7)
@@ -547,11 +548,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 
                             // WITH is optional, so an integer can follow RESTART directly.
-                            if ( (LA6_0 == WITH) )
+                            if ( (LA6_0 == 2395) )
                             {
                                 alt6 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Limited)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
 
                             switch (alt6)
@@ -559,7 +560,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                                 case 1 :
                                     // SqlGrammar.g:2158:12: WITH
                                     {
-                                        Match(input, WITH, FOLLOW_WITH_in_sequenceRestart7402, PHRASE_FOLLOW_WITH_in_sequenceRestart7402);
+                                        Match(input, 2395, FOLLOW_WITH_in_sequenceRestart7402, PHRASE_FOLLOW_WITH_in_sequenceRestart7402);
                                         if (failed)
                                             return ;
 
@@ -600,7 +601,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -624,7 +625,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // SqlGrammar.g:2164:2: ( SCHEMA Identifier alterSchemaAction )
             // SqlGrammar.g:2165:2: SCHEMA Identifier alterSchemaAction
             {
-                Match(input, SCHEMA, FOLLOW_SCHEMA_in_alterSchemaStatement7418, PHRASE_FOLLOW_SCHEMA_in_alterSchemaStatement7418);
+                Match(input, 2114, FOLLOW_SCHEMA_in_alterSchemaStatement7418, PHRASE_FOLLOW_SCHEMA_in_alterSchemaStatement7418);
                 if (failed)
                     return ;
                 // The token is captured before Match consumes it. Its Text is read only after
@@ -635,7 +636,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     return ;
                 // The schema is recorded as changed before the action is parsed, and it is
                 // recorded only when not backtracking.
-                if ( backtracking == 0 ) { Do(REG_OBJ_DECL | REG_OBJ_TYPE | REG_OBJ_QUALIFIERS, schemaName.Text, Devart.DbForge.DeclarationRepository.DeclarationType.Schema, Devart.DbForge.LanguageService.DdlAction.Change); }
+                if ( backtracking == 0 ) { Do(0u /* REG_OBJ_DECL */ | 0u /* REG_OBJ_TYPE */ | 0u /* REG_OBJ_QUALIFIERS */, schemaName.Text, Devart.DbForge.DeclarationRepository.DeclarationType.Schema, Devart.DbForge.LanguageService.DdlAction.Change); }
                 PushFollow(FOLLOW_alterSchemaAction_in_alterSchemaStatement7432);
                 alterSchemaAction();
 
@@ -660,7 +661,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -688,11 +689,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
             // Only RENAME and OWNER are accepted after a schema name, and any other token is a
             // syntax error.
-            if ( (LA8_0 == RENAME) )
+            if ( (LA8_0 == 2075) )
             {
                 altSchemaAction = 1;
             }
-            else if ( (LA8_0 == OWNER) )
+            else if ( (LA8_0 == 1856) )
             {
                 altSchemaAction = 2;
             }
@@ -752,7 +753,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -772,8 +773,8 @@ public partial class PlPgSqlParser : PgSqlParserBase
         StartFormatPoint(OraWrapped);
         // A subquery scope is opened before parsing, so the table alias and its columns stay local
         // to this statement. The matching POP_PREVIOUS_TOKENS runs in the finally block.
-        if ( backtracking == 0 ) { Do(SCOPE_START_ALIAS, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.Subquery); }
-        Do(FORWARD_PARSING, CodeContexts.SchemaObject, TE(1));
+        if ( backtracking == 0 ) { Do(0u /* SCOPE_START_ALIAS */, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.Subquery); }
+        Do(0u /* FORWARD_PARSING */, CodeContexts.SchemaObject, TE(1));
         try
         {
             // SqlGrammar.g:2176:2: ( TABLE ( ifExists )? alterSingleTable | TABLE alterAllTablespace )
@@ -787,7 +788,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
                 switch (LA9_0)
                 {
-                case TABLE:
+                case 2225:
                     {
                         int LA9_1 = input.LA(2);
 
@@ -798,11 +799,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         // selects the all-tablespace form, while a name, IF EXISTS or ONLY selects
                         // the single-table form. For example, in "TABLE ALL ..." LA(2) is ALL, so
                         // altTable becomes 2.
-                        if ( (LA9_1 == ALL) )
+                        if ( (LA9_1 == 146) )
                         {
                             altTable = 2;
                         }
-                        else if ( (LA9_1 == MetaIdentifier(2, CHECK_ARRAY_296) || LA9_1 == IF_EXISTS || LA9_1 == ONLY) )
+                        else if ( (LA9_1 == MetaIdentifier(2, CHECK_ARRAY_296) || LA9_1 == -1115 || LA9_1 == 1834) )
                         {
                             altTable = 1;
                         }
@@ -835,7 +836,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     case 1 :
                         // SqlGrammar.g:2178:3: TABLE ( ifExists )? alterSingleTable
                         {
-                            Match(input, TABLE, FOLLOW_TABLE_in_alterTableStatement7465, PHRASE_FOLLOW_TABLE_in_alterTableStatement7465);
+                            Match(input, 2225, FOLLOW_TABLE_in_alterTableStatement7465, PHRASE_FOLLOW_TABLE_in_alterTableStatement7465);
                             if (failed)
                                 return ;
                             // SqlGrammar.g:2179:4: ( ifExists )?
@@ -846,11 +847,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
                             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_297), true, suppressEmanateTokens ? null : PHRASE_ARRAY_114);
 
 
-                            if ( (LA10_0 == IF_EXISTS) )
+                            if ( (LA10_0 == -1115) )
                             {
                                 alt10 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Limited)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
 
                             switch (alt10)
@@ -886,12 +887,12 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     case 2 :
                         // SqlGrammar.g:2180:4: TABLE alterAllTablespace
                         {
-                            Match(input, TABLE, FOLLOW_TABLE_in_alterTableStatement7475, PHRASE_FOLLOW_TABLE_in_alterTableStatement7475);
+                            Match(input, 2225, FOLLOW_TABLE_in_alterTableStatement7475, PHRASE_FOLLOW_TABLE_in_alterTableStatement7475);
                             if (failed)
                                 return ;
                             // In the all-tablespace form no single table is declared, so object
                             // references are looked up directly.
-                            if ( backtracking == 0 ) { Do(FORCE_OBJREF_LOOKUP); }
+                            if ( backtracking == 0 ) { Do(0u /* FORCE_OBJREF_LOOKUP */); }
                             PushFollow(FOLLOW_alterAllTablespace_in_alterTableStatement7479);
                             alterAllTablespace();
 
@@ -919,7 +920,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -929,7 +930,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
              EndFormatPoint();
 			// This runs on every exit path at top level, which keeps the previous-token stack
 			// balanced with the scope opened on entry.
-			if ( backtracking == 0 ) { Do(POP_PREVIOUS_TOKENS, TS(1), true); }
+			if ( backtracking == 0 ) { Do(0u /* POP_PREVIOUS_TOKENS */, TS(1), true); }
 			} 
 			catch (SourceChangedException) {} 
     	}
@@ -950,7 +951,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			() =>
 		{
         if (backtracking == 0 ) 
-            Do(REG_OBJ_DECL | SCOPE_START_ALIAS | STORE_REFERENCE, table, Devart.DbForge.DeclarationRepository.DeclarationType.Table, CodeContexts.SchemaObject | Devart.DbForge.SqlComplete.CodeContexts.Update);
+            Do(0u /* REG_OBJ_DECL */ | 0u /* SCOPE_START_ALIAS */ | 0u /* STORE_REFERENCE */, table, Devart.DbForge.DeclarationRepository.DeclarationType.Table, CodeContexts.SchemaObject | Devart.DbForge.SqlComplete.CodeContexts.Update);
         };
 
         try
@@ -964,7 +965,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
             // ONLY is tested first because a plain name can only be recognised through the
             // MetaIdentifier check, which compares against CHECK_ARRAY_299.
-            if ( (LA11_0 == ONLY) )
+            if ( (LA11_0 == 1834) )
             {
                 alttable = 1;
             }
@@ -988,7 +989,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 case 1 :
                     // SqlGrammar.g:2189:2: ONLY schemaObjectName
                     {
-                        Match(input, ONLY, FOLLOW_ONLY_in_alterSingleTable7507, PHRASE_FOLLOW_ONLY_in_alterSingleTable7507);
+                        Match(input, 1834, FOLLOW_ONLY_in_alterSingleTable7507, PHRASE_FOLLOW_ONLY_in_alterSingleTable7507);
                         if (failed)
                             return ;
                         PushFollow(FOLLOW_schemaObjectName_in_alterSingleTable7513);
@@ -1041,23 +1042,23 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         // error reported at this position.
                         switch ( LA12_0 )
                         {
-                        case ADD:
-                        case ALTER:
-                        case CLUSTER:
-                        case DISABLE:
-                        case DROP:
-                        case ENABLE:
-                        case FORCE:
-                        case INHERIT:
-                        case NO:
-                        case NOT:
-                        case OF:
-                        case OWNER:
-                        case RENAME:
-                        case REPLICA:
-                        case RESET:
-                        case SET:
-                        case VALIDATE:
+                        case 138:
+                        case 149:
+                        case 611:
+                        case 802:
+                        case 844:
+                        case 872:
+                        case 1071:
+                        case 1307:
+                        case 1781:
+                        case 1799:
+                        case 1826:
+                        case 1856:
+                        case 2075:
+                        case 2079:
+                        case 2082:
+                        case 2139:
+                        case 2366:
                             {
                                 altform = 1;
                             }
@@ -1127,7 +1128,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // This second registration records the table as a changed declaration, and it runs
             // only after the whole alter action has parsed. Any early return on failed skips it,
             // while the reference registered by registerTable stays in place.
-            if ( backtracking == 0 ) { Do(REG_OBJ_DECL | REG_OBJ_TYPE | REG_OBJ_QUALIFIERS, table, Devart.DbForge.DeclarationRepository.DeclarationType.Table, Devart.DbForge.LanguageService.DdlAction.Change); }
+            if ( backtracking == 0 ) { Do(0u /* REG_OBJ_DECL */ | 0u /* REG_OBJ_TYPE */ | 0u /* REG_OBJ_QUALIFIERS */, table, Devart.DbForge.DeclarationRepository.DeclarationType.Table, Devart.DbForge.LanguageService.DdlAction.Change); }
         }
         
         catch (RecognitionException e)
@@ -1141,7 +1142,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             try
             {
 			if (backtracking == 0
-				&& recoveryMode == SyntaxErrorRecoveryMode.Limited)
+				&& recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}

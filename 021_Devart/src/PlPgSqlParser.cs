@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -12,7 +13,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         // The node is opened before any token is read and is closed only on the success path when
         // not backtracking. The early returns on a syntax error leave it to the surrounding error
         // handling.
-        this.CreateNode(2, false, VisibilityState.Auto); 
+        this.CreateNode(2, false, VisibilityState.Visible); 
 
         try
         {
@@ -83,7 +84,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     // When no optional STACKED is present in SkipIgnoreTokens recovery mode, the
                     // lookahead is confirmed so that skipped tokens are not offered again as
                     // candidates.
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -125,7 +126,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     }
                     else
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -178,7 +179,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                     }
                     else
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -229,7 +230,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -284,7 +285,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -343,7 +344,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -399,7 +400,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -456,7 +457,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -478,7 +479,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         // The format point is opened before the node and the first empty-line action, and it is
         // always ended in finally, even on an error return.
         this.StartFormatPoint(4);
-        this.CreateNode(3, false, VisibilityState.Auto);
+        this.CreateNode(3, false, VisibilityState.Visible);
         // Empty lines are requested both before IF and again after END IF, so the same setting
         // applies on both sides of the statement.
         EL("Code_PlPgSql_If_AddEmptyLinesAroundIfStatement"); 
@@ -513,7 +514,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 }
                 else
                 {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -549,7 +550,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             }
             else
             {
-                if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -604,7 +605,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -657,7 +658,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -676,7 +677,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // PlPgSqlParser.g3:1062:1: thenBlock : K_THEN branchCodeBlock ;
     public void thenBlock()
     {
-        this.CreateNode(3, false, VisibilityState.Auto);
+        this.CreateNode(3, false, VisibilityState.Visible);
 
         // The line break before THEN has low priority, so stronger formatting actions at the same
         // point win.
@@ -727,7 +728,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -769,7 +770,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 }
                 else
                 {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -816,7 +817,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -862,7 +863,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -884,7 +885,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // PlPgSqlParser.g3:1108:1: elsifBlock : ( K_ELSEIF | K_ELSIF ) ifCondition thenBlock ;
     public void elsifBlock()
     {
-        this.CreateNode(3, false, VisibilityState.Auto);
+        this.CreateNode(3, false, VisibilityState.Visible);
 
         // elsif and else branches share the same line-break and indent settings. Their indent
         // therefore wraps the inner THEN indent that thenBlock opens.
@@ -947,7 +948,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -965,7 +966,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // PlPgSqlParser.g3:1123:1: elseBlock : K_ELSE branchCodeBlock ;
     public void elseBlock()
     {
-        this.CreateNode(3, false, VisibilityState.Auto);
+        this.CreateNode(3, false, VisibilityState.Visible);
 
         NL("Code_PlPgSql_If_LineBreakBeforeElse", FormatActionPriority.Low);
         BeginIndent("Code_PlPgSql_If_IndentElse", null);
@@ -1007,7 +1008,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 if (backtracking == 0)
                 {
 
-                    if (recoveryMode == SyntaxErrorRecoveryMode.SkipIgnoreTokens)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
@@ -342,7 +343,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                 	// The speculative-parse helper is cleared only at the top level, and only in
                 	// ConfirmSkipTokens mode. Inside a backtracking attempt its state must stay
                 	// for the enclosing attempt.
-                	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens) 
+                	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                   	{
                      	synpredHelper.Clear(backtracking);
                   	}
@@ -382,7 +383,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
           	{
                	try
                 {
-                	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens) 
+                	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                   	{
                      	synpredHelper.Clear(backtracking);
                   	}
@@ -433,7 +434,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
           	{
                	try
                 {
-                	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens) 
+                	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                   	{
                      	synpredHelper.Clear(backtracking);
                   	}
@@ -492,7 +493,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         {
                             alt278 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -539,7 +540,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         {
                             alt279 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -567,7 +568,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
           	{
                	try
                 {
-                	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ConfirmSkipTokens) 
+                	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                   	{
                      	synpredHelper.Clear(backtracking);
                   	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -5,7 +6,7 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Interfaces;
+
 using Devart.Shell;
 
 public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -110,7 +111,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt188 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -138,7 +139,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt190 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -189,7 +190,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt191 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -218,7 +219,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			// Predicate results are cached only while not backtracking, so the cache is cleared
 			// only at the outermost level. A change to the source during clearing is ignored
 			// because the next parse rebuilds the cache anyway.
-			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Suggest) )
+			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				try {
 					synpredHelper.Clear(backtracking);
@@ -294,7 +295,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt193 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -320,7 +321,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt194 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -347,7 +348,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					alt195 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -387,7 +388,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 		}
 		finally
 		{
-			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Suggest) )
+			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				try {
 					synpredHelper.Clear(backtracking);
@@ -414,7 +415,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			if ( backtracking == 0 ) {
 			 // The View code context is set right after the keyword so completion inside the name
 			 // offers views.
-			 Do(Cursor,CodeContexts.View,TE(-1)); }
+			 Do(697,CodeContexts.View,TE(-1)); }
 			int alt198 = 2;
 			int LA198_0 = input.LA(1);
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_393, true, suppressEmanateTokens ? null : PHRASE_ARRAY_158);
@@ -422,7 +423,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			{
 				alt198 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -446,7 +447,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			// If schemaObjectName failed, the method has already returned, so q1 is only recorded
 			// after a full match.
 			if ( backtracking == 0 ) {
-			 Do(QualifiedRef,q1,DeclarationType.View,DdlAction.Alter); }
+			 Do(0u /* QualifiedRef */,q1,DeclarationType.View,DdlAction.Alter); }
 			PushFollow(FOLLOW_alterViewAction_in_alterViewStatement8552);
 			alterViewAction();
 			EmanateFollowTokens(-1, FOLLOW_alterViewAction_in_alterViewStatement8552, PHRASE_FOLLOW_alterViewAction_in_alterViewStatement8552);
@@ -461,7 +462,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 		}
 		finally
 		{
-			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Suggest) )
+			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				try {
 					synpredHelper.Clear(backtracking);
@@ -524,10 +525,10 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				}
 				break;
 				default:
-				    NoViableAltException nvae =
+				    NoViableAltException nvae0 =
 				        new NoViableAltException("", 261, 0, input);
 				    ConfirmLookAheadTokens(-1);
-				    ProcessSyntaxError(nvae);
+				    ProcessSyntaxError(nvae0);
 				    return ;
 			}
 			switch (alt200) 
@@ -579,7 +580,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 					{
 						alt199 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -609,7 +610,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 		}
 		finally
 		{
-			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Suggest) )
+			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				try {
 					synpredHelper.Clear(backtracking);
@@ -636,7 +637,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			{
 				alt201 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggest )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -663,7 +664,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 		}
 		finally
 		{
-			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Suggest) )
+			if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				try {
 					synpredHelper.Clear(backtracking);

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge;
-using Devart.DbForge.Utils;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
@@ -2470,7 +2471,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// backtracking is 0, and only in the SuspendedFollowSet recovery mode. Clearing
 				// them during backtracking would discard results that an enclosing prediction
 				// still depends on.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuspendedFollowSet)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// A SourceChangedException raised during clearing is swallowed. A text change
 					// part-way through analysis then does not escape from the finally block, and

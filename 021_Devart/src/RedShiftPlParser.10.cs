@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.DbObjects;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -489,7 +490,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// Cached syntactic-predicate results are cleared only at the top level
 				// (backtracking is 0) and only in ALWAYS recovery mode. Clearing them during a
 				// speculative parse would throw away results the outer parse still needs.
-				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -531,7 +532,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -594,7 +595,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}
@@ -656,7 +657,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						loopAlt = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -705,7 +706,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						loopAlt = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -735,7 +736,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.ALWAYS)
+				if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					this.synpredHelper.Clear(this.backtracking);
 				}

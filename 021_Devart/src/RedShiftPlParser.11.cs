@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -64,7 +65,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	{
                 alt271 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		// In MatchUntilExpectedElementSynchronization recovery, the lookahead is
             		// confirmed even when the optional '=' is skipped. Recovery then treats that
@@ -111,7 +112,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	{
                 alt272 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -147,7 +148,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	{
                 alt274 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -189,7 +190,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       		// results.
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)
@@ -270,7 +271,7 @@ public void databaseOption()
             	{
                 alt265 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -321,7 +322,7 @@ public void databaseOption()
             	{
                 alt266 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -367,7 +368,7 @@ public void databaseOption()
             	{
                 alt267 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -461,7 +462,7 @@ public void databaseOption()
             	{
                 alt269 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -497,7 +498,7 @@ public void databaseOption()
             	{
                 alt270 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -533,7 +534,7 @@ public void databaseOption()
             	{
                 alt278 = 1;
             	}
-            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -590,7 +591,7 @@ public void databaseOption()
     {
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)
@@ -661,7 +662,7 @@ public void databaseOptionValue()
     {
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)
@@ -708,7 +709,7 @@ public void createEventTriggerStatement()
         {
             alt279 = 1;
         }
-        else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
         	ConfirmLookAheadTokens(-1, true);
         }
@@ -747,7 +748,7 @@ public void createEventTriggerStatement()
     {
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)
@@ -784,7 +785,7 @@ public void ddlTriggerEvent()
     {
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)
@@ -821,7 +822,7 @@ public void eventTriggerCondition()
             if ( (LA280_0 == 158) ) 
             {
                 alt280 = 1;
-            }  else if ( (recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) )
+            }  else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             {
             	// In synchronization recovery, the lookahead that ends the loop is confirmed
             	// before the loop exits.
@@ -864,7 +865,7 @@ public void eventTriggerCondition()
     {
       		try {
       	
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchUntilExpectedElementSynchronization) 
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
       			synpredHelper.Clear(backtracking);
     		}
     		catch (SourceChangedException)

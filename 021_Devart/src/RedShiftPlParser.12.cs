@@ -1,21 +1,22 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.Shell;
-using Devart.DbForge.Resources;
+
 using Devart.DbForge.SqlComplete;
-using Devart.Shell.Integration;
-using Vsip_Documents = Devart.Shell.Integration.Documents;
+
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.SqlTaggedDocument;
-using Devart.DbForge.LanguageService.SqlParserInternal;
-using Devart.DbForge.LanguageService.Internal;
-using Devart.DbForge.Common;
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Enums;
-using Devart.DbForge.Interfaces;
+
+
 using Antlr.Runtime;
-using Devart.DbForge.Utils;
-using Identifiers = Devart.DbForge.LanguageService.PgSql.PgSqlIdentifiersCS2005.Identifiers;
+
+
 
 public partial class RedShiftPlParser : PgSqlParserBase
 {
@@ -26,8 +27,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
           // When suppressEmanateTokens is set, null arrays are passed instead, so nothing is
           // offered.
           EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_454, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_185);
+suppressEmanateTokens ? null : CHECK_ARRAY_454, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_185);
           // CheckIdentifier lets keyword tokens that may also act as identifiers be resolved
           // against the two check arrays, so a type name that looks like a keyword still chooses
           // alternative 1.
@@ -137,7 +138,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_185);
                 // == 0), because nested synpred calls still need entries made higher up. A
                 // SourceChangedException here is swallowed so that an edit made during parsing
                 // cannot hide the original outcome.
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -180,7 +181,7 @@ null);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -220,7 +221,7 @@ null);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -254,13 +255,13 @@ StartFormatReturnsColumnList();
               	    int alt46 = 2;
               	    int LA46_0 = input.LA(1);
               	    EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_457, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
+suppressEmanateTokens ? null : CHECK_ARRAY_457, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
               	    if ( (LA46_0 == 79) )
               	    {
               	        alt46 = 1;
               	    }
-              	    else if (recoveryMode == SyntaxErrorRecoveryMode.TryOptimized) 
+              	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
               	    {
               	    	// In optimized recovery the lookahead is confirmed when the loop ends, so
               	    	// that the token which stopped the list is not reported as a missing
@@ -309,7 +310,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
 			    // The list format is closed in finally, so the flag from
 			    // StartFormatReturnsColumnList is always paired with this call, even after an
 			    // error. The method itself is passed along, presumably so the formatter can re-run
@@ -355,7 +356,7 @@ Do<bool>(262244, TT(1), GetTokenSpan(1));
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
                 // This runs in finally so every opened span is closed, whether the column parsed,
                 // returned early on failure or was recovered from.
                 if (tableSpan_) Do(262245);
@@ -386,8 +387,8 @@ null);
                   int alt48 = 2;
                   int LA48_0 = input.LA(1);
                   EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_458, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_186);
+suppressEmanateTokens ? null : CHECK_ARRAY_458, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_186);
                   // These tokens are exactly the union of the starting tokens tested in
                   // functionAttribute. A token missing here would end the loop even if
                   // functionAttribute accepts it.
@@ -416,7 +417,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_186);
                           }
                           break;
                       default:
-                          if (recoveryMode == SyntaxErrorRecoveryMode.TryOptimized) 
+                          if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                           {
                               this.ConfirmLookAheadTokens(-1, true);
                           }
@@ -473,7 +474,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_186);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -489,8 +490,8 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_186);
             // Antlr3RedShift\\RedShiftPlParser.g:243:2: ( functionAttributeBase | codeBlockLanguage | transformAttribute | windowAttribute | routineDefinition )
             int alt49 = 5;
             EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_459, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_187);
+suppressEmanateTokens ? null : CHECK_ARRAY_459, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_187);
             // Each attribute kind begins with its own token: 1652 is matched as LANGUAGE, 2284 as
             // TRANSFORM, 2392 as WINDOW and 236 as AS. All other listed tokens belong to
             // functionAttributeBase.
@@ -603,7 +604,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_187);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -640,7 +641,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_187);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -656,8 +657,8 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_187);
             // Antlr3RedShift\\RedShiftPlParser.g:254:2: ( PLPGSQL | C | INTERNAL | PYTHON | PYTHON_3 | PYTHON_2 | JAVASCRIPT | Identifier | stringConstant )
             int alt50 = 9;
             EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_460, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
+suppressEmanateTokens ? null : CHECK_ARRAY_460, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // Named languages are predicted as keywords through CheckIdentifier. Any other plain
             // identifier (16) or string constant (18 or 20) is also accepted as a language.
             switch (CheckIdentifier(1, CHECK_ARRAY_461, CHECK_ARRAY_462))
@@ -807,7 +808,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -841,15 +842,15 @@ FormatActionPriority.High);
               	    int alt51 = 2;
               	    int LA51_0 = input.LA(1);
               	    EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_463, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
+suppressEmanateTokens ? null : CHECK_ARRAY_463, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
               	    // The comma (79) is the only token that continues the transform list. Any
               	    // other token ends it quietly.
               	    if ( (LA51_0 == 79) )
               	    {
               	        alt51 = 1;
               	    }
-              	    else if (recoveryMode == SyntaxErrorRecoveryMode.TryOptimized) 
+              	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
               	    {
               	    	this.ConfirmLookAheadTokens(-1, true);
               	    }
@@ -886,7 +887,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -913,7 +914,7 @@ FormatActionPriority.High);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -947,7 +948,7 @@ FormatActionPriority.High);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }
@@ -970,8 +971,8 @@ null);
             int alt53 = 2;
             int LA53_0 = input.LA(1);
             EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_464, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
+suppressEmanateTokens ? null : CHECK_ARRAY_464, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // An InjectionMarker token means the body is an embedded code block. Otherwise the
             // body must be a custom-quoted or single-quoted string.
             if ( (LA53_0 == InjectionMarker) )
@@ -1022,15 +1023,15 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
                       	int alt52 = 2;
                       	    int LA52_0 = input.LA(1);
                       	    EmanateFollowTokens(-1, 
-suppressEmanateTokens ? (Token[])null : CHECK_ARRAY_465, true, 
-suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
+suppressEmanateTokens ? null : CHECK_ARRAY_465, true, 
+suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                       	    // A second string constant after a comma is optional. Without a comma
                       	    // the body ends after the first string.
                       	    if ( (LA52_0 == 79) )
                       	    {
                       	        alt52 = 1;
                       	    }
-                      	    else if (recoveryMode == SyntaxErrorRecoveryMode.TryOptimized) 
+                      	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                       	    {
                       	    	this.ConfirmLookAheadTokens(-1, true);
                       	    }
@@ -1067,7 +1068,7 @@ suppressEmanateTokens ? (string[])null : PHRASE_ARRAY_EMPTY);
             Recover(input,re);
         } finally {
             try {
-                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.TryOptimized)) synpredHelper.Clear(backtracking);
+                if ((backtracking == 0)&&(recoveryMode == SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
             } catch (SourceChangedException) {
             }
         }

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Linq;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Devart.Common;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -57,7 +58,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // Speculation data is released only at the outermost level (backtracking 0) and
                 // only in multiple-error recovery mode. Clearing it during a nested speculative
                 // attempt would drop data the enclosing attempt still needs.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // Clearing is wrapped so that a SourceChangedException raised while releasing
                     // is swallowed rather than escaping from the finally block.
@@ -89,68 +90,68 @@ public partial class RedShiftPlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_466, true, suppressEmanateTokens ? null : PHRASE_ARRAY_188);
             switch ( input.LA(1) )
             {
-            case IMMUTABLE:
+            case 1257:
             	{
                 alt409 = 1;
                 }
                 break;
-            case STABLE:
+            case 2181:
             	{
                 alt409 = 2;
                 }
                 break;
-            case VOLATILE:
+            case 2383:
             	{
                 alt409 = 3;
                 }
                 break;
             // NOT can only begin the NOT LEAKPROOF form here, so both tokens select the same
             // alternative. The optional NOT is resolved inside that alternative.
-            case LEAKPROOF:
-            case NOT:
+            case 1663:
+            case 1799:
             	{
                 alt409 = 4;
                 }
                 break;
-            case CALLED:
+            case 489:
             	{
                 alt409 = 5;
                 }
                 break;
-            case RETURNS:
+            case 2091:
             	{
                 alt409 = 6;
                 }
                 break;
-            case STRICT:
+            case 2196:
             	{
                 alt409 = 7;
                 }
                 break;
             // SECURITY and EXTERNAL both start securityAttribute, whose leading EXTERNAL is
             // optional. Both tokens are routed to alternative 8, which delegates to that rule.
-            case SECURITY:
-            case EXTERNAL:
+            case 2125:
+            case 934:
             	{
                 alt409 = 8;
                 }
                 break;
-            case PARALLEL:
+            case 1859:
             	{
                 alt409 = 9;
                 }
                 break;
-            case COST:
+            case 661:
             	{
                 alt409 = 10;
                 }
                 break;
-            case ROWS:
+            case 2105:
             	{
                 alt409 = 11;
                 }
                 break;
-            case SET:
+            case 2139:
             	{
                 alt409 = 12;
                 }
@@ -172,7 +173,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 1 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2850:9: IMMUTABLE
                 {
-                    Match(input, IMMUTABLE, FOLLOW_IMMUTABLE_in_functionAttributeBase8311, PHRASE_FOLLOW_IMMUTABLE_in_functionAttributeBase8311); 
+                    Match(input, 1257, FOLLOW_IMMUTABLE_in_functionAttributeBase8311, PHRASE_FOLLOW_IMMUTABLE_in_functionAttributeBase8311); 
                     if (failed)
                         return ;
 
@@ -181,7 +182,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 2 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2851:11: STABLE
                 {
-                    Match(input, STABLE, FOLLOW_STABLE_in_functionAttributeBase8316, PHRASE_FOLLOW_STABLE_in_functionAttributeBase8316); 
+                    Match(input, 2181, FOLLOW_STABLE_in_functionAttributeBase8316, PHRASE_FOLLOW_STABLE_in_functionAttributeBase8316); 
                     if (failed)
                         return ;
 
@@ -190,7 +191,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 3 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2852:11: VOLATILE
                 {
-                    Match(input, VOLATILE, FOLLOW_VOLATILE_in_functionAttributeBase8321, PHRASE_FOLLOW_VOLATILE_in_functionAttributeBase8321); 
+                    Match(input, 2383, FOLLOW_VOLATILE_in_functionAttributeBase8321, PHRASE_FOLLOW_VOLATILE_in_functionAttributeBase8321); 
                     if (failed)
                         return ;
 
@@ -202,7 +203,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     int alt410 = 2;
                     int LA410_1 = input.LA(1);
                     EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_467, true, suppressEmanateTokens ? null : PHRASE_ARRAY_189);
-                    if ( (LA410_1 == NOT) )
+                    if ( (LA410_1 == 1799) )
                     {
                         alt410 = 1;
                     }
@@ -211,7 +212,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         // When the optional token is absent, lookahead is confirmed only in
                         // multiple-error recovery mode. This marks the empty choice for the
                         // completion and recovery machinery.
-                        if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         } // empty optional subrule 
@@ -221,7 +222,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         case 1 :
                             // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2854:17: NOT
                             {
-                                Match(input, NOT, FOLLOW_NOT_in_functionAttributeBase8326, PHRASE_FOLLOW_NOT_in_functionAttributeBase8326); 
+                                Match(input, 1799, FOLLOW_NOT_in_functionAttributeBase8326, PHRASE_FOLLOW_NOT_in_functionAttributeBase8326); 
                                 if (failed)
                                     return ;
 
@@ -230,7 +231,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
                     }
 
-                    Match(input, LEAKPROOF, FOLLOW_LEAKPROOF_in_functionAttributeBase8329, PHRASE_FOLLOW_LEAKPROOF_in_functionAttributeBase8329); 
+                    Match(input, 1663, FOLLOW_LEAKPROOF_in_functionAttributeBase8329, PHRASE_FOLLOW_LEAKPROOF_in_functionAttributeBase8329); 
                     if (failed)
                         return ;
 
@@ -239,16 +240,16 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 5 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2855:11: CALLED ON NULL INPUT
                 {
-                    Match(input, CALLED, FOLLOW_CALLED_in_functionAttributeBase8334, PHRASE_FOLLOW_CALLED_in_functionAttributeBase8334); 
+                    Match(input, 489, FOLLOW_CALLED_in_functionAttributeBase8334, PHRASE_FOLLOW_CALLED_in_functionAttributeBase8334); 
                     if (failed)
                         return ;
-                    Match(input, ON, FOLLOW_ON_in_functionAttributeBase8336, PHRASE_FOLLOW_ON_in_functionAttributeBase8336); 
+                    Match(input, 1833, FOLLOW_ON_in_functionAttributeBase8336, PHRASE_FOLLOW_ON_in_functionAttributeBase8336); 
                     if (failed)
                         return ;
-                    Match(input, NULL, FOLLOW_NULL_in_functionAttributeBase8338, PHRASE_FOLLOW_NULL_in_functionAttributeBase8338); 
+                    Match(input, 1811, FOLLOW_NULL_in_functionAttributeBase8338, PHRASE_FOLLOW_NULL_in_functionAttributeBase8338); 
                     if (failed)
                         return ;
-                    Match(input, INPUT, FOLLOW_INPUT_in_functionAttributeBase8340, PHRASE_FOLLOW_INPUT_in_functionAttributeBase8340); 
+                    Match(input, 1316, FOLLOW_INPUT_in_functionAttributeBase8340, PHRASE_FOLLOW_INPUT_in_functionAttributeBase8340); 
                     if (failed)
                         return ;
 
@@ -257,19 +258,19 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 6 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2856:11: RETURNS NULL ON NULL INPUT
                 {
-                    Match(input, RETURNS, FOLLOW_RETURNS_in_functionAttributeBase8345, PHRASE_FOLLOW_RETURNS_in_functionAttributeBase8345); 
+                    Match(input, 2091, FOLLOW_RETURNS_in_functionAttributeBase8345, PHRASE_FOLLOW_RETURNS_in_functionAttributeBase8345); 
                     if (failed)
                         return ;
-                    Match(input, NULL, FOLLOW_NULL_in_functionAttributeBase8347, PHRASE_FOLLOW_NULL_in_functionAttributeBase8347); 
+                    Match(input, 1811, FOLLOW_NULL_in_functionAttributeBase8347, PHRASE_FOLLOW_NULL_in_functionAttributeBase8347); 
                     if (failed)
                         return ;
-                    Match(input, ON, FOLLOW_ON_in_functionAttributeBase8349, PHRASE_FOLLOW_ON_in_functionAttributeBase8349); 
+                    Match(input, 1833, FOLLOW_ON_in_functionAttributeBase8349, PHRASE_FOLLOW_ON_in_functionAttributeBase8349); 
                     if (failed)
                         return ;
-                    Match(input, NULL, FOLLOW_NULL_in_functionAttributeBase8351, PHRASE_FOLLOW_NULL_in_functionAttributeBase8351); 
+                    Match(input, 1811, FOLLOW_NULL_in_functionAttributeBase8351, PHRASE_FOLLOW_NULL_in_functionAttributeBase8351); 
                     if (failed)
                         return ;
-                    Match(input, INPUT, FOLLOW_INPUT_in_functionAttributeBase8353, PHRASE_FOLLOW_INPUT_in_functionAttributeBase8353); 
+                    Match(input, 1316, FOLLOW_INPUT_in_functionAttributeBase8353, PHRASE_FOLLOW_INPUT_in_functionAttributeBase8353); 
                     if (failed)
                         return ;
 
@@ -278,7 +279,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 7 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2857:11: STRICT
                 {
-                    Match(input, STRICT, FOLLOW_STRICT_in_functionAttributeBase8358, PHRASE_FOLLOW_STRICT_in_functionAttributeBase8358); 
+                    Match(input, 2196, FOLLOW_STRICT_in_functionAttributeBase8358, PHRASE_FOLLOW_STRICT_in_functionAttributeBase8358); 
                     if (failed)
                         return ;
 
@@ -305,7 +306,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 9 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2860:11: PARALLEL parallelType
                 {
-                    Match(input, PARALLEL, FOLLOW_PARALLEL_in_functionAttributeBase8368, PHRASE_FOLLOW_PARALLEL_in_functionAttributeBase8368); 
+                    Match(input, 1859, FOLLOW_PARALLEL_in_functionAttributeBase8368, PHRASE_FOLLOW_PARALLEL_in_functionAttributeBase8368); 
                     if (failed)
                         return ;
                     PushFollow(FOLLOW_parallelType_in_functionAttributeBase8370);
@@ -320,7 +321,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 10 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2861:11: COST IntegerDecimalNumber
                 {
-                    Match(input, COST, FOLLOW_COST_in_functionAttributeBase8375, PHRASE_FOLLOW_COST_in_functionAttributeBase8375); 
+                    Match(input, 661, FOLLOW_COST_in_functionAttributeBase8375, PHRASE_FOLLOW_COST_in_functionAttributeBase8375); 
                     if (failed)
                         return ;
                     // Only an integer literal is accepted after COST, and the same holds for ROWS.
@@ -334,7 +335,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 11 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2863:11: ROWS IntegerDecimalNumber
                 {
-                    Match(input, ROWS, FOLLOW_ROWS_in_functionAttributeBase8382, PHRASE_FOLLOW_ROWS_in_functionAttributeBase8382); 
+                    Match(input, 2105, FOLLOW_ROWS_in_functionAttributeBase8382, PHRASE_FOLLOW_ROWS_in_functionAttributeBase8382); 
                     if (failed)
                         return ;
                     Match(input, IntegerDecimalNumber, FOLLOW_IntegerDecimalNumber_in_functionAttributeBase8384, PHRASE_FOLLOW_IntegerDecimalNumber_in_functionAttributeBase8384); 
@@ -346,7 +347,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             case 12 :
                 // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2865:11: SET configurationParameter
                 {
-                    Match(input, SET, FOLLOW_SET_in_functionAttributeBase8389, PHRASE_FOLLOW_SET_in_functionAttributeBase8389); 
+                    Match(input, 2139, FOLLOW_SET_in_functionAttributeBase8389, PHRASE_FOLLOW_SET_in_functionAttributeBase8389); 
                     if (failed)
                         return ;
                     PushFollow(FOLLOW_configurationParameter_in_functionAttributeBase8391);
@@ -372,7 +373,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -397,13 +398,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt411 = 2;
                 int LA411_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_468, true, suppressEmanateTokens ? null : PHRASE_ARRAY_190);
-                if ( (LA411_1 == EXTERNAL) )
+                if ( (LA411_1 == 934) )
                 {
                     alt411 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -413,7 +414,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     case 1 :
                         // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2873:7: EXTERNAL
                         {
-                            Match(input, EXTERNAL, FOLLOW_EXTERNAL_in_securityAttribute8402, PHRASE_FOLLOW_EXTERNAL_in_securityAttribute8402); 
+                            Match(input, 934, FOLLOW_EXTERNAL_in_securityAttribute8402, PHRASE_FOLLOW_EXTERNAL_in_securityAttribute8402); 
                             if (failed)
                                 return ;
 
@@ -422,12 +423,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
                 }
 
-                Match(input, SECURITY, FOLLOW_SECURITY_in_securityAttribute8405, PHRASE_FOLLOW_SECURITY_in_securityAttribute8405); 
+                Match(input, 2125, FOLLOW_SECURITY_in_securityAttribute8405, PHRASE_FOLLOW_SECURITY_in_securityAttribute8405); 
                 if (failed)
                     return ;
                 // DEFINER or INVOKER is accepted as a set. The token is consumed through NextToken
                 // instead of Match, so the error flags are reset by hand afterwards.
-                if ( input.LA(1) == DEFINER || input.LA(1) == INVOKER ) 
+                if ( input.LA(1) == 780 || input.LA(1) == 1589 ) 
                 {
                     EmanateFollowTokens(1, FOLLOW_set_in_securityAttribute8407, PHRASE_FOLLOW_set_in_securityAttribute8407);
                     NextToken(CHECK_ARRAY_469);
@@ -458,7 +459,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -504,7 +505,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -528,10 +529,10 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 // The rule requires FOR TYPE followed by a data type. Each step returns at once
                 // when the previous match failed.
-                Match(input, FOR, FOLLOW_FOR_in_transformType8447, PHRASE_FOLLOW_FOR_in_transformType8447); 
+                Match(input, 1070, FOLLOW_FOR_in_transformType8447, PHRASE_FOLLOW_FOR_in_transformType8447); 
                 if (failed)
                     return ;
-                Match(input, TYPE_K, FOLLOW_TYPE_K_in_transformType8449, PHRASE_FOLLOW_TYPE_K_in_transformType8449); 
+                Match(input, -2300, FOLLOW_TYPE_K_in_transformType8449, PHRASE_FOLLOW_TYPE_K_in_transformType8449); 
                 if (failed)
                     return ;
                 PushFollow(FOLLOW_dataType_in_transformType8451);
@@ -554,7 +555,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -576,10 +577,10 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2897:5: ( WITH LPAREN functionObsoleteAttribute ( COMMA functionObsoleteAttribute )? RPAREN )
             // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2897:9: WITH LPAREN functionObsoleteAttribute ( COMMA functionObsoleteAttribute )? RPAREN
             {
-                Match(input, WITH, FOLLOW_WITH_in_functionObsoleteAttributes8462, PHRASE_FOLLOW_WITH_in_functionObsoleteAttributes8462); 
+                Match(input, 2395, FOLLOW_WITH_in_functionObsoleteAttributes8462, PHRASE_FOLLOW_WITH_in_functionObsoleteAttributes8462); 
                 if (failed)
                     return ;
-                Match(input, LPAREN, FOLLOW_LPAREN_in_functionObsoleteAttributes8464, PHRASE_FOLLOW_LPAREN_in_functionObsoleteAttributes8464); 
+                Match(input, 75, FOLLOW_LPAREN_in_functionObsoleteAttributes8464, PHRASE_FOLLOW_LPAREN_in_functionObsoleteAttributes8464); 
                 if (failed)
                     return ;
                 PushFollow(FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes8466);
@@ -593,13 +594,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt412 = 2;
                 int LA412_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_470, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA412_1 == COMMA) )
+                if ( (LA412_1 == 79) )
                 {
                     alt412 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -609,7 +610,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     case 1 :
                         // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2897:47: COMMA functionObsoleteAttribute
                         {
-                            Match(input, COMMA, FOLLOW_COMMA_in_functionObsoleteAttributes8469, PHRASE_FOLLOW_COMMA_in_functionObsoleteAttributes8469); 
+                            Match(input, 79, FOLLOW_COMMA_in_functionObsoleteAttributes8469, PHRASE_FOLLOW_COMMA_in_functionObsoleteAttributes8469); 
                             if (failed)
                                 return ;
                             PushFollow(FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes8471);
@@ -625,7 +626,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 }
 
                 // The closing parenthesis is required after either one or two attributes.
-                Match(input, RPAREN, FOLLOW_RPAREN_in_functionObsoleteAttributes8475, PHRASE_FOLLOW_RPAREN_in_functionObsoleteAttributes8475); 
+                Match(input, 76, FOLLOW_RPAREN_in_functionObsoleteAttributes8475, PHRASE_FOLLOW_RPAREN_in_functionObsoleteAttributes8475); 
                 if (failed)
                     return ;
 
@@ -642,7 +643,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -656,17 +657,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
     // $ANTLR end "functionObsoleteAttributes"
 
     // $ANTLR start "functionObsoleteAttribute"
-    // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2899:1: functionObsoleteAttribute : ( ISCACHABLE | ISSTRICT );
+    // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2899:1: functionObsoleteAttribute : ( -1013 | ISSTRICT );
     public void functionObsoleteAttribute()
     {
         try
         {
-            // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2901:5: ( ISCACHABLE | ISSTRICT )
+            // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2901:5: ( -1013 | ISSTRICT )
             // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:
             {
-                // ISCACHABLE and ISSTRICT are taken as a set, using the same NextToken path and
+                // -1013 and ISSTRICT are taken as a set, using the same NextToken path and
                 // manual flag reset as in securityAttribute.
-                if ( input.LA(1) == ISCACHABLE || input.LA(1) == ISSTRICT ) 
+                if ( input.LA(1) == -1013 || input.LA(1) == 1604 ) 
                 {
                     EmanateFollowTokens(1, FOLLOW_set_in_functionObsoleteAttribute0, PHRASE_FOLLOW_set_in_functionObsoleteAttribute0);
                     NextToken(CHECK_ARRAY_471);
@@ -693,7 +694,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part
@@ -729,13 +730,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_472, true, suppressEmanateTokens ? null : PHRASE_ARRAY_191);
                 // UNIQUE is optional. Without it the rule goes straight to the mandatory INDEX
                 // keyword.
-                if ( (LA431_1 == UNIQUE) )
+                if ( (LA431_1 == 2340) )
                 {
                     alt431 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -745,7 +746,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     case 1 :
                         // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2939:12: UNIQUE
                         {
-                            Match(input, UNIQUE, FOLLOW_UNIQUE_in_createIndexStatement8508, PHRASE_FOLLOW_UNIQUE_in_createIndexStatement8508); 
+                            Match(input, 2340, FOLLOW_UNIQUE_in_createIndexStatement8508, PHRASE_FOLLOW_UNIQUE_in_createIndexStatement8508); 
                             if (failed)
                                 return ;
 
@@ -754,19 +755,19 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
                 }
 
-                Match(input, INDEX, FOLLOW_INDEX_in_createIndexStatement8511, PHRASE_FOLLOW_INDEX_in_createIndexStatement8511); 
+                Match(input, 1269, FOLLOW_INDEX_in_createIndexStatement8511, PHRASE_FOLLOW_INDEX_in_createIndexStatement8511); 
                 if (failed)
                     return ;
                 int alt432 = 2;
                 int LA432_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_473, true, suppressEmanateTokens ? null : PHRASE_ARRAY_192);
-                if ( (LA432_1 == CONCURRENTLY) )
+                if ( (LA432_1 == 633) )
                 {
                     alt432 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -776,7 +777,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     case 1 :
                         // C:\\redshiftwork\\DbForge.LanguageService.PostgreSql\\Antlr3\\RedShiftPlParser.g:2939:25: CONCURRENTLY
                         {
-                            Match(input, CONCURRENTLY, FOLLOW_CONCURRENTLY_in_createIndexStatement8513, PHRASE_FOLLOW_CONCURRENTLY_in_createIndexStatement8513); 
+                            Match(input, 633, FOLLOW_CONCURRENTLY_in_createIndexStatement8513, PHRASE_FOLLOW_CONCURRENTLY_in_createIndexStatement8513); 
                             if (failed)
                                 return ;
 
@@ -791,13 +792,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // The optional name block is entered either on IF, which starts ifNotExists, or on
                 // whatever MetaIdentifier reports as an identifier at position 1. Any other token
                 // skips straight to indexTable, so an unnamed index parses without error.
-                if ( (LA434_1 == MetaIdentifier(1, CHECK_ARRAY_475) || LA434_1 == IF) )
+                if ( (LA434_1 == MetaIdentifier(1, CHECK_ARRAY_475) || LA434_1 == 1254) )
                 {
                     alt434 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -814,13 +815,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_476, true, suppressEmanateTokens ? null : PHRASE_ARRAY_194);
                             int alt433 = 2;
                             int LA433_1 = input.LA(1);
-                            if ( (LA433_1 == IF) )
+                            if ( (LA433_1 == 1254) )
                             {
                                 alt433 = 1;
                             }
                             else
                             {
-                                if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     ConfirmLookAheadTokens(-1, true);
                                 } // empty optional subrule 
@@ -874,13 +875,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // list, INCLUDE, WITH, TABLESPACE, WHERE. A clause written out of this order is
                 // not recognised at its position.
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_477, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA435_1 == USING) )
+                if ( (LA435_1 == 2362) )
                 {
                     alt435 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -913,13 +914,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt436 = 2;
                 int LA436_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_478, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA436_1 == INCLUDE) )
+                if ( (LA436_1 == 1264) )
                 {
                     alt436 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -944,13 +945,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt437 = 2;
                 int LA437_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_479, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA437_1 == WITH) )
+                if ( (LA437_1 == 2395) )
                 {
                     alt437 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -975,13 +976,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt438 = 2;
                 int LA438_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_480, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA438_1 == TABLESPACE) )
+                if ( (LA438_1 == 2232) )
                 {
                     alt438 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -1006,13 +1007,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt439 = 2;
                 int LA439_1 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_481, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA439_1 == WHERE) )
+                if ( (LA439_1 == 2388) )
                 {
                     alt439 = 1;
                 }
                 else
                 {
-                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     } // empty optional subrule 
@@ -1048,7 +1049,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.MultipleErrors)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 } // release part

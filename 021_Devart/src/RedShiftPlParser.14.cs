@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -24,7 +25,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
     /// Phrase hint tables that pair with the check arrays above. PHRASE_ARRAY_EMPTY is used where
     /// no phrase hints apply.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_199;
     public static readonly int[][] PHRASE_ARRAY_200;
     public static readonly int[][] PHRASE_ARRAY_201;
@@ -73,7 +74,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				// In strict recovery mode, a missing optional keyword still confirms the
 				// lookahead. Other modes leave the tokens unconfirmed so recovery can
 				// resynchronise later.
-				if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 			}
@@ -141,7 +142,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					break;
@@ -177,7 +178,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			}
 		finally {
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				// The predicate cache is cleared only at the outermost level in strict mode.
 				// Clearing it during backtracking would discard results that outer predicates
 				// still need.
@@ -308,7 +309,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                             alt205=1;
                         
                         } else {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                                 ConfirmLookAheadTokens(-1, true);
                             }
                         }
@@ -367,7 +368,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			}
 		finally {
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			} catch (Devart.Shell.SourceChangedException) {}
@@ -439,7 +440,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     }
                     break;
                 default:
-                    if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         ConfirmLookAheadTokens(-1, true);
                     }
                     break;
@@ -467,7 +468,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			}
 		finally {
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			} catch (Devart.Shell.SourceChangedException) {}
@@ -493,7 +494,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             {
                 alt208=1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt208) 
@@ -520,7 +521,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     alt209=1;
                 
                 } else {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         ConfirmLookAheadTokens(-1, true);
                     }
                 }
@@ -552,7 +553,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			}
 		finally {
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			} catch (Devart.Shell.SourceChangedException) {}
@@ -707,7 +708,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			}
 		finally {
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			} catch (Devart.Shell.SourceChangedException) {}

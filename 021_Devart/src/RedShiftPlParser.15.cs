@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 0162, 0219, 1591
 
 #region "Header"
@@ -33,7 +34,7 @@ using Devart.DbForge.LanguageService.PgSql;
 			else if ((LA1060_0) == (2344)) {
 				alt1060 = 2;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				// Only Auto recovery mode confirms the unmatched lookahead; in every mode alt1060
 				// stays 3, which no case handles, so the prefix is simply treated as absent.
 				ConfirmLookAheadTokens(-1, true);
@@ -67,7 +68,7 @@ using Devart.DbForge.LanguageService.PgSql;
 			if ((LA1061_0) == (1254)) {
 				alt1061 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			if ((alt1061 == 1)) {
@@ -105,7 +106,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ((LA1062_0 == 236 || LA1062_0 == 487 || LA1062_0 == 704 || LA1062_0 == 1266 || LA1062_0 == 1710 || LA1062_0 == 1732 || LA1062_0 == 1781 || LA1062_0 == 1855 || LA1062_0 == 2185)) {
 					alt1062 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt1062) {
@@ -141,7 +142,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				{
 		    // The synpred cache is cleared only at the outermost level in Auto mode; clearing it
 		    // inside a speculative pass would discard results the outer pass still uses.
-		    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+		    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 					
 					this.synpredHelper.Clear(this.backtracking);
@@ -344,7 +345,7 @@ finally
 {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -385,7 +386,7 @@ finally
 {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -427,7 +428,7 @@ finally
 {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -455,7 +456,7 @@ public void sequenceIncrement() {
     if ((LA1067_0==465)) {
 	    alt1067 = 1;
 	}
-    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		ConfirmLookAheadTokens(-1, true);
     }
 
@@ -488,7 +489,7 @@ public void sequenceIncrement() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -561,7 +562,7 @@ public void sequenceMinValue() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -632,7 +633,7 @@ public void sequenceMaxValue() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -660,7 +661,7 @@ public void sequenceStart() {
     if ((LA1071_0==2395)) {
 	    alt1071 = 1;
 	}
-    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		ConfirmLookAheadTokens(-1, true);
     }
 
@@ -693,7 +694,7 @@ public void sequenceStart() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -727,7 +728,7 @@ finally
 {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -752,7 +753,7 @@ public void sequenceCycle() {
     if ((LA1075_0==1781)) {
 	    alt1075 = 1;
 	}
-    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto) {
+    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		ConfirmLookAheadTokens(-1, true);
     }
 
@@ -781,7 +782,7 @@ public void sequenceCycle() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }
@@ -856,7 +857,7 @@ public void sequenceOwner() {
   {
 	try
 	{
-	    if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Auto)
+	    if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    {
 		this.synpredHelper.Clear(this.backtracking);
 	    }

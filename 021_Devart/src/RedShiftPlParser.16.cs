@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
+
+
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
@@ -28,7 +29,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt410 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				// When the optional clause is skipped, Standard recovery mode still confirms the
 				// lookahead that was examined, so recovery state stays consistent.
@@ -69,13 +70,13 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt411 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(1, true);
 				}
 				
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -104,7 +105,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -142,7 +143,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -268,7 +269,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt412 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -310,7 +311,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt413 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -336,7 +337,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt415 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -384,7 +385,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -425,7 +426,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -498,7 +499,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt419 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -520,7 +521,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt418 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -565,7 +566,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -622,7 +623,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -670,7 +671,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt420 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(1, true);
 				}
@@ -680,7 +681,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt420 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -706,7 +707,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -724,7 +725,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	/// </summary>
 	public void columnList()
 	{
-		Do(131075u, (CodeContexts)SqlOperator, TE(1));
+		Do(131075u, (object)SqlOperator, TE(1));
 		try
 		{
 			Match(input, 75, FOLLOW_75_in_columnList10621, PHRASE_FOLLOW_75_in_columnList10621);
@@ -750,7 +751,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				if ((backtracking == 0))
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Standard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}

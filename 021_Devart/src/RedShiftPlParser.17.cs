@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
@@ -6,11 +7,11 @@ using ArrayList      = System.Collections.ArrayList;
 using Devart.Shell;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects.StorageEngine;
-using Devart.DbForge.DbObjects.StorageEngine.Model;
+
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.ObjectModel;
+
 
 
 public partial class RedShiftPlParser : PgSqlParserBase
@@ -24,7 +25,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// Runs before any token is consumed, so the reference context is taken from the first
 			// token of the name (TE(1)). Only on the real pass (backtracking 0), so speculative
 			// parses never record table references.
-			Do(ParseAction.SaveNextTokenReferenceContext,TE(1),ScriptScopeType.Table);
+			Do(0 /* ParseAction.SaveNextTokenReferenceContext */,TE(1),ScriptScopeType.Table);
 		}
 		// Tracking has to start before schemaObjectName so that GetTrackedText and GetTrackedSpan
 		// below cover the whole qualified name.
@@ -44,7 +45,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    		EndTrackTokens();
     	    		// The tracked text and span of the table name become a Table declaration
     	    		// reference, which code completion can later resolve.
-    	    		Do(ParseAction.ConvertName,GetTrackedText(false, false),DeclarationType.Table, GetTrackedSpan(true));
+    	    		Do(0 /* ParseAction.ConvertName */,GetTrackedText(false, false),DeclarationType.Table, GetTrackedSpan(true));
     	    	}
     	    	int alt403 = 2;
     	    	int LA403_0 = input.LA(1);
@@ -59,7 +60,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	{
     	    	    alt403 = 1;
     	    	}
-    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{
     	    		// In follow-context recovery, the lookahead that was not a column list is
     	    		// still confirmed, so the caller's follow set can handle it.
@@ -84,7 +85,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    		// TS(-1) is the last consumed token: the name's last token, or the end of the
     	    		// column list if one was parsed. That token closes the reference that
     	    		// ConvertName opened.
-    	    		Do(ParseAction.CommitLastReferenceToDeclaration,TS(-1),true);
+    	    		Do(0 /* ParseAction.CommitLastReferenceToDeclaration */,TS(-1),true);
     	    	}
     	    }
 
@@ -106,7 +107,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
     	    	// The same cleanup closes every rule in this region. Keep the condition identical
     	    	// so that cached speculative results never outlive a real parse.
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -158,7 +159,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -240,7 +241,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	            	{
     	            	    alt404 = 1;
     	            	}
-    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	{
     	            		ConfirmLookAheadTokens(-1,true);
     	            	}
@@ -278,7 +279,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	            	{
     	            	    alt406 = 1;
     	            	}
-    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	{
     	            		ConfirmLookAheadTokens(-1,true);
     	            	}
@@ -312,7 +313,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -352,7 +353,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -392,7 +393,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -464,7 +465,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -533,7 +534,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	            	{
     	            	    alt408 = 1;
     	            	}
-    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	            	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	{
     	            		ConfirmLookAheadTokens(-1,true);
     	            	}
@@ -567,7 +568,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -640,7 +641,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -687,7 +688,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -761,7 +762,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	        	{
     	    	        	    alt411 = 1;
     	    	        	}
-    	    	        	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	        	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	        	{
     	    	        		ConfirmLookAheadTokens(-1,true);
     	    	        	}
@@ -794,7 +795,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	        	{
     	    	        	    alt413 = 1;
     	    	        	}
-    	    	        	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	        	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	        	{
     	    	        		ConfirmLookAheadTokens(-1,true);
     	    	        	}
@@ -845,7 +846,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -892,7 +893,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}
@@ -925,7 +926,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	{
     	    	    alt414 = 1;
     	    	}
-    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{
     	    		ConfirmLookAheadTokens(-1,true);
     	    	}
@@ -961,7 +962,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	{
     	    	    alt415 = 1;
     	    	}
-    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{
     	    		ConfirmLookAheadTokens(-1,true);
     	    	}
@@ -992,7 +993,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
     	    try
     	    {
-    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.FOLLOW_CONTEXT_RECOVERY) )
+    	    	if ( (backtracking==0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	{ 
     	    	    synpredHelper.Clear(backtracking);
     	    	}

@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Antlr.Runtime.Misc;
+
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
 using Devart.Shell;
@@ -86,7 +87,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                   if ( (LA440_16 == 1264||LA440_16 == 2395) ) {
                       alt440 = 1;
                   }
-                  else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                  else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                   	// With no optional part taken, the lookahead is still confirmed in this
                   	// recovery mode, so the tokens offered so far count as valid continuations.
@@ -126,7 +127,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                   if ( (LA441_18 == 1264||LA441_18 == 2395) ) {
                       alt441 = 1;
                   }
-                  else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                  else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                   	ConfirmLookAheadTokens(-1, true);
                   }
@@ -157,7 +158,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                   if ( (LA442_23 == 2362) ) {
                       alt442 = 1;
                   }
-                  else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                  else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                   	ConfirmLookAheadTokens(-1, true);
                   }
@@ -186,7 +187,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                   if ( (LA443_26 == 1264||LA443_26 == 2395) ) {
                       alt443 = 1;
                   }
-                  else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                  else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                   	ConfirmLookAheadTokens(-1, true);
                   }
@@ -212,7 +213,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                   if ( (LA444_28 == 2388) ) {
                       alt444 = 1;
                   }
-                  else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                  else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                   	ConfirmLookAheadTokens(-1, true);
                   }
@@ -273,7 +274,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             	// Cached predicate results are dropped only at the outermost level in this
             	// recovery mode; clearing during backtracking would lose results the outer
             	// decision still needs.
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -311,7 +312,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 if ( (LA445_33 == 79) ) {
                     alt445 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -346,7 +347,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -456,7 +457,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                     if ( (LA446_4 == MetaIdentifier(1, CHECK_ARRAY_650)) ) {
                         alt446 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }
@@ -496,7 +497,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -609,7 +610,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -638,7 +639,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
           	if ( (LA449_0 == 615) ) {
           	    alt449 = 1;
           	}
-          	else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		ConfirmLookAheadTokens(-1, true);
           	}
@@ -662,7 +663,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
           	if ( (LA450_12 == MetaIdentifier(1, CHECK_ARRAY_654)) ) {
           	    alt450 = 1;
           	}
-          	else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		ConfirmLookAheadTokens(-1, true);
           	}
@@ -688,7 +689,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
           	if ( (LA451_13 == 237 || LA451_13 == 793) ) {
           	    alt451 = 1;
           	}
-          	else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		ConfirmLookAheadTokens(-1, true);
           	}
@@ -714,7 +715,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
           	if ( (LA452_19 == 1816) ) {
           	    alt452 = 1;
           	}
-          	else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		ConfirmLookAheadTokens(-1, true);
           	}
@@ -739,7 +740,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}
@@ -782,7 +783,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 if ( (LA453_0 == 925 || LA453_0 == 1265) ) {
                     alt453 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -809,7 +810,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         finally 
         {
         	try {
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestionsOrStatementTerminator)
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking);
               	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
@@ -21,7 +22,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             // A LIKE option must start with INCLUDING or EXCLUDING. Any other token raises a set
             // mismatch and the rule returns with no option parsed.
-            if (input.LA(1) == (int)Tokens.EXCLUDING || input.LA(1) == (int)Tokens.INCLUDING)
+            if (input.LA(1) == (int)925 || input.LA(1) == (int)1265)
                 {
                 EmanateFollowTokens(1, FOLLOW_set_in_likeOptions11421, PHRASE_FOLLOW_set_in_likeOptions11421);
                 
@@ -63,7 +64,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // The predicate helper cache is cleared only at the outermost level and only in
                 // LookAheadAfterFirstError mode. Clearing inside a backtracking pass would drop
                 // results the enclosing decision still needs.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -79,7 +80,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             // ALL and the named option groups are accepted as single keywords. Combinations are
             // built by repeating INCLUDING or EXCLUDING at the caller.
-            if (input.LA(1) == (int)Tokens.ALL || input.LA(1) == (int)Tokens.COMMENTS || input.LA(1) == (int)Tokens.CONSTRAINTS || input.LA(1) == (int)Tokens.DEFAULTS || input.LA(1) == (int)Tokens.INDEXES || input.LA(1) == (int)Tokens.STORAGE)
+            if (input.LA(1) == (int)146 || input.LA(1) == (int)622 || input.LA(1) == (int)646 || input.LA(1) == (int)777 || input.LA(1) == (int)1275 || input.LA(1) == (int)2194)
                 {
                 EmanateFollowTokens(1, FOLLOW_set_in_likeOption_PgSqlBase0, PHRASE_FOLLOW_set_in_likeOption_PgSqlBase0);
                 
@@ -106,7 +107,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -127,11 +128,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_660 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_274);
             // PARTITION BY may be followed by the distribution and sort attributes, or those
             // attributes may stand alone. An empty clause is rejected.
-            if (LA450 == (int)Tokens.PARTITION)
+            if (LA450 == (int)1863)
             {
                 alt450 = 1;
             }
-            else if (LA450 == (int)Tokens.BACKUP || LA450 == (int)Tokens.COMPOUND || LA450 == (int)Tokens.DISTKEY || LA450 == (int)Tokens.DISTSTYLE || LA450 == (int)Tokens.INTERLEAVED || LA450 == (int)Tokens.SORTKEY)
+            else if (LA450 == (int)271 || LA450 == (int)626 || LA450 == (int)828 || LA450 == (int)829 || LA450 == (int)1512 || LA450 == (int)2166)
             {
                 alt450 = 2;
             }
@@ -158,11 +159,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_661 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_275);
                     // The attributes after a partition clause are optional. Any other token leaves
                     // alt448 at 2 and ends the rule.
-                    if (LA448 == (int)Tokens.BACKUP || LA448 == (int)Tokens.COMPOUND || LA448 == (int)Tokens.DISTKEY || LA448 == (int)Tokens.DISTSTYLE || LA448 == (int)Tokens.INTERLEAVED || LA448 == (int)Tokens.SORTKEY)
+                    if (LA448 == (int)271 || LA448 == (int)626 || LA448 == (int)828 || LA448 == (int)829 || LA448 == (int)1512 || LA448 == (int)2166)
                     {
                         alt448 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError) ConfirmLookAheadTokens(-1, true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
                     if (alt448 == 1) 
                     {
@@ -193,7 +194,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -222,7 +223,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             
-            Match(input,Tokens.INHERITS,FOLLOW_1308_in_tableInheritance11507, PHRASE_FOLLOW_1308_in_tableInheritance11507); if (failed) return ;
+            Match(input,1308,FOLLOW_1308_in_tableInheritance11507, PHRASE_FOLLOW_1308_in_tableInheritance11507); if (failed) return ;
 #line 2823 "PgSql/Parser/RedShiftPlParser.g"
 
             // The formatter hooks run only when backtracking is zero, so speculative parses leave
@@ -230,7 +231,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // block even while backtracking; only the false call is guarded.
             if (backtracking == 0) {StartFormatInheritsClause(false);}
 #line default
-            Match(input,Tokens.LEFT_BRACKET,FOLLOW_75_in_tableInheritance11511, PHRASE_FOLLOW_75_in_tableInheritance11511); if (failed) return ;
+            Match(input,75,FOLLOW_75_in_tableInheritance11511, PHRASE_FOLLOW_75_in_tableInheritance11511); if (failed) return ;
             PushFollow(FOLLOW_parentTables_in_tableInheritance11513);
             parentTables();
             EmanateFollowTokens(-1, FOLLOW_parentTables_in_tableInheritance11513, PHRASE_FOLLOW_parentTables_in_tableInheritance11513);
@@ -238,7 +239,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // A failed sub-rule leaves the closing bracket unmatched, so EndFormatInheritsClause
             // is never reached on that path.
             if (failed) return ;
-            Match(input,Tokens.RIGHT_BRACKET,FOLLOW_76_in_tableInheritance11515, PHRASE_FOLLOW_76_in_tableInheritance11515); if (failed) return ;
+            Match(input,76,FOLLOW_76_in_tableInheritance11515, PHRASE_FOLLOW_76_in_tableInheritance11515); if (failed) return ;
 #line 2825 "PgSql/Parser/RedShiftPlParser.g"
 
             if (backtracking == 0) {EndFormatInheritsClause();}
@@ -254,7 +255,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -290,12 +291,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // Announces the tokens that may follow a parent table for completion. When
                 // suppressEmanateTokens is set, null arrays are passed instead.
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_662 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if (LA454_0 == (int)Tokens.COMMA)
+                if (LA454_0 == (int)79)
                 {
                     alt454 = 1;
                 }
                 //We need to check lookahead if error occured because of wrong statement rule caused SourceChanged exception
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError) ConfirmLookAheadTokens(-1, true);
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
                 // A token other than a comma ends the list. So "INHERITS (a, b c)" stops after b
@@ -307,7 +308,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 if ( backtracking == 0 )
                 { AddStackItem(); }
 
-                Match(input,Tokens.COMMA,FOLLOW_79_in_parentTables11537, PHRASE_FOLLOW_79_in_parentTables11537); if (failed) return ;
+                Match(input,79,FOLLOW_79_in_parentTables11537, PHRASE_FOLLOW_79_in_parentTables11537); if (failed) return ;
                 PushFollow(FOLLOW_schemaObjectName_in_parentTables11539);
                 schemaObjectName();
                 EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_parentTables11539, PHRASE_FOLLOW_schemaObjectName_in_parentTables11539);
@@ -325,7 +326,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -352,7 +353,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             
-            Match(input,Tokens.USING,FOLLOW_2362_in_tableAccessMethod11569, PHRASE_FOLLOW_2362_in_tableAccessMethod11569); if (failed) return ;
+            Match(input,2362,FOLLOW_2362_in_tableAccessMethod11569, PHRASE_FOLLOW_2362_in_tableAccessMethod11569); if (failed) return ;
 #line 2845 "PgSql/Parser/RedShiftPlParser.g"
 
             // The keyword is already consumed here. Formatting switches to the method name only on
@@ -382,7 +383,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -398,7 +399,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             // The access method can be any identifier that MetaIdentifier accepts, or HEAP itself,
             // so custom access methods are recognised as well as the built-in one.
-            if (input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_663) || input.LA(1) == (int)Tokens.HEAP)
+            if (input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_663) || input.LA(1) == (int)1231)
                 {
                 EmanateFollowTokens(1, FOLLOW_set_in_tableAccessMethods0, PHRASE_FOLLOW_set_in_tableAccessMethods0);
                 
@@ -427,7 +428,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -449,12 +450,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             
-            Match(input,Tokens.PARTITION,FOLLOW_1863_in_tablePartition11612, PHRASE_FOLLOW_1863_in_tablePartition11612); if (failed) return ;
+            Match(input,1863,FOLLOW_1863_in_tablePartition11612, PHRASE_FOLLOW_1863_in_tablePartition11612); if (failed) return ;
             
-            Match(input,Tokens.BY,FOLLOW_465_in_tablePartition11614, PHRASE_FOLLOW_465_in_tablePartition11614); if (failed) return ;
+            Match(input,465,FOLLOW_465_in_tablePartition11614, PHRASE_FOLLOW_465_in_tablePartition11614); if (failed) return ;
             // RANGE, LIST and HASH are accepted here without a check on the column list that
             // follows; PARTITION BY HASH takes the same column syntax as RANGE.
-            if (input.LA(1) == (int)Tokens.RANGE || input.LA(1) == (int)Tokens.LIST || input.LA(1) == (int)Tokens.HASH)
+            if (input.LA(1) == (int)2029 || input.LA(1) == (int)1679 || input.LA(1) == (int)1186)
             {
                 EmanateFollowTokens(1, FOLLOW_set_in_tablePartition11616, PHRASE_FOLLOW_set_in_tablePartition11616);
                 
@@ -476,13 +477,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // false once the method keyword has been consumed.
             if (backtracking == 0) {StartFormatPartitionsClause(false);}
 #line default
-            Match(input,Tokens.LEFT_BRACKET,FOLLOW_75_in_tablePartition11630, PHRASE_FOLLOW_75_in_tablePartition11630); if (failed) return ;
+            Match(input,75,FOLLOW_75_in_tablePartition11630, PHRASE_FOLLOW_75_in_tablePartition11630); if (failed) return ;
             PushFollow(FOLLOW_partitionColumns_in_tablePartition11632);
             partitionColumns();
             EmanateFollowTokens(-1, FOLLOW_partitionColumns_in_tablePartition11632, PHRASE_FOLLOW_partitionColumns_in_tablePartition11632);
             followingStackPointer_--;
             if (failed) return ;
-            Match(input,Tokens.RIGHT_BRACKET,FOLLOW_76_in_tablePartition11634, PHRASE_FOLLOW_76_in_tablePartition11634); if (failed) return ;
+            Match(input,76,FOLLOW_76_in_tablePartition11634, PHRASE_FOLLOW_76_in_tablePartition11634); if (failed) return ;
 #line 2871 "PgSql/Parser/RedShiftPlParser.g"
 
             // Reached only when the closing bracket matches. An early return on failure leaves the
@@ -500,7 +501,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -534,12 +535,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 int alt456 = 2;
                 int LA456_0 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_666 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if (LA456_0 == (int)Tokens.COMMA)
+                if (LA456_0 == (int)79)
                 {
                     alt456 = 1;
                 }
                 //We need to check lookahead if error occured because of wrong statement rule caused SourceChanged exception
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError) ConfirmLookAheadTokens(-1, true);
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
                 if (alt456 != 1) break;
@@ -547,7 +548,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 if ( backtracking == 0 )
                 { AddStackItem(); }
 
-                Match(input,Tokens.COMMA,FOLLOW_79_in_partitionColumns11656, PHRASE_FOLLOW_79_in_partitionColumns11656); if (failed) return ;
+                Match(input,79,FOLLOW_79_in_partitionColumns11656, PHRASE_FOLLOW_79_in_partitionColumns11656); if (failed) return ;
                 PushFollow(FOLLOW_partitionColumn_in_partitionColumns11658);
                 partitionColumn();
                 EmanateFollowTokens(-1, FOLLOW_partitionColumn_in_partitionColumns11658, PHRASE_FOLLOW_partitionColumn_in_partitionColumns11658);
@@ -565,7 +566,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -590,12 +591,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_667 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // Both optional parts follow the expression in a fixed order, collation first and then
             // a name. An operator-class name cannot come before the collation.
-            if (LA457_0 == (int)Tokens.COLLATION)
+            if (LA457_0 == (int)616)
             {
                 alt457 = 1;
             }
             //We need to check lookahead if error occured because of wrong statement rule caused SourceChanged exception
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError) ConfirmLookAheadTokens(-1, true);
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
             if (alt457 == 1) 
@@ -622,7 +623,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 alt458 = 1;
             }
             //We need to check lookahead if error occured because of wrong statement rule caused SourceChanged exception
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError) ConfirmLookAheadTokens(-1, true);
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
             if (alt458 == 1) 
@@ -648,7 +649,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -667,17 +668,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_669 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_276);
             // WITH needs a second token of lookahead. "WITH (" selects storage parameters, "WITH
             // OIDS" selects the older form, and anything else is an error at decision 455 state 1.
-            if (LA459 == (int)Tokens.WITH)
+            if (LA459 == (int)2395)
             {
                 int LA459_1 = input.LA(2);
                 // Emits follow tokens at offset 1 so completion after WITH offers the bracket and
                 // OIDS.
                 EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_670 , true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if (LA459_1 == (int)Tokens.LEFT_BRACKET)
+                if (LA459_1 == (int)75)
                 {
                     alt459 = 1;
                 }
-                else if (LA459_1 == (int)Tokens.OIDS)
+                else if (LA459_1 == (int)1830)
                 {
                     alt459 = 2;
                 }
@@ -692,7 +693,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     return ;
                 }
             }
-            else if (LA459 == (int)Tokens.WITHOUT)
+            else if (LA459 == (int)2398)
             {
                 // WITHOUT can only start the older form, so one token is enough to decide.
                 alt459 = 2;
@@ -736,7 +737,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -755,7 +756,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         
         try
         {
-            if (input.LA(1) == (int)Tokens.WITH || input.LA(1) == (int)Tokens.WITHOUT)
+            if (input.LA(1) == (int)2395 || input.LA(1) == (int)2398)
             {
                 EmanateFollowTokens(1, FOLLOW_set_in_tableStorageObsolete11729, PHRASE_FOLLOW_set_in_tableStorageObsolete11729);
                 
@@ -773,7 +774,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
             // After WITH or WITHOUT, only OIDS is accepted; the set match above does not decide
             // which keyword came first.
-            Match(input,Tokens.OIDS,FOLLOW_1830_in_tableStorageObsolete11737, PHRASE_FOLLOW_1830_in_tableStorageObsolete11737); if (failed) return ;
+            Match(input,1830,FOLLOW_1830_in_tableStorageObsolete11737, PHRASE_FOLLOW_1830_in_tableStorageObsolete11737); if (failed) return ;
             // The indent name must match the one opened by the storage-clause formatter, or the
             // indentation stays unbalanced.
             if ( backtracking == 0 )
@@ -788,7 +789,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -808,20 +809,20 @@ public partial class RedShiftPlParser : PgSqlParserBase
         try
         {
             
-            Match(input,Tokens.WITH,FOLLOW_2395_in_tableStorageBase11760, PHRASE_FOLLOW_2395_in_tableStorageBase11760); if (failed) return ;
+            Match(input,2395,FOLLOW_2395_in_tableStorageBase11760, PHRASE_FOLLOW_2395_in_tableStorageBase11760); if (failed) return ;
 #line 2887 "PgSql/Parser/RedShiftPlParser.g"
 
             // The second call marks the point after WITH, so formatting can place the bracketed
             // list relative to the keyword.
             if (backtracking == 0) {StartFormatStorageParametersClause(false);}
 #line default
-            Match(input,Tokens.LEFT_BRACKET,FOLLOW_75_in_tableStorageBase11764, PHRASE_FOLLOW_75_in_tableStorageBase11764); if (failed) return ;
+            Match(input,75,FOLLOW_75_in_tableStorageBase11764, PHRASE_FOLLOW_75_in_tableStorageBase11764); if (failed) return ;
             PushFollow(FOLLOW_tableStorageParameters_in_tableStorageBase11766);
             tableStorageParameters();
             EmanateFollowTokens(-1, FOLLOW_tableStorageParameters_in_tableStorageBase11766, PHRASE_FOLLOW_tableStorageParameters_in_tableStorageBase11766);
             followingStackPointer_--;
             if (failed) return ;
-            Match(input,Tokens.RIGHT_BRACKET,FOLLOW_76_in_tableStorageBase11768, PHRASE_FOLLOW_76_in_tableStorageBase11768); if (failed) return ;
+            Match(input,76,FOLLOW_76_in_tableStorageBase11768, PHRASE_FOLLOW_76_in_tableStorageBase11768); if (failed) return ;
 #line 2889 "PgSql/Parser/RedShiftPlParser.g"
 
             if (backtracking == 0) {EndFormatStorageParametersClause();}
@@ -837,7 +838,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LookAheadAfterFirstError)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

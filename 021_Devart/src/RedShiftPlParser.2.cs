@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -6,9 +7,9 @@ using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
 using List = System.Collections.Generic.List<object>;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.LanguageService.PgSql.AntlrCustomizations;
-using Devart.DbForge.LanguageService.PgSql.DataDictionary;
-using Devart.DbForge.LanguageService.Source;
+
+
+
 using Devart.Shell;
 
 
@@ -53,7 +54,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	{
             	    alt35 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    // In reduced recovery mode a missing optional clause still confirms the
             	    // lookahead tokens, so the skipped choice is committed and not reported as an
@@ -85,7 +86,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	    {
             	        alt36 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -116,7 +117,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	{
             	    alt37 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -163,7 +164,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     // The synpred helper cache is cleared only at the outermost level in reduced
                     // recovery mode; clearing it during backtracking would discard results that
                     // are still needed.
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -209,7 +210,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -257,7 +258,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -301,7 +302,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -504,7 +505,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	            	{
             	            	    alt38 = 1;
             	            	}
-            	            	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	            	{
             	            	    ConfirmLookAheadTokens(-1, true);
             	            	}
@@ -576,7 +577,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -638,7 +639,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	          	{
             	          	    alt40 = 1;
             	          	}
-            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	          	{
             	          	    ConfirmLookAheadTokens(-1, true);
             	          	}
@@ -685,7 +686,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -773,7 +774,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	          	{
             	          	    alt42 = 1;
             	          	}
-            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	          	{
             	          	    ConfirmLookAheadTokens(-1, true);
             	          	}
@@ -801,7 +802,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	          	{
             	          	    alt43 = 1;
             	          	}
-            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+            	          	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	          	{
             	          	    ConfirmLookAheadTokens(-1, true);
             	          	}
@@ -841,7 +842,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -886,7 +887,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -973,7 +974,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -1055,7 +1056,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode  == SyntaxErrorRecoveryMode.ReducedErrorRecoveryMode)
+                    if (recoveryMode  == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }

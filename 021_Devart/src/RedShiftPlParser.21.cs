@@ -1,20 +1,21 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using System.Resources;
 using Antlr.Runtime;
-using Devart.DbForge.DbObjects.SqlStatementParser;
-using Devart.DbForge.DbObjects.Value;
-using Devart.DbForge.Interfaces;
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Parser;
-using Devart.DbForge.LanguageService.Parser.Antlr;
+
+
 using Devart.Shell;
-using Devart.DbForge.Utils;
+
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Utils.NameMappings;
-using Devart.DbForge.DbObjects.Type;
+
+
 using IToken = Antlr.Runtime.IToken;
 using CommonToken = Antlr.Runtime.CommonToken;
 
@@ -54,7 +55,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt167 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					// In extensive recovery the look-ahead token is confirmed even when an
 					// optional clause is absent, so recovery sees which tokens were expected here.
@@ -84,7 +85,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt168 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -112,7 +113,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt169 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -150,7 +151,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			// The recovery cache is cleared only at the outermost level and in extensive recovery;
 			// a SourceChangedException during cleanup is ignored.
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -166,7 +167,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 		// The context opened here is closed after the target is parsed; a failed FROM or target
 		// returns before the close.
-		StartFormatDeleteFromClause();Do(131075u, new object[] { (CodeContexts)SingleQuotedString, TE(1) }); 
+		StartFormatDeleteFromClause();Do(131075u, new object[] { (object)SingleQuotedString, TE(1) }); 
 		try
 		{
 			// RedShift.g:444:7: ( 'FROM' target= dmlTarget )
@@ -198,7 +199,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return tableName;
 	}
@@ -237,7 +238,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -271,7 +272,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -286,7 +287,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 		// The returned flag must be handed back to EndAddingAlias in the finally block; the two
 		// calls bracket the whole statement.
-		bool aliasIsBlocked = BeginAddingAlias(); Do(131075u, new object[] { (CodeContexts)CustomQuotedString, TE(1) });
+		bool aliasIsBlocked = BeginAddingAlias(); Do(131075u, new object[] { (object)CustomQuotedString, TE(1) });
 		try
 		{
 			// RedShift.g:483:7: ( 'INSERT' 'INTO' insertTarget insertStatementBody ( returningClause[ tableName ] )? )
@@ -318,7 +319,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt170 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -352,7 +353,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			// EndAddingAlias runs in finally so the alias block opened by BeginAddingAlias is
 			// always released, even after a syntax error or an early return on failure.
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); EndAddingAlias(aliasIsBlocked, insertStatementRule ); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); EndAddingAlias(aliasIsBlocked, insertStatementRule ); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt172 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -416,7 +417,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						// The tracked text is the schema-qualified name exactly as typed between
 						// StartTrackTokens and EndTrackTokens; it becomes the table name returned
 						// to insertStatementRule for RETURNING.
-						tableName = GetTrackedText(quotedIdentifier: false, removeDot: false, empty: string.Empty);
+						tableName = GetTrackedText(false, false, string.Empty);
 
 						TextSpan range = GetTrackedSpan(true);
 
@@ -445,7 +446,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return tableName;
 	}
@@ -462,7 +463,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 							// ')', covering a column list or a parenthesised query alike.
 							if (input.LA(1) == 75)
 			{
-				Do(131075u, new object[] { (CodeContexts)MySqlControlCommentEnd, TE(1), 76 });
+				Do(131075u, new object[] { (object)MySqlControlCommentEnd, TE(1), 76 });
 			}
 
 		try
@@ -486,12 +487,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt174 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(1, true);
 					}
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -528,7 +529,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt175 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -561,7 +562,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt176 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -590,7 +591,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -631,7 +632,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -666,7 +667,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				    {
 				        alt177 = 1;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
@@ -707,7 +708,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			// Closing-brace formatting runs in finally and uses the flag taken after the opening
 			// brace, so the two stay paired even on error.
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); FormatInsertColumnListBeforeClosingBrace(twoWayBreakEnvelope, columnsToModify); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); FormatInsertColumnListBeforeClosingBrace(twoWayBreakEnvelope, columnsToModify); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -744,7 +745,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				    {
 				        alt178 = 2;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery )
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
@@ -792,7 +793,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -847,7 +848,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	    }
 		finally 
 		{ 
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}
@@ -929,7 +930,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			// The formatting envelope from StartFormatInsertValues is closed here so every path
 			// that got past the skip check ends the formatting it began.
-			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtensiveRecovery) synpredHelper.Clear(backtracking); EndFormatInsertValues(twoWayBreakEnvelope.Item1, twoWayBreakEnvelope.Item2, () => insertValues()); } catch (SourceChangedException) { } 
+			try { if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); EndFormatInsertValues(twoWayBreakEnvelope.Item1, twoWayBreakEnvelope.Item2, () => insertValues()); } catch (SourceChangedException) { } 
 		}
 		return ;
 	}

@@ -1,45 +1,46 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Data.Common;
-using Antlr;
+
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.Common;
-using Devart.DbForge.Common.Product;
-using Devart.DbForge.Common.Shell;
-using Devart.DbForge.CoreServices.Services.Product.CoreApi;
-using Devart.DbForge.DbObjects.Common.Utilities;
-using Devart.DbForge.DbObjects.CodeSense;
-using Devart.DbForge.DbObjects.Design;
-using Devart.DbForge.DbObjects.Enums;
-using Devart.DbForge.DbObjects.Interfaces;
-using Devart.DbForge.DbObjects.MetadataProviders;
-using Devart.DbForge.DbObjects.MetaObjects;
-using Devart.DbForge.DbObjects.Objects;
-using Devart.DbForge.DbObjects.Objects.Ambient;
-using Devart.DbForge.DbObjects.Services;
-using Devart.DbForge.DbObjects.TypeSystem;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.DeclarationRepository.Objects;
-using Devart.DbForge.FormatterRemoting;
-using Devart.DbForge.FormatterRemoting.SqlParser;
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Core;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Formatting;
-using Devart.DbForge.LanguageService.PostgreSql;
-using Devart.DbForge.LanguageService.PostgreSql.SemanticAnalysis;
-using Devart.DbForge.Localization;
-using Devart.DbForge.Localization.Internal;
-using Devart.DbForge.Resources.PostgreSql.DbObjects.CodeSense;
+
+
+
+
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlParser;
-using Devart.DbForge.Utils.Common.DML;
+
+
 using Devart.Shell;
-using Devart.Shell.Platform;
-using Devart.Shell.Runtime;
-using Devart.Shell.SourceChanges;
-using Devart.Shell.TextEditor.Modeling;
-using Devart.Shell.TextEditor.Modeling.JITIntegration;
-using Devart.Shell.TextEditor.Modeling.LineCommentFormatting;
+
+
+
+
+
+
 
 #pragma warning disable 162
 #pragma warning disable 219
@@ -154,7 +155,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 								// the most successful predicate at the next backtracking level are
 								// replayed. This keeps some of the state from the failed
 								// lookahead.
-								if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing)
+								if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 									ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 							    ProcessSyntaxError(nvae);
 								return ;
@@ -324,7 +325,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 							{
 								alt566 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.PartialParsing)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -382,7 +383,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// it is never discarded in the middle of a speculative pass.
 				// SourceChangedException is swallowed, which lets a parse cancelled by an edit
 				// unwind without error.
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{	}
@@ -426,12 +427,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// The delegate updates Comment only when Do on the input succeeds and parsing has
 				// not failed. On failure the caller's contexts are kept unchanged.
-				EndFormatEnclosedSubquery(emanatedEnclosedSubquery, delegate {CodeContexts contexts = CodeContexts.None; 
+				EndFormatEnclosedSubquery(emanatedEnclosedSubquery, (Action)delegate { /* no such members: CodeContexts contexts = CodeContexts.None; 
 				Success(Do(ExecutionLocation.Input, out contexts)); 
-				if (failed) return; Comment = contexts;}, Comment);
+				if (failed) return; Comment = contexts; */ }, Comment);
 			}
 			catch (SourceChangedException)
 			{	}
@@ -474,7 +475,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{	}
@@ -517,7 +518,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{	}
@@ -557,7 +558,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt579 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.PartialParsing)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -608,7 +609,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				Do(262148u, TS(1));
 			}
 			catch (SourceChangedException)
@@ -658,7 +659,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{	}
@@ -720,7 +721,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt583 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.PartialParsing)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -754,7 +755,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt585 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.PartialParsing)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -796,7 +797,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try 
 			{
-				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.PartialParsing) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 )if ( recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{	}

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Resolver;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
@@ -87,7 +88,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					// In indirect recovery mode, the lookahead is confirmed as legitimately
 					// outside the optional part, so an option with no value is accepted, as in a
 					// bare VERBOSE-style keyword.
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -128,7 +129,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num7 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -167,7 +168,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num9 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -206,7 +207,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num11 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -245,7 +246,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num13 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -284,7 +285,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num15 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -323,7 +324,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					num17 = 1;
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// Speculative state is cleared only at the outermost level, outside backtracking,
 				// so nested predicate evaluation keeps its cached results.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -484,7 +485,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -605,7 +606,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -692,7 +693,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -712,7 +713,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// </summary>
 	public void fetchStatement()
 	{
-		CreateNode(2, false, VisibilityState.Default, new int[0]);
+		CreateNode(2, false, VisibilityState.Visible, new int[0]);
 		try
 		{
 			PushFollow(FOLLOW_fetchStatementBody_in_fetchStatement15335);
@@ -733,7 +734,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -749,7 +750,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// Sets up the code context for the FETCH clause before any token is consumed, so
 		// completion inside the statement sees the right context.
-		Do(131075u, (CodeContexts)OraWrapped, TE(1));
+		Do(131075u, (object)OraWrapped, TE(1));
 		try
 		{
 			Match((IIntStream)input, 974, FOLLOW_974_in_fetchStatementBody15357, PHRASE_FOLLOW_974_in_fetchStatementBody15357);
@@ -779,7 +780,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				num = 1;
 				break;
 			default:
-				if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -805,7 +806,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -846,7 +847,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Indirect)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable
 
 using Antlr.Runtime;
@@ -21,7 +22,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             // which both alternatives accept as optional, the third token decides the same way.
             case 146:
                 {
-                EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_860), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_860), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 switch (input.LA(2)) 
                 {
                 case 75:
@@ -40,7 +41,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         // 2003 75 selects alternative 2 and 146 2003 1833 selects alternative 1.
                         int LA673_8 = input.LA(3);
 
-                        EmanateFollowTokens(2, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_861), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                        EmanateFollowTokens(2, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_861), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
                         if ( (LA673_8 == 75) ) 
                         {
@@ -85,7 +86,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             case 2352:
                 {
                 int LA673_2 = input.LA(2);
-                EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_862), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_862), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 switch (LA673_2) 
                 {
                 case 75:
@@ -149,12 +150,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         // Token 2003 is optional at this point. In FUZZY recovery mode a miss is
                         // confirmed anyway, so the parser can continue past an incomplete
                         // statement.
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_863), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_338);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_863), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_338);
                         if (LA663_1 == 2003) 
                         {
                             alt663 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
                         switch (alt663) 
                         {
                             case 1 :
@@ -168,7 +169,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
                         Match(input,1833,FOLLOW_1833_in_grantOption15574,PHRASE_FOLLOW_1833_in_grantOption15574); if (failed) return ;
                         int alt665 = 2;
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_864), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_339);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_864), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_339);
                         // CheckIdentifier is used because some target keywords may also be valid
                         // identifiers. It maps the current token through the two check arrays
                         // before the switch compares it.
@@ -196,7 +197,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                             case 146:
                             {
                             		int LA665_2 = input.LA(2);
-    				                      this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_867), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_340);
+    				                      this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_867), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_340);
                             		switch (LA665_2) 
                             		{
                             			case 2131:
@@ -250,7 +251,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                                 grantTarget();
                                 // The follow set is emitted after the nested rule returns, so
                                 // completion suggests what may come after this target.
-                                EmanateFollowTokens(-1, (object)this.FOLLOW_grantTarget_in_grantOption15577, this.PHRASE_FOLLOW_grantTarget_in_grantOption15577);
+                                EmanateFollowTokens(-1, (object)FOLLOW_grantTarget_in_grantOption15577, PHRASE_FOLLOW_grantTarget_in_grantOption15577);
                                 followingStackPointer_--;
                                 if (failed) return ;
 
@@ -260,7 +261,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                                 {
                                 PushFollow(FOLLOW_grantTargetFunction_in_grantOption15581);
                                 grantTargetFunction();
-                                EmanateFollowTokens(-1, (object)this.FOLLOW_grantTargetFunction_in_grantOption15581, this.PHRASE_FOLLOW_grantTargetFunction_in_grantOption15581);
+                                EmanateFollowTokens(-1, (object)FOLLOW_grantTargetFunction_in_grantOption15581, PHRASE_FOLLOW_grantTargetFunction_in_grantOption15581);
                                 followingStackPointer_--;
                                 if (failed) return ;
 
@@ -277,12 +278,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,146,FOLLOW_146_in_grantOption15587,PHRASE_FOLLOW_146_in_grantOption15587); if (failed) return ;
                         int alt667 = 2;
                         int LA667_1 = input.LA(1);
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_868), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_868), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (LA667_1 == 2003) 
                         {
                             alt667 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
                         switch (alt667) 
                         {
                             case 1 :
@@ -299,18 +300,18 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         // optional.
                         PushFollow(FOLLOW_columnList_in_grantOption15592);
                         columnList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_columnList_in_grantOption15592, this.PHRASE_FOLLOW_columnList_in_grantOption15592);
+                        EmanateFollowTokens(-1, (object)FOLLOW_columnList_in_grantOption15592, PHRASE_FOLLOW_columnList_in_grantOption15592);
                         followingStackPointer_--;
                         if (failed) return ;
                         Match(input,1833,FOLLOW_1833_in_grantOption15594,PHRASE_FOLLOW_1833_in_grantOption15594); if (failed) return ;
                         int alt669 = 2;
                         int LA669_1 = input.LA(1);
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_869), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_869), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (LA669_1 == 2225) 
                         {
                             alt669 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
                         switch (alt669) 
                         {
                             case 1 :
@@ -324,7 +325,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
                         PushFollow(FOLLOW_schemaObjects_in_grantOption15599);
                         schemaObjects();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_schemaObjects_in_grantOption15599, this.PHRASE_FOLLOW_schemaObjects_in_grantOption15599);
+                        EmanateFollowTokens(-1, (object)FOLLOW_schemaObjects_in_grantOption15599, PHRASE_FOLLOW_schemaObjects_in_grantOption15599);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -334,7 +335,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                         PushFollow(FOLLOW_columnPrivilege_in_grantOption15604);
                         columnPrivilege();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_columnPrivilege_in_grantOption15604, this.PHRASE_FOLLOW_columnPrivilege_in_grantOption15604);
+                        EmanateFollowTokens(-1, (object)FOLLOW_columnPrivilege_in_grantOption15604, PHRASE_FOLLOW_columnPrivilege_in_grantOption15604);
                         followingStackPointer_--;
                         if (failed) return ;
                         // A privilege list repeats the sequence 79, columnPrivilege any number of
@@ -345,14 +346,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             int alt670 = 2;
                             int LA670_1 = input.LA(1);
-                            this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_870), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                            this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_870), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                             // Only token 79 continues the list. Any other token ends it without an
                             // error, and the Match on 1833 below is what catches a bad list end.
                             if (LA670_1 == 79) 
                             {
                                 alt670 = 1;
                             }
-                            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
 
                             switch (alt670) 
                             {
@@ -361,7 +362,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         	    Match(input,79,FOLLOW_79_in_grantOption15607,PHRASE_FOLLOW_79_in_grantOption15607); if (failed) return ;
                         	    PushFollow(FOLLOW_columnPrivilege_in_grantOption15609);
                         	    columnPrivilege();
-                        	    EmanateFollowTokens(-1, (object)this.FOLLOW_columnPrivilege_in_grantOption15609, this.PHRASE_FOLLOW_columnPrivilege_in_grantOption15609);
+                        	    EmanateFollowTokens(-1, (object)FOLLOW_columnPrivilege_in_grantOption15609, PHRASE_FOLLOW_columnPrivilege_in_grantOption15609);
                         	    followingStackPointer_--;
                         	    if (failed) return ;
 
@@ -377,12 +378,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,1833,FOLLOW_1833_in_grantOption15613,PHRASE_FOLLOW_1833_in_grantOption15613); if (failed) return ;
                         int alt671 = 2;
                         int LA671_1 = input.LA(1);
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_871), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_871), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (LA671_1 == 2225) 
                         {
                             alt671 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
                         switch (alt671) 
                         {
                             case 1 :
@@ -396,7 +397,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
                         PushFollow(FOLLOW_schemaObjects_in_grantOption15618);
                         schemaObjects();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_schemaObjects_in_grantOption15618, this.PHRASE_FOLLOW_schemaObjects_in_grantOption15618);
+                        EmanateFollowTokens(-1, (object)FOLLOW_schemaObjects_in_grantOption15618, PHRASE_FOLLOW_schemaObjects_in_grantOption15618);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -406,7 +407,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                         PushFollow(FOLLOW_privilege_in_grantOption15623);
                         privilege();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_privilege_in_grantOption15623, this.PHRASE_FOLLOW_privilege_in_grantOption15623);
+                        EmanateFollowTokens(-1, (object)FOLLOW_privilege_in_grantOption15623, PHRASE_FOLLOW_privilege_in_grantOption15623);
                         followingStackPointer_--;
                         if (failed) return ;
                         // This loop works the same way as the column-privilege list: it keeps
@@ -416,12 +417,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             int alt672 = 2;
                             int LA672_1 = input.LA(1);
-                            this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_872), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                            this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_872), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                             if (LA672_1 == 79) 
                             {
                                 alt672 = 1;
                             }
-                            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
 
                             switch (alt672) 
                             {
@@ -430,7 +431,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         	    Match(input,79,FOLLOW_79_in_grantOption15626,PHRASE_FOLLOW_79_in_grantOption15626); if (failed) return ;
                         	    PushFollow(FOLLOW_privilege_in_grantOption15628);
                         	    privilege();
-                        	    EmanateFollowTokens(-1, (object)this.FOLLOW_privilege_in_grantOption15628, this.PHRASE_FOLLOW_privilege_in_grantOption15628);
+                        	    EmanateFollowTokens(-1, (object)FOLLOW_privilege_in_grantOption15628, PHRASE_FOLLOW_privilege_in_grantOption15628);
                         	    followingStackPointer_--;
                         	    if (failed) return ;
 
@@ -446,7 +447,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,1833,FOLLOW_1833_in_grantOption15632,PHRASE_FOLLOW_1833_in_grantOption15632); if (failed) return ;
                         PushFollow(FOLLOW_grantTarget_in_grantOption15634);
                         grantTarget();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_grantTarget_in_grantOption15634, this.PHRASE_FOLLOW_grantTarget_in_grantOption15634);
+                        EmanateFollowTokens(-1, (object)FOLLOW_grantTarget_in_grantOption15634, PHRASE_FOLLOW_grantTarget_in_grantOption15634);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -460,7 +461,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,1833,FOLLOW_1833_in_grantOption15641,PHRASE_FOLLOW_1833_in_grantOption15641); if (failed) return ;
                         PushFollow(FOLLOW_grantTargetFunction_in_grantOption15643);
                         grantTargetFunction();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_grantTargetFunction_in_grantOption15643, this.PHRASE_FOLLOW_grantTargetFunction_in_grantOption15643);
+                        EmanateFollowTokens(-1, (object)FOLLOW_grantTargetFunction_in_grantOption15643, PHRASE_FOLLOW_grantTargetFunction_in_grantOption15643);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -483,7 +484,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            {
                         // A SourceChangedException raised while clearing is swallowed. It must not
                         // hide the real outcome of the parse from the finally block.
-                        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) synpredHelper.Clear(backtracking);
+                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                     }
                     catch (Devart.Shell.SourceChangedException) 
                     {
@@ -525,7 +526,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             case 146:
                 {
                     int LA674_3 = input.LA(2);
-                    this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_876), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_342);
+                    this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_876), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_342);
                     if ( (LA674_3 == 2131) ) 
                     {
                         alt674 = 3;
@@ -579,7 +580,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             case 1073:
                 {
                     int LA674_12 = input.LA(2);
-                    this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_877), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_343);
+                    this.EmanateFollowTokens(1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_877), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_343);
                     if ( (LA674_12 == 2136) ) 
                     {
                         alt674 = 10;
@@ -626,18 +627,18 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         // optional 2225, then the schema objects.
                         PushFollow(FOLLOW_columnList_in_grantTarget15654);
                         columnList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_columnList_in_grantTarget15654, this.PHRASE_FOLLOW_columnList_in_grantTarget15654);
+                        EmanateFollowTokens(-1, (object)FOLLOW_columnList_in_grantTarget15654, PHRASE_FOLLOW_columnList_in_grantTarget15654);
                         followingStackPointer_--;
                         if (failed) return ;
                         Match(input,1833,FOLLOW_1833_in_grantTarget15656,PHRASE_FOLLOW_1833_in_grantTarget15656); if (failed) return ;
                         int alt675 = 2;
                         int LA675_1 = input.LA(1);
-                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : this.CHECK_ARRAY_878), true, this.suppressEmanateTokens ? null : this.PHRASE_ARRAY_EMPTY);
+                        this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_878), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (LA675_1 == 2225) 
                         {
                             alt675 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) base.ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) base.ConfirmLookAheadTokens(-1, true);
                         switch (alt675) 
                         {
                             case 1 :
@@ -651,7 +652,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
                         PushFollow(FOLLOW_schemaObjects_in_grantTarget15661);
                         schemaObjects();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_schemaObjects_in_grantTarget15661, this.PHRASE_FOLLOW_schemaObjects_in_grantTarget15661);
+                        EmanateFollowTokens(-1, (object)FOLLOW_schemaObjects_in_grantTarget15661, PHRASE_FOLLOW_schemaObjects_in_grantTarget15661);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -661,7 +662,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                         PushFollow(FOLLOW_grantTargetTable_in_grantTarget15666);
                         grantTargetTable();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_grantTargetTable_in_grantTarget15666, this.PHRASE_FOLLOW_grantTargetTable_in_grantTarget15666);
+                        EmanateFollowTokens(-1, (object)FOLLOW_grantTargetTable_in_grantTarget15666, PHRASE_FOLLOW_grantTargetTable_in_grantTarget15666);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -671,7 +672,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                         PushFollow(FOLLOW_grantTargetSequence_in_grantTarget15671);
                         grantTargetSequence();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_grantTargetSequence_in_grantTarget15671, this.PHRASE_FOLLOW_grantTargetSequence_in_grantTarget15671);
+                        EmanateFollowTokens(-1, (object)FOLLOW_grantTargetSequence_in_grantTarget15671, PHRASE_FOLLOW_grantTargetSequence_in_grantTarget15671);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -682,7 +683,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,708,FOLLOW_708_in_grantTarget15676,PHRASE_FOLLOW_708_in_grantTarget15676); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15678);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15678, this.PHRASE_FOLLOW_identifierList_in_grantTarget15678);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15678, PHRASE_FOLLOW_identifierList_in_grantTarget15678);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -696,7 +697,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,1822,FOLLOW_1822_in_grantTarget15685,PHRASE_FOLLOW_1822_in_grantTarget15685); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15687);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15687, this.PHRASE_FOLLOW_identifierList_in_grantTarget15687);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15687, PHRASE_FOLLOW_identifierList_in_grantTarget15687);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -707,7 +708,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,2114,FOLLOW_2114_in_grantTarget15692,PHRASE_FOLLOW_2114_in_grantTarget15692); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15694);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15694, this.PHRASE_FOLLOW_identifierList_in_grantTarget15694);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15694, PHRASE_FOLLOW_identifierList_in_grantTarget15694);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -718,7 +719,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,2232,FOLLOW_2232_in_grantTarget15699,PHRASE_FOLLOW_2232_in_grantTarget15699); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15701);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15701, this.PHRASE_FOLLOW_identifierList_in_grantTarget15701);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15701, PHRASE_FOLLOW_identifierList_in_grantTarget15701);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -729,7 +730,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,837,FOLLOW_837_in_grantTarget15706,PHRASE_FOLLOW_837_in_grantTarget15706); if (failed) return ;
                         PushFollow(FOLLOW_schemaObjects_in_grantTarget15708);
                         schemaObjects();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_schemaObjects_in_grantTarget15708, this.PHRASE_FOLLOW_schemaObjects_in_grantTarget15708);
+                        EmanateFollowTokens(-1, (object)FOLLOW_schemaObjects_in_grantTarget15708, PHRASE_FOLLOW_schemaObjects_in_grantTarget15708);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -744,7 +745,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,2400,FOLLOW_2400_in_grantTarget15717,PHRASE_FOLLOW_2400_in_grantTarget15717); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15719);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15719, this.PHRASE_FOLLOW_identifierList_in_grantTarget15719);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15719, PHRASE_FOLLOW_identifierList_in_grantTarget15719);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -756,7 +757,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,2136,FOLLOW_2136_in_grantTarget15726,PHRASE_FOLLOW_2136_in_grantTarget15726); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15728);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15728, this.PHRASE_FOLLOW_identifierList_in_grantTarget15728);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15728, PHRASE_FOLLOW_identifierList_in_grantTarget15728);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -767,7 +768,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,1652,FOLLOW_1652_in_grantTarget15733,PHRASE_FOLLOW_1652_in_grantTarget15733); if (failed) return ;
                         PushFollow(FOLLOW_identifierList_in_grantTarget15735);
                         identifierList();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_identifierList_in_grantTarget15735, this.PHRASE_FOLLOW_identifierList_in_grantTarget15735);
+                        EmanateFollowTokens(-1, (object)FOLLOW_identifierList_in_grantTarget15735, PHRASE_FOLLOW_identifierList_in_grantTarget15735);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -778,7 +779,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         Match(input,2324,FOLLOW_2324_in_grantTarget15740,PHRASE_FOLLOW_2324_in_grantTarget15740); if (failed) return ;
                         PushFollow(FOLLOW_schemaObjects_in_grantTarget15742);
                         schemaObjects();
-                        EmanateFollowTokens(-1, (object)this.FOLLOW_schemaObjects_in_grantTarget15742, this.PHRASE_FOLLOW_schemaObjects_in_grantTarget15742);
+                        EmanateFollowTokens(-1, (object)FOLLOW_schemaObjects_in_grantTarget15742, PHRASE_FOLLOW_schemaObjects_in_grantTarget15742);
                         followingStackPointer_--;
                         if (failed) return ;
 
@@ -796,7 +797,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 {
     	            try
     	            {
-                        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FUZZY) synpredHelper.Clear(backtracking);
+                        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                     }
                     catch (Devart.Shell.SourceChangedException) 
                     {

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 
@@ -36,7 +37,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_881, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         if ( (LA616_0 == 2225) ) {
           alt616 = 1;
-        } else if ( recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL ) {
+        } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
           ConfirmLookAheadTokens(-1, true);
         }
         if (alt616 == 1) {
@@ -72,7 +73,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         // Cached syntactic-predicate results are cleared only at the outermost level (backtracking
         // == 0) in statement-level recovery. During speculative parsing the cache must stay
         // intact.
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -125,7 +126,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -190,7 +191,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_885, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if ( (LA619_0 == 79) ) {
             alt619 = 1;
-          } else if ( recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL ) {
+          } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt619) {
@@ -242,7 +243,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -266,7 +267,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_887, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
       if ( (LA621_0 == 75) ) {
         alt621 = 1;
-      } else if ( recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL ) {
+      } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         ConfirmLookAheadTokens(-1, true);
       }
       if (alt621 == 1) {
@@ -282,7 +283,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -309,7 +310,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -364,7 +365,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -399,7 +400,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_893, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         if ( (LA622_0 == 1154) ) {
           alt622 = 1;
-        } else if ( recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL ) {
+        } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
           ConfirmLookAheadTokens(-1, true);
         }
         if (alt622 == 1) {
@@ -418,7 +419,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -447,7 +448,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -477,7 +478,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {
@@ -569,7 +570,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
       Recover(input, re);
     } finally {
       try {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STATEMENT_LEVEL )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
           synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException) {

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.LanguageService.PgSql;
@@ -319,7 +320,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// The synpred cache is cleared only at the outermost level in CoreOnLast mode. A
 			// SourceChangedException is swallowed here so that an edit during parsing cannot
 			// replace an exception already unwinding from the try block.
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -337,7 +338,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			Match(input,1230,FOLLOW_1230_in_havingClause18484,PHRASE_FOLLOW_1230_in_havingClause18484); if (failed) return ;
 			// Code context 131075 opens just after the keyword, so completion inside the condition
 			// sees the MonetaryValue context; 131077 closes it only after a successful condition.
-			Do(131075, (CodeContexts)MonetaryValue, TE(-1));
+			Do(131075, (object)MonetaryValue, TE(-1));
 			PushFollow(FOLLOW_havingCondition_in_havingClause18488);
 			havingCondition();
 			EmanateFollowTokens(-1, (object)FOLLOW_havingCondition_in_havingClause18488, PHRASE_FOLLOW_havingCondition_in_havingClause18488);
@@ -349,7 +350,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		catch (RecognitionException re) { ReportError(re); Recover(input,re); }
 		finally
 		{
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -371,7 +372,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally
 		{
 			try { 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				// This end call sits in finally, so formatting is closed even after a recognition
 				// error. It is handed this rule's own delegate.
 				EndHavingFormatting(indentConditions3490, new System.Action(havingCondition)); }
@@ -411,7 +412,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				else
 				{
 					// Leaving the loop confirms lookahead only in CoreOnLast recovery mode.
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt831)
 				{
@@ -444,7 +445,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		catch (RecognitionException re) { ReportError(re); Recover(input,re); }
 		finally
 		{
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -471,7 +472,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		catch (RecognitionException re) { ReportError(re); Recover(input,re); }
 		finally
 		{
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -548,7 +549,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt832)
 					{
@@ -574,7 +575,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt833)
 					{
@@ -600,7 +601,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt837)
 					{
@@ -638,7 +639,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt835)
 					{
@@ -664,7 +665,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt836)
 					{
@@ -701,7 +702,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) ConfirmLookAheadTokens(-1, true);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					}
 					switch (alt836)
 					{
@@ -739,7 +740,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		catch (RecognitionException re) { ReportError(re); Recover(input,re); }
 		finally
 		{
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -749,7 +750,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// </summary>
 	public void windowPartition()
 	{
-		Do(131075, (CodeContexts)BlockComment, TE(2));
+		Do(131075, (object)BlockComment, TE(2));
 		try
 		{
 			Match(input,1863,FOLLOW_1863_in_windowPartition18640,PHRASE_FOLLOW_1863_in_windowPartition18640); if (failed) return ;
@@ -765,7 +766,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		catch (RecognitionException re) { ReportError(re); Recover(input,re); }
 		finally
 		{
-			try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CoreOnLast) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}

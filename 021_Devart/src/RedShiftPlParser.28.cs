@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Interfaces.LanguageService.PgSql;
-using Devart.DbForge.Interfaces.LanguageService;
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.LanguageService.PgSql.Common;
+
 using Devart.Shell;
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -49,7 +50,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 // Helper state is cleared only at the outermost level; clearing it while
                 // backtracking is above zero would discard predictions that the enclosing
                 // speculative parse still relies on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PredictsChangedNode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -247,7 +248,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PredictsChangedNode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -318,7 +319,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PredictsChangedNode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -431,7 +432,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PredictsChangedNode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -508,7 +509,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 // The catch is kept empty on purpose: a source change during cleanup must not
                 // replace the outcome of the parse that has already finished.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PredictsChangedNode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.Antlr3.Runtime.Collections;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Scriptor;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using System;
@@ -22,7 +23,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         int num1 = 2;
         int num2 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1054, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_408);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1054, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_408);
         // Token 2329 is in this set as well as in the expression start set, so it selects form 1
         // here. The inner check then gives it its own branch.
         if (num2 >= 6 && num2 <= 9 || num2 == this.MetaIdentifier(1, RedShiftPlParser.CHECK_ARRAY_1055) || num2 == SingleQuotedString || num2 == CustomQuotedString || num2 == Parameter || num2 == PostgreCustomOperator
@@ -62,7 +63,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
           case 1:
             int num4 = 2;
             int num5 = this.input.LA(1);
-            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1056, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_409);
+            this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1056, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_409);
             // Token 2329 is tested before the expression set, and the set below leaves it out, so
             // it always takes the literal branch rather than being parsed as an expression.
             if (num5 == 2329)
@@ -141,7 +142,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         // still relies on.
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -182,7 +183,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -231,7 +232,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
           this.EndAlias();
         }
@@ -261,13 +262,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
           int num1 = 2;
           int num2 = this.input.LA(1);
-          this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1058, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+          this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1058, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
           // Only token 79 continues the loop. Any other token ends the list, and in normal
           // recovery mode it is first confirmed as lookahead, so completion can offer what may
           // follow an item.
           if (num2 == 79)
             num1 = 1;
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.ConfirmLookAheadTokens(-1, true);
           if (num1 != 1)
             break;
@@ -295,7 +296,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
           // The method itself is passed as the action, which lets the list formatting re-run this
           // rule.
@@ -333,7 +334,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
           });
         int num1 = 2;
         int num3 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1059, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_410);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1059, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_410);
         // Tokens 237, 793 and 2362 are exactly the tokens orderBySorting accepts. Its
         // no-viable-alternative path is therefore not reached from here.
         switch (num3)
@@ -344,7 +345,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             num1 = 1;
             break;
           default:
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               this.ConfirmLookAheadTokens(-1, true);
               break;
@@ -369,12 +370,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
           });
         int num2 = 2;
         int num4 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1060, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_411);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1060, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_411);
         // Only token 1816 starts the nulls position. Its absence is not an error, only a lookahead
         // confirmation in normal recovery mode.
         if (num4 == 1816)
           num2 = 1;
-        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.ConfirmLookAheadTokens(-1, true);
         if (num2 == 1)
         {
@@ -395,7 +396,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -416,7 +417,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         int num = 2;
         int num1 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1061, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1061, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
         switch (num1)
         {
           case 237:
@@ -464,7 +465,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -482,7 +483,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         int num = 2;
         int num1 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1062, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1062, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
         // This set is exactly the union of the two sets that sortOperatorBase checks, so
         // sortOperatorBase's error path is not reached from here.
         if (num1 == PostgreCustomOperator || num1 >= 60 && num1 <= 67 || (num1 >= 69 && num1 <= 74 || num1 >= 77 && num1 <= 78 || (num1 >= 80 && num1 <= 82 || num1 == 85 || num1 >= 89 && num1 <= 110 || (num1 >= 113 && num1 <= 115 || num1 == 118 || num1 >= 2430 && num1 <= 2431 || (num1 >= 2433 && num1 <= 2434 || num1 >= 2436 && num1 <= 2438)))))
@@ -529,7 +530,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -550,7 +551,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         int num = 2;
         int num1 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (object) null : (object) RedShiftPlParser.CHECK_ARRAY_1063, true, this.suppressEmanateTokens ? (PhraseAndOffsetInfo) null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : (object) RedShiftPlParser.CHECK_ARRAY_1063, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
         if (num1 >= 60 && num1 <= 62 || num1 >= 72 && num1 <= 74 || (num1 == 89 || (num1 >= 92 && num1 <= 100) || num1 >= 102 && num1 <= 110 || (num1 >= 113 && num1 <= 115 || num1 == 2431 || num1 == 2433 || (num1 >= 2436 && num1 <= 2438))))
         {
           num = 1;
@@ -598,7 +599,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
@@ -20,7 +21,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 			// Marks the point after the keywords so that code completion can offer expression
 			// candidates there; it must run before the expression is parsed.
-			Do(131075u, (CodeContexts)3, TE(-1));
+			Do(131075u, (object)3, TE(-1));
 
 			PushFollow(FOLLOW_expression_in_startWithCondition2138);
 			expression();
@@ -45,7 +46,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// The predicate cache is cleared only at the outermost level (backtracking 0) and
 				// only in this recovery mode; clearing it during backtracking would discard
 				// results that the outer decision still needs.
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -72,7 +73,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 			// Same completion marker as in startWithCondition, placed after the two keywords and
 			// before the condition body.
-			Do(131075u, (CodeContexts)3, TE(-1));
+			Do(131075u, (object)3, TE(-1));
 
 			PushFollow(FOLLOW_connectByConditionExpression_in_connectByCondition2155);
 			connectByConditionExpression();
@@ -90,7 +91,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -226,7 +227,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -583,7 +584,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -616,7 +617,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -656,7 +657,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// With no modes present the lookahead is confirmed, so that error recovery in this
 				// mode does not remove the tokens that follow BEGIN.
-				if (recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -681,7 +682,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.ConfirmableAreaElimination)
+				if (backtracking is 0 && recoveryMode is SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

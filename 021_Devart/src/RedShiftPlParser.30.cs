@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
@@ -45,7 +46,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             	{
             	    alt755 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( -1, true );
             	}
@@ -74,7 +75,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             	{
             	    alt756 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( -1, true );
             	}
@@ -119,7 +120,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             // recovery, so speculative passes never clear state that the real pass still needs.
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -208,7 +209,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -242,7 +243,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             	    {
             	        alt758 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	        ConfirmLookAheadTokens( -1, true );
             	    }
@@ -273,7 +274,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -328,7 +329,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     	{
                     	    alt759 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    ConfirmLookAheadTokens( -1, true );
                     	}
@@ -359,7 +360,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     	{
                     	    alt760 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    ConfirmLookAheadTokens( -1, true );
                     	}
@@ -388,7 +389,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -405,7 +406,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         EditionLimits = false;
         // The node is opened before the try, so it must be paired with the CloseNode in the
         // finally block; the two calls must stay in this order and this placement.
-        CreateNode(2, false, VisibilityState.Default);
+        CreateNode(2, false, VisibilityState.Visible);
         Do( 131075u, CodeContexts.StatementBase, TE(1));
         try 
     	{
@@ -429,7 +430,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
 
               	
@@ -462,7 +463,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             	{
             	    alt762 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( -1, true );
             	}
@@ -512,7 +513,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -545,7 +546,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -619,7 +620,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -719,7 +720,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -839,7 +840,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try 
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Intelligent )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                   	synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)

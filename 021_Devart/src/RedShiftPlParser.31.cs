@@ -1,4 +1,5 @@
-using Antlr;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
@@ -21,7 +22,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1129;
     public static readonly int[] CHECK_ARRAY_1130;
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_431;
 
     public static readonly BitSet FOLLOW_2299_in_truncateStatement20048;
@@ -92,7 +93,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         base.EditionLimits = false;
         // The node opened here is closed in the finally block, so it is closed on every exit path,
         // including the early returns after a failed match.
-        CreateNode(2, false, Devart.DbForge.VisibilityState.Hidden);
+        CreateNode(2, false, VisibilityState.Hidden);
         try
         {
             Match(input, 2299, FOLLOW_2299_in_truncateStatement20048, PHRASE_FOLLOW_2299_in_truncateStatement20048);
@@ -109,7 +110,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt2 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -127,7 +128,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt3 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -152,7 +153,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt4 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -189,7 +190,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt5 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -223,7 +224,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 // The helper is cleared only at the outermost level; clearing during backtracking
                 // would discard state the speculative parse still needs.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -241,7 +242,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     {
         // The table completion context opened here is closed by Do(131077u) only after the whole
         // list is parsed; an early return on failure skips the close.
-        Do(131075u, new object[] { CodeContexts.Tables | KeywordContexts.Last, TE(-1) });
+        Do(131075u, new object[] { CodeContexts.Tables | 0 /* KeywordContexts.Last */, TE(-1) });
         try
         {
             PushFollow(FOLLOW_tableForTruncate_in_tablesForTruncate20106);
@@ -262,7 +263,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt6 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -289,7 +290,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -326,7 +327,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt7 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -355,7 +356,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -400,7 +401,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -449,7 +450,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt10 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -476,7 +477,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -516,7 +517,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt11 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -541,7 +542,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt12 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -568,7 +569,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -590,7 +591,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         // The update target formatting started here is ended only when dmlTarget succeeds and the
         // parser is not backtracking.
         StartFormatUpdateTarget();
-        Do(131075u, new object[] { CodeContexts.UpdateTable | KeywordContexts.Last, TE(-1) });
+        Do(131075u, new object[] { CodeContexts.UpdateTable | 0 /* KeywordContexts.Last */, TE(-1) });
         try
         {
             {
@@ -619,7 +620,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -650,7 +651,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt13 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -695,7 +696,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt14 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -723,7 +724,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt15 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -757,7 +758,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -785,7 +786,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // The WHERE completion context is opened after the keyword and closed by
                 // Do(131077u) after the condition; an early return on a failed condition skips the
                 // close.
-                Do(131075u, new object[] { CodeContexts.Where | KeywordContexts.Last, TE(-1) });
+                Do(131075u, new object[] { CodeContexts.Where | 0 /* KeywordContexts.Last */, TE(-1) });
                 PushFollow(FOLLOW_dmlCondition_in_dmlWhereClause20309);
                 dmlCondition();
                 EmanateFollowTokens(-1, FOLLOW_dmlCondition_in_dmlWhereClause20309, PHRASE_FOLLOW_dmlCondition_in_dmlWhereClause20309);
@@ -805,7 +806,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Paranoid)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable SpellCheckingInspection
 using System;
 using Antlr.Runtime;
@@ -5,7 +6,7 @@ using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.SqlSvcCommon;
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 using System.Collections;
@@ -26,7 +27,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     /// Shared empty check set, passed to MetaIdentifier where no keyword is allowed to stand in as
     /// an identifier.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_EMPTY = Array.Empty<int>();
+
     /// <summary>
     /// Every token that can start an expression in dmlCondition, offered as completion candidates
     /// before the branch is chosen. It must stay in step with the long test in dmlCondition, and
@@ -48,7 +49,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     /// <summary>
     /// Shared empty phrase table, reused by every follow point that offers no multi-token phrase.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
+
     public static readonly int[][] PHRASE_ARRAY_432 = { new int[] { 432, 9326 } };
 
     /// <summary>
@@ -188,14 +189,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                       // gets suggestions. TE(-1) anchors it to the token just matched.
                       // EndCompletion below must pair with this call, and neither runs while
                       // backtracking.
-                      Do((uint)Feature.Completion, (CodeContexts)OraWrapped, TE(-1));
+                      Do(0 /* Feature.Completion */, (object)OraWrapped, TE(-1));
                     }
                     Match(input, Identifier, FOLLOW_Identifier_in_dmlCondition20337, PHRASE_FOLLOW_Identifier_in_dmlCondition20337);
                     if (failed) return ;
 
                     if ( backtracking == 0 )
                     {
-                      Do((uint)Feature.EndCompletion);
+                      Do(0 /* Feature.EndCompletion */);
                     }
 
                     }
@@ -217,7 +218,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 // Cached speculative results are cleared only at the top level in jump recovery.
                 // Clearing them inside backtracking would discard memo data that the outer attempt
                 // still needs.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -303,7 +304,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -333,7 +334,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             // suggested before any options are typed.
             if (backtracking == 0)
             {
-            	Do((uint)Feature.Completion, CodeContexts.Schema, TE(-1));
+            	Do(0 /* Feature.Completion */, CodeContexts.Schema, TE(-1));
             }
             int alt688 = 2;
             int LA688_0 = input.LA(1);
@@ -345,7 +346,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 alt688 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	ConfirmLookAheadTokens(-1,true);
             switch (alt688) 
             {
@@ -373,7 +374,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 alt689 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	ConfirmLookAheadTokens(-1,true);
             switch (alt689) 
             {
@@ -401,7 +402,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -428,7 +429,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
             if (backtracking == 0)
             {
-            	Do((uint)Feature.Completion, CodeContexts.Schema, TE(-1));
+            	Do(0 /* Feature.Completion */, CodeContexts.Schema, TE(-1));
             }
             int alt690 = 2;
             int LA690_0 = input.LA(1);
@@ -440,7 +441,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 alt690 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	ConfirmLookAheadTokens(-1,true);
             switch (alt690) 
             {
@@ -466,7 +467,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 alt691 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	ConfirmLookAheadTokens(-1,true);
             switch (alt691) 
             {
@@ -494,7 +495,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -566,7 +567,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt692 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         	ConfirmLookAheadTokens(-1,true);
                         switch (alt692) 
                         {
@@ -617,7 +618,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -679,7 +680,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt697 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	ConfirmLookAheadTokens(-1,true);
                     switch (alt697) 
                     {
@@ -715,7 +716,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt698 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	ConfirmLookAheadTokens(-1,true);
                     switch (alt698) 
                     {
@@ -748,7 +749,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Jump)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

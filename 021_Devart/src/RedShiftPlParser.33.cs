@@ -1,4 +1,5 @@
-using Antlr;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
@@ -94,7 +95,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 // Predicate memo data is cleared only at the outermost level and only in selective
                 // recovery; clearing inside a backtrack would drop results still in use.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -147,7 +148,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -186,7 +187,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt2133 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -214,7 +215,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt2134 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -241,7 +242,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -277,7 +278,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -331,12 +332,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
                             {
                                 alt2135 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                             }
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(1, true);
                         }
@@ -346,7 +347,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt2135 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -374,7 +375,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -450,7 +451,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -494,7 +495,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -705,13 +706,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                                 {
                                     alt2138 = 1;
                                 }
-                                else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     ConfirmLookAheadTokens(1, true);
                                 }
 
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -739,7 +740,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         {
                             alt2139 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -779,7 +780,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                             {
                                 alt2141 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -859,7 +860,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -907,7 +908,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt2142 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -935,7 +936,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SelectiveRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
-using Devart.DbForge.Common;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.SyntaxTree;
-using Devart.DbForge.LanguageService.SyntaxTree.PgSql;
-using Devart.DbForge.LanguageService.EventArgs;
-using Devart.DbForge.LanguageService.UnderlyingDbProvider;
-using Devart.DbForge.LanguageService.Framework;
+
+
+
+
+
 using Devart.Shell;
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -58,7 +59,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    {
 		        // The speculative-parse bookkeeping is dropped only at the outermost level,
 		        // because nested speculation still needs it.
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -104,7 +105,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -138,7 +139,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -338,7 +339,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -380,7 +381,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -412,7 +413,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    	{
 		    	    alt154 = 1;
 		    	}
-		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.StackBased )
+		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	{
 		    	    // When the optional qualifier is absent in stack-based mode, the lookahead
 		    	    // tokens are confirmed so completion state advances.
@@ -451,7 +452,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -562,7 +563,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -602,7 +603,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -642,7 +643,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -672,7 +673,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -764,7 +765,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }
@@ -825,7 +826,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    			else
 		    			{
 		    				Antlr.Runtime.NoViableAltException nvae159_3 = new Antlr.Runtime.NoViableAltException("", 895, 3, input);
-		    				if ( recoveryMode == SyntaxErrorRecoveryMode.StackBased )
+		    				if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				{
 		    					// In stack-based recovery, the actions of the speculative parses
 		    					// that got furthest are replayed before the error is reported, so
@@ -1030,7 +1031,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
 		    try
 		    {
-		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StackBased ) {
+		        if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 		            synpredHelper.Clear(backtracking);
 		        }
 		    }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -413,7 +414,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// during parsing does not surface from this rule.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -508,7 +509,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							alt1020 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{ ConfirmLookAheadTokens(-1, true); }
 						switch (alt1020)
 						{
@@ -546,7 +547,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -639,7 +640,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							alt1022 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{ ConfirmLookAheadTokens(-1, true); }
 						switch (alt1022)
 						{
@@ -696,7 +697,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -768,7 +769,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							alt1025 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{ ConfirmLookAheadTokens(-1, true); }
 						switch (alt1025)
 						{
@@ -803,7 +804,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -862,7 +863,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							alt1027 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{ ConfirmLookAheadTokens(-1, true); }
 						switch (alt1027)
 						{
@@ -915,7 +916,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 							{
 								alt1029 = 1;
 							}
-							else if ((recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword))
+							else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{ ConfirmLookAheadTokens(-1, true); }
 							if (alt1029 == 1)
 							{
@@ -970,7 +971,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnumAndKeyword)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,6 +1,7 @@
-using Devart;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Devart.DbForge;
-using Devart.DbForge.Common.PostgreSql;
+
 using Devart.Shell;
 using System;
 using System.Runtime.CompilerServices;
@@ -10,9 +11,9 @@ using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 using Stack = Antlr.Runtime.Collections.StackList;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.PlSql;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Resources.PostgreSql;
+
 
 
 public partial class RedShiftPlParser : PgSqlParserBase
@@ -55,7 +56,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt2462 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				// When the number is absent, this recovery mode confirms the lookahead so the
 				// closing token is matched next instead of the empty branch being taken as an
@@ -113,7 +114,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Speculation results are kept only while nested in backtracking; at the top
 					// level with this recovery mode they are cleared after each rule.
@@ -172,7 +173,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -313,7 +314,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -457,7 +458,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -603,7 +604,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2508 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -647,7 +648,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2509 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -693,7 +694,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -855,7 +856,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2536 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -998,7 +999,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -1076,7 +1077,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2538 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -1127,7 +1128,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -1173,7 +1174,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				// Get possible errors and process
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForwardWithAdditionalSymbolDeletion)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 3021
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -26,7 +27,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1337, true, suppressEmanateTokens ? null : PHRASE_ARRAY_473);
             if (LA771_0 == 1773) {
                 alt771 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -47,7 +48,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1338, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             if (LA772_1 == 2378) {
                 alt772 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -71,7 +72,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             // Speculative state is cleared only at the outermost level (backtracking == 0), so
             // nested syntactic predicates keep their memo. A SourceChangedException here is
             // swallowed so that cleanup can never mask the parse result.
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }
@@ -105,7 +106,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }
@@ -133,7 +134,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1340, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             if (LA773_0 == 79) {
                 alt773 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -157,7 +158,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return ;
     }
@@ -182,7 +183,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1341, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             if (LA774_0 == 79) {
                 alt774 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -196,7 +197,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 // ColumnScale "2".
                 if (LA775_0 == 80) {
                     alt775 = 1;
-                } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+                } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -224,7 +225,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return ;
     }
@@ -251,7 +252,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return ;
     }
@@ -278,7 +279,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return ;
     }
@@ -349,7 +350,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }
@@ -397,7 +398,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1345, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if (LA795_0 == 75) {
                     alt795 = 1;
-                } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+                } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
 
@@ -435,7 +436,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }
@@ -464,7 +465,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }
@@ -500,7 +501,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1348, true, suppressEmanateTokens ? null : PHRASE_ARRAY_474);
             if (LA798_0 == 75) {
                 alt798 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -525,12 +526,12 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_1350, true, suppressEmanateTokens ? null : PHRASE_ARRAY_476);
                 if (LA800_1 == 2245) {
                     alt800 = 1;
-                } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+                } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(1, true);
                 }
             } else if (LA800_0 == 2398) {
                 alt800 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
 
@@ -566,7 +567,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 				ReportError(re);
 				Recover(input,re);
         } finally {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.EnhancedAmbiguityResolution) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }} catch (SourceChangedException) {}
         }
         return resolved;
     }

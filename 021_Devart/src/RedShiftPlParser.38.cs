@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -24,17 +25,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// The lead-in token is kept before Match consumes it, so it can be joined into the
 			// result later.
 			iLeadIn = input.LT(1); 
-			Match( input, INTERVAL1, FOLLOW_1519_in_interval24201, PHRASE_FOLLOW_1519_in_interval24201); if ( failed ) return return_value;
+			Match( input, -2301, FOLLOW_1519_in_interval24201, PHRASE_FOLLOW_1519_in_interval24201); if ( failed ) return return_value;
 			// Staying at 3 means neither precision nor unit follows, so the switch does nothing
 			// and the result is only the keyword.
 			int alt464 = 3;
 			int LA464_0 = input.LA(1);
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1352, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-			if ( (LA464_0 == LPAREN) )
+			if ( (LA464_0 == 75) )
 			{
 				alt464 = 1;
 			}
-			else if ( (LA464_0 == DAY) || (LA464_0 == MINUTE) || (LA464_0 == SECOND) || (LA464_0 == YEAR) || (LA464_0 == MONTH) || (LA464_0 == HOUR) )
+			else if ( (LA464_0 == 757) || (LA464_0 == 1730) || (LA464_0 == 2123) || (LA464_0 == 2423) || (LA464_0 == 1739) || (LA464_0 == 1241) )
 			{
 				alt464 = 2;
 			}
@@ -42,7 +43,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// In ExitBranch recovery the pending lookahead is confirmed, so a bare INTERVAL is
 				// accepted without raising an error.
-				if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -62,13 +63,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					int alt463 = 2;
 					int LA463_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1353, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-					if ( (LA463_0 == DAY) || (LA463_0 == MINUTE) || (LA463_0 == SECOND) || (LA463_0 == YEAR) || (LA463_0 == MONTH) || (LA463_0 == HOUR) )
+					if ( (LA463_0 == 757) || (LA463_0 == 1730) || (LA463_0 == 2123) || (LA463_0 == 2423) || (LA463_0 == 1739) || (LA463_0 == 1241) )
 					{
 						alt463 = 1;
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -100,13 +101,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					int alt465 = 2;
 					int LA465_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1354, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-					if ( (LA465_0 == LPAREN) )
+					if ( (LA465_0 == 75) )
 					{
 						alt465 = 1;
 					}
 					else 
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -149,7 +150,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		    {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    // Speculative results are cleared only at the outermost level in
 					    // ExitBranch mode, so nested backtracking keeps its cached state.
@@ -178,22 +179,22 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// in the switch below must stay paired with these assignments.
 			switch(input.LA(1))
 			{
-				case DAY:
+				case 757:
 					alt467 = 1;
 					break;
-				case YEAR:
+				case 2423:
 					alt467 = 5;
 					break;
-				case MINUTE:
+				case 1730:
 					alt467 = 3;
 					break;
-				case SECOND:
+				case 2123:
 					alt467 = 2;
 					break;
-				case MONTH:
+				case 1739:
 					alt467 = 6;
 					break;
-				case HOUR:
+				case 1241:
 					alt467 = 4;
 					break;
 				// An unknown unit reports a syntax error and returns null at once; the finally
@@ -212,17 +213,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				case 1 :
 					{
-						Match(input,DAY,FOLLOW_2423_in_intervalType24251, PHRASE_FOLLOW_2423_in_intervalType24251); if (failed) return return_value;
+						Match(input,757,FOLLOW_2423_in_intervalType24251, PHRASE_FOLLOW_2423_in_intervalType24251); if (failed) return return_value;
 						int alt466 = 2;
 						int LA466_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1356, true, suppressEmanateTokens ? null : PHRASE_ARRAY_477);
-						if ( (LA466_0 == TO) )
+						if ( (LA466_0 == 2261) )
 						{
 							alt466 = 1;
 						}
 						else
 						{
-							if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+							if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -231,10 +232,10 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							case 1 :
 								{
-									Match(input,TO,FOLLOW_2261_in_intervalType24254, PHRASE_FOLLOW_2261_in_intervalType24254); if (failed) return return_value;
+									Match(input,2261,FOLLOW_2261_in_intervalType24254, PHRASE_FOLLOW_2261_in_intervalType24254); if (failed) return return_value;
 									// DAY may only be followed by TO SECOND; no other end unit is
 									// tried.
-									Match(input,SECOND,FOLLOW_1739_in_intervalType24256, PHRASE_FOLLOW_1739_in_intervalType24256); if (failed) return return_value;
+									Match(input,2123,FOLLOW_1739_in_intervalType24256, PHRASE_FOLLOW_1739_in_intervalType24256); if (failed) return return_value;
 								}
 								break;
 						}
@@ -243,22 +244,22 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					break;
 				case 2 :
 					{
-						Match(input,SECOND,FOLLOW_1739_in_intervalType24263, PHRASE_FOLLOW_1739_in_intervalType24263); if (failed) return return_value;
+						Match(input,2123,FOLLOW_1739_in_intervalType24263, PHRASE_FOLLOW_1739_in_intervalType24263); if (failed) return return_value;
 					}
 					break;
 				case 3 :
 					{
-						Match(input,MINUTE,FOLLOW_757_in_intervalType24268, PHRASE_FOLLOW_757_in_intervalType24268); if (failed) return return_value;
+						Match(input,1730,FOLLOW_757_in_intervalType24268, PHRASE_FOLLOW_757_in_intervalType24268); if (failed) return return_value;
 						int alt468 = 2;
 						int LA468_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1357, true, suppressEmanateTokens ? null : PHRASE_ARRAY_478);
-						if ( (LA468_0 == TO) )
+						if ( (LA468_0 == 2261) )
 						{
 							alt468 = 1;
 						}
 						else
 						{
-							if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+							if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -267,8 +268,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							case 1 :
 								{
-									Match(input,TO,FOLLOW_2261_in_intervalType24271, PHRASE_FOLLOW_2261_in_intervalType24271); if (failed) return return_value;
-									if ( input.LA(1) == HOUR || input.LA(1) == YEAR || input.LA(1) == MONTH ) 
+									Match(input,2261,FOLLOW_2261_in_intervalType24271, PHRASE_FOLLOW_2261_in_intervalType24271); if (failed) return return_value;
+									if ( input.LA(1) == 1241 || input.LA(1) == 2423 || input.LA(1) == 1739 ) 
 									{
 										// After TO, only a later-listed unit is accepted: MINUTE
 										// TO HOUR, YEAR or MONTH; any other token is a mismatched
@@ -291,17 +292,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					break;
 				case 4 :
 					{
-						Match(input,HOUR,FOLLOW_1241_in_intervalType24290, PHRASE_FOLLOW_1241_in_intervalType24290); if (failed) return return_value;
+						Match(input,1241,FOLLOW_1241_in_intervalType24290, PHRASE_FOLLOW_1241_in_intervalType24290); if (failed) return return_value;
 						int alt470 = 2;
 						int LA470_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1359, true, suppressEmanateTokens ? null : PHRASE_ARRAY_479);
-						if ( (LA470_0 == TO) )
+						if ( (LA470_0 == 2261) )
 						{
 							alt470 = 1;
 						}
 						else
 						{
-							if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+							if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -310,10 +311,10 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							case 1 :
 								{
-									Match(input,TO,FOLLOW_2261_in_intervalType24293, PHRASE_FOLLOW_2261_in_intervalType24293); if (failed) return return_value;
+									Match(input,2261,FOLLOW_2261_in_intervalType24293, PHRASE_FOLLOW_2261_in_intervalType24293); if (failed) return return_value;
 									// HOUR TO is followed only by YEAR or MONTH here; every other
 									// unit is rejected.
-									if ( input.LA(1) == YEAR || input.LA(1) == MONTH ) 
+									if ( input.LA(1) == 2423 || input.LA(1) == 1739 ) 
 									{
 										EmanateFollowTokens(1, FOLLOW_set_in_intervalType24295, PHRASE_FOLLOW_set_in_intervalType24295);
 										NextToken(CHECK_ARRAY_1360);
@@ -333,17 +334,17 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					break;
 				case 5 :
 					{
-						Match(input,YEAR,FOLLOW_1730_in_intervalType24308, PHRASE_FOLLOW_1730_in_intervalType24308); if (failed) return return_value;
+						Match(input,2423,FOLLOW_1730_in_intervalType24308, PHRASE_FOLLOW_1730_in_intervalType24308); if (failed) return return_value;
 						int alt471 = 2;
 						int LA471_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1361, true, suppressEmanateTokens ? null : PHRASE_ARRAY_480);
-						if ( (LA471_0 == TO) )
+						if ( (LA471_0 == 2261) )
 						{
 							alt471 = 1;
 						}
 						else
 						{
-							if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+							if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -352,9 +353,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						{
 							case 1 :
 								{
-									Match(input,TO,FOLLOW_2261_in_intervalType24311, PHRASE_FOLLOW_2261_in_intervalType24311); if (failed) return return_value;
+									Match(input,2261,FOLLOW_2261_in_intervalType24311, PHRASE_FOLLOW_2261_in_intervalType24311); if (failed) return return_value;
 									// YEAR may only be followed by TO MONTH.
-									Match(input,MONTH,FOLLOW_2123_in_intervalType24313, PHRASE_FOLLOW_2123_in_intervalType24313); if (failed) return return_value;
+									Match(input,1739,FOLLOW_2123_in_intervalType24313, PHRASE_FOLLOW_2123_in_intervalType24313); if (failed) return return_value;
 								}
 								break;
 						}
@@ -363,7 +364,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					break;
 				case 6 :
 					{
-						Match(input,MONTH,FOLLOW_2123_in_intervalType24320, PHRASE_FOLLOW_2123_in_intervalType24320); if (failed) return return_value;
+						Match(input,1739,FOLLOW_2123_in_intervalType24320, PHRASE_FOLLOW_2123_in_intervalType24320); if (failed) return return_value;
 					}
 					break;
 
@@ -387,7 +388,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -409,11 +410,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
             int alt472 = 2;
             int LA472_0 = input.LA(1);
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1362, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            if ( (LA472_0 == GEOGRAPHY) )
+            if ( (LA472_0 == 1097) )
             {
                 alt472 = 1;
             }
-            else if ( (LA472_0 == GEOMETRY) )
+            else if ( (LA472_0 == 1098) )
             {
                 alt472 = 2;
             }
@@ -434,13 +435,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         // The token is captured before Match consumes it; TT then renders it as
                         // the returned name.
                         geotype=(IToken)input.LT(1);
-                        Match(input,GEOGRAPHY,FOLLOW_1098_in_postGisTypes24346, PHRASE_FOLLOW_1098_in_postGisTypes24346); if (failed) return return_value;
+                        Match(input,1097,FOLLOW_1098_in_postGisTypes24346, PHRASE_FOLLOW_1098_in_postGisTypes24346); if (failed) return return_value;
                     }
                     break;
                 case 2 :
                     {
                         geotype=(IToken)input.LT(1);
-                        Match(input,GEOMETRY,FOLLOW_1097_in_postGisTypes24354, PHRASE_FOLLOW_1097_in_postGisTypes24354); if (failed) return return_value;
+                        Match(input,1098,FOLLOW_1097_in_postGisTypes24354, PHRASE_FOLLOW_1097_in_postGisTypes24354); if (failed) return return_value;
                     }
                     break;
             }
@@ -448,13 +449,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
             int alt473 = 2;
             int LA473_0 = input.LA(1);
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1363, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            if ( (LA473_0 == LPAREN) )
+            if ( (LA473_0 == 75) )
             {
                 alt473 = 1;
             }
             else
             {
-                if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+                if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -489,7 +490,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		    {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -508,7 +509,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		try 
 		{
-			Match(input, LPAREN, FOLLOW_75_in_spatialTypeModifier24369, PHRASE_FOLLOW_75_in_spatialTypeModifier24369); if ( failed ) return;
+			Match(input, 75, FOLLOW_75_in_spatialTypeModifier24369, PHRASE_FOLLOW_75_in_spatialTypeModifier24369); if ( failed ) return;
 			PushFollow(FOLLOW_openGeospatialTypes_in_spatialTypeModifier24371);
 			openGeospatialTypes();
 			EmanateFollowTokens(-1, FOLLOW_openGeospatialTypes_in_spatialTypeModifier24371, PHRASE_FOLLOW_openGeospatialTypes_in_spatialTypeModifier24371);
@@ -519,13 +520,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1364, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// A comma is only allowed when an integer follows; "(POINT,)" fails at the integer
 			// match.
-			if ( (LA477_0 == COMMA) )
+			if ( (LA477_0 == 79) )
 			{
 				alt477 = 1;
 			}
 			else
 			{
-				if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -534,13 +535,13 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				case 1 :
 					{
-						Match(input,COMMA,FOLLOW_79_in_spatialTypeModifier24374, PHRASE_FOLLOW_79_in_spatialTypeModifier24374); if (failed) return;
+						Match(input,79,FOLLOW_79_in_spatialTypeModifier24374, PHRASE_FOLLOW_79_in_spatialTypeModifier24374); if (failed) return;
 						Match(input, IntegerDecimalNumber, FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24376, PHRASE_FOLLOW_IntegerDecimalNumber_in_spatialTypeModifier24376); if (failed) return;
 					}
 					break;
 			}
 
-			Match(input, RPAREN, FOLLOW_76_in_spatialTypeModifier24381, PHRASE_FOLLOW_76_in_spatialTypeModifier24381); if (failed) return;
+			Match(input, 76, FOLLOW_76_in_spatialTypeModifier24381, PHRASE_FOLLOW_76_in_spatialTypeModifier24381); if (failed) return;
 		}
         catch (RecognitionException re)
         {
@@ -553,7 +554,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -597,7 +598,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -651,7 +652,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -702,7 +703,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }
@@ -753,7 +754,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
 			    if ( backtracking == 0 ) 
 			    {
-				    if ( recoveryMode == SyntaxErrorRecoveryMode.ExitBranch )
+				    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 					    synpredHelper.Clear(backtracking); 
 				    }

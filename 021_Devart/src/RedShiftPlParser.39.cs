@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
@@ -62,7 +63,7 @@ InsertSpaceBeforeArgumentList();
             	{
             	    alt1649 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{   // Confirm look_ahead token emanates
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -109,7 +110,7 @@ InsertSpaceBeforeArgumentList();
             	   // syntactic-predicate state cached during speculative parsing does not leak
             	   // into the next rule. An edit made while clearing raises
             	   // SourceChangedException, which is ignored because the parse will be redone.
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}
@@ -164,7 +165,7 @@ InsertSpaceBeforeArgumentList();
             {
                 try
                 {
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}
@@ -217,7 +218,7 @@ InsertSpaceBeforeArgumentList();
             {
                 try
                 {
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}
@@ -287,7 +288,7 @@ public void substringOptions() {
                     	{
                     	    alt1650 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{   // Confirm look_ahead token emanates
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -346,7 +347,7 @@ public void substringOptions() {
                     	{
                     	    alt1651 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{   // Confirm look_ahead token emanates
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -384,7 +385,7 @@ public void substringOptions() {
             {
                 try
                 {
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}
@@ -416,7 +417,7 @@ InsertSpaceBeforeArgumentList();
             	{
             	    alt1653 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{   // Confirm look_ahead token emanates
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -476,7 +477,7 @@ InsertSpaceBeforeArgumentList();
             {
                 try
                 {
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}
@@ -541,7 +542,7 @@ public void internalTrimArgs() {
                     	{
                     	    alt1654 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{   // Confirm look_ahead token emanates
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -604,7 +605,7 @@ public void internalTrimArgs() {
                     	{
                     	    alt1655 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{   // Confirm look_ahead token emanates
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -642,7 +643,7 @@ public void internalTrimArgs() {
             {
                 try
                 {
-            	   if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.InlineTokenRecovery) {synpredHelper.Clear(backtracking); } 
+            	   if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {synpredHelper.Clear(backtracking); } 
             
                 }
                 catch(Devart.Shell.SourceChangedException){}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -70,7 +71,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt47 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -119,7 +120,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt46 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -192,7 +193,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// user types.
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -239,7 +240,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -313,7 +314,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -416,7 +417,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -452,7 +453,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// Records completion context 125 at the position after the last consumed token,
 				// before the name is read. This gives completion for an empty or partial name.
-				Do(131075u, (CodeContexts)125, TE(-1));
+				Do(131075u, (object)125, TE(-1));
 			}
 			// The token is captured before Match so its text is available for the declaration. If
 			// the match fails, the method returns before that text is used.
@@ -488,7 +489,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -552,7 +553,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt52 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -606,7 +607,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -637,7 +638,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// The completion context opens for the token after the keyword and is closed by
 				// Do(131077u) once the name is parsed. The open and close calls must stay in this
 				// order.
-				Do(131075u, (CodeContexts)109, TE(1));
+				Do(131075u, (object)109, TE(1));
 			}
 			PushFollow(FOLLOW_schemaObjectName_in_alterFunctionStatement4621);
 			q = schemaObjectName();
@@ -666,7 +667,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt53 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -701,7 +702,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -815,7 +816,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						alt54 = 1;
 						break;
 					default:
-						if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -860,7 +861,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt56 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -907,7 +908,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				if (backtracking == 0)
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DynamicLA)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Interfaces;
+
 using Devart.Shell;
 
 using System.Text.RegularExpressions;
@@ -70,7 +71,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             {
                 alt2012 = 1; 
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             // The switch has no case 2, so skipping the optional pair simply falls through.
             switch (alt2012)  
@@ -111,7 +112,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             {
                 alt2013 = 1; 
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             switch (alt2013)  
             {
@@ -158,7 +159,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 	        // Speculative-parse state is cleared only at top level in forward recovery mode.
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        
@@ -217,7 +218,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 {
                     alt2014 = 1; 
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 // Any token other than 79 ends the list. Whether that token is the closing 76 is
                 // checked only after the loop.
@@ -260,7 +261,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         {
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        
@@ -344,7 +345,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         {
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        
@@ -396,7 +397,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             {
                 alt2015 = 1; 
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             // The optional part uses an if statement rather than a switch. Only lookahead 79
             // enters it, and any other token goes straight to the closing spacing and token 76.
@@ -438,7 +439,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         {
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        
@@ -566,7 +567,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             {
                 alt2019 = 1; 
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 ConfirmLookAheadTokens(-1, true);
             if (alt2019 == 1) 
             {
@@ -630,7 +631,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                             {
                                 alt2016 = 1; 
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.forward)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             switch (alt2016)  
                             {
@@ -675,7 +676,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         {
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        
@@ -771,7 +772,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         {
 	        try
 	        {
-		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.forward)
+		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 			
 			        

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
@@ -30,7 +31,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1021 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -56,7 +57,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 						{
 							alt1022 = 1;
 						}
-						else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens( -1, true );
 						}
@@ -97,7 +98,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -278,7 +279,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -324,7 +325,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt1044 = 1;
 				}
-				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -367,7 +368,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1045 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -398,7 +399,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -435,7 +436,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -462,7 +463,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1046 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -492,7 +493,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1047 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -516,7 +517,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1048 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -545,7 +546,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -596,10 +597,10 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					}
 					break;
 				case 2 :
-					// TSQLParser.g3:6045:5: enclosedSubQuery[NodeType.Comment]
+					// TSQLParser.g3:6045:5: enclosedSubQuery[0 /* NodeType.Comment */]
 					{
 						PushFollow( FOLLOW_enclosedSubQuery_in_usingClause27096 );
-						enclosedSubQuery(NodeType.Comment);
+						enclosedSubQuery(0 /* NodeType.Comment */);
 						EmanateFollowTokens( -1, FOLLOW_enclosedSubQuery_in_usingClause27096, PHRASE_FOLLOW_enclosedSubQuery_in_usingClause27096 );
 						followingStackPointer_--;
 						if (failed) return ;
@@ -616,7 +617,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1052 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -647,7 +648,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -668,7 +669,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1053 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -698,7 +699,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt1055 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens( -1, true );
 			}
@@ -726,7 +727,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -757,7 +758,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -790,7 +791,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{
@@ -824,7 +825,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (Devart.Shell.SourceChangedException)
 			{

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.Shell;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -104,7 +105,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 					{
 						alt3294 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3294 == 1) )
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3294 == 1) )
 					{
 						{
 						PushFollow(FOLLOW_mergeWhenAndClause_in_mergeMatching27220);
@@ -159,7 +160,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 					{
 						alt3295 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3295 == 1) )
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3295 == 1) )
 					{
 						{
 						PushFollow(FOLLOW_mergeWhenAndClause_in_mergeMatching27238);
@@ -204,7 +205,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 					{
 						alt3297 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3297 == 1) )
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3297 == 1) )
 					{
 						Match(input,465,FOLLOW_465_in_mergeMatching27253, PHRASE_FOLLOW_465_in_mergeMatching27253); if (failed) return ;
 
@@ -219,7 +220,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 					{
 						alt3298 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3298 == 1) )
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3298 == 1) )
 					{
 						{
 						PushFollow(FOLLOW_mergeWhenAndClause_in_mergeMatching27259);
@@ -276,7 +277,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 				// single-token recovery mode. If a SourceChangedException is thrown during the
 				// clear, it is ignored so leaving the rule cannot fail because the text was
 				// edited.
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -327,7 +328,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -372,7 +373,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -466,7 +467,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -545,7 +546,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -585,7 +586,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -619,7 +620,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -663,7 +664,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -695,7 +696,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			{
 				alt3303 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3303 == 1) )
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3303 == 1) )
 			{
 				{
 				PushFollow(FOLLOW_insertColumns_in_mergeInsertOptions27408);
@@ -715,7 +716,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			{
 				alt3304 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken) { ConfirmLookAheadTokens(-1, true); } if ( (alt3304 == 1) )
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } if ( (alt3304 == 1) )
 			{
 				{
 				PushFollow(FOLLOW_overridingClause_in_mergeInsertOptions27411);
@@ -749,7 +750,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -841,7 +842,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}
@@ -880,7 +881,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 			// do for sure before leaving
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					 synpredHelper.Clear(backtracking); 
 				}

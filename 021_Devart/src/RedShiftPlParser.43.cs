@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -12,7 +13,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	/// </summary>
 	public void getDiagnosticsStatement()
 	{
-		CreateNode( 2, false, VisibilityState.Normal );
+		CreateNode( 2, false, VisibilityState.Visible );
 		try
 		{
 			// Defaults to the stacked alternative. Every path that reaches the switch either
@@ -81,7 +82,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt2001 = 1;
 				}
-				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					ConfirmLookAheadTokens( -1, true );
 
 				switch (alt2001)
@@ -116,7 +117,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2002 = 1;
 					}
-					else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						ConfirmLookAheadTokens( -1, true );
 
 					switch ( alt2002 ) 
@@ -166,7 +167,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt2004 = 1;
 					}
-					else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						ConfirmLookAheadTokens( -1, true );
 
 					switch ( alt2004 ) 
@@ -215,7 +216,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// Speculative prediction results are cleared only at the outermost level in greedy
 				// mode. SourceChangedException is swallowed because the text may be edited while
 				// this cleanup runs.
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -254,7 +255,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -298,7 +299,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -337,7 +338,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -380,7 +381,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	public void ifBlock()
 	{
 		StartFormatPoint(4);
-		CreateNode( 3, false, VisibilityState.Normal );
+		CreateNode( 3, false, VisibilityState.Visible );
 		// Requests the configured empty lines before the statement. The matching request after END
 		// IF adds them after it.
 		EL("Code_PlPgSql_If_AddEmptyLinesAroundIfStatement");
@@ -420,7 +421,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt2005 = 1;
 				}
-				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					ConfirmLookAheadTokens( -1, true );
 
 				switch ( alt2005 ) 
@@ -452,7 +453,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt2006 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 
 			switch (alt2006)
@@ -498,7 +499,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 				// EndFormatPoint runs in finally so every StartFormatPoint(4) is balanced, even on
 				// early return.
 				EndFormatPoint();
@@ -538,7 +539,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -548,7 +549,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	 // RedShiftPlParser.g:332:1: thenBlock : 'THEN' branchCodeBlock ;
 	public void thenBlock()
 	{
-		CreateNode( 3, false, VisibilityState.Normal );
+		CreateNode( 3, false, VisibilityState.Visible );
 		NL("Code_PlPgSql_If_LineBreakBeforeThen");
 		BeginIndent("Code_PlPgSql_If_IndentThen", null );
 		try
@@ -580,7 +581,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -607,7 +608,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt2010 = 1;
 				}
-				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					ConfirmLookAheadTokens( -1, true );
 
 				switch ( alt2010 ) 
@@ -648,7 +649,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -679,7 +680,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 				// Runs in finally, so ELSIF/ELSEIF is offered after every statement even when the
 				// statement failed. Unlike the THEN case, this call is not limited to
 				// non-backtracking parses.
@@ -693,7 +694,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	 // RedShiftPlParser.g:357:1: elsifBlock : ( 'ELSIF' | 'ELSEIF' ) ifCondition thenBlock ;
 	public void elsifBlock()
 	{
-		CreateNode( 3, false, VisibilityState.Normal );
+		CreateNode( 3, false, VisibilityState.Visible );
 		NL("Code_PlPgSql_If_LineBreakBeforeElse");
 		BeginIndent("Code_PlPgSql_If_IndentElse", null );
 		try
@@ -740,7 +741,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}
@@ -750,7 +751,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	 // RedShiftPlParser.g:365:1: elseBlock : 'ELSE' branchCodeBlock ;
 	public void elseBlock()
 	{
-		CreateNode( 3, false, VisibilityState.Normal );
+		CreateNode( 3, false, VisibilityState.Visible );
 		NL("Code_PlPgSql_If_LineBreakBeforeElse");
 		BeginIndent("Code_PlPgSql_If_IndentElse", null );
 		try
@@ -779,7 +780,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Greedy) synpredHelper.Clear(backtracking); 
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 			}
 			catch (Devart.Shell.SourceChangedException) { }
 		}

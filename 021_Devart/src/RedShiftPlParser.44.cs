@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.DbObjects.PostgreSql.CodeModel;
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Dml;
-using Devart.DbForge.Lexer;
+
+
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using ANTLR = Antlr;
 
-using AmbiguityResolution = Devart.DbForge.LanguageService.AmbiguityResolution;
-using CodeContexts = Devart.DbForge.SqlComplete.CodeContexts;
-using IElement = Devart.DbForge.LanguageService.IElement;
-using LanguageFeature = Devart.DbForge.DbObjects.LanguageFeature;
-using DeclarationSource = Devart.DbForge.DbObjects.DeclarationSource;
-using TypeTreatment = Devart.DbForge.DbObjects.TypeTreatment;
 
-using ParserToken = ANTLR.Runtime.IToken;
+using CodeContexts = Devart.DbForge.SqlComplete.CodeContexts;
+
+
+
+
+
+
 
 using Devart.DbForge.LanguageService.PgSql;
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -53,7 +54,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             // outside backtracking. This keeps the results of an enclosing speculative parse
             // intact. A source change during clearing is ignored, so it cannot mask the rule's own
             // outcome.
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -84,7 +85,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 {
                     alt517 = 1;
                 }
-                else if ( recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors )
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     // In reduce-errors mode, the lookahead that failed to start a statement is
                     // confirmed as consumed-for-decision before the loop exits. This keeps error
@@ -115,7 +116,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -146,7 +147,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -159,7 +160,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     {
         // A node is opened before the label is parsed, so the label and the block share one tree
         // node.
-        CreateNode(3, false, VisibilityState.Maximum);
+        CreateNode(3, false, VisibilityState.Visible);
         // The returned string is the key needed later by EL to close the empty-line hint. It must
         // stay in scope until the block ends.
         string indentCloseNamed = AddEmptyLineAroundCodeBlock();
@@ -203,7 +204,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -214,7 +215,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     // $ANTLR start "namedBlockOptions"
     public void namedBlockOptions()
     {
-        CreateNode(3, false, VisibilityState.Maximum);
+        CreateNode(3, false, VisibilityState.Visible);
         try
         {
             {
@@ -337,7 +338,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -349,7 +350,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     // $ANTLR start "unnamedBlocks"
     public void unnamedBlocks()
     {
-        CreateNode(3, false, VisibilityState.Maximum);
+        CreateNode(3, false, VisibilityState.Visible);
         string indentCloseNamed = AddEmptyLineAroundCodeBlock();
         try
         {
@@ -379,7 +380,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     public void nullStatement()
     {
         // The NULL statement gets its own node, closed only outside backtracking.
-        CreateNode(2, false, VisibilityState.Maximum);
+        CreateNode(2, false, VisibilityState.Visible);
         try
         {
             {
@@ -413,7 +414,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -424,10 +425,10 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     // $ANTLR start "openStatement"
     public void openStatement()
     {
-        CreateNode(2, false, VisibilityState.Maximum);
+        CreateNode(2, false, VisibilityState.Visible);
         // The completion context is set before any token is consumed, so completion offered at the
         // statement's start already knows it is inside OPEN.
-        Do(131075u, new object[] { (CodeContexts)OraWrapped, TE(1) });
+        Do(131075u, new object[] { (object)OraWrapped, TE(1) });
         try
         {
             {
@@ -446,7 +447,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 alt519 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -482,7 +483,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -529,7 +530,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt520 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors )
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -582,7 +583,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -650,7 +651,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -718,7 +719,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
         return ;
@@ -763,7 +764,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     // When neither predicate matches in reduce-errors mode, the actions of the
                     // predicates that got furthest are replayed before the error is reported. This
                     // keeps the tree and hints built for the most likely reading of the statement.
-                    if (recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                       ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                     ProcessSyntaxError(nvae_d527s1);
                     return scope;
@@ -800,7 +801,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt525 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors )
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -837,7 +838,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt526 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors )
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -870,7 +871,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         }
         finally
         {
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ReduceSyntaxErrors) synpredHelper.Clear(backtracking); 
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
             // The select node is closed in the finally block, so it is closed on every exit path:
             // success, an early return on failure, or a recognition error. Each call to
             // CreateSelectNode at the top of this method is therefore always paired with one

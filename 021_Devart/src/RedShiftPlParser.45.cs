@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.SqlComplete;
 using Antlr.Runtime;
 
@@ -31,7 +32,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1540;
     public static readonly int[] CHECK_ARRAY_1541;
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_528;
     public static readonly int[][] PHRASE_ARRAY_529;
     public static readonly int[][] PHRASE_ARRAY_530;
@@ -109,7 +110,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					// When the optional clause is absent, exact recovery mode confirms the
 					// lookahead tokens already examined, so they are not revisited when an error
 					// is reported later.
-					if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+					if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens();
 					}
@@ -143,7 +144,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+					if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens();
 					}
@@ -177,7 +178,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+					if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens();
 					}
@@ -213,7 +214,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+					if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens();
 					}
@@ -247,7 +248,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+					if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens();
 					}
@@ -286,7 +287,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 									// Predicate results are cleared only at the outermost level
 									// (backtracking 0) and only in exact mode; nested trial parses
 									// still need them to choose among alternatives.
-									if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					synpredHelper.Clear(backtracking);
 					}
@@ -342,7 +343,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		        // do for sure before leaving
 					try
 					{
-									if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					synpredHelper.Clear(backtracking);
 					}
@@ -367,7 +368,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 		// A syntax node is opened before matching and closed only outside backtracking; on an
 		// early return from failure it is left unclosed, which only happens during a trial parse.
-		CreateNode(2,false,VisibilityState.Full);
+		CreateNode(2,false,VisibilityState.Visible);
 
 		try 
      	{
@@ -410,7 +411,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						}
 						else
 						{
-							if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+							if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens();
 							}
@@ -452,7 +453,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		        // do for sure before leaving
 					try
 					{
-									if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					synpredHelper.Clear(backtracking);
 					}
@@ -473,7 +474,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	public void raiseStatement() // throws RecognitionException [1]
 	{   
 
-		CreateNode(2,false,VisibilityState.Full);
+		CreateNode(2,false,VisibilityState.Visible);
 
 		try 
      	{
@@ -527,7 +528,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						}
 						else
 						{
-							if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+							if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens();
 							}
@@ -557,7 +558,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 									}
 									else
 									{
-										if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+										if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											// In exact recovery mode a failed predicate still
 											// replays the actions of the most successful predicate
@@ -573,7 +574,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 								}
 								else
 								{
-									if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 									{
 										ConfirmLookAheadTokens();
 									}
@@ -626,7 +627,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		        // do for sure before leaving
 					try
 					{
-									if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					synpredHelper.Clear(backtracking);
 					}
@@ -680,7 +681,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		        // do for sure before leaving
 					try
 					{
-									if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Exact)
+									if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					synpredHelper.Clear(backtracking);
 					}

@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.Common.PostgreSql.Abstraction;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.PgSql.CollectDbObjects;
-using Devart.DbForge.SqlComplete.PgSql.VirtualObjects;
+
+
 using Devart.Shell;
-using Devart.Shell.Core;
+
 
 public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
@@ -49,16 +50,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             // Follow tokens are reported before the decision is made, so completion can offer the
             // handler keyword and the closing token at this point. When suppressEmanateTokens is
             // set, null arrays are passed instead.
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1570, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_544);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1570, true, suppressEmanateTokens ? null : PHRASE_ARRAY_544);
             if (token == 923)
             {
                 alt2 = 1;
             }
-            else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+            else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 // In LL(*) recovery mode, a lookahead that does not start the optional branch is
                 // still confirmed. That lets recovery know which tokens were checked here.
-                ConfirmLookAheadTokens(-1, articulate: true);
+                ConfirmLookAheadTokens(-1, true);
             }
             if (alt2 == 1)
             {
@@ -86,7 +87,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             Do(131077u);
             if (backtracking == 0)
             {
-                CloseNode(shareMemoryWithParent: false);
+                CloseNode(false);
             }
         }
         catch (RecognitionException re)
@@ -101,7 +102,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             // outer prediction still needs.
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -129,7 +130,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 int alt5 = 2;
                 int token = ((IIntStream)input).LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1571, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_545);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1571, true, suppressEmanateTokens ? null : PHRASE_ARRAY_545);
                 // MetaIdentifier is checked first, with its own check array, before the fixed
                 // token list. Any token in this list starts another scriptItem. A token type added
                 // to scriptItem's start set must be added here too, or the loop will stop before
@@ -138,9 +139,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 {
                     alt5 = 1;
                 }
-                else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
-                    ConfirmLookAheadTokens(-1, articulate: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
                 // The loop ends on the first token that cannot start a script item. That token is
                 // left for the caller, for example for the exception or end check in
@@ -178,7 +179,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -211,14 +212,14 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 int alt16 = 2;
                 int token = ((IIntStream)input).LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1573, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1573, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if (token == 2387)
                 {
                     alt16 = 1;
                 }
-                else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
-                    ConfirmLookAheadTokens(-1, articulate: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt16 != 1)
                 {
@@ -257,7 +258,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 // EndFormatHandlers is called before CloseNode, mirroring the order in which they
                 // are opened at the top.
                 EndFormatHandlers();
-                CloseNode(shareMemoryWithParent: false);
+                CloseNode(false);
             }
         }
         catch (RecognitionException re)
@@ -269,7 +270,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -329,7 +330,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -364,14 +365,14 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 int alt17 = 2;
                 int token = ((IIntStream)input).LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1574, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1574, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if (token == 1842)
                 {
                     alt17 = 1;
                 }
-                else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
-                    ConfirmLookAheadTokens(-1, articulate: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt17 != 1)
                 {
@@ -414,7 +415,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -447,16 +448,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 int alt18 = 2;
                 int token = ((IIntStream)input).LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1575, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1575, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // Only tokens 83 and 116 start another reference part. With neither present, the
                 // target is the bare identifier.
                 if (token == 83 || token == 116)
                 {
                     alt18 = 1;
                 }
-                else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
-                    ConfirmLookAheadTokens(-1, articulate: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt18 != 1)
                 {
@@ -492,7 +493,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 
             if (backtracking == 0)
             {
-                CloseNode(shareMemoryWithParent: false);
+                CloseNode(false);
             }
         }
         catch (RecognitionException re)
@@ -504,7 +505,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -544,7 +545,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -588,7 +589,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -649,7 +650,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -690,7 +691,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -710,7 +711,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             int alt21 = 2;
             int token = ((IIntStream)input).LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1577, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_546);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1577, true, suppressEmanateTokens ? null : PHRASE_ARRAY_546);
             // The listed tokens go to constant_PgSqlBase. Any token missing here cannot reach that
             // rule through this path, even if the base rule accepts it.
             switch (token)
@@ -751,7 +752,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                         // With no viable alternative, error 1095 is reported and nothing is
                         // consumed. Lookahead is confirmed first without articulation.
                         NoViableAltException nvae = new NoViableAltException("", 1095, 0, (IIntStream)input);
-                        ConfirmLookAheadTokens(-1, articulate: false);
+                        ConfirmLookAheadTokens(-1, false);
                         ProcessSyntaxError(nvae);
                         return;
                     }
@@ -788,7 +789,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -809,7 +810,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             int alt22 = 2;
             int token = ((IIntStream)input).LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1578, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_547);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1578, true, suppressEmanateTokens ? null : PHRASE_ARRAY_547);
             // Token ranges are inclusive. For example, 2247..2249 covers 2247, 2248 and 2249.
             // MetaIdentifier is tested before the fixed tokens.
             if (token == MetaIdentifier(1, CHECK_ARRAY_1579) || token == 283 || token == 285 || token == 298 || token == 322 || token == 330 || token == 376 || token == 536 || token == 538 || token == 715 || token == 772 || token == 840 || (token >= 980 && token <= 981) || token == 1012 || (token >= 1097 && token <= 1098) || token == 1237 || (token >= 1322 && token <= 1323) || token == 1382 || token == 1440 || token == 1506 || token == 1519 || token == 1775 || token == 1817 || token == 1821 || token == 2035 || token == 2160 || token == 2214 || token == 2239 || token == 2245 || (token >= 2247 && token <= 2249) || token == 2371 || (token >= 2373 && token <= 2374))
@@ -824,7 +825,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 // Any other token reports error 1096 without consuming input.
                 NoViableAltException nvae = new NoViableAltException("", 1096, 0, (IIntStream)input);
-                ConfirmLookAheadTokens(-1, articulate: false);
+                ConfirmLookAheadTokens(-1, false);
                 ProcessSyntaxError(nvae);
                 return;
             }
@@ -863,7 +864,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -903,16 +904,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
                 int alt23 = 2;
                 int token = ((IIntStream)input).LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1580, articulate: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1580, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // Only token 83 continues the qualified name. Token 83 must be followed by an
                 // Identifier, otherwise the rule fails there.
                 if (token == 83)
                 {
                     alt23 = 1;
                 }
-                else if (base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
-                    ConfirmLookAheadTokens(-1, articulate: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
                 if (alt23 != 1)
                 {
@@ -957,7 +958,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
         {
             try
             {
-                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.LlStar)
+                if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
 
 #region Headers
@@ -7,8 +8,8 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Tuple = System.Tuple;
-using DataSourceTools;
-using Antlr.Runtime.Debug;
+
+
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 using Stack 		= Antlr.Runtime.Collections.StackList;
@@ -17,42 +18,42 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Devart.Shell;
-using Devart.Shell.Interaction;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery.Rules;
-using Devart.DbForge.SqlComplete.SnippetAssist;
-using Devart.DbForge.Resources.Properties;
-using Devart.Shell.Resources;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery.FSM;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery.Infos;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery.SqlBrowsing;
-using Devart.DbForge.SqlComplete.SyntaxErrorRecovery.SqlPivotDmpTxt;
-using Devart.DbForge.Interfaces.CodeCompletion;
-using Devart.DbForge.Interfaces.Documentation;
-using Devart.DbForge.Resources;
-using CV = Devart.DbForge.Interfaces.Documentation.CV;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 using Int64 = System.Int64;
 using Char = System.Char;
-using TextComponentMode = Devart.DbForge.Interfaces.Documentation.TextComponents.TextComponentMode;
-using TC = Devart.DbForge.Interfaces.Documentation.TextComponents;
-using INT = Devart.DbForge.Interfaces.Documentation.InfoType.KnownInformation;
-using InfoType = Devart.DbForge.Interfaces.Documentation.InfoType;
+
+
+
+
 using CodeContexts = Devart.DbForge.SqlComplete.CodeContexts;
-using Message = Devart.DbForge.Interfaces.CodeCompletion.Message;
-using MessageType = Devart.DbForge.Interfaces.CodeCompletion.Message.MessageType;
-using MessageCode = Devart.DbForge.Interfaces.CodeCompletion.Message.MessageCode;
+
+
+
 using Action = System.Action;
 using Convert = System.Convert;
-using ConvertKind = Devart.DbForge.Interfaces.CodeCompletion.ConvertValue.ConvertKind;
-using ModifyFlags = Devart.DbForge.Interfaces.CodeCompletion.ConvertValue.ModifyFlags;
-using Devart.DbForge.SqlComplete.Format.SyntaxErrorRecovery;
-using Devart.DbForge.Common.PostgreSql.Completion;
-using Devart.DbForge.Common.PostgreSql.SyntaxErrorRecovery;
-using Devart.DbForge.LanguageService.Common;
+
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Format;
-using Devart.DbForge.SqlComplete.SnippetAssist.SnippetParameterImpl;
-using Devart.DbForge.Interfaces.SyntaxParser;
+
+
+
 #endregion
 
 /// <summary>
@@ -103,7 +104,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4699 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4699) 
 			{
@@ -154,7 +155,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -179,7 +180,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		bool list = StartFormatIntoVariableList();
 		// Do is called before the try block, so it runs even when the first schemaObjectName fails
 		// and the method returns at once.
-		Do(131075, (CodeContexts)59, TE(-1));
+		Do(131075, (object)59, TE(-1));
 		try 
 		{
 			// D:\\Builds\\87dfb982363fbd70\\SharedRepository\\src\\DataSourceTools\\LanguageServicePostgreSql\\Parser\\RedShift\\RedShiftPlParser.g4:22493:3:
@@ -210,7 +211,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt4700 = 1;
 				}
-				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					ConfirmLookAheadTokens( -1, true );
 				switch (alt4700) 
 				{
@@ -265,7 +266,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 				// EndFormatIntoVariableList runs on every exit path, including the early returns
@@ -310,7 +311,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4702 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4702) 
 			{
@@ -345,7 +346,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -426,7 +427,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			        {
 			        	alt4703 = 1;
 			        }
-			        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	ConfirmLookAheadTokens( -1, true );
 			        switch (alt4703) 
 			        {
@@ -486,7 +487,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -527,7 +528,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4705 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4705) 
 			{
@@ -562,7 +563,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -601,7 +602,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4706 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4706) 
 			{
@@ -636,7 +637,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -674,7 +675,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4707 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4707) 
 			{
@@ -709,7 +710,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -747,7 +748,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4708 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4708) 
 			{
@@ -782,7 +783,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -820,7 +821,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4709 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4709) 
 			{
@@ -855,7 +856,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -893,7 +894,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4710 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4710) 
 			{
@@ -928,7 +929,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 
@@ -969,7 +970,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4711 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens( -1, true );
 			switch (alt4711) 
 			{
@@ -1004,7 +1005,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				if ( backtracking == 0 )
 				{
 				 
-				 if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnDemand )
+				 if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				 	synpredHelper.Clear( backtracking );
 				}
 			} 

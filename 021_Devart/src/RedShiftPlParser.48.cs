@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 #pragma warning disable 168, 219
@@ -25,60 +26,60 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		// error branch.
 		switch (input.LA(1))
 		{
-		case ADMIN_Keyword:
+		case 139:
 			alt1133 = 1;
 			break;
-		case ADMIN_FoundationKeyword:
+		case -2400: // a second spelling of the same keyword
 			alt1133 = 2;
 			break;
-		case BYPASSRLS_Keyword:
+		case 466:
 			alt1133 = 3;
 			break;
-		case NOCREATEDB_Keyword:
+		case 1788:
 			alt1133 = 4;
 			break;
-		case BYPASSRLS_FoundationKeyword:
+		case -2401: // a second spelling of the same keyword
 			alt1133 = 5;
 			break;
-		case NOCREATEDB_FoundationKeyword:
+		case -2402: // a second spelling of the same keyword
 			alt1133 = 6;
 			break;
-		case INHERIT_FoundationKeyword:
+		case 1307:
 			alt1133 = 7;
 			break;
-		case NOREPLICATION_FoundationKeyword:
+		case 1797:
 			alt1133 = 8;
 			break;
-		case LOGIN_FoundationKeyword:
+		case 1693:
 			alt1133 = 9;
 			break;
-		case NOLOGIN_FoundationKeyword:
+		case 1792:
 			alt1133 = 10;
 			break;
-		case SUPERUSER_FoundationKeyword:
+		case 2215:
 			alt1133 = 11;
 			break;
-		case COMMENT_FoundationKeyword:
+		case 621:
 			alt1133 = 12;
 			break;
-		case BLOCK_COMMENT_FoundationKeyword:
+		case 12:
 			alt1133 = 13;
 			break;
-		case WHITESPACE:
+		case 13:
 			alt1133 = 14;
 			break;
-		case NATIONAL_STRING_FoundationKeyword:
+		case 14:
 			alt1133 = 15;
 			break;
 		// ID and UNICODE_ID share alternative 16 with QUOTED_ID_FoundationKeyword because they are
 		// only an optional prefix before it. Moving them to their own case would make that prefix
 		// mandatory.
-		case ID:
-		case UNICODE_ID:
-		case QUOTED_ID_FoundationKeyword:
+		case 16:
+		case -2403: // a second spelling of the same keyword
+		case 19:
 			alt1133 = 16;
 			break;
-		case VALID_Keyword:
+		case 2365:
 			alt1133 = 17;
 			break;
 		default:
@@ -96,107 +97,107 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			case 1:
 				// RedShiftPl.g:5363:4: ADMIN_Keyword
 				{
-				Match(input, ADMIN_Keyword, FOLLOW_ADMIN_Keyword_in_roleOptionBase_PlPgSql38042, PHRASE_FOLLOW_ADMIN_Keyword_in_roleOptionBase_PlPgSql38042); if (failed) return ;
+				Match(input, 139, FOLLOW_ADMIN_Keyword_in_roleOptionBase_PlPgSql38042, PHRASE_FOLLOW_ADMIN_Keyword_in_roleOptionBase_PlPgSql38042); if (failed) return ;
 
 				}
 				break;
 			case 2:
 				// RedShiftPl.g:5365:4: ADMIN_FoundationKeyword
 				{
-				Match(input, ADMIN_FoundationKeyword, FOLLOW_ADMIN_FoundationKeyword_in_roleOptionBase_PlPgSql38047, PHRASE_FOLLOW_ADMIN_FoundationKeyword_in_roleOptionBase_PlPgSql38047); if (failed) return ;
+				Match(input, 139, FOLLOW_ADMIN_FoundationKeyword_in_roleOptionBase_PlPgSql38047, PHRASE_FOLLOW_ADMIN_FoundationKeyword_in_roleOptionBase_PlPgSql38047); if (failed) return ;
 
 				}
 				break;
 			case 3:
 				// RedShiftPl.g:5367:4: BYPASSRLS_Keyword
 				{
-				Match(input, BYPASSRLS_Keyword, FOLLOW_BYPASSRLS_Keyword_in_roleOptionBase_PlPgSql38052, PHRASE_FOLLOW_BYPASSRLS_Keyword_in_roleOptionBase_PlPgSql38052); if (failed) return ;
+				Match(input, 466, FOLLOW_BYPASSRLS_Keyword_in_roleOptionBase_PlPgSql38052, PHRASE_FOLLOW_BYPASSRLS_Keyword_in_roleOptionBase_PlPgSql38052); if (failed) return ;
 
 				}
 				break;
 			case 4:
 				// RedShiftPl.g:5369:4: NOCREATEDB_Keyword
 				{
-				Match(input, NOCREATEDB_Keyword, FOLLOW_NOCREATEDB_Keyword_in_roleOptionBase_PlPgSql38057, PHRASE_FOLLOW_NOCREATEDB_Keyword_in_roleOptionBase_PlPgSql38057); if (failed) return ;
+				Match(input, 1788, FOLLOW_NOCREATEDB_Keyword_in_roleOptionBase_PlPgSql38057, PHRASE_FOLLOW_NOCREATEDB_Keyword_in_roleOptionBase_PlPgSql38057); if (failed) return ;
 
 				}
 				break;
 			case 5:
 				// RedShiftPl.g:5371:4: BYPASSRLS_FoundationKeyword
 				{
-				Match(input, BYPASSRLS_FoundationKeyword, FOLLOW_BYPASSRLS_FoundationKeyword_in_roleOptionBase_PlPgSql38062, PHRASE_FOLLOW_BYPASSRLS_FoundationKeyword_in_roleOptionBase_PlPgSql38062); if (failed) return ;
+				Match(input, 466, FOLLOW_BYPASSRLS_FoundationKeyword_in_roleOptionBase_PlPgSql38062, PHRASE_FOLLOW_BYPASSRLS_FoundationKeyword_in_roleOptionBase_PlPgSql38062); if (failed) return ;
 
 				}
 				break;
 			case 6:
 				// RedShiftPl.g:5373:4: NOCREATEDB_FoundationKeyword
 				{
-				Match(input, NOCREATEDB_FoundationKeyword, FOLLOW_NOCREATEDB_FoundationKeyword_in_roleOptionBase_PlPgSql38067, PHRASE_FOLLOW_NOCREATEDB_FoundationKeyword_in_roleOptionBase_PlPgSql38067); if (failed) return ;
+				Match(input, 1788, FOLLOW_NOCREATEDB_FoundationKeyword_in_roleOptionBase_PlPgSql38067, PHRASE_FOLLOW_NOCREATEDB_FoundationKeyword_in_roleOptionBase_PlPgSql38067); if (failed) return ;
 
 				}
 				break;
 			case 7:
 				// RedShiftPl.g:5375:4: INHERIT_FoundationKeyword
 				{
-				Match(input, INHERIT_FoundationKeyword, FOLLOW_INHERIT_FoundationKeyword_in_roleOptionBase_PlPgSql38072, PHRASE_FOLLOW_INHERIT_FoundationKeyword_in_roleOptionBase_PlPgSql38072); if (failed) return ;
+				Match(input, 1307, FOLLOW_INHERIT_FoundationKeyword_in_roleOptionBase_PlPgSql38072, PHRASE_FOLLOW_INHERIT_FoundationKeyword_in_roleOptionBase_PlPgSql38072); if (failed) return ;
 
 				}
 				break;
 			case 8:
 				// RedShiftPl.g:5377:4: NOREPLICATION_FoundationKeyword
 				{
-				Match(input, NOREPLICATION_FoundationKeyword, FOLLOW_NOREPLICATION_FoundationKeyword_in_roleOptionBase_PlPgSql38077, PHRASE_FOLLOW_NOREPLICATION_FoundationKeyword_in_roleOptionBase_PlPgSql38077); if (failed) return ;
+				Match(input, 1797, FOLLOW_NOREPLICATION_FoundationKeyword_in_roleOptionBase_PlPgSql38077, PHRASE_FOLLOW_NOREPLICATION_FoundationKeyword_in_roleOptionBase_PlPgSql38077); if (failed) return ;
 
 				}
 				break;
 			case 9:
 				// RedShiftPl.g:5379:4: LOGIN_FoundationKeyword
 				{
-				Match(input, LOGIN_FoundationKeyword, FOLLOW_LOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38082, PHRASE_FOLLOW_LOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38082); if (failed) return ;
+				Match(input, 1693, FOLLOW_LOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38082, PHRASE_FOLLOW_LOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38082); if (failed) return ;
 
 				}
 				break;
 			case 10:
 				// RedShiftPl.g:5381:4: NOLOGIN_FoundationKeyword
 				{
-				Match(input, NOLOGIN_FoundationKeyword, FOLLOW_NOLOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38087, PHRASE_FOLLOW_NOLOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38087); if (failed) return ;
+				Match(input, 1792, FOLLOW_NOLOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38087, PHRASE_FOLLOW_NOLOGIN_FoundationKeyword_in_roleOptionBase_PlPgSql38087); if (failed) return ;
 
 				}
 				break;
 			case 11:
 				// RedShiftPl.g:5383:4: SUPERUSER_FoundationKeyword
 				{
-				Match(input, SUPERUSER_FoundationKeyword, FOLLOW_SUPERUSER_FoundationKeyword_in_roleOptionBase_PlPgSql38092, PHRASE_FOLLOW_SUPERUSER_FoundationKeyword_in_roleOptionBase_PlPgSql38092); if (failed) return ;
+				Match(input, 2215, FOLLOW_SUPERUSER_FoundationKeyword_in_roleOptionBase_PlPgSql38092, PHRASE_FOLLOW_SUPERUSER_FoundationKeyword_in_roleOptionBase_PlPgSql38092); if (failed) return ;
 
 				}
 				break;
 			case 12:
 				// RedShiftPl.g:5385:4: COMMENT_FoundationKeyword
 				{
-				Match(input, COMMENT_FoundationKeyword, FOLLOW_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38097, PHRASE_FOLLOW_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38097); if (failed) return ;
+				Match(input, 621, FOLLOW_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38097, PHRASE_FOLLOW_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38097); if (failed) return ;
 
 				}
 				break;
 			case 13:
 				// RedShiftPl.g:5387:4: BLOCK_COMMENT_FoundationKeyword
 				{
-				Match(input, BLOCK_COMMENT_FoundationKeyword, FOLLOW_BLOCK_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38102, PHRASE_FOLLOW_BLOCK_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38102); if (failed) return ;
+				Match(input, 12, FOLLOW_BLOCK_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38102, PHRASE_FOLLOW_BLOCK_COMMENT_FoundationKeyword_in_roleOptionBase_PlPgSql38102); if (failed) return ;
 
 				}
 				break;
 			case 14:
 				// RedShiftPl.g:5389:4: WHITESPACE
 				{
-				Match(input, WHITESPACE, FOLLOW_WHITESPACE_in_roleOptionBase_PlPgSql38107, PHRASE_FOLLOW_WHITESPACE_in_roleOptionBase_PlPgSql38107); if (failed) return ;
+				Match(input, 13, FOLLOW_WHITESPACE_in_roleOptionBase_PlPgSql38107, PHRASE_FOLLOW_WHITESPACE_in_roleOptionBase_PlPgSql38107); if (failed) return ;
 
 				}
 				break;
 			case 15:
 				// NATIONAL_STRING_FoundationKeyword UNICODE_STRING integerValue
 				{
-				Match(input, NATIONAL_STRING_FoundationKeyword, FOLLOW_NATIONAL_STRING_FoundationKeyword_in_roleOptionBase_PlPgSql38112, PHRASE_FOLLOW_NATIONAL_STRING_FoundationKeyword_in_roleOptionBase_PlPgSql38112); if (failed) return ;
+				Match(input, 14, FOLLOW_NATIONAL_STRING_FoundationKeyword_in_roleOptionBase_PlPgSql38112, PHRASE_FOLLOW_NATIONAL_STRING_FoundationKeyword_in_roleOptionBase_PlPgSql38112); if (failed) return ;
 
-				Match(input, UNICODE_STRING, FOLLOW_UNICODE_STRING_in_roleOptionBase_PlPgSql38114, PHRASE_FOLLOW_UNICODE_STRING_in_roleOptionBase_PlPgSql38114); if (failed) return ;
+				Match(input, -2302, FOLLOW_UNICODE_STRING_in_roleOptionBase_PlPgSql38114, PHRASE_FOLLOW_UNICODE_STRING_in_roleOptionBase_PlPgSql38114); if (failed) return ;
 
 				PushFollow(FOLLOW_integerValue_in_roleOptionBase_PlPgSql38116);
 				integerValue();
@@ -219,11 +220,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1131_1518 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1631, true, suppressEmanateTokens ? null : PHRASE_ARRAY_565);
-				if (LA1131_1518 == ID || LA1131_1518 == UNICODE_ID)
+				if (LA1131_1518 == 16 || LA1131_1518 == 16)
 				{
 					alt1131 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -231,7 +232,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					// The token is tested again before it is consumed. The branch is only reached
 					// after the same test, so the mismatch path is a guard.
-					if (input.LA(1) == ID || input.LA(1) == UNICODE_ID)
+					if (input.LA(1) == 16 || input.LA(1) == 16)
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_roleOptionBase_PlPgSql38121, PHRASE_FOLLOW_set_in_roleOptionBase_PlPgSql38121);
 						NextToken(CHECK_ARRAY_1632);
@@ -248,7 +249,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 						return ;
 					}
 				}
-				Match(input, QUOTED_ID_FoundationKeyword, FOLLOW_QUOTED_ID_FoundationKeyword_in_roleOptionBase_PlPgSql38130, PHRASE_FOLLOW_QUOTED_ID_FoundationKeyword_in_roleOptionBase_PlPgSql38130); if (failed) return ;
+				Match(input, 19, FOLLOW_QUOTED_ID_FoundationKeyword_in_roleOptionBase_PlPgSql38130, PHRASE_FOLLOW_QUOTED_ID_FoundationKeyword_in_roleOptionBase_PlPgSql38130); if (failed) return ;
 
 				var alt1132 = 2;
 				var LA1132_1530 = input.LA(1);
@@ -260,7 +261,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt1132 = 1;
 				}
-				else if (LA1132_1530 == NULL)
+				else if (LA1132_1530 == 1811)
 				{
 					alt1132 = 2;
 				}
@@ -289,7 +290,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				case 2:
 					// NULL
 					{
-					Match(input, NULL, FOLLOW_NULL_in_roleOptionBase_PlPgSql38137, PHRASE_FOLLOW_NULL_in_roleOptionBase_PlPgSql38137); if (failed) return ;
+					Match(input, 1811, FOLLOW_NULL_in_roleOptionBase_PlPgSql38137, PHRASE_FOLLOW_NULL_in_roleOptionBase_PlPgSql38137); if (failed) return ;
 
 					}
 					break;
@@ -301,9 +302,9 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			case 17:
 				// VALID_Keyword UNTIL_Keyword stringConstant
 				{
-				Match(input, VALID_Keyword, FOLLOW_VALID_Keyword_in_roleOptionBase_PlPgSql38143, PHRASE_FOLLOW_VALID_Keyword_in_roleOptionBase_PlPgSql38143); if (failed) return ;
+				Match(input, 2365, FOLLOW_VALID_Keyword_in_roleOptionBase_PlPgSql38143, PHRASE_FOLLOW_VALID_Keyword_in_roleOptionBase_PlPgSql38143); if (failed) return ;
 
-				Match(input, UNTIL_Keyword, FOLLOW_UNTIL_Keyword_in_roleOptionBase_PlPgSql38145, PHRASE_FOLLOW_UNTIL_Keyword_in_roleOptionBase_PlPgSql38145); if (failed) return ;
+				Match(input, 2350, FOLLOW_UNTIL_Keyword_in_roleOptionBase_PlPgSql38145, PHRASE_FOLLOW_UNTIL_Keyword_in_roleOptionBase_PlPgSql38145); if (failed) return ;
 
 				PushFollow(FOLLOW_stringConstant_in_roleOptionBase_PlPgSql38147);
 				stringConstant();
@@ -330,7 +331,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// Memoised predicate results are cleared only at the outermost level (backtracking
 				// == 0) and only in full validation. Clearing them during speculation would throw
 				// away state the enclosing attempt still needs.
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -357,11 +358,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1634, true, suppressEmanateTokens ? null : PHRASE_ARRAY_566);
 		// GLOBAL and TEMPORARY lead into alternative 1 as well. In that case the LOCAL prefix is
 		// absent and temporaryObject takes those tokens.
-		if ((LA1135_0  == LOCAL_Keyword || LA1135_0  == LOCAL_FoundationKeyword || LA1135_0  == GLOBAL_FoundationKeyword || LA1135_0  == TEMPORARY_FoundationKeyword))
+		if ((LA1135_0  == 1682 || LA1135_0  == 1682 || LA1135_0  == 1151 || LA1135_0  == 2237))
 		{
 			alt1135 = 1;
 		}
-		else if ((LA1135_0  == UNLOGGED_Keyword))
+		else if ((LA1135_0  == 2344))
 		{
 			alt1135 = 2;
 		}
@@ -384,17 +385,17 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1134_1542 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1635, true, suppressEmanateTokens ? null : PHRASE_ARRAY_567);
-				if (LA1134_1542 == LOCAL_Keyword || LA1134_1542 == LOCAL_FoundationKeyword)
+				if (LA1134_1542 == 1682 || LA1134_1542 == 1682)
 				{
 					alt1134 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt1134 == 1)
 				{
-					if (input.LA(1) == LOCAL_Keyword || input.LA(1) == LOCAL_FoundationKeyword)
+					if (input.LA(1) == 1682 || input.LA(1) == 1682)
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_creatingTableType_PlPgSql38158, PHRASE_FOLLOW_set_in_creatingTableType_PlPgSql38158);
 						NextToken(CHECK_ARRAY_1636);
@@ -421,7 +422,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			case 2:
 				// RedShiftPl.g:5416:7: UNLOGGED_Keyword
 				{
-				Match(input, UNLOGGED_Keyword, FOLLOW_UNLOGGED_Keyword_in_creatingTableType_PlPgSql38172, PHRASE_FOLLOW_UNLOGGED_Keyword_in_creatingTableType_PlPgSql38172); if (failed) return ;
+				Match(input, 2344, FOLLOW_UNLOGGED_Keyword_in_creatingTableType_PlPgSql38172, PHRASE_FOLLOW_UNLOGGED_Keyword_in_creatingTableType_PlPgSql38172); if (failed) return ;
 
 				}
 				break;
@@ -438,7 +439,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		finally 	{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -467,19 +468,19 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		// while "TABLESPACE x WITH ..." stops after the tablespace.
 		switch (input.LA(1))
 		{
-		case USING_FoundationKeyword:
+		case 2362:
 			alt1142 = 1;
 			break;
-		case WITH_FoundationKeyword:
+		case 2395:
 		// WITH has two token forms, and both start tableStorage here and in the optional checks
 		// below.
-		case WITH_STORAGE_Keyword:
+		case -2303:
 			alt1142 = 2;
 			break;
-		case ON_FoundationKeyword:
+		case 1833:
 			alt1142 = 3;
 			break;
-		case TABLESPACE_Keyword:
+		case 2232:
 			alt1142 = 4;
 			break;
 		default:
@@ -509,11 +510,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1136_1552 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1638, true, suppressEmanateTokens ? null : PHRASE_ARRAY_569);
-				if (LA1136_1552 == WITH_FoundationKeyword || LA1136_1552 == WITH_STORAGE_Keyword)
+				if (LA1136_1552 == 2395 || LA1136_1552 == -2303)
 				{
 					alt1136 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -534,11 +535,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1137_1555 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1639, true, suppressEmanateTokens ? null : PHRASE_ARRAY_570);
-				if ((LA1137_1555 == ON_FoundationKeyword))
+				if ((LA1137_1555 == 1833))
 				{
 					alt1137 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -561,11 +562,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// An empty phrase array is passed here because the tablespace check is the last
 				// optional step and offers no further phrases.
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1640, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				if ((LA1138_1558 == TABLESPACE_Keyword))
+				if ((LA1138_1558 == 2232))
 				{
 					alt1138 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -598,11 +599,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1139_1568 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1641, true, suppressEmanateTokens ? null : PHRASE_ARRAY_571);
-				if ((LA1139_1568 == ON_FoundationKeyword))
+				if ((LA1139_1568 == 1833))
 				{
 					alt1139 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -623,11 +624,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1140_1570 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1642, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				if ((LA1140_1570 == TABLESPACE_Keyword))
+				if ((LA1140_1570 == 2232))
 				{
 					alt1140 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -660,11 +661,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				var LA1141_1573 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1643, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-				if ((LA1141_1573 == TABLESPACE_Keyword))
+				if ((LA1141_1573 == 2232))
 				{
 					alt1141 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -708,7 +709,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		finally 	{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -734,7 +735,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		try
 		{
 
-		Match(input, ID, FOLLOW_ID_in_columnDefinition_PlPgSql38233, PHRASE_FOLLOW_ID_in_columnDefinition_PlPgSql38233); if (failed) return ;
+		Match(input, 16, FOLLOW_ID_in_columnDefinition_PlPgSql38233, PHRASE_FOLLOW_ID_in_columnDefinition_PlPgSql38233); if (failed) return ;
 
 		// Symbol actions run only when not backtracking, so speculative parses leave no columns
 		// behind.
@@ -761,11 +762,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		var LA1143_1586 = input.LA(1);
 
 		EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1644, true, suppressEmanateTokens ? null : PHRASE_ARRAY_572);
-		if ((LA1143_1586 == COLLATE_Keyword))
+		if ((LA1143_1586 == 615))
 		{
 			alt1143 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -799,11 +800,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1645, true, suppressEmanateTokens ? null : PHRASE_ARRAY_573);
 			// This list must contain every token that can start columnConstraint. A missing one
 			// ends the loop early, and that constraint is then reported as an error by the caller.
-			if ((LA1144_1590  == AS_Keyword || LA1144_1590  == CONSTRAINT_Keyword || LA1144_1590  == DEFAULT_Keyword || LA1144_1590  == ENCODE_Keyword || LA1144_1590  == IDENTITY_Keyword || LA1144_1590  == NOT_Keyword || LA1144_1590  == NULL || LA1144_1590  == UNIQUE_Keyword || LA1144_1590  == PRIMARY_FoundationKeyword))
+			if ((LA1144_1590  == 236 || LA1144_1590  == 644 || LA1144_1590  == 776 || LA1144_1590  == 873 || LA1144_1590  == 1252 || LA1144_1590  == 1799 || LA1144_1590  == 1811 || LA1144_1590  == 2340 || LA1144_1590  == 1999))
 			{
 				alt1144 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -834,7 +835,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		finally 	{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.FullSyntaxValidation)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

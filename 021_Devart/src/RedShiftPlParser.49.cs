@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Base;
-using Devart.DbForge.SyntaxParser;
-using Devart.DbForge.SyntaxParser.ASTree;
-using Devart.DbForge.SyntaxParser.Base;
-using Devart.DbForge.SyntaxParser.Base.Data;
-using Devart.DbForge.SyntaxParser.Base.Errors;
+
+
+
+
+
+
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Antlr.Runtime.Tree;
-using Antlr.Runtime.Misc;
+
 using Devart.DbForge.LanguageService.PgSql;
 
 public partial class RedShiftPlParser : PgSqlParserBase
@@ -74,7 +75,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		default:
 			// In Single recovery mode the unmatched lookahead is confirmed here so the optional
 			// tail is treated as absent rather than as an error.
-			if (recoveryMode == SyntaxErrorRecoveryMode.Single)
+			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}

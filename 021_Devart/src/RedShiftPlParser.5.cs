@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -20,10 +21,10 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_199,true,suppressEmanateTokens ? null : PHRASE_ARRAY_85);
                 // This test comes first, so SET and the other attribute keywords are parsed by
                 // functionAttributeBase; only RESET selects the second alternative.
-                if ( ((LA0_152 == 489) || (LA0_152 == 661) || (LA0_152 == EXTERNAL) || (LA0_152 == IMMUTABLE) || (LA0_152 == LEAKPROOF) || (LA0_152 == 1799) || (LA0_152 == PARALLEL) || (LA0_152 == RETURNS) || (LA0_152 == 2105) || (LA0_152 == SECURITY) || (LA0_152 == SET) || (LA0_152 == STABLE) || (LA0_152 == STRICT) || (LA0_152 == VOLATILE)) ) {
+                if ( ((LA0_152 == 489) || (LA0_152 == 661) || (LA0_152 == 934) || (LA0_152 == 1257) || (LA0_152 == 1663) || (LA0_152 == 1799) || (LA0_152 == 1859) || (LA0_152 == 2091) || (LA0_152 == 2105) || (LA0_152 == 2125) || (LA0_152 == 2139) || (LA0_152 == 2181) || (LA0_152 == 2196) || (LA0_152 == 2383)) ) {
                     cm0 = 1;
                 }
-                else if ( (LA0_152 == RESET) ) {
+                else if ( (LA0_152 == 2082) ) {
                     cm0 = 2;
                 }
                 else {
@@ -50,7 +51,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                   if (failed) return ;
                       break;
                   case 2 :
-                      Match(input, RESET, FOLLOW_2082_in_alterFunctionAttributes4675, PHRASE_FOLLOW_2082_in_alterFunctionAttributes4675);
+                      Match(input, 2082, FOLLOW_2082_in_alterFunctionAttributes4675, PHRASE_FOLLOW_2082_in_alterFunctionAttributes4675);
                       if (failed) return ;
 
                       int cm1=2;
@@ -62,7 +63,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                       if ( (LA1_151 == MetaIdentifier(1, CHECK_ARRAY_201)) ) {
                           cm1 = 1;
                       }
-                      else if ( (LA1_151 == ALL) ) {
+                      else if ( (LA1_151 == 146) ) {
                           cm1 = 2;
                       }
                       else {
@@ -82,7 +83,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                       if (failed) return ;
                             break;
                         case 2 :
-                            Match(input, ALL, FOLLOW_146_in_alterFunctionAttributes4682, PHRASE_FOLLOW_146_in_alterFunctionAttributes4682);
+                            Match(input, 146, FOLLOW_146_in_alterFunctionAttributes4682, PHRASE_FOLLOW_146_in_alterFunctionAttributes4682);
                             if (failed) return ;
                             break;
                       }
@@ -103,7 +104,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 // == 0) and only in OnSourceChanged recovery mode. A SourceChangedException thrown
                 // here is swallowed so that cleanup can never replace the parse result or the
                 // error already reported.
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}
@@ -121,7 +122,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 int cm0=2;
                 int LA0_154 = ((Antlr.Runtime.IIntStream)input).LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_202,true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if ( (LA0_154 == INDEX) ) {
+                if ( (LA0_154 == 1269) ) {
                     // LA(2) is peeked without consuming anything; INDEX is matched again inside
                     // whichever branch is chosen.
                     int LA0_154_2 = ((Antlr.Runtime.IIntStream)input).LA(2);
@@ -129,10 +130,10 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                     // Both forms of this rule begin with INDEX, so only the second token can
                     // choose between them: an identifier or IF picks the single-index form, and
                     // ALL picks the all-in-tablespace form.
-                    if ( (LA0_154_2 == MetaIdentifier(2, CHECK_ARRAY_204)) || (LA0_154_2 == IF) ) {
+                    if ( (LA0_154_2 == MetaIdentifier(2, CHECK_ARRAY_204)) || (LA0_154_2 == 1254) ) {
                         cm0 = 1;
                     }
-                    else if ( (LA0_154_2 == ALL) ) {
+                    else if ( (LA0_154_2 == 146) ) {
                         cm0 = 2;
                     }
                     else {
@@ -153,15 +154,15 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 }
                 switch (cm0) {
                   case 1 :
-                      Match(input, INDEX, FOLLOW_1269_in_alterIndexStatement4700, PHRASE_FOLLOW_1269_in_alterIndexStatement4700);
+                      Match(input, 1269, FOLLOW_1269_in_alterIndexStatement4700, PHRASE_FOLLOW_1269_in_alterIndexStatement4700);
                       if (failed) return ;
   
                       int cm1=2;
                       int LA1_155 = ((Antlr.Runtime.IIntStream)input).LA(1);
                       EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_205,true,suppressEmanateTokens ? null : PHRASE_ARRAY_87);
-                      if ( (LA1_155 == IF) ) {
+                      if ( (LA1_155 == 1254) ) {
                           cm1 = 1;
-                      } else if (recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged) {
+                      } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                           ConfirmLookAheadTokens(-1, true);
                       }
                       switch (cm1) {
@@ -190,7 +191,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                       if (failed) return ;
                       break;
                   case 2 :
-                      Match(input, INDEX, FOLLOW_1269_in_alterIndexStatement4716, PHRASE_FOLLOW_1269_in_alterIndexStatement4716);
+                      Match(input, 1269, FOLLOW_1269_in_alterIndexStatement4716, PHRASE_FOLLOW_1269_in_alterIndexStatement4716);
                       if (failed) return ;
                       // This branch shares alterAllTablespace with the materialized-view
                       // statement.
@@ -226,7 +227,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
               try {
                 // Same top-level cleanup as in the other rules; the SourceChangedException is
                 // deliberately ignored.
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}
@@ -242,13 +243,13 @@ public partial class RedShiftPlParser: PgSqlParserBase {
             try {
                 // The fixed prefix is ALL, token 1259, TABLESPACE and an identifier, in that
                 // order; each Match returns at once if it fails.
-                Match(input, ALL, FOLLOW_146_in_alterAllTablespace4729, PHRASE_FOLLOW_146_in_alterAllTablespace4729);
+                Match(input, 146, FOLLOW_146_in_alterAllTablespace4729, PHRASE_FOLLOW_146_in_alterAllTablespace4729);
                 if (failed) return ;
 
                 Match(input, 1259, FOLLOW_1259_in_alterAllTablespace4731, PHRASE_FOLLOW_1259_in_alterAllTablespace4731);
                 if (failed) return ;
 
-                Match(input, TABLESPACE, FOLLOW_2232_in_alterAllTablespace4733, PHRASE_FOLLOW_2232_in_alterAllTablespace4733);
+                Match(input, 2232, FOLLOW_2232_in_alterAllTablespace4733, PHRASE_FOLLOW_2232_in_alterAllTablespace4733);
                 if (failed) return ;
 
                 Match(input, Identifier, FOLLOW_Identifier_in_alterAllTablespace4735, PHRASE_FOLLOW_Identifier_in_alterAllTablespace4735);
@@ -259,16 +260,16 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 int cm0=2;
                 int LA0_156 = ((Antlr.Runtime.IIntStream)input).LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_206,true,suppressEmanateTokens ? null : PHRASE_ARRAY_88);
-                if ( (LA0_156 == OWNED) ) {
+                if ( (LA0_156 == 1855) ) {
                     cm0 = 1;
-                } else if (recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged) {
+                } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (cm0) {
                   case 1 :
-                      Match(input, OWNED, FOLLOW_1855_in_alterAllTablespace4738, PHRASE_FOLLOW_1855_in_alterAllTablespace4738);
+                      Match(input, 1855, FOLLOW_1855_in_alterAllTablespace4738, PHRASE_FOLLOW_1855_in_alterAllTablespace4738);
                       if (failed) return ;
-                      Match(input, BY, FOLLOW_465_in_alterAllTablespace4740, PHRASE_FOLLOW_465_in_alterAllTablespace4740);
+                      Match(input, 465, FOLLOW_465_in_alterAllTablespace4740, PHRASE_FOLLOW_465_in_alterAllTablespace4740);
                       if (failed) return ;
                       PushFollow(FOLLOW_identifierList_in_alterAllTablespace4742);
                       identifierList();
@@ -281,7 +282,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
 
                 // SET and a target tablespace are always required after the optional OWNED BY
                 // list.
-                Match(input, SET, FOLLOW_2139_in_alterAllTablespace4746, PHRASE_FOLLOW_2139_in_alterAllTablespace4746);
+                Match(input, 2139, FOLLOW_2139_in_alterAllTablespace4746, PHRASE_FOLLOW_2139_in_alterAllTablespace4746);
                 if (failed) return ;
                 PushFollow(FOLLOW_tablespace_in_alterAllTablespace4748);
                 tablespace();
@@ -295,14 +296,14 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_207,true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // NOWAIT is an optional trailing keyword; without it the rule ends after the
                 // tablespace.
-                if ( (LA1_157 == NOWAIT) ) {
+                if ( (LA1_157 == 1807) ) {
                     cm1 = 1;
-                } else if (recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged) {
+                } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 switch (cm1) {
                   case 1 :
-                      Match(input, NOWAIT, FOLLOW_1807_in_alterAllTablespace4750, PHRASE_FOLLOW_1807_in_alterAllTablespace4750);
+                      Match(input, 1807, FOLLOW_1807_in_alterAllTablespace4750, PHRASE_FOLLOW_1807_in_alterAllTablespace4750);
                       if (failed) return ;
                       break;
                 }
@@ -314,7 +315,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
             }
             finally {
               try {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}
@@ -334,20 +335,20 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 int LA0_158 = ((Antlr.Runtime.IIntStream)input).LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_208,true,suppressEmanateTokens ? null : PHRASE_ARRAY_89);
                 switch (LA0_158) {
-                case RENAME: {
+                case 2075: {
                     cm0 = 1;
                 }
                     break;
-                case SET: {
+                case 2139: {
               int LA0_158_2 = ((Antlr.Runtime.IIntStream)input).LA(2);
               EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_209,true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
               // SET alone is ambiguous. A following "(" means a storage-parameter list
               // (alternative 4), and a following TABLESPACE means a tablespace move (alternative
               // 2); anything else is a syntax error at the second token.
-              if ( (LA0_158_2 == ROUND_BRACKET_LEFT) ) {
+              if ( (LA0_158_2 == 75) ) {
               		cm0 = 4;
               }
-              else if ( (LA0_158_2 == TABLESPACE) ) {
+              else if ( (LA0_158_2 == 2232) ) {
               		cm0 = 2;
               }
               else {
@@ -364,7 +365,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 // Token 790 and NO both lead to dependsExtensionAction, which decides how to
                 // continue.
                 case 790:
-                case NO:
+                case 1781:
                     {
                     	{
                     		cm0 = 3;
@@ -372,7 +373,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                     
                     }
                 break;
-                case RESET:
+                case 2082:
                     {
                     	{
                     		cm0 = 5;
@@ -404,7 +405,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 break;
                 case 2 :
                     {
-                    	Match(input, SET, FOLLOW_2139_in_alterIndexAction4767, PHRASE_FOLLOW_2139_in_alterIndexAction4767);
+                    	Match(input, 2139, FOLLOW_2139_in_alterIndexAction4767, PHRASE_FOLLOW_2139_in_alterIndexAction4767);
                     	if (failed) return ;
                     	
                     	 	PushFollow(FOLLOW_tablespace_in_alterIndexAction4769);
@@ -427,9 +428,9 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 break;
                 case 4 :
                     {
-                    	Match(input, SET, FOLLOW_2139_in_alterIndexAction4779, PHRASE_FOLLOW_2139_in_alterIndexAction4779);
+                    	Match(input, 2139, FOLLOW_2139_in_alterIndexAction4779, PHRASE_FOLLOW_2139_in_alterIndexAction4779);
                     	if (failed) return ;
-                    	Match(input, ROUND_BRACKET_LEFT, FOLLOW_75_in_alterIndexAction4781, PHRASE_FOLLOW_75_in_alterIndexAction4781);
+                    	Match(input, 75, FOLLOW_75_in_alterIndexAction4781, PHRASE_FOLLOW_75_in_alterIndexAction4781);
                     	if (failed) return ;
                     	PushFollow(FOLLOW_indexStorageParameters_in_alterIndexAction4783);
                     	 	indexStorageParameters();
@@ -437,15 +438,15 @@ public partial class RedShiftPlParser: PgSqlParserBase {
     
                     	 	followingStackPointer_--;
                     	if (failed) return ;
-                    	Match(input, ROUND_BRACKET_RIGHT, FOLLOW_76_in_alterIndexAction4785, PHRASE_FOLLOW_76_in_alterIndexAction4785);
+                    	Match(input, 76, FOLLOW_76_in_alterIndexAction4785, PHRASE_FOLLOW_76_in_alterIndexAction4785);
                     	if (failed) return ;
                     	}
                 break;
                 case 5 :
                     {
-                    	Match(input, RESET, FOLLOW_2082_in_alterIndexAction4790, PHRASE_FOLLOW_2082_in_alterIndexAction4790);
+                    	Match(input, 2082, FOLLOW_2082_in_alterIndexAction4790, PHRASE_FOLLOW_2082_in_alterIndexAction4790);
                     	if (failed) return ;
-                    	Match(input, ROUND_BRACKET_LEFT, FOLLOW_75_in_alterIndexAction4792, PHRASE_FOLLOW_75_in_alterIndexAction4792);
+                    	Match(input, 75, FOLLOW_75_in_alterIndexAction4792, PHRASE_FOLLOW_75_in_alterIndexAction4792);
                     	if (failed) return ;
                     	PushFollow(FOLLOW_indexStorageParameterName_in_alterIndexAction4794);
                     	 	indexStorageParameterName();
@@ -463,14 +464,14 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                     		
                     		int LA0_159 = ((Antlr.Runtime.IIntStream)input).LA(1);
                     		EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_210,true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    		if ( (LA0_159 == COMMA) ) {
+                    		if ( (LA0_159 == 79) ) {
                     		    alt0 = 1;
-                    		} else if (recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged) {
+                    		} else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     		    ConfirmLookAheadTokens(-1, true);
                     		}
                     		if (alt0 != 1) break;
 
-                    		Match(input, COMMA, FOLLOW_79_in_alterIndexAction4797, PHRASE_FOLLOW_79_in_alterIndexAction4797);
+                    		Match(input, 79, FOLLOW_79_in_alterIndexAction4797, PHRASE_FOLLOW_79_in_alterIndexAction4797);
                     		if (failed) return ;
                     		PushFollow(FOLLOW_indexStorageParameterName_in_alterIndexAction4799);
                     		 	indexStorageParameterName();
@@ -479,7 +480,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                     		 	followingStackPointer_--;
                     		if (failed) return ;
                     	}
-                    		Match(input, ROUND_BRACKET_RIGHT, FOLLOW_76_in_alterIndexAction4803, PHRASE_FOLLOW_76_in_alterIndexAction4803);
+                    		Match(input, 76, FOLLOW_76_in_alterIndexAction4803, PHRASE_FOLLOW_76_in_alterIndexAction4803);
                     		if (failed) return ;
                     	}
                 break;
@@ -491,7 +492,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
             }
             finally {
               try {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}
@@ -558,7 +559,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
             }
             finally {
               try {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}
@@ -583,20 +584,20 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 int cm0=2;
                 int LA0_161 = ((Antlr.Runtime.IIntStream)input).LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_212,true,suppressEmanateTokens ? null : PHRASE_ARRAY_90);
-                if ( (LA0_161 == MATERIALIZED) ) {
+                if ( (LA0_161 == 1708) ) {
                     int LA0_161_2 = ((Antlr.Runtime.IIntStream)input).LA(2);
                     EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_213,true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    if ( (LA0_161_2 == VIEW) ) {
+                    if ( (LA0_161_2 == 2381) ) {
                     		int LA0_161_3 = ((Antlr.Runtime.IIntStream)input).LA(3);
                     		EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_214,true,suppressEmanateTokens ? null : PHRASE_ARRAY_91);
                     		// The first two tokens are the same for both forms, so a three-token
                     		// lookahead is needed: ALL in third position selects the
                     		// all-in-tablespace form, and an identifier or IF selects the
                     		// single-view form.
-                    		if ( (LA0_161_3 == ALL) ) {
+                    		if ( (LA0_161_3 == 146) ) {
                     				cm0 = 2;
                     		}
-                    		else if ( (LA0_161_3 == MetaIdentifier(3, CHECK_ARRAY_215)) || (LA0_161_3 == IF) ) {
+                    		else if ( (LA0_161_3 == MetaIdentifier(3, CHECK_ARRAY_215)) || (LA0_161_3 == 1254) ) {
                     				cm0 = 1;
                     		}
                     		else {
@@ -630,9 +631,9 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                 }
                 switch (cm0) {
                   case 1 :
-                      Match(input, MATERIALIZED, FOLLOW_1708_in_alterMaterializedViewStatement4841, PHRASE_FOLLOW_1708_in_alterMaterializedViewStatement4841);
+                      Match(input, 1708, FOLLOW_1708_in_alterMaterializedViewStatement4841, PHRASE_FOLLOW_1708_in_alterMaterializedViewStatement4841);
                       if (failed) return ;
-                      Match(input, VIEW, FOLLOW_2381_in_alterMaterializedViewStatement4843, PHRASE_FOLLOW_2381_in_alterMaterializedViewStatement4843);
+                      Match(input, 2381, FOLLOW_2381_in_alterMaterializedViewStatement4843, PHRASE_FOLLOW_2381_in_alterMaterializedViewStatement4843);
                       if (failed) return ;
                       // Parsing of the single-view form is handed to alterSingleMaterialzedView;
                       // the ALL form shares alterAllTablespace with ALTER INDEX.
@@ -644,9 +645,9 @@ public partial class RedShiftPlParser: PgSqlParserBase {
                       if (failed) return ;
                       break;
                   case 2 :
-                      Match(input, MATERIALIZED, FOLLOW_1708_in_alterMaterializedViewStatement4850, PHRASE_FOLLOW_1708_in_alterMaterializedViewStatement4850);
+                      Match(input, 1708, FOLLOW_1708_in_alterMaterializedViewStatement4850, PHRASE_FOLLOW_1708_in_alterMaterializedViewStatement4850);
                       if (failed) return ;
-                      Match(input, VIEW, FOLLOW_2381_in_alterMaterializedViewStatement4852, PHRASE_FOLLOW_2381_in_alterMaterializedViewStatement4852);
+                      Match(input, 2381, FOLLOW_2381_in_alterMaterializedViewStatement4852, PHRASE_FOLLOW_2381_in_alterMaterializedViewStatement4852);
                       if (failed) return ;
                       PushFollow(FOLLOW_alterAllTablespace_in_alterMaterializedViewStatement4854);
                       alterAllTablespace();
@@ -664,7 +665,7 @@ public partial class RedShiftPlParser: PgSqlParserBase {
             }
             finally {
               try {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnSourceChanged)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
               }
               catch(Devart.Shell.SourceChangedException){}

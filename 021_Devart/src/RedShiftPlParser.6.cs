@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -52,7 +53,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt172 = 1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -156,7 +157,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(this.backtracking);
 					}
@@ -403,7 +404,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(this.backtracking);
 					}
@@ -472,7 +473,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						alt177 = 1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -505,7 +506,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 								alt178 = 1;
 								break;
 							default:
-								if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+								if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -549,7 +550,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(this.backtracking);
 					}
@@ -576,7 +577,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt180 = 1;
 			}
-			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -607,7 +608,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(this.backtracking);
 					}
@@ -717,7 +718,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			try
 			{
 				if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.Simple)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(this.backtracking);
 					}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -230,7 +231,7 @@ public void alterTableAddAction() {
 		{
 		alt347 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -251,7 +252,7 @@ public void alterTableAddAction() {
 		{
 		alt348 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -309,7 +310,7 @@ finally 	{
 			// Clears the synpred helper only at the outermost level (backtracking 0) in panic
 			// mode. A SourceChangedException thrown here is ignored so that cleanup cannot replace
 			// the outcome of the parse.
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}
@@ -363,7 +364,7 @@ public void checkConstraintOptions() {
 		{
 		alt350 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -403,13 +404,13 @@ public void checkConstraintOptions() {
 		{
 		alt351 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(1, true);
 		}
 
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -434,7 +435,7 @@ public void checkConstraintOptions() {
 finally 	{
 		try
 		{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}
@@ -457,7 +458,7 @@ public void notValid() {
 finally 	{
 		try
 		{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}
@@ -480,7 +481,7 @@ public void noInherit() {
 finally 	{
 		try
 		{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}
@@ -503,7 +504,7 @@ public void tableConstraintUsingIndex() {
 	{
 	alt356 = 1;
 	}
-	else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 		ConfirmLookAheadTokens(-1, true);
 	}
@@ -587,7 +588,7 @@ public void tableConstraintUsingIndex() {
 		{
 		alt358 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -608,7 +609,7 @@ public void tableConstraintUsingIndex() {
 finally 	{
 		try
 		{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}
@@ -625,7 +626,7 @@ public void alterTableAlterAction() {
 	// it.
 	if ( (this.input.LA(1) != 644) ) {
 	this.Do(131075,
-	(CodeContexts) SqlOperator,
+	(object)SqlOperator,
 	this.TS(-1)
 	);
 
@@ -668,7 +669,7 @@ public void alterTableAlterAction() {
 		{
 		alt361 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -719,7 +720,7 @@ public void alterTableAlterAction() {
 		{
 		alt362 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 			ConfirmLookAheadTokens(-1, true);
 		}
@@ -744,7 +745,7 @@ public void alterTableAlterAction() {
 finally 	{
 		try
 		{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(this.backtracking);
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(this.backtracking);
 		}
 		catch (SourceChangedException) { }
 	}

@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Text;
 
 using Antlr.Runtime.Tree;
-using Antlr.Runtime.Debug;
+
 using IToken = Antlr.Runtime.IToken;
 
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.ObjectModel;
+
 using Devart.Shell;
 
 using StringBuilder = System.Text.StringBuilder;
-using Devart.DbForge.LanguageService.PgSql.Internal;
+
 
 
 public partial class RedShiftPlParser : PgSqlParserBase {
     /// <summary>
-    /// The CHECK_ARRAY and PHRASE_ARRAY tables list token types that are reported as possible next
+    /// The -1014 and PHRASE_ARRAY tables list token types that are reported as possible next
     /// tokens at a decision point. Their entries must stay in step with the token tests in the
     /// matching method.
     /// </summary>
@@ -35,7 +36,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
     /// Passed in place of a phrase set at decisions whose only non-matching path simply skips an
     /// optional part.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{ };
+
     public static readonly int[][] PHRASE_ARRAY_167 = new int[][] { new int[] {256, 16, 83, 193, 1840, 1, 194, 2156, 1868, 2371, 536, 1237, 283, 285, 298, 322, 330, 376, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374, 1, 194, 1237, 1868, 1884, 283, 285, 298, 322, 330, 376, 536, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374}, new int[] {16, 83, 193, 1840, 1, 194, 2156, 1868, 2371, 536, 1237, 283, 285, 298, 322, 330, 376, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374}, new int[] {1, 194, 1237, 1868, 1884, 283, 285, 298, 322, 330, 376, 536, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374} };
     public static readonly int[][] PHRASE_ARRAY_168 = new int[][] { new int[] {260, 16, 68, 73, 83, 167, 193, 194, 283, 285, 298, 322, 330, 376, 390, 458, 485, 536, 538, 547, 715, 716, 772, 831, 840, 871, 980, 981, 1012, 1097, 1098, 1237, 1322, 1323, 1382, 1383, 1440, 1441, 1506, 1507, 1519, 1547, 1775, 1776, 1817, 1818, 1820, 1821, 1840, 1991, 2035, 2036, 2156, 2160, 2161, 2214, 2239, 2245, 2247, 2248, 2249, 2353, 2371, 2373, 2374, 2410}, new int[] {16, 68, 73, 83, 167, 193, 194, 283, 285, 298, 322, 330, 376, 390, 458, 485, 536, 538, 547, 715, 716, 772, 831, 840, 871, 980, 981, 1012, 1097, 1098, 1237, 1322, 1323, 1382, 1383, 1440, 1441, 1506, 1507, 1519, 1547, 1775, 1776, 1817, 1818, 1820, 1821, 1840, 1991, 2035, 2036, 2156, 2160, 2161, 2214, 2239, 2245, 2247, 2248, 2249, 2353, 2371, 2373, 2374, 2410}, new int[] {16, 83, 194, 1868, 2371} };
     public static readonly int[][] PHRASE_ARRAY_169 = new int[][] { new int[] {261, 83, 283, 285, 298, 322, 330, 376, 536, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1237, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374, 16}, new int[] {83, 283, 285, 298, 322, 330, 376, 536, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1237, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374, 16}, new int[] {194, 1868, 2371} };
@@ -135,7 +136,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     if ( (LA259_0 == 116 || LA259_0 == 194) ) {
                         alt259 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {ConfirmLookAheadTokens(-1, true);}
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
                     switch (alt259) 
                     {
                         case 1 :
@@ -165,7 +166,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     if ( (LA260_0 == MetaIdentifier(1, CHECK_ARRAY_386) || LA260_0 == 83 || LA260_0 == 283 || LA260_0 == 285 || LA260_0 == 298 || LA260_0 == 322 || LA260_0 == 330 || LA260_0 == 376 || LA260_0 == 536 || LA260_0 == 538 || LA260_0 == 715 || LA260_0 == 772 || LA260_0 == 840 || (LA260_0 >= 980 && LA260_0 <= 981) || LA260_0 == 1012 || (LA260_0 >= 1097 && LA260_0 <= 1098) || LA260_0 == 1237 || (LA260_0 >= 1322 && LA260_0 <= 1323) || LA260_0 == 1382 || LA260_0 == 1440 || LA260_0 == 1506 || LA260_0 == 1519 || LA260_0 == 1775 || LA260_0 == 1817 || LA260_0 == 1821 || LA260_0 == 2035 || LA260_0 == 2160 || LA260_0 == 2214 || LA260_0 == 2239 || LA260_0 == 2245 || (LA260_0 >= 2247 && LA260_0 <= 2249) || LA260_0 == 2371 || (LA260_0 >= 2373 && LA260_0 <= 2374)) ) {
                         alt260 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {ConfirmLookAheadTokens(-1, true);}
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
                     switch (alt260) 
                     {
                         case 1 :
@@ -193,7 +194,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             Recover(input,re);
 
         }
-        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
+        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
         return ;
     }
     /// <summary>
@@ -245,7 +246,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     if ( (LA262_0 == 83) ) {
                         alt262 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {ConfirmLookAheadTokens(-1, true);}
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
                     switch (alt262) 
                     {
                         case 1 :
@@ -268,7 +269,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     if ( (LA263_0 == 116 || LA263_0 == 194) ) {
                         alt263 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {ConfirmLookAheadTokens(-1, true);}
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
                     switch (alt263) 
                     {
                         case 1 :
@@ -301,7 +302,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             Recover(input,re);
 
         }
-        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
+        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
         return ;
     }
 
@@ -333,7 +334,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             Recover(input,re);
 
         }
-        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
+        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
         return ;
     }
 
@@ -367,7 +368,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 if ( (LA264_0 == 79) ) {
                     alt264 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {ConfirmLookAheadTokens(-1, true);}
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
                 // Any token other than 79 ends the list, and the closing token 76 is then matched
                 // below. If 76 is missing, Match reports the error through its follow set.
@@ -398,7 +399,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             Recover(input,re);
 
         }
-        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ContinuousLexingParser) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
+        finally {if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {try{synpredHelper.Clear(backtracking);} catch (SourceChangedException){}}}
         return ;
     }
 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -9,13 +10,13 @@ using Devart.DbForge.LanguageService.PgSql;
 using System.Collections.Generic;
 using Map = System.Collections.Generic.Dictionary<object, object>;
 using HashMap = System.Collections.Generic.Dictionary<object, object>;
-using Devart.DbForge.SyntaxDocument;
-using Devart.DbForge.Common.DataSource;
+
+
 using Type = System.Type;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.Interfaces.LanguageService;
-using Devart.DbForge.DbObjects;
+
+
+
 
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
@@ -28,7 +29,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17339:5: ( K_IDENTITY ( LPAREN integerValue COMMA integerValue RPAREN )? )
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17339:9: K_IDENTITY ( LPAREN integerValue COMMA integerValue RPAREN )?
 		    {
-		    	Match(input, K_IDENTITY, FOLLOW_K_IDENTITY_in_columnIdentity511, PHRASE_FOLLOW_K_IDENTITY_in_columnIdentity511); if (failed) return ;
+		    	Match(input, 1252, FOLLOW_K_IDENTITY_in_columnIdentity511, PHRASE_FOLLOW_K_IDENTITY_in_columnIdentity511); if (failed) return ;
 		    	// RedShiftPlSql\\RedShiftSqlParser.g:17340:13: ( LPAREN integerValue COMMA integerValue RPAREN )?
 		    	int alt243 = 2;
 		    	try 
@@ -41,18 +42,18 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
 		    	    // Only a left parenthesis opens the optional group; any other token leaves
 		    	    // IDENTITY bare, and the caller decides whether that token is legal.
-		    	    if ((LA243_0 == LPAREN))
+		    	    if ((LA243_0 == 75))
 		    	    {
 		    	        alt243 = 1;
 		    	    }
-		    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	    	ConfirmLookAheadTokens(-1, true);
 		    	    switch (alt243) 
 		    	    {
 		    	        case 1 :
 		    	            // RedShiftPlSql\\RedShiftSqlParser.g:17340:15: LPAREN integerValue COMMA integerValue RPAREN
 		    	            {
-		    	            	Match(input, LPAREN, FOLLOW_LPAREN_in_columnIdentity514, PHRASE_FOLLOW_LPAREN_in_columnIdentity514); if (failed) return ;
+		    	            	Match(input, 75, FOLLOW_LPAREN_in_columnIdentity514, PHRASE_FOLLOW_LPAREN_in_columnIdentity514); if (failed) return ;
 		    	            	PushFollow(FOLLOW_integerValue_in_columnIdentity516);
 		    	            	integerValue();
 		    	            	EmanateFollowTokens(-1, (object)FOLLOW_integerValue_in_columnIdentity516, PHRASE_FOLLOW_integerValue_in_columnIdentity516);
@@ -63,13 +64,13 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    	            	// The failed flag is checked only after the follow stack is
 		    	            	// popped, so an early return never leaves a stale entry behind.
 		    	            	if (failed) return ;
-		    	            	Match(input, COMMA, FOLLOW_COMMA_in_columnIdentity518, PHRASE_FOLLOW_COMMA_in_columnIdentity518); if (failed) return ;
+		    	            	Match(input, 79, FOLLOW_COMMA_in_columnIdentity518, PHRASE_FOLLOW_COMMA_in_columnIdentity518); if (failed) return ;
 		    	            	PushFollow(FOLLOW_integerValue_in_columnIdentity520);
 		    	            	integerValue();
 		    	            	EmanateFollowTokens(-1, (object)FOLLOW_integerValue_in_columnIdentity520, PHRASE_FOLLOW_integerValue_in_columnIdentity520);
 		    	            	followingStackPointer_--;
 		    	            	if (failed) return ;
-		    	            	Match(input, RPAREN, FOLLOW_RPAREN_in_columnIdentity522, PHRASE_FOLLOW_RPAREN_in_columnIdentity522); if (failed) return ;
+		    	            	Match(input, 76, FOLLOW_RPAREN_in_columnIdentity522, PHRASE_FOLLOW_RPAREN_in_columnIdentity522); if (failed) return ;
 		    	            }
 		    	            break;
 
@@ -93,7 +94,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         	// Cleanup runs only when this rule was entered outside any speculative parse and
         	// backtracking recovery is active; nested speculative calls leave the helper's memo
         	// state for the outermost rule to clear.
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 // A SourceChangedException here means the text was edited while parsing; it is
         		 // swallowed so that clearing the helper never masks the real outcome of the rule.
@@ -116,7 +117,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    	// The range tests rely on the generated token numbering keeping each pair
 		    	// adjacent, e.g. DELTA..DELTA32K and MOSTLY16..MOSTLY8; reordering the token
 		    	// vocabulary would silently widen or break these ranges.
-		    	if ( input.LA(1) == K_AZ64 || input.LA(1) == K_BYTEDICT || (input.LA(1) >= K_DELTA && input.LA(1) <= K_DELTA32K) || input.LA(1) == K_LZO || (input.LA(1) >= K_MOSTLY16 && input.LA(1) <= K_MOSTLY8) || input.LA(1) == K_RAW || input.LA(1) == K_RUNLENGTH || (input.LA(1) >= K_TEXT255 && input.LA(1) <= K_TEXT32K) || input.LA(1) == K_ZSTD ) 
+		    	if ( input.LA(1) == 270 || input.LA(1) == 485 || (input.LA(1) >= 784 && input.LA(1) <= 785) || input.LA(1) == 1701 || (input.LA(1) >= 1742 && input.LA(1) <= 1744) || input.LA(1) == 2031 || input.LA(1) == 2110 || (input.LA(1) >= 2240 && input.LA(1) <= 2241) || input.LA(1) == 2429 ) 
 		    	{
 		    	    // Completion hints are emitted before the token is consumed so they describe
 		    	    // the position of the encoding keyword itself.
@@ -146,7 +147,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -164,7 +165,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17398:5: ( K_REFERENCES schemaObjectName ( columnList )? )
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17398:9: K_REFERENCES schemaObjectName ( columnList )?
 		    {
-		    	Match(input, K_REFERENCES, FOLLOW_K_REFERENCES_in_foreignKey606, PHRASE_FOLLOW_K_REFERENCES_in_foreignKey606); if (failed) return ;
+		    	Match(input, 2041, FOLLOW_K_REFERENCES_in_foreignKey606, PHRASE_FOLLOW_K_REFERENCES_in_foreignKey606); if (failed) return ;
 		    	PushFollow(FOLLOW_schemaObjectName_in_foreignKey608);
 		    	schemaObjectName();
 		    	EmanateFollowTokens(-1, (object)FOLLOW_schemaObjectName_in_foreignKey608, PHRASE_FOLLOW_schemaObjectName_in_foreignKey608);
@@ -181,11 +182,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
 		    	    // A column list is attempted only when a left parenthesis follows; without one
 		    	    // the reference names a table only.
-		    	    if ((LA244_0 == LPAREN))
+		    	    if ((LA244_0 == 75))
 		    	    {
 		    	        alt244 = 1;
 		    	    }
-		    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	    	ConfirmLookAheadTokens(-1, true);
 		    	    switch (alt244) 
 		    	    {
@@ -218,7 +219,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -245,11 +246,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    	    // kinds that can begin the definition directly.
 		    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_15), true, suppressEmanateTokens ? null : PHRASE_ARRAY_10);
 
-		    	    if ((LA245_0 == K_CONSTRAINT))
+		    	    if ((LA245_0 == 644))
 		    	    {
 		    	        alt245 = 1;
 		    	    }
-		    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	    	ConfirmLookAheadTokens(-1, true);
 		    	    switch (alt245) 
 		    	    {
@@ -289,7 +290,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -313,17 +314,17 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_16), true, suppressEmanateTokens ? null : PHRASE_ARRAY_11);
 		        switch (input.LA(1)) 
 		        {
-		        case K_UNIQUE:
+		        case 2340:
 		        	{
 		            alt246 = 1;
 		            }
 		            break;
-		        case K_PRIMARY:
+		        case 1999:
 		        	{
 		            alt246 = 2;
 		            }
 		            break;
-		        case K_FOREIGN:
+		        case 1073:
 		        	{
 		            alt246 = 3;
 		            }
@@ -349,7 +350,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        case 1 :
 		            // RedShiftPlSql\\RedShiftSqlParser.g:17433:9: K_UNIQUE columnList
 		            {
-		            	Match(input, K_UNIQUE, FOLLOW_K_UNIQUE_in_tableConstraintDefinition636, PHRASE_FOLLOW_K_UNIQUE_in_tableConstraintDefinition636); if (failed) return ;
+		            	Match(input, 2340, FOLLOW_K_UNIQUE_in_tableConstraintDefinition636, PHRASE_FOLLOW_K_UNIQUE_in_tableConstraintDefinition636); if (failed) return ;
 		            	PushFollow(FOLLOW_columnList_in_tableConstraintDefinition638);
 		            	columnList();
 		            	EmanateFollowTokens(-1, (object)FOLLOW_columnList_in_tableConstraintDefinition638, PHRASE_FOLLOW_columnList_in_tableConstraintDefinition638);
@@ -361,8 +362,8 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        case 2 :
 		            // RedShiftPlSql\\RedShiftSqlParser.g:17434:9: K_PRIMARY K_KEY columnList
 		            {
-		            	Match(input, K_PRIMARY, FOLLOW_K_PRIMARY_in_tableConstraintDefinition643, PHRASE_FOLLOW_K_PRIMARY_in_tableConstraintDefinition643); if (failed) return ;
-		            	Match(input, K_KEY, FOLLOW_K_KEY_in_tableConstraintDefinition645, PHRASE_FOLLOW_K_KEY_in_tableConstraintDefinition645); if (failed) return ;
+		            	Match(input, 1999, FOLLOW_K_PRIMARY_in_tableConstraintDefinition643, PHRASE_FOLLOW_K_PRIMARY_in_tableConstraintDefinition643); if (failed) return ;
+		            	Match(input, 1650, FOLLOW_K_KEY_in_tableConstraintDefinition645, PHRASE_FOLLOW_K_KEY_in_tableConstraintDefinition645); if (failed) return ;
 		            	PushFollow(FOLLOW_columnList_in_tableConstraintDefinition647);
 		            	columnList();
 		            	EmanateFollowTokens(-1, (object)FOLLOW_columnList_in_tableConstraintDefinition647, PHRASE_FOLLOW_columnList_in_tableConstraintDefinition647);
@@ -376,8 +377,8 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		            {
 		            	// Only the FOREIGN KEY form continues into a REFERENCES clause; UNIQUE and
 		            	// PRIMARY KEY end after their column list.
-		            	Match(input, K_FOREIGN, FOLLOW_K_FOREIGN_in_tableConstraintDefinition652, PHRASE_FOLLOW_K_FOREIGN_in_tableConstraintDefinition652); if (failed) return ;
-		            	Match(input, K_KEY, FOLLOW_K_KEY_in_tableConstraintDefinition654, PHRASE_FOLLOW_K_KEY_in_tableConstraintDefinition654); if (failed) return ;
+		            	Match(input, 1073, FOLLOW_K_FOREIGN_in_tableConstraintDefinition652, PHRASE_FOLLOW_K_FOREIGN_in_tableConstraintDefinition652); if (failed) return ;
+		            	Match(input, 1650, FOLLOW_K_KEY_in_tableConstraintDefinition654, PHRASE_FOLLOW_K_KEY_in_tableConstraintDefinition654); if (failed) return ;
 		            	PushFollow(FOLLOW_columnList_in_tableConstraintDefinition656);
 		            	columnList();
 		            	EmanateFollowTokens(-1, (object)FOLLOW_columnList_in_tableConstraintDefinition656, PHRASE_FOLLOW_columnList_in_tableConstraintDefinition656);
@@ -401,7 +402,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -419,7 +420,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17443:5: ( K_DEFAULTS )
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17443:9: K_DEFAULTS
 		    {
-		    	Match(input, K_DEFAULTS, FOLLOW_K_DEFAULTS_in_likeOption669, PHRASE_FOLLOW_K_DEFAULTS_in_likeOption669); if (failed) return ;
+		    	Match(input, 777, FOLLOW_K_DEFAULTS_in_likeOption669, PHRASE_FOLLOW_K_DEFAULTS_in_likeOption669); if (failed) return ;
 
 		    }
 
@@ -431,7 +432,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -458,11 +459,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    	    // BACKUP after them is not matched here.
 		    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_17), true, suppressEmanateTokens ? null : PHRASE_ARRAY_12);
 
-		    	    if ((LA247_0 == K_BACKUP))
+		    	    if ((LA247_0 == 271))
 		    	    {
 		    	        alt247 = 1;
 		    	    }
-		    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	    	ConfirmLookAheadTokens(-1, true);
 		    	    switch (alt247) 
 		    	    {
@@ -496,11 +497,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
 		    	        // ENCODE is accepted in this loop but not in the AS-query variants, since
 		    	        // ENCODE AUTO belongs only to plain table definitions.
-		    	        if ( (LA248_0 == K_COMPOUND || (LA248_0 >= K_DISTKEY && LA248_0 <= K_DISTSTYLE) || LA248_0 == K_ENCODE || LA248_0 == K_INTERLEAVED || LA248_0 == K_SORTKEY) )
+		    	        if ( (LA248_0 == 626 || (LA248_0 >= 828 && LA248_0 <= 829) || LA248_0 == 873 || LA248_0 == 1512 || LA248_0 == 2166) )
 		    	        {
 		    	            alt248 = 1;
 		    	        }
-		    	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		    	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    	        	ConfirmLookAheadTokens(-1, true);
 		    	    }
 		    	    finally 
@@ -553,7 +554,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -577,11 +578,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
 		        // With a leading BACKUP the following attributes are optional; without it at least
 		        // one attribute is required, so the clause is never empty.
-		        if ((LA253_0 == K_BACKUP))
+		        if ((LA253_0 == 271))
 		        {
 		            alt253 = 1;
 		        }
-		        else if ( (LA253_0 == K_COMPOUND || (LA253_0 >= K_DISTKEY && LA253_0 <= K_DISTSTYLE) || LA253_0 == K_INTERLEAVED || LA253_0 == K_SORTKEY) )
+		        else if ( (LA253_0 == 626 || (LA253_0 >= 828 && LA253_0 <= 829) || LA253_0 == 1512 || LA253_0 == 2166) )
 		        {
 		            alt253 = 2;
 		        }
@@ -617,11 +618,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		            	        EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_20), true, suppressEmanateTokens ? null : PHRASE_ARRAY_15);
 
 		            	        // This set has no ENCODE, unlike the plain table attribute list.
-		            	        if ( (LA249_0 == K_COMPOUND || (LA249_0 >= K_DISTKEY && LA249_0 <= K_DISTSTYLE) || LA249_0 == K_INTERLEAVED || LA249_0 == K_SORTKEY) )
+		            	        if ( (LA249_0 == 626 || (LA249_0 >= 828 && LA249_0 <= 829) || LA249_0 == 1512 || LA249_0 == 2166) )
 		            	        {
 		            	            alt249 = 1;
 		            	        }
-		            	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		            	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		            	        	ConfirmLookAheadTokens(-1, true);
 		            	    }
 		            	    finally 
@@ -667,11 +668,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		            	        int LA250_0 = input.LA(1);
 		            	        EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_21), true, suppressEmanateTokens ? null : PHRASE_ARRAY_16);
 
-		            	        if ( (LA250_0 == K_COMPOUND || (LA250_0 >= K_DISTKEY && LA250_0 <= K_DISTSTYLE) || LA250_0 == K_INTERLEAVED || LA250_0 == K_SORTKEY) )
+		            	        if ( (LA250_0 == 626 || (LA250_0 >= 828 && LA250_0 <= 829) || LA250_0 == 1512 || LA250_0 == 2166) )
 		            	        {
 		            	            alt250 = 1;
 		            	        }
-		            	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+		            	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		            	        	ConfirmLookAheadTokens(-1, true);
 		            	    }
 		            	    finally 
@@ -721,7 +722,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -748,15 +749,15 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        // used for plain tables.
 		        switch (LA254_0) 
 		        {
-		        case K_DISTKEY:
-		        case K_DISTSTYLE:
+		        case 828:
+		        case 829:
 		        	{
 		            alt254 = 1;
 		            }
 		            break;
-		        case K_COMPOUND:
-		        case K_INTERLEAVED:
-		        case K_SORTKEY:
+		        case 626:
+		        case 1512:
+		        case 2166:
 		        	{
 		            alt254 = 2;
 		            }
@@ -807,7 +808,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -829,22 +830,22 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_23), true, suppressEmanateTokens ? null : PHRASE_ARRAY_18);
 		        switch (input.LA(1)) 
 		        {
-		        case K_DISTKEY:
-		        case K_DISTSTYLE:
+		        case 828:
+		        case 829:
 		        	{
 		            alt255 = 1;
 		            }
 		            break;
-		        case K_COMPOUND:
-		        case K_INTERLEAVED:
-		        case K_SORTKEY:
+		        case 626:
+		        case 1512:
+		        case 2166:
 		        	{
 		            alt255 = 2;
 		            }
 		            break;
 		        // ENCODE must be followed by AUTO; any other word after it fails in Match and is
 		        // reported there.
-		        case K_ENCODE:
+		        case 873:
 		        	{
 		            alt255 = 3;
 		            }
@@ -888,8 +889,8 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		        case 3 :
 		            // RedShiftPlSql\\RedShiftSqlParser.g:17513:9: K_ENCODE K_AUTO
 		            {
-		            	Match(input, K_ENCODE, FOLLOW_K_ENCODE_in_tableAttribute741, PHRASE_FOLLOW_K_ENCODE_in_tableAttribute741); if (failed) return ;
-		            	Match(input, K_AUTO, FOLLOW_K_AUTO_in_tableAttribute743, PHRASE_FOLLOW_K_AUTO_in_tableAttribute743); if (failed) return ;
+		            	Match(input, 873, FOLLOW_K_ENCODE_in_tableAttribute741, PHRASE_FOLLOW_K_ENCODE_in_tableAttribute741); if (failed) return ;
+		            	Match(input, 254, FOLLOW_K_AUTO_in_tableAttribute743, PHRASE_FOLLOW_K_AUTO_in_tableAttribute743); if (failed) return ;
 
 		            }
 		            break;
@@ -903,7 +904,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -927,11 +928,11 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
 		        // The two keywords are distinct, so one token of lookahead fully picks the
 		        // alternative.
-		        if ((LA256_0 == K_DISTSTYLE))
+		        if ((LA256_0 == 829))
 		        {
 		            alt256 = 1;
 		        }
-		        else if ((LA256_0 == K_DISTKEY))
+		        else if ((LA256_0 == 828))
 		        {
 		            alt256 = 2;
 		        }
@@ -981,7 +982,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}
@@ -999,10 +1000,10 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17549:5: ( K_DISTSTYLE ( K_ALL | K_AUTO | K_EVEN | K_KEY ) )
 		    // RedShiftPlSql\\RedShiftSqlParser.g:17549:9: K_DISTSTYLE ( K_ALL | K_AUTO | K_EVEN | K_KEY )
 		    {
-		    	Match(input, K_DISTSTYLE, FOLLOW_K_DISTSTYLE_in_diststyle770, PHRASE_FOLLOW_K_DISTSTYLE_in_diststyle770); if (failed) return ;
+		    	Match(input, 829, FOLLOW_K_DISTSTYLE_in_diststyle770, PHRASE_FOLLOW_K_DISTSTYLE_in_diststyle770); if (failed) return ;
 		    	// Exactly one of the four style words must follow DISTSTYLE; KEY here is the style
 		    	// name, not a column reference.
-		    	if ( input.LA(1) == K_ALL || input.LA(1) == K_AUTO || input.LA(1) == K_EVEN || input.LA(1) == K_KEY ) 
+		    	if ( input.LA(1) == 146 || input.LA(1) == 254 || input.LA(1) == 916 || input.LA(1) == 1650 ) 
 		    	{
 		    	    // Hints for the style words are emitted before the chosen one is consumed.
 		    	    EmanateFollowTokens(1, (object)FOLLOW_set_in_diststyle772, PHRASE_FOLLOW_set_in_diststyle772); NextToken(CHECK_ARRAY_25);
@@ -1029,7 +1030,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		}
 		finally 
 		{
-        	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackTracking )
+        	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		 try {  synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){} 
         	}

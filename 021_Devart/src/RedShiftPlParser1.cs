@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -39,7 +40,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_49 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// In AdvIgnore recovery, a token that does not start the optional part is
 						// confirmed as lookahead, and parsing goes on without the part.
@@ -82,7 +83,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_50 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -112,7 +113,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_51 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -151,7 +152,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_52 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -184,7 +185,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_53 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -221,7 +222,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_54 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -263,7 +264,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 			{
 				// Cached syntactic-predicate results are cleared only at the outermost level in
 				// AdvIgnore mode. Nested backtracking attempts keep them for reuse.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -299,7 +300,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_56 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -343,7 +344,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -389,7 +390,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_95 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -447,7 +448,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -498,7 +499,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_165 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -540,7 +541,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -598,7 +599,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					}
 					else 
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -632,7 +633,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 				{
 					alt_173 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -676,7 +677,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -773,7 +774,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -817,7 +818,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -861,7 +862,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -904,7 +905,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -947,7 +948,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -995,7 +996,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 					{
 						alt_313 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -1038,7 +1039,7 @@ public partial class RedShiftPlParser: PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvIgnore)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService.PgSql;
@@ -55,7 +56,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt5 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		// In the strict-identifier recovery mode, the token just examined is
                 		// confirmed even though the optional separator was absent, so that it is
@@ -96,7 +97,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt19 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -128,7 +129,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt20 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -165,7 +166,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 // results that an enclosing speculative parse still relies on; clearing it inside
                 // a nested attempt would discard memo entries the outer decision is about to
                 // reuse.
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -233,7 +234,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt6 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -282,7 +283,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt9 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -322,7 +323,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt10 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -408,7 +409,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt12 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -442,7 +443,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt13 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -474,7 +475,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 	{
                 	    alt14 = 1;
                 	}
-                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                 	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -524,7 +525,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
     	    try
     	    {
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -592,7 +593,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
     	    try
     	    {
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -641,7 +642,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	{
             	    alt17 = 1;
             	}
-            	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+            	else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
             	{
             		ConfirmLookAheadTokens(-1, true);
             	}
@@ -675,7 +676,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
     	    try
     	    {
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -705,7 +706,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
     	    try
     	    {
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -740,7 +741,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	    {
             	        alt18 = 1;
             	    }
-            	    else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+            	    else if ( ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
             	    {
             	    	ConfirmLookAheadTokens(-1, true);
             	    }
@@ -765,7 +766,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
     	    try
     	    {
-                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == Devart.DbForge.SyntaxErrorRecoveryMode.KeywordIsStrictlyIdentifier )
+                if ( backtracking == 0 && ((Devart.DbForge.SyntaxErrorRecoveryMode)(recoveryMode)) == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException){}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 169
 #pragma warning disable CS8618
 #pragma warning disable CS0169
@@ -18,25 +19,25 @@ using Hashtable		= System.Collections.Hashtable;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
 using Stmt = Devart.DbForge.SqlComplete.CodeContexts;
-using Comp = Devart.DbForge.SqlParser.ObjectComponent;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.SqlParser;
+
 using System.Text.RegularExpressions;
-using Devart.DbForge.Common;
-using Devart.DbForge.Common.PgSql.PgSqlParser;
+
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.DbForge.SqlComplete.Model;
-using Devart.DbForge.LanguageService.Base.Parser;
+
+
 using System.Collections;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.Common.PostgreSql.FileParser;
-using Devart.DbForge.Common.PostgreSql.Parser;
-using Devart.DbForge.Common.PostgreSql.PostgreSqlParser;
-using Token = Devart.DbForge.Common.Parser.Token;
-using TokenTypes = Devart.DbForge.SqlParser.TokenType;
+
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
 
 public partial class RedShiftSqlParser : PgSqlParserBase
@@ -54,7 +55,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_433 = { -1, 79, 76, 1320, 1322, 2254, 1965 };
 	public static readonly int[] CHECK_ARRAY_434 = { -1, 98, 776, 1319, 1321, 2253, 1964 };
 	public static readonly int[] CHECK_ARRAY_435 = { -1, 1259, 1315, 1847, 2376 };
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{ new int[]{  } };
+
 	public static readonly int[][] PHRASE_ARRAY_177 = new int[][]{ new int[]{ 4, 3, 2, 5, 7, 2 }, new int[]{ 5 }, new int[]{ 4, 3, 2, 5, 7, 8, 1, 13, 2 }, new int[]{ 7 }, new int[]{ 8 }, new int[]{ 9, 10, 2 } };
 	public static readonly int[][] PHRASE_ARRAY_178 = new int[][]{ new int[]{ 14, 8, 2 }, new int[]{ 16 }, new int[]{ 17 }, new int[]{ 18, 10, 2 } };
 	public static readonly int[][] PHRASE_ARRAY_179 = new int[][]{ new int[]{ 2, 20 }, new int[]{ 3, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30, 30 } };
@@ -159,7 +160,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					alt111=1;
 				}
 
-				else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// Under bracket-matching recovery, unmatched lookahead is confirmed so the
 					// loop ends cleanly at the closing bracket.
@@ -198,7 +199,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -271,7 +272,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -310,7 +311,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt113=1;
 			}
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -384,14 +385,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt114=1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(1, true);
 				}
 
 			}
 
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -430,7 +431,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt115=1;
 			}
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -477,7 +478,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				if (backtracking == 0)
 				{
@@ -524,7 +525,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt116=1;
 			}
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -586,7 +587,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -631,7 +632,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					alt117=1;
 				}
 
-				else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -674,7 +675,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// Placed in finally so the formatting started at line 570 is always closed,
 				// including after an early return on failure or a recognition error.
@@ -716,7 +717,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt118=1;
 			}
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -753,7 +754,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -789,7 +790,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt119=1;
 			}
-			else if(recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+			else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -850,7 +851,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			try
 			{
 				// do for sure before leaving
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MatchNestedBrackets)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// Runs even when parsing failed after line 777, because the flag was stored there;
 				// if the parameter was never registered the flag stays false and nothing is reset.

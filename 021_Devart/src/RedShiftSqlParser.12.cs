@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -130,7 +131,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    		// With no type present, in inner-phrase recovery the lookahead is
 			    		// confirmed so that completion and error suppression treat the omitted
 			    		// type as valid.
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -187,7 +188,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    	}
 			    	else 
 			    	{
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -228,7 +229,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				// Clears error suppression recorded for this rule so it does not leak into the
     				// next phrase.
@@ -355,7 +356,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    	}
 			    	else 
 			    	{
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -468,7 +469,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    	}
 			    	else 
 			    	{
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -514,7 +515,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -569,7 +570,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			else 
 			{
-				if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -611,7 +612,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -685,7 +686,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    	}
 			    	else 
 			    	{
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -735,7 +736,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    	}
 			    	else 
 			    	{
-			    		if (recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+			    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		{
 			    			ConfirmLookAheadTokens(-1, true);
 			    		}
@@ -781,7 +782,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -834,7 +835,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -898,7 +899,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -939,7 +940,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}
@@ -991,7 +992,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             try
     		{
     			// Kill error suppression stack
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InnerPhrase)
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				synpredHelper.Clear(backtracking);
     			}

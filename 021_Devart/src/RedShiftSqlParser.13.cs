@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System;
 using Devart.DbForge;
@@ -5,7 +6,7 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
 
-public class RedShiftSqlParser : PgSqlParserBase {
+public partial class RedShiftSqlParser : PgSqlParserBase {
     public void injectedCodeBlock() {
         try {
             Match((IIntStream)input, InjectionMarker, FOLLOW_InjectionMarker_in_injectedCodeBlock8325, PHRASE_FOLLOW_InjectionMarker_in_injectedCodeBlock8325);
@@ -33,7 +34,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
                 // Memoized speculative results are cleared only at the outermost level and in
                 // default recovery mode; clearing inside a backtracking pass would discard results
                 // the enclosing prediction still relies on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -138,7 +139,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
                         if (LA310_0 == 1799) {
                             alt310 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             ConfirmLookAheadTokens(-1, true);
                         }
                         if (alt310 == 1) {
@@ -233,7 +234,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -252,7 +253,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA313_0 == 934) {
                 alt313 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt313 == 1) {
@@ -282,7 +283,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -306,7 +307,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -337,7 +338,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -369,7 +370,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA314_0 == 79) {
                 alt314 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt314 == 1) {
@@ -390,7 +391,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -421,7 +422,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
             }
@@ -447,7 +448,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA318_0 == 2340) {
                 alt318 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt318 == 1) {
@@ -462,7 +463,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA319_0 == 633) {
                 alt319 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt319 == 1) {
@@ -478,7 +479,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA324_0 == MetaIdentifier(1, CHECK_ARRAY_478) || LA324_0 == 1254) {
                 alt324 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt324 == 1) {
@@ -488,7 +489,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
                 if (LA320_0 == 1254) {
                     alt320 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     ConfirmLookAheadTokens(-1, true);
                 }
                 // The "if not exists" part is parsed only when its first token is seen; the
@@ -525,7 +526,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA325_0 == 2362) {
                 alt325 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt325 == 1) {
@@ -547,7 +548,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA326_0 == 1264) {
                 alt326 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt326 == 1) {
@@ -563,7 +564,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA327_0 == 2395) {
                 alt327 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt327 == 1) {
@@ -579,7 +580,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA328_0 == 2232) {
                 alt328 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt328 == 1) {
@@ -595,7 +596,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
             if (LA329_0 == 2388) {
                 alt329 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Default) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             if (alt329 == 1) {
@@ -612,7 +613,7 @@ public class RedShiftSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking);
                 }
                 // This sits inside the same try as the clear, so a SourceChangedException thrown

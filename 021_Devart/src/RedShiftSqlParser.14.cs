@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
@@ -16,7 +17,7 @@ using Devart.DbForge.SqlComplete;
 public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.PgSql.PgSqlParserBase 
 {
 	public void indexTable () // throws RecognitionException [1]
-		{Do(DoAction.ChangeContext, (Object)CodeContexts.CtxIndexTable, TE(-1));
+		{Do(0 /* DoAction.ChangeContext */, (Object)CodeContexts.CtxIndexTable, TE(-1));
 		StartFormatIndexTable(false);
 		try 
 		{
@@ -33,7 +34,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt19 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -64,7 +65,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 			if (failed) return ;
 			// Leaves the CtxIndexTable context entered at the top of the method once the table
 			// name has been read, so later tokens are not completed as index tables.
-			Do(DoAction.NewContext);
+			Do(0 /* DoAction.NewContext */);
 			if (backtracking == 0) 
 			{
 				// Tracking is stopped before the text is read; GetTrackedText then yields the name
@@ -73,7 +74,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				String tableName = GetTrackedText(false, false, String.Empty);
 				// The name is registered with both Table and MaterializedView flags because an
 				// index target may be either kind of object.
-				Do(DoAction.JoinGraph_AddFeature, tableName, DeclarationType.Table | DeclarationType.MaterializedView,
+				Do(0 /* DoAction.JoinGraph_AddFeature */, tableName, DeclarationType.Table | DeclarationType.MaterializedView,
 					GetTrackedSpan(true));
 
 				// Formatting is closed only on the non-backtracking path, matching the
@@ -99,7 +100,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				// Manual recovery keeps synpred results per backtracking level; they are cleared
 				// only at level zero so that an enclosing speculative parse keeps its cached
 				// state.
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) { }
@@ -144,7 +145,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) { }
@@ -199,7 +200,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -241,7 +242,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) { }
@@ -277,7 +278,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 					{
 						alt20 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -305,7 +306,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// This call sits in the finally block so it runs on every exit path, including the
 				// early returns taken when failed is set.
@@ -352,7 +353,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -361,7 +362,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		return ;}
 
 	public void indexColumnExpression () // throws RecognitionException [1]
-		{int contextLevel = Do<int>(DoAction.SaveContext);Do(DoAction.ChangeContext, (Object)CodeContexts.CtxIndexColumn, TE(-1));
+		{int contextLevel = Do<int>(0 /* DoAction.SaveContext */);Do(0 /* DoAction.ChangeContext */, (Object)CodeContexts.CtxIndexColumn, TE(-1));
 		try 
 		{
 			// RedShiftSql.g:375:5: ( indexColumnIdentifier | builtinFunctionCall | collationForFunction | '(' expressionScalar ')' )
@@ -526,20 +527,20 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 					// Inside the parentheses the context is switched to CtxNotDeclare so the
 					// expression is not treated as an index column name. The NewContext call below
 					// reverses this before ')' is matched.
-					Do(DoAction.ChangeContext, (Object)CodeContexts.CtxNotDeclare, TE(-1));
+					Do(0 /* DoAction.ChangeContext */, (Object)CodeContexts.CtxNotDeclare, TE(-1));
 					PushFollow(FOLLOW_expressionScalar_in_indexColumnExpression8820);
 					expressionScalar();
 					EmanateFollowTokens(-1, FOLLOW_expressionScalar_in_indexColumnExpression8820, PHRASE_FOLLOW_expressionScalar_in_indexColumnExpression8820); 
 					followingStackPointer_--;
 					if (failed) return ;
-					Do(DoAction.NewContext);
+					Do(0 /* DoAction.NewContext */);
 					Match(input,76,FOLLOW_76_in_indexColumnExpression8824, PHRASE_FOLLOW_76_in_indexColumnExpression8824); if (failed) return ;
 
 					}
 					break;
 			
 			}
-			Do(DoAction.NewContext, contextLevel);
+			Do(0 /* DoAction.NewContext */, contextLevel);
 
 		}
 		catch (RecognitionException exc) 
@@ -551,7 +552,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -590,7 +591,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt24 = 2;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -613,7 +614,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 						{
 							alt23 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -664,7 +665,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -694,7 +695,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt25 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -724,7 +725,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 			// is incomplete.
 			if (backtracking == 0) 
 			{
-				Do(DoAction.CreateTable, name, DeclarationType.MaterializedView);
+				Do(0 /* DoAction.CreateTable */, name, DeclarationType.MaterializedView);
 			}
 			PushFollow(FOLLOW_materializedViewDefinition_in_createMaterializedView_PgSqlBase8897);
 			materializedViewDefinition();
@@ -744,7 +745,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				 EndFormatPoint(); 
 			}
@@ -769,7 +770,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt26 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -800,7 +801,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt27 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -829,7 +830,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt28 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -865,7 +866,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt29 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -898,7 +899,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -925,7 +926,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 				{
 					alt30 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -958,7 +959,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 			try
 			{
-				if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Manual)
+				if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
@@ -39,7 +40,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    {
 			        alt337=1;
 			    }
-                else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			    switch (alt337) 
 			    {
 			        case 1 :
@@ -108,7 +109,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			        {
 			            alt338=1;
 			        }
-                    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			        switch (alt338) 
 			    	{
 				        case 1 :
@@ -156,7 +157,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			   {
 			      // In Cobian mode, predicate state is cleared only at the outermost level.
 			      // Clearing it during backtracking would discard results still in use.
-			      if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian )
+			      if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			         synpredHelper.Clear(backtracking);
                   if (backtracking == 0)
                   {
@@ -263,7 +264,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			                {
 			                    alt340=1;
 			                }
-                            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			                switch (alt340) 
 			            	{
 				                case 1 :
@@ -336,7 +337,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 			   try
 			   {
-			      if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian )
+			      if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			         synpredHelper.Clear(backtracking);
 			   }
 			   catch (SourceChangedException)
@@ -394,7 +395,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    {
 			        alt345=1;
 			    }
-                else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			    switch (alt345) 
 			    {
 			        case 1 :
@@ -422,7 +423,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 			   try
 			   {
-			      if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian )
+			      if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			         synpredHelper.Clear(backtracking);
 			   }
 			   catch (SourceChangedException)
@@ -448,7 +449,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			    {
 			        alt346=1;
 			    }
-                else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			    switch (alt346) 
 			    {
 			        case 1 :
@@ -473,7 +474,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			        {
 			            alt347=1;
 			        }
-                    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian ) { this.ConfirmLookAheadTokens( -1, true ); }
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { this.ConfirmLookAheadTokens( -1, true ); }
 			        switch (alt347) 
 			    	{
 				        case 1 :
@@ -514,7 +515,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 			   try
 			   {
-			      if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian )
+			      if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			         synpredHelper.Clear(backtracking);
 			   }
 			   catch (SourceChangedException)
@@ -661,7 +662,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 			   try
 			   {
-			      if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Cobian )
+			      if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			         synpredHelper.Clear(backtracking);
 			   }
 			   catch (SourceChangedException)
@@ -697,7 +698,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         /// The phrase arrays pair with the lookahead arrays in EmanateFollowTokens calls.
         /// PHRASE_ARRAY_EMPTY is used where a decision offers no phrases.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
         public static readonly int[][] PHRASE_ARRAY_200;
         public static readonly int[][] PHRASE_ARRAY_201;
         public static readonly int[][] PHRASE_ARRAY_202;

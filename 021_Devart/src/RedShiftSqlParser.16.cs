@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -173,7 +174,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			 	    	{
 			 	    	    alt787 = 1;
 			 	    	}
-			 	    	else if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)  {
+			 	    	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)  {
 			 	    	    base.ConfirmLookAheadTokens(-1, true);
 			 	    	}
 			 	    	switch (alt787) 
@@ -289,7 +290,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			// Predicate results are cleared only at the outermost, non-backtracking level under
 			// full recovery; clearing them during backtracking would discard results that an
 			// enclosing decision still needs.
-			if (backtracking == 0 && base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) 
+			if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				synpredHelper.Clear(backtracking);
 		}
 			catch(Devart.Shell.SourceChangedException)
@@ -319,7 +320,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt826 = 1;
 			}
-			else if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)  {
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)  {
 			    base.ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt826) 
@@ -378,7 +379,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt828 = 1;
 			}
-			else if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)  {
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)  {
 			    base.ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt828) 
@@ -407,7 +408,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt829 = 1;
 			}
-			else if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)  {
+			else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)  {
 			    base.ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt829) 
@@ -451,7 +452,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		finally 
 		{try
 		{
-			if (backtracking == 0 && base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) 
+			if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				synpredHelper.Clear(backtracking);
 		}
 			catch(Devart.Shell.SourceChangedException)
@@ -502,7 +503,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		finally 
 		{try
 		{
-			if (backtracking == 0 && base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) 
+			if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				synpredHelper.Clear(backtracking);
 		}
 			catch(Devart.Shell.SourceChangedException)
@@ -554,7 +555,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			        // Under full recovery, the actions of the predicate that got furthest are
 			        // replayed before the error is reported, so completion and declaration data
 			        // still reflect the best partial parse.
-			        if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+			        if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            base.ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 			        ProcessSyntaxError(nvae_d831s7);
 			        return ;
@@ -607,7 +608,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			 	    	    {
 			 	    	        alt830 = 1;
 			 	    	    }
-			 	    	    else if (base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)  {
+			 	    	    else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)  {
 			 	    	        base.ConfirmLookAheadTokens(-1, true);
 			 	    	    }
 
@@ -647,7 +648,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		finally 
 		{try
 		{
-			if (backtracking == 0 && base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) 
+			if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				synpredHelper.Clear(backtracking);
 		}
 			catch(Devart.Shell.SourceChangedException)
@@ -743,7 +744,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		finally 
 		{try
 		{
-			if (backtracking == 0 && base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) 
+			if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				synpredHelper.Clear(backtracking);
 		}
 			catch(Devart.Shell.SourceChangedException)

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -46,7 +47,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // The synpred cache is cleared only at the outermost level (backtracking 0). Clearing
             // it inside a speculative pass would drop results that the enclosing decision still
             // uses.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
             CloseNode(false);
           }
@@ -234,7 +235,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
           }
           catch (SourceChangedException)
@@ -268,7 +269,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt74 = 1;
             }
-            else if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+            else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             	this.ConfirmLookAheadTokens(-1, true);
             
             switch (alt74) 
@@ -297,7 +298,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt75 = 1;
             }
-            else if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+            else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             	this.ConfirmLookAheadTokens(-1, true);
             
             switch (alt75) 
@@ -342,7 +343,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
             
             // Pairs with StartFormatPoint(OraWrapped) at the top of the method. It sits in finally
@@ -406,7 +407,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	        	{
             	        	    alt380 = 1;
             	        	}
-            	        	else if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+            	        	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             	        		this.ConfirmLookAheadTokens(-1, true);
             	        	if (alt380 == 1)
             	        	{
@@ -455,7 +456,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
           }
           catch (SourceChangedException)
@@ -613,7 +614,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	  try
     	  {
-    	    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+    	    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	  	synpredHelper.Clear(backtracking);
     	  }
     	  catch (SourceChangedException)
@@ -638,7 +639,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	{
             	    alt385 = 1;
             	}
-            	else if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+            	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             		this.ConfirmLookAheadTokens(-1, true);
             	
             	switch (alt385) 
@@ -667,7 +668,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	    alt386 = 1;
             	}
             	else 
-            		if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+            		if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             		this.ConfirmLookAheadTokens(-1, true);
             	
             	
@@ -701,7 +702,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
           }
           catch (SourceChangedException)
@@ -743,7 +744,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
           }
           catch (SourceChangedException)
@@ -775,7 +776,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     alt388 = 1;
                 }
                 else 
-                	if ((recoveryMode == SyntaxErrorRecoveryMode.Improved))
+                	if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                 		this.ConfirmLookAheadTokens(-1, true);
                 	
                 if (alt388 != 1)
@@ -803,7 +804,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
           try
           {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Improved)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	synpredHelper.Clear(backtracking);
             
             // The method passes itself as the Action, presumably so EndFormatColumnList can refer

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge;
@@ -30,7 +31,7 @@ using Devart.DbForge.LanguageService.PgSql;
             {
                 alt9725 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                // In PartialSuggestions mode, skipping the optional part still confirms the single
                // lookahead token, so suggestions keep the alternatives that were not taken.
@@ -85,14 +86,14 @@ using Devart.DbForge.LanguageService.PgSql;
                 {
                     alt9727 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                    // The depth argument 1 confirms that two tokens were examined before the
                    // optional part was skipped.
                    ConfirmLookAheadTokens(1, true);
                 }
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                ConfirmLookAheadTokens(-1, true);
             }
@@ -133,7 +134,7 @@ using Devart.DbForge.LanguageService.PgSql;
         	{
         		// A SourceChangedException during cleanup is swallowed, so it cannot replace the
         		// result of the parse or an exception already in flight.
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -168,7 +169,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -321,7 +322,7 @@ using Devart.DbForge.LanguageService.PgSql;
                     	{
                     	    alt9731 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	   ConfirmLookAheadTokens(-1, true);
                     	}
@@ -388,7 +389,7 @@ using Devart.DbForge.LanguageService.PgSql;
                     	{
                     	    alt9732 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	   ConfirmLookAheadTokens(-1, true);
                     	}
@@ -429,7 +430,7 @@ using Devart.DbForge.LanguageService.PgSql;
                     	{
                     	    alt9734 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	   ConfirmLookAheadTokens(-1, true);
                     	}
@@ -506,7 +507,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -551,7 +552,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -628,7 +629,7 @@ using Devart.DbForge.LanguageService.PgSql;
             	{
             	    alt9737 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	   ConfirmLookAheadTokens(-1, true);
             	}
@@ -652,7 +653,7 @@ using Devart.DbForge.LanguageService.PgSql;
             	        	    {
             	        	        alt9736 = 1;
             	        	    }
-            	        	    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            	        	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	    {
             	        	       ConfirmLookAheadTokens(-1, true);
             	        	    }
@@ -705,7 +706,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -752,7 +753,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -796,7 +797,7 @@ using Devart.DbForge.LanguageService.PgSql;
             	    {
             	        alt9739 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	       ConfirmLookAheadTokens(1, true);
             	    }
@@ -806,7 +807,7 @@ using Devart.DbForge.LanguageService.PgSql;
             	    // Token 1781 alone is enough to start the options.
             	    alt9739 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	   ConfirmLookAheadTokens(-1, true);
             	}
@@ -841,7 +842,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}
@@ -885,7 +886,7 @@ using Devart.DbForge.LanguageService.PgSql;
     	{
         	try
         	{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialSuggestions)
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			synpredHelper.Clear(backtracking);
         		}

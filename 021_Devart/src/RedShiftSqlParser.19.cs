@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -59,7 +60,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt208 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -82,7 +83,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt209 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -116,7 +117,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt210 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -153,7 +154,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				// its results are still needed by the speculative parse.
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -213,7 +214,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -250,7 +251,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt212 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -284,7 +285,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -346,7 +347,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -384,7 +385,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt213 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -419,7 +420,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -492,7 +493,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt215 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -532,7 +533,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt216 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -569,7 +570,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt217 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -608,7 +609,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -658,7 +659,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -704,7 +705,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -752,7 +753,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -799,7 +800,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -849,7 +850,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}
@@ -891,7 +892,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt290 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -914,7 +915,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt291 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -944,7 +945,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				if ( backtracking == 0 )
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						synpredHelper.Clear( backtracking );
 					}

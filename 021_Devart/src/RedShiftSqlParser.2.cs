@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
  using Devart.DbForge;
- using Devart.DbForge.Interfaces;
+ 
  using Devart.DbForge.SqlComplete;
  using Devart.DbForge.LanguageService;
  using Devart.DbForge.LanguageService.PgSql;
@@ -48,7 +49,7 @@
 			// only in Fast recovery mode. A SourceChangedException thrown while clearing is
 			// swallowed so that it cannot replace an exception already propagating from the try
 			// block.
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -116,7 +117,7 @@
 		        {
 		            alt1366=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            ConfirmLookAheadTokens(-1, true);
 		        }
@@ -163,7 +164,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -200,7 +201,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -232,7 +233,7 @@
 		{
 		    alt1365=2;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		    ConfirmLookAheadTokens(-1, true);
 		}
@@ -274,7 +275,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -331,7 +332,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -368,7 +369,7 @@
 		    {
 		        alt779=1;
 		    }
-		    else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        ConfirmLookAheadTokens(-1, true);
 		    }
@@ -396,7 +397,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -439,7 +440,7 @@
 		{
 		    alt780=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		    ConfirmLookAheadTokens(-1, true);
 		}
@@ -469,7 +470,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -503,7 +504,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -543,7 +544,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -579,7 +580,7 @@
 		{
 		    alt781=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		    ConfirmLookAheadTokens(-1, true);
 		}
@@ -609,7 +610,7 @@
 		    {
 		        alt783=1;
 		    }
-		    else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        ConfirmLookAheadTokens(-1, true);
 		    }
@@ -635,7 +636,7 @@
 		    {
 		        alt782=1;
 		    }
-		    else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        ConfirmLookAheadTokens(-1, true);
 		    }
@@ -667,7 +668,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -732,7 +733,7 @@
 		        {
 		            alt1368=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            ConfirmLookAheadTokens(-1, true);
 		        }
@@ -769,7 +770,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -801,7 +802,7 @@
 		{
 		    alt784=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Fast)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		    ConfirmLookAheadTokens(-1, true);
 		}
@@ -845,7 +846,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}
@@ -891,7 +892,7 @@
 
 		finally
     	{ 
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast) synpredHelper.Clear((int)backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear((int)backtracking); }
 			catch (SourceChangedException scex) { }
 		}
 	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -37,7 +38,7 @@ public partial class RedShiftSqlParser
 			// == 0), so results memoised during a speculative parse survive until the real parse
 			// finishes this rule. SourceChangedException is swallowed here because the text
 			// changed while parsing, and the result is discarded anyway.
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -63,7 +64,7 @@ public partial class RedShiftSqlParser
 				{
 					alt28 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In strict recovery mode, a token other than a comma ends the list only after
 					// the look-ahead is confirmed. The loop then exits through the default case.
@@ -103,7 +104,7 @@ public partial class RedShiftSqlParser
 				// EndFormatColumnList still runs, and the formatter's start/end pairing stays
 				// balanced, even when this rule returns early on a failed match or after error
 				// recovery.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// The suppress flag returned by StartFormatColumnList is passed back unchanged, so
 				// nested lists restore the state they found.
 				EndFormatColumnList(suppress, tableMembers);
@@ -154,7 +155,7 @@ public partial class RedShiftSqlParser
 				{
 					alt124 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -177,7 +178,7 @@ public partial class RedShiftSqlParser
 					{
 						alt125 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -215,7 +216,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -245,7 +246,7 @@ public partial class RedShiftSqlParser
 			{
 				alt126 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -274,7 +275,7 @@ public partial class RedShiftSqlParser
 			{
 				alt127 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -297,7 +298,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -353,7 +354,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -441,7 +442,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -467,7 +468,7 @@ public partial class RedShiftSqlParser
 				{
 					alt132 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -496,7 +497,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}
@@ -685,7 +686,7 @@ public partial class RedShiftSqlParser
 		}
 		finally 
 		{
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); }
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			catch (SourceChangedException) {}
 		}
 	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -35,7 +36,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8147 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -60,7 +61,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8148 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -103,7 +104,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8149 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -127,7 +128,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8150 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -149,7 +150,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8151 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -171,7 +172,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8152 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -193,7 +194,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8153 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -226,7 +227,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // replaces the exception or return already in progress.
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -280,7 +281,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -349,7 +350,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -389,7 +390,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt8157 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -422,7 +423,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -492,7 +493,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt8159 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -517,7 +518,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -555,7 +556,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -607,7 +608,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -651,7 +652,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -690,7 +691,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -728,7 +729,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt8161 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -758,7 +759,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -811,7 +812,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt8162 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -832,7 +833,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.EbnfEntry )
+                if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
                 {
                     synpredHelper.Clear(backtracking);
                 }

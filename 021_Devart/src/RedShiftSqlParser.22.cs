@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
@@ -30,12 +31,10 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	#endregion
 	#region PHRASE_ARRAY_EMPTY
 	/// <summary>
-	/// A single null phrase, used when only the token kinds in a CHECK_ARRAY are offered and no
+	/// A single null phrase, used when only the token kinds in a -1014 are offered and no
 	/// phrase context is needed.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY =
-{
-		null};
+
 	#endregion
 	#region FOLLOW_236_in_enumTypeDefinition12976
 	/// <summary>
@@ -738,7 +737,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt_1960 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -769,7 +768,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt_1959 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -811,7 +810,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	        {
 	            // The predicate cache is cleared only at backtracking depth 0, because nested
 	            // speculative parses still depend on it.
-	            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+	            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -858,7 +857,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt_1961 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -895,7 +894,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	        
 	        try
 	        {
-	            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+	            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -1019,7 +1018,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	        
 	        try
 	        {
-	            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+	            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }
@@ -1060,7 +1059,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt_1963 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -1095,7 +1094,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	        
 	        try
 	        {
-	            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StrongRecovery)
+	            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	            {
 	            	synpredHelper.Clear(backtracking);
 	            }

@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using CompletionTriggers = Devart.DbForge.LanguageService.CompletionTriggers;
+
 using IList = System.Collections.IList;
 using Hashtable = System.Collections.Hashtable;
 using ArrayList = System.Collections.ArrayList;
-using Devart.DbForge.LanguageService.SqlAdvisor.Metadata;
-using Devart.DbForge.LanguageService.OutliningPositions;
-using Devart.DbForge.LanguageService.OutliningPositions.Builders;
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
-using Devart.DbForge.SqlFormatting.Settings;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge;
 
@@ -22,7 +23,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
   public void deleteStatement()  {
     
     string deleteTargetName;
-    StartFormatPoint(FormatPoints.DeleteStatement);
+    StartFormatPoint(0 /* FormatPoints.DeleteStatement */);
     try {
       // DELETE_P deleteTarget ( deleteUsingList )? ( dmlWhereClause )? ( returningClause )?
       {
@@ -46,7 +47,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2579_0==2362)) {
           alt2579 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2579) 
         {
@@ -73,7 +74,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2580_0==2388)) {
           alt2580 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2580) 
         {
@@ -100,7 +101,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2581_0==2090)) {
           alt2581 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2581) 
         {
@@ -142,7 +143,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
       {
         // Speculative results are cleared only at the outermost level and in full recovery, so
         // nested predicate evaluation keeps its cached results.
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -205,7 +206,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -258,7 +259,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -278,7 +279,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
   public void insertStatement()  {
     // The formatting point wraps the whole INSERT and is ended only when the inner rule succeeds
     // without backtracking.
-    StartFormatPoint(FormatPoints.InsertStatement);
+    StartFormatPoint(0 /* FormatPoints.InsertStatement */);
     try {
       // insertStatementRule
       {
@@ -306,7 +307,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -367,7 +368,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2583_0==2090)) {
           alt2583 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2583) 
         {
@@ -402,7 +403,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -455,7 +456,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2584_0==236)) {
           alt2584 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2584) 
         {
@@ -508,7 +509,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -555,9 +556,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
           if ((LA2585_1==MetaIdentifier(2, CHECK_ARRAY_795))) {
             alt2585 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(1, true);}
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(1, true);}
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2585) 
         {
@@ -590,7 +591,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2586_0==1854)) {
           alt2586 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2586) 
         {
@@ -623,7 +624,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         if ((LA2587_0==1833)) {
           alt2587 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
         switch (alt2587) 
         {
@@ -657,7 +658,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -708,7 +709,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -750,7 +751,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
           if ((LA2588_0==79)) {
             alt2588 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
           switch (alt2588) 
           {
@@ -794,7 +795,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -839,7 +840,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
           else if ((LA2609_0==83)) {
             alt2609 = 2;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery) {ConfirmLookAheadTokens(-1, true);}
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {ConfirmLookAheadTokens(-1, true);}
 
           switch (alt2609) 
           {
@@ -888,7 +889,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -954,7 +955,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -1060,7 +1061,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
         {
           synpredHelper.Clear(backtracking);
         }

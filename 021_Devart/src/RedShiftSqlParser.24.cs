@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
-using Devart.DbForge.DbObjects;
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
-    public static readonly int[] CHECK_ARRAY_EMPTY;
+
     public static readonly int[] CHECK_ARRAY_802;
     public static readonly int[] CHECK_ARRAY_803;
     public static readonly int[] CHECK_ARRAY_804;
@@ -18,7 +19,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_809;
     public static readonly int[] CHECK_ARRAY_810;
     public static readonly int[] CHECK_ARRAY_811;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_321;
     public static readonly int[][] PHRASE_ARRAY_322;
     public static readonly int[][] PHRASE_ARRAY_323;
@@ -111,7 +112,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // during an enclosing backtrack survive nested rule exits.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -151,7 +152,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 cmd14461 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 // The optional target is absent here. In LL_STAR recovery the lookahead is
                 // confirmed as well, so a wrong token is handled by the following rule.
@@ -198,7 +199,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // middle of a parse does not escape from the finally block.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -265,7 +266,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         cmd14479 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -306,7 +307,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     cmd14488 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -359,7 +360,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -407,7 +408,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -447,7 +448,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 cmd14543 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -475,7 +476,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 cmd14546 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -503,7 +504,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -585,7 +586,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     cmd14572 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -616,7 +617,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -667,7 +668,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -708,7 +709,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     cmd14622 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -750,7 +751,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LL_STAR)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.SqlTokenTypes;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
@@ -18,7 +19,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
         // This is issued before any lookahead, so the word-processing context is set even when no
         // alternative matches and the method returns early.
-        Do((uint)CommandId.ProcessNewWord, new object[2] { CodeContexts.ProgramDelimiter, TE(-1) });
+        Do((uint)0 /* CommandId.ProcessNewWord */, new object[2] { CodeContexts.ProgramDelimiter, TE(-1) });
         try
         {
             int num = 2;
@@ -75,7 +76,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         }
                         if (backtracking == 0)
                         {
-                            Do((uint)CommandId.ProcessNewWord, CodeContexts.MySqlHintCommentEnd, TE(-1));
+                            Do((uint)0 /* CommandId.ProcessNewWord */, CodeContexts.MySqlHintCommentEnd, TE(-1));
                         }
                         PushFollow(FOLLOW_valuesColumn_in_columnAssignment14663);
                         valuesColumn();
@@ -87,7 +88,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         }
                         if (backtracking == 0)
                         {
-                            Do((uint)CommandId.Nest);
+                            Do((uint)0 /* CommandId.Nest */);
                         }
                         break;
                     }
@@ -124,7 +125,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         }
                         if (backtracking == 0)
                         {
-                            Do((uint)CommandId.ProcessNewWord, CodeContexts.MySqlHintCommentEnd, TE(-1));
+                            Do((uint)0 /* CommandId.ProcessNewWord */, CodeContexts.MySqlHintCommentEnd, TE(-1));
                         }
                         // Chooses the source of a grouped assignment. Alternative 1 is a values
                         // row, optionally led by token 2101. Alternative 2 is an enclosed
@@ -300,7 +301,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                                         // that got furthest are replayed before the error is
                                         // reported. This keeps completion context for the partial
                                         // input.
-                                        if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                         {
                                             ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                                         }
@@ -346,9 +347,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                                             num3 = 1;
                                             break;
                                         default:
-                                            if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                             {
-                                                ConfirmLookAheadTokens(-1, runSynpred: true);
+                                                ConfirmLookAheadTokens(-1, true);
                                             }
                                             break;
                                     }
@@ -387,14 +388,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         }
                         if (backtracking == 0)
                         {
-                            Do((uint)CommandId.Nest);
+                            Do((uint)0 /* CommandId.Nest */);
                         }
                         break;
                     }
             }
             if (backtracking == 0)
             {
-                Do((uint)CommandId.Nest);
+                Do((uint)0 /* CommandId.Nest */);
             }
         }
         catch (RecognitionException ex5)
@@ -411,7 +412,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // block.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -460,14 +461,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
                 // The delegate appends a synthetic space only if the formatter chooses to call it.
                 EndFormatEnclosedSubquery(flag, delegate
                 {
-                    Do((uint)CommandId.AppendSyntheticSpace);
+                    Do((uint)0 /* CommandId.AppendSyntheticSpace */);
                 }, Comment);
             }
             catch (SourceChangedException)
@@ -521,7 +522,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -571,7 +572,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -592,7 +593,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         returningWithOutputAliases_return returningWithOutputAliases_return = null;
         // Opens a parse tree at the next token. The matching EndParseTree is in finally, so the
         // pair stays balanced even when the clause fails or returns early.
-        Do((uint)CommandId.ParseTree, new object[2] { TS(1), ScriptScopeType.Identifier });
+        Do((uint)0 /* CommandId.ParseTree */, new object[2] { TS(1), ScriptScopeType.Identifier });
         // An all -1 span is passed as the range of both declarations. No source position is
         // attached to them.
         TextSpan range = new TextSpan(-1, -1, -1, -1);
@@ -615,9 +616,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     num = 1;
                     break;
                 default:
-                    if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
-                        ConfirmLookAheadTokens(-1, runSynpred: true);
+                        ConfirmLookAheadTokens(-1, true);
                     }
                     break;
             }
@@ -639,7 +640,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 // Without an explicit alias, "new" is declared as a ColumnPrefix bound to
                 // tableName. An explicit name is declared as an Alias instead. For example, WITH
                 // (NEW AS n) declares n as Alias and "old" as ColumnPrefix.
-                Do((uint)CommandId.AddDeclaration, new object[5]
+                Do((uint)0 /* CommandId.AddDeclaration */, new object[5]
                 {
                     returningWithOutputAliases_return?.nAlias ?? "new",
                     (returningWithOutputAliases_return?.nAlias == null) ? DeclarationType.ColumnPrefix : DeclarationType.Alias,
@@ -649,7 +650,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 });
                 // The old-row declaration follows the same rule independently. Each side falls
                 // back to its default on its own.
-                Do((uint)CommandId.AddDeclaration, new object[5]
+                Do((uint)0 /* CommandId.AddDeclaration */, new object[5]
                 {
                     returningWithOutputAliases_return?.oAlias ?? "old",
                     (returningWithOutputAliases_return?.oAlias == null) ? DeclarationType.ColumnPrefix : DeclarationType.Alias,
@@ -666,7 +667,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // end call.
             if (!failed && backtracking == 0)
             {
-                Do((uint)CommandId.Nest);
+                Do((uint)0 /* CommandId.Nest */);
                 EndFormatReturningClause();
             }
         }
@@ -679,11 +680,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
-                Do((uint)CommandId.EndParseTree, TS(1));
+                Do((uint)0 /* CommandId.EndParseTree */, TS(1));
             }
             catch (SourceChangedException)
             {
@@ -746,7 +747,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -822,9 +823,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                                 num2 = 1;
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
-                                    ConfirmLookAheadTokens(-1, runSynpred: true);
+                                    ConfirmLookAheadTokens(-1, true);
                                 }
                                 break;
                         }
@@ -882,9 +883,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                                 num3 = 1;
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
-                                    ConfirmLookAheadTokens(-1, runSynpred: true);
+                                    ConfirmLookAheadTokens(-1, true);
                                 }
                                 break;
                         }
@@ -936,7 +937,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

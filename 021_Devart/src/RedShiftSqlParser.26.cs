@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162
 using Antlr.Runtime;
 using Token = Antlr.Runtime.IToken;
@@ -97,7 +98,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                         // still confirmed so the option is kept as complete; in other modes
                         // nothing is recorded and parsing simply continues.
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -141,7 +142,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -180,7 +181,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -219,7 +220,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -258,7 +259,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -297,7 +298,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -336,7 +337,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             break;
 
                         default:
-                            if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                            if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -398,7 +399,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         { 
             // Speculation data is cleared only at backtracking depth zero in soft recovery mode,
             // so a speculative pass never discards state that an enclosing pass still needs.
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -493,7 +494,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         }
         finally { try
         { 
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -625,7 +626,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         }
         finally { try
         { 
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -706,7 +707,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         }
         finally { try
         { 
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -742,7 +743,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         }
         finally { try
         { 
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -789,7 +790,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 // With no direction present, parsing goes straight on to the optional connecting
                 // token; in soft recovery mode the lookahead is confirmed first.
                 default:
-                    if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                    if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
                     break;
             }
@@ -819,7 +820,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     }
                     break;
                 default:
-                    if (recoveryMode==SyntaxErrorRecoveryMode.Soft)
+                    if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
                     break;
             }
@@ -856,7 +857,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         }
         finally { try
         { 
-            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Soft)
+            if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }

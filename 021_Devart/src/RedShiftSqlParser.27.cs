@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
@@ -64,25 +65,25 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	    	    }
 	    	    else 
 	    	    {
-	    	        NoViableAltException nvae =
+	    	        NoViableAltException nvae_68 =
 	    	            new NoViableAltException("", 615, 5, input);
 	    	
 	    	        // The depth passed to ConfirmLookAheadTokens matches how far lookahead reached
 	    	        // before failing: 2 here, 1 in the other inner failures, and -1 when the very
 	    	        // first token fits nothing.
 	    	        base.ConfirmLookAheadTokens(2, false);
-	    	        ProcessSyntaxError(nvae); 
+	    	        ProcessSyntaxError(nvae_68); 
 	    	        
 	    	        return ;
 	    	    }
 	    	}
 	    	else 
 	    	{
-	    	    NoViableAltException nvae =
+	    	    NoViableAltException nvae_82 =
 	    	        new NoViableAltException("", 615, 1, input);
 	    	
 	    	    base.ConfirmLookAheadTokens(1, false);
-	    	    ProcessSyntaxError(nvae); 
+	    	    ProcessSyntaxError(nvae_82); 
 	    	    
 	    	    return ;
 	    	}
@@ -109,11 +110,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	    	}
 	    	else 
 	    	{
-	    	    NoViableAltException nvae =
+	    	    NoViableAltException nvae_113 =
 	    	        new NoViableAltException("", 615, 2, input);
 	    	
 	    	    base.ConfirmLookAheadTokens(1, false);
-	    	    ProcessSyntaxError(nvae); 
+	    	    ProcessSyntaxError(nvae_113); 
 	    	    
 	    	    return ;
 	    	}
@@ -170,7 +171,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            	{
 	            	    alt328 = 1;
 	            	}
-	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            	{
 	            		base.ConfirmLookAheadTokens(-1, true);
 	            	}
@@ -299,7 +300,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            	{
 	            	    alt330 = 1;
 	            	}
-	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            	{
 	            		base.ConfirmLookAheadTokens(-1, true);
 	            	}
@@ -334,7 +335,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            	{
 	            	    alt331 = 1;
 	            	}
-	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            	{
 	            		base.ConfirmLookAheadTokens(-1, true);
 	            	}
@@ -381,7 +382,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            		{
 	            		    alt332 = 1;
 	            		}
-	            		else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            		else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            		{
 	            			base.ConfirmLookAheadTokens(-1, true);
 	            		}
@@ -412,7 +413,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            	{
 	            	    alt334 = 1;
 	            	}
-	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            	{
 	            		base.ConfirmLookAheadTokens(-1, true);
 	            	}
@@ -463,7 +464,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            		{
 	            		    alt335 = 1;
 	            		}
-	            		else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            		else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            		{
 	            			base.ConfirmLookAheadTokens(-1, true);
 	            		}
@@ -527,7 +528,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	        		// Synpred state is cleared only at the outermost backtracking level in
 	        		// beam-thinning mode. Clearing it while backtracking would discard state that
 	        		// an enclosing speculative parse still depends on.
-	        		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeamThinning )
+	        		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 	        		{
 	        			synpredHelper.Clear(backtracking);
 	        		}
@@ -664,7 +665,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	            	{
 	            	    alt331 = 1;
 	            	}
-	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.BeamThinning ) 
+	            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 	            	{
 	            		base.ConfirmLookAheadTokens(-1, true);
 	            	}
@@ -844,7 +845,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 	        		// This matches the cleanup in grantOption: clearing happens only at the
 	        		// outermost level in beam-thinning mode, and a SourceChangedException thrown
 	        		// during cleanup is swallowed so it cannot mask the parse result.
-	        		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BeamThinning )
+	        		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 	        		{
 	        			synpredHelper.Clear(backtracking);
 	        		}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using BitSet = Antlr.Runtime.BitSet;
 using Devart.Shell;
@@ -50,7 +51,7 @@ try {
 							    // A token outside the set is not an error here, because the clause
 							    // is optional. In SkipInvalidateParents mode the looked-at token
 							    // is still confirmed, so recovery keeps what has been read.
-							    if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+							    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 							    ConfirmLookAheadTokens(-1, true);
 							    }
 							    break;
@@ -81,7 +82,7 @@ try {
 							      }
 							      break;
 							  default:
-							    if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+							    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 							    ConfirmLookAheadTokens(-1, true);
 							    }
 							    break;
@@ -132,7 +133,7 @@ try {
         		// The synpred cache is cleared only at top level (backtracking == 0) and only in
         		// SkipInvalidateParents mode. Clearing it during a speculative parse would drop
         		// results that the outer decision still needs.
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					// CloseNode pairs with the CreateNode(2) at the top of the method and runs on
@@ -167,7 +168,7 @@ try {
             		    }
             		    break;
             	    default:
-            	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+            	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             	        ConfirmLookAheadTokens(-1, true);
             	        }
             	        break;
@@ -200,7 +201,7 @@ try {
         }
         finally {
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					CloseNode();
@@ -230,7 +231,7 @@ try {
             		    }
             		    break;
             	    default:
-            	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+            	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             	        ConfirmLookAheadTokens(-1, true);
             	        }
             	        break;
@@ -262,7 +263,7 @@ try {
             	        		    }
             	        		    break;
             	        	    default:
-            	        	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+            	        	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             	        	        ConfirmLookAheadTokens(-1, true);
             	        	        }
             	        	        break;
@@ -306,7 +307,7 @@ try {
         }
         finally {
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					CloseNode();
@@ -392,7 +393,7 @@ try {
         	// This rule creates no node, so the finally block only clears the synpred cache and
         	// has no CloseNode.
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					} catch (SourceChangedException) {}
@@ -426,7 +427,7 @@ try {
         }
         finally {
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					CloseNode();
@@ -485,7 +486,7 @@ try {
                     		    }
                     		    break;
                     	    default:
-                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	        }
                     	        break;
@@ -509,7 +510,7 @@ try {
                     	        		    }
                     	        		    break;
                     	        	    default:
-                    	        	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        	        ConfirmLookAheadTokens(-1, true);
                     	        	        }
                     	        	        break;
@@ -559,7 +560,7 @@ try {
                     		    }
                     		    break;
                     	    default:
-                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	        }
                     	        break;
@@ -593,7 +594,7 @@ try {
         }
         finally {
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					} catch (SourceChangedException) {}
@@ -625,7 +626,7 @@ try {
         }
         finally {
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					CloseNode();
@@ -701,7 +702,7 @@ try {
                     		    }
                     		    break;
                     	    default:
-                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	        }
                     	        break;
@@ -753,7 +754,7 @@ try {
                     		    }
                     		    break;
                     	    default:
-                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	        }
                     	        break;
@@ -799,7 +800,7 @@ try {
                     		    }
                     		    break;
                     	    default:
-                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+                    	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	        }
                     	        break;
@@ -835,7 +836,7 @@ try {
         	// revokeStatementBody has no node of its own either. Its tokens are attached to the
         	// node that revokeStatement opened.
         	try {
-        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.SkipInvalidateParents ) {
+        		if ( backtracking == 0 &&  recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         		synpredHelper.Clear(backtracking);
         		}
 					} catch (SourceChangedException) {}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -157,7 +158,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt650 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -275,7 +276,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt652 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -298,7 +299,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt653 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -334,7 +335,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                                 alt654 = 1;
                             }
                             else
-                                if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                                if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -372,7 +373,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt655 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -405,7 +406,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                                 alt656 = 1;
                             }
                             else
-                                if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                                if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -466,7 +467,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 // PartialCheck mode. Clearing it during backtracking would discard results that
                 // the enclosing speculative parse still relies on.
                 if ((((backtracking == 0)
-                            && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))))
+                            && (recoveryMode == SyntaxErrorRecoveryMode.Full))))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -500,7 +501,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt672 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -535,7 +536,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 alt673 = 1;
             }
             else
-                if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -558,7 +559,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             try
             {
                 if ((((backtracking == 0)
-                            && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))))
+                            && (recoveryMode == SyntaxErrorRecoveryMode.Full))))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -586,7 +587,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 alt674 = 1;
             }
             else
-                if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -615,7 +616,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             try
             {
                 if ((((backtracking == 0)
-                            && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))))
+                            && (recoveryMode == SyntaxErrorRecoveryMode.Full))))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -650,7 +651,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         alt675 = 1;
                     }
                     else
-                        if ((recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))
+                        if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -687,7 +688,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             try
             {
                 if ((((backtracking == 0)
-                            && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))))
+                            && (recoveryMode == SyntaxErrorRecoveryMode.Full))))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -716,7 +717,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             try
             {
                 if ((((backtracking == 0)
-                            && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PartialCheck))))
+                            && (recoveryMode == SyntaxErrorRecoveryMode.Full))))
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,39 +1,40 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 using Stack = Antlr.Runtime.Collections.StackList;
 
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
-using TextSpan = Devart.DbForge.LanguageService.TextSpan;
+
 
 using System.Collections.Generic;
 using Devart.DbForge.LanguageService.PgSql;
 
 
 using System.Collections;
-using Antlr;
+
 using Antlr.Runtime;
-using Devart.DbForge.LanguageService.Registrators;
+
 using System.Linq;
 using System.CodeDom.Compiler;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Progression;
-using Devart.DbForge.LanguageService.Progression.HelperInformation;
+
+
 using Devart.Shell;
-using Devart.Shell.Core;
-using Devart.Shell.Dialogs;
-using Devart.Shell.Forms;
-using Devart.Shell.Resource;
-using Devart.DbForge.ShellCore;
-using Devart.DbForge.Common.PostgreSql.HelperFunctions;
-using Devart.DbForge.Common.PostgreSql.SqlDataBuffer.TypeConversion.StringConversion;
-using Devart.DbForge.Common.PostgreSql.SqlDataBuffer.TypeConversion.SimpleConversion;
-using Devart.DbForge.Common.PostgreSql.SqlDataBuffer.TypeConversion.BinaryConversion;
-using Devart.DbForge.Common.PostgreSql.SqlDataBuffer.TypeConversion;
-using Devart.DbForge.Common.PostgreSql.SqlColorer;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.DbObjects.Utils.Description;
-using Devart.DbForge.Resources.PostgreSql;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase 
 {
@@ -74,7 +75,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				{
 					alt99 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -97,7 +98,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				{
 					alt102 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -120,7 +121,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				{
 					alt101 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -147,7 +148,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				{
 					alt103 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -194,7 +195,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -229,7 +230,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				{
 					alt104 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -255,7 +256,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -298,7 +299,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -397,7 +398,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -436,7 +437,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 					{
 						alt122 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -460,7 +461,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -504,12 +505,12 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 					{
 						alt125 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(1, true);
 					}
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -533,12 +534,12 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 								{
 									alt124 = 1;
 								}
-								else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									base.ConfirmLookAheadTokens(1, true);
 								}
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								base.ConfirmLookAheadTokens(-1, true);
 							}
@@ -580,7 +581,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -617,7 +618,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 					{
 						alt126 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(-1, true);
 					}
@@ -644,7 +645,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -689,22 +690,22 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 							{
 								alt127 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								base.ConfirmLookAheadTokens(3, true);
 							}
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							base.ConfirmLookAheadTokens(2, true);
 						}
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						base.ConfirmLookAheadTokens(1, true);
 					}
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					base.ConfirmLookAheadTokens(-1, true);
 				}
@@ -733,7 +734,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -767,7 +768,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -799,7 +800,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -843,7 +844,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -877,7 +878,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,e);
 		}
 		finally { try {
-			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.NormalInSub)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Syntax.Nodes;
+
 using Devart.Shell;
 
 public partial class RedShiftSqlParser : PgSqlParserBase {
@@ -79,7 +80,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			        {
         			            alt1745 = 1;
         			        }
-        			        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			        {
         			            ConfirmLookAheadTokens(-1, true);
         			        }
@@ -134,7 +135,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			        {
         			            alt1746 = 1;
         			        }
-        			        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			        {
         			            ConfirmLookAheadTokens(-1, true);
         			        }
@@ -172,7 +173,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		    // parser ends cleanup quietly. It does not surface as an error.
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            // The synpred cache is cleared only at the outermost level
         		            // (backtracking 0) and only in scan-time recovery mode. Nested
@@ -193,7 +194,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     		{
         		// The node opened here is closed by CloseNode at 265 in the finally block. Each
         		// exit, early returns included, leaves the node stack balanced.
-        		CreateNode(2, false, VisibilityState.Normal);
+        		CreateNode(2, false, VisibilityState.Visible);
         		try
         		{
         			{
@@ -212,7 +213,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			{
         				alt1751 = 1;
         			}
-        			else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			{
         			    ConfirmLookAheadTokens(-1, true);
         			}
@@ -249,7 +250,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			{
         				alt1753 = 1;
         			}
-        			else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			{
         			    ConfirmLookAheadTokens(-1, true);
         			}
@@ -267,7 +268,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			        {
         			            alt1754 = 1;
         			        }
-        			        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			        {
         			            ConfirmLookAheadTokens(-1, true);
         			        }
@@ -302,7 +303,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -382,7 +383,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -467,7 +468,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -537,7 +538,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			        {
         			            alt1759 = 1;
         			        }
-        			        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			        {
         			            ConfirmLookAheadTokens(-1, true);
         			        }
@@ -576,7 +577,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         			        {
         			            alt1760 = 1;
         			        }
-        			        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         			        {
         			            ConfirmLookAheadTokens(-1, true);
         			        }
@@ -611,7 +612,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -697,7 +698,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -741,7 +742,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -825,7 +826,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         		{
         		    try
         		    {
-        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverDuringScan)
+        		        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         		            synpredHelper.Clear(backtracking);
         		        }
@@ -900,7 +901,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     /// A single entry of -1 means "no phrase". It is passed whenever there is nothing to suggest or
     /// emission is suppressed.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {new int[]{-1}};
+
 
     /// <summary>
     /// Each inner array is one completion phrase, given as a sequence of token types. An array can

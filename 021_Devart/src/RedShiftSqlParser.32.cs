@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -27,7 +28,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
       // operator is parsed unqualified, so the two-token prefix is never demanded.
       if (token == MetaIdentifier(1, CHECK_ARRAY_1068))
         num = 1;
-      else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+      else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         ConfirmLookAheadTokens(-1, true);
       if (num == 1)
       {
@@ -60,7 +61,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         // Helper state is cleared only at the outermost level in PassAll mode. A
         // SourceChangedException raised while clearing is swallowed so that cleanup in finally
         // cannot mask the rule's own outcome.
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -101,7 +102,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -145,7 +146,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -203,7 +204,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
           EmanateFollowTokens(-1, (object) (suppressEmanateTokens ? null : CHECK_ARRAY_1072), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if (token1 == 1828)
             num1 = 1;
-          else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             ConfirmLookAheadTokens(-1, true);
           if (num1 == 1)
           {
@@ -227,7 +228,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
           EmanateFollowTokens(-1, (object) (suppressEmanateTokens ? null : CHECK_ARRAY_1073), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if (token3 == 1828)
             num3 = 1;
-          else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             ConfirmLookAheadTokens(-1, true);
           if (num3 == 1)
           {
@@ -255,7 +256,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             num5 = 1;
           else if (token5 == 974)
             num5 = 2;
-          else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             ConfirmLookAheadTokens(-1, true);
           switch (num5)
           {
@@ -291,7 +292,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -489,7 +490,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -520,7 +521,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
       // tokens also accepted after the FETCH count.
       if (token == 2101 || token == 2105)
         num = 1;
-      else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+      else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         ConfirmLookAheadTokens(-1, true);
       if (num == 1)
       {
@@ -552,7 +553,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -594,7 +595,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
       // to the row-token check and fails there.
       if (token == 9)
         num = 1;
-      else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+      else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         ConfirmLookAheadTokens(-1, true);
       if (num == 1)
       {
@@ -633,7 +634,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -659,7 +660,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)
@@ -684,7 +685,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         EmanateFollowTokens(-1, (object) (suppressEmanateTokens ? null : CHECK_ARRAY_1082), true, suppressEmanateTokens ? null : PHRASE_ARRAY_417);
         if (token == 1070)
           num2 = 1;
-        else if (recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           ConfirmLookAheadTokens(-1, true);
         if (num2 == 1)
         {
@@ -726,7 +727,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PassAll)
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           synpredHelper.Clear(backtracking);
       }
       catch (SourceChangedException ex)

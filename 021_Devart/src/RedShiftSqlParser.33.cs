@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
-using Antlr;
+
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -49,7 +50,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt93 = 1;
 				}
-				else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+				else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 				{
 					// In Disguise recovery mode an unmatched lookahead is still confirmed, so the
 					// optional part is skipped quietly instead of raising an error.
@@ -79,7 +80,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt94 = 1;
 				}
-				else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+				else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -119,7 +120,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		        // Speculative results are cleared only at the outermost level in Disguise mode; a
 		        // SourceChangedException here means the text changed underneath and is ignored so
 		        // the finally block never throws.
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -211,7 +212,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -245,7 +246,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				    {
 					    alt95 = 1;
 				    }
-				    else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+				    else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 				    {
 					    ConfirmLookAheadTokens(-1, true);
 				    }
@@ -276,7 +277,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -326,7 +327,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						    {
 							    alt96 = 1;
 						    }
-						    else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+						    else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 						    {
 							    ConfirmLookAheadTokens(-1, true);
 						    }
@@ -354,7 +355,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						    {
 							    alt97 = 1;
 						    }
-						    else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+						    else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 						    {
 							    ConfirmLookAheadTokens(-1, true);
 						    }
@@ -383,7 +384,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -398,7 +399,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	{   
 		// Cleared before parsing so any limit flag from a previous statement does not carry over.
 		EditionLimits = false;
-		CreateNode(2, false, VisibilityState.Default);
+		CreateNode(2, false, VisibilityState.Visible);
 		Do(131075U, CodeContexts.CCVariableAssignmentList, TE(1));
 		try
 		{
@@ -419,7 +420,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    // The node is closed in finally so it is balanced even when parsing fails or
 			    // returns early.
 			    CloseNode(false);
@@ -446,7 +447,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt105 = 1;
 				}
-				else if (recoveryMode==SyntaxErrorRecoveryMode.Disguise)
+				else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -493,7 +494,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -523,7 +524,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -595,7 +596,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -694,7 +695,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }
@@ -813,7 +814,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     	    try
     	    {
-		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Disguise) synpredHelper.Clear(backtracking);
+		        if (backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
         }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 #pragma warning disable CS8618
@@ -23,7 +24,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     /// <summary>
     /// Used in dateStyleValue, at rule entry and at both optional-tail checks, as the phrase table.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_428;
     public static readonly int[][] PHRASE_ARRAY_429;
     /// <summary>
@@ -153,7 +154,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // SuppressErrorMessages mode.
             try
             {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                       synpredHelper.Clear(backtracking);
                 }
@@ -265,7 +266,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                       synpredHelper.Clear(backtracking);
                 }
@@ -340,7 +341,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	    {
             	        alt772 = 1;
             	    }
-            	    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	    	 ConfirmLookAheadTokens(-1, true); 
             	    }
@@ -378,7 +379,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	    {
             	        alt773 = 1;
             	    }
-            	    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	    	 ConfirmLookAheadTokens(-1, true); 
             	    }
@@ -405,7 +406,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                       synpredHelper.Clear(backtracking);
                 }
@@ -445,7 +446,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                       synpredHelper.Clear(backtracking);
                 }
@@ -485,7 +486,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SuppressErrorMessages)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                       synpredHelper.Clear(backtracking);
                 }

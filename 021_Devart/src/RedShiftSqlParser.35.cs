@@ -1,22 +1,23 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Devart.Shell.Core;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Interfaces.FastQuery;
-using Devart.DbForge.Interfaces.MetaSchema;
 
-using Devart.DbForge.Utils;
-using Devart.Shell.Integration;
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
-    public const int CustomQuotedString = 20;
-    public const int PostgreCustomOperator = 45;
-    public const int SingleQuotedString = 18;
-    public const int Parameter = 28;
+
+
+
+
     public static readonly int[] CHECK_ARRAY_1160;
     public static readonly int[] CHECK_ARRAY_1161;
     public static readonly int[] CHECK_ARRAY_1162;
@@ -29,7 +30,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1169;
     public static readonly int[] CHECK_ARRAY_1170;
     public static readonly int[] CHECK_ARRAY_1171;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly int[][] PHRASE_ARRAY_435;
     public static readonly int[][] PHRASE_ARRAY_436;
     public static readonly int[][] PHRASE_ARRAY_437;
@@ -115,7 +116,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt559 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(-1, true); }
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 
 
                     switch (alt559)
@@ -161,7 +162,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 // Synpred state is cleared only at the outermost level in deep recovery, so nested
                 // backtracking attempts keep the cached results they still rely on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
                 // The scope flag is handed back with the method group, so the matching end call
                 // runs on every exit path, including the early returns on failure.
@@ -250,7 +251,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -283,7 +284,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt561 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(-1, true); }
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 
 
                     switch (alt561)
@@ -324,7 +325,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -450,7 +451,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -491,7 +492,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt563 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(-1, true); }
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 
 
                     switch (alt563)
@@ -528,7 +529,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
                 // This is the matching close for BeginExpression; moving it outside the finally
                 // would leave the expression open when an error escapes.
@@ -570,7 +571,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -605,7 +606,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt564 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(-1, true); }
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 
 
                     switch (alt564)
@@ -646,7 +647,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -693,10 +694,10 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt565 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(1, true); }
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(1, true); }
 
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery) { ConfirmLookAheadTokens(-1, true); }
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 
                 // With no case 2, a value of 2 falls through the switch and only the scalar is
                 // kept.
@@ -726,7 +727,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
@@ -857,7 +858,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepErrorRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)

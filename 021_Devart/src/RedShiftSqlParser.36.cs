@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 using Antlr.Runtime;
@@ -8,10 +9,10 @@ using Devart.Shell;
 
 public partial class  RedShiftSqlParser : PgSqlParserBase
 {
-	public const int CustomQuotedString = 20;
-	public const int PostgreCustomOperator = 45;
-	public const int SingleQuotedString = 18;
-	public const int Parameter = 28;
+
+
+
+
 
 	// $ANTLR start "comparisonOperation"
 	[GrammarRule("comparisonOperation")]
@@ -86,7 +87,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 					{
 						alt822 = 1;
 					}
-					else if (( recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery )) 
+					else if (( recoveryMode == SyntaxErrorRecoveryMode.Full )) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -136,7 +137,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 					{
 						alt823 = 1;
 					}
-					else if (( recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery )) 
+					else if (( recoveryMode == SyntaxErrorRecoveryMode.Full )) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -199,7 +200,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 			// state is cleared only at the outermost level (backtracking == 0) and only in local
 			// recovery mode.
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (SourceChangedException) {}
 		}
@@ -266,7 +267,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (SourceChangedException) {}
 		}
@@ -337,7 +338,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 					{
 						alt826 = 1;
 					}
-					else if (( recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery )) 
+					else if (( recoveryMode == SyntaxErrorRecoveryMode.Full )) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -496,7 +497,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (SourceChangedException) {}
 		}
@@ -525,7 +526,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 			{
 				alt833 = 1;
 			}
-			else if (( recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery )) 
+			else if (( recoveryMode == SyntaxErrorRecoveryMode.Full )) 
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -555,7 +556,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) { synpredHelper.Clear(backtracking); }
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 			}
 			catch (SourceChangedException) {}
 		}
@@ -1807,7 +1808,7 @@ public partial class  RedShiftSqlParser : PgSqlParserBase
 	/// An outer array of length 1 whose only element is null. The code passes it where a rule has
 	/// no phrase entries to report.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[1][];
+
 
 	/// <summary>
 	/// Phrase tables are jagged arrays, one inner array per expected entry. They run parallel to

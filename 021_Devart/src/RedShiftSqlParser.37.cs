@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -12,13 +13,13 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using Devart.Shell;
 using Devart.DbForge;
-using Devart.DbForge.LanguageService.Parser.Routine;
-using Devart.DbForge.LanguageService.Parser.Functions;
-using Devart.DbForge.Interfaces;
+
+
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Parser;
-using Devart.Antlr3.Runtime;
+
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -71,49 +72,39 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 
 	#region syntax data
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = { null, null, null, };
 
-	public static readonly int[][] PHRASE_ARRAY_452 = PgSqlParserBase.GetStaticAllArray(new int[][] { null, new int[] { 170 | 4096, 406 }, new int[] { 20 | 1024 }, 
-		null, new int[] { 75 | 2048 }, });
+
+	public static readonly int[][] PHRASE_ARRAY_452 = null;
 
 	public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = new BitSet(new ulong[]{0x13C008UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int
-		[] { 173 | 4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = null;
 
 	public static readonly BitSet FOLLOW_83_in_intervalOperandPart21386 = new BitSet(new ulong[]{0x13C000UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_83_in_intervalOperandPart21386 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 163 | 4096, 409, 
-		438 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, });
+	public static readonly int[][] PHRASE_FOLLOW_83_in_intervalOperandPart21386 = null;
 
 	public static readonly BitSet FOLLOW_allColumnsItem_in_intervalOperandPart21388 = new BitSet(new ulong[]{0x44UL});
-	public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart21388 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 2 }, });
+	public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart21388 = null;
 
 	public static readonly BitSet FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = new BitSet(new ulong[]{0x0UL,0x400UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = PgSqlParserBase.GetStaticAllArray(new int[][] { 
-		new int[] { 163 | 4096 }, new int[] { 20 | 1024 }, });
+	public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = null;
 
 	public static readonly BitSet FOLLOW_referencePart_in_intervalOperandPart21396 = new BitSet(new ulong[]{0x13C002UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart21396 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 173 | 
-		4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart21396 = null;
 
 	public static readonly BitSet FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = new BitSet(new ulong[]{0x13C002UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int
-		[] { 173 | 4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = null;
 
 	public static readonly BitSet FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = PgSqlParserBase.GetStaticAllArray(new int[][] { new 
-		int[] { 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = null;
 
 	public static readonly BitSet FOLLOW_referencePartBase_in_intervalOperandPart21409 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart21409 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 
-		432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart21409 = null;
 
 	public static readonly BitSet FOLLOW_commonArguments_in_referenceFunctionPart21428 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart21428 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] 
-		{ 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart21428 = null;
 
 	public static readonly BitSet FOLLOW_referencePartBase_in_referenceFunctionPart21430 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart21430 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] 
-		{ 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
+	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart21430 = null;
 	#endregion syntax data
 	#endregion static data - token types, static sets, phrases, etc
 
@@ -322,9 +313,9 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 								{
 									alt1217 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(1, true);
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(1, true);
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
 							switch (alt1217)
@@ -375,7 +366,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						{
 							alt1218 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
 						switch (alt1218)
@@ -431,7 +422,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 							{
 								alt1220 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
 							switch (alt1220)
@@ -472,7 +463,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				// state left by the recovery pass does not leak into the next decision.
 				// SourceChangedException is swallowed because a source edit mid-parse only
 				// invalidates the cache being cleared.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -518,7 +509,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					alt1222 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 
 				switch (alt1222)
@@ -550,7 +541,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162, 219
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
@@ -84,7 +85,7 @@ public void numberConstant() // throws RecognitionException [1]
                 {
                     alt3662 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -110,7 +111,7 @@ public void numberConstant() // throws RecognitionException [1]
                 {
                     alt3663 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -140,7 +141,7 @@ public void numberConstant() // throws RecognitionException [1]
     	// clearing is swallowed so it cannot replace the rule's own result or exception.
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -192,7 +193,7 @@ public void stringConstant() // throws RecognitionException [1]
                 {
                     alt3664 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -214,7 +215,7 @@ public void stringConstant() // throws RecognitionException [1]
             {
                 alt3665 = 1;
             }
-            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -251,7 +252,7 @@ public void stringConstant() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -291,7 +292,7 @@ public void boolConstant() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -332,7 +333,7 @@ public void dynamicParameter() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -358,7 +359,7 @@ public void unaryOperation() // throws RecognitionException [1]
         {
             alt3669 = 1;
         }
-        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
             ConfirmLookAheadTokens(-1, true);
         }
@@ -396,7 +397,7 @@ public void unaryOperation() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -488,7 +489,7 @@ public void unaryOperator() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -583,7 +584,7 @@ public void noLetterUnaryOperator() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -608,7 +609,7 @@ public void customUnaryOperator() // throws RecognitionException [1]
     {
         alt3676 = 1;
     }
-    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     {
         ConfirmLookAheadTokens(-1, true);
     }
@@ -644,7 +645,7 @@ public void customUnaryOperator() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -686,7 +687,7 @@ public void unaryOperatorBase() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }
@@ -728,7 +729,7 @@ public void geometryUnaryOperator() // throws RecognitionException [1]
     {
     	try 
     	{
-            if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Novice)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	       synpredHelper.Clear(backtracking);
 	    }catch (Devart.Shell.SourceChangedException) {}
     }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -6,9 +7,7 @@ using Antlr.Runtime;
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
-	public static readonly int[] CHECK_ARRAY_1306 = new int[]{283 , 285 , 298 , 322 , 330 , 376 , 536 , 538 , 
-		715 , 772 , 840 , 980 , 981 , 1012 , 1097 , 1098 , 1237 , 1322 , 1323 , 1382 , 1440 , 1506 , 1519 , 1775 , 
-		1817 , 1821 , 2035 , 2160 , 2214 , 2239 , 2245 , 2247 , 2248 , 2249 , 2371 , 2373 , 2374};
+
 	public static readonly int[] CHECK_ARRAY_1307 = new int[]{1};
 	public static readonly int[] CHECK_ARRAY_1308 = new int[]{283 , 285 , 298 , 322 , 330 , 376 , 536 , 538 , 
 		715 , 772 , 840 , 980 , 981 , 1012 , 1097 , 1098 , 1237 , 1322 , 1323 , 1382 , 1440 , 1506 , 1519 , 1775 , 
@@ -68,7 +67,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_1316 = new int[]{116 , 194 , 75};
 	public static readonly int[] CHECK_ARRAY_1317 = new int[]{2324 , 2106};
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
+
 	public static readonly int[][] PHRASE_ARRAY_470 = new int[][]{new int[]{470 , 470}};
 	public static readonly BitSet FOLLOW_builtInTypes_in_dataType22966 = new BitSet(new ulong[]{0x4000000000000002UL});
 	public static readonly int[][] PHRASE_FOLLOW_builtInTypes_in_dataType22966 = new int[][]{
@@ -293,7 +292,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		            	{
 		            	    alt156 = 1;
 		            	}
-		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Resync)
+		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            	{	
 		            		ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -332,7 +331,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		            	{
 		            	    alt157 = 1;
 		            	}
-		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Resync)
+		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            	{	
 		            		ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -371,7 +370,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		            	{
 		            	    alt158 = 1;
 		            	}
-		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Resync)
+		            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            	{	
 		            		ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -408,7 +407,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 	    	{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Resync)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -447,7 +446,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		    	{
 		    	    alt160 = 1;
 		    	}
-		    	else if(recoveryMode == SyntaxErrorRecoveryMode.Resync)
+		    	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	{	
 		    		ConfirmLookAheadTokens(-1, true);
 		    	}
@@ -468,7 +467,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		    	        	{
 		    	        	    alt159 = 1;
 		    	        	}
-		    	        	else if(recoveryMode == SyntaxErrorRecoveryMode.Resync)
+		    	        	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	        	{	
 		    	        		ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -517,7 +516,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	    	{
 				// Synpred results are cleared only at the outermost level in Resync mode, so
 				// cached predicate outcomes do not survive into later decisions after recovery.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Resync)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -594,7 +593,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 	    	{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Resync)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -682,7 +681,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 	    	{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Resync)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

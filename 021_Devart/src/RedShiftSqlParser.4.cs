@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
@@ -148,7 +149,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }
@@ -225,7 +226,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		            	{
 		            		alt158 = 1;
 		            	}
-		            	else if (recoveryMode == SyntaxErrorRecoveryMode.ParserMode) {
+		            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		            		ConfirmLookAheadTokens(-1, true);
 
 		            	}
@@ -299,7 +300,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }
@@ -336,7 +337,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 				{
 					alt159 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ParserMode) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 
 				}
@@ -380,7 +381,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 				{
 					alt160 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ParserMode) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 
 				}
@@ -411,7 +412,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }
@@ -567,7 +568,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		            	    {
 		            	    	alt162 = 1;
 		            	    }
-		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.ParserMode) {
+		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		            	    	ConfirmLookAheadTokens(-1, true);
 
 		            	    }
@@ -614,7 +615,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }
@@ -707,7 +708,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }
@@ -830,7 +831,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 		        if (backtracking == 0) 
 		        {
 		            
-		            if(recoveryMode == SyntaxErrorRecoveryMode.ParserMode) 
+		            if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		            	synpredHelper.Clear(backtracking); // destroy semantic predicate cache
 		            }

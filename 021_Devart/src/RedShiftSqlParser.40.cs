@@ -1,9 +1,10 @@
-using Antlr;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart;
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -566,7 +567,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 // Stored predicate results are cleared only at the outermost level and only in
                 // ConfirmSyntaxTree mode. Clearing them during backtracking would discard results
                 // an enclosing speculation may still consult.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -694,7 +695,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         {
                             alt284 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -746,7 +747,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 // Same rule as in builtInTypes_PgSqlBase: cleanup happens only outside speculation
                 // and only when confirming the tree.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -866,7 +867,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         {
                             alt285 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -941,7 +942,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -1035,7 +1036,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         {
                             alt287 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -1084,7 +1085,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -1161,7 +1162,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                         {
                             alt289 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -1237,7 +1238,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                             {
                                 alt290 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -1295,7 +1296,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmSyntaxTree)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // This is the same outermost-only clearing of stored predicate results used by
                     // the other rules in this file.

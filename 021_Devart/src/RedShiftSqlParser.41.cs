@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using ArrayList = System.Collections.ArrayList;
@@ -5,15 +6,15 @@ using Stack = System.Collections.Stack;
 
 using Devart.Shell;
 using Devart.DbForge;
-using Devart.DbForge.LanguageService.Parser;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Interfaces;
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.LanguageService.PgSql.Properties;
-using Devart.DbForge.DbObjects.VersionSupport;
-using Devart.DbForge.DbObjects.PgSql.Editors;
-using Devart.DbForge.DbObjects.VersionSupport.PgSql;
+
+
+
+
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -35,7 +36,7 @@ public string characterTypesReserved_PgSqlBase()
 		{
 			alt143 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt143 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt143 == 1 )
 		{
 			n = input.LT(1);
 			Match(input,1773,FOLLOW_1773_in_characterTypesReserved_PgSqlBase23848,PHRASE_FOLLOW_1773_in_characterTypesReserved_PgSqlBase23848); if (failed) return result;
@@ -48,7 +49,7 @@ public string characterTypesReserved_PgSqlBase()
 		{
 			alt144 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt144 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt144 == 1 )
 		{
 			va = input.LT(1);
 			Match(input,2378,FOLLOW_2378_in_characterTypesReserved_PgSqlBase23861,PHRASE_FOLLOW_2378_in_characterTypesReserved_PgSqlBase23861); if (failed) return result;
@@ -81,7 +82,7 @@ public string characterTypesReserved_PgSqlBase()
 			// advanced recovery mode, so speculative parses keep their cached predicates. A
 			// SourceChangedException raised while clearing is ignored on purpose, so the result is
 			// still returned.
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -125,7 +126,7 @@ public string characterTypesReservedBase()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -149,7 +150,7 @@ public void typeSize()
 		{
 			alt149 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt149 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt149 == 1 )
 		{
 			Match(input,79,FOLLOW_79_in_typeSize23925,PHRASE_FOLLOW_79_in_typeSize23925); if (failed) return ;
 			p2 = input.LT(1);
@@ -175,7 +176,7 @@ public void typeSize()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -197,7 +198,7 @@ public void typeSizeWithNegativeScale()
 		{
 			alt151 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt151 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt151 == 1 )
 		{
 			Match(input,79,FOLLOW_79_in_typeSizeWithNegativeScale23967,PHRASE_FOLLOW_79_in_typeSizeWithNegativeScale23967); if (failed) return ;
 			int alt150 = 2;
@@ -208,7 +209,7 @@ public void typeSizeWithNegativeScale()
 			{
 				alt150 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt150 == 1 )
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt150 == 1 )
 			{
 				p2 = input.LT(1);
 				Match(input,80,FOLLOW_80_in_typeSizeWithNegativeScale23973,PHRASE_FOLLOW_80_in_typeSizeWithNegativeScale23973); if (failed) return ;
@@ -237,7 +238,7 @@ public void typeSizeWithNegativeScale()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -272,7 +273,7 @@ public void typeLength()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -306,7 +307,7 @@ public void typePrecision()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -398,7 +399,7 @@ public string dateTimeTypes()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -448,7 +449,7 @@ public string dateTimeTypesBase()
 				{
 				    alt154 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt154 == 1 )
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt154 == 1 )
 				{
 				    PushFollow(FOLLOW_typePrecision_in_dateTimeTypesBase24113);
 				    // The bracketed precision is optional and is taken only when an opening
@@ -492,7 +493,7 @@ public string dateTimeTypesBase()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -531,7 +532,7 @@ public string timestamptzType()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}
@@ -566,7 +567,7 @@ public string typeWithTimeZone()
 		{
 			alt155 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt155 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt155 == 1 )
 		{
 			PushFollow(FOLLOW_typePrecision_in_typeWithTimeZone24187);
 			typePrecision();
@@ -585,13 +586,13 @@ public string typeWithTimeZone()
 			{
 				alt156 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(1,true);
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(1,true);
 		}
 		else if ((LA156_0==2398))
 		{
 			alt156 = 1;
 		}
-		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery)ConfirmLookAheadTokens(-1,true);if ( alt156 == 1 )
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)ConfirmLookAheadTokens(-1,true);if ( alt156 == 1 )
 		{
 			// This set check repeats the lookahead above. It only fails if the stream changed
 			// between lookahead and match.
@@ -631,7 +632,7 @@ public string typeWithTimeZone()
 	{
 		try
 		{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AdvancedLookAheadAndErrorRecovery ) synpredHelper.Clear( backtracking );
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException) {}
 	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -45,7 +46,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 // Predicate helper state is cleared only at the outermost level and only in
                 // Advanced recovery mode. Clearing it during backtracking would discard results
                 // that the enclosing speculative parse still relies on.
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     // SourceChangedException is swallowed both inside and outside the call. An
                     // edit to the source during cleanup then cannot escape the finally block and
@@ -103,7 +104,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -174,7 +175,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -243,7 +244,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -297,7 +298,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -352,7 +353,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     // In Advanced recovery mode the lookahead that ended the loop is confirmed.
                     // This lets recovery treat the token as seen, rather than as a repetition that
                     // went missing.
-                    if (SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                    if (SyntaxErrorRecoveryMode.Full == recoveryMode)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -405,7 +406,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -449,7 +450,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -503,7 +504,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -570,7 +571,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -637,7 +638,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -747,7 +748,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         }
                         else
                         {
-                            if (SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                            if (SyntaxErrorRecoveryMode.Full == recoveryMode)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -826,7 +827,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }
@@ -1018,7 +1019,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && SyntaxErrorRecoveryMode.Advanced == recoveryMode)
+                if (backtracking == 0 && SyntaxErrorRecoveryMode.Full == recoveryMode)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (SourceChangedException) { }
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
@@ -46,7 +47,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt529 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -78,7 +79,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt530 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -121,7 +122,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 // backtracking would drop state that the enclosing speculative parse still needs.
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -169,7 +170,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt531 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -207,7 +208,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -281,7 +282,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -320,7 +321,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt532 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -364,7 +365,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -473,7 +474,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
                     alt976 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -528,7 +529,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                                         {
                                             alt978 = 1;
                                         }
-                                        else if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                         {
                                             ConfirmLookAheadTokens(-1, true);
                                         }
@@ -576,7 +577,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -653,7 +654,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 if (backtracking == 0)
                 {
-                    if (recoveryMode == SyntaxErrorRecoveryMode.MismatchedSetWithoutMatch)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }

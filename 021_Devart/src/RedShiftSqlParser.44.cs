@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -8,7 +9,7 @@ using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
-using Devart.DbForge.DbObjects;
+
 using Devart.Shell;
 
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -120,7 +121,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     	    alt982 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -156,7 +157,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     	    alt984 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -207,7 +208,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     	    alt985 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -241,7 +242,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     	    alt986 = 1;
                     	}
-                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+                    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     	{
                     	    base.ConfirmLookAheadTokens(-1, true);
                     	}
@@ -279,7 +280,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 // Cached syntactic-predicate results are dropped only at the outermost level
                 // (backtracking 0) in ModecurToken mode. Clearing during backtracking would
                 // discard results a pending predicate still uses.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -326,7 +327,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -364,7 +365,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             	    alt987 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    base.ConfirmLookAheadTokens(-1, true);
             	}
@@ -408,7 +409,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             	    alt988 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    base.ConfirmLookAheadTokens(-1, true);
             	}
@@ -443,7 +444,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             	    alt989 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    base.ConfirmLookAheadTokens(-1, true);
             	}
@@ -476,7 +477,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -508,7 +509,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             	    alt990 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    base.ConfirmLookAheadTokens(-1, true);
             	}
@@ -589,7 +590,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	        	{
             	        	    alt991 = 1;
             	        	}
-            	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	        	{
             	        	    base.ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -630,7 +631,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             	    alt993 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ModecurToken )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    base.ConfirmLookAheadTokens(-1, true);
             	}
@@ -663,7 +664,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -735,7 +736,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -766,7 +767,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // do for sure before leaving
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModecurToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.SqlComplete;
@@ -35,7 +36,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt202 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    // Under per-rule recovery, the lookahead token is confirmed even when the optional
 			    // branch is skipped. A token that fits no alternative is then accounted for here
@@ -60,7 +61,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			   	    	{
 			   	    	    alt201 = 1;
 			   	    	}
-			   	    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			   	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			   	    	{
 			   	    	    ConfirmLookAheadTokens(-1, true);
 			   	    	}
@@ -103,7 +104,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 				// Cached syntactic-predicate results are cleared only at the outermost level under
 				// per-rule recovery. A SourceChangedException raised while clearing is ignored so
 				// that the rule can still return.
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -267,7 +268,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -308,7 +309,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			    {
 			        alt258 = 1;
 			    }
-			    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    {
 			        ConfirmLookAheadTokens(-1, true);
 			    }
@@ -349,7 +350,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt260 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -382,7 +383,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -416,7 +417,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -442,7 +443,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt263 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -469,7 +470,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt264 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -493,7 +494,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt265 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -528,7 +529,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -594,7 +595,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt275 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -627,7 +628,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -648,7 +649,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt276 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -675,7 +676,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			{
 			    alt277 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 			    ConfirmLookAheadTokens(-1, true);
 			}
@@ -703,7 +704,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -731,7 +732,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -768,7 +769,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -801,7 +802,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PerRule)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException) {}
 		}

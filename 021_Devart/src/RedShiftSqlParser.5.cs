@@ -1,18 +1,19 @@
-using Devart.DbForge.DdlOperations.PgSqlCommands;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.FormatterEngine;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Statements;
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.Metadata;
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlParser.PgSql;
-using Devart.DbForge.SqlParser.PgSql.Ast;
+
+
 using Devart.Shell;
 using System.IO;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Devart.DbForge.SqlParser;
+
 using Devart.DbForge;
 
 
@@ -120,7 +121,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // swallowed so an edit made during parsing cannot mask the real outcome.
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -190,7 +191,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -327,7 +328,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                         if ( (LA166_0 == 79) ) {
                                 alt166 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate ) {
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -355,7 +356,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -387,7 +388,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
     	        if ( LA168_0 == 618 ) {
     	            alt168 = 1;
     	        }
-    	        else if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate ) {
+    	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
     	            ConfirmLookAheadTokens(-1, true);
     	        }
         	    switch (alt168) 
@@ -417,7 +418,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         	{
         	    try
         	    {
-        		    if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate) ) 
+        		    if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
         		    {
         		        synpredHelper.Clear(backtracking);
         		    }
@@ -476,7 +477,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         	        if ( LA169_0 == 618 ) {
         	            alt169 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate ) {
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         	            ConfirmLookAheadTokens(-1, true);
         	        }
             	    switch (alt169) 
@@ -517,7 +518,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -573,7 +574,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 	        if ( LA171_0 == 75 ) {
 	        	alt171 = 1;
 	        }
-	        else if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate ) {
+	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 	        	ConfirmLookAheadTokens(-1, true);
 	        }
             switch (alt171) 
@@ -605,7 +606,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -704,7 +705,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                                 alt172 = 1;
                                 break;
                             default:
-                                if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate )
+                                if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                                 {
                                     ConfirmLookAheadTokens(-1, true);
                                 }
@@ -744,7 +745,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         	        if ( LA173_0 == 2084 ) {
         	        	alt173 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate ) {
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
         	        	ConfirmLookAheadTokens(-1, true);
         	        }
             	    switch (alt173) 
@@ -787,7 +788,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicate))
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,163 +1,164 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using ArrayList = System.Collections.IList;
 using Stack = System.Collections.Stack;
 using CodeContexts = Devart.DbForge.SqlComplete.CodeContexts;
-using CodeContextManager = Devart.DbForge.SqlComplete.CodeContextManager;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.KeywordsCompletion;
-using Devart.DbForge.LanguageService.PgSql.SqlEditing;
-using CheckConstraintType = Devart.DbForge.LanguageService.CheckConstraintType;
+
+
+
 using DdlAction = Devart.DbForge.LanguageService.DdlAction;
-using DomainConstraintType = Devart.DbForge.LanguageService.DomainConstraintType;
+
 using FormatActionPriority = Devart.DbForge.LanguageService.FormatActionPriority;
-using LiteralType = Devart.DbForge.LanguageService.LiteralType;
-using ObjectAttributeType = Devart.DbForge.LanguageService.ObjectAttributeType;
-using PgSqlTokenTypes = Devart.DbForge.LanguageService.PgSql.Contexts.PgSqlTokenTypes;
-using SearchPath = Devart.DbForge.LanguageService.PgSql.Completion.SearchPath;
+
+
+
+
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
-using AccessMode = Devart.DbForge.LanguageService.PgSql.AccessMode;
-using AlterConstraint = Devart.DbForge.LanguageService.PgSql.AlterConstraint;
-using AlterDefaultPrivileges = Devart.DbForge.LanguageService.PgSql.AlterDefaultPrivileges;
-using CastContext = Devart.DbForge.LanguageService.PgSql.CastContext;
-using CommentBlock = Devart.DbForge.LanguageService.PgSql.CommentBlock;
-using CommentOperator = Devart.DbForge.LanguageService.PgSql.CommentOperator;
-using CreateMaterializedViewRow = Devart.DbForge.LanguageService.PgSql.CreateMaterializedViewRow;
-using CreateOrReplaceFunctionOrRoutine = Devart.DbForge.LanguageService.PgSql.CreateOrReplaceFunctionOrRoutine;
-using CurrentUserState = Devart.DbForge.LanguageService.PgSql.CurrentUserState;
-using DecodeStatementSearchCondition = Devart.DbForge.LanguageService.PgSql.DecodeStatementSearchCondition;
-using DefaultPrivilege = Devart.DbForge.LanguageService.PgSql.DefaultPrivilege;
-using DenyToProcess = Devart.DbForge.LanguageService.PgSql.DenyToProcess;
-using DenyToRoutine = Devart.DbForge.LanguageService.PgSql.DenyToRoutine;
-using DenyToSession = Devart.DbForge.LanguageService.PgSql.DenyToSession;
-using DenyToTable = Devart.DbForge.LanguageService.PgSql.DenyToTable;
-using DenyToUser = Devart.DbForge.LanguageService.PgSql.DenyToUser;
-using DomainConstraintAttributes = Devart.DbForge.LanguageService.PgSql.DomainConstraintAttributes;
-using DomainConstraintAttributesList = Devart.DbForge.LanguageService.PgSql.DomainConstraintAttributesList;
-using DomainConstraintDefinition = Devart.DbForge.LanguageService.PgSql.DomainConstraintDefinition;
-using ExportClause = Devart.DbForge.LanguageService.PgSql.ExportClause;
-using FromReferencedTableList = Devart.DbForge.LanguageService.PgSql.FromReferencedTableList;
-using GrantTo = Devart.DbForge.LanguageService.PgSql.GrantTo;
-using GrantToProcess = Devart.DbForge.LanguageService.PgSql.GrantToProcess;
-using GrantToRoutine = Devart.DbForge.LanguageService.PgSql.GrantToRoutine;
-using GrantToTable = Devart.DbForge.LanguageService.PgSql.GrantToTable;
-using GrantToUser = Devart.DbForge.LanguageService.PgSql.GrantToUser;
-using HashClause = Devart.DbForge.LanguageService.PgSql.HashClause;
-using IndexDefinition = Devart.DbForge.LanguageService.PgSql.IndexDefinition;
-using IndexedRow = Devart.DbForge.LanguageService.PgSql.IndexedRow;
-using ModificationDateTimeList = Devart.DbForge.LanguageService.PgSql.ModificationDateTimeList;
-using NotFromReferencedTableList = Devart.DbForge.LanguageService.PgSql.NotFromReferencedTableList;
-using OverClause = Devart.DbForge.LanguageService.PgSql.OverClause;
-using OverChunk = Devart.DbForge.LanguageService.PgSql.OverChunk;
-using PgSqlStatement = Devart.DbForge.LanguageService.PgSql.PgSqlStatement;
-using PartitionBound = Devart.DbForge.LanguageService.PgSql.PartitionBound;
-using PartitionBoundList = Devart.DbForge.LanguageService.PgSql.PartitionBoundList;
-using PartitionOf = Devart.DbForge.LanguageService.PgSql.PartitionOf;
-using PartitionedWith = Devart.DbForge.LanguageService.PgSql.PartitionedWith;
-using PgSqlTokenType = Devart.DbForge.LanguageService.PgSql.PgSqlTokenType;
-using PgSqlTypeContext = Devart.DbForge.LanguageService.PgSql.PgSqlTypeContext;
-using PlXqlReturnStatements = Devart.DbForge.LanguageService.PgSql.PlXqlReturnStatements;
-using PointerToTable = Devart.DbForge.LanguageService.PgSql.PointerToTable;
-using ReferencedTable = Devart.DbForge.LanguageService.PgSql.ReferencedTable;
-using RevokeClause = Devart.DbForge.LanguageService.PgSql.RevokeClause;
-using RowsSizeLimitWithUnits = Devart.DbForge.LanguageService.PgSql.RowsSizeLimitWithUnits;
-using ScalarExpressionKind = Devart.DbForge.LanguageService.PgSql.ScalarExpressionKind;
-using SeparatorOption = Devart.DbForge.LanguageService.PgSql.SeparatorOption;
-using ServerVersion = Devart.DbForge.LanguageService.PgSql.ServerVersion;
-using SimpleNameOrStar = Devart.DbForge.LanguageService.PgSql.SimpleNameOrStar;
-using StatementMarkInfo = Devart.DbForge.LanguageService.PgSql.StatementMarkInfo;
-using SystemExecutableCommand = Devart.DbForge.LanguageService.PgSql.SystemExecutableCommand;
-using TableDefinition = Devart.DbForge.LanguageService.PgSql.TableDefinition;
-using TypeAttributes = Devart.DbForge.LanguageService.PgSql.TypeAttributes;
-using UpdateDateTimeList = Devart.DbForge.LanguageService.PgSql.UpdateDateTimeList;
-using ValuesChunk = Devart.DbForge.LanguageService.PgSql.ValuesChunk;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 
 using System.Collections.Generic;
 
-using Alter = Devart.DbForge.LanguageService.PgSql.Alter;
-using Analyze = Devart.DbForge.LanguageService.PgSql.Analyze;
-using Begin = Devart.DbForge.LanguageService.PgSql.Begin;
-using Close = Devart.DbForge.LanguageService.PgSql.Close;
-using Commit = Devart.DbForge.LanguageService.PgSql.Commit;
-using Copy = Devart.DbForge.LanguageService.PgSql.Copy;
-using CreateOrReplace = Devart.DbForge.LanguageService.PgSql.CreateOrReplace;
-using Create = Devart.DbForge.LanguageService.PgSql.Create;
-using Declare = Devart.DbForge.LanguageService.PgSql.Declare;
-using Delete = Devart.DbForge.LanguageService.PgSql.Delete;
-using DropOwned = Devart.DbForge.LanguageService.PgSql.DropOwned;
-using DropPolicy = Devart.DbForge.LanguageService.PgSql.DropPolicy;
-using Drop = Devart.DbForge.LanguageService.PgSql.Drop;
-using EscapedIfBlock = Devart.DbForge.LanguageService.PgSql.EscapedIfBlock;
-using EscapedSubstitutionVariableReference = Devart.DbForge.LanguageService.PgSql.EscapedSubstitutionVariableReference;
-using ExecuteImmediate = Devart.DbForge.LanguageService.PgSql.ExecuteImmediate;
-using Execute = Devart.DbForge.LanguageService.PgSql.Execute;
-using ExplainPlan = Devart.DbForge.LanguageService.PgSql.ExplainPlan;
-using ForStatement = Devart.DbForge.LanguageService.PgSql.ForStatement;
-using Fetch = Devart.DbForge.LanguageService.PgSql.Fetch;
-using FunctionArgument = Devart.DbForge.LanguageService.PgSql.FunctionArgument;
-using GiveTo = Devart.DbForge.LanguageService.PgSql.GiveTo;
-using Grant = Devart.DbForge.LanguageService.PgSql.Grant;
-using GroupBy = Devart.DbForge.LanguageService.PgSql.GroupBy;
-using Import = Devart.DbForge.LanguageService.PgSql.Import;
-using Information = Devart.DbForge.LanguageService.PgSql.Information;
-using IndexedColumn = Devart.DbForge.LanguageService.PgSql.IndexedColumn;
-using InnerAlter = Devart.DbForge.LanguageService.PgSql.InnerAlter;
-using Insert = Devart.DbForge.LanguageService.PgSql.Insert;
-using IntoClause = Devart.DbForge.LanguageService.PgSql.IntoClause;
-using ScalarExpression = Devart.DbForge.LanguageService.PgSql.ScalarExpression;
-using LockObject = Devart.DbForge.LanguageService.PgSql.LockObject;
-using Lock = Devart.DbForge.LanguageService.PgSql.Lock;
-using ListenStatement = Devart.DbForge.LanguageService.PgSql.ListenStatement;
-using Loop = Devart.DbForge.LanguageService.PgSql.Loop;
-using Merge = Devart.DbForge.LanguageService.PgSql.Merge;
-using MultipleInserts = Devart.DbForge.LanguageService.PgSql.MultipleInserts;
-using NotifyStatement = Devart.DbForge.LanguageService.PgSql.NotifyStatement;
-using Object = Devart.DbForge.LanguageService.PgSql.Object;
-using OpenClose = Devart.DbForge.LanguageService.PgSql.OpenClose;
-using OverClausePartitionBy = Devart.DbForge.LanguageService.PgSql.OverClausePartitionBy;
-using ParameterDefinition = Devart.DbForge.LanguageService.PgSql.ParameterDefinition;
-using PgSqlBlock = Devart.DbForge.LanguageService.PgSql.PgSqlBlock;
-using PgSqlDebug = Devart.DbForge.LanguageService.PgSql.PgSqlDebug;
-using Prepare = Devart.DbForge.LanguageService.PgSql.Prepare;
-using QueryExpression = Devart.DbForge.LanguageService.PgSql.QueryExpression;
-using RaiseStatement = Devart.DbForge.LanguageService.PgSql.RaiseStatement;
-using ReadOnlyCondition = Devart.DbForge.LanguageService.PgSql.ReadOnlyCondition;
-using RedShift = Devart.DbForge.LanguageService.PgSql.RedShift;
-using ReferenceConstraintAttributes = Devart.DbForge.LanguageService.PgSql.ReferenceConstraintAttributes;
-using RenameOn = Devart.DbForge.LanguageService.PgSql.RenameOn;
-using RenameTo = Devart.DbForge.LanguageService.PgSql.RenameTo;
-using RenameTypelength = Devart.DbForge.LanguageService.PgSql.RenameTypelength;
-using ReverseFullOuterJoin = Devart.DbForge.LanguageService.PgSql.ReverseFullOuterJoin;
-using RollBackTransaction = Devart.DbForge.LanguageService.PgSql.RollBackTransaction;
-using Rollback = Devart.DbForge.LanguageService.PgSql.Rollback;
-using ScriptAttribute = Devart.DbForge.LanguageService.PgSql.ScriptAttribute;
-using SecurityStatement = Devart.DbForge.LanguageService.PgSql.SecurityStatement;
-using SeeStatement = Devart.DbForge.LanguageService.PgSql.SeeStatement;
-using SetTransaction = Devart.DbForge.LanguageService.PgSql.SetTransaction;
-using SetClusterStatement = Devart.DbForge.LanguageService.PgSql.SetClusterStatement;
-using Set = Devart.DbForge.LanguageService.PgSql.Set;
-using Share = Devart.DbForge.LanguageService.PgSql.Share;
-using StandardDataType = Devart.DbForge.LanguageService.PgSql.StandardDataType;
-using StarredWithPlusFinish = Devart.DbForge.LanguageService.PgSql.StarredWithPlusFinish;
-using StarredWithPlusStart = Devart.DbForge.LanguageService.PgSql.StarredWithPlusStart;
-using SubstitutionVariableReference = Devart.DbForge.LanguageService.PgSql.SubstitutionVariableReference;
-using SysUtilStatement = Devart.DbForge.LanguageService.PgSql.SysUtilStatement;
-using Backup = Devart.DbForge.LanguageService.PgSql.Backup;
-using TableComment = Devart.DbForge.LanguageService.PgSql.TableComment;
-using TableElement = Devart.DbForge.LanguageService.PgSql.TableElement;
-using TableForm = Devart.DbForge.LanguageService.PgSql.TableForm;
-using TableOption = Devart.DbForge.LanguageService.PgSql.TableOption;
-using Term = Devart.DbForge.LanguageService.PgSql.Term;
-using Truncate = Devart.DbForge.LanguageService.PgSql.Truncate;
-using TypeDefinition = Devart.DbForge.LanguageService.PgSql.TypeDefinition;
-using Unit = Devart.DbForge.LanguageService.PgSql.Unit;
-using UpdateSets = Devart.DbForge.LanguageService.PgSql.UpdateSets;
-using UpsertAction = Devart.DbForge.LanguageService.PgSql.UpsertAction;
-using UpsertUpdate = Devart.DbForge.LanguageService.PgSql.UpsertUpdate;
-using VacuumStatement = Devart.DbForge.LanguageService.PgSql.VacuumStatement;
-using ValuesInto = Devart.DbForge.LanguageService.PgSql.ValuesInto;
-using WindowClause = Devart.DbForge.LanguageService.PgSql.WindowClause;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
     // $ANTLR start "alterSequenceStatement"
@@ -178,11 +179,11 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	// Expected tokens are offered to completion before the optional IF EXISTS is
             	// decided. When suppressEmanateTokens is set, null is passed instead of the
             	// arrays.
-            	EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_258, true, suppressEmanateTokens ? null : PHRASE_ARRAY_110);
+            	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_258, true, suppressEmanateTokens ? null : PHRASE_ARRAY_110);
             	if ( (LA163_0==1254) ) {
             	    alt163 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken) {
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    // If no IF EXISTS follows, the lookahead token is confirmed so that recovery
             	    // can repeat it.
             	    ConfirmLookAheadTokens(-1, true);
@@ -237,7 +238,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             {
                 // Synpred state is cleared only at the outermost level, and only in the recovery
                 // mode that repeats the last lookahead token.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }	
@@ -254,7 +255,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         try
         {
             int alt167 = 3;
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_259, true, suppressEmanateTokens ? null : PHRASE_ARRAY_111);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_259, true, suppressEmanateTokens ? null : PHRASE_ARRAY_111);
             switch ( input.LA(1) ) 
             {
             case 2075:
@@ -270,7 +271,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             case 2139:
             	{
                 int LA167_3 = input.LA(2);
-                EmanateFollowTokens(1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_260, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_260, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // Token 2139 starts both a base alter action and the logged/unlogged action, so
                 // the second token decides: 2114 selects the base action, while 1691 or 2344
                 // selects the logged/unlogged form. Any other second token is reported at
@@ -339,14 +340,14 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     	    int alt168 = 2;
                     	    int LA168_0 = input.LA(1);
-                    	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_261, true, suppressEmanateTokens ? null : PHRASE_ARRAY_112);
+                    	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_261, true, suppressEmanateTokens ? null : PHRASE_ARRAY_112);
                     	    if ( (LA168_0==236||LA168_0==487||LA168_0==704||LA168_0==1266||LA168_0==1710) ) {
                     	        alt168 = 1;
                     	    }
                     	    else if ( (LA168_0==1732||LA168_0==1781||LA168_0==1855||LA168_0==2083||LA168_0==2185) ) {
                     	        alt168 = 1;
                     	    }
-                    	    else if (recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken) {
+                    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     	        ConfirmLookAheadTokens(-1, true);
                     	    }
                     	    
@@ -398,7 +399,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -435,7 +436,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -452,7 +453,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             int alt169 = 2;
             int LA169_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_262, true, suppressEmanateTokens ? null : PHRASE_ARRAY_113);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_262, true, suppressEmanateTokens ? null : PHRASE_ARRAY_113);
             if ( (LA169_0==236||LA169_0==487||LA169_0==704||LA169_0==1266||LA169_0==1710) ) 
             {
                 alt169 = 1;
@@ -506,7 +507,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -530,14 +531,14 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 
             int alt171 = 2;
             int LA171_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_263, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_263, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // Tokens 9, 80 and 2395 can begin the optional restart value. The value itself may be
             // preceded by the optional token 2395.
             if ( (LA171_0==9||LA171_0==80||LA171_0==2395) ) 
             {
                 alt171 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken) {
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt171) 
@@ -546,11 +547,11 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     {
                     	int alt170 = 2;
                     	int LA170_0 = input.LA(1);
-                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_264, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_264, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     	if ( (LA170_0==2395) ) {
                     	    alt170 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken) {
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
                     	switch (alt170) 
@@ -595,7 +596,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -645,7 +646,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -662,7 +663,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             int alt172 = 2;
             int LA172_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_265, true, suppressEmanateTokens ? null : PHRASE_ARRAY_114);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_265, true, suppressEmanateTokens ? null : PHRASE_ARRAY_114);
             if ( (LA172_0==2075) ) 
             {
                 alt172 = 1;
@@ -712,7 +713,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -739,14 +740,14 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             int alt194 = 2;
             int LA194_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_266, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_266, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // Both alternatives begin with token 2225, so the token after it is examined. 146
             // leads to the tablespace form. A meta identifier, 1254 or 1834 leads to the
             // single-table form.
             if ( (LA194_0==2225) ) 
             {
                 int LA194_1 = input.LA(2);
-                EmanateFollowTokens(1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_267, true, suppressEmanateTokens ? null : PHRASE_ARRAY_115);
+                EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_267, true, suppressEmanateTokens ? null : PHRASE_ARRAY_115);
                 if ( (LA194_1==146) ) 
                 {
                     alt194 = 2;
@@ -779,11 +780,11 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 
                     	int alt193 = 2;
                     	int LA193_0 = input.LA(1);
-                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_269, true, suppressEmanateTokens ? null : PHRASE_ARRAY_116);
+                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_269, true, suppressEmanateTokens ? null : PHRASE_ARRAY_116);
                     	if ( (LA193_0==1254) ) {
                     	    alt193 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken) {
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
                     	if (alt193 == 1) 
@@ -835,7 +836,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -865,7 +866,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             int alt175 = 2;
             int LA175_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_270, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_270, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             if ( (LA175_0==1834) ) 
             {
                 alt175 = 1;
@@ -925,7 +926,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 
                     	int alt174 = 2;
                     	int LA174_0 = input.LA(1);
-                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : (object[])CHECK_ARRAY_272, true, suppressEmanateTokens ? null : PHRASE_ARRAY_117);
+                    	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_272, true, suppressEmanateTokens ? null : PHRASE_ARRAY_117);
                     	// After the table name, any of these tokens starts an alter action
                     	// directly. Token 77 instead starts the include-descendants clause, which
                     	// must then be followed by the descendant-aware action.
@@ -994,7 +995,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
             try
             {
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RepeatLastLookAheadToken)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

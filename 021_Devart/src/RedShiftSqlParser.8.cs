@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Devart.DbForge;
-using Devart.DbForge.SyntaxParser;
+
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
 using List = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils.Assistants;
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.Interfaces.VersionSupport;
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
@@ -246,7 +247,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt209 = 1;
 					}
-					else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+					else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -270,7 +271,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						}
 						break;
 					default:
-						if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+						if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 							ConfirmLookAheadTokens(-1, true);
 						break;
 					}
@@ -335,7 +336,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			// not escape the finally block.
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -403,7 +404,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					{
 						alt211 = 1;
 					}
-					else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+					else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -445,12 +446,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						{
 							alt212 = 1;
 						}
-						else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+						else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 						{
 							ConfirmLookAheadTokens(1, true);
 						}
 					}
-					else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+					else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -478,7 +479,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -521,7 +522,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -563,7 +564,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -593,7 +594,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt216 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -676,7 +677,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				alt218 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -704,7 +705,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -726,7 +727,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	{   
 		// parser actions
 		if ( input.LA(1) != 644 )
-		Do ( 131075, (CodeContexts)SqlOperator, TS(-1) ); 
+		Do ( 131075, (object)SqlOperator, TS(-1) ); 
 		try
 		{
 			int alt219 = 2;
@@ -766,7 +767,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					}
 					break;
 				default:
-					if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+					if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -817,7 +818,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 						}
 						break;
 					default:
-						if ( (recoveryMode == SyntaxErrorRecoveryMode.RepairMode) )
+						if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 							ConfirmLookAheadTokens(-1, true);
 						break;
 					}
@@ -845,7 +846,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try 
 			{
-				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.RepairMode )
+				if ( (backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Antlr.Runtime;
 
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Utils;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
@@ -90,7 +91,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA246_0 == 2139) ) {
 				alt246 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt246) 
@@ -119,7 +120,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA247_0 == 615) ) {
 				alt247 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt247) 
@@ -151,7 +152,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA248_0 == 1254) ) {
 				alt248 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt248) 
@@ -198,7 +199,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			// enclosing speculation still uses.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -235,7 +236,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			if ( (LA248_0 == 1254) ) {
 			alt248 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt248) 
@@ -279,7 +280,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -404,7 +405,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					if ( (LA250_0 == 79) ) {
 						alt250 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 
@@ -436,7 +437,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -460,7 +461,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			if ( (LA251_0 == 618) ) {
 			alt251 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt251) 
@@ -491,7 +492,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -562,7 +563,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -604,7 +605,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			}

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Linq;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SqlComplete.SyntaxErrors;
-using ANTLR3 = Devart.DbForge.LanguageService.Antlr;
+
+
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
 
@@ -45,7 +46,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             		alt1577 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// Under enhanced recovery the lookahead token that was not taken is confirmed
             		// here, so the recovery logic treats the skipped option as a decided choice.
@@ -107,7 +108,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             		alt1578 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		ConfirmLookAheadTokens(-1, true);
 
@@ -146,7 +147,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             		alt1579 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		ConfirmLookAheadTokens(-1, true);
 
@@ -186,7 +187,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         	{
             	// Buffered lookahead tokens are freed only at the outermost level, because nested
             	// speculative parses still need them.
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -229,7 +230,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -279,7 +280,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             		alt1580 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		ConfirmLookAheadTokens(-1, true);
 
@@ -317,7 +318,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	    {
             	        alt1581 = 1;
             	    }
-            	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	    	ConfirmLookAheadTokens(-1, true);
 
@@ -357,7 +358,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	{
             		alt1582 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		ConfirmLookAheadTokens(-1, true);
 
@@ -401,7 +402,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -445,7 +446,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -488,7 +489,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -531,7 +532,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -744,7 +745,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             	        	{
             	        		alt1583 = 1;
             	        	}
-            	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        		ConfirmLookAheadTokens(-1, true);
 
@@ -816,7 +817,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -890,7 +891,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     		alt1585 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     		ConfirmLookAheadTokens(-1, true);
 
@@ -939,7 +940,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);
@@ -1036,7 +1037,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     		alt1588 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     		ConfirmLookAheadTokens(-1, true);
 
@@ -1076,7 +1077,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                     	{
                     		alt1589 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     		ConfirmLookAheadTokens(-1, true);
 
@@ -1119,7 +1120,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         {
         	try
         	{
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EnhancedStrategy)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             		// free buffered tokens
             		synpredHelper.Clear((int)backtracking);

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -85,7 +86,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	{
             	        	    cnt53 = 1;
             	        	} //if
-            	        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            	        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        	    ConfirmLookAheadTokens(-1, true);
             	        	} //if
@@ -137,7 +138,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	{
             	        	    cnt55 = 1;
             	        	} //if
-            	        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            	        	else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        	    ConfirmLookAheadTokens(-1, true);
             	        	} //if
@@ -202,7 +203,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 ReportError(rex);
                 Recover(input, rex);
             }
-            finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+            finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "columnAttributes"
 
 
@@ -218,7 +219,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 alt56 = 1;
             } //if
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             } //if
@@ -249,7 +250,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "columnIdentity"
 
 
@@ -278,7 +279,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "encode"
 
 
@@ -299,7 +300,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 alt57 = 1;
             } //if
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             } //if
@@ -322,7 +323,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "foreignKey"
 
 
@@ -337,7 +338,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 alt58 = 1;
             } //if
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             } //if
@@ -365,7 +366,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "tableConstraint"
 
 
@@ -449,7 +450,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "tableConstraintDefinition"
 
 
@@ -462,7 +463,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "likeOption"
 
 
@@ -477,7 +478,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 alt60 = 1;
             } //if
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             } //if
@@ -506,7 +507,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 {
                     alt61 = 1;
                 } //if
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 } //if
@@ -539,7 +540,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "tableAttributes"
 
 
@@ -592,7 +593,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	    {
             	        	        alt62 = 1;
             	        	    } //if
-            	        	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            	        	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	    {
             	        	    	ConfirmLookAheadTokens(-1, true);
             	        	    } //if
@@ -621,7 +622,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	    {
             	        	        alt64 = 1;
             	        	    } //if
-            	        	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion)
+            	        	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	    {
             	        	    	ConfirmLookAheadTokens(-1, true);
             	        	    } //if
@@ -658,6 +659,6 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input, rex);
         }
-        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryParseCompletion){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
+        finally {try{if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full){ synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}		return ;
     } // $ANTLR end "createTableAsAttributes"
 }

@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable
 
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.PreDefinedContext;
+
 using Antlr.Runtime; 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
 
-using Devart.DbForge.Common.PostgreSql;
+
 
 public partial class RedShiftPlParser : PgSqlParserBase
 {
@@ -42,7 +43,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 		  531, 1035, 1129, 1154, 1240, 1351, 1363, 1395, 2012, 2283, 2324, 2345, 2866
 		};
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{new int[0]};
+
     public static readonly int[][] PHRASE_ARRAY_302 = new int[][]{new int[] {71, 72, 1153, 1154, 1233, 1240}, new int[] {-1, 19}, new int[] {20}, new int[] {71, 72, 1244, 1351}, new int[] {1350, 1351, 1362, 1363, 1389, 1395}, new int[] {-1, 1335, 2287, 2283, 2286}, new int[] {-1, 2318, 2324}, new int[] {527, 2345, 2347, 2350, 2353, 2359, 2364, 2368, 2381}, new int[] {25, 26, 527, 551, 818, 887, 1049, 1307, 1926, 2560, 2784, 2818, 2820, 2822, 2829, 2841, 2860, 2865, 2866, 2867, 2875, 2879, 2883, 2889, 2891, 2918, 2919, 2962}};
     public static readonly Antlr.Runtime.BitSet FOLLOW_2395_in_viewOptions13384 = new Antlr.Runtime.BitSet(new ulong[]{0uL, 8388608uL});
     public static readonly int[][] PHRASE_FOLLOW_2395_in_viewOptions13384 = PHRASE_ARRAY_EMPTY;
@@ -142,7 +143,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // Helper state is cleared only at the outermost level (backtracking == 0) and only
                 // in the AlterSequence recovery mode; a SourceChangedException raised here is
                 // swallowed so the caller never sees it.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException e)
@@ -183,12 +184,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt25 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // When no further list separator follows, this mode still confirms the
                     // look-ahead tokens with emanation suppressed, so the list ends quietly
                     // instead of producing hints for a continuation.
-                    ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: true);
+                    ConfirmLookAheadTokens(-1, true);
                 }
 
                 switch (alt25)
@@ -229,7 +230,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // The lambda hands EndFormatViewOptions a way to re-run viewOptionList, and the
                 // call sits in the finally block so it runs on early returns and after recovery as
@@ -272,7 +273,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // hints, and the method returns without throwing.
                 NoViableAltException nvae_d29s0 =
                     new NoViableAltException("", 518, 0, input);
-                ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: false);
+                ConfirmLookAheadTokens(-1, false);
                 ProcessSyntaxError(nvae_d29s0);
                 return;
             }
@@ -294,9 +295,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         // option.
                         alt27 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
-                        ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: true);
+                        ConfirmLookAheadTokens(-1, true);
                     }
 
                     switch (alt27)
@@ -345,7 +346,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                                     // the option ends.
                                     NoViableAltException nvae_d26s0 =
                                         new NoViableAltException("", 515, 0, input);
-                                    ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: false);
+                                    ConfirmLookAheadTokens(-1, false);
                                     ProcessSyntaxError(nvae_d26s0);
                                     return;
                             }
@@ -394,9 +395,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
                         // boolValue rather than one of three forms.
                         alt28 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
-                        ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: true);
+                        ConfirmLookAheadTokens(-1, true);
                     }
 
                     switch (alt28)
@@ -432,7 +433,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException e)
@@ -469,9 +470,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt32 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
-                ConfirmLookAheadTokens(-1, suppressConfirmEmanateTokens: true);
+                ConfirmLookAheadTokens(-1, true);
             }
 
             switch (alt32)
@@ -525,7 +526,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlterSequence)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException e)

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
@@ -19,7 +20,7 @@ using Devart.DbForge.SqlComplete;
 		/// <summary>
 		/// Shared empty phrase list for rule positions that have no multi-token completion phrases.
 		/// </summary>
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = {};
+
 
 		public static readonly int[][] PHRASE_ARRAY_117 = {
 			new int[] {105, 417, 405},
@@ -158,7 +159,7 @@ using Devart.DbForge.SqlComplete;
           	// recovery mode; a SourceChangedException raised here is swallowed so that an edit
           	// made during parsing does not escape from finally.
           	try{
-          		if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+          		if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
           	} catch (global::Devart.Shell.SourceChangedException){}	
     	}
@@ -172,7 +173,7 @@ using Devart.DbForge.SqlComplete;
         // 2075 then 644 below does not get this call.
         if(this.input.LA(2) != 644)
         {
-            this.Do(131075, (CodeContexts)SqlOperator, this.TE(-1));    	    	    	    	    	
+            this.Do(131075, (object)SqlOperator, this.TE(-1));    	    	    	    	    	
         }
         
         try 
@@ -248,7 +249,7 @@ using Devart.DbForge.SqlComplete;
         finally 
     	{
           	try{
-          		if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+          		if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
           	} catch (global::Devart.Shell.SourceChangedException){}	
     	}
@@ -373,7 +374,7 @@ using Devart.DbForge.SqlComplete;
         finally 
     	{
           	try{
-          		if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+          		if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
           	} catch (global::Devart.Shell.SourceChangedException){}	
     	}
@@ -389,7 +390,7 @@ using Devart.DbForge.SqlComplete;
 	    int LA197_next = input.LA(2);
         if(LA197_next != 2261 && LA197_next != 644)
         {
-	        this.Do(131075, (CodeContexts)SqlOperator, this.TE(-1));    	    	    	    	    	    	
+	        this.Do(131075, (object)SqlOperator, this.TE(-1));    	    	    	    	    	    	
         }
         
         try 
@@ -465,7 +466,7 @@ using Devart.DbForge.SqlComplete;
         finally 
     	{
           	try{
-          		if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+          		if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
           	} catch (global::Devart.Shell.SourceChangedException){}	
     	}
@@ -496,7 +497,7 @@ using Devart.DbForge.SqlComplete;
 	        	    {
 	        	        alt198 = 1;
 	        	    }
-	        	    else if(this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+	        	    else if(this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	        this.ConfirmLookAheadTokens(-1, true);
 
 	        	    if (alt198 != 1)
@@ -524,7 +525,7 @@ using Devart.DbForge.SqlComplete;
         finally 
     	{
           	try{
-          		if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Strict)
+          		if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
           	} catch (global::Devart.Shell.SourceChangedException){}	
     	}

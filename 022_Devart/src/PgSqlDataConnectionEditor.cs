@@ -38,6 +38,7 @@ using Devart.Windows.Forms.XtraEditors;
 using Devart.Windows.Forms.XtraTab;
 using Devart.DbForge;
 using Devart.DbForge.UI.Interfaces;
+using Kcue;
 
 /// <summary>
 /// Provides the visual representation of the connection properties.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using Devart.DbForge;
+using Devart.DbForge.LanguageService;
 
 /// <summary>
 /// Forwards every member to the wrapped descriptor; subclasses can override single members through

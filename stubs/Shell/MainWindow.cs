@@ -6,7 +6,7 @@ namespace Devart.Shell.Host
 	using System.Linq;
 	using System.Windows.Forms;
 
-	public sealed class MainWindow : Form
+	public sealed class MainWindow : Form, IToolWindowService
 	{
 		private readonly TabControl documents = new TabControl { Dock = DockStyle.Fill };
 
@@ -29,6 +29,12 @@ namespace Devart.Shell.Host
 				string extension = type.GetCustomAttributes(typeof(DocumentFactoryExtensionAttribute), false)
 					.Cast<DocumentFactoryExtensionAttribute>().Select(a => a.Extension).FirstOrDefault() ?? type.Name;
 				files.DropDownItems.Add("New ." + extension + " document", null, (s, e) => NewDocument(type, extension));
+				files.DropDownItems.Add("Open ." + extension + " file...", null, (s, e) =>
+				{
+					using (var dialog = new OpenFileDialog { Filter = "*." + extension + "|*." + extension })
+						if (dialog.ShowDialog(this) == DialogResult.OK)
+							OpenDocument(type, dialog.FileName);
+				});
 			}
 			files.DropDownItems.Add("E&xit", null, (s, e) => Close());
 			menu.Items.Add(files);
@@ -37,17 +43,81 @@ namespace Devart.Shell.Host
 			Controls.Add(menu);
 			MainMenuStrip = menu;
 			Loaded = loaded;
+			ServiceManager.AddService<IToolWindowService>(this);
 		}
 
 		public LoadedParts Loaded { get; }
 
 		public TabControl Documents => documents;
 
+		/// <summary>Shows the loaded tool window of the type (or derived from it) docked at its side; null when none is loaded.</summary>
+		public ToolWindowBase Show(Type toolWindowType)
+		{
+			Type type = Loaded.ToolWindows.FirstOrDefault(toolWindowType.IsAssignableFrom);
+			if (type == null)
+				return null;
+			var toolWindow = (ToolWindowBase)ServiceManager.GetContainer(PartLoader.ProviderId(Loaded.Parts)).Resolve(type);
+			var layout = (ToolWindowLayoutAttribute)Attribute.GetCustomAttribute(type, typeof(ToolWindowLayoutAttribute));
+			var attribute = (ToolWindowAttribute)Attribute.GetCustomAttribute(type, typeof(ToolWindowAttribute));
+			var panel = new GroupBox { Text = attribute.Caption, Dock = layout?.DockingSide == DockingSide.Left ? DockStyle.Left : DockStyle.Right, Width = layout?.Width > 0 ? layout.Width : 300 };
+			toolWindow.Control.Dock = DockStyle.Fill;
+			panel.Controls.Add(toolWindow.Control);
+			Controls.Add(panel);
+			panel.BringToFront();
+			documents.BringToFront();
+			return toolWindow;
+		}
+
+		/// <summary>Shows a connection's Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>
+		public TreeView ShowConnection(Devart.DbForge.IDataConnectionSupport connection)
+		{
+			var hierarchy = ServiceManager.Container.Resolve<Devart.DbForge.DbObjectsUI.IConnectionsHierarchy>();
+			var tree = new TreeView { Dock = DockStyle.Left, Width = 300, Name = "DatabaseExplorer" };
+			tree.BeforeExpand += (s, e) =>
+			{
+				if (e.Node.Nodes.Count == 1 && e.Node.Nodes[0].Tag == null)
+				{
+					e.Node.Nodes.Clear();
+					foreach (INode child in hierarchy.GetChildren((INode)e.Node.Tag))
+						e.Node.Nodes.Add(TreeNodeOf(child));
+				}
+			};
+			tree.Nodes.Add(TreeNodeOf((INode)ServiceManager.RootContainer.Resolve(typeof(INode), "DataConnectionSupport", new object[] { connection })));
+			Controls.Add(tree);
+			documents.BringToFront();
+			return tree;
+		}
+
+		private static TreeNode TreeNodeOf(INode node)
+		{
+			var item = new TreeNode(node.DisplayText) { Tag = node };
+			if (!node.IsAlwaysLeaf)
+				item.Nodes.Add(new TreeNode());
+			if ((ServiceManager.CommandBars.GetPopupProvider(node.GetType()) ?? ServiceManager.CommandBars.GetPopupProvider(node.NodeObject.GetType())) is PopupProvider popup)
+			{
+				var menu = new ContextMenuStrip();
+				foreach (PopupCommand command in popup.Commands)
+				{
+					string name = command.Name;
+					var items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
+					items.Add(new ToolStripMenuItem(name, null, (s, e) => popup.Invoke(name, node), name));
+				}
+				item.ContextMenuStrip = menu;
+			}
+			return item;
+		}
+
 		/// <summary>Opens a new document of the factory's kind in a tab.</summary>
 		public IDocument NewDocument(Type factoryType, string extension)
 		{
-			var factory = (IDocumentFactory)ServiceManager.GetContainer(PartLoader.ProviderId(Loaded.Parts)).Resolve(factoryType);
 			string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Document" + (documents.TabCount + 1) + "." + extension);
+			return OpenDocument(factoryType, fileName);
+		}
+
+		/// <summary>Opens the file with the factory's kind of document in a tab.</summary>
+		public IDocument OpenDocument(Type factoryType, string fileName)
+		{
+			var factory = (IDocumentFactory)ServiceManager.GetContainer(PartLoader.ProviderId(Loaded.Parts)).Resolve(factoryType);
 			IDocument document = factory.CreateDocument(fileName, new DocumentData());
 			var page = new TabPage(System.IO.Path.GetFileName(fileName));
 			if (document.Control != null)

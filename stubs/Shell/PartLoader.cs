@@ -18,13 +18,14 @@ namespace Devart.Shell.Host
 		public int Registrations { get; set; }
 		public Dictionary<string, Type> CommandLineProviders { get; } = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 		public List<Type> DocumentFactories { get; } = new List<Type>();
+		public List<Type> ToolWindows { get; } = new List<Type>();
 		public List<CommandInfo> Commands { get; } = new List<CommandInfo>();
 		public List<string> Errors { get; } = new List<string>();
 
 		public override string ToString() =>
 			$"Loaded {Parts.Count} parts ({string.Join(", ", Parts.Select(p => p.GetName().Name))}), {Exports.Count} exports, " +
 			$"{Modules.Count} modules, {Registrations} registrations, {CommandLineProviders.Count} command-line providers, " +
-			$"{DocumentFactories.Count} document factories, {Commands.Count} commands";
+			$"{DocumentFactories.Count} document factories, {ToolWindows.Count} tool windows, {Commands.Count} commands";
 	}
 
 	public sealed class CommandInfo
@@ -37,6 +38,7 @@ namespace Devart.Shell.Host
 		private static readonly Regex PartName = new Regex(@"^\d{3}_\w+\.dll$", RegexOptions.IgnoreCase);
 		private readonly LoadedParts loaded = new LoadedParts();
 		private readonly HashSet<string> groups = new HashSet<string>();
+		private readonly List<Type> modules = new List<Type>();
 
 		/// <summary>The GUID of the PostgreSQL provider's container, read from the constants part.</summary>
 		public static Guid ProviderId(IEnumerable<Assembly> parts)
@@ -67,6 +69,18 @@ namespace Devart.Shell.Host
 			foreach (Assembly part in loaded.Parts)
 				foreach (Type exportModule in Types(part).Where(t => typeof(IExportModule).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
 					Export(exportModule, provider);
+			// Modules are created once every part's registrations have run: a module may resolve what a later part registers.
+			foreach (Type type in modules)
+			{
+				try
+				{
+					Attach(provider.Resolve(type));
+				}
+				catch (Exception e)
+				{
+					loaded.Errors.Add($"{type.FullName}: {(e is TargetInvocationException ? e.InnerException : e).Message}");
+				}
+			}
 			return loaded;
 		}
 
@@ -116,9 +130,12 @@ namespace Devart.Shell.Host
 					var document = type.GetCustomAttribute<DocumentFactoryAttribute>();
 					if (document != null && typeof(IDocumentFactory).IsAssignableFrom(type) && !Gated(document.Feature))
 						loaded.DocumentFactories.Add(type);
+					var toolWindow = type.GetCustomAttribute<ToolWindowAttribute>();
+					if (toolWindow != null && typeof(ToolWindowBase).IsAssignableFrom(type) && !Gated(toolWindow.Feature))
+						loaded.ToolWindows.Add(type);
 					var module = type.GetCustomAttribute<ModuleAttribute>();
 					if (module != null && !Gated(module.Feature))
-						Attach(provider.Resolve(type));
+						modules.Add(type);
 				}
 				catch (Exception e)
 				{

@@ -5,6 +5,7 @@ namespace Devart.Shell.Host
 	using System;
 	using System.IO;
 	using System.Linq;
+	using Devart.Shell.Integration.Interfaces;
 
 	public static class Program
 	{
@@ -21,16 +22,41 @@ namespace Devart.Shell.Host
 			output.WriteLine(loaded);
 			foreach (string error in loaded.Errors)
 				Console.Error.WriteLine("warning: " + error);
-			if (!commandLine)
+			try
 			{
-				System.Windows.Forms.Application.EnableVisualStyles();
-				System.Windows.Forms.Application.Run(new MainWindow(loaded));
-				return 0;
+				if (!commandLine)
+				{
+					System.Windows.Forms.Application.EnableVisualStyles();
+					System.Windows.Forms.Application.Run(new MainWindow(loaded));
+					return 0;
+				}
+				return RunCommand(loaded, args[0].Substring(1), args.Skip(1).ToArray(), output);
 			}
-			return RunCommand(loaded, args[0].Substring(1), args.Skip(1).ToArray(), output);
+			finally
+			{
+				(ServiceManager.GetService<IAnalyticsService>() as IDisposable)?.Dispose();
+			}
 		}
 
-		public static LoadedParts Start(string directory) => new PartLoader().Load(directory);
+		public static LoadedParts Start(string directory)
+		{
+			var loader = new PartLoader();
+			LoadedParts loaded = loader.Load(directory);
+			if (ServiceManager.Features.IsAvailable("Analytics"))
+				StartAnalytics(loader, loaded);
+			return loaded;
+		}
+
+		/// <summary>Creates the shell's analytics service (part 009, found by its type name) and loads it.</summary>
+		private static void StartAnalytics(IServicesIntegration services, LoadedParts loaded)
+		{
+			Type type = loaded.Parts.Select(p => p.GetType("Devart.DbForge.Core.Main.Analytics.ShellAnalyticsService")).FirstOrDefault(t => t != null);
+			if (type == null)
+				return;
+			object service = Activator.CreateInstance(type);
+			services.RegisterService<IAnalyticsService>(service);
+			((IService)service).Load();
+		}
 
 		private static int RunCommand(LoadedParts loaded, string command, string[] arguments, TextWriter output)
 		{

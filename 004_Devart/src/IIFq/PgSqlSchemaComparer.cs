@@ -34,7 +34,7 @@ namespace IIFq
 			{
 				return null;
 			}
-			gIVU differenceBuilder = new gIVU(base.Container.Resolve<IDifferenceCreatorFactory>().GetDifferenceCreator(source.ObjectType, options), SourceSecurity, TargetSecurity, options);
+			Devart.DbForge.PostgreSql.Compare.PrivilegesDifferenceCreator differenceBuilder = new Devart.DbForge.PostgreSql.Compare.PrivilegesDifferenceCreator(base.Container.Resolve<IDifferenceCreatorFactory>().GetDifferenceCreator(source.ObjectType, options), SourceSecurity, TargetSecurity, options);
 			return differenceBuilder.GetDifference(source, target, new SchemaComparisonContext(comparisonObject, null));
 		}
 

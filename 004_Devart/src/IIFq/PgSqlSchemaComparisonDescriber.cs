@@ -5,7 +5,7 @@ using Devart.Shell;
 
 namespace IIFq
 {
-	internal sealed class PgSqlSchemaComparisonDescriber : SchemaComparisonDescriber
+	internal sealed class PgSqlSchemaComparisonDescriber : SchemaComparisonDescriber, IPgSqlSecurityProvider
 	{
 		public PgSqlSchemaComparisonDescriber(IIocContainer container)
 			: base(container)

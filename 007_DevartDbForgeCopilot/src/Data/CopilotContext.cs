@@ -27,6 +27,8 @@ namespace Devart.DbForge.Copilot.Data
 
 		public CopilotSessionMetadataModel Metadata => _metadata;
 
+		internal IIocContainer Container => _container;
+
 		/// <summary>
 		/// Resolves the provider on every call, so each call can return a new set of tools bound to
 		/// this context.

@@ -225,7 +225,7 @@ namespace Devart.DbForge.Copilot.Data
 			if (result is ChatCompletionResult chatCompletion)
 			{
 				// The balance is updated first so the quota check below reads the new value.
-				context.User.UpdateBalance(chatCompletion.Balance);
+				context.User.InternalSetBalance(chatCompletion.Balance);
 
 				Message = result.Result;
 				// If the metadata is invalid and the model asked a metadata tool, the status asks

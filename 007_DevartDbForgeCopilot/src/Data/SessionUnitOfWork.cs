@@ -52,7 +52,7 @@ namespace Devart.DbForge.Copilot.Data
             for (var i = 0; i < this.added.Count; i++)
             {
                 var m = this.added[i];
-                m.SetHistoryId(this.session.AddMessage(m.Role, m.Message, m.Data, m.Storable));
+                m.SetData(this.session.AddMessage(m.Role, m.Message, m.Data, m.Storable));
             }
 
             // Commits the whole session once, after all the added messages are in it.

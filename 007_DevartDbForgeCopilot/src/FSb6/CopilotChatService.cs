@@ -1,5 +1,6 @@
 using Devart.ComponentModel;
 using Devart.DbForge;
+using Devart.DbForge.Copilot;
 using Devart.DbForge.Copilot.Client;
 using Devart.DbForge.Copilot.Data;
 using Devart.DbForge.Copilot.Data.Chat;
@@ -12,7 +13,9 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
-using static FSb6.GSWx;
+using Devart.DbForge.Copilot.Services;
+
+using static Devart.DbForge.Copilot.Data.CopilotException;
 
 using ChatMessage = Devart.DbForge.Copilot.Data.Chat.ChatMessage;
 
@@ -24,14 +27,14 @@ namespace FSb6
         private readonly IProductInfo _productInfo;
 
         private readonly string _assistant;
-        private readonly pSBY _summarizer;
+        private readonly IChatSummarizer _summarizer;
 
         public CopilotChatService(IIocContainer container, string assistant, IProductInfo productInfo)
         {
             _container = Argument.VerifyNotNull(container, "container");
             _assistant = Argument.VerifyNotNull(assistant, "assistant");
             _productInfo = Argument.VerifyNotNull(productInfo, "productInfo");
-            _summarizer = new ESB7();
+            _summarizer = new ChatSummarizer();
         }
 
         public async Task<IMessageLoadResult> LoadAnswerAsync(CopilotSessionModel session, CopilotContext context, string userQuery, string loginToken, IMessageLoadProgress progress, CancellationToken cancellationToken)
@@ -49,7 +52,7 @@ namespace FSb6
             cancellationToken.ThrowIfCancellationRequested();
             // The summarizer condenses the session history; only its messages are sent, not the
             // raw session.
-            var summarizeResult = await _summarizer.zSY4(session);
+            var summarizeResult = await _summarizer.Summarize(session);
 
             cancellationToken.ThrowIfCancellationRequested();
             IMessageLoadResult messageLoadResult = await CompleteChatAsync(session.Id, copilotClient, context, summarizeResult.Messages, progress, cancellationToken);
@@ -152,8 +155,8 @@ namespace FSb6
                 chatCompletionResult = await copilotClient.CompleteChatAsync(request);
 
                 cancellationToken.ThrowIfCancellationRequested();
-                // Only ToolCalls loops again and Null ends the loop; every other finish reason,
-                // including Stop, throws.
+                // Only ToolCalls loops again; Stop and Null end the loop; every other finish reason
+                // throws.
                 switch (chatCompletionResult.ChatCompletion.FinishReason)
                 {
                     case ChatFinishReason.ToolCalls:
@@ -172,17 +175,16 @@ namespace FSb6
                         flag = true;
                         break;
                     case ChatFinishReason.Length:
-                        throw TokenLimitExceeded();
+                        throw MaxTokensExceeded();
                     case ChatFinishReason.ContentFilter:
-                        throw ISWs();
+                        throw ModerationFailed();
                     case ChatFinishReason.FunctionCall:
-                        throw OSWK();
-                    case ChatFinishReason.Stop:
-                        throw nSWT();
+                        throw FunctionCall();
                     case ChatFinishReason.Timeout:
-                        throw BSWf();
+                        throw UnknownReason(ChatFinishReason.Timeout);
                     default:
-                        throw vSWy(chatCompletionResult.ChatCompletion.FinishReason);
+                        throw UnknownReason(chatCompletionResult.ChatCompletion.FinishReason);
+                    case ChatFinishReason.Stop:
                     case ChatFinishReason.Null:
                         break;
                 }
@@ -205,7 +207,7 @@ namespace FSb6
             ICopilotChatTool tool = tools.FirstOrDefault(t => t.Name.Equals(toolCall.ToolName, StringComparison.InvariantCultureIgnoreCase));
             if (tool == null)
             {
-                throw GSWx.CSWE(toolCall.ToolName);
+                throw UnknownToolCall(toolCall.ToolName);
             }
 
             stopwatch.Start();

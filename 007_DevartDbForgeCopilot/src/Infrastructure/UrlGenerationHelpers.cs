@@ -114,7 +114,7 @@ namespace Devart.DbForge.Copilot.Infrastructure
           };
 
 #pragma warning disable DF003 // String is literal
-          using (StringReader reader = new StringReader(Devart.DbForge.Copilot.View.Chat.ChatMessengerView.Templates.CodeBlock.Html))
+          using (StringReader reader = new StringReader(Devart.DbForge.Copilot.View.Chat.ChatMessengerView.Styles.CodeBlock.Html))
 #pragma warning restore DF003 // String is literal
           {
             while (true)

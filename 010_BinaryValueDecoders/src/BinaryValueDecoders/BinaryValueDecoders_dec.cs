@@ -679,7 +679,7 @@ namespace BinaryValueDecoders {
                 // fetch, stops the loop here.
                 this.pendingException = new PgSqlException(this.ParseErrorResponse(a));
                 if ((!this.UsesLegacyProtocol()) && (this.activeCommand != null) && !this.activeCommand.GetIsForwardOnly()) {
-                    if (this.activeCommand.GetIsStreaming() || this.activeCommand.GetHasPendingFetch()) {
+                    if (this.activeCommand.GetIsStreaming() || this.activeCommand.ShouldPrefetch()) {
 						return false;
 					}
 				}

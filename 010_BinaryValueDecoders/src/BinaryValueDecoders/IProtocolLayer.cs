@@ -3,11 +3,11 @@ using System;
 namespace BinaryValueDecoders
 {
   /// <summary>
-  /// Declares only two outcomes: Complete without data, or OnError with an exception and a message.
+  /// Declares only two outcomes: Close without data, or OnError with an exception and a message.
   /// </summary>
   internal interface IProtocolLayer
   {
-    void Complete();
+    void Close();
 
     void OnError(Exception exception, string message);
   }

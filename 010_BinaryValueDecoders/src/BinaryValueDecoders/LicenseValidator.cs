@@ -132,16 +132,16 @@ namespace BinaryValueDecoders {
                 }
                 if (flag) {
                     if (info.tkThtRtdrCc()) {
-                        productLicense.nEshc13NN58(info.PRDh72NYgha());
+                        productLicense.CreateTrialRecord(info.PRDh72NYgha());
                     } else if (productLicense.IsLicenseTrialOrGrace() || productLicense.GetLicenseState() == LicenseState.NotActivated) {
                         if (info.Mboh79TA4KB() == 0) {
                             productLicense.SetTrialPeriod(info.vcoh7gVoFWh(), info.PRDh72NYgha());
-                            productLicense.nEshc13NN58(info.PRDh72NYgha());
+                            productLicense.CreateTrialRecord(info.PRDh72NYgha());
                         } else {
                             productLicense.RemoveLicenseRecords();
                         }
                     }
-                    productLicense.E4GhceA7DNy(info);
+                    productLicense.SaveLicenseKey(info);
                 } else {
                     throw new InvalidOperationException(text);
                 }
@@ -197,7 +197,7 @@ namespace BinaryValueDecoders {
                     if (info.Mboh79TA4KB() == 0) {
                         productLicense.DeleteAllLicenses();
                     } else {
-                        productLicense.E4GhceA7DNy(info);
+                        productLicense.SaveLicenseKey(info);
                     }
                     productLicense.RemoveLicenseRecords();
                 } else if (licenseStatus == LicenseStatus.None) {
@@ -205,7 +205,7 @@ namespace BinaryValueDecoders {
                     if (info.Mboh79TA4KB() == 0) {
                         productLicense.DeleteAllLicenses();
                     } else {
-                        productLicense.E4GhceA7DNy(info);
+                        productLicense.SaveLicenseKey(info);
                     }
                     productLicense.RemoveLicenseRecords();
                 }
@@ -273,9 +273,9 @@ namespace BinaryValueDecoders {
                     if (productLicense.GetIsStorageDisabled() && productLicense.GetLicenseState() == LicenseState.NotActivated) {
                         DateTime dateTime = LicenseInfo.FUrhNajTeX2().AddDays(1.0);
                         productLicense.SetTrialPeriod(1, dateTime);
-                        productLicense.nEshc13NN58(dateTime);
+                        productLicense.CreateTrialRecord(dateTime);
                     } else {
-                        productLicense.nEshc13NN58(licenseInfo.PRDh72NYgha());
+                        productLicense.CreateTrialRecord(licenseInfo.PRDh72NYgha());
                     }
                     SetIsReady(true);
                     return;
@@ -322,18 +322,18 @@ namespace BinaryValueDecoders {
                         return;
                     }
                     if (licenseInfo.tkThtRtdrCc()) {
-                        productLicense.nEshc13NN58(licenseInfo.PRDh72NYgha());
+                        productLicense.CreateTrialRecord(licenseInfo.PRDh72NYgha());
                     } else if (productLicense.IsLicenseTrialOrGrace() || productLicense.GetLicenseState() == LicenseState.NotActivated || productLicense.GetLicenseState() == LicenseState.Trial) {
                         if (licenseInfo.Mboh79TA4KB() == 0) {
                             productLicense.SetTrialPeriod(licenseInfo.vcoh7gVoFWh(), licenseInfo.PRDh72NYgha());
-                            productLicense.nEshc13NN58(licenseInfo.PRDh72NYgha());
+                            productLicense.CreateTrialRecord(licenseInfo.PRDh72NYgha());
                         } else {
                             productLicense.RemoveLicenseRecords();
                         }
                     } else {
                         productLicense.RemoveLicenseRecords();
                     }
-                    productLicense.E4GhceA7DNy(licenseInfo);
+                    productLicense.SaveLicenseKey(licenseInfo);
                     SetNeedsRefresh(true);
                     return;
                 } finally {

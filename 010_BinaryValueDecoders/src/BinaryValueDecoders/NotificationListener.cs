@@ -23,7 +23,7 @@ namespace BinaryValueDecoders
             // Clone so polling and LISTEN do not block the caller's connection. The password is
             // copied explicitly after cloning.
             this.connection = (PgSqlConnection)((ICloneable)connection).Clone();
-            this.connection.SetProperty("KeepConnected", 0);
+            this.connection.SetConnectionStringParam("Keep Connected", 0);
             // A zero timeout keeps the dedicated connection from timing out while idle.
             this.connection.ConnectionTimeout = 0;
             this.connection.Password = connection.Password;

@@ -76,8 +76,11 @@ namespace BinaryValueDecoders
 			switch (FieldType)
 			{
 				case PgSqlType.OidVector:
-					// An oidvector is a bare run of 4-byte OIDs. The first zero OID ends the list,
-					// and the result is trimmed to the entries before it.
+					// PostgreSQL sends an oidvector in the array layout below. Redshift sends a bare
+					// run of 4-byte OIDs (as its int2vector in GetInt2Vector): the first zero OID ends
+					// the list, and the result is trimmed to the entries before it.
+					if (!UsesNetworkByteOrder())
+						goto case PgSqlType.OidArray;
 					length = length / 4;
 					returnVal = new int[length];
 					for (int i = 0; i < length; i++)
@@ -1009,17 +1012,17 @@ namespace BinaryValueDecoders
 				case (int)PgSqlType.Bit:
 				case (int)PgSqlType.VarBit:
 					return reader.ParseBitString(buffer, offset, length);
-				case (int)PgSqlType.Bool:
+				case (int)PgSqlType.Boolean:
 					return reader.ToBoolean(buffer, offset, length);
-				case (int)PgSqlType.Bytea:
+				case (int)PgSqlType.ByteA:
 					return reader.ToByteArray(buffer, offset, length);
 				case (int)PgSqlType.Char:
 					return reader.ToStringFromChars(buffer, offset, length);
 				case (int)PgSqlType.Text:
 				case (int)PgSqlType.Json:
-				case (int)PgSqlType.XML:
+				case (int)PgSqlType.Xml:
 				case (int)PgSqlType.VarChar:
-				case (int)PgSqlType.Jsonb:
+				case (int)PgSqlType.JsonB:
 					return reader.ToString(buffer, offset, length);
 				case (int)PgSqlType.Box:
 					return reader.ParseBox(buffer, offset, length);
@@ -1040,7 +1043,7 @@ namespace BinaryValueDecoders
 				case (int)PgSqlType.Polygon:
 					return reader.ParsePolygon(buffer, offset, length);
 				case (int)PgSqlType.Inet:
-				case (int)PgSqlType.CIDR:
+				case (int)PgSqlType.CIdr:
 					return reader.ParseInet(buffer, offset, length);
 				case (int)PgSqlType.MacAddr:
 					return reader.ParseMacAddr(buffer, offset, length);
@@ -1058,17 +1061,17 @@ namespace BinaryValueDecoders
 					return reader.ParseTimeStampTZRange(buffer, offset, length);
 				case (int)PgSqlType.DateRange:
 					return reader.ParseDateRange(buffer, offset, length);
-				case (int)PgSqlType.IntRangeArray:
+				case (int)PgSqlType.IntMultirange:
 					return reader.ParseIntMultirange(buffer, offset, length);
-				case (int)PgSqlType.BigIntRangeArray:
+				case (int)PgSqlType.BigIntMultirange:
 					return reader.ParseBigIntMultirange(buffer, offset, length);
-				case (int)PgSqlType.NumericRangeArray:
+				case (int)PgSqlType.NumericMultirange:
 					return reader.ParseNumericMultirange(buffer, offset, length);
-				case (int)PgSqlType.TimeStampRangeArray:
+				case (int)PgSqlType.TimeStampMultirange:
 					return reader.ParseTimeStampMultirange(buffer, offset, length);
-				case (int)PgSqlType.TimeStampTZRangeArray:
+				case (int)PgSqlType.TimeStampTZMultirange:
 					return reader.ParseTimeStampTZMultirange(buffer, offset, length);
-				case (int)PgSqlType.DateRangeArray:
+				case (int)PgSqlType.DateMultirange:
 					return reader.ParseDateMultirange(buffer, offset, length);
 				case (int)PgSqlType.Date:
 				case (int)PgSqlType.TimeStamp:
@@ -1126,7 +1129,7 @@ namespace BinaryValueDecoders
 				case (int)PgSqlType.Numeric:
 					return ToPgSqlNumeric(buffer, offset, length).ToString();
 				case (int)PgSqlType.Inet:
-				case (int)PgSqlType.CIDR:
+				case (int)PgSqlType.CIdr:
 					return ParseInet(buffer, offset, length).ToString();
 				case (int)PgSqlType.MacAddr:
 					return ParseMacAddr(buffer, offset, length).ToString();
@@ -1144,17 +1147,17 @@ namespace BinaryValueDecoders
 					return ParseTimeStampTZRange(buffer, offset, length).ToString();
 				case (int)PgSqlType.DateRange:
 					return ParseDateRange(buffer, offset, length).ToString();
-				case (int)PgSqlType.IntRangeArray:
+				case (int)PgSqlType.IntMultirange:
 					return ToItemsString(ParseIntMultirange(buffer, offset, length));
-				case (int)PgSqlType.BigIntRangeArray:
+				case (int)PgSqlType.BigIntMultirange:
 					return ToItemsString(ParseBigIntMultirange(buffer, offset, length));
-				case (int)PgSqlType.NumericRangeArray:
+				case (int)PgSqlType.NumericMultirange:
 					return ToItemsString(ParseNumericMultirange(buffer, offset, length));
-				case (int)PgSqlType.TimeStampRangeArray:
+				case (int)PgSqlType.TimeStampMultirange:
 					return ToItemsString(ParseTimeStampMultirange(buffer, offset, length));
-				case (int)PgSqlType.TimeStampTZRangeArray:
+				case (int)PgSqlType.TimeStampTZMultirange:
 					return ToItemsString(ParseTimeStampTZMultirange(buffer, offset, length));
-				case (int)PgSqlType.DateRangeArray:
+				case (int)PgSqlType.DateMultirange:
 					return ToItemsString(ParseDateMultirange(buffer, offset, length));
 				case (int)PgSqlType.Array:
 					return ParseArray(buffer, offset, length).ToString();
@@ -1195,7 +1198,7 @@ namespace BinaryValueDecoders
 				case (int)PgSqlType.Polygon:
 					return ParsePolygon(buffer, offset, length).ToString();
 				case (int)PgSqlType.Inet:
-				case (int)PgSqlType.CIDR:
+				case (int)PgSqlType.CIdr:
 					return ParseInet(buffer, offset, length).ToString();
 				case (int)PgSqlType.MacAddr:
 					return ParseMacAddr(buffer, offset, length).ToString();
@@ -1213,17 +1216,17 @@ namespace BinaryValueDecoders
 					return ParseTimeStampTZRange(buffer, offset, length).ToString();
 				case (int)PgSqlType.DateRange:
 					return ParseDateRange(buffer, offset, length).ToString();
-				case (int)PgSqlType.IntRangeArray:
+				case (int)PgSqlType.IntMultirange:
 					return ToItemsString(ParseIntMultirange(buffer, offset, length));
-				case (int)PgSqlType.BigIntRangeArray:
+				case (int)PgSqlType.BigIntMultirange:
 					return ToItemsString(ParseBigIntMultirange(buffer, offset, length));
-				case (int)PgSqlType.NumericRangeArray:
+				case (int)PgSqlType.NumericMultirange:
 					return ToItemsString(ParseNumericMultirange(buffer, offset, length));
-				case (int)PgSqlType.TimeStampRangeArray:
+				case (int)PgSqlType.TimeStampMultirange:
 					return ToItemsString(ParseTimeStampMultirange(buffer, offset, length));
-				case (int)PgSqlType.TimeStampTZRangeArray:
+				case (int)PgSqlType.TimeStampTZMultirange:
 					return ToItemsString(ParseTimeStampTZMultirange(buffer, offset, length));
-				case (int)PgSqlType.DateRangeArray:
+				case (int)PgSqlType.DateMultirange:
 					return ToItemsString(ParseDateMultirange(buffer, offset, length));
 				case (int)PgSqlType.Row:
 					return ParseRow(buffer, offset, length).ToString();

@@ -105,7 +105,7 @@ namespace BinaryValueDecoders
             }
         }
         
-        internal static PgSqlValueConverter CreateFromColumn(PgSqlConnection a, FieldDescriptor b, PostgreSqlInternalConnection c)
+        internal static PgSqlValueConverter CreateFromColumn(PgSqlConnection a, ErrorInfo b, PostgreSqlInternalConnection c)
         {
             PgSqlType e = TypeMapper.GetPgSqlType(b.ErrorCode, a);
             if (e == 0)

@@ -75,7 +75,7 @@ namespace BinaryValueDecoders
                 if (GetConnectionOptions().Unicode || GetConnectionOptions().Ytxh6iafolm().ToUpper() == "UTF8" || GetConnectionOptions().Ytxh6iafolm().ToUpper() == "UNICODE")
                     encoding = Encoding.UTF8;
                 else
-                    encoding = EncodingProvider.EYGhWS25CI3();
+                    encoding = EncodingProvider.GetDefaultEncoding();
 
                 String host = GetConnectionOptions().Host;
                 int port = GetConnectionOptions().Port;
@@ -156,6 +156,10 @@ namespace BinaryValueDecoders
             }
             else
                 return false;
+        }
+
+        internal bool IsCommandSent() {
+            return Protocol != null && Protocol.GetActiveCommand() != null;
         }
 
         public bool Ping() {
@@ -390,10 +394,10 @@ namespace BinaryValueDecoders
                 if (GetConnectionOptions().Ytxh6iafolm().ToUpper() == "UTF8" || GetConnectionOptions().Ytxh6iafolm().ToUpper() == "UNICODE")
                     encoding = Encoding.UTF8;
                 else
-                    encoding = EncodingProvider.EYGhWS25CI3();
+                    encoding = EncodingProvider.GetDefaultEncoding();
             }
             else
-                encoding = EncodingProvider.EYGhWS25CI3();
+                encoding = EncodingProvider.GetDefaultEncoding();
 
             if (sb != null) {
                 sSetup = sSetup + " ; " + sb;
@@ -515,7 +519,7 @@ namespace BinaryValueDecoders
                 if (GetConnectionOptions().Unicode || GetConnectionOptions().Ytxh6iafolm().ToUpper() == "UTF8")
                     GetSessionInfo().Encoding = System.Text.Encoding.UTF8;
                 else
-                    GetSessionInfo().Encoding = EncodingProvider.EYGhWS25CI3();
+                    GetSessionInfo().Encoding = EncodingProvider.GetDefaultEncoding();
             }
             else {
                 ApplySessionSettings();

@@ -633,7 +633,7 @@ namespace BinaryValueDecoders {
             }
             else {
                 command.FieldCount = GetStream().ReadInt16();
-                command.SetColumns(new ColumnDescriptor[command.FieldCount]);
+                command.SetColumns(new ErrorInfo[command.FieldCount]);
                 // One bit per column, rounded up to whole bytes. For example, 9 columns need (9 +
                 // 7) / 8 = 2 bytes.
                 command.SetRawBuffer(new byte[(command.FieldCount + 7) / 8]);
@@ -641,7 +641,7 @@ namespace BinaryValueDecoders {
 
                 int noColumnCounter = 0;
                 for (int i = 0; i < command.FieldCount; i++) {
-                    var field = new ColumnDescriptor();
+                    var field = new ErrorInfo();
                     field.Severity = GetStream().ReadString();
                     // The server names every unnamed expression "?column?". Numbering them
                     // "?column0?", "?column1?" and so on keeps the column names distinct.
@@ -851,7 +851,7 @@ namespace BinaryValueDecoders {
             }
         }
 
-        private void SendFormatCodes(ColumnDescriptor[] columns) {
+        private void SendFormatCodes(ErrorInfo[] columns) {
             bool isAllColumnsBinary = true;
             if (columns != null) {
                 for (int i = 0; i < columns.Length; i++) {
@@ -904,9 +904,9 @@ namespace BinaryValueDecoders {
                 // The parameter count from ParameterDescription is stored as the batch offset, and
                 // one descriptor is created per parameter.
                 command.SetBatchOffset(GetStream().ReadInt16());
-                command.SetNextColumnsForNextSet(new ColumnDescriptor[command.GetBatchOffset()]);
+                command.SetNextColumnsForNextSet(new ErrorInfo[command.GetBatchOffset()]);
                 for (int i = 0; i < command.GetBatchOffset(); i++) {
-                    command.GetNextColumnsForNextSet()[i] = new ColumnDescriptor();
+                    command.GetNextColumnsForNextSet()[i] = new ErrorInfo();
                     int oid = GetStream().ReadInt32();
                     if (Owner != null && (Owner.GetGeometryOid() == oid || Owner.GetGeographyOid() == oid)) {
                         command.GetNextColumnsForNextSet()[i].ErrorCode = 17;

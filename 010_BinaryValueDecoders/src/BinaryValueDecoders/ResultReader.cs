@@ -7,7 +7,7 @@ namespace BinaryValueDecoders
 	{
 		private ArrayList rows;
 		private int fieldCount;
-		private FieldDescriptor[] nextColumns;
+		private ErrorInfo[] nextColumns;
 		private byte[] rawBuffer;
 		private int fetchSize;
 		private long rowsRead;
@@ -165,14 +165,14 @@ namespace BinaryValueDecoders
 				fieldCounts.Add(fieldCount);
 			}
 		}
-		private FieldDescriptor[] columns;
+		private ErrorInfo[] columns;
 
-		public FieldDescriptor[] GetColumns()
+		public ErrorInfo[] GetColumns()
 		{
 			return columns;
 		}
 
-		public void SetColumns(FieldDescriptor[] value)
+		public void SetColumns(ErrorInfo[] value)
 		{
 			columns = value;
 			columnSets.Add(columns);
@@ -330,12 +330,12 @@ namespace BinaryValueDecoders
 			batchOffset = value;
 		}
 
-		internal FieldDescriptor[] GetNextColumnsForNextSet()
+		internal ErrorInfo[] GetNextColumnsForNextSet()
 		{
 			return nextColumns;
 		}
 
-		internal void SetNextColumnsForNextSet(FieldDescriptor[] value)
+		internal void SetNextColumnsForNextSet(ErrorInfo[] value)
 		{
 			nextColumns = value;
 			nextColumnSets.Add(nextColumns);
@@ -481,22 +481,22 @@ namespace BinaryValueDecoders
 				return GetRowCount() > 0;
 		}
 
-		public FieldDescriptor[] GetCurrentColumnArray()
+		public ErrorInfo[] GetCurrentColumnArray()
 		{
 			return columns;
 		}
 
-		public FieldDescriptor GetCurrentColumnAt(int index)
+		public ErrorInfo GetCurrentColumnAt(int index)
 		{
 			return columns[index];
 		}
 
-		public FieldDescriptor[] GetNextColumnArray()
+		public ErrorInfo[] GetNextColumnArray()
 		{
 			return nextColumns;
 		}
 
-		public FieldDescriptor GetNextColumnAt(int index)
+		public ErrorInfo GetNextColumnAt(int index)
 		{
 			return nextColumns[index];
 		}
@@ -535,11 +535,11 @@ namespace BinaryValueDecoders
 			// The parallel lists columnSets, rowSets and fieldCounts are indexed together, so
 			// every set added must add to all three, as FetchCursorResult does for a null cursor
 			// name.
-			columns = (FieldDescriptor[])columnSets[resultIndex];
+			columns = (ErrorInfo[])columnSets[resultIndex];
 			rows = (ArrayList)rowSets[resultIndex];
 			fieldCount = (int)fieldCounts[resultIndex];
 			if (nextColumnSets.Count > resultIndex)
-				nextColumns = (FieldDescriptor[])nextColumnSets[resultIndex];
+				nextColumns = (ErrorInfo[])nextColumnSets[resultIndex];
 			else
 				nextColumns = null;
 			if (GetUsesCursor())
@@ -557,9 +557,9 @@ namespace BinaryValueDecoders
 			if (IsPairedLayout())
 			{
 				int index = row * 2;
-				// Reads the length slot for the column; zero there marks null, so in this layout
-				// an empty value and a null look the same.
-				return ((int[])rows[index])[column + fieldCount] == 0;
+				// Reads the length slot for the column; the server sends -1 for null and 0 for an
+				// empty value.
+				return ((int[])rows[index])[column + fieldCount] < 0;
 			}
 			else
 				return rows[row * fieldCount + column] == null;
@@ -931,9 +931,9 @@ namespace BinaryValueDecoders
 				// A null cursor name still yields an empty result so result indexes stay in step
 				// with positions in cursorNames.
 				rowSets.Add(new ArrayList());
-				columnSets.Add(new FieldDescriptor[0]);
+				columnSets.Add(new ErrorInfo[0]);
 				fieldCounts.Add(0);
-				nextColumnSets.Add(new FieldDescriptor[0]);
+				nextColumnSets.Add(new ErrorInfo[0]);
 			}
 			return true;
 		}
@@ -954,8 +954,8 @@ namespace BinaryValueDecoders
 				int length = PgSqlBinaryReader.ReadInt32BigEndian(data, readPos);
 				positions[i + count] = length;
 				readPos += 4;
-				// A zero or negative length copies nothing and leaves the offset at 0, so
-				// IsValueNull treats a stored length of 0 as null.
+				// A zero or negative length copies nothing and leaves the offset at 0; IsValueNull
+				// treats a negative stored length as null.
 				if (length > 0)
 				{
 					System.Buffer.BlockCopy(data, readPos, values, writePos, length);
@@ -971,9 +971,9 @@ namespace BinaryValueDecoders
 		private void RestoreFirstResult()
 		{
 			if (columnSets.Count > 1)
-				columns = (FieldDescriptor[])columnSets[0];
+				columns = (ErrorInfo[])columnSets[0];
 			if (nextColumnSets.Count > 1)
-				nextColumns = (FieldDescriptor[])nextColumnSets[0];
+				nextColumns = (ErrorInfo[])nextColumnSets[0];
 			if (rowSets.Count > 1)
 				rows = (ArrayList)rowSets[0];
 			if (fieldCounts.Count > 1)

@@ -111,7 +111,7 @@ namespace KmFG
           this.Content = (object) new SpatialData(SqlGeometry.STGeomFromWKB(sqlBytes, 1000));
           // Size comes from the blob stream length, because Content is now a SpatialData rather
           // than the bytes.
-          this.Size = ((Stream) data).Length;
+          this.Size = data.Length;
           this.DetectedFormat = LobFormat.Spatial;
         }
         catch (FormatException)

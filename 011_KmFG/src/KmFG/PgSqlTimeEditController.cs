@@ -24,27 +24,27 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.am6c();
+                return MaskPatch.DecimalSymbols;
             }
             set
             {
-                if (MaskPatch.am6c() == value)
+                if (MaskPatch.DecimalSymbols == value)
                 {
                     return;
                 }
 
-                MaskPatch.Gm6q(value);
+                MaskPatch.DecimalSymbols = value;
                 // The option service may be absent, in which case null is passed as the option
                 // group.
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
 
-        private zm6g MaskPatch
+        private PgSqlDateTimeMaskPatch MaskPatch
         {
             get
             {
-                return (zm6g)base.MaskPatcher;
+                return (PgSqlDateTimeMaskPatch)base.MaskPatcher;
             }
         }
 
@@ -54,11 +54,11 @@ namespace KmFG
         /// </summary>
         protected override IMaskPatch CreateMaskPatcher()
         {
-            zm6g maskPatch = new zm6g();
-            maskPatch.Fm6Q(false);
-            maskPatch.mm6X(false);
-            maskPatch.Tm65(true);
-            maskPatch.Xm6S(false);
+            PgSqlDateTimeMaskPatch maskPatch = new PgSqlDateTimeMaskPatch();
+            maskPatch.ShowDate = false;
+            maskPatch.ShowMicroseconds = false;
+            maskPatch.ShowTime = true;
+            maskPatch.ShowTimeZone = false;
             return maskPatch;
         }
     }

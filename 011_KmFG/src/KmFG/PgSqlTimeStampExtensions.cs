@@ -26,8 +26,7 @@ namespace KmFG
 			{
 				return new PgSqlTimeStamp(value.Year, value.Month, value.Day, value.Hour, value.Minute, value.Second, value.Nanosecond / 1000);
 			}
-			// The offset is passed as text in "zzz" form, e.g. +05:30.
-			return new PgSqlTimeStamp(value.Year, value.Month, value.Day, value.Hour, value.Minute, value.Second, value.Nanosecond / 1000, value.ToString("zzz", null));
+			return new PgSqlTimeStamp(value.Year, value.Month, value.Day, value.Hour, value.Minute, value.Second, value.Nanosecond / 1000, value.Offset.Value);
 		}
 
 		public static DbDateTime ToDbDateTime(this PgSqlTimeStamp value)
@@ -36,7 +35,7 @@ namespace KmFG
 			{
 				return default(DbDateTime);
 			}
-			if (!value.IsFinite)
+			if (value.IsPositiveInfinity || value.IsNegativeInfinity)
 			{
 				// Any non-finite value other than positive infinity maps to negative infinity.
 				if (!(value == PgSqlTimeStamp.PositiveInfinity))
@@ -47,9 +46,9 @@ namespace KmFG
 			}
 			if (value.WithTimeZone)
 			{
-				// The UTC offset in seconds is read through a non-public method by reflection;
+				// The UTC offset in seconds is read through the provider's GetUtcOffset by reflection;
 				// this throws if the provider renames or removes it.
-				int offsetSeconds = (int)value.GetType().GetMethod("GetUtcOffset", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(value, null);
+				int offsetSeconds = (int)value.GetType().GetMethod("GetUtcOffset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(value, null);
 				TimeSpan timeSpan = new TimeSpan(0, 0, offsetSeconds);
 				return new DbDateTime(value.Year, value.Month, value.Day, value.Hour, value.Minute, value.Second, value.Microsecond * 1000, timeSpan);
 			}

@@ -25,16 +25,16 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.Xm6M();
+                return MaskPatch.ShowDate;
             }
             set
             {
-                if (MaskPatch.Xm6M() == value)
+                if (MaskPatch.ShowDate == value)
                 {
                     return;
                 }
 
-                MaskPatch.Fm6Q(value);
+                MaskPatch.ShowDate = value;
                 // Reapplying is what makes the new flag visible; the option group is null when no
                 // option service is registered.
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
@@ -45,16 +45,16 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.Bm6a();
+                return MaskPatch.ShowMicroseconds;
             }
             set
             {
-                if (MaskPatch.Bm6a() == value)
+                if (MaskPatch.ShowMicroseconds == value)
                 {
                     return;
                 }
 
-                MaskPatch.mm6X(value);
+                MaskPatch.ShowMicroseconds = value;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
@@ -63,16 +63,16 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.wm6d();
+                return MaskPatch.ShowTime;
             }
             set
             {
-                if (MaskPatch.wm6d() == value)
+                if (MaskPatch.ShowTime == value)
                 {
                     return;
                 }
 
-                MaskPatch.Tm65(value);
+                MaskPatch.ShowTime = value;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
@@ -81,16 +81,16 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.Gm6W();
+                return MaskPatch.ShowTimeZone;
             }
             set
             {
-                if (MaskPatch.Gm6W() == value)
+                if (MaskPatch.ShowTimeZone == value)
                 {
                     return;
                 }
 
-                MaskPatch.Xm6S(value);
+                MaskPatch.ShowTimeZone = value;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
@@ -102,16 +102,16 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.am6c();
+                return MaskPatch.DecimalSymbols;
             }
             set
             {
-                if (MaskPatch.am6c() == value)
+                if (MaskPatch.DecimalSymbols == value)
                 {
                     return;
                 }
 
-                MaskPatch.Gm6q(value);
+                MaskPatch.DecimalSymbols = value;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
@@ -123,34 +123,34 @@ namespace KmFG
         {
             get
             {
-                return MaskPatch.Am6B();
+                return MaskPatch.YearDigits;
             }
             set
             {
-                if (MaskPatch.Am6B() == value)
+                if (MaskPatch.YearDigits == value)
                 {
                     return;
                 }
 
-                MaskPatch.xm6E(value);
+                MaskPatch.YearDigits = value;
                 ApplyFormatOptions(ServiceManager.TryGetService<IOptionService>()?.GetOptionGroup("DataEditor"));
             }
         }
 
         /// <summary>
-        /// The patcher is always the zm6g made in CreateMaskPatcher, so the cast holds.
+        /// The patcher is always the PgSqlDateTimeMaskPatch made in CreateMaskPatcher, so the cast holds.
         /// </summary>
-        private zm6g MaskPatch
+        private PgSqlDateTimeMaskPatch MaskPatch
         {
             get
             {
-                return (zm6g)base.MaskPatcher;
+                return (PgSqlDateTimeMaskPatch)base.MaskPatcher;
             }
         }
 
         protected override IMaskPatch CreateMaskPatcher()
         {
-            return new zm6g();
+            return new PgSqlDateTimeMaskPatch();
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Formatters {
     }
     /// <summary>
     /// Formats a circle as "&lt;(x,y),r&gt;". The first point is the centre, and only the X of the
-    /// second point is used, as the radius.
+    /// second point is used, without its sign, as the radius.
     /// </summary>
     internal class CircleFormatter : IGeometricFormatter {
         private GPoint point0;
@@ -104,7 +104,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Formatters {
                 .Append(this.point0.YToInvariantString())
                 .Append(')')
                 .Append(',')
-                .Append(this.point1.XToInvariantString())
+                .Append(System.Math.Abs(this.point1.X).ToString(System.Globalization.CultureInfo.InvariantCulture))
                 .Append('>')
                 .ToString();
         }
@@ -130,9 +130,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Formatters {
 
         /// <summary>
         /// A = y0 - y1, B = x1 - x0, C = x0*y1 - x1*y0. For (0,0) and (1,1) this gives {-1,1,0},
-        /// i.e. y = x. Identical points give {0,0,0}.
+        /// i.e. y = x. Identical points are moved apart first: {0,0,0} is no line.
         /// </summary>
         public string GetResult() {
+            if (this.point0.X == this.point1.X && this.point0.Y == this.point1.Y)
+                this.point1.X += 1;
             return new StringBuilder()
                 .Append('{')
                 .Append((this.point0.Y - this.point1.Y).ToString(System.Globalization.CultureInfo.InvariantCulture))
@@ -209,7 +211,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Formatters {
 
             // Picks the bracket style: '[' for one form, '(' for the other. The closing bracket
             // must match the opening one.
-            bool closed = this.random.Next(0, 1) == 1;
+            bool closed = this.random.Next(0, 2) == 1;
 
             StringBuilder path = new StringBuilder();
             path.Append(closed ? '[' : '(');

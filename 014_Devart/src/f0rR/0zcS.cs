@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -9,7 +10,7 @@ using Enumerable = System.Linq.Enumerable;
 
 namespace f0rR
 {
-  internal class SequenceDetailsReader : z0cs
+  internal class SequenceDetailsReader : PgSqlObjectReader
   {
     // Fields
     private bool initialized;
@@ -58,7 +59,7 @@ namespace f0rR
     }
   }
 
-  internal class SequenceListReader : z0cs
+  internal class SequenceListReader : PgSqlObjectReader
   {
     // Constructors
     public SequenceListReader(System.Collections.Generic.IList<long> ids)
@@ -70,23 +71,23 @@ namespace f0rR
     public override string GetQuery(string parameter)
     {
       System.Collections.Generic.SortedList<string, object> parameters = new System.Collections.Generic.SortedList<string, object>();
-      k0zO(parameters);
+      FillParameters(parameters);
       string query = !Context.ServerInfo.IsPropertySupported("DescribeSequencesWithInformationSchema") ? "\r\nSELECT\r\n  ps.relid AS id,\r\n  ps.relname AS sequence_name,\r\n  s.schemaname AS schema_name,\r\n  s.data_type,\r\n  s.start_value,\r\n  s.min_value,\r\n  s.max_value,\r\n  s.increment_by,\r\n  s.cycle,\r\n  s.cache_size,\r\n  pd.description,\r\n  n.nspname AS owner_schema,\r\n  t.relname AS owner_table,\r\n  a.attname AS owner_column\r\nFROM pg_catalog.pg_sequences s\r\nJOIN pg_catalog.pg_statio_all_sequences ps ON s.sequencename = ps.relname AND s.schemaname = ps.schemaname\r\nLEFT JOIN pg_description pd ON ps.relid = pd.objoid AND pd.objsubid = 0\r\nLEFT JOIN (SELECT * FROM pg_depend WHERE deptype IN('i', 'a')) d ON ps.relid = d.objid AND d.classid = 'pg_class' :: REGCLASS AND d.refclassid = 'pg_class' :: REGCLASS\r\nLEFT JOIN pg_class t ON t.oid = d.refobjid\r\nLEFT JOIN pg_namespace n ON n.oid = t.relnamespace\r\nLEFT JOIN pg_attribute a ON a.attrelid = t.oid AND a.attnum = d.refobjsubid\r\nWHERE (d.deptype <> 'i' OR d.deptype IS null) AND ps.relid IN ({filter})\r\nORDER BY sequence_name" : "\r\nSELECT\r\n  ps.relid AS id,\r\n  ps.relname AS sequence_name,\r\n  s.sequence_schema AS schema_name,\r\n  s.data_type,\r\n  pd.description,\r\n  n.nspname AS owner_schema,\r\n  t.relname AS owner_table,\r\n  a.attname AS owner_column\r\nFROM information_schema.sequences s\r\nJOIN pg_catalog.pg_statio_all_sequences ps ON s.sequence_name = ps.relname AND s.sequence_schema = ps.schemaname\r\nLEFT JOIN pg_description pd ON ps.relid = pd.objoid AND pd.objsubid = 0\r\nLEFT JOIN (SELECT * FROM pg_depend WHERE deptype IN('i', 'a')) d ON ps.relid = d.objid AND d.classid = 'pg_class' :: REGCLASS AND d.refclassid = 'pg_class' :: REGCLASS\r\nLEFT JOIN pg_class t ON t.oid = d.refobjid\r\nLEFT JOIN pg_namespace n ON n.oid = t.relnamespace\r\nLEFT JOIN pg_attribute a ON a.attrelid = t.oid AND a.attnum = d.refobjsubid\r\nWHERE (d.deptype <> 'i' OR d.deptype IS null) AND ps.relid IN ({filter})\r\nORDER BY sequence_name";
-      return p0cp.Format(query, parameters, '{', '}');
+      return TemplateFormatter.Format(query, parameters, '{', '}');
     }
 
     public override void Read(IDataReader reader)
     {
       string schemaName = reader.GetString("schema_name");
-      PgSqlSchemaModel schema = n0cK(schemaName);
+      PgSqlSchemaModel schema = GetSchema(schemaName);
       ObjectModelName name = new ObjectModelName(Context.NameConverter, (IServerInformation) null);
       name.Parts.Add("Schema", schemaName);
       name.Parts.Add("Sequence", reader.GetString("sequence_name"));
-      PgSqlSequenceModel sequence = new PgSqlSequenceModel(name, W0em())
+      PgSqlSequenceModel sequence = new PgSqlSequenceModel(name, GetModelContext())
       {
-        DataType = s0cf(reader.GetString("data_type") ?? "bigint", k0e7(), Database, schemaName, (bool) Context.ServerInfo.GetProperty("AnsiQuotes")),
+        DataType = LoadTypeReference(reader.GetString("data_type") ?? "bigint", GetServerInfo(), Database, schemaName, (bool) Context.ServerInfo.GetProperty("AnsiQuotes")),
         ObjectId = reader.GetInt32("id"),
-        Parent = W0ep(schema.Name, DbObjectType.Schema, 0),
+        Parent = CreateReference(schema.Name, DbObjectType.Schema, 0),
         ParentUID = schema.UID,
         RootUID = schema.UID,
         Comment = reader.GetString("description")
@@ -107,20 +108,20 @@ namespace f0rR
       string ownerTable = reader.SafeGetValue("owner_table", (string) null);
       string ownerColumn = reader.SafeGetValue("owner_column", (string) null);
       // ownerColumn is tested twice and ownerSchema not at all, so a null owner schema still
-      // reaches W0ep as the table's parent.
+      // reaches CreateReference as the table's parent.
       if (ownerColumn != null && ownerTable != null && ownerColumn != null)
       {
-        IDbObjectReference table = W0ep(ownerTable, DbObjectType.Table, 0);
-        table.Parent = W0ep(ownerSchema, DbObjectType.Schema, 0);
-        IDbObjectReference column = W0ep(ownerColumn, DbObjectType.Column, DbObjectReferenceType.TableColumn);
+        IDbObjectReference table = CreateReference(ownerTable, DbObjectType.Table, 0);
+        table.Parent = CreateReference(ownerSchema, DbObjectType.Schema, 0);
+        IDbObjectReference column = CreateReference(ownerColumn, DbObjectType.Column, DbObjectReferenceType.TableColumn);
         column.Parent = table;
         sequence.OwnerColumn = column;
       }
-      F0eR(sequence, null);
+      SendResult(sequence, null);
     }
   }
 
-  internal class TableColumnReader : z0cs
+  internal class TableColumnReader : PgSqlObjectReader
   {
     // Fields
     private ListModelCollection tables;
@@ -130,7 +131,7 @@ namespace f0rR
     public TableColumnReader()
       : base("TableColumn", null)
     {
-      b0ew("Table");
+      AddDependency("Table");
     }
 
     // Methods
@@ -142,8 +143,8 @@ namespace f0rR
       if (tables == null || tables.Count == 0)
         return null;
       System.Collections.Generic.SortedList<string, object> parameters = new System.Collections.Generic.SortedList<string, object>();
-      k0zO(parameters);
-      return p0cp.Format("\r\nSELECT\r\n  c.attrelid,\r\n  c.attnum,\r\n  c.attname,\r\n  format_type(c.atttypid, c.atttypmod) AS formattedtype,\r\n  c.attnotnull,\r\n  {if(no_collation)}NULL AS collname{else}cl.collname{endif},\r\n  {if(no_collation)}NULL AS collschema{else}cln.nspname AS collschema{endif},\r\n  pg_get_expr(dv.adbin, dv.adrelid) AS adsrc,\r\n  {if(no_identity)}'' AS attgenerated{elseif(no_stored)}c.attidentity{else}CASE WHEN attidentity <> '' THEN attidentity ELSE attgenerated END AS attgenerated{endif},\r\n  pd.description,\r\n  {if(no_redshift)}NULL AS attisdistkey{else}c.attisdistkey{endif},\r\n  {if(no_redshift)}NULL{else}CASE WHEN c.attsortkeyord = 1 AND NOT c.attisdropped THEN 'compound' WHEN c.attsortkeyord = -1 AND NOT c.attisdropped THEN 'interleaved' ELSE NULL END{endif} AS sortkey,\r\n  {if(no_redshift)}0{else}ABS(c.attsortkeyord){endif} AS sortorder,\r\n  {if(no_redshift)}NULL{else}format_encoding(c.attencodingtype){endif} AS attencodingtype,\r\n  c.attislocal,\r\n  {if(no_attgenerated)}false{else}c.attgenerated = 's'{endif} AS iscomputed\r\nFROM pg_attribute c\r\n  LEFT JOIN pg_type tp ON tp.oid = c.atttypid{if(no_collation)}\r\n{else}\r\n  LEFT JOIN pg_collation cl ON cl.oid = c.attcollation\r\n  LEFT JOIN pg_namespace cln ON cln.oid = cl.collnamespace\r\n{endif}\r\n  LEFT JOIN pg_attrdef dv ON dv.adnum = c.attnum AND dv.adrelid = c.attrelid\r\n  LEFT JOIN pg_description pd ON pd.objoid = c.attrelid AND pd.objsubid = c.attnum\r\nWHERE attrelid IN ({filter}) AND attnum >= 0 AND c.attisdropped IS FALSE\r\nORDER BY attrelid, attnum;", parameters, '{', '}');
+      FillParameters(parameters);
+      return TemplateFormatter.Format("\r\nSELECT\r\n  c.attrelid,\r\n  c.attnum,\r\n  c.attname,\r\n  format_type(c.atttypid, c.atttypmod) AS formattedtype,\r\n  c.attnotnull,\r\n  {if(no_collation)}NULL AS collname{else}cl.collname{endif},\r\n  {if(no_collation)}NULL AS collschema{else}cln.nspname AS collschema{endif},\r\n  pg_get_expr(dv.adbin, dv.adrelid) AS adsrc,\r\n  {if(no_identity)}'' AS attgenerated{elseif(no_stored)}c.attidentity{else}CASE WHEN attidentity <> '' THEN attidentity ELSE attgenerated END AS attgenerated{endif},\r\n  pd.description,\r\n  {if(no_redshift)}NULL AS attisdistkey{else}c.attisdistkey{endif},\r\n  {if(no_redshift)}NULL{else}CASE WHEN c.attsortkeyord = 1 AND NOT c.attisdropped THEN 'compound' WHEN c.attsortkeyord = -1 AND NOT c.attisdropped THEN 'interleaved' ELSE NULL END{endif} AS sortkey,\r\n  {if(no_redshift)}0{else}ABS(c.attsortkeyord){endif} AS sortorder,\r\n  {if(no_redshift)}NULL{else}format_encoding(c.attencodingtype){endif} AS attencodingtype,\r\n  c.attislocal,\r\n  {if(no_attgenerated)}false{else}c.attgenerated = 's'{endif} AS iscomputed\r\nFROM pg_attribute c\r\n  LEFT JOIN pg_type tp ON tp.oid = c.atttypid{if(no_collation)}\r\n{else}\r\n  LEFT JOIN pg_collation cl ON cl.oid = c.attcollation\r\n  LEFT JOIN pg_namespace cln ON cln.oid = cl.collnamespace\r\n{endif}\r\n  LEFT JOIN pg_attrdef dv ON dv.adnum = c.attnum AND dv.adrelid = c.attrelid\r\n  LEFT JOIN pg_description pd ON pd.objoid = c.attrelid AND pd.objsubid = c.attnum\r\nWHERE attrelid IN ({filter}) AND attnum >= 0 AND c.attisdropped IS FALSE\r\nORDER BY attrelid, attnum;", parameters, '{', '}');
     }
 
     public override void Read(IDataReader reader)
@@ -152,22 +153,22 @@ namespace f0rR
       string columnName = reader.GetString(2);
       // Rows are ordered by attrelid, and tableIndex is passed by ref, which lets the lookup
       // resume from the last table matched rather than restarting.
-      IDbObjectModel table = U0cE(tables, tableId, ref tableIndex);
+      IDbObjectModel table = GetObject(tables, tableId, ref tableIndex);
       ObjectModelName name = new ObjectModelName(Context.NameConverter, (IServerInformation) null);
       name.Parts.Add("Column", columnName);
       // Type resolution assumes the table has a schema parent and a database grandparent; a table
       // without both makes the Parent chain lookup fail.
-      IDataTypeModel dataType = Devart.DbForge.DbObjects.PostgreSql.PgSqlColumnType.GetModelFromFormattedType(reader.GetString(3), k0e7(), 
+      IDataTypeModel dataType = Devart.DbForge.DbObjects.PostgreSql.PgSqlColumnType.GetModelFromFormattedType(reader.GetString(3), GetServerInfo(), 
           table.Parent.Name, 
           table.Parent.Parent.Name,
-          (bool) k0e7().GetProperty("AnsiQuotes")
+          (bool) GetServerInfo().GetProperty("AnsiQuotes")
       );
-      PgSqlColumnModel column = new PgSqlColumnModel(name, W0em())
+      PgSqlColumnModel column = new PgSqlColumnModel(name, GetModelContext())
       {
         Name = columnName
       };
       ((ColumnModel) column).DataType = dataType.GetReference(DbObjectReferenceType.DataType);
-      column.Parent = W0ep(table.Name, DbObjectType.Table, 0);
+      column.Parent = CreateReference(table.Name, DbObjectType.Table, 0);
       column.ParentUID = table.UID;
       // attnum is read as a short; the WHERE clause already excludes system columns, which have
       // negative numbers.
@@ -176,10 +177,10 @@ namespace f0rR
       PgSqlColumnModel model = column;
       ReadColumnProperties(reader, model);
       ReadCollation(reader, model);
-      F0eR(model, null);
+      SendResult(model, null);
     }
 
-    protected override void k0zO(System.Collections.Generic.SortedList<string, object> parameters)
+    protected override void FillParameters(System.Collections.Generic.SortedList<string, object> parameters)
     {
       parameters.Add("filter", string.Join<long>(", ", Enumerable.Select(tables, t => t.Properties.GetProperty<long>((byte) 2, 0L))));
       // Version numbers use the packed form major*1000000 + minor*10000, so 9010000 is 9.1 and
@@ -196,8 +197,8 @@ namespace f0rR
       string collationName = reader.GetString(5);
       if (string.IsNullOrEmpty(collationName))
         return;
-      IDbObjectReference schema = W0ep(reader.GetString(6), DbObjectType.Schema, 0);
-      IDbObjectReference collation = W0ep(collationName, DbObjectType.Collation, DbObjectReferenceType.Collation);
+      IDbObjectReference schema = CreateReference(reader.GetString(6), DbObjectType.Schema, 0);
+      IDbObjectReference collation = CreateReference(collationName, DbObjectType.Collation, DbObjectReferenceType.Collation);
       collation.Parent = schema;
       column.AddReference(collation);
     }
@@ -256,7 +257,7 @@ namespace f0rR
     }
   }
 
-  internal class TableConstraintReader : z0cs
+  internal class TableConstraintReader : PgSqlObjectReader
   {
     // Fields
     private ListModelCollection tables;
@@ -266,7 +267,7 @@ namespace f0rR
     public TableConstraintReader()
       : base("TableConstraint", null)
     {
-      b0ew("Table");
+      AddDependency("Table");
     }
 
     // Methods
@@ -276,23 +277,23 @@ namespace f0rR
       if (tables == null || tables.Count == 0)
         return null;
       System.Collections.Generic.SortedList<string, object> parameters = new System.Collections.Generic.SortedList<string, object>();
-      k0zO(parameters);
-      return p0cp.Format("\r\nSELECT\r\n  pc.conname,\r\n  pc.contype,\r\n  pc.condeferrable,\r\n  pc.condeferred,\r\n  pc.conrelid,\r\n  {if(no_inherit)}FALSE AS connoinherit{else}pc.connoinherit{endif},\r\n  pc.conkey,\r\n  ftb.relname,\r\n  fts.nspname,\r\n  pc.confkey,\r\n  pc.confupdtype,\r\n  pc.confdeltype,\r\n  pc.confmatchtype,\r\n  pg_get_constraintdef(pc.oid, TRUE) AS key_expr,\r\n  {if(no_exclude)}NULL AS conexclop{else}pc.conexclop{endif},\r\n  pc.oid,\r\n  pd.description,\r\n  {if(no_islocal)}TRUE AS conislocal{else}pc.conislocal{endif},\r\n  {if(no_confdelsetcols)}NULL AS confdelsetcols{else}pc.confdelsetcols{endif}\r\nFROM\r\n  pg_constraint pc\r\n  LEFT JOIN pg_class ftb ON pc.confrelid = ftb.oid\r\n  LEFT JOIN pg_namespace fts ON ftb.relnamespace = fts.oid\r\n  LEFT JOIN pg_description pd ON pd.objoid = pc.oid AND pd.objsubid = 0\r\nWHERE pc.conrelid IN ({filter}) AND pc.contype NOT IN ('n', 't')\r\nORDER BY pc.conrelid, pc.oid;", parameters, '{', '}');
+      FillParameters(parameters);
+      return TemplateFormatter.Format("\r\nSELECT\r\n  pc.conname,\r\n  pc.contype,\r\n  pc.condeferrable,\r\n  pc.condeferred,\r\n  pc.conrelid,\r\n  {if(no_inherit)}FALSE AS connoinherit{else}pc.connoinherit{endif},\r\n  pc.conkey,\r\n  ftb.relname,\r\n  fts.nspname,\r\n  pc.confkey,\r\n  pc.confupdtype,\r\n  pc.confdeltype,\r\n  pc.confmatchtype,\r\n  pg_get_constraintdef(pc.oid, TRUE) AS key_expr,\r\n  {if(no_exclude)}NULL AS conexclop{else}pc.conexclop{endif},\r\n  pc.oid,\r\n  pd.description,\r\n  {if(no_islocal)}TRUE AS conislocal{else}pc.conislocal{endif},\r\n  {if(no_confdelsetcols)}NULL AS confdelsetcols{else}pc.confdelsetcols{endif}\r\nFROM\r\n  pg_constraint pc\r\n  LEFT JOIN pg_class ftb ON pc.confrelid = ftb.oid\r\n  LEFT JOIN pg_namespace fts ON ftb.relnamespace = fts.oid\r\n  LEFT JOIN pg_description pd ON pd.objoid = pc.oid AND pd.objsubid = 0\r\nWHERE pc.conrelid IN ({filter}) AND pc.contype NOT IN ('n', 't')\r\nORDER BY pc.conrelid, pc.oid;", parameters, '{', '}');
     }
 
     public override void Read(IDataReader reader)
     {
       long tableId = reader.GetInt64(4);
-      IDbObjectModel table = U0cE(tables, tableId, ref tableIndex);
+      IDbObjectModel table = GetObject(tables, tableId, ref tableIndex);
       IDbObjectModel constraint = CreateConstraintModel(reader);
-      constraint.Parent = W0ep(table.Name, DbObjectType.Table, 0);
+      constraint.Parent = CreateReference(table.Name, DbObjectType.Table, 0);
       constraint.ParentUID = table.UID;
       constraint.RootUID = table.RootUID;
       // Every constraint except a check gets a reference to an index with its own name, for keys,
       // foreign keys and exclusions alike.
       if (constraint.Type != DbObjectType.CheckConstraint)
       {
-        IDbObjectReference index = W0ep(constraint.Name, DbObjectType.Index, DbObjectReferenceType.TableConstraint);
+        IDbObjectReference index = CreateReference(constraint.Name, DbObjectType.Index, DbObjectReferenceType.Index);
         index.Parent = constraint.Parent;
         constraint.AddReference(index);
       }
@@ -309,10 +310,10 @@ namespace f0rR
         AddColumnReferences(reader, constraint, 18, DbObjectReferenceType.ReferencedKey);
       }
       ReadConstraintProperties(reader, constraint);
-      F0eR(constraint, null);
+      SendResult(constraint, null);
     }
 
-    protected override void k0zO(System.Collections.Generic.SortedList<string, object> parameters)
+    protected override void FillParameters(System.Collections.Generic.SortedList<string, object> parameters)
     {
       parameters.Add("filter", string.Join<long>(", ", Enumerable.Select(tables, t => t.Properties.GetProperty<long>((byte) 2, 0L))));
       parameters.Add("no_inherit", Context.ServerInfo.ServerVersionNumber < 9020000);
@@ -330,7 +331,7 @@ namespace f0rR
       {
         case 'c':
           name.Parts.Add("CheckConstraint", constraintName);
-          PgSqlCheckConstraintModel check = new PgSqlCheckConstraintModel(name, W0em())
+          PgSqlCheckConstraintModel check = new PgSqlCheckConstraintModel(name, GetModelContext())
           {
             Name = constraintName
           };
@@ -338,14 +339,14 @@ namespace f0rR
           return check;
         case 'f':
           name.Parts.Add("ForeignKey", constraintName);
-          return new PgSqlForeignKeyModel(name, W0em())
+          return new PgSqlForeignKeyModel(name, GetModelContext())
           {
             Name = constraintName
           };
         case 'p':
         case 'u':
           name.Parts.Add(constraintType == 'p' ? "Primary" : "UniqueKey", constraintName);
-          PgSqlUniqueKeyModel uniqueKey = new PgSqlUniqueKeyModel(name, W0em())
+          PgSqlUniqueKeyModel uniqueKey = new PgSqlUniqueKeyModel(name, GetModelContext())
           {
             Name = constraintName
           };
@@ -353,7 +354,7 @@ namespace f0rR
           return uniqueKey;
         case 'x':
           name.Parts.Add("ExclusionConstraint", constraintName);
-          return new PgSqlExclusionConstraintModel(name, W0em())
+          return new PgSqlExclusionConstraintModel(name, GetModelContext())
           {
             Name = constraintName
           };
@@ -434,7 +435,7 @@ namespace f0rR
         // columns with a number of zero or more get a column reference.
         if (columnNumber >= 0)
         {
-          IDbObjectReference column = W0ep(null, DbObjectType.Column, referenceType);
+          IDbObjectReference column = CreateReference(null, DbObjectType.Column, referenceType);
           column.Data = columnNumber;
           column.Parent = constraint.Parent;
           constraint.AddReference(column);
@@ -474,7 +475,7 @@ namespace f0rR
       int position = -1;
       foreach (PgSqlIndexColumnReference column in index.Columns)
       {
-        IDbObjectReference operatorReference = W0ep(null, DbObjectType.Operator, 0);
+        IDbObjectReference operatorReference = CreateReference(null, DbObjectType.Operator, 0);
         // Operators are matched to index columns by position. The exclusion operator array must
         // have at least as many entries as the index has columns, or the indexing throws.
         operatorReference.Data = operators[position = position + 1];
@@ -491,8 +492,8 @@ namespace f0rR
       string tableName = reader.GetString(7);
       if (tableName == null)
         return;
-      IDbObjectReference table = W0ep(tableName, DbObjectType.Table, 0);
-      table.Parent = W0ep(reader.GetString(8), DbObjectType.Schema, 0);
+      IDbObjectReference table = CreateReference(tableName, DbObjectType.Table, 0);
+      table.Parent = CreateReference(reader.GetString(8), DbObjectType.Schema, 0);
       foreignKey.TargetTable = table;
       // confkey is parsed without a null check, which relies on every row with a referenced table
       // name also having confkey set. Each element must parse as a short.
@@ -505,7 +506,7 @@ namespace f0rR
         ','
       }))
       {
-        IDbObjectReference column = W0ep(null, DbObjectType.Column, DbObjectReferenceType.ForeignKeyColumn);
+        IDbObjectReference column = CreateReference(null, DbObjectType.Column, DbObjectReferenceType.ForeignKeyColumn);
         column.Data = short.Parse(value);
         column.Parent = table;
         foreignKey.AddReference(column);

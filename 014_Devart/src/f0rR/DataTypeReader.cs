@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
 using Devart.Shell;
@@ -12,34 +13,34 @@ namespace f0rR {
 	/// Replaces the data type references of parameters and columns with the names given by
 	/// FORMAT_TYPE.
 	/// </summary>
-	class DataTypeReader : V0eo {
-		private n0ce<ITypedObjectModel> typedObjects = null;		
+	class DataTypeReader : PgSqlControllerBase {
+		private KeyedList<ITypedObjectModel> typedObjects = null;		
 		public DataTypeReader() : base("Parameter") {
-			b0ew("Function");
+			AddDependency("Function");
 		}
 
 		public override string GetQuery(string dbId) {
-			typedObjects = new n0ce<ITypedObjectModel>();
+			typedObjects = new KeyedList<ITypedObjectModel>();
 			ListModelCollection parms = Context.GetCollection(this, DbObjectType.Parameter) as ListModelCollection;
 			if (parms != null) {
 				foreach (ITypedObjectModel p in parms)
-					typedObjects.m0Y9(p.DataType.Name, p);
+					typedObjects.Add(p.DataType.Name, p);
 			}
 			parms = Context.GetCollection(this, DbObjectType.Column) as ListModelCollection;
 			if (parms != null) {
 				foreach (ITypedObjectModel p in parms)
-					typedObjects.m0Y9(p.DataType.Name, p);
+					typedObjects.Add(p.DataType.Name, p);
 			}
-			if (typedObjects.R0Yl() <= 0)
+			if (typedObjects.KeyCount() <= 0)
 				return null;
-			return string.Format("SELECT oid, FORMAT_TYPE(oid, NULL) FROM pg_type WHERE oid IN ({0})", string.Join(",", typedObjects.s0YS()));
+			return string.Format("SELECT oid, FORMAT_TYPE(oid, NULL) FROM pg_type WHERE oid IN ({0})", string.Join(",", typedObjects.GetKeys()));
 		}
 
 		public override void Read(IDataReader reader) {
 			string oid = reader.GetString(0);
-			IDbObjectReference dtp = W0ep(reader.GetString(1), DbObjectType.AllDataTypes, DbObjectReferenceType.Undefined);
+			IDbObjectReference dtp = CreateReference(reader.GetString(1), DbObjectType.AllDataTypes, DbObjectReferenceType.Undefined);
 			// Every parameter or column with this oid shares the same type reference.
-			foreach (ITypedObjectModel p in typedObjects.f0Yq(oid))
+			foreach (ITypedObjectModel p in typedObjects.GetItems(oid))
 				p.DataType = dtp;
 		}
 	}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -13,13 +14,13 @@ namespace f0rR {
 	/// Fills key and INCLUDE columns of indexes already in the context. Read walks the index
 	/// collection by position, so rows must come in the same index order as that collection.
 	/// </summary>
-	class IndexColumnReader : z0cs {
+	class IndexColumnReader : PgSqlObjectReader {
 		private ListModelCollection indexes;
 		private int indexPosition;
 		private int columnPosition;
 
 		public IndexColumnReader() : base("IndexColumn", null) {
-			b0ew("TableIndex");
+			AddDependency("TableIndex");
 		}
 
 		public override string GetQuery(string dbId) {
@@ -29,8 +30,8 @@ namespace f0rR {
 			if (indexes == null || indexes.Count == 0) 
 				return null;
 			SortedList<string, object> sl = new SortedList<string, object>();
-			k0zO(sl);
-			return p0cp.Format(@"
+			FillParameters(sl);
+			return TemplateFormatter.Format(@"
 SELECT
   pi.indexrelid,
   pa.attname,
@@ -70,14 +71,14 @@ ORDER BY pi.indrelid, pi.indexrelid, pa.attnum;", sl, '{', '}');
 			if (r.GetInt32(2) > columnPosition) {
 				ReadKeyColumn(r, index);
 			} else {
-				IDbObjectReference cr = W0ep(r.GetString(1), DbObjectType.Column, DbObjectReferenceType.IncludedColumn);
+				IDbObjectReference cr = CreateReference(r.GetString(1), DbObjectType.Column, DbObjectReferenceType.IncludedColumn);
 				cr.Parent = index.Parent;
 				index.AddReference(cr);
 			}
 			columnPosition++;
 		}
 
-		protected override void k0zO(SortedList<string, object> ht) {
+		protected override void FillParameters(SortedList<string, object> ht) {
 			ht.Add("filter", string.Join(", ", indexes.Select(t => { return t.Properties.GetProperty<Int64>((byte)PgSqlPropertyId.Id1, 0); })));
 			// Below this version the query uses indnatts, so every column counts as a key column.
 			ht.Add("no_include", Context.ServerInfo.ServerVersionNumber < 11000000);
@@ -98,7 +99,7 @@ ORDER BY pi.indrelid, pi.indexrelid, pa.attnum;", sl, '{', '}');
 			ic.SortOrder = r.GetString(6);
 			System.Int32[] ocArr = r.GetValue(3) as int[];
 			if ((ocArr != null) && (ocArr.Length > 0)) {
-				IDbObjectReference oc = W0ep(null, DbObjectType.OperatorClass, DbObjectReferenceType.Undefined);
+				IDbObjectReference oc = CreateReference(null, DbObjectType.OperatorClass, DbObjectReferenceType.Undefined);
 				// indclass has one entry per key column, so the key position selects this column's
 				// operator class.
 				oc.Data = (long)ocArr[columnPosition];
@@ -109,7 +110,7 @@ ORDER BY pi.indrelid, pi.indexrelid, pa.attnum;", sl, '{', '}');
 			// A zero entry in indcollation means the column has no collation, so no reference is
 			// added.
 			if ((collationArr != null) && (collationArr[columnPosition] != 0)) {
-				IDbObjectReference collation = W0ep(null, DbObjectType.Collation, DbObjectReferenceType.Undefined);
+				IDbObjectReference collation = CreateReference(null, DbObjectType.Collation, DbObjectReferenceType.Undefined);
 				collation.Data = (long)collationArr[columnPosition];
 				ic.Collation = collation;
 				index.AddReference(collation);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -13,18 +14,18 @@ namespace f0rR {
 	/// Reads materialized views by id. On Amazon Redshift it matches relkind 'v' and fills the
 	/// backup flag instead of the populated flag and options.
 	/// </summary>
-	class MaterializedViewReader : z0cs {
+	class MaterializedViewReader : PgSqlObjectReader {
 		public MaterializedViewReader(IList<long> ids) : base("MaterializedView", ids) {
 		}
 
 		public override string GetQuery(string dbId) {
 			SortedList<string, object> sl = new SortedList<string, object>();
-			k0zO(sl);
+			FillParameters(sl);
 			// Off Redshift, the attribute join yields one row per column and attnum > 0 drops
 			// system columns. GROUP BY then folds these into one row per view, with column names
 			// and comments aggregated over the same rows. On Redshift the backup flag is TRUE
 			// unless the pg_conf value is 'NO', so a view with no backup key also reads as TRUE.
-			return p0cp.Format(@"
+			return TemplateFormatter.Format(@"
 SELECT
   pc.relname,
   pn.nspname,
@@ -62,44 +63,44 @@ WHERE pc.relkind = '{if(is_redshift)}v{else}m{endif}' AND pc.oid IN ({filter}){i
 GROUP BY pc.relname, pn.nspname, pc.oid, pt.spcname, pd.description, pc.reloptions, pc.relispopulated{endif};", sl, '{', '}');
 		}
 
-		protected override void k0zO(SortedList<string, object> ht) {
+		protected override void FillParameters(SortedList<string, object> ht) {
 			// Only is_redshift is added here; the filter comes from the base.
 			ht.Add("is_redshift", (bool)Context.ServerInfo.GetProperty("IsAmazonRedshift"));
-			base.k0zO(ht);
+			base.FillParameters(ht);
 		}
 
 		public override void Read(IDataReader reader) {
 			string sn = reader.GetString(1);
-			PgSqlSchemaModel schema = n0cK(sn);
+			PgSqlSchemaModel schema = GetSchema(sn);
 			ObjectModelName mvn = new ObjectModelName(Context.NameConverter);
 			mvn.Parts.Add("Schema", sn);
 			mvn.Parts.Add("MaterializedView", reader.GetString(0));
-			PgSqlMaterializedViewModel mv = new PgSqlMaterializedViewModel(mvn, W0em()) {
+			PgSqlMaterializedViewModel mv = new PgSqlMaterializedViewModel(mvn, GetModelContext()) {
 				ObjectId = reader.GetInt64(5),
-				Parent = W0ep((schema as IDbObject).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
-				ParentUID = (schema as IDbObject).UID,
-				RootUID = (schema as IDbObject).UID
+				Parent = CreateReference((schema as IDbObjectModel).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
+				ParentUID = (schema as IDbObjectModel).UID,
+				RootUID = (schema as IDbObjectModel).UID
 			};
-			(mv as IDbObject).Properties.SetProperty<string>((byte)PgSqlPropertyId.Definition2, reader.GetString(2));
-			(mv as IDbObject).Properties.SetProperty<string>((byte)PgSqlPropertyId.TableSpace, reader.GetString(3));
+			mv.Properties.SetProperty<string>((byte)PgSqlPropertyId.Definition2, reader.GetString(2));
+			mv.Properties.SetProperty<string>((byte)PgSqlPropertyId.TableSpace, reader.GetString(3));
 			// An empty or missing comment leaves the property unset.
 			String comm = reader.GetString(reader.GetOrdinal("comment"));
 			if (!String.IsNullOrEmpty(comm))
-				(mv as IDbObject).Properties.SetProperty<string>((byte)PgSqlPropertyId.Comment, comm);
+				mv.Properties.SetProperty<string>((byte)PgSqlPropertyId.Comment, comm);
 			// The cast requires the dotConnect PgSqlDataReader; with any other reader,
 			// GetPgSqlArray is called on null.
 			PgSqlArray cols = (reader as PgSqlDataReader).GetPgSqlArray(reader.GetOrdinal("column_names"));
 			PgSqlArray comments = (reader as PgSqlDataReader).GetPgSqlArray(reader.GetOrdinal("column_comments"));
-			(mv as IDbObject).Properties.SetProperty<PgSqlArray>((byte)PgSqlPropertyId.Columns2, cols);
-			(mv as IDbObject).Properties.SetProperty<PgSqlArray>((byte)PgSqlPropertyId.ColumnComments, comments);
+			mv.Properties.SetProperty<PgSqlArray>((byte)PgSqlPropertyId.Columns2, cols);
+			mv.Properties.SetProperty<PgSqlArray>((byte)PgSqlPropertyId.ColumnComments, comments);
 			// is_populated and options are NULL on Redshift, so they are read only when the query
 			// selected them.
 			if (!(bool)Context.ServerInfo.GetProperty("IsAmazonRedshift")) {
 				bool isp = reader.GetBoolean(reader.GetOrdinal("is_populated"));
-				(mv as IDbObject).Properties.SetProperty<bool>((byte)PgSqlPropertyId.IsPopulated, isp);
-				K0co(B0cu(reader.GetString(reader.GetOrdinal("options"))), mv, (byte)PgSqlPropertyId.Options);
+				mv.Properties.SetProperty<bool>((byte)PgSqlPropertyId.IsPopulated, isp);
+				SetOptions(ParseOptions(reader.GetString(reader.GetOrdinal("options"))), mv, (byte)PgSqlPropertyId.Options);
 			}
-			F0eR(mv, null);
+			SendResult(mv, null);
 		}
 	}
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -13,15 +14,15 @@ namespace f0rR {
 	/// Names the operator class references collected from indexes and partitions, keyed by class
 	/// oid.
 	/// </summary>
-	class OperatorClassReader : z0cs {
+	class OperatorClassReader : PgSqlObjectReader {
 		private SortedList<long, List<IDbObjectReference>> operatorClassReferences = null;		
 		public OperatorClassReader() : base("OperatorClass", null) {
 		}
 
 		public override string GetQuery(string dbId) {
 			operatorClassReferences = new SortedList<long, List<IDbObjectReference>>();
-			B0cT(operatorClassReferences, DbObjectType.Index, DbObjectType.OperatorClass);
-			B0cT(operatorClassReferences, DbObjectType.Partition, DbObjectType.OperatorClass);
+			LoadReferences(operatorClassReferences, DbObjectType.Index, DbObjectType.OperatorClass);
+			LoadReferences(operatorClassReferences, DbObjectType.Partition, DbObjectType.OperatorClass);
 			// Neither indexes nor partitions reference an operator class, so there is nothing to
 			// query.
 			if (operatorClassReferences.Count == 0)
@@ -30,7 +31,7 @@ namespace f0rR {
 			SortedList<string, object> sl = new SortedList<string, object>(1) {
 				{ "filter", filter }
 			};
-			return p0cp.Format(@"
+			return TemplateFormatter.Format(@"
 SELECT
   po.oid,
   po.opcname,
@@ -43,18 +44,18 @@ WHERE po.oid IN ({filter});", sl, '{', '}');
 
 		public override void Read(IDataReader reader) {
 			string sn = reader.GetString(2);
-			PgSqlSchemaModel schema = n0cK(sn);
+			PgSqlSchemaModel schema = GetSchema(sn);
 			long opcid = reader.GetInt64(0);
 			string opcn = reader.GetString(1);
 			ObjectModelName opcName = new ObjectModelName(Context.NameConverter);
 			opcName.Parts.Add("Schema", sn);
 			opcName.Parts.Add("OperatorClass", opcn);
-			PgSqlOperatorClassModel opclass = new PgSqlOperatorClassModel(opcName, W0em()) {
+			PgSqlOperatorClassModel opclass = new PgSqlOperatorClassModel(opcName, GetModelContext()) {
 				IsDefault = reader.GetBoolean(3),
 				ObjectId = opcid,
-				Parent = W0ep((schema as IDbObject).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
-				ParentUID = (schema as IDbObject).UID,
-				RootUID = (schema as IDbObject).UID
+				Parent = CreateReference((schema as IDbObjectModel).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
+				ParentUID = (schema as IDbObjectModel).UID,
+				RootUID = (schema as IDbObjectModel).UID
 			};
 			// Every returned oid is a key of the map because the filter was built from its keys.
 			// All references to one class get the same name and schema parent.
@@ -62,7 +63,7 @@ WHERE po.oid IN ({filter});", sl, '{', '}');
 				r.Name = opcn;
 				r.Parent = opclass.Parent;
 			}
-			F0eR(opclass, null);
+			SendResult(opclass, null);
 		}
 	}
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -11,10 +12,10 @@ namespace f0rR {
 	/// <summary>
 	/// Names the operators used by exclusion constraint columns.
 	/// </summary>
-	class OperatorReader : z0cs {
+	class OperatorReader : PgSqlObjectReader {
 		private SortedList<int, List<IDbObjectReference>> operatorReferences = null;		
 		public OperatorReader() : base("Operator", null) {
-			b0ew("TableConstraint");
+			AddDependency("TableConstraint");
 		}
 
 		public override string GetQuery(string dbId) {
@@ -27,7 +28,7 @@ namespace f0rR {
 			SortedList<string, object> sl = new SortedList<string, object>(1) {
 				{ "filter", filter }
 			};
-			return p0cp.Format(@"
+			return TemplateFormatter.Format(@"
 SELECT
   po.oid,
   po.oprname,
@@ -40,24 +41,24 @@ ORDER BY po.oid;", sl, '{', '}');
 
 		public override void Read(IDataReader reader) {
 			string sn = reader.GetString(2);
-			PgSqlSchemaModel schema = n0cK(sn);
+			PgSqlSchemaModel schema = GetSchema(sn);
 			long operid = reader.GetInt64(0);
 			string opern = reader.GetString(1);
 			ObjectModelName operName = new ObjectModelName(Context.NameConverter);
 			operName.Parts.Add("Schema", sn);
 			operName.Parts.Add("Operator", opern);
-			PgSqlOperatorModel oper = new PgSqlOperatorModel(operName, W0em()) {
+			PgSqlOperatorModel oper = new PgSqlOperatorModel(operName, GetModelContext()) {
 				ObjectId = operid,
-				Parent = W0ep((schema as IDbObject).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
-				ParentUID = (schema as IDbObject).UID,
-				RootUID = (schema as IDbObject).UID
+				Parent = CreateReference((schema as IDbObjectModel).Name, DbObjectType.Schema, DbObjectReferenceType.Undefined),
+				ParentUID = (schema as IDbObjectModel).UID,
+				RootUID = (schema as IDbObjectModel).UID
 			};
 			// The oid is cast to int to match the keys built from each reference's Data.
 			foreach (IDbObjectReference r in operatorReferences[(int)operid]) {
 				r.Name = opern;
 				r.Parent = oper.Parent;
 			}
-			F0eR(oper, null);
+			SendResult(oper, null);
 		}
 		private void CollectOperatorReferences() {
 			ListModelCollection cons = Context.GetCollection(this, DbObjectType.ExclusionConstraint) as ListModelCollection;

@@ -5,15 +5,16 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
 
 namespace f0rR {
-	class ParameterDefaultReader : V0eo {
+	class ParameterDefaultReader : PgSqlControllerBase {
 		private List<IDbObjectModel> parameters = null;
 		private int position = 0;		
 		public ParameterDefaultReader() : base("Default") {
-			b0ew("Function");
+			AddDependency("Function");
 		}
 
 		public override string GetQuery(string dbId) {

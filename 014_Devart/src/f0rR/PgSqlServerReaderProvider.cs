@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers.PostgreSql;
+using Devart.DbForge.DbObjectControllers.PostgreSql.Controllers;
+using Devart.DbForge.DbObjectControllers.PostgreSql.Mappers;
 using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.Repository;
@@ -52,47 +55,47 @@ namespace f0rR {
 
 		public void FillReaders(IServerReaderContext ctx) {
 			if (functionIds.Count > 0) {
-				ctx.AddReader(new g0c4(functionIds));
+				ctx.AddReader(new PgSqlFunctionReader(functionIds));
 				ctx.AddReader(new DataTypeReader());
 				ctx.AddReader(new ParameterDefaultReader());
-				ctx.AddReader(new w0eD());
+				ctx.AddReader(new TransformTypeController());
 			}
 			if (tableIds.Count > 0) {
-				ctx.AddReader(new w0e2(tableIds));
+				ctx.AddReader(new TableController(tableIds));
 				// The version checks add version-gated readers only on servers at or above each
 				// version number.
 				if (ctx.ServerInfo.ServerVersionNumber >= 10010000)
-					ctx.AddReader(new I0Yz(tableIds));
-				ctx.AddReader(new n0Y3());
-				ctx.AddReader(new M0Yr());
+					ctx.AddReader(new PartitionController(tableIds));
+				ctx.AddReader(new TableColumnReader());
+				ctx.AddReader(new TableIndexController());
 				ctx.AddReader(new IndexColumnReader());
-				ctx.AddReader(new J0Y4());
-				ctx.AddReader(new Q0cb());
+				ctx.AddReader(new TableConstraintReader());
+				ctx.AddReader(new ForeignConstraintsMapper());
 				ctx.AddReader(new OperatorReader());
 				// Added after IndexColumnReader, which adds the operator class references this
 				// reader collects.
 				ctx.AddReader(new OperatorClassReader());
 				if (ctx.ServerInfo.ServerVersionNumber >= 12000000)
-					ctx.AddReader(new p0Y8());
+					ctx.AddReader(new AccessMethodReader());
 				if (ctx.ServerInfo.ServerVersionNumber >= 9010000)
-					ctx.AddReader(new P0c3());
+					ctx.AddReader(new CollationsMapper());
 			}
 			if (materializedViewIds.Count > 0)
 				ctx.AddReader(new MaterializedViewReader(materializedViewIds));
 			// Sequence readers run only when the server supports the Sequence property.
 			if ((sequenceIds.Count > 0) && ctx.ServerInfo.IsPropertySupported("Sequence")) {
-				ctx.AddReader(new X0Y5(sequenceIds));
+				ctx.AddReader(new SequenceListReader(sequenceIds));
 				if (ctx.ServerInfo.IsPropertySupported("DescribeSequencesWithInformationSchema"))
-					ctx.AddReader(new a0Yw());
+					ctx.AddReader(new SequenceDetailsReader());
 			}
 			if (viewIds.Count > 0)
-				ctx.AddReader(new h0ef(viewIds));
+				ctx.AddReader(new ViewReader(viewIds));
 			if ((dmlTriggerIds.Count > 0) && ctx.ServerInfo.IsPropertySupported("Trigger")) {
-				ctx.AddReader(new j0eG(dmlTriggerIds));
-				ctx.AddReader(new O0ei());
+				ctx.AddReader(new DmlTriggerReader(dmlTriggerIds));
+				ctx.AddReader(new TriggerColumnController());
 			}
 			if (ddlTriggerIds.Count > 0)
-				ctx.AddReader(new M0cA(ddlTriggerIds));
+				ctx.AddReader(new DdlTriggersMapper(ddlTriggerIds));
 		}
 
 		public IDbObjectModel GetServerModel(ILocation info) {

@@ -389,10 +389,10 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 
 			switch (type)
 			{
-				case PgSqlType.Int4:
+				case PgSqlType.Int:
 					return Int;
 
-				case PgSqlType.Varchar:
+				case PgSqlType.VarChar:
 					return Varchar;
 
 				case PgSqlType.Char:
@@ -407,16 +407,16 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 				case PgSqlType.Numeric:
 					return Numeric;
 
-				case PgSqlType.Float4:
+				case PgSqlType.Real:
 					return Real;
 
-				case PgSqlType.Float8:
+				case PgSqlType.Double:
 					return Double;
 
-				case PgSqlType.Int2:
+				case PgSqlType.SmallInt:
 					return SmallInt;
 
-				case PgSqlType.Timestamp:
+				case PgSqlType.TimeStamp:
 					return TimestampWithoutTimeZone;
 
 				case PgSqlType.Date:
@@ -434,7 +434,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 				case PgSqlType.Xml:
 					return Xml;
 
-				case PgSqlType.Int8:
+				case PgSqlType.BigInt:
 					return BigInt;
 
 				case PgSqlType.TimeStampTZ:
@@ -446,7 +446,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 				case PgSqlType.ByteA:
 					return Bytea;
 
-				case PgSqlType.Varbit:
+				case PgSqlType.VarBit:
 					return VarBitString;
 
 				case PgSqlType.Bit:
@@ -455,7 +455,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 				case PgSqlType.Inet:
 					return HostAndNetwork;
 
-				case PgSqlType.Cidr:
+				case PgSqlType.CIdr:
 					return Network;
 
 				case PgSqlType.MacAddr:
@@ -496,23 +496,23 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 
 				// Record and Geometry are rejected outright rather than mapped to a name. Callers
 				// that walk every driver type must expect NotSupportedException here.
-				case PgSqlType.Record:
-				case PgSqlType.Geometry:
+				// The provider names the record type Row and has no Geometry member (a PostGIS type has no fixed code).
+				case PgSqlType.Row:
 					throw new NotSupportedException($"The '{type}' data type is not supported.");
 
-				case PgSqlType.Int4Range:
+				case PgSqlType.IntRange:
 					return IntRange;
 
-				case PgSqlType.Int8Range:
+				case PgSqlType.BigIntRange:
 					return BigIntRange;
 
-				case PgSqlType.NumRange:
+				case PgSqlType.NumericRange:
 					return NumericRange;
 
-				case PgSqlType.TsRange:
+				case PgSqlType.TimeStampRange:
 					return TimeStampRange;
 
-				case PgSqlType.TsTzRange:
+				case PgSqlType.TimeStampTZRange:
 					return TimeStampTZRange;
 
 				case PgSqlType.DateRange:

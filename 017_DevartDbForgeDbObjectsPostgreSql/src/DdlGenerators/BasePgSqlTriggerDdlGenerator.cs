@@ -74,7 +74,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators {
           return "ENABLE ALWAYS";
         case TriggerFireMode.Replica:
           return "ENABLE REPLICA";
-        case TriggerFireMode.Disable:
+        case TriggerFireMode.Disabled:
           return "DISABLE";
       }
       throw new NotImplementedException(string.Format("Fire mode '{0}' is unknown.", fireMode));

@@ -106,7 +106,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators {
 
       var function = dbObject as PgSqlFunction;
       if (function != null) {
-        result = PgSqlFunctionDdlGenerator.GetFullFunctionName(function, result, serverInformation, nameConverter);
+        result = PgSqlFunctionDdlGenerator.GetScriptFullName(function, result, serverInformation, nameConverter);
       }
       return result;
     }

@@ -83,7 +83,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot
                     case "Deferrable":
                         // Redshift indexes do not set the flag, which matches the serializer
                         // leaving it out.
-                        if (!(bool)((Devart.Shell.IPropertyProvider)pgSqlIndex.ServerInformation).GetProperty("IsAmazonRedshift"))
+                        if (!(bool)((Devart.DbForge.IPropertyProvider)pgSqlIndex.ServerInformation).GetProperty("IsAmazonRedshift"))
                         {
                             pgSqlIndex.Deferrable = SnapshotUtils.DeserializeBool(reader);
                         }
@@ -92,7 +92,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot
                         base.ReadMetaData(reader, snapshotContext, obj);
                         break;
                     case "Deferred":
-                        if (!(bool)((Devart.Shell.IPropertyProvider)pgSqlIndex.ServerInformation).GetProperty("IsAmazonRedshift"))
+                        if (!(bool)((Devart.DbForge.IPropertyProvider)pgSqlIndex.ServerInformation).GetProperty("IsAmazonRedshift"))
                         {
                             pgSqlIndex.Deferred = SnapshotUtils.DeserializeBool(reader);
                         }

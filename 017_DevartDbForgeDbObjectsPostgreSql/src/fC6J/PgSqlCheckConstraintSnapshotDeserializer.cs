@@ -13,7 +13,7 @@ internal sealed class PgSqlCheckConstraintSnapshotDeserializer : SnapshotSubObje
 		}
 
 		public PgSqlCheckConstraintSnapshotDeserializer(IIocContainer iocContainer) : 
-			base(iocContainer, new tCkX(iocContainer))
+			base(iocContainer, new Devart.DbForge.DbObjects.PostgreSql.Snapshot.PgSqlCheckConstraintSnapshotReader(iocContainer))
 		{
 			
 		}

@@ -11,6 +11,7 @@ using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.DbForge.Utils;
 using Devart.Shell;
+using SchemaType = Devart.DbForge.SchemaType;
 
 namespace fC6J
 {

@@ -24,7 +24,7 @@ internal class PgSqlDdlTriggerSnapshotDeserializer : SnapshotDeserializer
 		/// </summary>
 		protected override object CreateObject(ISnapshotContext context)
 		{
-			return new PgSqlDdlTrigger(Container, string.Empty, string.Empty, context.ConnectionSupport);
+			return new PgSqlDdlTrigger(container, string.Empty, string.Empty, context.ConnectionSupport);
 		}
 	}
 }

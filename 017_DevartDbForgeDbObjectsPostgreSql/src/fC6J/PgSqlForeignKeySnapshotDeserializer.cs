@@ -12,7 +12,7 @@ namespace fC6J
 		/// constructor accepts any reader.
 		/// </summary>
 		public PgSqlForeignKeySnapshotDeserializer(IIocContainer iocContainer) : 
-			base(iocContainer, new LCkd(iocContainer))
+			base(iocContainer, new Devart.DbForge.DbObjects.PostgreSql.Snapshot.PgSqlForeignKeySnapshotReader(iocContainer))
 		{
 			
 		}

@@ -7,7 +7,7 @@ namespace fC6J
 internal sealed class PgSqlUniqueKeySnapshotDeserializer : SnapshotSubObjectDeserializer
 	{
 		public PgSqlUniqueKeySnapshotDeserializer(IIocContainer iocContainer) : 
-			base(iocContainer, new qCkW(iocContainer))
+			base(iocContainer, new Devart.DbForge.DbObjects.PostgreSql.Snapshot.PgSqlUniqueKeySnapshotReader(iocContainer))
 		{
 			
 		}

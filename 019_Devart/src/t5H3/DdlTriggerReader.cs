@@ -28,7 +28,7 @@ namespace t5H3
 
 		public override string GetQuery(string databaseName)
 		{
-			return L5HQ.t5Hs;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetEventTriggersQuery;
 		}
 
 		public override void Read(IDataReader reader)

@@ -4,9 +4,11 @@ using System.Xml.Linq;
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.DeclarationRepository.PostgreSql;
 using Devart.DbForge.DeclarationRepository.Properties;
 using Devart.Shell;
 using Devart.Windows.Forms.Drawing;
+using ILocation = Devart.DbForge.DeclarationRepository.ILocation;
 
 namespace t5H3
 {
@@ -24,7 +26,7 @@ namespace t5H3
 
 		protected override ColumnDeclaration CreateColumnDeclaration(string name, IDataTypeInfo dataType, ILocation location)
 		{
-			return new k5xD(name, dataType, location);
+			return new PostgreSqlColumnDeclaration(name, dataType, location);
 		}
 
 		protected override DataTypeInfo CreateDataType(string name, int precision, int scale, int length)

@@ -5,6 +5,9 @@ using System.Linq;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.Repository;
+using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.LanguageService;
+using LocationType = Devart.DbForge.Repository.LocationType;
 using Devart.Shell;
 
 namespace t5H3
@@ -33,7 +36,7 @@ namespace t5H3
 				text,
 				location
 			});
-			connection.StartRule = StartParseRule.ConvertParseToProtector;
+			connection.StartRule = StartParseRule.DataType;
 			IServerInformation serverInfo = context.ServerInfo;
 			string databaseName = context.GetDatabaseName();
 			IDeclaration schema = context.GetRootDeclaration(DeclarationType.Schema);
@@ -155,6 +158,18 @@ namespace t5H3
 			set
 			{
 				dimensions = value;
+			}
+		}
+
+		/// <summary>
+		/// The column reader hands over the column's declared array dimensions (attndims); they count
+		/// when the type text named none.
+		/// </summary>
+		internal void SetPrecision(int value)
+		{
+			if (value > 0 && Dimensions == 0)
+			{
+				Dimensions = value;
 			}
 		}
 

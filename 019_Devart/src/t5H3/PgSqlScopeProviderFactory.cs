@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Devart.DbForge;
 
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.DeclarationRepository.PostgreSql;
@@ -35,7 +36,7 @@ namespace t5H3
 
 		protected override ScriptScopeProvider CreateScriptScopeProvider(IScriptScopeSettings settings)
 		{
-			return new v5xL(base.Container, settings);
+			return new PostgreSqlScriptScopeProvider(base.Container, settings);
 		}
 
 		protected override ScopeProvider CreateServerScopeProvider(IServerScopeSettings settings)

@@ -1,6 +1,8 @@
 using System.Data;
 
 using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.DeclarationRepository.Categories.PgSqlReader;
+using Devart.DbForge.DeclarationRepository.PostgreSql;
 using Devart.Shell.Common;
 using Devart.Shell.Drawing;
 
@@ -9,7 +11,7 @@ namespace t5H3
 	/// <summary>
 	/// Reads triggers and passes each one on with the schema id from its row.
 	/// </summary>
-	internal class TriggerReader : U5xQ
+	internal class TriggerReader : PgSchemaLevelObjectReader
 	{
 		public override Devart.Shell.Common.BitSet LoadUpMask
 		{
@@ -21,7 +23,7 @@ namespace t5H3
 
 		public override string GetQuery(string databaseName)
 		{
-			return L5HQ.o5H9;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetTriggersQuery;
 		}
 
 		public override void Read(IDataReader reader)
@@ -33,7 +35,7 @@ namespace t5H3
 			declaration.Properties.SetPropertyStatus("SourceText", Devart.DbForge.PropertyStatus.IsSpace);
 			declaration.Options = CompletionTextOptions.Description;
 			// The owning schema is identified by the schemaid column of the same row.
-			K5x1(schemaId, declaration);
+			AddToSchema(schemaId, declaration);
 		}
 	}
 }

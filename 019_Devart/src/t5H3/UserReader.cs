@@ -35,9 +35,9 @@ namespace t5H3
 			// A missing or non-bool IsAmazonRedshift property is treated as not Redshift.
 			if (!(((IPropertyProvider)base.Context.ServerInfo).GetProperty("IsAmazonRedshift") is bool isRedshift) || !isRedshift)
 			{
-				return L5HQ.i5Ht;
+				return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetSystemUsersQuery;
 			}
-			return L5HQ.A5Hy;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetOldSystemUsersQuery;
 		}
 	}
 }

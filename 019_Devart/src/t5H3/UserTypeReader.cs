@@ -3,6 +3,8 @@ using System.Data;
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.DeclarationRepository.Categories.PgSqlReader;
+using Devart.DbForge.DeclarationRepository.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Common;
 using Devart.Shell.Drawing;
@@ -12,7 +14,7 @@ namespace t5H3
 	/// <summary>
 	/// Reads user-defined types, including arrays, composite types and types with a base type.
 	/// </summary>
-	internal class UserTypeReader : U5xQ
+	internal class UserTypeReader : PgSchemaLevelObjectReader
 	{
 		public override Devart.Shell.Common.BitSet LoadUpMask
 		{
@@ -27,9 +29,9 @@ namespace t5H3
 			// Redshift uses the B5HN query. So do servers whose version number is below 8040000.
 			if (!(bool)((IPropertyProvider)base.Context.ServerInfo).GetProperty("IsAmazonRedshift") && base.Context.ServerInfo.ServerVersionNumber >= 8040000)
 			{
-				return L5HQ.T5HE;
+				return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetDataTypesQueryBase;
 			}
-			return L5HQ.B5HN;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetOldDataTypesQueryBase;
 		}
 
 		public override void Read(IDataReader reader)
@@ -63,7 +65,7 @@ namespace t5H3
 				};
 			}
 			declaration.Description = reader.GetString(4);
-			ICompositeDeclaration schema = K5x1(reader.GetInt32(2), declaration);
+			ICompositeDeclaration schema = AddToSchema(reader.GetInt32(2), declaration);
 			// The remaining setup needs the schema name. Without a schema, the row gets no further
 			// setup.
 			if (schema == null)
@@ -107,12 +109,12 @@ namespace t5H3
 		/// </summary>
 		private IDeclaration CreateCompositeTypeDeclaration(int id, string name, IDataReader reader)
 		{
-			Devart.Shell.Common.BitSet relationType = U5xQ.A5xa(reader.GetChar(6));
+			Devart.Shell.Common.BitSet relationType = PgSchemaLevelObjectReader.TypeFromKind(reader.GetChar(6));
 			ImageDescriptor image = new ImageDescriptor(base.Renderer.GetImageIndex(DeclarationType.UserTableType));
 			Devart.Shell.Common.BitSet declarationType = DeclarationType.UserTableType;
 			if (declarationType == relationType)
 			{
-				v5Hg tableType = new v5Hg(id, reader.GetInt32(5), name, image, base.Location);
+				TableUdtDeclaration tableType = new TableUdtDeclaration(id, reader.GetInt32(5), name, image, base.Location);
 				tableType.Members.AddLoadUpType(DeclarationType.Column);
 				return tableType;
 			}

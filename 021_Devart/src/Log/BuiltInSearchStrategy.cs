@@ -5,6 +5,7 @@ using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.Shell.Common;
+using ILocation = Devart.DbForge.DeclarationRepository.ILocation;
 
 namespace Log
 {

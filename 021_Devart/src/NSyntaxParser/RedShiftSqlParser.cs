@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 
-namespace NSyntaxParser
-{
+
+
 #pragma warning disable 1591 // disable the 'Missing XML comment for publicly visible type or member' warning
     using Antlr.Runtime;
     using IList       = System.Collections.IList;
@@ -55,7 +56,7 @@ public void hypotheticalSetAggregateFunctions()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -116,7 +117,7 @@ public void modeArgs()
             {
                 alt1258 = 1;
             }
-            else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+            else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
             {
                 // In look-ahead confirmation mode, taking the empty alternative is recorded so
                 // recovery can check the token that follows instead of the optional part.
@@ -153,7 +154,7 @@ public void modeArgs()
             // keep theirs for the enclosing prediction. A SourceChangedException here means the
             // text was edited mid-parse and is swallowed so cleanup never masks the original
             // outcome.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -208,7 +209,7 @@ public void setAggregateArgs()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -249,7 +250,7 @@ public void withinGroupClause()
             {
                 alt1259 = 1;
             }
-            else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+            else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -280,7 +281,7 @@ public void withinGroupClause()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -371,7 +372,7 @@ public void windowFunction()
                     {
                         alt1260 = 1;
                     }
-                    else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+                    else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -417,7 +418,7 @@ public void windowFunction()
                     {
                         alt1262 = 1;
                     }
-                    else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+                    else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -463,7 +464,7 @@ public void windowFunction()
                     {
                         alt1263 = 1;
                     }
-                    else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+                    else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -522,7 +523,7 @@ public void windowFunction()
                     {
                         alt1264 = 1;
                     }
-                    else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+                    else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -560,7 +561,7 @@ public void windowFunction()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -633,7 +634,7 @@ public void arglessWindowFunction()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -680,7 +681,7 @@ public void oneArgWindowFunction()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -760,7 +761,7 @@ public void overClause()
                         {
                             alt1266 = 1;
                         }
-                        else if ( recoveryMode==SyntaxErrorRecoveryMode.ConfirmLookAhead )
+                        else if ( recoveryMode==SyntaxErrorRecoveryMode.Full )
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -802,7 +803,7 @@ public void overClause()
     {
         try 
         {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead) { synpredHelper.Clear(backtracking); }
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {}
@@ -811,4 +812,4 @@ public void overClause()
 }
     }
 #pragma warning restore 1591 // enable the 'Missing XML comment for publicly visible type or member' warning
-}
+

@@ -16,6 +16,7 @@ using Devart.DbForge.Provider.Authentication;
 using Devart.DbForge.UI.Presenters;
 using Devart.Shell;
 using Devart.Shell.Common.Utils;
+using DbConnectionStringBuilder = System.Data.Common.DbConnectionStringBuilder;
 
 namespace Kcue
 {

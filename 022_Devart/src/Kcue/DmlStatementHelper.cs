@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Devart.DbForge;
+using Devart.DbForge.DbObjects;
 
 namespace Kcue
 {
@@ -12,11 +13,17 @@ namespace Kcue
         public bool PreDmlModifiesSessionIrreversibly => false;
 
         private IList<string> preDmlStatements;
+        private IList<string> postDmlStatements;
+
+        public IList<string> GetPreDmlStatements()
+        {
+            return preDmlStatements;
+        }
         
         public IList<string> GetPostDmlStatements()
         {
             // Returns the stored list, which can be null if it was never assigned.
-            return preDmlStatements;
+            return postDmlStatements;
         }
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Text;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
 using Devart.Shell.Common;
-using ZG;
 
 namespace hZPO
 {
@@ -23,15 +22,15 @@ namespace hZPO
         /// Open nodes with the indent of their line; the top is the parent for property lines and
         /// new nodes.
         /// </summary>
-        private readonly Stack<(int Indent, OZVO Holder)> nodeStack = new Stack<(int Indent, OZVO Holder)>();
+        private readonly Stack<(int Indent, PlanNode Holder)> nodeStack = new Stack<(int Indent, PlanNode Holder)>();
         private readonly ISingleLineLexer lexer;
         /// <summary>
         /// Shared by MatchWords, ParsePropertyName and ReadSortMethod; each clears it before use.
         /// </summary>
         private readonly StringBuilder textBuilder = new StringBuilder(48);
-        private readonly OZVO rootNode = new OZVO(true);
+        private readonly PlanNode rootNode = new PlanNode(true);
         private readonly List<Token> tokens = new List<Token>();
-        private readonly iZHk diagnostics;
+        private readonly PlanReaderErrorLog diagnostics;
         /// <summary>
         /// SortedList throws on a duplicate key, so each property name may be registered only once;
         /// several names can share one handler.
@@ -43,7 +42,7 @@ namespace hZPO
 
         private MZAA()
         {
-            diagnostics = new iZHk(this);
+            diagnostics = new PlanReaderErrorLog(this);
             lexer = ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)
                 .Resolve<ISingleLineLexer>();
             propertyHandlers.Add("Worker-Number", ParseWorker);
@@ -76,7 +75,7 @@ namespace hZPO
         /// <summary>
         /// The text of the plan is rebuilt from the rows read, one line per row.
         /// </summary>
-        public static OZVO uZAb(IDataReader reader)
+        public static PlanNode uZAb(IDataReader reader)
         {
             return new MZAA().Parse(ReadLines(reader));
         }
@@ -84,7 +83,7 @@ namespace hZPO
         /// <summary>
         /// The given text is kept as the plan text, so it is not rebuilt from the lines.
         /// </summary>
-        public static OZVO QZAh(string text)
+        public static PlanNode QZAh(string text)
         {
             using (StringReader reader = new StringReader(text))
             {
@@ -150,7 +149,7 @@ namespace hZPO
         /// </summary>
         private void SetPosition(int value) { position = value; }
 
-        private OZVO CurrentParent()
+        private PlanNode CurrentParent()
         {
             return nodeStack.Count > 0
                 ? nodeStack.Peek().Holder
@@ -179,9 +178,9 @@ namespace hZPO
             }
         }
 
-        private OZVO Parse(IEnumerable<string> lines, string text = null)
+        private PlanNode Parse(IEnumerable<string> lines, string text = null)
         {
-            OZVO root = null;
+            PlanNode root = null;
             OnParsingStarted();
             try
             {
@@ -190,11 +189,11 @@ namespace hZPO
             }
             finally
             {
-                OnParsingCompleted(root.UZ40);
+                OnParsingCompleted(root.PlanText);
             }
         }
 
-        private OZVO ParseLines(IEnumerable<string> lines, string text = null)
+        private PlanNode ParseLines(IEnumerable<string> lines, string text = null)
         {
             // A builder is needed only when no text was given, to rebuild the plan text from the
             // lines.
@@ -208,9 +207,9 @@ namespace hZPO
             return CompleteRoot(text ?? builder.ToString());
         }
 
-        private OZVO CompleteRoot(string text)
+        private PlanNode CompleteRoot(string text)
         {
-            rootNode.UZ40 = text;
+            rootNode.PlanText = text;
             return rootNode;
         }
 
@@ -222,9 +221,9 @@ namespace hZPO
         private void OnParsingCompleted(string text)
         {
             Tracer.WriteInfoLine("TXT Plan Parsing Completed");
-            if (diagnostics.jZHu())
+            if (diagnostics.HasErrors())
             {
-                diagnostics.aZHT(text);
+                diagnostics.Report(text);
             }
         }
 
@@ -252,16 +251,16 @@ namespace hZPO
                 }
                 else if (CurrentToken().Kind() == NumberToken)
                 {
-                    AddAlertMessage(CurrentParent().uZ4J);
+                    AddAlertMessage(CurrentParent().Properties);
                 }
                 else
                 {
-                    ParseProperty(CurrentParent().uZ4J);
+                    ParseProperty(CurrentParent().Properties);
                 }
             }
             catch (Exception ex)
             {
-                diagnostics.lZHs(ex);
+                diagnostics.AddException(ex);
             }
         }
 
@@ -294,7 +293,7 @@ namespace hZPO
 
             // With a separator, a registered handler wins; otherwise the value is read as the type
             // its state gives.
-            if (SkipToken(PZhL.YZht))
+            if (SkipToken(PlanTokens.Colon))
             {
                 if (propertyHandlers.TryGetValue(name, out Action<uZAG> handler))
                 {
@@ -309,7 +308,7 @@ namespace hZPO
             }
             else
             {
-                diagnostics.yZHG(name);
+                diagnostics.PropertyParsingFailed(name);
             }
         }
 
@@ -347,7 +346,7 @@ namespace hZPO
             node.pZAj("Sort-Method", ReadSortMethod());
             // The sort method stops before Memory or Disk, so that word becomes the space type up
             // to the separator.
-            node.pZAj("Sort-Space-Type", ReadUntil(PZhL.YZht));
+            node.pZAj("Sort-Space-Type", ReadUntil(PlanTokens.Colon));
             // Skips the separator between the space type and the amount.
             NextToken();
 
@@ -359,24 +358,24 @@ namespace hZPO
             node.pZAj("Hash-Buckets", ReadInt32());
 
             // An opening token here means an original value follows before the closing one.
-            if (SkipToken(PZhL.uZh2))
+            if (SkipToken(PlanTokens.OpenParenthesis))
             {
                 NextToken();
 
                 node.pZAj("Original-Hash-Buckets", ReadInt32());
-                ExpectToken(PZhL.WZhM);
+                ExpectToken(PlanTokens.CloseParenthesis);
             }
 
             // ExpectWord reports a missing Batches, and the following fields are then skipped.
-            if (ExpectWord("Batches", PZhL.YZht))
+            if (ExpectWord("Batches", PlanTokens.Colon))
             {
                 node.pZAj("Hash-Batches", ReadInt32());
-                if (SkipToken(PZhL.uZh2))
+                if (SkipToken(PlanTokens.OpenParenthesis))
                 {
                     NextToken();
 
                     node.pZAj("Original-Hash-Batches", ReadInt32());
-                    ExpectToken(PZhL.WZhM);
+                    ExpectToken(PlanTokens.CloseParenthesis);
                 }
 
                 ParseMemoryUsage(node);
@@ -385,13 +384,13 @@ namespace hZPO
             // Any tokens left are reported as unparsed input for this property.
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("Buckets");
+                diagnostics.PropertyParsingFailed("Buckets");
             }
         }
 
         private void ParseMemoryUsage(uZAG node)
         {
-            if (ExpectWord("Memory Usage", PZhL.YZht))
+            if (ExpectWord("Memory Usage", PlanTokens.Colon))
             {
                 node.pZAj("Peak-Memory-Usage", ReadInt32());
                 // Skips the unit after the amount.
@@ -406,14 +405,14 @@ namespace hZPO
             // Skips the unit after the memory figure.
             NextToken();
 
-            if (SkipWord("Disk Usage", PZhL.YZht))
+            if (SkipWord("Disk Usage", PlanTokens.Colon))
             {
                 node.pZAj("Disk-Usage", ReadInt32());
             }
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("Batches");
+                diagnostics.PropertyParsingFailed("Batches");
             }
         }
 
@@ -423,7 +422,7 @@ namespace hZPO
             uZAG worker = new uZAG();
             worker.pZAj("Worker-Number", ReadInt32());
 
-            if (ExpectToken(PZhL.YZht))
+            if (ExpectToken(PlanTokens.Colon))
             {
                 // A worker line holds either actual figures or one other property, which is parsed
                 // into the worker.
@@ -450,35 +449,35 @@ namespace hZPO
 		private void ParseHeapBlocks(uZAG node)
         {
             // Each part is optional, but the order is fixed: exact comes before lossy.
-            if (SkipWord("exact", PZhL.FZhN))
+            if (SkipWord("exact", PlanTokens.Equal))
             {
                 node.pZAj("Exact-Heap-Blocks", ReadInt32());
             }
 
-            if (SkipWord("lossy", PZhL.FZhN))
+            if (SkipWord("lossy", PlanTokens.Equal))
             {
                 node.pZAj("Lossy-Heap-Blocks", ReadInt32());
             }
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("Heap-Blocks");
+                diagnostics.PropertyParsingFailed("Heap-Blocks");
             }
         }
 
 		private void ParseSampling(uZAG node)
         {
             node.pZAj("Sampling-Method", ReadToken());
-            if (ExpectToken(PZhL.uZh2))
+            if (ExpectToken(PlanTokens.OpenParenthesis))
             {
-                node.pZAj("Sampling-Parameters", ReadUntil(PZhL.WZhM));
+                node.pZAj("Sampling-Parameters", ReadUntil(PlanTokens.CloseParenthesis));
                 NextToken();
             }
 
             // The seed is read only when REPEATABLE is followed by its opening token.
-            if (SkipKeyword("REPEATABLE") && ExpectToken(PZhL.uZh2))
+            if (SkipKeyword("REPEATABLE") && ExpectToken(PlanTokens.OpenParenthesis))
             {
-                node.pZAj("Repeatable-Seed", ReadUntil(PZhL.WZhM));
+                node.pZAj("Repeatable-Seed", ReadUntil(PlanTokens.CloseParenthesis));
             }
         }
 
@@ -500,55 +499,55 @@ namespace hZPO
             // Each group ends at the token kind GZhU.
             if (SkipKeyword("shared"))
             {
-                if (SkipWord("hit", PZhL.FZhN))
+                if (SkipWord("hit", PlanTokens.Equal))
                 {
                     node.pZAj("Shared-Hit-Blocks", ReadInt64());
                 }
-                if (SkipWord("read", PZhL.FZhN))
+                if (SkipWord("read", PlanTokens.Equal))
                 {
                     node.pZAj("Shared-Read-Blocks", ReadInt64());
                 }
-                if (SkipWord("dirtied", PZhL.FZhN))
+                if (SkipWord("dirtied", PlanTokens.Equal))
                 {
                     node.pZAj("Shared-Dirtied-Blocks", ReadInt64());
                 }
-                if (SkipWord("written", PZhL.FZhN))
+                if (SkipWord("written", PlanTokens.Equal))
                 {
                     node.pZAj("Shared-Written-Blocks", ReadInt64());
                 }
 
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (SkipKeyword("local"))
             {
-                if (SkipWord("hit", PZhL.FZhN))
+                if (SkipWord("hit", PlanTokens.Equal))
                 {
                     node.pZAj("Local-Hit-Blocks", ReadInt64());
                 }
-                if (SkipWord("read", PZhL.FZhN))
+                if (SkipWord("read", PlanTokens.Equal))
                 {
                     node.pZAj("Local-Read-Blocks", ReadInt64());
                 }
-                if (SkipWord("dirtied", PZhL.FZhN))
+                if (SkipWord("dirtied", PlanTokens.Equal))
                 {
                     node.pZAj("Local-Dirtied-Blocks", ReadInt64());
                 }
-                if (SkipWord("written", PZhL.FZhN))
+                if (SkipWord("written", PlanTokens.Equal))
                 {
                     node.pZAj("Local-Written-Blocks", ReadInt64());
                 }
 
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (SkipKeyword("temp"))
             {
-                if (SkipWord("read", PZhL.FZhN))
+                if (SkipWord("read", PlanTokens.Equal))
                 {
                     node.pZAj("Temp-Read-Blocks", ReadInt64());
                 }
-                if (SkipWord("written", PZhL.FZhN))
+                if (SkipWord("written", PlanTokens.Equal))
                 {
                     node.pZAj("Temp-Written-Blocks", ReadInt64());
                 }
@@ -556,7 +555,7 @@ namespace hZPO
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("Buffers");
+                diagnostics.PropertyParsingFailed("Buffers");
             }
         }
 
@@ -570,27 +569,27 @@ namespace hZPO
             // The groups run in the order shared/local then temp, and each one may be missing.
             if (SkipKeyword("shared/local"))
             {
-                if (SkipWord("read", PZhL.FZhN))
+                if (SkipWord("read", PlanTokens.Equal))
                 {
                     node.pZAj("I/O-Read-Time", ReadDouble());
                 }
 
-                if (SkipWord("write", PZhL.FZhN))
+                if (SkipWord("write", PlanTokens.Equal))
                 {
                     node.pZAj("I/O-Write-Time", ReadDouble());
                 }
 
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (SkipKeyword("temp"))
             {
-                if (SkipWord("read", PZhL.FZhN))
+                if (SkipWord("read", PlanTokens.Equal))
                 {
                     node.pZAj("Temp-I/O-Read-Time", ReadDouble());
                 }
 
-                if (SkipWord("write", PZhL.FZhN))
+                if (SkipWord("write", PlanTokens.Equal))
                 {
                     node.pZAj("Temp-I/O-Write-Time", ReadDouble());
                 }
@@ -598,7 +597,7 @@ namespace hZPO
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("I/O-Timings");
+                diagnostics.PropertyParsingFailed("I/O-Timings");
             }
         }
 
@@ -628,13 +627,13 @@ namespace hZPO
                 trigger.pZAj("Relation", ReadIdentifier());
             }
 
-            if (ExpectToken(PZhL.YZht))
+            if (ExpectToken(PlanTokens.Colon))
             {
                 // The rest of the line is read as key/value pairs, such as time and calls.
                 jZH4 state = ParseKeyValues(trigger, jZH4.bZAS);
-                if (state.MZHe() || !state.qZHN())
+                if (state.MZHe() || !state.CanEnd())
                 {
-                    diagnostics.YZHj("Trigger");
+                    diagnostics.ParsingError("Trigger");
                 }
             }
 
@@ -675,19 +674,19 @@ namespace hZPO
             {
                 // Each option runs up to the separator of kind GZhU; the last one, Deforming, runs
                 // to the end of the line.
-                options.pZAj("Inlining", ReadUntil(PZhL.GZhU));
+                options.pZAj("Inlining", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
             if (ExpectKeyword("Optimization"))
             {
-                options.pZAj("Optimization", ReadUntil(PZhL.GZhU));
+                options.pZAj("Optimization", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
             if (ExpectKeyword("Expressions"))
             {
-                options.pZAj("Expressions", ReadUntil(PZhL.GZhU));
+                options.pZAj("Expressions", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
@@ -708,28 +707,28 @@ namespace hZPO
                 // separator.
                 timing.pZAj("Generation", ReadDouble());
                 NextToken();
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Inlining"))
             {
                 timing.pZAj("Inlining", ReadDouble());
                 NextToken();
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Optimization"))
             {
                 timing.pZAj("Optimization", ReadDouble());
                 NextToken();
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Emission"))
             {
                 timing.pZAj("Emission", ReadDouble());
                 NextToken();
-                SkipToken(PZhL.GZhU);
+                SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Total"))
@@ -742,52 +741,52 @@ namespace hZPO
 
 		private void ParseWal(uZAG node)
         {
-            if (SkipWord("records", PZhL.FZhN))
+            if (SkipWord("records", PlanTokens.Equal))
             {
                 node.pZAj("WAL-Records", ReadInt64());
             }
 
-            if (SkipWord("fpi", PZhL.FZhN))
+            if (SkipWord("fpi", PlanTokens.Equal))
             {
                 node.pZAj("WAL-FPI", ReadInt64());
             }
 
-            if (SkipWord("bytes", PZhL.FZhN))
+            if (SkipWord("bytes", PlanTokens.Equal))
             {
                 node.pZAj("WAL-Bytes", ReadInt64());
             }
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("WAL");
+                diagnostics.PropertyParsingFailed("WAL");
             }
         }
 
 		private void ParseTuples(uZAG node)
         {
-            if (SkipWord("inserted", PZhL.FZhN))
+            if (SkipWord("inserted", PlanTokens.Equal))
             {
                 node.pZAj("Tuples-Inserted", ReadDouble());
             }
 
-            if (SkipWord("updated", PZhL.FZhN))
+            if (SkipWord("updated", PlanTokens.Equal))
             {
                 node.pZAj("Tuples-Updated", ReadDouble());
             }
 
-            if (SkipWord("deleted", PZhL.FZhN))
+            if (SkipWord("deleted", PlanTokens.Equal))
             {
                 node.pZAj("Tuples-Deleted", ReadDouble());
             }
 
-            if (SkipWord("skipped", PZhL.FZhN))
+            if (SkipWord("skipped", PlanTokens.Equal))
             {
                 node.pZAj("Tuples-Skipped", ReadDouble());
             }
 
             if (!CurrentToken().IsEndOfLine())
             {
-                diagnostics.yZHG("Tuples");
+                diagnostics.PropertyParsingFailed("Tuples");
             }
         }
 
@@ -795,22 +794,22 @@ namespace hZPO
         {
             node.pZAj("Cache-Hits", ReadInt32());
 
-            if (ExpectWord("Misses", PZhL.YZht))
+            if (ExpectWord("Misses", PlanTokens.Colon))
             {
                 node.pZAj("Cache-Misses", ReadInt32());
             }
 
-            if (ExpectWord("Evictions", PZhL.YZht))
+            if (ExpectWord("Evictions", PlanTokens.Colon))
             {
                 node.pZAj("Cache-Evictions", ReadInt32());
             }
 
-            if (ExpectWord("Overflows", PZhL.YZht))
+            if (ExpectWord("Overflows", PlanTokens.Colon))
             {
                 node.pZAj("Cache-Overflows", ReadInt32());
             }
 
-            if (ExpectWord("Memory Usage", PZhL.YZht))
+            if (ExpectWord("Memory Usage", PlanTokens.Colon))
             {
                 node.pZAj("Peak-Memory-Usage", ReadInt32());
             }
@@ -821,7 +820,7 @@ namespace hZPO
             uZAG table = new uZAG();
             // The relation key comes from the type of the node that owns this line, e.g.
             // ModifyTable gives Relation-Name.
-            ParseRelation(table, CurrentParent().eZ4Q());
+            ParseRelation(table, CurrentParent().GetNodeType());
 
             if (node.cZAZ("Target-Tables"))
             {
@@ -838,7 +837,7 @@ namespace hZPO
 		/// </summary>
 		private void ParseFullSortGroups(uZAG node)
         {
-            diagnostics.yZHG("Full-Sort-Groups");
+            diagnostics.PropertyParsingFailed("Full-Sort-Groups");
         }
 
         /// <summary>
@@ -847,8 +846,8 @@ namespace hZPO
         /// </summary>
         private void ParseNode(int indent)
         {
-            OZVO holder = new OZVO(false);
-            uZAG node = holder.uZ4J;
+            PlanNode holder = new PlanNode(false);
+            uZAG node = holder.Properties;
 
             string nodeType = ParseNodeType(node);
             node.pZAj("Node-Type", nodeType);
@@ -897,7 +896,7 @@ namespace hZPO
 
             // The node is added under the current parent before it is pushed, so later deeper
             // lines attach to it.
-            CurrentParent().lZVX(holder);
+            CurrentParent().AddChild(holder);
             nodeStack.Push((indent, holder));
         }
 
@@ -916,10 +915,10 @@ namespace hZPO
         /// </summary>
         private TState MatchWords<TState>(TState state, char separator,
             Func<TState, string, bool> filter = null)
-            where TState : bZ3z<TState>
+            where TState : KeywordNode<TState>
         {
             textBuilder.Clear();
-            while (state.wZHq(CurrentToken().Text(), out TState next))
+            while (state.TryGetChild(CurrentToken().Text(), out TState next))
             {
                 if (filter?.Invoke(next, CurrentToken().Text()) ?? true)
                 {
@@ -947,9 +946,9 @@ namespace hZPO
             // current token is used.
             string nodeType = state.Name ?? ((textBuilder.Length == 0) ? CurrentToken().Text() : textBuilder.ToString());
 
-            if (!state.qZHN())
+            if (!state.CanEnd())
             {
-                diagnostics.TZHF(nodeType);
+                diagnostics.UnknownOperation(nodeType);
             }
             return nodeType;
         }
@@ -960,7 +959,7 @@ namespace hZPO
             state = MatchWords(jZH4.RZA6, '-');
 
             string matched = state.Name ?? textBuilder.ToString();
-            if (state.qZHN())
+            if (state.CanEnd())
             {
                 return matched;
             }
@@ -974,7 +973,7 @@ namespace hZPO
 
             // Unmatched words up to the separator are added with spaces, so the name keeps what
             // was written.
-            string name = ReadUntil(PZhL.YZht, false);
+            string name = ReadUntil(PlanTokens.Colon, false);
             if (!string.IsNullOrEmpty(name))
             {
                 AppendText(name, ' ');
@@ -984,7 +983,7 @@ namespace hZPO
             // A subplan heading is expected to be unknown, so it is not reported.
             if (!IsSubplanName(state))
             {
-                diagnostics.SZHZ(name);
+                diagnostics.UnknownProperty(name);
             }
 
             return name;
@@ -992,7 +991,7 @@ namespace hZPO
 
         private bool IsSubplanName(jZH4 state)
         {
-            return (state == null) && (CurrentToken().Kind() != PZhL.YZht);
+            return (state == null) && (CurrentToken().Kind() != PlanTokens.Colon);
         }
 
         private void ParseCustomScan(uZAG node)
@@ -1000,11 +999,11 @@ namespace hZPO
             int start = AZbm();
             // An opening token with cost after it is the cost block, not a provider name, so
             // position is rewound for ParseCostBlock.
-            if (SkipToken(PZhL.uZh2)
-                && !SkipWord("cost", PZhL.FZhN))
+            if (SkipToken(PlanTokens.OpenParenthesis)
+                && !SkipWord("cost", PlanTokens.Equal))
             {
                 node.pZAj("Custom-Plan-Provider", ReadIdentifier());
-                ExpectToken(PZhL.WZhM);
+                ExpectToken(PlanTokens.CloseParenthesis);
             }
             else
             {
@@ -1014,7 +1013,7 @@ namespace hZPO
 
         private void ParseCostBlock(uZAG node)
         {
-            if (CurrentToken().Kind() == PZhL.uZh2)
+            if (CurrentToken().Kind() == PlanTokens.OpenParenthesis)
             {
                 // "never executed" gives no figures; only the closing token is skipped.
                 if ((NextToken().Text() != "never") && !SkipKeyword("executed"))
@@ -1028,7 +1027,7 @@ namespace hZPO
                     ParseCost(node);
                 }
 
-                if (CurrentToken().Kind() == PZhL.WZhM)
+                if (CurrentToken().Kind() == PlanTokens.CloseParenthesis)
                 {
                     NextToken();
                 }
@@ -1038,9 +1037,9 @@ namespace hZPO
         private void ParseCost(uZAG node)
         {
             jZH4 state = ParseKeyValues(node, jZH4.uZAq);
-            if (state.MZHe() || !state.qZHN())
+            if (state.MZHe() || !state.CanEnd())
             {
-                diagnostics.YZHj("Cost");
+                diagnostics.ParsingError("Cost");
             }
         }
 
@@ -1048,11 +1047,11 @@ namespace hZPO
         {
             // Stops at the first word the state does not accept, or when the state asks for text,
             // leaving that word unread.
-            while (state.wZHq(CurrentToken().Text(), out jZH4 next)
+            while (state.TryGetChild(CurrentToken().Text(), out jZH4 next)
                    && !next.MZHe())
             {
                 // Skips the separator of kind FZhN between key and value when it is there.
-                if (NextToken().Kind() == PZhL.FZhN)
+                if (NextToken().Kind() == PlanTokens.Equal)
                 {
                     NextToken();
                 }
@@ -1088,7 +1087,7 @@ namespace hZPO
 
             string name = ReadIdentifier();
             // A qualified name: the first part is the schema and the second part is the relation.
-            if (SkipToken(PZhL.EZhd))
+            if (SkipToken(PlanTokens.Dot))
             {
                 node.pZAj("Schema", name);
                 node.pZAj(GetRelationKey(nodeType), ReadIdentifier());
@@ -1130,11 +1129,11 @@ namespace hZPO
 
         private bool ParseLocation(uZAG node)
         {
-            if (SkipWord("location", PZhL.YZht))
+            if (SkipWord("location", PlanTokens.Colon))
             {
                 node.pZAj("Location", ReadToken());
 
-                if (SkipWord("format", PZhL.YZht))
+                if (SkipWord("format", PlanTokens.Colon))
                 {
                     node.pZAj("Format", ReadToken());
                 }
@@ -1173,7 +1172,7 @@ namespace hZPO
                 case "ModifyTable":
                     // ModifyTable has a relation only when the next token does not open the cost
                     // block.
-                    return CurrentToken().Kind() != PZhL.uZh2;
+                    return CurrentToken().Kind() != PlanTokens.OpenParenthesis;
 
                 default:
                     return false;
@@ -1184,7 +1183,7 @@ namespace hZPO
         {
             // Join types name a strategy only when the next token does not open the cost block.
             return ((nodeType == "Hash Join") || (nodeType == "Merge Join") || (nodeType == "Nested Loop"))
-                   && (CurrentToken().Kind() != PZhL.uZh2);
+                   && (CurrentToken().Kind() != PlanTokens.OpenParenthesis);
         }
 
         private string GetRelationKey(string nodeType)
@@ -1229,8 +1228,8 @@ namespace hZPO
         {
             // The line counter used by diagnostics is moved on before tokenizing, so reports point
             // at this line.
-            int lineNumber = diagnostics.AZHp();
-            diagnostics.EZH5(lineNumber + 1);
+            int lineNumber = diagnostics.GetLine();
+            diagnostics.SetLine(lineNumber + 1);
             tokens.Clear();
             SetPosition(0);
             indent = 0;
@@ -1261,7 +1260,7 @@ namespace hZPO
             {
                 return ReadToken();
             }
-            diagnostics.YZHj("Identifier");
+            diagnostics.ParsingError("Identifier");
             return null;
         }
 
@@ -1270,7 +1269,7 @@ namespace hZPO
             // Every token but end of line and the cost-block opener counts as an identifier.
             return (kind != EndOfLineToken)
                    && ((kind == IdentifierToken)
-                   || (kind != PZhL.uZh2));
+                   || (kind != PlanTokens.OpenParenthesis));
         }
 
         private string ReadSortMethod()
@@ -1311,7 +1310,7 @@ namespace hZPO
                 return true;
             }
 
-            diagnostics.DZHJ(CurrentToken().Text());
+            diagnostics.UnexpectedToken(CurrentToken().Text());
             return false;
         }
 
@@ -1338,7 +1337,7 @@ namespace hZPO
                 return true;
             }
 
-            diagnostics.yZHx(word);
+            diagnostics.ExpectedToken(word);
             return false;
 
         }
@@ -1361,7 +1360,7 @@ namespace hZPO
                 return true;
             }
 
-            diagnostics.DZHJ(keyword);
+            diagnostics.UnexpectedToken(keyword);
             return false;
         }
 
@@ -1372,7 +1371,7 @@ namespace hZPO
                 // Values are stored as strings, so a parsed value is converted back to text.
                 return value.ToString();
             }
-            diagnostics.YZHj("Boolean");
+            diagnostics.ParsingError("Boolean");
             return false;
         }
 
@@ -1390,7 +1389,7 @@ namespace hZPO
                 return value.ToString();
             }
 
-            diagnostics.YZHj("Double");
+            diagnostics.ParsingError("Double");
             // On failure a boxed zero is returned instead of a string.
             return 0;
         }
@@ -1403,7 +1402,7 @@ namespace hZPO
                 return value.ToString();
             }
 
-            diagnostics.YZHj("Integer 32");
+            diagnostics.ParsingError("Integer 32");
             return 0;
         }
 
@@ -1415,7 +1414,7 @@ namespace hZPO
                 return value.ToString();
             }
 
-            diagnostics.YZHj("Integer 64");
+            diagnostics.ParsingError("Integer 64");
             return 0;
         }
 
@@ -1439,7 +1438,7 @@ namespace hZPO
                 return text;
             }
 
-            diagnostics.DZHJ("EOL");
+            diagnostics.UnexpectedToken("EOL");
             return null;
         }
 
@@ -1467,7 +1466,7 @@ namespace hZPO
 
             if (reportMissing)
             {
-                diagnostics.DZHK($"Terminator not found {terminator}.");
+                diagnostics.AddError($"Terminator not found {terminator}.");
             }
             // Without a terminator the text runs to the end of the line, and position is left on
             // the end-of-line token.
@@ -1479,12 +1478,12 @@ namespace hZPO
             // Before the first node, the root's state decides whether this line is a node line.
             if (nodeStack.Count == 0)
             {
-                return !rootNode.fZ4x();
+                return !rootNode.HasChildren();
             }
 
             // After the first node, a node line starts with a marker token of kind nZh0, which is
             // consumed here.
-            if (CurrentToken().Kind() == PZhL.nZh0)
+            if (CurrentToken().Kind() == PlanTokens.Arrow)
             {
                 NextToken();
                 return true;

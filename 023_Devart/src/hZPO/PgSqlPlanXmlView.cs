@@ -6,7 +6,7 @@ namespace hZPO
 	{
 		public override string GetPlanXml(IQueryProfilerElement element)
 		{
-			return ((OZVO)element.Data).UZ40;
+			return ((PlanNode)element.Data).PlanText;
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace hZPO
 	{
 		public PgSqlProfiler()
 		{
-			PlanDescriptionProvider.RegisterComponent<OZVO>();
+			PlanDescriptionProvider.RegisterComponent<PlanNode>();
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace hZPO
 			using (XmlReader xmlReader = XmlReader.Create(input, settings))
 			{
 				base.queryText = null;
-				OZVO plan = null;
+				PlanNode plan = null;
 				while (xmlReader.Read())
 				{
 					if (xmlReader.NodeType == XmlNodeType.Element)
@@ -59,7 +59,7 @@ namespace hZPO
 					{
 						// Assumes every PlanItem held a PlanXml element; otherwise plan is null
 						// here.
-						plan.lZ4k = base.queryText;
+						plan.StatementText = base.queryText;
 						list.Add(new ProfilerHistoryElement(base.queryText, DateTime.Now, 0f, base.queryText, CreatePlanElements(plan)));
 					}
 				}
@@ -74,7 +74,7 @@ namespace hZPO
 
 		protected override ProfilerHistoryElement GetProfilerInfo()
 		{
-			OZVO profilerResults = GetProfilerResults<OZVO>(ExecuteExplainScript);
+			PlanNode profilerResults = GetProfilerResults<PlanNode>(ExecuteExplainScript);
 			return new ProfilerHistoryElement(base.queryText, DateTime.Now, 0f, base.GetPropertiesTable(), CreatePlanElements(profilerResults));
 		}
 
@@ -116,7 +116,7 @@ namespace hZPO
 		/// <summary>
 		/// Builds a Properties root with four child views that all share the same plan object.
 		/// </summary>
-		private IEnumerable<ProfilerElement> CreatePlanElements(OZVO data)
+		private IEnumerable<ProfilerElement> CreatePlanElements(PlanNode data)
 		{
 			List<ProfilerElement> children = new List<ProfilerElement>(4)
 			{
@@ -132,7 +132,7 @@ namespace hZPO
 			return new List<ProfilerElement>(1) { root };
 		}
 
-		private OZVO ExecuteExplain(CancelableCommand command)
+		private PlanNode ExecuteExplain(CancelableCommand command)
 		{
 			// The explain runs inside a transaction that is always rolled back, so changes made by
 			// ANALYZE are discarded.
@@ -160,7 +160,7 @@ namespace hZPO
 			}
 		}
 
-		private OZVO ExecuteExplainScript(CancelableCommand command, IDbScript scriptStatement)
+		private PlanNode ExecuteExplainScript(CancelableCommand command, IDbScript scriptStatement)
 		{
 			return ExecuteExplain(command);
 		}

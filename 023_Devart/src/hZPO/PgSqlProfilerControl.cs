@@ -10,9 +10,9 @@ namespace hZPO
 {
 	internal class PgSqlProfilerControl : SqlProfilerControl
 	{
-		private readonly pZVp propertiesView;
+		private readonly PostgreSqlPropertiesControl propertiesView;
 
-		private readonly eZV4 planTreeView;
+		private readonly PostgreSqlExecutionPlanControl planTreeView;
 
 		private readonly XZhr diagramView;
 
@@ -26,8 +26,8 @@ namespace hZPO
 			: base(container)
 		{
 			// The properties view starts with an empty dictionary.
-			propertiesView = new pZVp(this, new Dictionary<string, string>(0));
-			planTreeView = new eZV4(this);
+			propertiesView = new PostgreSqlPropertiesControl(this, new Dictionary<string, string>(0));
+			planTreeView = new PostgreSqlExecutionPlanControl(this);
 			diagramView = new XZhr(this);
 			compareView = new iZhw(this);
 			topOperationsView = new PlanTopOperationsView(this);
@@ -52,22 +52,22 @@ namespace hZPO
 
 		public override int GetImageIndex(ProfilerElementType elementType, object data)
 		{
-			OZVO obj = (OZVO)data;
-			return ServiceManager.Images.GetImageIndex(obj.uZVm());
+			PlanNode obj = (PlanNode)data;
+			return ServiceManager.Images.GetImageIndex(obj.GetImageIndex());
 		}
 
 		/// <summary>
 		/// Returns null rather than an empty list when nothing is selected.
 		/// </summary>
-		public IEnumerable<OZVO> GetSelectedPlans()
+		public IEnumerable<PlanNode> GetSelectedPlans()
 		{
 			IList<IQueryProfilerElement> selectedElements = GetSelectedElements(true, false);
 			if (selectedElements.Count == 0)
 			{
 				return null;
 			}
-			List<OZVO> list = new List<OZVO>(selectedElements.Count);
-			foreach (OZVO elementsData in GetElementsData<OZVO>(selectedElements))
+			List<PlanNode> list = new List<PlanNode>(selectedElements.Count);
+			foreach (PlanNode elementsData in GetElementsData<PlanNode>(selectedElements))
 			{
 				list.Add(elementsData);
 			}
@@ -92,10 +92,10 @@ namespace hZPO
 				return QueryProfilerSR.PlanTree;
 			case ProfilerElementType.PlanXml:
 			{
-				OZVO obj = element.Data as OZVO;
+				PlanNode obj = element.Data as PlanNode;
 				// The node is labelled as XML unless the plan says it is text, which includes when
 				// there is no plan data.
-				if (obj == null || !obj.tZ4d())
+				if (obj == null || !obj.IsExecutorStart())
 				{
 					return QueryProfilerSR.PlanXml;
 				}
@@ -119,13 +119,13 @@ namespace hZPO
 		{
 			string historyElementName = base.GetHistoryElementName(element);
 			// Relies on the first child of a history element holding the plan.
-			OZVO plan = (OZVO)((ProfilerElement)element).Elements[0].Data;
+			PlanNode plan = (PlanNode)((ProfilerElement)element).Elements[0].Data;
 			// Takes Execution-Time and falls back to Total-Runtime; the prefix is left off when
 			// neither has a value.
-			string text = plan.mZVW<string>("Execution-Time") ?? plan.mZVW<string>("Total-Runtime");
+			string text = plan.GetValue<string>("Execution-Time") ?? plan.GetValue<string>("Total-Runtime");
 			if (!string.IsNullOrEmpty(text))
 			{
-				return "[" + text + " s] " + historyElementName;
+				return "[" + text + " ms] " + historyElementName;
 			}
 			return historyElementName;
 		}
@@ -165,8 +165,8 @@ namespace hZPO
 				return 2110;
 			case ProfilerElementType.PlanXml:
 			{
-				OZVO obj = element.Data as OZVO;
-				if (obj == null || !obj.tZ4d())
+				PlanNode obj = element.Data as PlanNode;
+				if (obj == null || !obj.IsExecutorStart())
 				{
 					return 4012;
 				}

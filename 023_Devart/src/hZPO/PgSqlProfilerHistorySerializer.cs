@@ -17,7 +17,7 @@ namespace hZPO
 		/// </summary>
 		protected override ProfilerElement LoadProfilerElement(XmlNode node)
 		{
-			OZVO plan = pZAu.YZAR(node);
+			PlanNode plan = pZAu.YZAR(node);
 			List<ProfilerElement> children = new List<ProfilerElement>(4)
 			{
 				new ProfilerElement(ProfilerElementType.PlanTree, plan),
@@ -37,7 +37,7 @@ namespace hZPO
 				// to the node name and the plan.
 				ProfilerElement element = (ProfilerElement)((ProfilerElement)result).Elements[0];
 				element.Name = result.SqlText;
-				((OZVO)element.Data).lZ4k = result.SqlText;
+				((PlanNode)element.Data).StatementText = result.SqlText;
 			}
 			return result;
 		}
@@ -48,10 +48,10 @@ namespace hZPO
 			// on load.
 			if (profilerElement.ElementType == ProfilerElementType.Properties)
 			{
-				OZVO plan = (OZVO)profilerElement.Data;
-				writer.WriteAttributeString("TextFormat", plan.tZ4d().ToString());
+				PlanNode plan = (PlanNode)profilerElement.Data;
+				writer.WriteAttributeString("TextFormat", plan.IsExecutorStart().ToString());
 				// The plan is written raw, so it must already be well-formed XML or escaped text.
-				writer.WriteRaw(plan.UZ40);
+				writer.WriteRaw(plan.PlanText);
 			}
 		}
 	}

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using Devart.SytaTor.QueryProfiler.PostgreSql;
+using Devart.DbForge.QueryProfiler.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Core.Data;
 using Devart.Shell.Core.Events;
@@ -236,11 +236,11 @@ namespace hZPO
 			{
 				return ServiceManager.SyncInvoke.InvokeIfRequired(() =>
 				{
-					using aZhD dialog = new aZhD();
+					using PlanReaderAlertDialog dialog = new PlanReaderAlertDialog();
 					bool result = dialog.ShowDialog() == DialogResult.OK;
 					// The dialog's choice is kept in a static field, so declining affects every
 					// log for the rest of the process.
-					askForFeedback = dialog.PZha();
+					askForFeedback = dialog.ShowAgain;
 					return result;
 				});
 			}

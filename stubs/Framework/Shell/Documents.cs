@@ -19,6 +19,12 @@ namespace Devart.Shell
 		string FileName { get; }
 
 		System.Windows.Forms.Control Control { get; }
+
+		string Name { get; }
+
+		string Moniker { get; }
+
+		IDocumentWindow Window { get; }
 	}
 
 	public interface IDocumentFactory

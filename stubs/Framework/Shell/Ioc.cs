@@ -15,6 +15,10 @@ namespace Devart.Shell
 		bool IsRegistered<T>();
 		bool IsRegistered(Type service, string key = null);
 		IIocContainer Parent { get; }
+		/// <summary>The GUID the container was made under (Guid.Empty for the root).</summary>
+		Guid Id { get; }
+		/// <summary>The child container of <paramref name="id"/>.</summary>
+		IIocContainer this[Guid id] { get; }
 	}
 
 	public interface IIocContainerBuilder
@@ -57,6 +61,10 @@ namespace Devart.Shell
 
 		public IIocContainer Parent { get; }
 
+		public Guid Id { get; private set; }
+
+		public IIocContainer this[Guid id] => GetChild(id);
+
 		public IEnumerable<Guid> ChildIds => children.Keys;
 
 		public int Count => registrations.Count;
@@ -84,7 +92,7 @@ namespace Devart.Shell
 		public IocContainer GetChild(Guid id)
 		{
 			if (!children.TryGetValue(id, out IocContainer child))
-				children[id] = child = new IocContainer(this);
+				children[id] = child = new IocContainer(this) { Id = id };
 			return child;
 		}
 

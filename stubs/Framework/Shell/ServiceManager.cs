@@ -22,7 +22,7 @@ namespace Devart.Shell
 		string ApplicationName { get; }
 		System.Globalization.CultureInfo Culture { get; }
 		bool IsX86 { get; }
-		object ProductInfo { get; }
+		IProductInfo ProductInfo { get; }
 		string GetConfigurationSetting(string name);
 		string GetRegistryRoot();
 	}
@@ -34,7 +34,7 @@ namespace Devart.Shell
 		public string ApplicationName { get; set; } = "PostgreSQL IDE";
 		public System.Globalization.CultureInfo Culture { get; set; } = System.Globalization.CultureInfo.CurrentUICulture;
 		public bool IsX86 => IntPtr.Size == 4;
-		public object ProductInfo { get; set; }
+		public IProductInfo ProductInfo { get; set; } = new ProductInfo();
 		public Dictionary<string, string> ConfigurationSettings { get; } = new Dictionary<string, string>();
 		public string GetConfigurationSetting(string name) => ConfigurationSettings.TryGetValue(name, out string v) ? v : null;
 		public string GetRegistryRoot() => "Software\\PostgreSqlIde";
@@ -84,6 +84,7 @@ namespace Devart.Shell
 		public static void Reset(IShell host, Features gate = null)
 		{
 			container = new IocContainer();
+			FrameworkServiceAttribute.RegisterAll(container);
 			shell = host ?? new ShellHost();
 			features = gate ?? features;
 			services.Clear();
@@ -149,6 +150,12 @@ namespace Devart.Shell
 		public static void WriteException(Exception exception) => Console.Error.WriteLine(exception);
 
 		public static void WriteLine(string text) => System.Diagnostics.Trace.WriteLine(text);
+
+		public static void WriteInfoLine(string text) => System.Diagnostics.Trace.WriteLine(text);
+
+		public static void WriteInfoLine(string format, params object[] args) => System.Diagnostics.Trace.WriteLine(string.Format(format, args));
+
+		public static void WriteErrorLine(string format, params object[] args) => Console.Error.WriteLine(format, args);
 	}
 
 	/// <summary>Marks a module class that the start creates and attaches; the feature, when given, gates it.</summary>

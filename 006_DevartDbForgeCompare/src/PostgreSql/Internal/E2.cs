@@ -54,6 +54,8 @@ namespace Devart.DbForge.Compare.PostgreSql.Internal
 }
 namespace Devart.DbForge.PostgreSql
 {
+    using Devart.DbForge.Compare.PostgreSql.Internal;
+
     [Module("7B24CE8E-B112-426D-9546-326E46E4A790", false, Feature = "SchemaComparer"), System.Runtime.InteropServices.Guid("7B24CE8E-B112-426D-9546-326E46E4A790")]
     public class PgSqlSchemaCompareModule : ModuleBase
     {
@@ -65,7 +67,7 @@ namespace Devart.DbForge.PostgreSql
             base.RegisterCommands(commands);
 
             // The second argument tells command registration whether the host IDE type is Shell.
-            CompareUI.AddSchemaCompareCommands(PgSqlSchemaCompareUIConsts.Instance, (ServiceManager.Shell.IdeType == IdeType.Shell), commands, true);
+            CompareUI.AddSchemaCompareCommands(PgSqlDatabaseCompareUIConsts.Instance, (ServiceManager.Shell.IdeType == IdeType.Shell), commands, true);
         }
 
         public override void Attach(IShellIntegration shellIntegration)
@@ -74,7 +76,7 @@ namespace Devart.DbForge.PostgreSql
 
             // Command handlers are created only after base attachment, because they need
             // CommandTarget.
-            moduleCommandHandlers = new SchemaCompareModuleCommandHandlers((ICommandHandlerRegistrator)CommandTarget, PgSqlSchemaCompareUIConsts.Instance);
+            moduleCommandHandlers = new SchemaCompareModuleCommandHandlers((ICommandHandlerRegistrator)CommandTarget, PgSqlDatabaseCompareUIConsts.Instance);
         }
     }
 }

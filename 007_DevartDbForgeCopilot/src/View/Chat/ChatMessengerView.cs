@@ -536,13 +536,13 @@ public class ChatMessengerView : DXtraUserControl
 			// The code buttons pass the inner text of the clicked element to the view model as the
 			// code to copy, open or send.
 			case "btnCopyCode":
-				ViewModel.CopyCode(e.Element.GetInnerText(), true);
+				ViewModel.CopyTextToClipboard(e.Element.GetInnerText(), true);
 				break;
 			case "btnOpenCodeInEditor":
-				ViewModel.OpenCodeInEditor(e.Element.GetInnerText());
+				ViewModel.OpenInNewTab(e.Element.GetInnerText());
 				break;
 			case "btnSendCodeToEditor":
-				ViewModel.SendCodeToEditor(e.Element.GetInnerText());
+				ViewModel.SendCodeInCurrentEditor(e.Element.GetInnerText());
 				return;
 		}
 	}

@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
+using Devart.ComponentModel;
 using Devart.Data.Storage;
 using DevExpress.Mvvm;
 using DevExpress.Utils;

@@ -11,7 +11,7 @@ namespace Devart.DbForge.Copilot.ViewModel.Message
 		private string _cachedContent;
 		private string _type;
 
-		internal AiMessageViewModel(CopilotMessageModel message, Formatter formatter)
+		internal AiMessageViewModel(CopilotMessageModel message, ChatMessageActionHandler formatter)
 			: base(message, formatter)
 		{
 		}

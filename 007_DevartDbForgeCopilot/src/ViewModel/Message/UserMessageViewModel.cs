@@ -3,7 +3,7 @@ namespace Devart.DbForge.Copilot.ViewModel.Message {
     using Devart.DbForge.Copilot.Formatting;
 
 	public class UserMessageViewModel : MessageViewModel {
-		internal UserMessageViewModel(CopilotMessageModel message, MessageFormatter formatter) : base(message, formatter) {
+		internal UserMessageViewModel(CopilotMessageModel message, ChatMessageActionHandler formatter) : base(message, formatter) {
 		}
 
 		/// <summary>

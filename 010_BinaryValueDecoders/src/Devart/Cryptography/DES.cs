@@ -7,7 +7,7 @@ namespace Devart.Cryptography
   /// </summary>
   internal abstract class DES : SymmetricAlgorithm
   {
-    public new static DES Create()
+    public new static System.Security.Cryptography.DES Create()
     {
       return new DESCryptoServiceProvider();
     }

@@ -14,7 +14,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Deserializers {
 
         protected override object CreateObject(ISnapshotContext snapshotContext) {
             // The name starts empty and is overwritten when the snapshot is read.
-            return new PgSqlDatabase(container, string.Empty, snapshotContext.ConnectionSupport);
+            return new PgSqlDatabase(container, snapshotContext.ConnectionSupport.Database, snapshotContext.ConnectionSupport);
         }
 
         #endregion

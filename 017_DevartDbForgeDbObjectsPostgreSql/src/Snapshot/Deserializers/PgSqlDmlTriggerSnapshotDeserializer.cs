@@ -14,7 +14,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Deserializers {
         protected override object CreateObject(ISnapshotContext snapshotContext) {
             // This reads ConnectionSupport.ServerInformation, so the context must have a
             // connection support object.
-            return new PgSqlDmlTrigger(this.Container, string.Empty, string.Empty, string.Empty, string.Empty, snapshotContext.ConnectionSupport, snapshotContext.ConnectionSupport.ServerInformation);
+            return new PgSqlDmlTrigger(this.container, string.Empty, string.Empty, string.Empty, string.Empty, snapshotContext.ConnectionSupport, snapshotContext.ConnectionSupport.ServerInformation);
         }
 
         #endregion

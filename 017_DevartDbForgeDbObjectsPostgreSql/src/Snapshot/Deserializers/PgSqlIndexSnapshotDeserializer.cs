@@ -21,7 +21,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Deserializers {
 
         #region constructors
         public PgSqlIndexSnapshotDeserializer(IIocContainer container, SnapshotDeserializeReader reader) : base(container, reader) { }
-        public PgSqlIndexSnapshotDeserializer(IIocContainer container) : base(container, new Readers.PgSqlIndexSnapshotReader(container)) { }
+        public PgSqlIndexSnapshotDeserializer(IIocContainer container) : base(container, new PgSqlIndexSnapshotReader(container)) { }
         #endregion
     }
 }

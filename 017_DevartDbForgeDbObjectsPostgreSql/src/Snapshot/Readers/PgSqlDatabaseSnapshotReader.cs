@@ -26,7 +26,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 				{
 					// Only "Schemas" is handled here, and every other collection goes to the base
 					// reader.
-					SnapshotUtils.DeserializeList(reader, snapshotContext, pgsqlDatabase.GetCollection("Schemas"), this.GetObjectDeserializer("Schema"));
+					SnapshotUtils.DeserializeList(reader, snapshotContext, pgsqlDatabase.GetCollection("Schema"), this.GetObjectDeserializer("Schema"));
 					return;
 				}
 				base.ReadMetaData(reader, snapshotContext, obj);

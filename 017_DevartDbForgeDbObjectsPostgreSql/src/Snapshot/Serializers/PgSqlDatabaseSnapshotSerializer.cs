@@ -25,7 +25,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
 			writer.WriteElementString("Encoding", db.Encoding);
 			// The list name "Schemas" is the one value the database reader looks for before it
 			// deserializes schemas.
-			SnapshotUtils.SerializeList(writer, snapshotContext, db.GetCollection("Schemas"), "Schemas", SerializationType.Object, GetObjectSerializer("Schema"));
+			SnapshotUtils.SerializeList(writer, snapshotContext, db.GetCollection("Schema"), "Schemas", SerializationType.Object, GetObjectSerializer("Schema"));
 		}
 	}
 }

@@ -27,7 +27,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
 
 			// Deferral flags are written only when the server is not Amazon Redshift, and the
 			// reader checks the same property before it applies them.
-			if (!(bool)((Devart.Shell.IPropertyProvider)index.ServerInformation).GetProperty("IsAmazonRedshift"))
+			if (!(bool)((Devart.DbForge.IPropertyProvider)index.ServerInformation).GetProperty("IsAmazonRedshift"))
 			{
 				writer.WriteElementString("Deferrable", index.Deferrable.ToString());
 				writer.WriteElementString("Deferred", index.Deferred.ToString());

@@ -82,9 +82,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
         case "CheckConstraint":
           return new PgSqlCheckConstraintSnapshotSerializer(this.container);
         case "UniqueKey":
-          return new PgSqlUniqueKeyConstraintSnapshotSerializer(this.container);
+          return new PgSqlUniqueKeySnapshotSerializer(this.container);
         case "ForeignKey":
-          return new PgSqlForeignKeyConstraintSnapshotSerializer(this.container);
+          return new PgSqlForeignKeySnapshotSerializer(this.container);
         default:
           return base.CreateSerializer(objectType);
       }
@@ -117,7 +117,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
         case "Trigger":
           return new PgSqlDmlTriggerSnapshotDeserializer(this.container);
         case "DdlTrigger":
-          return new PgSqlDdlTriggerSnapshotDeserializer(this.container);
+          return new fC6J.PgSqlDdlTriggerSnapshotDeserializer(this.container);
         default:
           return base.CreateDeserializer(objectType);
       }
@@ -140,11 +140,11 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
         case "Index":
           return new PgSqlIndexSnapshotDeserializer(this.container);
         case "CheckConstraint":
-          return new PgSqlCheckConstraintSnapshotDeserializer(this.container);
+          return new fC6J.PgSqlCheckConstraintSnapshotDeserializer(this.container);
         case "UniqueKey":
-          return new PgSqlUniqueKeyConstraintSnapshotDeserializer(this.container);
+          return new fC6J.PgSqlUniqueKeySnapshotDeserializer(this.container);
         case "ForeignKey":
-          return new PgSqlForeignKeyConstraintSnapshotDeserializer(this.container);
+          return new fC6J.PgSqlForeignKeySnapshotDeserializer(this.container);
         default:
           return base.CreateSubobjectDeserializer(objectType);
       }

@@ -1,26 +1,27 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Resources;
 using Devart.DbForge;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
-using Devart.DbForge.CodeFormatter;
-using Devart.Common;
-using Devart.Common.CodeFormatter;
-using Devart.Shell;
-using Devart.ToolInterfaces;
-using Devart.Utils;
-using Devart.LanguageService;
-using Devart.LanguageService.Data;
-using Devart.LanguageService.Parser;
-using Devart.LanguageService.Parser.Nodes;
-using RedShiftSqlLanguage;
-using Devart.DbForge.DatabaseTab.ObjectModelImpl;
-using Devart.DatabaseTab;
-using Devart.ExpressionEvaluator;
-using Devart.Data.PostgreSql;
 
-namespace RedShiftSqlLanguage.RedShift
-{
+
+
+
+
+using Devart.Shell;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 	/// <summary>
 	/// Syntax language RedShiftSql.
 	/// </summary>
@@ -53,7 +54,7 @@ namespace RedShiftSqlLanguage.RedShift
 					{
 						alt680 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 
 					if (alt680 == 1)
@@ -102,7 +103,7 @@ namespace RedShiftSqlLanguage.RedShift
 				{
 					alt682 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				switch (alt682)
@@ -134,7 +135,7 @@ namespace RedShiftSqlLanguage.RedShift
 				{
 					alt683 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				switch (alt683)
@@ -174,7 +175,7 @@ namespace RedShiftSqlLanguage.RedShift
 					// Cached speculative results are cleared only at the outermost level and
 					// outside recovery, because nested backtracking levels still rely on them.
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -242,7 +243,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -288,7 +289,7 @@ namespace RedShiftSqlLanguage.RedShift
 					{
 						alt684 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 
 					switch (alt684)
@@ -332,7 +333,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -424,7 +425,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// The select node is closed in the finally block so the node stack stays
 					// balanced on every exit; when the returned scope comes from here, an early
 					// return still reports the value assigned in finally.
@@ -466,7 +467,7 @@ namespace RedShiftSqlLanguage.RedShift
 					{
 						alt686 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 
 					switch (alt686)
@@ -513,7 +514,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					if (backtracking == 0)
 					{
 
@@ -555,7 +556,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -632,7 +633,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -664,7 +665,7 @@ namespace RedShiftSqlLanguage.RedShift
 					{
 						alt688 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 
 					switch (alt688)
@@ -713,7 +714,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -756,7 +757,7 @@ namespace RedShiftSqlLanguage.RedShift
 						{
 							alt689 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.NONE)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 
 						if (alt689 != 1)
@@ -801,7 +802,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// The end-formatting and closing Do calls run in finally, so the begin and end
 					// pair stays balanced even when an item fails.
 					EndFormatSelectList(__prevResY__, selectListItems);
@@ -902,7 +903,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// The pops run together in finally and mirror the pushes at the start of the
 					// method.
 					SelectListScope_stack.Pop();
@@ -940,7 +941,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -974,7 +975,7 @@ namespace RedShiftSqlLanguage.RedShift
 				try
 				{
 					if (backtracking == 0)
-						if (recoveryMode == SyntaxErrorRecoveryMode.NONE) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -983,4 +984,4 @@ namespace RedShiftSqlLanguage.RedShift
 			return ;
 		}
 	}
-}
+

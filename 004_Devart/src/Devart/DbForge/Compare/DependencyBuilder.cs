@@ -6,6 +6,7 @@ using System.Linq;
 using Devart.ComponentModel;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.LanguageService;
 using Devart.DbForge.Resources.PostgreSql;
 using Devart.Shell;
 using Constants = Devart.DbForge.Constants;

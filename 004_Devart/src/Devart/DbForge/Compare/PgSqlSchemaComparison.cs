@@ -228,7 +228,7 @@ namespace Devart.DbForge.Compare
 		protected override void InitializeSchemaComparer(ISchemaComparer schemaComparer)
 		{
 			base.InitializeSchemaComparer(schemaComparer);
-			PgSqlSchemaComparer pgSqlSchemaComparer = (PgSqlSchemaComparer)schemaComparer;
+			IIFq.PgSqlSchemaComparer pgSqlSchemaComparer = (IIFq.PgSqlSchemaComparer)schemaComparer;
 			pgSqlSchemaComparer.SourceSecurity = SourceSecurity;
 			pgSqlSchemaComparer.TargetSecurity = TargetSecurity;
 		}

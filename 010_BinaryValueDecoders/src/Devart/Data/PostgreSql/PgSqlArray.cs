@@ -753,7 +753,7 @@ namespace Devart.Data.PostgreSql
           }
           else
           {
-            string val = PgSqlUtils.ParamValueToStr(BinaryValueDecoders.EncodingProvider.GetDefault(), this.PgSqlType, elements[i], false, false);
+            string val = PgSqlUtils.ParamValueToStr(BinaryValueDecoders.EncodingProvider.GetDefaultEncoding(), this.PgSqlType, elements[i], false, false);
             if (val == null)
               sb.Append("NULL");
             else

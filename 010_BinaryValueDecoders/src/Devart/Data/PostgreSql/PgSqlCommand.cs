@@ -1306,7 +1306,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
 
                 if (Parameters.Count > 0)
                 {
-                    ParamDescription[] paramDesc = tmpStmt.GetNextColumnArray();
+                    ErrorInfo[] paramDesc = tmpStmt.GetNextColumnArray();
                     FillParamsNamesAndTypes(paramDesc);
                 }
                 PgSqlMonitor.FirePgSqlTrace(MonitorTracePoint.After, this, Sql);
@@ -1333,7 +1333,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
         return tmpStmt as IDisposable;
     }
 
-    private void FillParamNameAndType(PgSqlParameter param, ParamDescription desc)
+    private void FillParamNameAndType(PgSqlParameter param, ErrorInfo desc)
     {
         // The server type oid is kept in TypeOid; unknown built-ins and non-array custom types are
         // handled as varchar.
@@ -1357,7 +1357,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
         param.TypeOid = desc.ErrorCode;
     }
 
-    private void FillParamsNamesAndTypes(ParamDescription[] paramsDesc)
+    private void FillParamsNamesAndTypes(ErrorInfo[] paramsDesc)
     {
         if (paramsDesc == null)
         {
@@ -1503,7 +1503,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
             CommandBehavior behave = behavior;
             if (sybStmt.GetColumns() != null && sybStmt.GetColumns().Length != 0)
             {
-                foreach (ParamDescription desc in sybStmt.GetColumns())
+                foreach (ErrorInfo desc in sybStmt.GetColumns())
                 {
                     // Position 1790 is checked on the result columns; when found SchemaOnly is
                     // removed so the statement still runs.
@@ -1529,7 +1529,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
             if ( sybStmt.GetColumns() != null && sybStmt.GetColumns().Length == 1 &&
                 sybStmt.GetColumns()[0].Position == 1790 &&
                 sybStmt.GetColumns()[0].Severity == "return_value" &&
-                sybStmt.GetResultCount() == 1 && sybStmt.GetParameterCount() == 1)
+                sybStmt.GetResultCount() == 1 && sybStmt.GetBatchOffset() == 1)
             {
                 if(dataReader.Read())
                 {

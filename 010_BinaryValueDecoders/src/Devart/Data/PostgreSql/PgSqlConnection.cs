@@ -408,7 +408,7 @@ namespace Devart.Data.PostgreSql
       get { return PgSqlProviderFactory.Instance; }
     }
 
-    protected internal override bool InTransaction()
+    public override bool InTransaction()
     {
       return _transaction != null;
     }
@@ -555,7 +555,7 @@ namespace Devart.Data.PostgreSql
           {
             // Returns the backend key from the protocol. The result is -1 when the connection is
             // closed or has no protocol.
-            return connection.Protocol.GetBackendKey();
+            return connection.Protocol.GetProcessId();
           }
           return -1;
         }

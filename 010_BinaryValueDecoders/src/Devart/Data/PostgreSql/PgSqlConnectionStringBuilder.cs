@@ -562,7 +562,7 @@ namespace Devart.Data.PostgreSql
 
         Attribute[] attributes = GetAttributeArrayFromCollection(descriptor.Attributes);
         ConnectionPropertyDescriptor piped = new ConnectionPropertyDescriptor(descriptor.Name, descriptor.ComponentType, descriptor.PropertyType, isReadOnly, attributes);
-        piped.IsConverterStage(convert);
+        piped.SetShouldNotifyChange(convert);
         propertyDescriptors[name] = piped;
       }
 

@@ -688,7 +688,7 @@ namespace Devart.Data.PostgreSql
 			base.AddPropertyDescriptor(propertyDescriptors, dataColumn);
 		}
 
-		internal DbDataAdapter GetDataAdapter()
+		internal System.Data.Common.DbDataAdapter GetDataAdapter()
 		{
 			CheckDataAdapterCreated();
 			return dataAdapter;

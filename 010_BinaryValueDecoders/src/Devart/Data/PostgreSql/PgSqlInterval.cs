@@ -641,7 +641,7 @@ namespace Devart.Data.PostgreSql
     {
       // Converts the text to bytes and reuses the byte-range decoder that also reads server
       // values.
-      var buffer = EncodingProvider.GetEncoding().GetBytes(value);
+      var buffer = BinaryValueDecoders.EncodingProvider.GetDefaultEncoding().GetBytes(value);
       return new PgSqlInterval(PgSqlUtils.RangeDecoder.DecodeByteRange(buffer, 0, buffer.Length));
     }
 

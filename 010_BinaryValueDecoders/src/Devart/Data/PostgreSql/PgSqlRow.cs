@@ -307,7 +307,7 @@ namespace Devart.Data.PostgreSql
 		/// <returns>The <see cref="PgSqlRow"/> object</returns>
 		public static PgSqlRow Parse(PgSqlRowType rowType, string value)
 		{
-			PostgreSqlInternalConnection internalConnection = rowType.GetConnection() != null ? rowType.GetConnection().GetConnectionHandler() as PostgreSqlInternalConnection : null;
+			PostgreSqlInternalConnection internalConnection = rowType.GetConnection() != null ? rowType.GetConnection().GetInternalConnection() as PostgreSqlInternalConnection : null;
 			Encoding encoding = internalConnection == null ? Encoding.UTF8 : internalConnection.GetSessionInfo().Encoding;
 			
 			byte[] buffer = encoding.GetBytes(value);
@@ -423,7 +423,7 @@ namespace Devart.Data.PostgreSql
 
 					bool isIntegerDateTimes = false;
 					bool allowDateTimeOffset = false;
-					if (rowType.GetConnection() != null && rowType.GetConnection().GetConnectionHandler() != null && rowType.GetConnection().GetConnectionHandler() is PostgreSqlInternalConnection)
+					if (rowType.GetConnection() != null && rowType.GetConnection().GetInternalConnection() != null && rowType.GetConnection().GetInternalConnection() is PostgreSqlInternalConnection)
 					{
 						isIntegerDateTimes = rowType.GetConnection().GetOpenConnection().IsIntegerDateTimes();
 						rowType.GetConnection().GetOpenConnection().IsByteaHexOutput();
@@ -686,7 +686,7 @@ namespace Devart.Data.PostgreSql
 					if (val is string)
 						val = PgSqlUtils.UnQuoteName(val.ToString());
 
-					dataBuffer[i] = PgSqlUtils.ParamValueToBytes(_connection.GetConnectionHandler().GetServerVersion(), encoding, attr.DbType, val, attr.TypeOid, _connection.GetOpenConnection().IsIntegerDateTimes());
+					dataBuffer[i] = PgSqlUtils.ParamValueToBytes(_connection.GetInternalConnection().GetServerVersion(), encoding, attr.DbType, val, attr.TypeOid, _connection.GetOpenConnection().IsIntegerDateTimes());
 					if (dataBuffer[i] != null)
 						bufferSize += dataBuffer[i].Length;
 				}

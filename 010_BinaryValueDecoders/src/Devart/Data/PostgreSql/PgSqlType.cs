@@ -60,6 +60,11 @@ namespace Devart.Data.PostgreSql
     NumericMultirange = 4532,
     TimeStampMultirange = 4533,
     TimeStampTZMultirange = 4534,
-    DateMultirange = 4535
+    DateMultirange = 4535,
+    Oid = 26,
+    Int2Vector = 22,
+    OidVector = 30,
+    OidArray = 1028,
+    Cursor = 1790
   }
 }

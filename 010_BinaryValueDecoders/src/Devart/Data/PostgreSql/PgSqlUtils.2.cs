@@ -70,10 +70,10 @@ namespace Devart.Data.PostgreSql
           return ObjectToPgSqlMacAddr(value, type);
 
         case PgSqlType.Inet:
-        case PgSqlType.Cidr:
+        case PgSqlType.CIdr:
           return ObjectToPgSqlInet(value, type);
 
-        case PgSqlType.UUID:
+        case PgSqlType.Uuid:
           if (UuidAsString)
             return Convert.ToString(value, CultureInfo.InvariantCulture);
           if (value is string)
@@ -100,29 +100,29 @@ namespace Devart.Data.PostgreSql
           return ObjectToPgSqlDateRange(value, type);
 
         // Multirange types
-        case PgSqlType.IntMultiRange:
+        case PgSqlType.IntMultirange:
           return ObjectToPgSqlIntMultiRange(value);
 
-        case PgSqlType.BigIntMultiRange:
+        case PgSqlType.BigIntMultirange:
           return ObjectToPgSqlBigIntMultiRange(value);
 
-        case PgSqlType.NumericMultiRange:
+        case PgSqlType.NumericMultirange:
           return ObjectToPgSqlNumericMultiRange(value);
 
-        case PgSqlType.TimeStampMultiRange:
+        case PgSqlType.TimeStampMultirange:
           return ObjectToPgSqlTimeStampMultiRange(value);
 
-        case PgSqlType.TimeStampTZMultiRange:
+        case PgSqlType.TimeStampTZMultirange:
           return ObjectToPgSqlTimeStampTZMultiRange(value);
 
-        case PgSqlType.DateMultiRange:
+        case PgSqlType.DateMultirange:
           return ObjectToPgSqlDateMultiRange(value);
 
         // Primitive types
         case PgSqlType.SmallInt:
           return Convert.ToInt16(value);
 
-        case PgSqlType.Integer:
+        case PgSqlType.Int:
           // An Integer parameter may carry a large object, which is passed on as the object rather
           // than converted to a number.
           if (value is PgSqlLargeObject)
@@ -137,7 +137,6 @@ namespace Devart.Data.PostgreSql
             return Convert.ToDouble((string)value, CultureInfo.InvariantCulture);
           return Convert.ToDouble(value, CultureInfo.InvariantCulture);
 
-        case PgSqlType.Float:
         case PgSqlType.Real:
           if (value is string)
             return Convert.ToSingle((string)value, CultureInfo.InvariantCulture);
@@ -198,7 +197,7 @@ namespace Devart.Data.PostgreSql
             return money;
           }
 
-        case PgSqlType.Bool:
+        case PgSqlType.Boolean:
           {
             // Only the first bit of a BitArray is used as the boolean value.
             if (value.GetType() == typeof(BitArray))

@@ -1228,7 +1228,7 @@ namespace Devart.Data.PostgreSql
 					pgSqlType = "line";
 					break;
 				}
-				case (int)PgSqlType.LineSegment:
+				case (int)PgSqlType.LSeg:
 				{
 					pgSqlType = "lseg";
 					break;
@@ -1244,7 +1244,7 @@ namespace Devart.Data.PostgreSql
 					pgSqlType = "path";
 					break;
 				}
-				case (int)PgSqlType.Cidr:
+				case (int)PgSqlType.CIdr:
 				{
 					pgSqlType = "cidr";
 					break;
@@ -1254,42 +1254,42 @@ namespace Devart.Data.PostgreSql
 					pgSqlType = "inet";
 					break;
 				}
-				case (int)PgSqlType.Macaddr:
+				case (int)PgSqlType.MacAddr:
 				{
 					pgSqlType = "macaddr";
 					break;
 				}
-				case (int)PgSqlType.Macaddr8:
+				case (int)PgSqlType.MacAddr8:
 				{
 					pgSqlType = "macaddr8";
 					break;
 				}
-				case (int)PgSqlType.UniqueId:
+				case (int)PgSqlType.Uuid:
 				{
 					pgSqlType = "uuid";
 					break;
 				}
-				case (int)PgSqlType.Int4Range:
+				case (int)PgSqlType.IntRange:
 				{
 					pgSqlType = "int4range";
 					break;
 				}
-				case (int)PgSqlType.Int8Range:
+				case (int)PgSqlType.BigIntRange:
 				{
 					pgSqlType = "int8range";
 					break;
 				}
-				case (int)PgSqlType.NumRange:
+				case (int)PgSqlType.NumericRange:
 				{
 					pgSqlType = "numrange";
 					break;
 				}
-				case (int)PgSqlType.TsRange:
+				case (int)PgSqlType.TimeStampRange:
 				{
 					pgSqlType = "tsrange";
 					break;
 				}
-				case (int)PgSqlType.TsTzRange:
+				case (int)PgSqlType.TimeStampTZRange:
 				{
 					pgSqlType = "tstzrange";
 					break;
@@ -1299,32 +1299,32 @@ namespace Devart.Data.PostgreSql
 					pgSqlType = "daterange";
 					break;
 				}
-				case (int)PgSqlType.Int4MultiRange:
+				case (int)PgSqlType.IntMultirange:
 				{
 					pgSqlType = "int4multirange";
 					break;
 				}
-				case (int)PgSqlType.Int8MultiRange:
+				case (int)PgSqlType.BigIntMultirange:
 				{
 					pgSqlType = "int8multirange";
 					break;
 				}
-				case (int)PgSqlType.NumMultiRange:
+				case (int)PgSqlType.NumericMultirange:
 				{
 					pgSqlType = "nummultirange";
 					break;
 				}
-				case (int)PgSqlType.TsMultiRange:
+				case (int)PgSqlType.TimeStampMultirange:
 				{
 					pgSqlType = "tsmultirange";
 					break;
 				}
-				case (int)PgSqlType.TsTzMultiRange:
+				case (int)PgSqlType.TimeStampTZMultirange:
 				{
 					pgSqlType = "tstzmultirange";
 					break;
 				}
-				case (int)PgSqlType.DateMultiRange:
+				case (int)PgSqlType.DateMultirange:
 				{
 					pgSqlType = "datemultirange";
 					break;

@@ -844,7 +844,7 @@ namespace Devart.Data.PostgreSql
 					System.Buffer.BlockCopy(pgSqlBaseType.Address.GetAddressBytes(), 0, inetbytes, 4, addressLength);
 					return inetbytes;
 				case PgSqlType.Array:
-					pgSqlArray = null;
+					pgSqlArray = default(PgSqlArray);
 					if (val is string)
 					{
 						pgSqlArray = PgSqlArray.Parse((string)val, TypeMapper.OidToPgSqlType(typeOid, false));

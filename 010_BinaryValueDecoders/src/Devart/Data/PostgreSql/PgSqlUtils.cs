@@ -619,7 +619,7 @@ namespace Devart.Data.PostgreSql
       // For E'' escape strings the server consumes one level of backslashes itself, so each escape
       // is doubled again: a_b becomes E'a\\_b', which the server reads as a\_b. The plain literal
       // form gives 'a\_b'. The connection must be a PgSqlConnection or the cast throws.
-      if (string.Compare(((PgSqlConnection)connection).GetServerInfo().GetNormalizedVersion(), "08.01") >= 0 &&
+      if (string.Compare(((PgSqlConnection)connection).GetOpenConnection().GetServerVersion(), "08.01") >= 0 &&
         ((PgSqlConnection)connection).ServerVersion.IndexOf("Redshift", StringComparison.InvariantCultureIgnoreCase) == -1)
         return string.Format("E'{0}'", objectName.Replace(@"\", @"\\\\").Replace("_", @"\\_").Replace("'", "''"));
       else

@@ -140,6 +140,11 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 
 		public string GetDdlText(IDbObjectModel model, GenerateContentType contentType)
 		{
+			// The constraint DDL providers ask for a constraint's definition ("CONSTRAINT name ...") to add it to its table.
+			if (contentType == GenerateContentType.DefinitionText && DbObjectType.Constraints.Contains(model.Type))
+			{
+				return this.GetConstraintText(model);
+			}
 			GenerateContentType generateContentType;
 			if (contentType != GenerateContentType.Create)
 			{
@@ -593,7 +598,7 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 		private void AppendTransforms(StringBuilder builder, IDbObjectModel model)
 		{
 			IEnumerable<IDbObjectReference> t = from r in model.References
-			where r.ReferenceType == DbObjectReferenceType.DataType
+			where r.ReferenceType == DbObjectReferenceType.FunctionTransform
 			select r;
 			string text = string.Join(", ", from reference in t
 			select this.GetTransformText(reference));
@@ -786,15 +791,16 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 		{
 			builder.Append("create materialized view " + this.GetIfNotExists("MaterializedView") + this.GetModelName(view));
 			string text = view.Properties.GetProperty<string>(MaterializedViewTablespaceProperty, null);
-			if (!string.IsNullOrEmpty(text))
-			{
-				builder.AppendLine().Append("tablespace " + text);
-			}
 			this.AppendWithOptions(view.Properties.GetProperty<IDictionary<string, string>>(MaterializedViewStorageParametersProperty, null), delegate
 			{
 				builder.AppendLine();
 				return builder;
 			});
+			// PostgreSQL takes TABLESPACE after WITH (...).
+			if (!string.IsNullOrEmpty(text))
+			{
+				builder.AppendLine().Append("tablespace " + text);
+			}
 			builder.AppendLine().Append("as " + view.DefinitionText);
 			while (true)
 			{

@@ -499,15 +499,15 @@ ORDER BY
 		public const string Statistics = @"
 SELECT 
   s.oid AS statistics_id,
-  s.stxname AS satistics_name,
-  t.relfilenode AS parent_object_id,
+  s.stxname AS statistics_name,
+  t.oid AS parent_object_id,
   t.relname AS parent_object_name
 FROM 
   pg_statistic_ext s
 INNER JOIN 
   pg_class t
-  ON s.stxrelid = t.relfilenode
-WHERE t.relnamespace = {0};";
+  ON s.stxrelid = t.oid
+WHERE s.stxrelid = {0};";
 
 		public const string StatisticsColumns = @"
 SELECT 
@@ -520,12 +520,15 @@ FROM
   pg_statistic_ext s
 INNER JOIN
   pg_class t
-  ON s.stxrelid = t.relfilenode
+  ON s.stxrelid = t.oid
+INNER JOIN
+  pg_namespace n
+  ON n.oid = t.relnamespace
 INNER JOIN 
   information_schema.columns c
-  ON c.table_name = t.relname
+  ON c.table_name = t.relname AND c.table_schema = n.nspname
 WHERE
-  t.relnamespace = 2200 AND
+  s.stxrelid = {0} AND
   c.ordinal_position = ANY (stxkeys::SMALLINT[])
 GROUP BY 
   s.stxname,
@@ -640,6 +643,22 @@ ORDER BY sequence_name";
 		internal static bool IsTableEventTriggerObject(DbObject obj, IDataReader reader)
 		{
 			return reader.GetString("object_name") == obj.Name && reader.GetString("schema_name") == obj.SchemaName;
+		}
+
+		/// <summary>Whether the current row (schema_name, object_name) belongs to the object; rows come grouped by owner.</summary>
+		internal static bool IsObjectRow(DbObject obj, IDataReader reader)
+		{
+			return IsTableEventTriggerObject(obj, reader);
+		}
+
+		internal static bool FetchRow(DbObject obj, IDataReader reader)
+		{
+			return IsObjectRow(obj, reader);
+		}
+
+		internal static bool IsLoadedFromView(DbObject obj, IDataReader reader)
+		{
+			return IsObjectRow(obj, reader);
 		}
 
 		public static string GetDatabasesQuery(IServerInformation serverInfo)
@@ -849,7 +868,7 @@ ORDER BY
 
 		public static string GetTableDmlTriggersQuery(IServerInformation serverInformation, params IDbObject[] criteria)
 		{
-			return GetDmlTriggersQuery(serverInformation, RelationKind.Table, criteria);
+			return GetDmlTriggersQuery(serverInformation, RelationKind.OrdinaryTable, criteria);
 		}
 
 		public static string GetViewDmlTriggersQuery(IServerInformation serverInformation, params IDbObject[] criteria)
@@ -865,6 +884,9 @@ ORDER BY
 				return null;
 
 			var relationKindStr = string.Format("'{0}'", relationKind.ToServerMetadataValue());
+			// Triggers on partitioned tables ('p') are table triggers too.
+			if (relationKind == RelationKind.OrdinaryTable)
+				relationKindStr += ", 'p'";
 			var schemaFilter = !criteria.IsNullOrEmpty() ? DoubleQuotedSchemaName(CriteriaType.NameWithSchema, criteria, null, serverInformation) : string.Empty;
 
 			string query;
@@ -1407,6 +1429,7 @@ FROM pg_rewrite r
 
 WHERE
   c.relkind IN (@$relkind$@)
+  AND r.rulename <> '_RETURN'
 
 #if(NoCriteria)#
   AND n.nspname NOT IN ('information_schema', 'pg_catalog')

@@ -1,22 +1,23 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.DbObjects.DbSchema;
-using Devart.DbForge.DbObjects.DbSchema.PgSql;
-using Devart.DbForge.Interfaces;
+
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Paths;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.RdbParser;
+
 using Devart.Shell;
 using System;
 using System.Data.Common;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.Common.PostgreSql.Expressions;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
 
-namespace Devart.DbForge.LanguageService
-{
+
+
+
+
+
+
 	public partial class PgSqlParser
 	{
 		/// <summary>
@@ -58,7 +59,7 @@ namespace Devart.DbForge.LanguageService
 				// the outermost level and only in LLStar recovery, so trial parses nested inside
 				// this call keep their cached results.
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LLStar )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				} catch ( SourceChangedException ) {}
 			}
@@ -101,7 +102,7 @@ namespace Devart.DbForge.LanguageService
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1434, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				if ( (LA610_0 == StatementDelimiter) ) {
 					alt610 = 1;
-				} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+				} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					// In LLStar recovery the look-ahead seen so far is confirmed when the loop
 					// stops, so recovery treats those tokens as already examined.
 					ConfirmLookAheadTokens(-1, true);
@@ -142,7 +143,7 @@ namespace Devart.DbForge.LanguageService
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1435, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if ( (LA1113_0 == 2101) ) {
 				alt1113 = 1;
-			} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+			} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt1113) 
@@ -215,7 +216,7 @@ namespace Devart.DbForge.LanguageService
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1436, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				if ( (LA1179_0 == 83 || LA1179_0 == 116) ) {
 					alt1179 = 1;
-				} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+				} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt1179) 
@@ -256,7 +257,7 @@ namespace Devart.DbForge.LanguageService
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1437, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				if ( (LA1181_0 == 83 || LA1181_0 == 116) ) {
 					alt1181 = 1;
-				} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+				} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt1181) 
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1438, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if ( (LA1202_0 == 86) ) {
 				alt1203 = 1;
-			} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+			} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt1203) 
@@ -326,7 +327,7 @@ namespace Devart.DbForge.LanguageService
 				// still matches.
 				if ( ((LA1200_0 >= 6 && LA1200_0 <= 9) || LA1200_0 == MetaIdentifier(1, CHECK_ARRAY_1440) || LA1200_0 == SingleQuotedString || LA1200_0 == CustomQuotedString || LA1200_0 == Parameter || LA1200_0 == PostgreCustomOperator || LA1200_0 == 59 || LA1200_0 == 63 || LA1200_0 == 75 || LA1200_0 == 78 || LA1200_0 == 80 || LA1200_0 == 86 || LA1200_0 == 107 || LA1200_0 == 109 || (LA1200_0 >= 111 && LA1200_0 <= 112) || LA1200_0 == 114 || (LA1200_0 >= 194 && LA1200_0 <= 195) || LA1200_0 == 269 || LA1200_0 == 283 || LA1200_0 == 299 || LA1200_0 == 302 || LA1200_0 == 326 || LA1200_0 == 328 || LA1200_0 == 330 || LA1200_0 == 498 || LA1200_0 == 527 || LA1200_0 == 536 || LA1200_0 == 538 || LA1200_0 == 612 || LA1200_0 == 616 || LA1200_0 == 657 || (LA1200_0 >= 665 && LA1200_0 <= 667) || LA1200_0 == 680 || LA1200_0 == 683 || LA1200_0 == 685 || (LA1200_0 >= 687 && LA1200_0 <= 688) || (LA1200_0 >= 691 && LA1200_0 <= 693) || LA1200_0 == 772 || LA1200_0 == 786 || LA1200_0 == 840 || LA1200_0 == 921 || LA1200_0 == 928 || LA1200_0 == 937 || LA1200_0 == 939 || (LA1200_0 >= 979 && LA1200_0 <= 980) || LA1200_0 == 1153 || LA1200_0 == 1322 || LA1200_0 == 1506 || LA1200_0 == 1519 || LA1200_0 == 1607 || LA1200_0 == 1618 || LA1200_0 == 1626 || LA1200_0 == 1637 || LA1200_0 == 1651 || LA1200_0 == 1656 || LA1200_0 == 1661 || (LA1200_0 >= 1664 && LA1200_0 <= 1665) || (LA1200_0 >= 1683 && LA1200_0 <= 1684) || LA1200_0 == 1709 || LA1200_0 == 1726 || LA1200_0 == 1735 || LA1200_0 == 1773 || LA1200_0 == 1775 || (LA1200_0 >= 1809 && LA1200_0 <= 1811) || LA1200_0 == 1815 || LA1200_0 == 1817 || LA1200_0 == 1838 || LA1200_0 == 1853 || (LA1200_0 >= 1869 && LA1200_0 <= 1871) || LA1200_0 == 1990 || LA1200_0 == 2030 || LA1200_0 == 2035 || (LA1200_0 >= 2056 && LA1200_0 <= 2064) || LA1200_0 == 2094 || LA1200_0 == 2101 || LA1200_0 == 2103 || LA1200_0 == 2138 || LA1200_0 == 2160 || (LA1200_0 >= 2191 && LA1200_0 <= 2193) || LA1200_0 == 2197 || LA1200_0 == 2206 || LA1200_0 == 2212 || LA1200_0 == 2224 || LA1200_0 == 2245 || LA1200_0 == 2247 || LA1200_0 == 2295 || LA1200_0 == 2297 || LA1200_0 == 2360 || (LA1200_0 >= 2369 && LA1200_0 <= 2370) || LA1200_0 == 2374 || LA1200_0 == 2377 || LA1200_0 == 2409 || (LA1200_0 >= 2412 && LA1200_0 <= 2419) || LA1200_0 == 2432 || (LA1200_0 >= 2435 && LA1200_0 <= 2436)) ) {
 					alt1200 = 1;
-				} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+				} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt1200) 
@@ -359,7 +360,7 @@ namespace Devart.DbForge.LanguageService
 			// expressionScalar gains a new starting token.
 			if ( ((LA1211_0 >= 6 && LA1211_0 <= 9) || LA1211_0 == MetaIdentifier(1, CHECK_ARRAY_1442) || LA1211_0 == SingleQuotedString || LA1211_0 == CustomQuotedString || LA1211_0 == Parameter || LA1211_0 == PostgreCustomOperator || LA1211_0 == 59 || LA1211_0 == 63 || LA1211_0 == 75 || LA1211_0 == 78 || LA1211_0 == 80 || LA1211_0 == 86 || LA1211_0 == 107 || LA1211_0 == 109 || (LA1211_0 >= 111 && LA1211_0 <= 112) || LA1211_0 == 114 || (LA1211_0 >= 194 && LA1211_0 <= 195) || LA1211_0 == 269 || LA1211_0 == 283 || LA1211_0 == 299 || LA1211_0 == 302 || LA1211_0 == 326 || LA1211_0 == 328 || LA1211_0 == 330 || LA1211_0 == 498 || LA1211_0 == 527 || LA1211_0 == 536 || LA1211_0 == 538 || LA1211_0 == 612 || LA1211_0 == 616 || LA1211_0 == 657 || (LA1211_0 >= 665 && LA1211_0 <= 667) || LA1211_0 == 680 || LA1211_0 == 683 || LA1211_0 == 685 || (LA1211_0 >= 687 && LA1211_0 <= 688) || (LA1211_0 >= 691 && LA1211_0 <= 693) || LA1211_0 == 772 || LA1211_0 == 786 || LA1211_0 == 840 || LA1211_0 == 921 || LA1211_0 == 928 || LA1211_0 == 937 || LA1211_0 == 939 || (LA1211_0 >= 979 && LA1211_0 <= 980) || LA1211_0 == 1153 || LA1211_0 == 1322 || LA1211_0 == 1506 || LA1211_0 == 1519 || LA1211_0 == 1607 || LA1211_0 == 1618 || LA1211_0 == 1626 || LA1211_0 == 1637 || LA1211_0 == 1651 || LA1211_0 == 1656 || LA1211_0 == 1661 || (LA1211_0 >= 1664 && LA1211_0 <= 1665) || (LA1211_0 >= 1683 && LA1211_0 <= 1684) || LA1211_0 == 1709 || LA1211_0 == 1726 || LA1211_0 == 1735 || LA1211_0 == 1773 || LA1211_0 == 1775 || (LA1211_0 >= 1809 && LA1211_0 <= 1811) || LA1211_0 == 1815 || LA1211_0 == 1817 || LA1211_0 == 1838 || LA1211_0 == 1853 || (LA1211_0 >= 1869 && LA1211_0 <= 1871) || LA1211_0 == 1990 || LA1211_0 == 2030 || LA1211_0 == 2035 || (LA1211_0 >= 2056 && LA1211_0 <= 2064) || LA1211_0 == 2094 || LA1211_0 == 2101 || LA1211_0 == 2103 || LA1211_0 == 2138 || LA1211_0 == 2160 || (LA1211_0 >= 2191 && LA1211_0 <= 2193) || LA1211_0 == 2197 || LA1211_0 == 2206 || LA1211_0 == 2212 || LA1211_0 == 2224 || LA1211_0 == 2245 || LA1211_0 == 2247 || LA1211_0 == 2295 || LA1211_0 == 2297 || LA1211_0 == 2360 || (LA1211_0 >= 2369 && LA1211_0 <= 2370) || LA1211_0 == 2374 || LA1211_0 == 2377 || LA1211_0 == 2409 || (LA1211_0 >= 2412 && LA1211_0 <= 2419) || LA1211_0 == 2432 || (LA1211_0 >= 2435 && LA1211_0 <= 2436)) ) {
 				alt1212 = 1;
-			} else if ( recoveryMode == SyntaxErrorRecoveryMode.LLStar ) {
+			} else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt1212) 
@@ -536,4 +537,4 @@ namespace Devart.DbForge.LanguageService
 
 		#endregion
 	} // class PgSqlParser
-} // namespace Devart.DbForge.LanguageService
+ // namespace Devart.DbForge.LanguageService

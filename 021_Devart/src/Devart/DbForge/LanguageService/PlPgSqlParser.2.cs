@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService
-{
+
+
 	public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
         /// <summary>
@@ -55,7 +56,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt2 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // In error recovery the token that stopped the list is confirmed, with
                         // true, as a tentative end of the list, not a syntax error.
@@ -114,7 +115,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             // Clears the saved syntactic-predicate state at the outermost level
                             // only, and only during error recovery. Clearing it inside a nested
@@ -361,7 +362,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -395,7 +396,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         // On the real pass only, declares a multi-column entry with an empty name
                         // at the star's span, so column resolution can expand the star.
-                        Do(64 << 12 | 48, string.Empty, DeclarationRepository.DeclarationType.MultiColumn, GetTokenSpan(-1));
+                        Do(64 << 12 | 48, string.Empty, Devart.DbForge.DeclarationRepository.DeclarationType.MultiColumn, GetTokenSpan(-1));
                     }
                 }
             }
@@ -413,7 +414,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -428,11 +429,6 @@ namespace Devart.DbForge.LanguageService
 
         // $ANTLR end returningAllItem
 
-		public class alias_return : ParserRuleReturnScope
-		{
-            public object name;
-            public SourceSpan span;
-		};
 
 
         // $ANTLR start alias
@@ -462,7 +458,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt157 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -519,7 +515,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -636,7 +632,7 @@ namespace Devart.DbForge.LanguageService
                                 {
                                     alt159 = 1;
                                 }
-                                else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     ConfirmLookAheadTokens(-1, true);
                                 }
@@ -701,7 +697,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -805,7 +801,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -861,7 +857,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt161 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -904,7 +900,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -977,7 +973,7 @@ namespace Devart.DbForge.LanguageService
                                     // With no option token after the paren, error recovery
                                     // confirms tentatively and the options are skipped, so no
                                     // error is raised here.
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         ConfirmLookAheadTokens(1, true);
                                     }
@@ -990,7 +986,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt162 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -1042,7 +1038,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -1140,7 +1136,7 @@ namespace Devart.DbForge.LanguageService
                                 {
                                     alt163 = 1;
                                 }
-                                else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     ConfirmLookAheadTokens(-1, true);
                                 }
@@ -1189,7 +1185,7 @@ namespace Devart.DbForge.LanguageService
                             {
                                 alt164 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -1228,7 +1224,7 @@ namespace Devart.DbForge.LanguageService
                     // This 'if' block was introduced by c#-postprocessor
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             // Clears the saved predicate state during error recovery at the
                             // outermost level only, as in the other rules.
@@ -1244,4 +1240,4 @@ namespace Devart.DbForge.LanguageService
         }
         // $ANTLR end explainOptions
     }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
@@ -6,8 +7,8 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
 
-namespace Devart.DbForge.LanguageService
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         // $ANTLR start lagLeadArguments
@@ -55,7 +56,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt128 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt128)
                     {
@@ -80,7 +81,7 @@ namespace Devart.DbForge.LanguageService
                             {
                                 alt127 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 this.ConfirmLookAheadTokens(-1, true);
                             switch (alt127)
                             {
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService
                     // The helper's speculative-parse state is dropped only at the outermost level
                     // (backtracking 0), so a nested rule never discards memo data an enclosing
                     // backtrack still needs.
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -338,7 +339,7 @@ namespace Devart.DbForge.LanguageService
 
             // The format point opened here is closed only at the end of a successful,
             // non-speculative parse of the whole statement.
-            this.StartFormatPoint(CarriageReturnType.AtIdentifier);
+            this.StartFormatPoint(0 /* CarriageReturnType.AtIdentifier */);
 
             try
             {
@@ -382,7 +383,7 @@ namespace Devart.DbForge.LanguageService
                         {
                             alt129 = 1;
                         }
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt129 == 1)
                         {
@@ -426,7 +427,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt130 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt130)
                     {
@@ -462,7 +463,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -518,7 +519,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -558,7 +559,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt131 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt131)
                     {
@@ -587,7 +588,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt132 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt132)
                     {
@@ -611,7 +612,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt133 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt133)
                     {
@@ -648,7 +649,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -710,7 +711,7 @@ namespace Devart.DbForge.LanguageService
                         case 2:
                             base.PushFollow(FOLLOW_enclosedSubQuery_in_usingClause29133);
                             // The subquery is parsed with the Comment code context.
-                            enclosedSubQuery(Devart.DbForge.SqlComplete.CodeContexts.Comment);
+                            enclosedSubQuery(Comment);
 
                             base.EmanateFollowTokens(-1, FOLLOW_enclosedSubQuery_in_usingClause29133, PHRASE_FOLLOW_enclosedSubQuery_in_usingClause29133);
                             this.followingStackPointer_--;
@@ -731,7 +732,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt135 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt135)
                     {
@@ -767,7 +768,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -799,7 +800,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt136 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt136)
                     {
@@ -827,7 +828,7 @@ namespace Devart.DbForge.LanguageService
                     {
                         alt137 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.ConfirmLookAheadTokens(-1, true);
                     switch (alt137)
                     {
@@ -859,7 +860,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -903,7 +904,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -962,7 +963,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -1012,7 +1013,7 @@ namespace Devart.DbForge.LanguageService
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.BacktrackHack)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -1023,4 +1024,4 @@ namespace Devart.DbForge.LanguageService
 
         // $ANTLR end mergeWhenClause
     }
-}
+

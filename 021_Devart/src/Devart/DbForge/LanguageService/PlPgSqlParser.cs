@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -6,8 +7,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 
-namespace Devart.DbForge.LanguageService
-{
+
+
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		/// <summary>
@@ -68,7 +69,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt25 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -88,7 +89,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt26 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -118,7 +119,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt27 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -147,7 +148,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -201,7 +202,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -238,7 +239,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt28 = 1;
 					}
-					else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -279,7 +280,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -376,7 +377,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt29 = 1;
 					}
-					else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -418,7 +419,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -497,7 +498,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt31 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt32 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -563,7 +564,7 @@ namespace Devart.DbForge.LanguageService
 						{
 							alt33 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -599,7 +600,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -649,7 +650,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -695,7 +696,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -743,7 +744,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -787,7 +788,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -835,7 +836,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -873,7 +874,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt181 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -894,7 +895,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt182 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -920,7 +921,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					// EXTRA FINALLY CODE fires for every exit from this method--be aware
 
-					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ConsiderRules))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -932,4 +933,4 @@ namespace Devart.DbForge.LanguageService
 			return ;
 		}
 	}
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService {
+
 public partial class RedShiftPlParser : PgSqlParserBase {
     public void returningItems() {
         // Sets a comment code context at the previous token, in the Do call's 131075 mode, before
@@ -35,7 +36,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_820, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                 if (num2 == 79) {
                     num = 1;
-                } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
                 switch (num) {
@@ -69,7 +70,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 // The synpred cache is cleared only at the outermost level and in normal recovery
                 // mode. Clearing it during backtracking would discard memoized results the
                 // enclosing speculation still needs.
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
                 // A delegate to this rule is passed along, apparently so the formatter can re-run
@@ -101,10 +102,10 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 // returningItem report a syntax error before that rule is ever tried.
                 bool isSelectListItem = (num2 >= 6 && num2 <= 9)
                     || num2 == this.MetaIdentifier(1, RedShiftPlParser.CHECK_ARRAY_822)
-                    || num2 == this.SingleQuotedString
-                    || num2 == this.CustomQuotedString
-                    || num2 == this.Parameter
-                    || num2 == this.PostgreCustomOperator;
+                    || num2 == SingleQuotedString
+                    || num2 == CustomQuotedString
+                    || num2 == Parameter
+                    || num2 == PostgreCustomOperator;
                 if (!isSelectListItem) {
                     switch (num2) {
                         case 59:
@@ -272,7 +273,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
             }
@@ -303,7 +304,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
             }
@@ -327,7 +328,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             // Token 236 is optional. Without it the next token is taken as the alias itself.
             if (num2 == 236) {
                 num = 1;
-            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 this.ConfirmLookAheadTokens(-1, true);
             }
             if (num == 1) {
@@ -344,7 +345,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             // The token is captured before Match consumes it, so its text and span can be read
             // afterwards.
             token = this.input.LT(1);
-            this.Match(this.input, this.Declaration, RedShiftPlParser.FOLLOW_Declaration_in_alias15001, RedShiftPlParser.PHRASE_FOLLOW_Declaration_in_alias15001);
+            this.Match(this.input, Declaration, RedShiftPlParser.FOLLOW_Declaration_in_alias15001, RedShiftPlParser.PHRASE_FOLLOW_Declaration_in_alias15001);
             if (this.failed) {
                 return alias_return;
             }
@@ -364,7 +365,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
             }
@@ -379,7 +380,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
     /// or a handled syntax error. Removing either call unbalances the node tree.
     /// </summary>
     public void doStatement() {
-        this.CreateNode(2, false, VisibilityState.Normal, new int[0]);
+        this.CreateNode(2, false, VisibilityState.Visible, new int[0]);
         try {
             int num = 2;
             int num2 = this.input.LA(1);
@@ -393,7 +394,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                 this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_825, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                 if (num3 == 1652) {
                     num = 2;
-                } else if (num3 == 18 || num3 == 20 || num3 == this.InjectionMarker) {
+                } else if (num3 == 18 || num3 == 20 || num3 == InjectionMarker) {
                     num = 1;
                 } else {
                     // Decision 577 has two failure points. State 1 is for a bad second token and
@@ -433,7 +434,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     int num5 = this.input.LA(1);
                     this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_826, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                     if (num5 != 1652) {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             this.ConfirmLookAheadTokens(-1, true);
                         }
                     }
@@ -479,7 +480,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
                 this.CloseNode(false);
@@ -498,10 +499,10 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             int num = 2;
             int num2 = this.input.LA(1);
             this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_827, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
-            if (num2 == this.InjectionMarker) {
+            if (num2 == InjectionMarker) {
                 num = 1;
             } else {
-                if (num2 != this.SingleQuotedString && num2 != this.CustomQuotedString) {
+                if (num2 != SingleQuotedString && num2 != CustomQuotedString) {
                     NoViableAltException ex = new NoViableAltException("", 578, 0, this.input);
                     this.ConfirmLookAheadTokens(-1, false);
                     this.ProcessSyntaxError(ex);
@@ -536,7 +537,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
             }
@@ -549,7 +550,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         // EditionLimits is cleared before the node is created, for this statement and its
         // children.
         this.EditionLimits = false;
-        this.CreateNode(2, false, VisibilityState.Normal, new int[0]);
+        this.CreateNode(2, false, VisibilityState.Visible, new int[0]);
         try {
             // The statement is token 927, a schema object name, and an optional argument list in
             // tokens 75 and 76.
@@ -571,7 +572,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             // expression list and the closing 76 are both required.
             if (num2 == 75) {
                 num = 1;
-            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 this.ConfirmLookAheadTokens(-1, true);
             }
             if (num == 1) {
@@ -598,7 +599,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
                 this.CloseNode(false);
@@ -613,7 +614,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
     /// is always required.
     /// </summary>
     public void explainStatement() {
-        this.CreateNode(2, false, VisibilityState.Normal, new int[0]);
+        this.CreateNode(2, false, VisibilityState.Visible, new int[0]);
         try {
             this.Match(this.input, 931, RedShiftPlParser.FOLLOW_931_in_explainStatement15103, RedShiftPlParser.PHRASE_FOLLOW_931_in_explainStatement15103);
             if (this.failed) {
@@ -641,7 +642,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                         num = 1;
                         break;
                     default:
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             this.ConfirmLookAheadTokens(1, true);
                         }
                         break;
@@ -649,7 +650,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
             }
             else if (num2 == 157 || num2 == 2379) {
                 num = 1;
-            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+            } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 this.ConfirmLookAheadTokens(-1, true);
             }
             if (num == 1) {
@@ -675,7 +676,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
                 this.CloseNode(false);
@@ -730,7 +731,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                         this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_832, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                         if (num3 == 79) {
                             num2 = 1;
-                        } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                        } else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             this.ConfirmLookAheadTokens(-1, true);
                         }
                         switch (num2) {
@@ -768,7 +769,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
                     int num5 = this.input.LA(1);
                     this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftPlParser.CHECK_ARRAY_833, true, this.suppressEmanateTokens ? null : RedShiftPlParser.PHRASE_ARRAY_EMPTY);
                     if (num5 != 2379) {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             this.ConfirmLookAheadTokens(-1, true);
                         }
                     }
@@ -798,7 +799,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
         finally {
             try {
-                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+                if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     this.synpredHelper.Clear(this.backtracking);
                 }
             }
@@ -807,4 +808,4 @@ public partial class RedShiftPlParser : PgSqlParserBase {
         }
     }
 }
-}
+

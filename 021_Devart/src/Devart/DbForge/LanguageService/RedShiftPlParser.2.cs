@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		public static readonly int[] CHECK_ARRAY_1291 = new int[] { 6, 7, 8, 9, 16, 18, 20, 28, 45, 59, 60, 61, 62, 63, 72, 73, 74, 75, 78, 80, 86, 89, 92, 93, 94, 95, 96, 97, 98, 99, 100, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111, 112, 113, 114, 115, 190, 194, 195, 269, 283, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 683, 685, 687, 688, 691, 692, 693, 772, 786, 840, 921, 928, 937, 939, 979, 980, 1153, 1322, 1506, 1519, 1651, 1656, 1661, 1664, 1665, 1680, 1683, 1684, 1709, 1713, 1726, 1735, 1775, 1809, 1810, 1811, 1815, 1817, 1821, 1838, 1853, 1869, 1870, 1990, 2030, 2035, 2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064, 2094, 2101, 2103, 2138, 2160, 2191, 2192, 2193, 2197, 2206, 2212, 2224, 2245, 2247, 2295, 2297, 2360, 2369, 2370, 2374, 2377, 2409, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419, 2431, 2432, 2433, 2435, 2436, 2437, 2438 };
@@ -16,7 +17,7 @@ namespace Devart.DbForge.LanguageService
 		public static readonly int[] CHECK_ARRAY_1300 = new int[14] { 60, 61, 62, 72, 73, 74, 89, 92, 93, 94, 95, 96, 97, 98 };
 		public static readonly int[] CHECK_ARRAY_1301 = new int[14] { 60, 61, 62, 72, 73, 74, 89, 92, 93, 94, 95, 96, 97, 98 };
 		public static readonly int[] CHECK_ARRAY_1302 = new int[6] { 158, 1002, 1642, 1842, 1880, 1881 };
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
+
 		public static readonly int[][] PHRASE_ARRAY_468 = new int[2][] { new int[1] { 1811 }, new int[1] { 997 } };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_enclosedSubQuery_in_allAnySomeOperand22638 = null;
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService
 		try
 		{
 			int alt2291 = 2;
-			int tmp_LA_1 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+			int tmp_LA_1 = ((IIntStream)input).LA(1);
 			// Offers every token in CHECK_ARRAY_1291 as a completion candidate before anything is
 			// consumed. When suppressEmanateTokens is set, null is passed so no hints are
 			// produced.
@@ -111,18 +112,18 @@ namespace Devart.DbForge.LanguageService
 				// a subquery.
 				case 75:
 					{
-					((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(3);
+					((IIntStream)input).LA(3);
 					if (this.synpred2001())
 						alt2291 = 1;
 					else if (this.suppressEmanateTokens || this.synpred2002())
 						alt2291 = 2;
 					else
 					{
-						Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 3, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+						Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 3, ((IIntStream)input));
 						// In active recovery mode, the actions of the predicates that got furthest
 						// one level down are replayed before the error is raised. This keeps
 						// partial results for hints on a text neither branch fully accepts.
-						if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							this.ExecuteSynpredActions(this.synpredHelper.GetMostSuccessfulPredicates(this.backtracking + 1));
 						}
@@ -271,7 +272,7 @@ namespace Devart.DbForge.LanguageService
 					// Decision 896, state 1: the first token was 75 but no second token fits.
 					// Look-ahead is confirmed from offset 1, so the 75 that was already seen stays
 					// part of the context.
-					Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 1, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+					Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 1, ((IIntStream)input));
 					this.ConfirmLookAheadTokens(1, false);
 					this.ProcessSyntaxError(nvae);
 					return ;
@@ -283,7 +284,7 @@ namespace Devart.DbForge.LanguageService
 				// Decision 896, state 0: the operand does not start with 75 at all. Errors go
 				// through ProcessSyntaxError and a plain return, without throwing, so the caller
 				// decides how to recover by checking failed.
-				Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 0, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 896, 0, ((IIntStream)input));
 				this.ConfirmLookAheadTokens(-1, false);
 				this.ProcessSyntaxError(nvae);
 				return ;
@@ -313,7 +314,7 @@ namespace Devart.DbForge.LanguageService
 				break;
 			case 2:
 				{
-				this.Match(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), 75, FOLLOW_75_in_allAnySomeOperand22644, PHRASE_FOLLOW_75_in_allAnySomeOperand22644);
+				this.Match(((IIntStream)input), 75, FOLLOW_75_in_allAnySomeOperand22644, PHRASE_FOLLOW_75_in_allAnySomeOperand22644);
 				if (this.failed) 
 				{
 					return ;
@@ -328,7 +329,7 @@ namespace Devart.DbForge.LanguageService
 					return ;
 				}
 
-				this.Match(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), 76, FOLLOW_76_in_allAnySomeOperand22648, PHRASE_FOLLOW_76_in_allAnySomeOperand22648);
+				this.Match(((IIntStream)input), 76, FOLLOW_76_in_allAnySomeOperand22648, PHRASE_FOLLOW_76_in_allAnySomeOperand22648);
 				if (this.failed) 
 				{
 					return ;
@@ -340,7 +341,7 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
@@ -349,7 +350,7 @@ namespace Devart.DbForge.LanguageService
 		// discard results its outer decision still reads.
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService
 	// Completion hints come from CHECK_ARRAY_1295. This is a fixed list that is separate from the
 	// case labels below, so changing one does not update the other.
 	this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1295, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-	switch (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1))
+	switch (((IIntStream)input).LA(1))
 	{
 		case 60:
 		case 89:
@@ -438,7 +439,7 @@ namespace Devart.DbForge.LanguageService
 		{
 			// Decision 897: no operator family starts with this token. The same number is the
 			// phrase value that every sub-operator follow entry points back to.
-			Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 897, 0, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+			Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 897, 0, ((IIntStream)input));
 			this.ConfirmLookAheadTokens(-1, false);
 			this.ProcessSyntaxError(nvae);
 			return ;
@@ -531,14 +532,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -558,7 +559,7 @@ namespace Devart.DbForge.LanguageService
 		{
 			// Accepts 60, 89, 94–95 and 98–100, which is the alternative-1 set in
 			// comparisonOperator.
-			if (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 60 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 89 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 94 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 95 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 98 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 100))) 
+			if (((IIntStream)input).LA(1) == 60 || ((IIntStream)input).LA(1) == 89 || (((IIntStream)input).LA(1) >= 94 && ((IIntStream)input).LA(1) <= 95 || (((IIntStream)input).LA(1) >= 98 && ((IIntStream)input).LA(1) <= 100))) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_mathComparisonOperator0, PHRASE_FOLLOW_set_in_mathComparisonOperator0);
 				// The token is consumed through NextToken with the family's check array, so
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				// A bad token is reported without being consumed and without throwing, so the
 				// caller can still resynchronise on it.
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -583,14 +584,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -609,7 +610,7 @@ namespace Devart.DbForge.LanguageService
 		try 
 		{
 			// Accepts 61–62 and 2436–2437, the alternative-2 set.
-			if ((((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 61 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 62 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 2436 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 2437))) 
+			if ((((IIntStream)input).LA(1) >= 61 && ((IIntStream)input).LA(1) <= 62 || (((IIntStream)input).LA(1) >= 2436 && ((IIntStream)input).LA(1) <= 2437))) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_regexMatchOperator0, PHRASE_FOLLOW_set_in_regexMatchOperator0);
 				this.NextToken(CHECK_ARRAY_1297);
@@ -618,7 +619,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -628,14 +629,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService
 		{
 			// Accepts 72–74, 93, 96–97, 103, 105, 107–110, 113, 2431, 2433 and 2438, the
 			// alternative-3 set.
-			if ((((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 72 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 74 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 93 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 96 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 97 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 103 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 105 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 107 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 110 || (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 113 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 2431 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 2433 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 2438))))))) 
+			if ((((IIntStream)input).LA(1) >= 72 && ((IIntStream)input).LA(1) <= 74 || (((IIntStream)input).LA(1) == 93 || (((IIntStream)input).LA(1) >= 96 && ((IIntStream)input).LA(1) <= 97 || (((IIntStream)input).LA(1) == 103 || ((IIntStream)input).LA(1) == 105 || (((IIntStream)input).LA(1) >= 107 && ((IIntStream)input).LA(1) <= 110 || (((IIntStream)input).LA(1) == 113 || ((IIntStream)input).LA(1) == 2431 || ((IIntStream)input).LA(1) == 2433 || ((IIntStream)input).LA(1) == 2438))))))) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_geometryComparisonOperator0, PHRASE_FOLLOW_set_in_geometryComparisonOperator0);
 				this.NextToken(CHECK_ARRAY_1298);
@@ -664,7 +665,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -674,14 +675,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -700,7 +701,7 @@ namespace Devart.DbForge.LanguageService
 		try 
 		{
 			// Accepts only 92 and 102, the alternative-4 set.
-			if ((((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 92 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 102)) 
+			if ((((IIntStream)input).LA(1) == 92 || ((IIntStream)input).LA(1) == 102)) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_inetComparisonOperator0, PHRASE_FOLLOW_set_in_inetComparisonOperator0);
 				this.NextToken(CHECK_ARRAY_1299);
@@ -709,7 +710,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -719,14 +720,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -745,7 +746,7 @@ namespace Devart.DbForge.LanguageService
 		try 
 		{
 			// Accepts only 104 and 106, the alternative-5 set.
-			if ((((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 104 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 106)) 
+			if ((((IIntStream)input).LA(1) == 104 || ((IIntStream)input).LA(1) == 106)) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_jsonComparisonOperator0, PHRASE_FOLLOW_set_in_jsonComparisonOperator0);
 				this.NextToken(CHECK_ARRAY_1300);
@@ -754,7 +755,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -764,14 +765,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -790,7 +791,7 @@ namespace Devart.DbForge.LanguageService
 		try 
 		{
 			// Accepts 114–115, the alternative-6 set.
-			if ((((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) >= 114 && ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) <= 115)) 
+			if ((((IIntStream)input).LA(1) >= 114 && ((IIntStream)input).LA(1) <= 115)) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_textSearchComparisonOperator0, PHRASE_FOLLOW_set_in_textSearchComparisonOperator0);
 				this.NextToken(CHECK_ARRAY_1301);
@@ -799,7 +800,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -809,14 +810,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -840,7 +841,7 @@ namespace Devart.DbForge.LanguageService
 		this.AddWrapToken();
 		try 
 		{
-			if (((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 158 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 1842) 
+			if (((IIntStream)input).LA(1) == 158 || ((IIntStream)input).LA(1) == 1842) 
 			{
 				this.EmanateFollowTokens(1, FOLLOW_set_in_logicalOperator22902, PHRASE_FOLLOW_set_in_logicalOperator22902);
 				this.NextToken(CHECK_ARRAY_1302);
@@ -849,7 +850,7 @@ namespace Devart.DbForge.LanguageService
 			}
 			else 
 			{
-				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+				Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null, ((IIntStream)input));
 				this.ProcessSyntaxError(mse);
 
 				return ;
@@ -864,14 +865,14 @@ namespace Devart.DbForge.LanguageService
 		catch (Antlr.Runtime.RecognitionException  exception) 
 		{
 			this.ReportError(exception);
-			this.Recover(((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input), exception);
+			this.Recover(((IIntStream)input), exception);
 		}
 		finally 
 		{
 
 		try
 		{
-			if (this.backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryRecoverActive)
+			if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				this.synpredHelper.Clear(this.backtracking);
 			}
@@ -885,4 +886,4 @@ namespace Devart.DbForge.LanguageService
 	#endregion
 
 }
-}
+

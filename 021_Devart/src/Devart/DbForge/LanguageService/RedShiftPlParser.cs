@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService
-{
+
+
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 	// $ANTLR start "query"
@@ -42,7 +43,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt2 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt2) 
 			{
@@ -69,7 +70,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt3 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt3) 
 			{
@@ -98,7 +99,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt4 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt4) 
 			{
@@ -125,7 +126,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt5 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt5) 
 			{
@@ -153,7 +154,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt6 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt6) 
 			{
@@ -186,7 +187,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				// The synpred helper is cleared only at the top level, never during backtracking,
 				// and only in metadata recovery mode.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// CloseSelectNode sits in finally so that every CreateSelectNode is paired with
 				// one close, whether the query parsed, failed or threw.
@@ -204,7 +205,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		// The recovery range is opened before the leading keyword is matched, and EndRecoveryRange
 		// in finally always closes it. This keeps the range balanced on early returns too.
 		StartRecoveryRange(true, selectListRecoveryRange);
-		Do(131075u, (CodeContexts)BlockComment, TE(1));
+		Do(131075u, (object)BlockComment, TE(1));
 		try
 		{
 			// The query must begin with this keyword. The select-list body after it is optional.
@@ -222,7 +223,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt7 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt7) 
 			{
@@ -262,7 +263,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				EndRecoveryRange();
 			}
@@ -295,7 +296,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -327,7 +328,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -359,7 +360,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -393,7 +394,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -425,7 +426,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -459,7 +460,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -547,7 +548,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			        	{
 			        		alt23 = 1;
 			        	}
-			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        		ConfirmLookAheadTokens(-1, true);
 			        	switch (alt23) 
 			        	{
@@ -594,7 +595,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -678,7 +679,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			        	{
 			        		alt26 = 1;
 			        	}
-			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        		ConfirmLookAheadTokens(-1, true);
 			        	switch (alt26) 
 			        	{
@@ -725,7 +726,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -792,7 +793,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			        	{
 			        		alt9 = 1;
 			        	}
-			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        		ConfirmLookAheadTokens(-1, true);
 			        	switch (alt9) 
 			        	{
@@ -834,7 +835,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			        	{
 			        		alt10 = 1;
 			        	}
-			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Metadata )
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        		ConfirmLookAheadTokens(-1, true);
 			        	switch (alt10) 
 			        	{
@@ -869,7 +870,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Metadata)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch ( Devart.Shell.SourceChangedException ) {}
@@ -878,4 +879,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	}
 	// $ANTLR end "limitLockingClause"
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.DeclarationRepository;
@@ -7,8 +8,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using System;
 using System.Diagnostics.CodeAnalysis;
-namespace Devart.DbForge.LanguageService
-{
+
+
 	/// <summary>
 	/// <para>The parser for the 'RedShiftSql' Antlr language.</para>
 	/// 
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService
 			63
 		};
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
+
 
 		public static readonly int[][] PHRASE_ARRAY_432 = new int[1][] {
 			new int[1] {
@@ -297,7 +298,7 @@ namespace Devart.DbForge.LanguageService
 			// Edition limits are switched off before the TRUNCATE node is created and are not
 			// restored in this method.
 			EditionLimits = false;
-			CreateNode(2, false, DbForge.VisibilityState.Default);
+			CreateNode(2, false, Devart.DbForge.VisibilityState.Visible);
 			try
 			{
 				Match(input, 2299, FOLLOW_2299_in_truncateStatement20087, PHRASE_FOLLOW_2299_in_truncateStatement20087);
@@ -313,7 +314,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt799 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt799 )
 				{
@@ -336,7 +337,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt800 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt800 )
 				{
@@ -367,7 +368,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt801 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt801 )
 				{
@@ -412,7 +413,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt802 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt802 )
 				{
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService
 			// The synpred cache is cleared only at the outermost level during rule recovery.
 			// Clearing it while backtracking would discard results that other alternatives still
 			// rely on.
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 
 			// CloseNode pairs with the CreateNode at the start of truncateStatement and runs in
@@ -476,7 +477,7 @@ namespace Devart.DbForge.LanguageService
 
 			// This code context wraps the whole comma-separated table list and is closed by
 			// Do(131077u) after the loop. A failure inside the list returns before it is closed.
-			Do(131075u, (CodeContexts)SingleQuotedString, TE(-1));
+			Do(131075u, (object)SingleQuotedString, TE(-1));
 			try
 			{
 				PushFollow(FOLLOW_tableForTruncate_in_tablesForTruncate20145);
@@ -495,7 +496,7 @@ namespace Devart.DbForge.LanguageService
 				    {
 				        alt803 = 1;
 				    }
-				    else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				    else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 				    	ConfirmLookAheadTokens(-1, true);
 				    if ( alt803 != 1 )
 				    	break;
@@ -523,7 +524,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -555,7 +556,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt805 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt805 )
 				{
@@ -585,7 +586,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -625,7 +626,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -671,7 +672,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt808 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt808 )
 				{
@@ -703,7 +704,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			// EndAddingAlias runs in the finally block, so it pairs with BeginAddingAlias on every
 			// exit path, including early returns on failure and after recovery.
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt809 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt809 )
 				{
@@ -763,7 +764,7 @@ namespace Devart.DbForge.LanguageService
 				{
 					alt810 = 1;
 				}
-				else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+				else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch ( alt810 )
 				{
@@ -793,7 +794,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -816,7 +817,7 @@ namespace Devart.DbForge.LanguageService
 			StartFormatUpdateTarget();
 			// This context stays active while the target is parsed and is closed by Do(131077u).
 			// An early return on failure skips that closing call.
-			Do(131075u, (CodeContexts)DoubleAtIdentifier, TE(-1));
+			Do(131075u, (object)DoubleAtIdentifier, TE(-1));
 			try
 			{
 				PushFollow(FOLLOW_dmlTarget_in_updateTarget20277);
@@ -844,7 +845,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -873,7 +874,7 @@ namespace Devart.DbForge.LanguageService
 			{
 			    alt814 = 1;
 			}
-			else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt814) 
 			{
@@ -913,7 +914,7 @@ namespace Devart.DbForge.LanguageService
 			{
 			    alt815 = 1;
 			}
-			else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt815) 
 			{
@@ -944,7 +945,7 @@ namespace Devart.DbForge.LanguageService
 			{
 			    alt816 = 1;
 			}
-			else if(recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 			switch (alt816) 
 			{
@@ -982,7 +983,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -1024,7 +1025,7 @@ namespace Devart.DbForge.LanguageService
 			{
 					try
 			{
-			if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.WhileRuleIsRecovering)
+			if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 					catch(SourceChangedException)
@@ -1036,4 +1037,4 @@ namespace Devart.DbForge.LanguageService
 
 		#endregion Parser Rules
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
 #region Designer generated code
 #pragma warning disable 162
 #pragma warning disable 219
 #pragma warning disable 642
-namespace Devart.DbForge.LanguageService
-{
+
+
 	using System.ComponentModel;
 	using Antlr.Runtime;
 	using Devart.DbForge.LanguageService.PgSql;
@@ -37,7 +38,7 @@ namespace Devart.DbForge.LanguageService
 				{
 				    alt253 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -77,7 +78,7 @@ namespace Devart.DbForge.LanguageService
 					// The synpred helper is cleared only at the outermost level in smart recovery;
 					// a SourceChangedException raised here is swallowed so that the cleanup cannot
 					// replace the original outcome.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -253,7 +254,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -378,7 +379,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService
 					{
 					    alt56 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -533,7 +534,7 @@ namespace Devart.DbForge.LanguageService
 					{
 					    alt57 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -713,7 +714,7 @@ namespace Devart.DbForge.LanguageService
 					{
 					    alt59 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -823,7 +824,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -886,7 +887,7 @@ namespace Devart.DbForge.LanguageService
 					{
 					    alt63 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -929,7 +930,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -970,7 +971,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -982,7 +983,7 @@ namespace Devart.DbForge.LanguageService
 			return TypeName;
 		}
 	}
-}
+
 
 #pragma warning restore 162
 #pragma warning restore 219

@@ -1,19 +1,20 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Data;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.LanguageService.Helpers;
 
-using Devart.Data;
-using Devart.Common.PostgreSql;
-using Devart.Common.PostgreSql.Design;
-using Devart.DbForge.LanguageService.PgSql.SqlModel;
-using Devart.DbForge.LanguageService.PgSql.ErrorHighlighting;
+
+
+
+
+
+
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService
-{
+
+
 	/// <summary>
 	/// RedShiftSqlParser.cs
 	/// </summary>
@@ -70,7 +71,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt861 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// When an optional clause is absent in this recovery mode, the current
 						// lookahead is confirmed as legal here, so the redundant-token deletion
@@ -100,7 +101,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt862 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -134,7 +135,7 @@ namespace Devart.DbForge.LanguageService
 					        }
 					        break;
 					    default:
-					        if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					        {
 					        	ConfirmLookAheadTokens(-1, true);
 					        }
@@ -164,7 +165,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt864 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -192,7 +193,7 @@ namespace Devart.DbForge.LanguageService
 					{
 						alt865 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -232,7 +233,7 @@ namespace Devart.DbForge.LanguageService
 					// The synpred cache is cleared only at the outermost level and only in this
 					// recovery mode; clearing it while backtracking would drop results that
 					// enclosing speculative alternatives still rely on.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 					// Runs on every exit path, including the early returns after a failed
@@ -268,7 +269,7 @@ namespace Devart.DbForge.LanguageService
 					// The select-expression fact is raised before the keyword is matched, so
 					// completion at the start of a statement still sees the select context even
 					// when the keyword itself is missing or incomplete.
-					Do(FactSelectExpression | FactAnyError, StatementContext, TE(ETokenIds.Select));
+					Do(0 /* FactSelectExpression | FactAnyError */, CodeContexts.Select, TE(1));
 				
 			try 
 				{
@@ -429,7 +430,7 @@ namespace Devart.DbForge.LanguageService
 					    default:
 					        // No list token follows SELECT; in this recovery mode the lookahead is
 					        // confirmed so the empty list is kept and no token is deleted.
-					        if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					        {
 					        	ConfirmLookAheadTokens(-1, true);
 					        }
@@ -456,7 +457,7 @@ namespace Devart.DbForge.LanguageService
 					// Closes the fact opened before the SELECT keyword; it runs whether or not a
 					// select list was present, so an empty list after SELECT still yields a
 					// balanced pair of facts.
-					Do(FactEndSelectExpression);
+					Do(0 /* FactEndSelectExpression */);
 					
 					if (backtracking == 0)
 					{
@@ -478,7 +479,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 					EndRecoveryRange();
@@ -528,7 +529,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -574,7 +575,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -620,7 +621,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -667,7 +668,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -714,7 +715,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -761,7 +762,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -858,7 +859,7 @@ namespace Devart.DbForge.LanguageService
 						        }
 						        break;
 						    default:
-						        if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+						        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						        {
 						        	ConfirmLookAheadTokens(-1, true);
 						        }
@@ -905,7 +906,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -995,7 +996,7 @@ namespace Devart.DbForge.LanguageService
 						        }
 						        break;
 						    default:
-						        if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+						        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						        {
 						        	ConfirmLookAheadTokens(-1, true);
 						        }
@@ -1042,7 +1043,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -1111,7 +1112,7 @@ namespace Devart.DbForge.LanguageService
 						{
 						    alt899 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -1153,7 +1154,7 @@ namespace Devart.DbForge.LanguageService
 						        }
 						        break;
 						    default:
-						        if (recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+						        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						        {
 						        	ConfirmLookAheadTokens(-1, true);
 						        }
@@ -1190,7 +1191,7 @@ namespace Devart.DbForge.LanguageService
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeleteRedundant4)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -1206,4 +1207,4 @@ namespace Devart.DbForge.LanguageService
 		#endregion
 
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.ComponentModel.Design;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.SqlLanguageService
-{
+
+
     public partial class PgSqlParser : PgSqlParserBase
     {
         #region rule commentTarget
@@ -313,7 +314,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt100 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -388,7 +389,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt101 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -485,7 +486,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt102 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -550,7 +551,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt103 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -636,7 +637,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt104 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -715,7 +716,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt106 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -766,7 +767,7 @@ namespace Devart.DbForge.SqlLanguageService
     	    	    	{
     	    	    	    alt108 = 1;
     	    	    	}
-    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode)
+    	    	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	    	{
     	    	    		ConfirmLookAheadTokens(-1, true);
     	    	    	}
@@ -945,7 +946,7 @@ namespace Devart.DbForge.SqlLanguageService
     			// Speculation state is cleared only at the outermost level and only in manual
     			// recovery mode. Clearing it during backtracking would discard state the enclosing
     			// prediction still needs.
-    			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ManualSyntaxErrorRecoveryMode )
+    			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
     			    synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException) 
@@ -956,4 +957,4 @@ namespace Devart.DbForge.SqlLanguageService
 // $ANTLR end "commentTarget"
 #endregion
     }
-}
+

@@ -21,7 +21,7 @@ namespace Devart.DbForge.PostgreSql
         [SuppressMessage("Microsoft.Maintainability", "CA1506")]
         public AdvancedConnectionSettingsControl()
         {
-            var tlpMain = new DTableLayoutPanel { Name = nameof(tlpMain) };
+            var tlpMain = new DTableLayoutPanel { Name = "tlpMain" };
             tlpMain.SuspendLayout();
             // Three columns with the last one stretched; four rows with the last one stretched,
             // which holds the parameters editor.

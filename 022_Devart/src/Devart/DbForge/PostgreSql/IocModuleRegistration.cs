@@ -12,6 +12,7 @@ using Devart.DbForge.Data;
 using Devart.DbForge.Interfaces.Connectivity;
 using System.Data.Common;
 using Devart.DbForge.Data.Interfaces.ConnectionModel;
+using Kcue;
 
 namespace Devart.DbForge.PostgreSql
 {

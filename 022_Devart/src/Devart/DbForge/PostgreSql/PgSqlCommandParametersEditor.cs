@@ -52,12 +52,12 @@ namespace Devart.DbForge.PostgreSql
 			// Binary types start as DBNull, so an untouched parameter is sent as NULL rather than
 			// as an empty byte array.
 			RegisterDbType(PgSqlType.ByteA, RepositoryEditorType.Binary, DBNull.Value, true);
-			RegisterDbType(PgSqlType.Large, RepositoryEditorType.Binary, DBNull.Value, true);
+			RegisterDbType(PgSqlType.LargeObject, RepositoryEditorType.Binary, DBNull.Value, true);
 
 			// Row, array and cidr values get the Null editor with a DBNull default.
 			RegisterDbType(PgSqlType.Row, RepositoryEditorType.Null, DBNull.Value, true);
 			RegisterDbType(PgSqlType.Array, RepositoryEditorType.Null, DBNull.Value, true);
-			RegisterDbType(PgSqlType.Cidr, RepositoryEditorType.Null, DBNull.Value, true);
+			RegisterDbType(PgSqlType.CIdr, RepositoryEditorType.Null, DBNull.Value, true);
 
 			RegisterDbType(PgSqlType.Date, RepositoryEditorType.Date, DateTime.Today, true);
 			RegisterDbType(PgSqlType.TimeStamp, RepositoryEditorType.DateTime, DateTime.Now, true);

@@ -221,13 +221,13 @@ namespace Devart.DbForge.PostgreSql
 					return Severity.Info;
 				case PgSqlSeverity.Warning:
 					return Severity.Warning;
-				case PgSqlSeverity.Err:
+				case PgSqlSeverity.Error:
 					return Severity.Error;
 				case PgSqlSeverity.Fatal:
 					return Severity.Fatal;
 				case PgSqlSeverity.Panic:
 					return Severity.Catastrophic;
-				case PgSqlSeverity.Exception:
+				case PgSqlSeverity.Unknown:
 					return Severity.Exception;
 				default:
 					return HandleUnexpectedEnumValue(e.Severity);

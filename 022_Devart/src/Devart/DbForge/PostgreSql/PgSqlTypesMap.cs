@@ -7,6 +7,7 @@ using System.Data.OleDb;
 using System.Globalization;
 
 using Devart.DbForge;
+using Devart.DbForge.DbObjects;
 using Devart.DbForge.Common.PostgreSql;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Data.PostgreSql;

@@ -11,6 +11,7 @@ using Devart.DbForge;
 using Devart.DbForge.Compare;
 using Devart.DbForge.Compare.PostgreSql;
 using Devart.DbForge.PostgreSql;
+using Devart.DbForge.Provider;
 
 namespace Devart.DbForge.Compare.PostgreSql
 {
@@ -76,7 +77,7 @@ namespace Devart.DbForge.Compare.PostgreSql
     }
     protected override CompareCommandLineWorker CreateCompareCommandLineWorker()
     {
-      return new ConsoleMode.CompareCommandLineWorker(Container, this);
+      return new CmdLinePostgreSql.WorkerPostgreSql(Container, this);
     }
 
     protected override void ValidateConnectionParameter(string paramName, string paramValue, ref ProviderAttributes providerAttributes, string providerTypeName, string allowedProviderTypeNames)

@@ -346,7 +346,7 @@ namespace Devart.DbForge.Compare.PostgreSql
         }
     }    
 
-	internal class CompareCommandLineProvider : Devart.DbForge.Compare.ConsoleMode.Description.DescriptionProvider
+	internal class PgSqlDescriptionProvider : Devart.DbForge.Compare.ConsoleMode.Description.DescriptionProvider
 	{
 		public CompareCommandLineProvider(Compare.CompareCommandLineProvider provider)
 			: base(provider)

@@ -17,6 +17,8 @@ namespace Devart.DbForge.Compare.PostgreSql
 				typeof (Internal.ExportedComponent),
 				typeof (Internal.ExportedService),
 				typeof (IocModuleRegistration),
+				typeof (ConsoleMode.SchemaCompareCommandLineProvider),
+				typeof (ConsoleMode.DataCompareCommandLineProvider),
 				typeof (PgSqlSchemaComparisonOptionGroup),
 				typeof (PgSqlSchemaSynchronizationOptionGroup),
 				typeof (PgSqlDataComparisonOptionGroup),

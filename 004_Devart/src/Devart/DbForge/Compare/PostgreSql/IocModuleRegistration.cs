@@ -42,20 +42,20 @@ namespace Devart.DbForge.Compare.PostgreSql
 			builder.Register<PgSqlDatabaseMetadataProvider, IDatabaseMetadataProvider>();
 			builder.Register<DbObjectsMetadataProvider, IDbObjectsMetadataProvider>();
 			
-			builder.Register<PgSqlDbCustomQuery, DbCustomQuery>();
-			builder.RegisterSingletone<PgSqlDbCustomQueryDescriber, DbCustomQueryDescriber>();
+			builder.Register<PgSqlCustomQuery, DbCustomQuery>();
+			builder.RegisterSingletone<Devart.DbForge.Compare.PostgreSql.DbCustomQueryDescriber, DbCustomQueryDescriber>();
 
 			builder.Register<ComparisonReportFormatHelper, ComparisonReportFormatHelper>();
 			builder.Register<PgSqlCacheBuilder, ICacheBuilder>();
 			builder.RegisterSingletone<PgSqlWhereExpressionValidator, WhereExpressionValidator>();
-			builder.RegisterSingletone<PgSqlDataSerializer, IDataSerializer>();
+			builder.RegisterSingletone<DataSerializer, IDataSerializer>();
 			//register data comparison
 			builder.Register<PgSqlDataComparison, IDataComparison>();
             // Registered under both the abstract base and the interface, so either lookup resolves
             // the PostgreSQL implementation.
-            builder.Register<PgSqlDataSynchronization, DataSynchronization>();
-            builder.Register<PgSqlDataSynchronization, IDataSynchronization>();
-			builder.Register<PgSqlDataSynchronizationWarnings,DataSynchronizationWarnings>();
+            builder.Register<IIFq.PostgreSqlDataSynchronization, DataSynchronization>();
+            builder.Register<IIFq.PostgreSqlDataSynchronization, IDataSynchronization>();
+			builder.Register<IIFq.PostgreSqlDataSynchronizationWarnings,DataSynchronizationWarnings>();
 			builder.Register<PgSqlDataComparisonHelper, IDataComparisonHelper>();
 			builder.Register<ValueFormatter, ValueFormatter>();
 
@@ -65,9 +65,9 @@ namespace Devart.DbForge.Compare.PostgreSql
 			builder.Register<PgSqlComparisonObjectMapper, DataComparisonObjectMapper>();
 			builder.Register<PgSqlDataCompareSerializer, DataCompareSerializer>();
 
-			builder.Register<PgSqlDataFileSynchronizationStrategy, DataFileSynchronizationStrategy>();
-			builder.Register<PgSqlDataDirectSynchronizationStrategy, DataDirectSynchronizationStrategy>();
-			builder.Register<PgSqlDataPlanSynchronizationStrategy, DataPlanSynchronizationStrategy>();
+			builder.Register<IIFq.PostgreSqlSqlSynchronizationStrategy, DataFileSynchronizationStrategy>();
+			builder.Register<IIFq.PostgreSqlDirectSynchronizationStrategy, DataDirectSynchronizationStrategy>();
+			builder.Register<Devart.DbForge.Compare.PostgreSql.DataPlanSynchronizationStrategy, Devart.DbForge.Compare.Data.Synchronization.Strategies.DataPlanSynchronizationStrategy>();
 
 			builder.Register<DataComparisonOptions, IDataComparisonOptions>();
 			builder.Register<PgSqlDataSynchronizationOptionGroup, IDataSynchronizationOptionGroup>();
@@ -82,8 +82,8 @@ namespace Devart.DbForge.Compare.PostgreSql
 			// Two implementations share the CompareCommandLineArguments contract; the names
 			// "DataCompare" and "SchemaCompare" are the only thing telling them apart at resolve
 			// time.
-			builder.Register<PgSqlDataCompareCommandLineArguments, CompareCommandLineArguments>("DataCompare");
-			builder.Register<PgSqlSchemaCompareCommandLineArguments, CompareCommandLineArguments>("SchemaCompare");
+			builder.Register<ConsoleMode.DataCompareCommandLineArguments, CompareCommandLineArguments>("DataCompare");
+			builder.Register<ConsoleMode.SchemaCompareCommandLineArguments, CompareCommandLineArguments>("SchemaCompare");
 			builder.Register<PgSqlDescriptionProvider, DescriptionProvider>();
 			//register schema comparison
 			builder.Register<PgSqlSchemaComparison, ISchemaComparison>();
@@ -93,13 +93,13 @@ namespace Devart.DbForge.Compare.PostgreSql
             
             // Named "Database", so resolution must ask for this name to get the PostgreSQL
             // dependency builder.
-            builder.Register<PgSqlDependencyBuilder, IDependencyBuilder>("Database");
-			builder.Register<SchemaComparisonSchemaBinder, ISchemaComparer>();
-			builder.Register<PgSqlSchemaAsyncDescriber, SchemaAsyncDescriber>();
+            builder.Register<Devart.DbForge.Compare.DependencyBuilder, IDependencyBuilder>("Database");
+			builder.Register<IIFq.PgSqlSchemaComparer, ISchemaComparer>();
+			builder.Register<IIFq.PgSqlSchemaAsyncDescriber, SchemaAsyncDescriber>();
 			// Registered on parent rather than builder, so it is resolvable outside the comparison
 			// service's child container as well.
 			parent.Register<SystemObjectChecker, ISystemObjectChecker>();
-			builder.Register<PgSqlSchemaComparisonDescriber, SchemaComparisonDescriber>();
+			builder.Register<IIFq.PgSqlSchemaComparisonDescriber, SchemaComparisonDescriber>();
 			//register schema synchronization
 			builder.Register<PgSqlSchemaSynchronization, ISchemaSynchronization>();
 			//register schema synchronization warnings:
@@ -122,8 +122,8 @@ namespace Devart.DbForge.Compare.PostgreSql
 			parent.RegisterSingletone<PgSqlDifferenceCreatorFactory, IDifferenceCreatorFactory>();
 			// Option providers are told apart by the same "SchemaCompare"/"DataCompare" names used
 			// for the command-line arguments.
-			builder.Register<PgSqlSchemaComparisonOptionProvider,IComparisonOptionProvider> ("SchemaCompare");
-			builder.Register<PgSqlDataComparisonOptionProvider,IComparisonOptionProvider> ("DataCompare");
+			builder.Register<ConsoleMode.SchemaComparisonOptionProvider,IComparisonOptionProvider> ("SchemaCompare");
+			builder.Register<ConsoleMode.DataComparisonOptionProvider,IComparisonOptionProvider> ("DataCompare");
 		}
 	}
 }

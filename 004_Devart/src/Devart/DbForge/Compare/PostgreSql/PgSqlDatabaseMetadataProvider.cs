@@ -72,7 +72,7 @@ namespace Devart.DbForge.Compare.PostgreSql {
                         schemas.Add(schemaName, global::System.String.Empty);
                     }
                 });
-                Devart.DbForge.Utils.QueryHelper.ExecuteReader(connectionSupport, queryText, readSchemas, SchemaName);
+                Devart.DbForge.Utils.QueryHelper.ExecuteReader(connectionSupport, queryText, readSchemas.Invoke, SchemaName);
             } finally {
                 // Cleared even on failure so the next call is not cancelled at once.
                 cancelRequested = false;

@@ -1,5 +1,6 @@
 using System.Linq;
 using Devart.DbForge;
+using Devart.DbForge.DbObjects;
 
 namespace Devart.DbForge.Compare.PostgreSql
 {
@@ -21,7 +22,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 		{
 			// The server information must expose an IsAmazonRedshift boolean property; a missing
 			// or non-bool value throws on the cast.
-			bool isAmazonRedshift = (bool)((Devart.Shell.IPropertyProvider)serverInformation).GetProperty("IsAmazonRedshift");
+			bool isAmazonRedshift = (bool)((Devart.DbForge.IPropertyProvider)serverInformation).GetProperty("IsAmazonRedshift");
 			if (!isAmazonRedshift)
 			{
 				return DbObjectCompatibility.Supported;
@@ -68,14 +69,14 @@ namespace Devart.DbForge.Compare.PostgreSql
 		/// True when both objects have the same type and every column of the first matches a column
 		/// of the second by name or by a rename difference, in any order.
 		/// </summary>
-		public static bool MappingByColumnsAlgorithmUnordered(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
+		public static bool MappingByColumnsAlgorithmUnordered(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.DbObjects.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
 		{
 			if (((object)object1).GetType() == ((object)object2).GetType())
 			{
-				Devart.DbForge.IDbColumnsContainer columnContainer = object1 as Devart.DbForge.IDbColumnsContainer;
+				Devart.DbForge.DbObjects.IDbColumnsContainer columnContainer = object1 as Devart.DbForge.DbObjects.IDbColumnsContainer;
 				if ((object)columnContainer != null)
 				{
-					Devart.DbForge.IDbColumnsContainer container = object2 as Devart.DbForge.IDbColumnsContainer;
+					Devart.DbForge.DbObjects.IDbColumnsContainer container = object2 as Devart.DbForge.DbObjects.IDbColumnsContainer;
 					// Differing column counts never match; with two empty lists the result is
 					// true.
 					if ((object)container != null && columnContainer.Columns.Count == container.Columns.Count)
@@ -87,8 +88,8 @@ namespace Devart.DbForge.Compare.PostgreSql
 							{
 								// Looks for a difference recorded for this exact pair of column
 								// instances.
-								Devart.DbForge.IDbDifference difference = differences?.FirstOrDefault((x) => (object)x.Source == (object)columnContainer.Columns[i] && (object)x.Target == (object)container.Columns[j]);
-								Devart.DbForge.IRenamable renamable = difference as Devart.DbForge.IRenamable;
+								Devart.DbForge.DbObjects.IDbDifference difference = differences?.FirstOrDefault((x) => (object)x.Source == (object)columnContainer.Columns[i] && (object)x.Target == (object)container.Columns[j]);
+								Devart.DbForge.DbObjects.IRenamable renamable = difference as Devart.DbForge.DbObjects.IRenamable;
 								if ((object)renamable != null && renamable.IsRenamed || MappingAlgorithm.AreColumnNamesEqualOrRenamed((Devart.DbForge.DbObjects.PostgreSql.PgSqlColumn)(object)columnContainer.Columns[i], (Devart.DbForge.DbObjects.PostgreSql.PgSqlColumn)(object)container.Columns[j], null, options, nameConverter))
 								{
 									matchedCount++;
@@ -106,7 +107,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 			return false;
 		}
 
-		public static bool MappingCheckConstrainsAlgorithm(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
+		public static bool MappingCheckConstrainsAlgorithm(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.DbObjects.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
 		{
 			var check1 = object1 as Devart.DbForge.DbObjects.PostgreSql.PgSqlCheckConstraint;
 			if ((object)check1 != null)
@@ -126,7 +127,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 		/// Primary and unique keys never match each other; system foreign keys never match. All
 		/// else falls back to unordered column matching.
 		/// </summary>
-		public static bool MappingTableKeysAlgorithm(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
+		public static bool MappingTableKeysAlgorithm(Devart.DbForge.DbObjects.DbObject object1, Devart.DbForge.DbObjects.DbObject object2, System.Collections.Generic.IList<Devart.DbForge.DbObjects.IDbDifference> differences, Devart.Shell.IOptionGroup options, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
 		{
 			var key1 = object1 as Devart.DbForge.DbObjects.PostgreSql.PgSqlUniqueKey;
 			if ((object)key1 != null)

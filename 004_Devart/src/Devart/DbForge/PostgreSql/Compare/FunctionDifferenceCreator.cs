@@ -67,7 +67,7 @@ namespace Devart.DbForge.PostgreSql.Compare
 
                         for (var i = 0; i < x.Columns.Count; i++)
                         {
-                            var columnDifference = new TableColumnDifferenceCreator(options)
+                            var columnDifference = new Devart.DbForge.Compare.PostgreSql.SchemaComparison.DifferenceCreators.PgSqlColumnDifferenceCreator(options)
                                 .GetDifference(x.Columns[i], y.Columns[i], context);
 
                             if (columnDifference.State != ComparisonState.Identical)

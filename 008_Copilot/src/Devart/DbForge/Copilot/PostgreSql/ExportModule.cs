@@ -7,7 +7,6 @@ using Devart.DbForge.Copilot.PostgreSql;
 using Devart.DbForge.Copilot.Resources;
 using Devart.DbForge.Copilot.View;
 using Devart.DbForge.Copilot.ViewModel;
-using Devart.DbForge.DatabaseDiagram;
 using Devart.Shell;
 using Devart.Shell.Integration.Interfaces;
 

@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using Devart.Data.PostgreSql;
 using Devart.DbForge.Wizards;
 using Devart.DbForge.Utils;
+using Devart.DbForge.DbObjects;
 using Devart.Shell;
 
 namespace Devart.DbForge.DataExportImport.PostgreSql

@@ -341,7 +341,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
 			{
 				foreach (int type in types)
 				{
-					routine.AddReference(CreateReference(type.ToString(), DbObjectType.AllDataTypes, DbObjectReferenceType.FunctionParameter));
+					routine.AddReference(CreateReference(type.ToString(), DbObjectType.AllDataTypes, DbObjectReferenceType.FunctionTransform));
 				}
 			}
 		}

@@ -18,7 +18,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
             builder.Register<DataImportDirectStrategy, IDataImportSynchronizationStrategy>(SynchronizeType.DirectConnection.ToString());
             builder.Register<DataImportFileStrategy, IDataImportSynchronizationStrategy>(SynchronizeType.SaveFile.ToString());
             builder.Register<DataImportFileStrategy, IDataImportSynchronizationStrategy>(SynchronizeType.SaveAndExecuteFile.ToString());
-            builder.Register<PgSqlScriptGenerator, ISqlScriptGenerator>();
+            builder.Register<PgSqlSqlScriptGenerator, ISqlScriptGenerator>();
             builder.Register<PgSqlDependencyExtractor, IDependencyExtractor>();
             builder.Register<DbObjectScriptGenerationHelper, IDbObjectScriptGenerationHelper>();
         }

@@ -532,7 +532,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
         private string FormatTimestampValue(PgSqlTimeStamp stampValue, string convertType)
         {
             // Non-finite stamps are written as the stamp's own text.
-            if (!stampValue.IsFinite)
+            if (stampValue.IsPositiveInfinity || stampValue.IsNegativeInfinity)
                 return stampValue.ToString();
 
             string result = stampValue.ToString("yyyy-MM-dd");
@@ -560,7 +560,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
                 case DateTime valDateTime:
                     return ((PgSqlTime) valDateTime.TimeOfDay).ToString(format);
                 case DateTimeOffset valDateTimeOffset:
-                    return ((PgSqlTime) valDateTimeOffset).ToString(format);
+                    return new PgSqlTime(valDateTimeOffset).ToString(format);
                 case TimeSpan valTimeSpan:
                 {
                     PgSqlTime pgSqlTime = new PgSqlTime(valTimeSpan);

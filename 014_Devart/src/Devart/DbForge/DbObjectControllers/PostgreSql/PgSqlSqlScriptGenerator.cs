@@ -29,7 +29,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
         public override string Generate(ICollection<IDbObject> dbObjects, GenerateContentType contentType, bool tryOrderObjects = true) {
             // DDL, CREATE and DROP are built from loaded object models; any other content type
             // goes to the base generator.
-            if (contentType.IsOneOf(GenerateContentType.DDL, GenerateContentType.CREATE, GenerateContentType.DROP)) {
+            if (contentType.IsOneOf(GenerateContentType.DropCreate, GenerateContentType.Create, GenerateContentType.Drop)) {
                 // The script builder is resolved with the first object's server information, so
                 // the collection must not be empty here and all objects are treated as being on
                 // that server.
@@ -101,7 +101,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
             var objectRepository = container.Resolve<IObjectRepository>(repositoryOptions);
             var objectMapper = container.Resolve<IServerObjectMapper>(objectSourceConnection);
             var iDbObjects = this.LoadObjects(dbObjects, iDbObject.ConnectionSupport, iDbObject.GetDatabaseName());
-            objectMapper.ReaderProvider = new ServerReaderProvider(iDbObjects);
+            objectMapper.ReaderProvider = new f0rR.PgSqlServerReaderProvider(iDbObjects);
             objectRepository.AddMapper(objectMapper);
 
             objectRepository.Fill();

@@ -1,13 +1,15 @@
-using Devart.SytaTor.DbObjects.PostgreSql.Dependencies;
+using Devart.DbForge.DbObjects.PostgreSql.Dependencies;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading;
-using Devart.SytaTor.Data;
-using Devart.SytaTor.Repository.Obsolete;
+using Devart.DbForge.Data;
+using Devart.DbForge.Repository.Obsolete;
 using Devart.Shell;
+using Devart.DbForge.DbObjectControllers;
+using Devart.DbForge.LanguageService;
 
-namespace Devart.SytaTor.DbObjects.PostgreSql
+namespace Devart.DbForge.DbObjects.PostgreSql
 {
 	public class PgSqlDependency : DbDependency, IContainerObject
 	{

@@ -19,7 +19,7 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql {
 		/// Initializes an instance of the <see cref="ForeignKeyReader">foreign keys reader</see>.
 		/// </summary>
 		public ForeignKeyReader(bool old_compat = false) {
-			// The flag picks which column list is read and is passed on to FillColumn.
+			// The flag picks which column list is read and is passed on to AddColumn.
 			this.old_compat = old_compat;
 		}
 
@@ -58,10 +58,10 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql {
 
 			// Matches the row's constraint oid to the next foreign key column; a null result means
 			// this row belongs to no loaded key and is skipped.
-			var referenced_column = PARENT_ITERATOR.Next<PostgreSqlReferenceColumn>(key_oid, (Func<string>)null);
+			var referenced_column = PARENT_ITERATOR.Next<PostgreSqlForeignKeyDeclaration>(key_oid, (Func<string>)null);
 
 			if(referenced_column != null) {
-				referenced_column.FillColumn(column_id, column_name, old_compat);
+				referenced_column.AddColumn(column_id, column_name, old_compat);
 			}
 		}
 		/// <summary>

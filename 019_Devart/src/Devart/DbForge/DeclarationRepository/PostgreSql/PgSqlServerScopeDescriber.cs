@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using Devart.Shell;
 using Devart.Shell.Common;
+using Devart.DbForge.DeclarationRepository.Categories.PgSqlReader;
+using Devart.DbForge.PostgreSql.DeclarationRepository.Readers;
+using t5H3;
 namespace Devart.DbForge.DeclarationRepository.PostgreSql
 {
 	public sealed class PgSqlServerScopeDescriber : ServerScopeDescriber
@@ -18,19 +21,20 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
 			// yet.
 			if (context.GetRootDeclaration(DeclarationType.Schema) == null)
 			{
-				context.AddReader(new PgSqlSchemaReader());
+				context.AddReader(new SchemaReader());
 			}
-			context.AddReader(new PgSqlUserTypeReader());
-			context.AddReader(new PgSqlSequenceReader());
-			context.AddReader(new PgSqlRoutineReader());
+			context.AddReader(new UserTypeReader());
+			context.AddReader(new TableReader());
+			context.AddReader(new FunctionsReader());
+			context.AddReader(new FunctionParametersReader());
 			context.AddReader(new PgSqlDatabaseTriggerReader());
 			if (context.ServerInfo.IsPropertySupported("DdlTrigger"))
 			{
-				context.AddReader(new PgSqlDdlTriggerReader());
+				context.AddReader(new DdlTriggerReader());
 			}
 			if (context.ServerInfo.IsPropertySupported("Trigger"))
 			{
-				context.AddReader(new PgSqlTriggerReader());
+				context.AddReader(new TriggerReader());
 			}
 			// On Redshift the external routine and external schema readers run and the early
 			// return skips the package reader. The cast expects the property to hold a bool.
@@ -45,8 +49,8 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
 		}
 		protected override void FillServerQueries(DescribingContext context)
 		{
-			context.AddReader(new PgSqlDatabaseReader());
-			context.AddReader(new PgSqlRoleReader());
+			context.AddReader(new DatabaseReader());
+			context.AddReader(new RolesReader());
 			object p = context.ServerInfo.GetProperty("IsAmazonRedshift");
 			// A missing or non-boolean value counts as not Redshift, so the tablespace reader is
 			// added.
@@ -65,16 +69,16 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
 			// Adds one column reader for each owner type whose column members are being updated.
 			System.Linq.Enumerable.Where(GetColumnOwnerTypes(), (BitSet type) => ServerScopeDescriber.CheckMembers(updatedInfo, type, DeclarationType.Column)).ForEach(delegate(BitSet ownerType)
 			{
-				context.AddReader(new PgSqlColumnReader(ownerType));
+				context.AddReader(new PrimaryKeysReader(ownerType));
 			});
 			if (ServerScopeDescriber.CheckMembers(updatedInfo, DeclarationType.Table, DeclarationType.Index))
 			{
-				context.AddReader(new PgSqlIndexReader());
+				context.AddReader(new IndexReader());
 			}
 			// Source text is read only when the server supports it and the update asks for it.
 			if (context.ServerInfo.IsPropertySupported("SupportsSourceTextLoadUp") && ServerScopeDescriber.CheckProperty(updatedInfo, "SourceText"))
 			{
-				context.AddReader(new PgSqlSourceTextReader(updatedInfo.Declaration));
+				context.AddReader(new ObjectSourceTextReader(updatedInfo.Declaration));
 			}
 			// The base readers are added after the PostgreSQL ones.
 			base.FillContextQueries(context);

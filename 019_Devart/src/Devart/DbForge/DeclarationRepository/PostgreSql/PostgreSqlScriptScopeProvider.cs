@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using t5H3;
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -56,7 +57,7 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
         {
           typeName = NameConverter.ClearQuotes(typeName);
           string schemaName = count > 1 ? NameConverter.ClearQuotes((string)parameters[count - 2]) : null;
-          return new PostgreSqlDataTypeInfo(typeName, schemaName) { NeedResolve = true };
+          return new PgSqlDataTypeInfo(typeName, schemaName) { NeedResolve = true };
         }
       }
       return null;
@@ -65,7 +66,7 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
     protected override void CreateTriggerAliases(params object[] parameters)
     {
       string triggerName = parameters[0].ToString();
-      TextSpan triggerSpan = parameters[1] as TextSpan;
+      TextSpan? triggerSpan = parameters[1] as TextSpan?;
       List<string> events = parameters[2] as List<string>;
       BitSet contextOwners = DeclarationType.Table | DeclarationType.View;
       bool oldEventFound = false;
@@ -130,7 +131,7 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
 
     protected override void SetTypeParameters(DataTypeInfo typeInfo, IEnumerable<Tuple<DataTypeModelProperty, string>> length)
     {
-      PostgreSqlDataTypeInfo dataType = (PostgreSqlDataTypeInfo)typeInfo;
+      PgSqlDataTypeInfo dataType = (PgSqlDataTypeInfo)typeInfo;
       // Numeric, date/time and user-defined types take precision and scale. Other system types
       // that are not strings are left as they are.
       if (dataType.IsNumericType || dataType.IsDateTimeType || !dataType.IsSystemType)

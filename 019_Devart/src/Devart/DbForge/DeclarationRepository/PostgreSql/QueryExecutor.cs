@@ -8,8 +8,8 @@ using Devart.DbForge.Drql.ParseTree;
 using Devart.DbForge.Globalization;
 
 namespace Devart.DbForge.DeclarationRepository.PostgreSql {
-	internal class QueryExecutor : Devart.DbForge.DeclarationRepository.QueryExecutor {
-		public QueryExecutor(IDataConnectionSupport connection, bool createTransactions, bool closeConnectionIfNoTransaction) :
+	internal class PgSqlQueryExecutor : Devart.DbForge.DeclarationRepository.QueryExecutor {
+		public PgSqlQueryExecutor(IDataConnectionSupport connection, bool createTransactions, bool closeConnectionIfNoTransaction) :
 			base(connection, createTransactions, closeConnectionIfNoTransaction) { }
 
 		/// <summary>

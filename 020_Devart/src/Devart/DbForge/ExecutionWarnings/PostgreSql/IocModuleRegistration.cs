@@ -23,6 +23,7 @@ namespace Devart.DbForge.ExecutionWarnings.PostgreSql
             // One shared instance serves every execution, so the service must hold no per-session
             // state.
             builder.RegisterSingletone<global::ExecutionWarnings.PostgreSql.PgSqlExecutionTransactionService, IExecutionTransactionService>();
+            builder.RegisterSingletone<PgSqlExecutionWarningsParser, IExecutionWarningsParser>();
         }
     }
 }

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Devart.Data.PostgreSql.LanguageService;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using Antlr.Runtime;
 
-namespace Devart.Data.PostgreSql.LanguageService
-{
+
+
 	/// <summary>
 	/// Partial class for parser component.
 	/// </summary>
@@ -107,7 +108,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 				// swallowed and never leaves this rule.
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -163,7 +164,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -203,7 +204,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 		            {
 		                alt4 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                ConfirmLookAheadTokens(-1, true);
 
 		            if (alt4 != 1)
@@ -228,7 +229,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 		        {
 		            alt5 = 1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            ConfirmLookAheadTokens(-1, true);
 		        switch (alt5) 
 		        {
@@ -255,7 +256,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -287,7 +288,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -336,17 +337,17 @@ namespace Devart.Data.PostgreSql.LanguageService
 		                    {
 		                        alt6 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                        ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 		                }
-		                else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    ConfirmLookAheadTokens(1, true);
 		            }
 		            else if ( LA6_0 == 87 )
 		            {
 		                alt6 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                ConfirmLookAheadTokens(-1, true);
 
 		            if (alt6 != 1)
@@ -371,7 +372,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -446,7 +447,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -490,7 +491,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -588,10 +589,10 @@ namespace Devart.Data.PostgreSql.LanguageService
 		    		            {
 		    		                alt9 = 1;
 		    		            }
-		    		            else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		    		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    		                ConfirmLookAheadTokens(1, true);
 		    		        }
-		    		        else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		    		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    		            ConfirmLookAheadTokens(-1, true);
 
 		    		        if (alt9 != 1)
@@ -616,7 +617,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 		    		    {
 		    		        alt10 = 1;
 		    		    }
-		    		    else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		    		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    		        ConfirmLookAheadTokens(-1, true);
 		    		    switch (alt10) 
 		    		    {
@@ -655,7 +656,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 		    		        {
 		    		            alt12 = 1;
 		    		        }
-		    		        else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		    		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    		            ConfirmLookAheadTokens(-1, true);
 
 		    		        if (alt12 != 1)
@@ -729,7 +730,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -769,7 +770,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 		    	{
 		    	    alt13 = 1;
 		    	}
-		    	else if (recoveryMode == SyntaxErrorRecoveryMode.Recover)
+		    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	    ConfirmLookAheadTokens(-1, true);
 		    	switch (alt13) 
 		    	{
@@ -796,7 +797,7 @@ namespace Devart.Data.PostgreSql.LanguageService
 			{ 
 				try
 				{
-		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recover )
+		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 				synpredHelper.Clear(backtracking);
 			}
@@ -808,4 +809,4 @@ namespace Devart.Data.PostgreSql.LanguageService
 			return ;
 		}
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Parser=Antlr.Runtime.Parser;
 using ITokenStream = Antlr.Runtime.ITokenStream;
@@ -10,8 +11,8 @@ using Antlr.Runtime.Tree;
 using Stream=System.IO.Stream;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.Data.PostgreSql.ParserInternals
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		/// <summary>
@@ -58,7 +59,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				{
 					// In hard recovery mode the lookahead is confirmed even when the optional list
 					// is skipped, so the recovery machinery knows the token was examined here.
-					if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -97,7 +98,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				// Speculation results are cleared only at the outermost, non-backtracking level in
 				// hard recovery; clearing inside a synpred would discard state that the enclosing
 				// decision still needs.
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -138,7 +139,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 					}
 					else
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -168,7 +169,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -206,7 +207,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 					}
 					else
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							// The offset 1 confirms the second lookahead token, the one that
 							// decided against the named form.
@@ -216,7 +217,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -249,7 +250,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -417,7 +418,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -539,7 +540,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				    	}
 				    	else
 				    	{
-				    		if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+				    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		{
 				    		    ConfirmLookAheadTokens(-1, true);
 				    		}
@@ -571,7 +572,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 				    // Pairs with StartTreatAsDataType; removing it leaves later identifiers
 				    // classified as data types.
 				    EndTreatAsDataType();
@@ -608,7 +609,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -676,7 +677,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				    	}
 				    	else
 				    	{
-				    		if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+				    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		{
 				    		    ConfirmLookAheadTokens(-1, true);
 				    		}
@@ -706,7 +707,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				    	    	}
 				    	    	else
 				    	    	{
-				    	    		if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+				    	    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	    		{
 				    	    		    ConfirmLookAheadTokens(-1, true);
 				    	    		}
@@ -760,7 +761,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 				    	}
 				    	else
 				    	{
-				    		if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+				    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		{
 				    		    ConfirmLookAheadTokens(-1, true);
 				    		}
@@ -794,7 +795,7 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			}
 			finally
 			{	try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) synpredHelper.Clear(backtracking);
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -804,4 +805,4 @@ namespace Devart.Data.PostgreSql.ParserInternals
 			return ;
 		}
 	}
-}
+

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Interfaces.LanguageService;
+
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
@@ -10,8 +11,8 @@ using ITree = global::Antlr.Runtime.Tree.ITree;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// Summary description for PgSqlParser.
 	/// </summary>
@@ -54,15 +55,15 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Offers the tokens that may follow the select list (the FROM keyword and the
 					// later optional clauses) before deciding. Completion therefore sees them even
 					// when the next token is something else or the input ends here.
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_904 , true, suppressEmanateTokens? null : PHRASE_ARRAY_344 );
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_904 , true, suppressEmanateTokens? null : PHRASE_ARRAY_344 );
 					// Each optional clause is entered on one token of lookahead only. The clauses
 					// are tested in the fixed order FROM, WHERE, GROUP, HAVING, WINDOW, so a
 					// clause written out of that order is left unconsumed for the caller.
-					if ( LA343_0 == From )
+					if ( LA343_0 == 1080 )
 					{
 						alt343 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt343) 
 					{
@@ -84,12 +85,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 					int alt344 = 2;
 					int LA344_0 = input.LA(1);
 					
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_905 , true, suppressEmanateTokens? null : PHRASE_ARRAY_345 );
-					if ( LA344_0 == Where )
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_905 , true, suppressEmanateTokens? null : PHRASE_ARRAY_345 );
+					if ( LA344_0 == 2388 )
 					{
 						alt344 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt344) 
 					{
@@ -111,12 +112,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 					int alt345 = 2;
 					int LA345_0 = input.LA(1);
 					
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_906 , true, suppressEmanateTokens? null : PHRASE_ARRAY_346 );
-					if ( LA345_0 == Group )
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_906 , true, suppressEmanateTokens? null : PHRASE_ARRAY_346 );
+					if ( LA345_0 == 1154 )
 					{
 						alt345 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt345) 
 					{
@@ -140,12 +141,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 					
 					// HAVING and WINDOW pass the empty phrase array, so only single tokens and no
 					// multi-word phrases are suggested at these points.
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_907 , true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY );
-					if ( LA346_0 == Having )
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_907 , true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY );
+					if ( LA346_0 == 1230 )
 					{
 						alt346 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt346) 
 					{
@@ -167,12 +168,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 					int alt347 = 2;
 					int LA347_0 = input.LA(1);
 					
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_908 , true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY );
-					if ( LA347_0 == Window )
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_908 , true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY );
+					if ( LA347_0 == 2392 )
 					{
 						alt347 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt347) 
 					{
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// (backtracking == 0) and only in speculative recovery mode. Clearing it
 					// during a nested backtrack would discard state the enclosing speculation
 					// still needs.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
     				// Runs inside the finally, so the node opened at the start is closed on every
@@ -242,19 +243,19 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// Records a code context for completion before SELECT is matched, so the position
 			// right after the keyword already carries it. The matching Do(131077) below runs after
 			// the optional body.
-			Do(131075, new Object[]{(Devart.DbForge.SqlComplete.CodeContexts)(BlockComment), (TE(1))});
+			Do(131075, new Object[]{Devart.DbForge.SqlComplete.CodeContexts.BlockComment, (TE(1))});
 
 			try 
 			{
 				// D:\\Work\\DFPG\\P343544_UpdateAntlr3\\Product\\Languages\\provider\\PGSQL\\ANTLR\\PgSqlParser.g:2148:4: ( Select ( queryStartBody )? )
 				// D:\\Work\\DFPG\\P343544_UpdateAntlr3\\Product\\Languages\\provider\\PGSQL\\ANTLR\\PgSqlParser.g:2149:2: Select ( queryStartBody )?
 				{
-					Match(input, Select, FOLLOW_2127_in_queryStart15569, PHRASE_FOLLOW_2127_in_queryStart15569); if (failed) return ;
+					Match(input, 2127, FOLLOW_2127_in_queryStart15569, PHRASE_FOLLOW_2127_in_queryStart15569); if (failed) return ;
 					// D:\\Work\\DFPG\\P343544_UpdateAntlr3\\Product\\Languages\\provider\\PGSQL\\ANTLR\\PgSqlParser.g:2174:2: ( queryStartBody )?
 					int alt351 = 2;
 					int LA351_0 = input.LA(1);
 					
-					EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_909 , true, suppressEmanateTokens? null : PHRASE_ARRAY_347 );
+					EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_909 , true, suppressEmanateTokens? null : PHRASE_ARRAY_347 );
 					// The select list is optional; SELECT alone is accepted. Only a token that can
 					// start a select-list item enters the body. Anything else, such as FROM or end
 					// of input, skips it without an error.
@@ -273,7 +274,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt351 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt351) 
 					{
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// After the select list, recovery resynchronises on FROM or on a set
 						// operator. A broken list such as "SELECT a, , b FROM t" can then still
 						// parse FROM and what follows.
-						TryRecoverOnToken(From, new int[]{Union, Intersect, Except});
+						TryRecoverOnToken(1080, new int[]{2339, 1518, 922});
 					}
 					
 
@@ -324,7 +325,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
     			// Pairs with StartRecoveryRange at entry and must run on every exit path. That is
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -422,7 +423,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -469,7 +470,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -517,7 +518,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -564,7 +565,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -611,7 +612,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -638,26 +639,26 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Unlike the optional clauses above, this choice is required. A token other than a
 				// set operator, ORDER, FETCH, LIMIT or OFFSET is a syntax error. FOR is absent
 				// here because row locking is not accepted after VALUES.
-				EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_911 , true, suppressEmanateTokens? null : PHRASE_ARRAY_348 );
+				EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_911 , true, suppressEmanateTokens? null : PHRASE_ARRAY_348 );
 				switch ( input.LA(1) ) 
 				{
 				// A set operator hands the rest of the statement to unionTail. Ordering and limits
 				// that follow the second operand are therefore parsed there and not here.
-				case Union:
-				case Except:
-				case Intersect:
+				case 2339:
+				case 922:
+				case 1518:
 				{
 					alt628 = 1;
 				}
 				break;
-				case Order:
+				case 1843:
 				{
 					alt628 = 2;
 				}
 				break;
-				case Fetch:
-				case Limit:
-				case Offset:
+				case 974:
+				case 1669:
+				case 1828:
 				{
 					alt628 = 3;
 				}
@@ -701,14 +702,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 							int alt627 = 2;
 							int LA627_0 = input.LA(1);
 							
-							EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_912 , true, suppressEmanateTokens? null : PHRASE_ARRAY_349 );
+							EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_912 , true, suppressEmanateTokens? null : PHRASE_ARRAY_349 );
 							// After ORDER BY, a limit is optional and may start with FETCH, LIMIT
 							// or OFFSET, so "ORDER BY 1 OFFSET 5" is accepted without LIMIT.
-							if ( (LA627_0 == Fetch || LA627_0 == Limit || LA627_0 == Offset) )
+							if ( (LA627_0 == 974 || LA627_0 == 1669 || LA627_0 == 1828) )
 							{
 								alt627 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 							switch (alt627) 
 							{
@@ -760,7 +761,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -784,27 +785,27 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// D:\\Work\\DFPG\\P343544_UpdateAntlr3\\Product\\Languages\\provider\\PGSQL\\ANTLR\\PgSqlParser.g:4335:5: ( ( unionTail )=> unionTail | ( selectOrderingClause ( ( limitLockingClause )=> limitLockingClause )? ) | limitLockingClause )
 				int alt630 = 3;
 				
-				EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_913 , true, suppressEmanateTokens? null : PHRASE_ARRAY_350 );
+				EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_913 , true, suppressEmanateTokens? null : PHRASE_ARRAY_350 );
 				switch ( input.LA(1) ) 
 				{
-				case Union:
-				case Except:
-				case Intersect:
+				case 2339:
+				case 922:
+				case 1518:
 				{
 					alt630 = 1;
 				}
 				break;
-				case Order:
+				case 1843:
 				{
 					alt630 = 2;
 				}
 				break;
-				case Fetch:
-				case Limit:
+				case 974:
+				case 1669:
 				// FOR also starts the limit-or-locking alternative here, so "SELECT ... FOR
 				// UPDATE" needs no ORDER BY or LIMIT before it.
-				case For:
-				case Offset:
+				case 1070:
+				case 1828:
 				{
 					alt630 = 3;
 				}
@@ -845,14 +846,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 							int alt629 = 2;
 							int LA629_0 = input.LA(1);
 							
-							EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_914 , true, suppressEmanateTokens? null : PHRASE_ARRAY_351 );
+							EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_914 , true, suppressEmanateTokens? null : PHRASE_ARRAY_351 );
 							// FOR is accepted after ORDER BY as well, so "ORDER BY a FOR UPDATE
 							// LIMIT 1" and "ORDER BY a LIMIT 1 FOR UPDATE" both parse.
-							if ( (LA629_0 == Fetch || LA629_0 == For || LA629_0 == Limit || LA629_0 == Offset) )
+							if ( (LA629_0 == 974 || LA629_0 == 1070 || LA629_0 == 1669 || LA629_0 == 1828) )
 							{
 								alt629 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 							switch (alt629) 
 							{
@@ -904,7 +905,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -929,20 +930,20 @@ namespace Devart.DbForge.LanguageService.PgSql
 				int alt632 = 2;
 				int LA632_0 = input.LA(1);
 				
-				EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_915 , true, suppressEmanateTokens? null : PHRASE_ARRAY_352 );
+				EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_915 , true, suppressEmanateTokens? null : PHRASE_ARRAY_352 );
 				// The first token fixes the order. FETCH, LIMIT or OFFSET parse the limit first
 				// with an optional locking clause after it. FOR parses the locking clause first
 				// with an optional limit after it. Each part appears at most once.
 				switch ( LA632_0 ) 
 				{
-				case Fetch:
-				case Limit:
-				case Offset:
+				case 974:
+				case 1669:
+				case 1828:
 				{
 					alt632 = 1;
 				}
 				break;
-				case For:
+				case 1070:
 				{
 					alt632 = 2;
 				}
@@ -974,14 +975,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt631 = 2;
 						int LA631_0 = input.LA(1);
 						
-						EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_916 , true, suppressEmanateTokens? null : PHRASE_ARRAY_353 );
+						EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_916 , true, suppressEmanateTokens? null : PHRASE_ARRAY_353 );
 						// Only a single FOR is tested, so a second locking clause after the first
 						// is left to the caller and not consumed here.
-						if ( (LA631_0 == For) )
+						if ( (LA631_0 == 1070) )
 						{
 							alt631 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt631) 
 						{
@@ -1014,14 +1015,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt633 = 2;
 						int LA633_0 = input.LA(1);
 						
-						EmanateFollowTokens(-1,  suppressEmanateTokens ? (BitSet)null : CHECK_ARRAY_917 , true, suppressEmanateTokens? null : PHRASE_ARRAY_354 );
+						EmanateFollowTokens(-1,  suppressEmanateTokens ? null : CHECK_ARRAY_917 , true, suppressEmanateTokens? null : PHRASE_ARRAY_354 );
 						// After a leading locking clause, a limit is optional. "FOR UPDATE" alone
 						// is complete, and "FOR UPDATE LIMIT 10" is accepted too.
-						if ( (LA633_0 == Fetch || LA633_0 == Limit || LA633_0 == Offset) )
+						if ( (LA633_0 == 974 || LA633_0 == 1669 || LA633_0 == 1828) )
 						{
 							alt633 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						switch (alt633) 
 						{
@@ -1059,7 +1060,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SpeculativeEmanateTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    		synpredHelper.Clear(backtracking);
 
 				}
@@ -1073,6 +1074,6 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		// $ANTLR end "limitLockingClause"
 	} // End of class "PgSqlParser".
-} // End of namespace
+ // End of namespace
 #pragma warning restore 168, 219
 #pragma warning restore 162

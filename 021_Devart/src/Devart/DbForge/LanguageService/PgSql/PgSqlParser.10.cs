@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 3021
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   using DbParser = Devart.DbForge.LanguageService.PgSql.PgSqlParserBase;
   using System.Collections.Generic;
   using Antlr.Runtime;
@@ -9,7 +10,7 @@ namespace Devart.DbForge.LanguageService.PgSql
   using Devart.DbForge.SqlComplete;
   using Devart.DbForge.LanguageService;
 
-  using IDbOutlinerService = Devart.DbForge.Interfaces.IDbOutlinerService;
+  
 
   using Stack = System.Collections.Generic.Stack<object>;
   using ANTLR_Hashtable = System.Collections.Hashtable;
@@ -147,7 +148,7 @@ public partial class
                 	{
                 	    alt94 = 1;
                 	}
-                	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+                	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	{
                 	    ConfirmLookAheadTokens(-1, true);
                 	}
@@ -181,7 +182,7 @@ public partial class
                 	{
                 	    alt95 = 1;
                 	}
-                	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+                	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	{
                 	    ConfirmLookAheadTokens(-1, true);
                 	}
@@ -203,7 +204,7 @@ public partial class
                 	{
                 	    alt96 = 1;
                 	}
-                	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+                	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	{
                 	    ConfirmLookAheadTokens(-1, true);
                 	}
@@ -285,7 +286,7 @@ public partial class
                 // Cached syntactic-predicate results are cleared only at the outermost level
                 // (backtracking == 0) and only in BestEffort mode; clearing them inside a
                 // speculative pass would drop results the outer decision still relies on.
-                if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort)) { synpredHelper.Clear(backtracking); }
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
             {
@@ -375,7 +376,7 @@ public partial class
                 	    {
                 	        alt101 = 1;
                 	    }
-                	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+                	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	    {
                 	        ConfirmLookAheadTokens(-1, true);
                 	    }
@@ -416,7 +417,7 @@ public partial class
                 	    {
                 	        alt102 = 1;
                 	    }
-                	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+                	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	    {
                 	        ConfirmLookAheadTokens(-1, true);
                 	    }
@@ -466,7 +467,7 @@ public partial class
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort)) { synpredHelper.Clear(backtracking); }
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
             {
@@ -497,7 +498,7 @@ public partial class
             {
                 alt103 = 1;
             }
-            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -535,7 +536,7 @@ public partial class
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort)) { synpredHelper.Clear(backtracking); }
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
             {
@@ -573,7 +574,7 @@ public partial class
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort)) { synpredHelper.Clear(backtracking); }
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
             {
@@ -590,7 +591,7 @@ public partial class
         // predict action
         if (input.LA(1) != 644)
         {
-        	Do(DbSemanticActions.CheckIfSqlOperator, new object[] { CodeContexts.SqlOperator, TS(-1) });
+        	Do(0 /* DbSemanticActions.CheckIfSqlOperator */, new object[] { CodeContexts.SqlOperator, TS(-1) });
         }
 
         try 
@@ -603,7 +604,7 @@ public partial class
             {
                 alt111 = 1;
             }
-            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -636,7 +637,7 @@ public partial class
             {
                 alt112 = 1;
             }
-            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -662,7 +663,7 @@ public partial class
             {
                 alt113 = 1;
             }
-            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -685,7 +686,7 @@ public partial class
         {
             try
             {
-                if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestEffort)) { synpredHelper.Clear(backtracking); }
+                if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full)) { synpredHelper.Clear(backtracking); }
             }
             catch (Devart.Shell.SourceChangedException)
             {
@@ -695,5 +696,5 @@ public partial class
     }
     
 };
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql
 #pragma warning restore 3021

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.DbObjects;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PgSqlParser : PgSqlParserBase
     {
         public void alterTableDisableAction()
@@ -81,7 +82,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // Memoised predicate results are cleared only at the outermost level (no
                     // backtracking) and only in extended recovery mode; clearing them during
                     // backtracking would discard speculative results still in use.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -134,7 +135,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -245,7 +246,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_298), true, suppressEmanateTokens ? null : PHRASE_ARRAY_130);
                             if (current == 150 || current == 2079)
                                 optionalAlternative = 1;
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
 
                             if (optionalAlternative == 1)
@@ -286,7 +287,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -345,7 +346,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             // the required match below.
                             if (current == 1781)
                                 optionalAlternative = 1;
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
 
                             if (optionalAlternative == 1)
@@ -382,7 +383,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -422,7 +423,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -511,7 +512,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -544,7 +545,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 if (failed)
                     return;
                 if (backtracking == 0)
-                    Do(458761u, new object[] { triggerName != null ? triggerName.Text : null, DeclarationRepository.DeclarationType.Trigger, DdlAction.Alter });
+                    Do(458761u, new object[] { triggerName != null ? triggerName.Text : null, Devart.DbForge.DeclarationRepository.DeclarationType.Trigger, DdlAction.Alter });
 
                 Match(input, 1833, FOLLOW_1833_in_alterTriggerStatement5179, PHRASE_FOLLOW_1833_in_alterTriggerStatement5179);
                 if (failed)
@@ -611,7 +612,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -645,7 +646,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // No declaration is recorded while backtracking, so predicate evaluation leaves
                 // the repository unchanged.
                 if (backtracking == 0)
-                    Do(458761u, new object[] { typeName, DeclarationRepository.DeclarationType.UserDataType, DdlAction.Alter });
+                    Do(458761u, new object[] { typeName, Devart.DbForge.DeclarationRepository.DeclarationType.UserDataType, DdlAction.Alter });
 
                 PushFollow(FOLLOW_alterTypeAction_in_alterTypeStatement5216);
                 alterTypeAction();
@@ -663,7 +664,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -672,4 +673,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
         }
     }
-}
+

@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
 	/// <summary>
 	/// Parses the action part of an ALTER TYPE statement. On a syntax error it reports and returns
@@ -118,7 +119,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA191_0 == 1254) ) {
 						alt191 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt191 == 1) 
@@ -144,7 +145,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA192_0 == 141 || LA192_0 == 276) ) {
 						alt192 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt192 == 1) 
@@ -194,7 +195,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA190_0 == 496 || LA190_0 == 2084) ) {
 						alt190 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt190 == 1) 
@@ -226,7 +227,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			// Cached predicate state is cleared only at the top level and only in advanced
 			// recovery. Clearing it while backtracking would discard state still needed by the
 			// speculative parse.
-			if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced) synpredHelper.Clear(backtracking);
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException exc) {}
 		}
 		return ;
@@ -297,7 +298,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA195_0 == 2139) ) {
 						alt195 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt195 == 1) 
@@ -319,7 +320,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA196_0 == 615) ) {
 						alt196 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt196 == 1) 
@@ -345,7 +346,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 					if ( (LA194_0 == 1254) ) {
 						alt194 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					if (alt194 == 1) 
@@ -382,7 +383,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally 
 		{
 			try {
-			if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced) synpredHelper.Clear(backtracking);
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException exc) {}
 		}
 		return ;
@@ -409,7 +410,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			if ( (LA198_0 == 1254) ) {
 				alt198 = 1;
 			}
-			else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			if (alt198 == 1) 
@@ -449,7 +450,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally 
 		{
 			try {
-			if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced) synpredHelper.Clear(backtracking);
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException exc) {}
 		}
 		return ;
@@ -565,7 +566,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 						if ( (LA199_0 == 79) ) {
 							cnt199 = 1;
 						}
-						else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 							ConfirmLookAheadTokens(-1, true);
 						}
 						if (cnt199 != 1) break;
@@ -593,7 +594,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally 
 		{
 			try {
-			if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced) synpredHelper.Clear(backtracking);
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException exc) {}
 		}
 		return ;
@@ -611,7 +612,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 			if ( (LA201_0 == 618) ) {
 				alt201 = 1;
 			}
-			else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			if (alt201 == 1) 
@@ -637,11 +638,11 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 		finally 
 		{
 			try {
-			if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced) synpredHelper.Clear(backtracking);
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			} catch (Devart.Shell.SourceChangedException exc) {}
 		}
 		return ;
 	}
 	// $ANTLR end "alterViewColumn"
 }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		public void alterViewColumnActions()
@@ -76,7 +77,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Cached syntactic-predicate results are cleared only at the outermost level
 					// and in advanced recovery; a SourceChangedException raised while clearing is
 					// ignored so it cannot hide the parse result.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -118,7 +119,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -131,7 +132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// The statement start is recorded before any token is consumed, so error recovery and
 			// completion can refer back to the beginning of this CREATE statement.
-			statementStartPosition = input.Index();
+			statementStartPosition = input.Index;
 			try
 			{
 				int alt = 17;
@@ -463,7 +464,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -489,7 +490,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// The aggregate name is recorded as a function declaration only outside
 				// backtracking, so speculative parses add no declarations.
 				if (backtracking == 0)
-					Do(458761u, new object[] { aggregateName, DeclarationRepository.DeclarationType.Function });
+					Do(458761u, new object[] { aggregateName, Devart.DbForge.DeclarationRepository.DeclarationType.Function });
 				// These keywords are offered for completion two tokens ahead, covering the option
 				// names that may follow the aggregate name.
 				AddExpectedKeywords(2, true, new int[] { 2150, 2203, 2180, 976, 977, 620, 2133, 794, 1310, 1746, 1733, 1748, 1747, 1718, 1719, 1728, 2167, 1859, 1243, 275 });
@@ -533,10 +534,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 					}
 					if (isParameterStart)
 						alt = 1;
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(1, true);
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_335), true, suppressEmanateTokens ? null : PHRASE_ARRAY_146);
 						if (la1 == 1843)
 							orderByAlt = 1;
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						if (orderByAlt == 1)
 						{
@@ -677,7 +678,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -686,4 +687,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 		}
 	}
-}
+

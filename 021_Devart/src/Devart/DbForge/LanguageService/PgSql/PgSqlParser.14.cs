@@ -1,5 +1,6 @@
-namespace  Devart.DbForge.LanguageService.PgSql 
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
@@ -41,7 +42,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	    {
             	        alt796 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -81,7 +82,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             {
             // Speculative state is cleared only at the outermost level; clearing while
             // backtracking would discard results that the enclosing prediction still relies on.
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -110,7 +111,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	{
             	    alt797 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -147,7 +148,7 @@ public partial class  PgSqlParser : PgSqlParserBase
         } finally {
             try 
             {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -226,7 +227,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	        	        // In line recovery mode an optional part that was not taken
             	        	        // still confirms the lookahead, so completion can offer the
             	        	        // tokens that were allowed at this spot.
-            	        	        if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	        	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	        {
             	        	            ConfirmLookAheadTokens(-1, true);
             	        	        }
@@ -268,7 +269,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt799 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        	    ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -301,7 +302,7 @@ public partial class  PgSqlParser : PgSqlParserBase
         } finally {
             try 
             {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -364,7 +365,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	        	{
             	        	    alt801 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	{
             	        	    ConfirmLookAheadTokens(-1, true);
             	        	}
@@ -397,7 +398,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	        	        }
             	        	        break;
             	        	    default:
-            	        	        if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	        	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        	        {
             	        	            ConfirmLookAheadTokens(-1, true);
             	        	        }
@@ -442,7 +443,7 @@ public partial class  PgSqlParser : PgSqlParserBase
         } finally {
             try 
             {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -477,7 +478,7 @@ public partial class  PgSqlParser : PgSqlParserBase
         } finally {
             try 
             {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -514,7 +515,7 @@ public partial class  PgSqlParser : PgSqlParserBase
             	    {
             	        alt804 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Line)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -553,7 +554,7 @@ public partial class  PgSqlParser : PgSqlParserBase
         } finally {
             try 
             {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Line)
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -566,4 +567,4 @@ public partial class  PgSqlParser : PgSqlParserBase
 
     
 }
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     //rule start
     public partial class PgSqlParser
     {
@@ -520,7 +521,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // Clears the cached syntactic-predicate results only at the outermost,
                     // non-backtracking level in default recovery mode. Clearing them during
                     // backtracking would throw away memoized results that are still needed.
-                    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -567,7 +568,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -631,7 +632,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -719,7 +720,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             }
 
 
-                            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 // When no option starts here and the parser is in default recovery
                                 // mode, the lookahead tokens are confirmed before the loop exits
@@ -786,7 +787,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             }
 
 
-                            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 // This is the same confirmation as in the mandatory loop. Here, a
                                 // token that is not an option simply ends the zero-or-more loop.
@@ -822,7 +823,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DefaultMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -834,4 +835,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         #endregion eachRule routing
 
     } //end of class	
-} //end of namespace
+ //end of namespace

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using Devart.DbForge;
     using Devart.DbForge.SqlComplete;
     using Devart.Shell;
@@ -63,7 +64,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt236 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt236) 
@@ -103,7 +104,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt237 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt237) 
@@ -136,7 +137,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt238 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt238) 
@@ -182,7 +183,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // The helper is cleared only at the outermost level (backtracking 0). Clearing it
                 // inside a speculative pass would discard results the enclosing decision still
                 // needs.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -265,7 +266,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt241 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt241) 
@@ -317,7 +318,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt242 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt242) 
@@ -361,7 +362,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt243 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt243) 
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt245 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt245) 
@@ -485,7 +486,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt246 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt246) 
@@ -517,7 +518,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt247 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }switch (alt247) 
@@ -578,7 +579,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               try
               {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               try
               {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -708,7 +709,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 if ((LA271_0 == 2387) ) {
                 	alt271 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 	ConfirmLookAheadTokens(-1, true);
                 }
                 switch (alt271) {
@@ -742,7 +743,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               try
               {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -756,7 +757,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         
         public void ddlTriggerEvent()
-        {	Do(131075u, new object[]{(CodeContexts)126, TE(-1)});
+        {	Do(131075u, new object[]{(object)126, TE(-1)});
 
             try 
             {
@@ -777,7 +778,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               try
               {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -816,7 +817,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt275 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }
@@ -857,7 +858,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               try
               {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BestQualityMode)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   synpredHelper.Clear(backtracking);
                 }
@@ -872,4 +873,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         
     }
 
-}
+

@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
 using Antlr.Runtime;
-using Tokens = Devart.DbForge.LanguageService.TokenAccess;
+
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
-using AIL = Devart.DbForge.LanguageService.ErrorInfoList;
-using HT = Devart.DbForge.LanguageService.StateHistoryTable;
+
+
             using Devart.DbForge.LanguageService.PgSql;
 
 
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class PgSqlParser : PgSqlParserBase
 {
     /// <summary>
@@ -175,7 +176,7 @@ public IToken routineParameterDefinition()
                 {
                     alt244 = 1;
                 }
-                else if ((recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop))
+                else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -222,7 +223,7 @@ public IToken routineParameterDefinition()
                 {
                     alt245 = 1;
                 }
-                else if ((recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop))
+                else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -262,7 +263,7 @@ public IToken routineParameterDefinition()
             // The synpred cache is cleared only at the outermost level and only in RecoveryAndStop
             // mode. A SourceChangedException thrown during this cleanup is swallowed so that it
             // cannot replace the method's own result.
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop) { synpredHelper.Clear(backtracking); }
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (SourceChangedException)
         {
@@ -439,7 +440,7 @@ try
             {
                 alt247 = 1;
             }
-            else if ((recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop))
+            else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -535,7 +536,7 @@ try
             {
                 alt251 = 2;
             }
-            else if ((recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop))
+            else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -576,7 +577,7 @@ try
     {
         try
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop) { synpredHelper.Clear(backtracking); }
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
             // Runs on every exit, including failures and early returns, so each
             // StartTypeDefinition gets a matching end. It runs only if the synpred clear above
             // completes without throwing.
@@ -632,7 +633,7 @@ try
     {
         alt252 = 1;
     }
-    else if ((recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop))
+    else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
     {
         ConfirmLookAheadTokens(-1, true);
     }
@@ -671,7 +672,7 @@ try
     {
         try
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoveryAndStop) { synpredHelper.Clear(backtracking); }
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (SourceChangedException)
         {
@@ -680,4 +681,4 @@ try
     return ;
 }
 }
-}
+

@@ -1,9 +1,10 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 		using Antlr.Runtime;
 		using Devart.DbForge.LanguageService;
 
-		using Devart.DbForge.LanguageService.Expressions;
+		
 
 public partial class PgSqlParser : PgSqlParserBase
 {
@@ -51,7 +52,7 @@ public void ruleEvent()
             // raised while clearing is swallowed, so an edit made mid-parse does not fail the
             // cleanup.
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -101,7 +102,7 @@ public void ruleAction()
             	// Before the error is reported in adaptive mode, the actions of the predicates
             	// that got furthest are replayed. This keeps hints and recovery in line with the
             	// most likely reading.
-            	if (recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+            	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
             	ProcessSyntaxError( nvae_d302s3 );
             	return ; }
@@ -161,7 +162,7 @@ public void ruleAction()
                     	    {
                     	        alt301 = 1;
                     	    }
-                    	    else if(recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+                    	    else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	    	ConfirmLookAheadTokens( -1, true);
                     	    
                     	    if (alt301 != 1)
@@ -197,7 +198,7 @@ public void ruleAction()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -282,7 +283,7 @@ public void ruleActionSingle()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -321,7 +322,7 @@ public void createSequenceStatement()
             	{
             	    alt304 = 2;
             	}
-            	else if(recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ConfirmLookAheadTokens( -1, true);
             	switch (alt304) 
             	{
@@ -356,7 +357,7 @@ public void createSequenceStatement()
             	{
             	    alt305 = 1;
             	}
-            	else if(recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ConfirmLookAheadTokens( -1, true);
             	switch (alt305) 
             	{
@@ -398,7 +399,7 @@ public void createSequenceStatement()
             	    {
             	        alt306 = 1;
             	    }
-            	    else if(recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+            	    else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    	ConfirmLookAheadTokens( -1, true);
             	    
             	    if (alt306 != 1)
@@ -422,7 +423,7 @@ public void createSequenceStatement()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
         	// The format point is closed after the predicate cleanup, inside the same try.
         	EndFormatPoint();
@@ -624,7 +625,7 @@ public void sequenceDefinition()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -666,7 +667,7 @@ public void sequenceTypeClause()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -711,7 +712,7 @@ public void sequenceType()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
         	EndTreatAsDataType();
             }
@@ -743,7 +744,7 @@ public void sequenceIncrement()
             	{
             	    alt308 = 1;
             	}
-            	else if(recoveryMode == SyntaxErrorRecoveryMode.Adaptive)
+            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ConfirmLookAheadTokens( -1, true);
             	switch (alt308) 
             	{
@@ -777,7 +778,7 @@ public void sequenceIncrement()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -856,7 +857,7 @@ public void sequenceMinValue()
         finally 
         {
             try
-            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Adaptive) )
+            {if  ( backtracking == 0 && (this.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {synpredHelper.Clear(backtracking);}
             }
             catch (Devart.Shell.SourceChangedException){}
@@ -866,4 +867,4 @@ public void sequenceMinValue()
         return ;
     }
 }
-}
+

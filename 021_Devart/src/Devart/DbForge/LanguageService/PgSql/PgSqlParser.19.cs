@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
@@ -8,8 +9,8 @@ using List = System.Collections.IList;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PgSqlParser : PgSqlParserBase
 {
 	/// <summary>
@@ -65,7 +66,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	/// <summary>
 	/// Two empty phrase lists, used where a decision adds no phrase hint for completion.
 	/// </summary>
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { new int[] {  }, new int[] {  } };
+
 	public static readonly int[][] PHRASE_ARRAY_198 = new int[][] { new int[] { 60 }, new int[] { 82 } };
 	public static readonly int[][] PHRASE_ARRAY_199 = new int[][] { new int[] { 60, 198 }, new int[] { 82 } };
 	/// <summary>
@@ -234,7 +235,7 @@ public partial class PgSqlParser : PgSqlParserBase
             // Predicate helper state is cleared only at the outermost level and only in
             // explicit-message recovery mode. Inner speculative calls keep their cached results.
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -271,7 +272,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 alt189 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 // The lookahead is confirmed with true when 'WITH' is absent, because skipping an
                 // optional token is not an error.
@@ -312,7 +313,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -351,7 +352,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -382,7 +383,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 alt190 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 ConfirmLookAheadTokens( -1, true );
             }
@@ -418,7 +419,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -521,7 +522,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -642,7 +643,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -687,7 +688,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -773,7 +774,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -804,7 +805,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt194 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    // The lookahead is confirmed with true when the sign is absent, because
             	    // leaving out the optional '-' is valid.
@@ -844,7 +845,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -886,7 +887,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -898,12 +899,12 @@ public partial class PgSqlParser : PgSqlParserBase
     // $ANTLR end "numberSign"
 
     // $ANTLR start "realValue"
-    // \PgSql.g:4185:1: realValue : ( numberSign )? ( IntegerDecimalNumber | FloatNumber ) ;
+    // \PgSql.g:4185:1: realValue : ( numberSign )? ( IntegerDecimalNumber | 6 ) ;
     public void realValue() 
     {
         try {
-            // \PgSql.g:4188:5: ( ( numberSign )? ( IntegerDecimalNumber | FloatNumber ) )
-            // \PgSql.g:4188:7: ( numberSign )? ( IntegerDecimalNumber | FloatNumber )
+            // \PgSql.g:4188:5: ( ( numberSign )? ( IntegerDecimalNumber | 6 ) )
+            // \PgSql.g:4188:7: ( numberSign )? ( IntegerDecimalNumber | 6 )
             {
             	// \PgSql.g:4188:7: ( numberSign )?
             	int alt195 = 2;
@@ -915,7 +916,7 @@ public partial class PgSqlParser : PgSqlParserBase
             	{
             	    alt195 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	{
             	    ConfirmLookAheadTokens( -1, true );
             	}
@@ -939,7 +940,7 @@ public partial class PgSqlParser : PgSqlParserBase
 
             	// Either number token completes realValue, so "-1" and "-1.5" both parse. The
             	// order of the two checks does not matter.
-            	if ( input.LA(1) == FloatNumber || input.LA(1) == IntegerDecimalNumber ) 
+            	if ( input.LA(1) == 6 || input.LA(1) == IntegerDecimalNumber ) 
             	{
             		EmanateFollowTokens( 1, FOLLOW_set_in_realValue8675, PHRASE_FOLLOW_set_in_realValue8675 );
                     // The accepted token is consumed and the follow set for the number is passed
@@ -966,7 +967,7 @@ public partial class PgSqlParser : PgSqlParserBase
             try
             {
             if( backtracking == 0 &&
-                recoveryMode == SyntaxErrorRecoveryMode.ExplicitMessages )
+                recoveryMode == SyntaxErrorRecoveryMode.Full )
                 synpredHelper.Clear( backtracking );
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -978,4 +979,4 @@ public partial class PgSqlParser : PgSqlParserBase
     // $ANTLR end "realValue"
 
 }
-}
+

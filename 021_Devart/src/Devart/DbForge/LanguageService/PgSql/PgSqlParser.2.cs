@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219, 161
 
 using System;
@@ -12,8 +13,8 @@ using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 
@@ -77,7 +78,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// still returns normally.
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -118,7 +119,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -169,7 +170,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				            // When no prefix is present, TryRecover mode confirms the lookahead so
 				            // recovery treats the current token as accepted at this point, not as
 				            // an error.
-				            if (recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+				            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				            {
 				                ConfirmLookAheadTokens(-1, true);
 				            }
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				            }
 				            break;
 				        default:
-				            if (recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+				            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				            {
 				                ConfirmLookAheadTokens(-1, true);
 				            }
@@ -249,7 +250,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -448,7 +449,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -515,7 +516,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			CreateNode(2, false, VisibilityState.Visible);
 			// Cleared in finally, so the position is only set while this rule is running, whatever
 			// path it exits by.
-			statementStartPosition = input.Index();
+			statementStartPosition = input.Index;
             this.Do(131075u, new object[]{CodeContexts.RegionStart, TE(1)} );
 			try 
 			{
@@ -579,7 +580,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				                    }
 				                    break;
 				                default:
-				                    if (recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+				                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				                    {
 				                        // The offset passed here is 1 because two tokens were
 				                        // inspected, where the single-token path passes -1.
@@ -628,7 +629,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				                    }
 				                    break;
 				                default:
-				                    if (recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+				                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				                    {
 				                        ConfirmLookAheadTokens(-1, true);
 				                    }
@@ -674,7 +675,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -726,7 +727,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -739,4 +740,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion Rules
 	}
-}
+

@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Common.PostgreSql.StatementParser;
-using Devart.DbForge.Common.PostgreSql.StatementParser.Tokens;
+
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using SyntaxErrorException = Devart.DbForge.Common.PostgreSql.StatementParser.SyntaxErrorException;
-using Token = Devart.DbForge.LanguageService.PgSql.PgSqlLexer.Token;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
     public partial class PgSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -27,11 +28,11 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // supplied whether or not the optional name is present. While
                 // suppressEmanateTokens is set, null goes in place of both arrays.
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_551, true, suppressEmanateTokens ? null : PHRASE_ARRAY_224);
-                if ((LA2_0 == CONSTRAINT))
+                if ((LA2_0 == 644))
                 {
                     alt2 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // In experimental recovery mode the unmatched token is confirmed with true
                     // wherever an optional part is skipped. false is used only just before a
@@ -73,26 +74,26 @@ namespace Devart.DbForge.LanguageService.PgSql
                 int LA3_0 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_552, true, suppressEmanateTokens ? null : PHRASE_ARRAY_225);
                 // DEFERRABLE or INITIALLY alone is enough to start the deferral properties.
-                if ((LA3_0 == DEFERRABLE || LA3_0 == INITIALLY))
+                if ((LA3_0 == 778 || LA3_0 == 1313))
                 {
                     alt3 = 1;
                 }
-                else if ((LA3_0 == NOT))
+                else if ((LA3_0 == 1799))
                 {
                     // NOT alone does not select constraintProperties; only NOT DEFERRABLE does.
                     // Any other NOT is left unconsumed for whatever follows this constraint.
                     int LA3_2 = input.LA(2);
                     EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_553, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    if ((LA3_2 == DEFERRABLE))
+                    if ((LA3_2 == 778))
                     {
                         alt3 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(1, true);
                     }
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -131,7 +132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // experimental recovery mode. During backtracking its state is kept.
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -156,7 +157,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // ..\\PgSql\\Parser\\PgSql.g:1945:4: ( CONSTRAINT Declaration )
                 // ..\\PgSql\\Parser\\PgSql.g:1945:7: CONSTRAINT Declaration
                 {
-                    Match(input, CONSTRAINT, FOLLOW_CONSTRAINT_in_constraintName9266, PHRASE_FOLLOW_CONSTRAINT_in_constraintName9266);
+                    Match(input, 644, FOLLOW_CONSTRAINT_in_constraintName9266, PHRASE_FOLLOW_CONSTRAINT_in_constraintName9266);
                     if (failed)
                         return;
                     Match(input, Declaration, FOLLOW_Declaration_in_constraintName9268, PHRASE_FOLLOW_Declaration_in_constraintName9268);
@@ -177,7 +178,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -207,31 +208,31 @@ namespace Devart.DbForge.LanguageService.PgSql
                 var LA8_0 = input.LA(1);
                 // A leading NOT commits to the NULL branch without checking the second token. A
                 // NOT not followed by NULL fails later, at the Match of NULL, and not here.
-                if (LA8_0 == NOT || LA8_0 == NULL)
+                if (LA8_0 == 1799 || LA8_0 == 1811)
                 {
                     alt8 = 1;
                 }
-                else if (LA8_0 == CHECK)
+                else if (LA8_0 == 552)
                 {
                     alt8 = 2;
                 }
-                else if (LA8_0 == DEFAULT)
+                else if (LA8_0 == 776)
                 {
                     alt8 = 3;
                 }
-                else if (LA8_0 == UNIQUE)
+                else if (LA8_0 == 2340)
                 {
                     alt8 = 4;
                 }
-                else if (LA8_0 == PRIMARY)
+                else if (LA8_0 == 1999)
                 {
                     alt8 = 5;
                 }
-                else if (LA8_0 == REFERENCES)
+                else if (LA8_0 == 2041)
                 {
                     alt8 = 6;
                 }
-                else if (LA8_0 == GENERATED)
+                else if (LA8_0 == 1095)
                 {
                     // GENERATED alone cannot pick a branch, so up to four tokens are read without
                     // consuming any. GENERATED BY goes to identityOption, GENERATED ALWAYS AS
@@ -242,19 +243,19 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // then 1, 2 and 3 for the second, third and fourth tokens. Keep it in step
                     // with the LA index above it.
                     EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_555, true, suppressEmanateTokens ? null : PHRASE_ARRAY_227);
-                    if (LA8_8 == ALWAYS)
+                    if (LA8_8 == 150)
                     {
                         var LA8_14 = input.LA(3);
                         EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_556, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                        if (LA8_14 == AS)
+                        if (LA8_14 == 236)
                         {
                             var LA8_16 = input.LA(4);
                             EmanateFollowTokens(3, suppressEmanateTokens ? null : CHECK_ARRAY_557, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                            if (LA8_16 == IDENTITY)
+                            if (LA8_16 == 1252)
                             {
                                 alt8 = 7;
                             }
-                            else if (LA8_16 == OPEN_PARENS)
+                            else if (LA8_16 == 75)
                             {
                                 alt8 = 8;
                             }
@@ -282,7 +283,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             return;
                         }
                     }
-                    else if (LA8_8 == BY)
+                    else if (LA8_8 == 465)
                     {
                         alt8 = 7;
                     }
@@ -320,11 +321,11 @@ namespace Devart.DbForge.LanguageService.PgSql
                             int alt4 = 2;
                             int LA4_0 = input.LA(1);
                             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_558, true, suppressEmanateTokens ? null : PHRASE_ARRAY_228);
-                            if ((LA4_0 == NOT))
+                            if ((LA4_0 == 1799))
                             {
                                 alt4 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 case 1:
                                     // ..\\PgSql\\Parser\\PgSql.g:1948:9: NOT
                                     {
-                                        Match(input, NOT, FOLLOW_NOT_in_columnConstraintDefinition9279, PHRASE_FOLLOW_NOT_in_columnConstraintDefinition9279);
+                                        Match(input, 1799, FOLLOW_NOT_in_columnConstraintDefinition9279, PHRASE_FOLLOW_NOT_in_columnConstraintDefinition9279);
                                         if (failed)
                                             return;
 
@@ -342,7 +343,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                     break;
 
                             }
-                            Match(input, NULL, FOLLOW_NULL_in_columnConstraintDefinition9282, PHRASE_FOLLOW_NULL_in_columnConstraintDefinition9282);
+                            Match(input, 1811, FOLLOW_NULL_in_columnConstraintDefinition9282, PHRASE_FOLLOW_NULL_in_columnConstraintDefinition9282);
                             if (failed)
                                 return;
 
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 3:
                         // ..\\PgSql\\Parser\\PgSql.g:1951:7: DEFAULT defaultExpression
                         {
-                            Match(input, DEFAULT, FOLLOW_DEFAULT_in_columnConstraintDefinition9292, PHRASE_FOLLOW_DEFAULT_in_columnConstraintDefinition9292);
+                            Match(input, 776, FOLLOW_DEFAULT_in_columnConstraintDefinition9292, PHRASE_FOLLOW_DEFAULT_in_columnConstraintDefinition9292);
                             if (failed)
                                 return;
                             PushFollow(FOLLOW_defaultExpression_in_columnConstraintDefinition9294);
@@ -378,7 +379,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 4:
                         // ..\\PgSql\\Parser\\PgSql.g:1952:7: UNIQUE ( indexParameters )?
                         {
-                            Match(input, UNIQUE, FOLLOW_UNIQUE_in_columnConstraintDefinition9299, PHRASE_FOLLOW_UNIQUE_in_columnConstraintDefinition9299);
+                            Match(input, 2340, FOLLOW_UNIQUE_in_columnConstraintDefinition9299, PHRASE_FOLLOW_UNIQUE_in_columnConstraintDefinition9299);
                             if (failed)
                                 return;
                             int alt5 = 2;
@@ -390,7 +391,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt5 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -415,10 +416,10 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 5:
                         // ..\\PgSql\\Parser\\PgSql.g:1953:7: PRIMARY KEY ( indexParameters )?
                         {
-                            Match(input, PRIMARY, FOLLOW_PRIMARY_in_columnConstraintDefinition9307, PHRASE_FOLLOW_PRIMARY_in_columnConstraintDefinition9307);
+                            Match(input, 1999, FOLLOW_PRIMARY_in_columnConstraintDefinition9307, PHRASE_FOLLOW_PRIMARY_in_columnConstraintDefinition9307);
                             if (failed)
                                 return;
-                            Match(input, KEY, FOLLOW_KEY_in_columnConstraintDefinition9309, PHRASE_FOLLOW_KEY_in_columnConstraintDefinition9309);
+                            Match(input, 1650, FOLLOW_KEY_in_columnConstraintDefinition9309, PHRASE_FOLLOW_KEY_in_columnConstraintDefinition9309);
                             if (failed)
                                 return;
                             int alt6 = 2;
@@ -430,7 +431,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt6 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -571,7 +572,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
             try
             {
-                Match(input, GENERATED, FOLLOW_GENERATED_in_identityOption9367, PHRASE_FOLLOW_GENERATED_in_identityOption9367);
+                Match(input, 1095, FOLLOW_GENERATED_in_identityOption9367, PHRASE_FOLLOW_GENERATED_in_identityOption9367);
                 if (failed)
                     return;
                 int alt11 = 2;
@@ -579,11 +580,11 @@ namespace Devart.DbForge.LanguageService.PgSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_561, true, suppressEmanateTokens ? null : PHRASE_ARRAY_229);
                 // Only ALWAYS or BY may follow GENERATED here. Anything else is a syntax error,
                 // and nothing more of the clause is matched.
-                if ((LA11_0 == ALWAYS))
+                if ((LA11_0 == 150))
                 {
                     alt11 = 1;
                 }
-                else if ((LA11_0 == BY))
+                else if ((LA11_0 == 465))
                 {
                     alt11 = 2;
                 }
@@ -601,7 +602,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 1:
                         // ..\\PgSql\\Parser\\PgSql.g:1961:7: ALWAYS
                         {
-                            Match(input, ALWAYS, FOLLOW_ALWAYS_in_identityOption9370, PHRASE_FOLLOW_ALWAYS_in_identityOption9370);
+                            Match(input, 150, FOLLOW_ALWAYS_in_identityOption9370, PHRASE_FOLLOW_ALWAYS_in_identityOption9370);
                             if (failed)
                                 return;
 
@@ -610,10 +611,10 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 2:
                         // ..\\PgSql\\Parser\\PgSql.g:1962:7: BY DEFAULT
                         {
-                            Match(input, BY, FOLLOW_BY_in_identityOption9374, PHRASE_FOLLOW_BY_in_identityOption9374);
+                            Match(input, 465, FOLLOW_BY_in_identityOption9374, PHRASE_FOLLOW_BY_in_identityOption9374);
                             if (failed)
                                 return;
-                            Match(input, DEFAULT, FOLLOW_DEFAULT_in_identityOption9376, PHRASE_FOLLOW_DEFAULT_in_identityOption9376);
+                            Match(input, 776, FOLLOW_DEFAULT_in_identityOption9376, PHRASE_FOLLOW_DEFAULT_in_identityOption9376);
                             if (failed)
                                 return;
 
@@ -622,21 +623,21 @@ namespace Devart.DbForge.LanguageService.PgSql
 
                 }
                 // AS IDENTITY is required after both ALWAYS and BY DEFAULT.
-                Match(input, AS, FOLLOW_AS_in_identityOption9379, PHRASE_FOLLOW_AS_in_identityOption9379);
+                Match(input, 236, FOLLOW_AS_in_identityOption9379, PHRASE_FOLLOW_AS_in_identityOption9379);
                 if (failed)
                     return;
-                Match(input, IDENTITY, FOLLOW_IDENTITY_in_identityOption9381, PHRASE_FOLLOW_IDENTITY_in_identityOption9381);
+                Match(input, 1252, FOLLOW_IDENTITY_in_identityOption9381, PHRASE_FOLLOW_IDENTITY_in_identityOption9381);
                 if (failed)
                     return;
                 int alt13 = 2;
                 int LA13_0 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_562, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // The sequence option list is optional, and only an opening parenthesis starts it.
-                if ((LA13_0 == OPEN_PARENS))
+                if ((LA13_0 == 75))
                 {
                     alt13 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -646,7 +647,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     case 1:
                         // ..\\PgSql\\Parser\\PgSql.g:1963:7: OPEN_PARENS ( sequenceDefinition )+ CLOSE_PARENS
                         {
-                            Match(input, OPEN_PARENS, FOLLOW_OPEN_PARENS_in_identityOption9384, PHRASE_FOLLOW_OPEN_PARENS_in_identityOption9384);
+                            Match(input, 75, FOLLOW_OPEN_PARENS_in_identityOption9384, PHRASE_FOLLOW_OPEN_PARENS_in_identityOption9384);
                             if (failed)
                                 return;
                             // cnt12 counts parsed sequenceDefinition items; the grammar needs at
@@ -661,13 +662,13 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 // Any other token ends the loop.
                                 switch (LA12_0)
                                 {
-                                    case AS:
-                                    case CACHE:
-                                    case CYCLE:
-                                    case INCREMENT:
-                                    case MAXVALUE:
-                                    case MINVALUE:
-                                    case NO:
+                                    case 236:
+                                    case 487:
+                                    case 704:
+                                    case 1266:
+                                    case 1710:
+                                    case 1732:
+                                    case 1781:
                                     case 1855:
                                     case 2185:
                                         {
@@ -675,7 +676,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                         }
                                         break;
                                     default:
-                                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                         {
                                             ConfirmLookAheadTokens(-1, true);
                                         }
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             }
                             // The closing parenthesis is matched only after the loop has ended on
                             // a token that cannot start another option.
-                            Match(input, CLOSE_PARENS, FOLLOW_CLOSE_PARENS_in_identityOption9389, PHRASE_FOLLOW_CLOSE_PARENS_in_identityOption9389);
+                            Match(input, 76, FOLLOW_CLOSE_PARENS_in_identityOption9389, PHRASE_FOLLOW_CLOSE_PARENS_in_identityOption9389);
                             if (failed)
                                 return;
 
@@ -735,7 +736,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -761,16 +762,16 @@ namespace Devart.DbForge.LanguageService.PgSql
 
             try
             {
-                Match(input, GENERATED, FOLLOW_GENERATED_in_computedOption9408, PHRASE_FOLLOW_GENERATED_in_computedOption9408);
+                Match(input, 1095, FOLLOW_GENERATED_in_computedOption9408, PHRASE_FOLLOW_GENERATED_in_computedOption9408);
                 if (failed)
                     return;
-                Match(input, ALWAYS, FOLLOW_ALWAYS_in_computedOption9410, PHRASE_FOLLOW_ALWAYS_in_computedOption9410);
+                Match(input, 150, FOLLOW_ALWAYS_in_computedOption9410, PHRASE_FOLLOW_ALWAYS_in_computedOption9410);
                 if (failed)
                     return;
-                Match(input, AS, FOLLOW_AS_in_computedOption9412, PHRASE_FOLLOW_AS_in_computedOption9412);
+                Match(input, 236, FOLLOW_AS_in_computedOption9412, PHRASE_FOLLOW_AS_in_computedOption9412);
                 if (failed)
                     return;
-                Match(input, OPEN_PARENS, FOLLOW_OPEN_PARENS_in_computedOption9414, PHRASE_FOLLOW_OPEN_PARENS_in_computedOption9414);
+                Match(input, 75, FOLLOW_OPEN_PARENS_in_computedOption9414, PHRASE_FOLLOW_OPEN_PARENS_in_computedOption9414);
                 if (failed)
                     return;
                 PushFollow(FOLLOW_expression_in_computedOption9416);
@@ -779,10 +780,10 @@ namespace Devart.DbForge.LanguageService.PgSql
                 this.followingStackPointer_--;
                 if (failed)
                     return;
-                Match(input, CLOSE_PARENS, FOLLOW_CLOSE_PARENS_in_computedOption9418, PHRASE_FOLLOW_CLOSE_PARENS_in_computedOption9418);
+                Match(input, 76, FOLLOW_CLOSE_PARENS_in_computedOption9418, PHRASE_FOLLOW_CLOSE_PARENS_in_computedOption9418);
                 if (failed)
                     return;
-                Match(input, STORED, FOLLOW_STORED_in_computedOption9420, PHRASE_FOLLOW_STORED_in_computedOption9420);
+                Match(input, 2195, FOLLOW_STORED_in_computedOption9420, PHRASE_FOLLOW_STORED_in_computedOption9420);
                 if (failed)
                     return;
 
@@ -798,7 +799,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -820,10 +821,10 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
             try
             {
-                Match(input, CHECK, FOLLOW_CHECK_in_checkConstraint9431, PHRASE_FOLLOW_CHECK_in_checkConstraint9431);
+                Match(input, 552, FOLLOW_CHECK_in_checkConstraint9431, PHRASE_FOLLOW_CHECK_in_checkConstraint9431);
                 if (failed)
                     return;
-                Match(input, OPEN_PARENS, FOLLOW_OPEN_PARENS_in_checkConstraint9433, PHRASE_FOLLOW_OPEN_PARENS_in_checkConstraint9433);
+                Match(input, 75, FOLLOW_OPEN_PARENS_in_checkConstraint9433, PHRASE_FOLLOW_OPEN_PARENS_in_checkConstraint9433);
                 if (failed)
                     return;
                 PushFollow(FOLLOW_expression_in_checkConstraint9435);
@@ -832,7 +833,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 this.followingStackPointer_--;
                 if (failed)
                     return;
-                Match(input, CLOSE_PARENS, FOLLOW_CLOSE_PARENS_in_checkConstraint9437, PHRASE_FOLLOW_CLOSE_PARENS_in_checkConstraint9437);
+                Match(input, 76, FOLLOW_CLOSE_PARENS_in_checkConstraint9437, PHRASE_FOLLOW_CLOSE_PARENS_in_checkConstraint9437);
                 if (failed)
                     return;
                 // alt7 stays 2, meaning no options, unless one of the tests below selects them.
@@ -841,7 +842,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_564, true, suppressEmanateTokens ? null : PHRASE_ARRAY_231);
                 // checkConstraintOptions is entered on NO, or on NOT followed by one specific
                 // token type. A NOT followed by anything else is left unconsumed.
-                if ((LA7_0 == NOT))
+                if ((LA7_0 == 1799))
                 {
                     var LA7_1 = input.LA(2);
                     EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_565, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -849,16 +850,16 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt7 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(1, true);
                     }
                 }
-                else if ((LA7_0 == NO))
+                else if ((LA7_0 == 1781))
                 {
                     alt7 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -891,7 +892,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -917,7 +918,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
             try
             {
-                Match(input, OPEN_PARENS, FOLLOW_OPEN_PARENS_in_columnList9457, PHRASE_FOLLOW_OPEN_PARENS_in_columnList9457);
+                Match(input, 75, FOLLOW_OPEN_PARENS_in_columnList9457, PHRASE_FOLLOW_OPEN_PARENS_in_columnList9457);
                 if (failed)
                     return;
                 PushFollow(FOLLOW_identifierList_in_columnList9459);
@@ -926,7 +927,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 this.followingStackPointer_--;
                 if (failed)
                     return;
-                Match(input, CLOSE_PARENS, FOLLOW_CLOSE_PARENS_in_columnList9461, PHRASE_FOLLOW_CLOSE_PARENS_in_columnList9461);
+                Match(input, 76, FOLLOW_CLOSE_PARENS_in_columnList9461, PHRASE_FOLLOW_CLOSE_PARENS_in_columnList9461);
                 if (failed)
                     return;
 
@@ -942,7 +943,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     if (backtracking == 0)
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             synpredHelper.Clear(backtracking);
                         }
@@ -956,4 +957,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             return;
         }
     }
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// Parser for the PostgreSQL language.
 	/// </summary>
@@ -29,13 +30,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 			try
 			{
 
-				Match(input, WITH, FOLLOW_2395_in_viewOptions12220, PHRASE_FOLLOW_2395_in_viewOptions12220);
+				Match(input, 2395, FOLLOW_2395_in_viewOptions12220, PHRASE_FOLLOW_2395_in_viewOptions12220);
 				if (failed) return;
 				// Formatting actions run only when not backtracking, so a speculative parse leaves
 				// the layout state untouched.
 				if (backtracking == 0)
 				{ StartFormatViewOptionsClause(false); }
-				Match(input, T__75, FOLLOW_75_in_viewOptions12224, PHRASE_FOLLOW_75_in_viewOptions12224);
+				Match(input, 75, FOLLOW_75_in_viewOptions12224, PHRASE_FOLLOW_75_in_viewOptions12224);
 				if (failed) return;
 
 				PushFollow(FOLLOW_viewOptionList_in_viewOptions12226);
@@ -48,7 +49,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				followingStackPointer_--;
 				if (failed) return;
 
-				Match(input, T__76, FOLLOW_76_in_viewOptions12228, PHRASE_FOLLOW_76_in_viewOptions12228);
+				Match(input, 76, FOLLOW_76_in_viewOptions12228, PHRASE_FOLLOW_76_in_viewOptions12228);
 				if (failed) return;
 				// EndFormatViewOptionsClause is reached only after a successful closing
 				// parenthesis; an early return on failure skips it.
@@ -69,9 +70,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// (backtracking 0) and only under SuppressTokens recovery. A
 					// SourceChangedException thrown while clearing is swallowed, because the text
 					// being parsed has already changed.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
-				catch (Shell.SourceChangedException) { }
+				catch (Devart.Shell.SourceChangedException) { }
 			}
 			return;
 		}
@@ -107,12 +108,12 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // position after an option the editor can offer CHECK_ARRAY_705; with
                     // suppressEmanateTokens set, null arrays are passed and nothing is offered.
                     EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_705, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    if ((LA38_0 == T__79))
+                    if ((LA38_0 == 79))
 					{
 						alt38 = 1;
 
 					}
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -129,7 +130,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								// option.
 								if (backtracking == 0)
 								{ AddStackItem(); }
-								Match(input, T__79, FOLLOW_79_in_viewOptionList12250, PHRASE_FOLLOW_79_in_viewOptionList12250);
+								Match(input, 79, FOLLOW_79_in_viewOptionList12250, PHRASE_FOLLOW_79_in_viewOptionList12250);
 								if (failed) return;
 								PushFollow(FOLLOW_viewOption_in_viewOptionList12252);
 								viewOption();
@@ -159,13 +160,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// EndFormatViewOptions also receives this rule as a delegate. It sits inside
 					// the guarded try, so a source change during formatting is swallowed like the
 					// predicate cleanup.
 					EndFormatViewOptions(isNewLine, new Action(viewOptionList));
 				}
-				catch (Shell.SourceChangedException) { }
+				catch (Devart.Shell.SourceChangedException) { }
 			}
 			return;
 		}
@@ -212,12 +213,12 @@ namespace Devart.DbForge.LanguageService.PgSql
                         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_707, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         // The "= value" part is optional for this option; without EQUAL the option
                         // stands alone.
-                        if ((LA39_0 == EQUAL))
+                        if ((LA39_0 == 98))
 						{
 
 							alt39 = 1;
 						}
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -228,7 +229,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						        // values, and is skipped while backtracking.
 						        if (backtracking == 0)
 						        { AddStackColumn(); }
-						        Match(input, EQUAL, FOLLOW_98_in_viewOption12275, PHRASE_FOLLOW_98_in_viewOption12275);
+						        Match(input, 98, FOLLOW_98_in_viewOption12275, PHRASE_FOLLOW_98_in_viewOption12275);
 						        if (failed) return;
 
 						        // The value after EQUAL must be a string constant, CASCADED or
@@ -238,18 +239,18 @@ namespace Devart.DbForge.LanguageService.PgSql
 						        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_708, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                                 switch (input.LA(1))
 						        {
-						            case CHAR_STRING:
-						            case N_CHAR_STRING:
+						            case 18:
+						            case 14:
 						                {
 						                    alt40 = 1;
 						                }
 						                break;
-						            case CASCADED:
+						            case 497:
 						                {
 						                    alt40 = 2;
 						                }
 						                break;
-						            case LOCAL:
+						            case 1682:
 						                {
 						                    alt40 = 3;
 						                }
@@ -277,14 +278,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 						                break;
 						            case 2:
 						                {
-						                    Match(input, CASCADED, FOLLOW_497_in_viewOption12282, PHRASE_FOLLOW_497_in_viewOption12282);
+						                    Match(input, 497, FOLLOW_497_in_viewOption12282, PHRASE_FOLLOW_497_in_viewOption12282);
 						                    if (failed) return;
 
 						                }
 						                break;
 						            case 3:
 						                {
-						                    Match(input, LOCAL, FOLLOW_1682_in_viewOption12286, PHRASE_FOLLOW_1682_in_viewOption12286);
+						                    Match(input, 1682, FOLLOW_1682_in_viewOption12286, PHRASE_FOLLOW_1682_in_viewOption12286);
 						                    if (failed) return;
 
 						                }
@@ -307,11 +308,11 @@ namespace Devart.DbForge.LanguageService.PgSql
                         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_709, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         // The second option also takes an optional "= boolValue"; without EQUAL
                         // the keyword alone is accepted.
-                        if ((LA41_0 == EQUAL))
+                        if ((LA41_0 == 98))
 						{
 							alt41 = 1;
 						}
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -322,7 +323,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						    {
 						        if (backtracking == 0)
 						        { AddStackColumn(); }
-						        Match(input, EQUAL, FOLLOW_98_in_viewOption12299, PHRASE_FOLLOW_98_in_viewOption12299);
+						        Match(input, 98, FOLLOW_98_in_viewOption12299, PHRASE_FOLLOW_98_in_viewOption12299);
 						        if (failed) return;
 						        PushFollow(FOLLOW_boolValue_in_viewOption12301);
 						        boolValue();
@@ -349,9 +350,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
-				catch (Shell.SourceChangedException) { }
+				catch (Devart.Shell.SourceChangedException) { }
 			}
 			return;
 		}
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			BeginIndent("View_CheckOption_IndentClause", null);
 			try
 			{
-				Match(input, WITH, FOLLOW_2395_in_checkOption12326, PHRASE_FOLLOW_2395_in_checkOption12326);
+				Match(input, 2395, FOLLOW_2395_in_checkOption12326, PHRASE_FOLLOW_2395_in_checkOption12326);
 				if (failed) return;
 				int alt44 = 2;
                 int LA44_0 = input.LA(1);
@@ -384,11 +385,11 @@ namespace Devart.DbForge.LanguageService.PgSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_710, true, suppressEmanateTokens ? null : PHRASE_ARRAY_283);
                 // LOCAL and CASCADED are optional and exclusive; with neither present, CHECK must
                 // come straight after WITH.
-                if ((LA44_0 == LOCAL || LA44_0 == CASCADED))
+                if ((LA44_0 == 1682 || LA44_0 == 497))
 				{
 					alt44 = 1;
 				}
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -397,7 +398,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			// ../Grammar/PostgreSql/DDL/Alter/AlterView.g:187:11: ( LOCAL | CASCADED)
 						
-                    if (input.LA(1) == LOCAL || input.LA(1) == CASCADED)
+                    if (input.LA(1) == 1682 || input.LA(1) == 497)
                     {
                         EmanateFollowTokens(1, FOLLOW_set_in_checkOption12328, PHRASE_FOLLOW_set_in_checkOption12328);
                         // Consumes the matched LOCAL or CASCADED token and offers the
@@ -420,9 +421,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 					
 				}
-				Match(input, CHECK, FOLLOW_552_in_checkOption12337, PHRASE_FOLLOW_552_in_checkOption12337);
+				Match(input, 552, FOLLOW_552_in_checkOption12337, PHRASE_FOLLOW_552_in_checkOption12337);
 				if (failed) return;
-				Match(input, OPTION, FOLLOW_1840_in_checkOption12339, PHRASE_FOLLOW_1840_in_checkOption12339);
+				Match(input, 1840, FOLLOW_1840_in_checkOption12339, PHRASE_FOLLOW_1840_in_checkOption12339);
 				if (failed) return;
 				if (backtracking == 0)
 				{ EndIndent("View_CheckOption_IndentClause"); }
@@ -437,9 +438,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuppressTokens) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
-				catch (Shell.SourceChangedException) { }
+				catch (Devart.Shell.SourceChangedException) { }
 			}
 			return;
 		}
@@ -488,19 +489,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    /// A zero-length array is shared where a decision has no phrase suggestions, so callers get
 	    /// an empty array and never null unless tokens are suppressed.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
 
-        public static readonly int[][] PHRASE_ARRAY_283 = {
 
-	        new [] {8327, 0, 
-	            (int)Phrase.RightStackItem, 0
-	        },
-
-	        new [] {0, 1, 
-	            (int)Phrase.RightStackItem, 0,
-	            (int)Phrase.CloseGroup, 0
-	        }
-	    };
+        public static readonly int[][] PHRASE_ARRAY_283 = null;
 	    public static readonly int[] CHECK_ARRAY_711 = {
                                    
             0, 0, 512, 0, 0, 0, 0, 0,
@@ -518,89 +509,31 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    /// The third group opens the options-clause indent that
 	    /// PHRASE_FOLLOW_76_in_viewOptions12228 closes; the two must stay paired.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_2395_in_viewOptions12220 = {
-	        new [] {
-	            (int)Phrase.AddBreak, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.Keyword, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.IndentInfoOpen, (int)Id.IndentSchemaObjectOptionsClause, 
-
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_2395_in_viewOptions12220 = null;
 	    // $ANTLR end FOLLOW_2395_in_viewOptions12220
 
 	    // $ANTLR start FOLLOW_75_in_viewOptions12224
 	    public static readonly BitSet FOLLOW_75_in_viewOptions12224 = new BitSet(
 	        new ulong[] { 0x80400000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_75_in_viewOptions12224 = {
-	        new [] {
-	            (int)Phrase.AddBreak, 0,
-	            
-	            (int)Phrase.AddSpace, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.SchemaObjectOptionsListOpen, (int)SqlFormattingOptions.GroupId.Options,
-
-	            (int)Phrase.PostponeListDelimiting, 1
-	        },
-
-	        new [] {
-	            (int)Phrase.NameListOpen, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_75_in_viewOptions12224 = null;
 	    // $ANTLR end FOLLOW_75_in_viewOptions12224
 
 	    // $ANTLR start FOLLOW_viewOptionList_in_viewOptions12226
 	    public static readonly BitSet FOLLOW_viewOptionList_in_viewOptions12226 = new BitSet(
 	        new ulong[] { 0x1000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOptionList_in_viewOptions12226 = {
-	        new [] {
-	            (int)Phrase.NameListNoBreak, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.SchemaObjectOptionsList, (int)SqlFormattingOptions.GroupId.Options
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_viewOptionList_in_viewOptions12226 = null;
 	    // $ANTLR end FOLLOW_viewOptionList_in_viewOptions12226
 
 	    // $ANTLR start FOLLOW_76_in_viewOptions12228
 	    public static readonly BitSet FOLLOW_76_in_viewOptions12228 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_76_in_viewOptions12228 = {
-	        new [] {
-	            (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options,
-	            
-	            (int)Phrase.NameListClose, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.IndentEnd, (int)Id.IndentSchemaObjectOptionsClause
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_76_in_viewOptions12228 = null;
 	    // $ANTLR end FOLLOW_76_in_viewOptions12228
 
 	    // $ANTLR start FOLLOW_viewOption_in_viewOptionList12245
 	    public static readonly BitSet FOLLOW_viewOption_in_viewOptionList12245 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12245 = {
-	        new [] {
-	            (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options,
-	            
-	            (int)Phrase.NameListClose, 0
-	        },
-
-	        new [] {
-	            (int)Phrase.IndentEnd, (int)Id.IndentSchemaObjectOptionsClause
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12245 = null;
 	    // $ANTLR end FOLLOW_viewOption_in_viewOptionList12245
 
 	    // $ANTLR start FOLLOW_79_in_viewOptionList12250
@@ -610,125 +543,61 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    /// List delimiting is postponed at each separator and the gap between options is taken from
 	    /// the option-distance setting.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_79_in_viewOptionList12250 = {
-	        new [] {
-	            (int)Phrase.PostponeListDelimiting, 1,
-	            
-	            (int)Phrase.DistBetween, (int)Id.IndenDistanceBetweenOptions
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_79_in_viewOptionList12250 = null;
 	    // $ANTLR end FOLLOW_79_in_viewOptionList12250
 
 	    // $ANTLR start FOLLOW_viewOption_in_viewOptionList12252
 	    public static readonly BitSet FOLLOW_viewOption_in_viewOptionList12252 = new BitSet(
 	        new ulong[] { 0x400000UL, 0x80000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12252 = {
-	        new [] {
-	            (int)Phrase.SchemaObjectOptionsList, (int)SqlFormattingOptions.GroupId.Options,
-
-	            (int)Phrase.PostponeListDelimiting, 1
-	        },
-
-	        new [] {
-	            (int)Phrase.NameList, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12252 = null;
 	    // $ANTLR end FOLLOW_viewOption_in_viewOptionList12252
 
 	    // $ANTLR start FOLLOW_553_in_viewOption12270
 	    public static readonly BitSet FOLLOW_553_in_viewOption12270 = new BitSet(
 	        new ulong[] { 0x200000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_553_in_viewOption12270 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_553_in_viewOption12270 = null;
 	    // $ANTLR end FOLLOW_553_in_viewOption12270
 
 	    // $ANTLR start FOLLOW_98_in_viewOption12275
 	    public static readonly BitSet FOLLOW_98_in_viewOption12275 = new BitSet(
 	        new ulong[] { 0x140000UL, 0x4UL});
-	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12275 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-	            (int)Phrase.OpAssign, 0,
-	            
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12275 = null;
 	    // $ANTLR end FOLLOW_98_in_viewOption12275
 
 	    // $ANTLR start FOLLOW_stringConstant_in_viewOption12278
 	    public static readonly BitSet FOLLOW_stringConstant_in_viewOption12278 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_viewOption12278 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_viewOption12278 = null;
 	    // $ANTLR end FOLLOW_stringConstant_in_viewOption12278
 
 	    // $ANTLR start FOLLOW_497_in_viewOption12282
 	    public static readonly BitSet FOLLOW_497_in_viewOption12282 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_497_in_viewOption12282 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_497_in_viewOption12282 = null;
 	    // $ANTLR end FOLLOW_497_in_viewOption12282
 
 	    // $ANTLR start FOLLOW_1682_in_viewOption12286
 	    public static readonly BitSet FOLLOW_1682_in_viewOption12286 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_1682_in_viewOption12286 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_1682_in_viewOption12286 = null;
 	    // $ANTLR end FOLLOW_1682_in_viewOption12286
 
 	    // $ANTLR start FOLLOW_2126_in_viewOption12294
 	    public static readonly BitSet FOLLOW_2126_in_viewOption12294 = new BitSet(
 	        new ulong[] { 0x200000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_2126_in_viewOption12294 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_2126_in_viewOption12294 = null;
 	    // $ANTLR end FOLLOW_2126_in_viewOption12294
 
 	    // $ANTLR start FOLLOW_98_in_viewOption12299
 	    public static readonly BitSet FOLLOW_98_in_viewOption12299 = new BitSet(
 	        new ulong[] { 0x100000UL, 0x4UL});
-	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12299 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-	            (int)Phrase.OpAssign, 0,
-	            
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12299 = null;
 	    // $ANTLR end FOLLOW_98_in_viewOption12299
 
 	    // $ANTLR start FOLLOW_boolValue_in_viewOption12301
 	    public static readonly BitSet FOLLOW_boolValue_in_viewOption12301 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_boolValue_in_viewOption12301 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0,
-	            
-                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_boolValue_in_viewOption12301 = null;
 	    // $ANTLR end FOLLOW_boolValue_in_viewOption12301
 
 	    // $ANTLR start FOLLOW_2395_in_checkOption12326
@@ -738,13 +607,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    /// The newline and indent IDs here match the names passed to NL and BeginIndent in
 	    /// checkOption; renaming one side breaks the link.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_2395_in_checkOption12326 = {
-	        new [] {
-                (int)Phrase.NewLineOrNothing, (int)Id.View_CheckOption_LineBreakBefore,
-	            
-	            (int)Phrase.IndentBegin, (int)Id.View_CheckOption_IndentClause
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_2395_in_checkOption12326 = null;
 	    // $ANTLR end FOLLOW_2395_in_checkOption12326
 
 	    // $ANTLR start set
@@ -761,11 +624,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    // $ANTLR start FOLLOW_552_in_checkOption12337
 	    public static readonly BitSet FOLLOW_552_in_checkOption12337 = new BitSet(
 	        new ulong[] { 0x40000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_552_in_checkOption12337 = {
-	        new [] {
-	            (int)Phrase.AddSpace, 0
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_552_in_checkOption12337 = null;
 	    // $ANTLR end FOLLOW_552_in_checkOption12337
 
 	    // $ANTLR start FOLLOW_1840_in_checkOption12339
@@ -774,13 +633,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 	    /// <summary>
 	    /// Closes the indent opened after WITH in the check-option clause.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_1840_in_checkOption12339 = {
-	        new [] {
-	            (int)Phrase.IndentEnd, (int)Id.View_CheckOption_IndentClause
-	        }
-	    };
+	    public static readonly int[][] PHRASE_FOLLOW_1840_in_checkOption12339 = null;
 	    // $ANTLR end FOLLOW_1840_in_checkOption12339
 
 	    #endregion Follow sets
 	}
-}
+

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 #pragma warning disable 162
 
 public partial class PgSqlParser : PgSqlParserBase {
@@ -14,11 +15,11 @@ public partial class PgSqlParser : PgSqlParserBase {
         CreateNode(2);
         // The code context is set here, before KW_MOVE is matched, so completions offered inside
         // the statement already see it.
-        Do(Actions.SetCodeContext, CodeContexts.OraWrapped, TE(1));
+        Do(0 /* Actions.SetCodeContext */, CodeContexts.OraWrapped, TE(1));
         try {
             // Every Match is followed by a check of failed. When it is set, the method returns at
             // once, and the finally block still closes the node opened above.
-            Match(input, KW_MOVE, FOLLOW_KW_MOVE_in_moveStatement14858, PHRASE_FOLLOW_KW_MOVE_in_moveStatement14858);
+            Match(input, 1745, FOLLOW_KW_MOVE_in_moveStatement14858, PHRASE_FOLLOW_KW_MOVE_in_moveStatement14858);
             if(failed) return ;
             // The value 2 means "skip the optional part". The switch below has no case 2, so the
             // fetch direction is simply left out unless lookahead picked 1.
@@ -31,23 +32,23 @@ public partial class PgSqlParser : PgSqlParserBase {
             switch(LA2_0) {
                 // These are the only tokens that can start fetchDirection. Any other token means
                 // the direction is absent, which is not an error.
-                case Number: 
-                case MINUS: 
-                case PLUS: 
-                case KW_ABSOLUTE: 
-                case KW_ALL: 
-                case KW_BACKWARD: 
-                case KW_FIRST: 
-                case KW_FORWARD: 
-                case KW_LAST: 
-                case KW_NEXT: 
-                case KW_PRIOR: 
-                case KW_RELATIVE: {
+                case 9: 
+                case 80: 
+                case 78: 
+                case 121: 
+                case 146: 
+                case 272: 
+                case 978: 
+                case 1077: 
+                case 1655: 
+                case 1779: 
+                case 2000: 
+                case 2069: {
                     alt2=1;
                     }
                     break;
                 default: {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         // In streaming recovery the peeked token is confirmed with true, meaning
                         // an optional part was skipped. Error paths elsewhere pass false.
                         ConfirmLookAheadTokens(-1, true);
@@ -73,10 +74,10 @@ public partial class PgSqlParser : PgSqlParserBase {
             int alt3=2;
             int LA3_0 = input.LA(1);
             base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_854, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            if (LA3_0 == KW_FROM || LA3_0 == KW_IN) {
+            if (LA3_0 == 1080 || LA3_0 == 1259) {
                 alt3=1;
             }
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
     
@@ -86,7 +87,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    // Lookahead is tested again before the token set is consumed. A mismatch is
             	    // reported through ProcessSyntaxError, and the method returns without reading
             	    // the Identifier.
-            	    if ( input.LA(1) == KW_FROM || input.LA(1) == KW_IN ) {
+            	    if ( input.LA(1) == 1080 || input.LA(1) == 1259 ) {
             	        base.EmanateFollowTokens(1, FOLLOW_set_in_moveStatement14863, PHRASE_FOLLOW_set_in_moveStatement14863);
             	        // FROM or IN is consumed as a single set element. errorRecovery and failed
             	        // are then cleared because a real token matched.
@@ -120,7 +121,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	// Cached syntactic-predicate results are dropped only at the outermost level in
             	// streaming mode. Clearing them while backtracking would discard results the
             	// speculative parse still needs.
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -140,7 +141,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void notifyStatement() {
         CreateNode(2);
         try {
-            Match(input, KW_NOTIFY, FOLLOW_KW_NOTIFY_in_notifyStatement14894, PHRASE_FOLLOW_KW_NOTIFY_in_notifyStatement14894);
+            Match(input, 1804, FOLLOW_KW_NOTIFY_in_notifyStatement14894, PHRASE_FOLLOW_KW_NOTIFY_in_notifyStatement14894);
             if(failed) return ;
             Match(input, Declaration, FOLLOW_Declaration_in_notifyStatement14896, PHRASE_FOLLOW_Declaration_in_notifyStatement14896);
             if(failed) return ;
@@ -149,16 +150,16 @@ public partial class PgSqlParser : PgSqlParserBase {
             base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_856, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // A comma is the only way into the payload branch, and it must be followed by a string
             // constant.
-            if (LA5_0 == Comma) {
+            if (LA5_0 == 79) {
                 alt5=1;
             }
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt5) {
             	case 1 :
             	    {
-            	    Match(input, Comma, FOLLOW_Comma_in_notifyStatement14899, PHRASE_FOLLOW_Comma_in_notifyStatement14899);
+            	    Match(input, 79, FOLLOW_Comma_in_notifyStatement14899, PHRASE_FOLLOW_Comma_in_notifyStatement14899);
             	    if(failed) return ;
             	    PushFollow(FOLLOW_stringConstant_in_notifyStatement14901);
             	    stringConstant();
@@ -176,7 +177,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -196,7 +197,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void prepareStatement() {
         CreateNode(2);
         try {
-            Match(input, KW_PREPARE, FOLLOW_KW_PREPARE_in_prepareStatement14925, PHRASE_FOLLOW_KW_PREPARE_in_prepareStatement14925);
+            Match(input, 1997, FOLLOW_KW_PREPARE_in_prepareStatement14925, PHRASE_FOLLOW_KW_PREPARE_in_prepareStatement14925);
             if(failed) return ;
             Match(input, Declaration, FOLLOW_Declaration_in_prepareStatement14927, PHRASE_FOLLOW_Declaration_in_prepareStatement14927);
             if(failed) return ;
@@ -205,16 +206,16 @@ public partial class PgSqlParser : PgSqlParserBase {
             base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_857, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             // An open parenthesis starts the parameter type list. Empty parentheses "()" fail,
             // because at least one dataType must follow.
-            if (LA7_0 == OPEN_PAREN) {
+            if (LA7_0 == 75) {
                 alt7=1;
             }
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 ConfirmLookAheadTokens(-1, true);
             }
             switch (alt7) {
             	case 1 :
             	    {
-            	    Match(input, OPEN_PAREN, FOLLOW_OPEN_PAREN_in_prepareStatement14930, PHRASE_FOLLOW_OPEN_PAREN_in_prepareStatement14930);
+            	    Match(input, 75, FOLLOW_OPEN_PAREN_in_prepareStatement14930, PHRASE_FOLLOW_OPEN_PAREN_in_prepareStatement14930);
             	    if(failed) return ;
             	    PushFollow(FOLLOW_dataType_in_prepareStatement14932);
             	    dataType();
@@ -228,17 +229,17 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        int alt6=2;
             	        int LA6_0 = input.LA(1);
             	        base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_858, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            	        if (LA6_0 == Comma) {
+            	        if (LA6_0 == 79) {
             	            alt6=1;
             	        }
-            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	            ConfirmLookAheadTokens(-1, true);
             	        }
             	    
             	        switch (alt6) {
             	        	case 1 :
             	        	    {
-            	        	    Match(input, Comma, FOLLOW_Comma_in_prepareStatement14935, PHRASE_FOLLOW_Comma_in_prepareStatement14935);
+            	        	    Match(input, 79, FOLLOW_Comma_in_prepareStatement14935, PHRASE_FOLLOW_Comma_in_prepareStatement14935);
             	        	    if(failed) return ;
             	        	    PushFollow(FOLLOW_dataType_in_prepareStatement14937);
             	        	    dataType();
@@ -256,7 +257,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    
             	    // The closing parenthesis is matched only after the loop, so a trailing comma
             	    // such as "(int,)" fails inside dataType rather than here.
-            	    Match(input, CLOSE_PAREN, FOLLOW_CLOSE_PAREN_in_prepareStatement14941, PHRASE_FOLLOW_CLOSE_PAREN_in_prepareStatement14941);
+            	    Match(input, 76, FOLLOW_CLOSE_PAREN_in_prepareStatement14941, PHRASE_FOLLOW_CLOSE_PAREN_in_prepareStatement14941);
             	    if(failed) return ;
             	    }
             	    break;
@@ -264,7 +265,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             }
 
             // AS is required whether or not a type list was given.
-            Match(input, KW_AS, FOLLOW_KW_AS_in_prepareStatement14945, PHRASE_FOLLOW_KW_AS_in_prepareStatement14945);
+            Match(input, 236, FOLLOW_KW_AS_in_prepareStatement14945, PHRASE_FOLLOW_KW_AS_in_prepareStatement14945);
             if(failed) return ;
             PushFollow(FOLLOW_statementToPrepare_in_prepareStatement14947);
             statementToPrepare();
@@ -278,7 +279,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -303,19 +304,19 @@ public partial class PgSqlParser : PgSqlParserBase {
             switch ( LA8_0 ) {
                 // DELETE, INSERT, MERGE and UPDATE go to dmlStatement. A parenthesis, SELECT,
                 // TABLE, VALUES or WITH go to selectStatement.
-                case KW_DELETE:
-                case KW_INSERT:
-                case KW_MERGE:
-                case KW_UPDATE:
+                case 782:
+                case 1318:
+                case 1714:
+                case 2352:
                     {
                     alt8=1;
                     }
                     break;
-                case OPEN_PAREN:
-                case KW_SELECT:
-                case KW_TABLE:
-                case KW_VALUES:
-                case KW_WITH:
+                case 75:
+                case 2127:
+                case 2225:
+                case 2368:
+                case 2395:
                     {
                     alt8=2;
                     }
@@ -361,7 +362,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -379,11 +380,11 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void refreshMaterializedViewStatement() {
         CreateNode(2);
         try {
-            Match(input, KW_REFRESH, FOLLOW_KW_REFRESH_in_refreshMaterializedViewStatement14985, PHRASE_FOLLOW_KW_REFRESH_in_refreshMaterializedViewStatement14985);
+            Match(input, 2043, FOLLOW_KW_REFRESH_in_refreshMaterializedViewStatement14985, PHRASE_FOLLOW_KW_REFRESH_in_refreshMaterializedViewStatement14985);
             if(failed) return ;
-            Match(input, KW_MATERIALIZED, FOLLOW_KW_MATERIALIZED_in_refreshMaterializedViewStatement14987, PHRASE_FOLLOW_KW_MATERIALIZED_in_refreshMaterializedViewStatement14987);
+            Match(input, 1708, FOLLOW_KW_MATERIALIZED_in_refreshMaterializedViewStatement14987, PHRASE_FOLLOW_KW_MATERIALIZED_in_refreshMaterializedViewStatement14987);
             if(failed) return ;
-            Match(input, KW_VIEW, FOLLOW_KW_VIEW_in_refreshMaterializedViewStatement14989, PHRASE_FOLLOW_KW_VIEW_in_refreshMaterializedViewStatement14989);
+            Match(input, 2381, FOLLOW_KW_VIEW_in_refreshMaterializedViewStatement14989, PHRASE_FOLLOW_KW_VIEW_in_refreshMaterializedViewStatement14989);
             if(failed) return ;
             PushFollow(FOLLOW_refreshMaterializedViewOptions_in_refreshMaterializedViewStatement14991);
             refreshMaterializedViewOptions();
@@ -397,7 +398,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -418,7 +419,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void refreshMaterializedViewOptions() {
         // The code context is set for the whole option list and reset only after one of the two
         // shapes has been fully parsed.
-        Do(Actions.SetCodeContext, CodeContexts.Retval, TE(1));
+        Do(0 /* Actions.SetCodeContext */, CodeContexts.Retval, TE(1));
         try {
             int alt11=2;
             int LA11_0 = input.LA(1);
@@ -429,7 +430,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             if (LA11_0 == base.MetaIdentifier(1, CHECK_ARRAY_861)) {
                 alt11=1;
             }
-            else if (LA11_0 == KW_CONCURRENTLY) {
+            else if (LA11_0 == 633) {
                 alt11=2;
             }
             else {
@@ -451,39 +452,39 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    int alt9=2;
             	    int LA9_0 = input.LA(1);
             	    base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_862, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_329);
-            	    if (LA9_0 == KW_WITH) {
+            	    if (LA9_0 == 2395) {
             	        alt9=1;
             	    }
-            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
             	    switch (alt9) {
             	    	case 1 :
             	    	    {
-            	    	    Match(input, KW_WITH, FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15022, PHRASE_FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15022);
+            	    	    Match(input, 2395, FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15022, PHRASE_FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15022);
             	    	    if(failed) return ;
             	    	    int alt10=2;
             	    	    int LA10_0 = input.LA(1);
             	    	    base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_863, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_330);
             	    	    // NO is optional between WITH and DATA. "WITH DATA" and "WITH NO DATA"
             	    	    // both reach the DATA match below.
-            	    	    if (LA10_0 == KW_NO) {
+            	    	    if (LA10_0 == 1781) {
             	    	        alt10=1;
             	    	    }
-            	    	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	    	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	        ConfirmLookAheadTokens(-1, true);
             	    	    }
             	    	    switch (alt10) {
             	    	    	case 1 :
             	    	    	    {
-            	    	    	    Match(input, KW_NO, FOLLOW_KW_NO_in_refreshMaterializedViewOptions15024, PHRASE_FOLLOW_KW_NO_in_refreshMaterializedViewOptions15024);
+            	    	    	    Match(input, 1781, FOLLOW_KW_NO_in_refreshMaterializedViewOptions15024, PHRASE_FOLLOW_KW_NO_in_refreshMaterializedViewOptions15024);
             	    	    	    if(failed) return ;
             	    	    	    }
             	    	    	    break;
             	    	    
             	    	    }
 
-            	    	    Match(input, KW_DATA, FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15027, PHRASE_FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15027);
+            	    	    Match(input, 705, FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15027, PHRASE_FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15027);
             	    	    if(failed) return ;
             	    	    }
             	    	    break;
@@ -493,7 +494,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    break;
             	case 2 :
             	    {
-            	    Match(input, KW_CONCURRENTLY, FOLLOW_KW_CONCURRENTLY_in_refreshMaterializedViewOptions15034, PHRASE_FOLLOW_KW_CONCURRENTLY_in_refreshMaterializedViewOptions15034);
+            	    Match(input, 633, FOLLOW_KW_CONCURRENTLY_in_refreshMaterializedViewOptions15034, PHRASE_FOLLOW_KW_CONCURRENTLY_in_refreshMaterializedViewOptions15034);
             	    if(failed) return ;
             	    PushFollow(FOLLOW_schemaObjectName_in_refreshMaterializedViewOptions15036);
             	    schemaObjectName();
@@ -503,18 +504,18 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    int alt12=2;
             	    int LA12_0 = input.LA(1);
             	    base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_864, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_331);
-            	    if (LA12_0 == KW_WITH) {
+            	    if (LA12_0 == 2395) {
             	        alt12=1;
             	    }
-            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
             	    switch (alt12) {
             	    	case 1 :
             	    	    {
-            	    	    Match(input, KW_WITH, FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15039, PHRASE_FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15039);
+            	    	    Match(input, 2395, FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15039, PHRASE_FOLLOW_KW_WITH_in_refreshMaterializedViewOptions15039);
             	    	    if(failed) return ;
-            	    	    Match(input, KW_DATA, FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15041, PHRASE_FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15041);
+            	    	    Match(input, 705, FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15041, PHRASE_FOLLOW_KW_DATA_in_refreshMaterializedViewOptions15041);
             	    	    if(failed) return ;
             	    	    }
             	    	    break;
@@ -525,7 +526,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             
             }
 
-            Do(Actions.ResetCodeContext);
+            Do(0 /* Actions.ResetCodeContext */);
         }
         catch (RecognitionException re) {
         	ReportError(re);
@@ -533,7 +534,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -551,7 +552,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void revokeStatement() {
         CreateNode(2);
         try {
-            Match(input, KW_REVOKE, FOLLOW_KW_REVOKE_in_revokeStatement15060, PHRASE_FOLLOW_KW_REVOKE_in_revokeStatement15060);
+            Match(input, 2093, FOLLOW_KW_REVOKE_in_revokeStatement15060, PHRASE_FOLLOW_KW_REVOKE_in_revokeStatement15060);
             if(failed) return ;
             PushFollow(FOLLOW_revokeStatementBody_in_revokeStatement15062);
             revokeStatementBody();
@@ -565,7 +566,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -591,21 +592,21 @@ public partial class PgSqlParser : PgSqlParserBase {
             switch(LA16_0) {
                 // The privilege keywords are checked first. A token that is both a keyword here
                 // and an identifier therefore always takes the privilege form.
-                case KW_ALL:
-                case KW_CONNECT:
-                case KW_CREATE:
-                case KW_DELETE:
-                case KW_EXECUTE:
-                case KW_GRANT:
-                case KW_INSERT:
-                case KW_REFERENCES:
-                case KW_SELECT:
-                case KW_TEMP:
-                case KW_TEMPORARY:
-                case KW_TRIGGER:
-                case KW_TRUNCATE:
-                case KW_UPDATE:
-                case KW_USAGE: {
+                case 146:
+                case 638:
+                case 669:
+                case 782:
+                case 927:
+                case 1152:
+                case 1318:
+                case 2041:
+                case 2127:
+                case 2235:
+                case 2237:
+                case 2291:
+                case 2299:
+                case 2352:
+                case 2357: {
                         alt16=1;
                         }
                         break;
@@ -614,7 +615,7 @@ public partial class PgSqlParser : PgSqlParserBase {
                     // A role name or ADMIN selects the role form. ADMIN appears both here and as
                     // the optional prefix below, so "REVOKE ADMIN OPTION FOR r FROM u" enters this
                     // branch on ADMIN.
-                    if (LA16_0 == base.MetaIdentifier(1, CHECK_ARRAY_866) || LA16_0 == KW_ADMIN) {
+                    if (LA16_0 == base.MetaIdentifier(1, CHECK_ARRAY_866) || LA16_0 == 139) {
                         alt16=2;
                     }
                     else {
@@ -636,20 +637,20 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_867, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_333);
             	        // GRANT at this point can only begin the three-keyword prefix GRANT OPTION
             	        // FOR. All three keywords must follow in order.
-            	        if (LA13_0 == KW_GRANT) {
+            	        if (LA13_0 == 1152) {
             	            alt13=1;
             	        }
-            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	            ConfirmLookAheadTokens(-1, true);
             	        }
             	        switch (alt13) {
             	        	case 1 :
             	        	    {
-            	        	    Match(input, KW_GRANT, FOLLOW_KW_GRANT_in_revokeStatementBody15079, PHRASE_FOLLOW_KW_GRANT_in_revokeStatementBody15079);
+            	        	    Match(input, 1152, FOLLOW_KW_GRANT_in_revokeStatementBody15079, PHRASE_FOLLOW_KW_GRANT_in_revokeStatementBody15079);
             	        	    if(failed) return ;
-            	        	    Match(input, KW_OPTION, FOLLOW_KW_OPTION_in_revokeStatementBody15081, PHRASE_FOLLOW_KW_OPTION_in_revokeStatementBody15081);
+            	        	    Match(input, 1840, FOLLOW_KW_OPTION_in_revokeStatementBody15081, PHRASE_FOLLOW_KW_OPTION_in_revokeStatementBody15081);
             	        	    if(failed) return ;
-            	        	    Match(input, KW_FOR, FOLLOW_KW_FOR_in_revokeStatementBody15083, PHRASE_FOLLOW_KW_FOR_in_revokeStatementBody15083);
+            	        	    Match(input, 1070, FOLLOW_KW_FOR_in_revokeStatementBody15083, PHRASE_FOLLOW_KW_FOR_in_revokeStatementBody15083);
             	        	    if(failed) return ;
             	        	    }
             	        	    break;
@@ -673,20 +674,20 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        int alt14=2;
             	        int LA14_0 = input.LA(1);
             	        base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_868, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_334);
-            	        if (LA14_0 == KW_ADMIN) {
+            	        if (LA14_0 == 139) {
             	            alt14=1;
             	        }
-            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	            ConfirmLookAheadTokens(-1, true);
             	        }
             	        switch (alt14) {
             	        	case 1 :
             	        	    {
-            	        	    Match(input, KW_ADMIN, FOLLOW_KW_ADMIN_in_revokeStatementBody15095, PHRASE_FOLLOW_KW_ADMIN_in_revokeStatementBody15095);
+            	        	    Match(input, 139, FOLLOW_KW_ADMIN_in_revokeStatementBody15095, PHRASE_FOLLOW_KW_ADMIN_in_revokeStatementBody15095);
             	        	    if(failed) return ;
-            	        	    Match(input, KW_OPTION, FOLLOW_KW_OPTION_in_revokeStatementBody15097, PHRASE_FOLLOW_KW_OPTION_in_revokeStatementBody15097);
+            	        	    Match(input, 1840, FOLLOW_KW_OPTION_in_revokeStatementBody15097, PHRASE_FOLLOW_KW_OPTION_in_revokeStatementBody15097);
             	        	    if(failed) return ;
-            	        	    Match(input, KW_FOR, FOLLOW_KW_FOR_in_revokeStatementBody15099, PHRASE_FOLLOW_KW_FOR_in_revokeStatementBody15099);
+            	        	    Match(input, 1070, FOLLOW_KW_FOR_in_revokeStatementBody15099, PHRASE_FOLLOW_KW_FOR_in_revokeStatementBody15099);
             	        	    if(failed) return ;
             	        	    }
             	        	    break;
@@ -700,7 +701,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    base.EmanateFollowTokens(-1, FOLLOW_identifierList_in_revokeStatementBody15103, PHRASE_FOLLOW_identifierList_in_revokeStatementBody15103);
             	    followingStackPointer_--;
             	    if(failed) return ;
-            	    Match(input, KW_FROM, FOLLOW_KW_FROM_in_revokeStatementBody15105, PHRASE_FOLLOW_KW_FROM_in_revokeStatementBody15105);
+            	    Match(input, 1080, FOLLOW_KW_FROM_in_revokeStatementBody15105, PHRASE_FOLLOW_KW_FROM_in_revokeStatementBody15105);
             	    if(failed) return ;
             	    PushFollow(FOLLOW_identifierList_in_revokeStatementBody15107);
             	    identifierList();
@@ -712,10 +713,10 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        base.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_869, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             	        // CASCADE or RESTRICT may close the role form. Any other token ends the
             	        // statement here without an error.
-            	        if (LA15_0 == KW_CASCADE || LA15_0 == KW_RESTRICT) {
+            	        if (LA15_0 == 496 || LA15_0 == 2084) {
             	            alt15=1;
             	        }
-            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	            ConfirmLookAheadTokens(-1, true);
             	        }
             	        switch (alt15) {
@@ -743,7 +744,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
             try {
-            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Streaming) {
+            	if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    synpredHelper.Clear(backtracking);
             	}
             
@@ -755,4 +756,4 @@ public partial class PgSqlParser : PgSqlParserBase {
     }
 }
 
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

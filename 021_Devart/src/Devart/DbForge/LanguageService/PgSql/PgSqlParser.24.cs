@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.DeclarationRepository;
@@ -35,7 +36,7 @@ using Devart.Shell;
     /// Marks a decision point that has no multi-token phrase candidates. Being null, it is treated
     /// the same way as suppressed reporting.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = null;
+
     public static readonly int[][] PHRASE_ARRAY_339 = new int[][]{
 	new int[]{  1268, 2254, 2117, 272, 246, 137, 10, 1019, 507, 1661, 759, 1611, 1393, 301, 302, 30, 1610, 540, 805, 722, 1661, 631, 274, 2429, 75, 2368, 269, 422, 809, 334, 808, 1140, 2044, 2130, 1554, 1457, 1553, 2240, 1063, 1268, 2254, 2117, 153, 1833, 1457, 1554, 2240, 1340},
 	new int[]{  16},
@@ -251,7 +252,7 @@ using Devart.Shell;
     		        	if ( (LA603_0 == 633) ) {
     		        	    alt603 = 1;
     		        	}
-    		        	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+    		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
     		        	ConfirmLookAheadTokens(-1, true);
     		        	}
     		        	switch (alt603) 
@@ -308,7 +309,7 @@ using Devart.Shell;
     		        	if ( (LA605_0 == 633) ) {
     		        	    alt605 = 1;
     		        	}
-    		        	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+    		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
     		        	ConfirmLookAheadTokens(-1, true);
     		        	}
     		        	switch (alt605) 
@@ -351,7 +352,7 @@ using Devart.Shell;
     	        // Cached syntactic-predicate results are cleared only at the outermost level
     	        // (backtracking == 0) and only in DelayPreview mode. Clearing them while
     	        // speculating would discard state that the enclosing attempt still needs.
-    	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+    	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     	    	}
     	    	catch(SourceChangedException) {}
     	    }
@@ -367,7 +368,7 @@ using Devart.Shell;
 		
 		// Opens a node for the whole statement. CloseNode in the finally block balances it on
 		// every exit path, including early returns after a failed match.
-		CreateNode(2, false, VisibilityState.Always);
+		CreateNode(2, false, VisibilityState.Visible);
 		try 
 		{
 			// The statement must begin with token 2096. On a mismatch, failed is set and the
@@ -385,7 +386,7 @@ using Devart.Shell;
 			{
 				alt610 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt610) 
@@ -423,7 +424,7 @@ using Devart.Shell;
 			if ( (LA612_0 == 158) ) {
 			    alt612 = 1;
 			}
-			else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt612) 
@@ -441,7 +442,7 @@ using Devart.Shell;
 			        	if ( (LA611_0 == 1781) ) {
 			        	    alt611 = 1;
 			        	}
-			        	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			        	ConfirmLookAheadTokens(-1, true);
 			        	}
 			        	switch (alt611) 
@@ -479,7 +480,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			// Placed inside the inner try so that a SourceChangedException thrown while clearing
 			// predicates also skips CloseNode. On that path the node stays open.
 			CloseNode(false);
@@ -561,7 +562,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch(SourceChangedException) {}
 				
@@ -665,7 +666,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch(SourceChangedException) {}
 				
@@ -735,7 +736,7 @@ using Devart.Shell;
 			        	if ( (LA617_0 == 922 || LA617_0 == 974 || LA617_0 == 1070 || LA617_0 == 1518 || LA617_0 == 1669 || LA617_0 == 1828 || LA617_0 == 1843 || LA617_0 == 2339) ) {
 			        	    alt617 = 1;
 			        	}
-			        	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			        	ConfirmLookAheadTokens(-1, true);
 			        	}
 			        	switch (alt617) 
@@ -778,7 +779,7 @@ using Devart.Shell;
 			        	if ( (LA619_0 == 922 || LA619_0 == 974 || LA619_0 == 1518 || LA619_0 == 1669 || LA619_0 == 1828 || LA619_0 == 1843 || LA619_0 == 2339) ) {
 			        	    alt619 = 1;
 			        	}
-			        	else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview ) {
+			        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			        	ConfirmLookAheadTokens(-1, true);
 			        	}
 			        	switch (alt619) 
@@ -814,7 +815,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	          // Runs even after an error, so the select node is always closed and selectNode is
 	          // always the closed node. The one exception is when a SourceChangedException skips
 	          // this line, which leaves selectNode null.
@@ -898,7 +899,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch(SourceChangedException) {}
 				
@@ -950,7 +951,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	        // The rule's own delegate is passed along with the saved flag, so the end call can
 	        // tell which rule is closing.
 	        EndFormatSelectStatement(nLS, new Action(selectStatementFormat));
@@ -1037,7 +1038,7 @@ using Devart.Shell;
 		{
 			try 
 			{
-	        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.DelayPreview) synpredHelper.Clear(backtracking);
+	        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	        // Ends alias collection with the flag from BeginAddingAlias. As with the format calls,
 	        // begin and end must always pair.
 	        EndAddingAlias(aA, new Action(selectStatementFormatAliases));
@@ -1063,4 +1064,4 @@ using Devart.Shell;
 
         #endregion
     }
-}
+

@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using shell = global::Devart.DbForge;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 	using Antlr.Runtime;
 		
 	using System.Linq;
 	using System.Text.RegularExpressions ;
-	using Devart.DbForge.LanguageService.Tokens;
+	
 	using Devart.DbForge.DeclarationRepository;
-	using Devart.DbForge.Interfaces;
-	using Devart.DbForge.Utils;
-	using Devart.DbForge.LanguageService.CodeFormat;
-	using Devart.DbForge.LanguageService.CodeFormat.PgSql;
+	
+	
+	
+	
 	using Devart.DbForge.SqlComplete;
 	using Devart.Shell;
 	
@@ -21,7 +22,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 
     #region Follow sets
     
-    public static readonly int[] CHECK_ARRAY_EMPTY = new int[] {};
+
     public static readonly int[] CHECK_ARRAY_931 = new int[] {-1, 26, 75, 76, 77, 79, 83, 236, 669, 673, 922, 974, 1070, 1083, 1152, 1154, 1230, 1314, 1533, 1605, 1665, 1669, 1774, 1828, 1833, 1843, 2090, 2094, 2355, 2362, 2388, 2392, 2395};
     public static readonly int[] CHECK_ARRAY_932 = new int[] {-1, 26, 75, 76, 77, 79, 236, 669, 673, 922, 974, 1070, 1083, 1152, 1154, 1230, 1314, 1533, 1605, 1665, 1669, 1774, 1828, 1833, 1843, 2090, 2094, 2355, 2362, 2388, 2392, 2395};
     public static readonly int[] CHECK_ARRAY_933 = new int[] {79};
@@ -44,7 +45,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     
     #region Phrase sets
     
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
+
 	public static readonly int[][] PHRASE_ARRAY_360 = new int[][] {new int[] {67, 1, 2, 0}, new int[] {67, 1, 2, 1, 2, 0}};
 	public static readonly int[][] PHRASE_ARRAY_361 = new int[][] {new int[] {70, 1, 2, 0}, new int[] {70, 1, 2, 1, 2, 0}};
 	public static readonly int[][] PHRASE_ARRAY_362 = new int[][] {new int[] {62, 1, 2, 0}, new int[] {62, 1, 2, 1, 2, 0}, new int[] {62, 2, 2, 2, 0}, new int[] {62, 1, 2, 0}, new int[] {62, 1, 2, 2, 0}, new int[] {62, 1, 2, 1, 2, 2, 0}, new int[] {62, 1, 2, 1, 2, 0}, new int[] {62, 3, 2, 3, 0}, new int[] {62, 1, 2, 1, 2, 3, 0}};
@@ -124,7 +125,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -169,7 +170,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			    alt16 = 1;
 			}
 			
-			else if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt) {
+			else if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full) {
 			    // In best-attempt recovery the look-ahead is confirmed even when no alias follows,
 			    // so the decision is recorded for completion.
 			    ConfirmLookAheadTokens(-1, true);
@@ -198,7 +199,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -234,7 +235,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -271,7 +272,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			    	    alt18 = 1;
 			    	}
 			    	
-			    	else if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt) {
+			    	else if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full) {
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
 			    	if (alt18 != 1) break;
@@ -299,7 +300,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				FromListItemsScope_stack.Pop();
@@ -337,7 +338,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			        alt19 = 1;
 			    }
 			    
-			    else if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt) {
+			    else if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full) {
 			        ConfirmLookAheadTokens(-1, true);
 			    }
 			    switch (alt19) {
@@ -364,7 +365,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -393,7 +394,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			    	    alt20 = 1;
 			    	}
 			    	
-			    	else if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt) {
+			    	else if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full) {
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
 			    	if (alt20 == 1) {
@@ -429,7 +430,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -481,7 +482,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -807,7 +808,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -826,7 +827,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 		finally {
 			try {
 			  	if (backtracking == 0) {
-					if (recoveryMode == shell::SyntaxErrorRecoveryMode.BestAttempt)
+					if (recoveryMode == shell::SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 			}
@@ -837,4 +838,4 @@ public partial class PgSqlParser : PgSqlParserBase {
 	} // end fromItemOptions
 	#endregion
 }
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Common.PostgreSql.TypeSystem;
-using Devart.DbForge.DbObjects;
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.LanguageService.PgSql.ParserNodes;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PgSqlParser
     {
 		/// <summary>
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt74 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -111,7 +112,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt75 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -152,7 +153,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt76 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -193,7 +194,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt77 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -222,7 +223,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt78 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -256,7 +257,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						  262192u,
 						  (string)fromItemName5.name,
 						  DeclarationType.TableSource,
-						  (SourceSpan)fromItemName5.span
+						  (TextSpan)fromItemName5.span
 					  );
 
 					// The alias is declared only when a tableAlias was actually parsed in either
@@ -269,7 +270,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							  DeclarationType.Alias,
 							  (string)fromItemName5.name,
 							  DeclarationType.TableSource,
-							  (SourceSpan)tableAlias6.span
+							  (TextSpan)tableAlias6.span
 						  );
 				}
 			}
@@ -287,7 +288,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The synpred cache is cleared only at the outermost level and only in
 					// emanation recovery. SourceChangedException is swallowed because the source
 					// text can change while the parser is running.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -325,7 +326,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -386,7 +387,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt80 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -475,7 +476,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -660,7 +661,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -717,7 +718,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt83 = 2;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(1);
 						}
@@ -726,7 +727,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt83 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -747,7 +748,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt82 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1);
 								}
@@ -794,7 +795,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt84 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1);
 								}
@@ -834,7 +835,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 											DeclarationType.Alias,
 											fromItemFunctionDeclaration7.name,
 											DeclarationType.Functions,
-											(SourceSpan)fromItemFunctionDeclaration7.span
+											(TextSpan)fromItemFunctionDeclaration7.span
 										);
 								}
 
@@ -860,7 +861,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							262192u,
 							fromItemFunctionDeclaration7.name,
 							DeclarationType.Functions,
-							(SourceSpan)fromItemFunctionDeclaration7.span
+							(TextSpan)fromItemFunctionDeclaration7.span
 						);
 					}
 
@@ -876,7 +877,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// Closes the alias scope opened by the 262154 call; it sits in finally so the
 					// scope is closed even when matching returns early on failure or after
 					// recovery. It depends only on aliasDeclaration being non-null, so it never
@@ -919,7 +920,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt85 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -967,12 +968,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt86 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(1);
 						}
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -1018,7 +1019,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -1050,7 +1051,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ByTokensEmanation) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 
 				catch (SourceChangedException) { }
@@ -1058,4 +1059,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return;
 		}
 	}
-}
+

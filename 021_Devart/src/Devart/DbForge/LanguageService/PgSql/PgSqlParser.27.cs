@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start fromItemRowsFunctions
@@ -12,7 +13,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// Marks the next token as the start of a row-function list so completion offers
 			// functions usable in ROWS FROM as well as data types; the ReleaseToken after the
 			// closing ')' ends that context. An early return on failure skips the release.
-			Do(TokenEvent.Ins, CodeContexts.FromItemProducingMethodsInRows | CodeContexts.DataType, TE(1));
+			Do(0 /* TokenEvent.Ins */, CodeContexts.FromItemProducingMethodsInRows | CodeContexts.DataType, TE(1));
 			try
 			{
 				// C:\\PgSQLSharp\\SharpDevelop\\Src\\AddIns\\FormsDesigner\\DbForgeDevTools.PgSql\\Parser\\PgSqlParser\\PgSqlParser.g:8453:5: ( '(' fromItemFunctionBase ( ',' fromItemFunctionBase )* ')' )
@@ -39,7 +40,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					    {
 					        alt131 = 1;
 					    }
-					    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    {
 					        // In enhanced recovery the tokens seen while deciding are confirmed,
 					        // so completion knows the list may end here.
@@ -63,7 +64,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
 					Match(input,76,FOLLOW_76_in_fromItemRowsFunctions16563,PHRASE_FOLLOW_76_in_fromItemRowsFunctions16563); if (failed) return ;
-					Do(TokenEvent.ReleaseToken);
+					Do(0 /* TokenEvent.ReleaseToken */);
 				
 				}
 
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // Predicate bookkeeping is cleared only at the outermost level and only in
 			        // enhanced recovery; clearing during backtracking would drop results a pending
 			        // predicate still needs.
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -128,7 +129,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt132 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -164,7 +165,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -184,7 +185,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// Opens a region at the first token of the argument list; it is released only when
 			// arguments parse without failure.
-			Do(TokenEvent.Ins, CodeContexts.RegionStart, TE(1));
+			Do(0 /* TokenEvent.Ins */, CodeContexts.RegionStart, TE(1));
 			try
 			{
 				// C:\\PgSQLSharp\\SharpDevelop\\Src\\AddIns\\FormsDesigner\\DbForgeDevTools.PgSql\\Parser\\PgSqlParser\\PgSqlParser.g:8484:5: ( arguments )
@@ -196,7 +197,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					followingStackPointer_--;
 					if (failed)
 					    return;
-					Do(TokenEvent.ReleaseToken);
+					Do(0 /* TokenEvent.ReleaseToken */);
 				
 				}
 
@@ -210,7 +211,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -266,7 +267,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							    // before the error is reported.
 							    NoViableAltException nvae_d136s2 =
 							            new NoViableAltException("", 662, 2, input);
-							    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+							    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							        ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 							    }
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -399,7 +400,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 						    if (alt137 != 1)
 						    {
-						        if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+						        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						        {
 						            ConfirmLookAheadTokens(-1, true);
 						        }
@@ -430,7 +431,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    // This rule only runs the enclosed-table-source predicate with fromItemSubquery as its
 		    // target; it consumes nothing itself, and the empty try exists only so the shared
 		    // cleanup in finally runs.
-		    EnclosedTableSourcePredicate(fromItemSubquery, Wog0, true);
+		    EnclosedTableSourcePredicate(fromItemSubquery, enclosedTableReferences, true);
 			try
 			{
 				
@@ -460,7 +461,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -480,7 +481,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 		    // Same shape as checkFromItemSubquery, but targets enclosedTableReferences, passes
 		    // Dogp and false in place of Wog0 and true.
-		    EnclosedTableSourcePredicate(enclosedTableReferences, Dogp, false);
+		    EnclosedTableSourcePredicate(enclosedTableReferences, fromItemSubquery, false);
 			try
 			{
 				
@@ -489,7 +490,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -542,7 +543,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt141 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -592,8 +593,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 					        // The name is declared twice: once as an Alias bound to the subquery
 					        // scope, once in the current scope as a TableSource. A synthesised
 					        // name uses an empty span because it has no text in the editor.
-					        Do(TokenEvent.DeclareWithScope, alias1.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, sq, alias1.span);
-					        Do(TokenEvent.DeclareInCurrentScope, alias1.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, alias1.span, sq);
+					        Do(0 /* TokenEvent.DeclareWithScope */, alias1.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, sq, alias1.span);
+					        Do(0 /* TokenEvent.DeclareInCurrentScope */, alias1.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, alias1.span, sq);
 					    }
 					}
 					// C:\\PgSQLSharp\\SharpDevelop\\Src\\AddIns\\FormsDesigner\\DbForgeDevTools.PgSql\\Parser\\PgSqlParser\\PgSqlParser.g:8535:7: ( columnAliases )?
@@ -606,7 +607,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt142 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -651,7 +652,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // while backtracking and when no alias, written or synthesised, exists.
 			        if (backtracking == 0 && alias1 != null)
 			        {
-			            Do(TokenEvent.UpdateSourceDeclarationByAlias);
+			            Do(0 /* TokenEvent.UpdateSourceDeclarationByAlias */);
 			        }
 			    }
 			    catch (Devart.Shell.SourceChangedException)
@@ -703,7 +704,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt143 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -746,7 +747,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -798,7 +799,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -841,7 +842,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					    {
 					        alt144 = 1;
 					    }
-					    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    {
 					        ConfirmLookAheadTokens(-1, true);
 					    }
@@ -875,7 +876,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -906,7 +907,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					    // Each column alias is declared as a Column, with Column as its type
 					    // category and no parent scope, so completion can offer it.
 					    Do(
-					        TokenEvent.Declare,
+					        0 /* TokenEvent.Declare */,
 					        TT(-1),
 					        Devart.DbForge.DeclarationRepository.DeclarationType.Column,
 					        null,
@@ -926,7 +927,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -970,7 +971,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					    {
 					        alt145 = 1;
 					    }
-					    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+					    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    {
 					        ConfirmLookAheadTokens(-1, true);
 					    }
@@ -993,7 +994,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The closing ')' is required; a missing one fails here and skips
 					// ReleaseToken.
 					Match(input,76,FOLLOW_76_in_columnAliasesFunction16865,PHRASE_FOLLOW_76_in_columnAliasesFunction16865); if (failed) return ;
-					Do(TokenEvent.ReleaseToken);
+					Do(0 /* TokenEvent.ReleaseToken */);
 				
 				}
 
@@ -1007,7 +1008,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Enhanced)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            synpredHelper.Clear(backtracking);
 			        }
@@ -1021,4 +1022,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		// $ANTLR end columnAliasesFunction
 	}
-}
+

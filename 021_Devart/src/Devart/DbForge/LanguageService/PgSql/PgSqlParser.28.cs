@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 using Antlr.Runtime;
 
 using System.Collections;
@@ -44,7 +45,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			}
 			else
 			{
-				if (recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// The alias is complete without a type, so in DefaultTokenChain recovery the
 					// lookahead is confirmed rather than treated as an error.
@@ -86,7 +87,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			// Speculative-parse bookkeeping is cleared only at the outermost, non-backtracking
 			// level in DefaultTokenChain mode. A SourceChangedException raised while clearing is
 			// swallowed so the rule still returns normally.
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -111,16 +112,16 @@ public partial class PgSqlParser : PgSqlParserBase
 			// "Natural Cross Join" and "Natural <joinType>" begin with it.
 			switch (input.LA(1))
 			{
-			case Full:
-			case Inner:
-			case Join:
-			case Left:
-			case Right:
+			case 1083:
+			case 1314:
+			case 1605:
+			case 1665:
+			case 2094:
 				{
 				alt485 = 1;
 				}
 				break;
-			case Natural:
+			case 1774:
 				{
 				int LA485_2 = input.LA(2);
 
@@ -130,11 +131,11 @@ public partial class PgSqlParser : PgSqlParserBase
 
 				// Cross after Natural is checked first and selects alternative 3. That alternative
 				// matches its own optional Natural again.
-				if ((LA485_2 == Cross))
+				if ((LA485_2 == 673))
 				{
 					alt485 = 3;
 				}
-				else if ((LA485_2 == Full || LA485_2 == Inner || LA485_2 == Join || LA485_2 == Left || LA485_2 == Right))
+				else if ((LA485_2 == 1083 || LA485_2 == 1314 || LA485_2 == 1605 || LA485_2 == 1665 || LA485_2 == 2094))
 				{
 					alt485 = 2;
 				}
@@ -153,7 +154,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				}
 				}
 				break;
-			case Cross:
+			case 673:
 				{
 				alt485 = 3;
 				}
@@ -189,7 +190,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			case 2:
 				// PgSql.g:15190:5: Natural joinType joinItem
 				{
-				Match(input,Natural,FOLLOW_Natural_in_join16919,PHRASE_FOLLOW_Natural_in_join16919); if (failed) return ;
+				Match(input,1774,FOLLOW_Natural_in_join16919,PHRASE_FOLLOW_Natural_in_join16919); if (failed) return ;
 				PushFollow(FOLLOW_joinType_in_join16921);
 				joinType();
 				EmanateFollowTokens(-1, FOLLOW_joinType_in_join16921, PHRASE_FOLLOW_joinType_in_join16921);
@@ -210,13 +211,13 @@ public partial class PgSqlParser : PgSqlParserBase
 				int LA484_0 = input.LA(1);
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_982, true, suppressEmanateTokens ? null : PHRASE_ARRAY_369);
 
-				if ((LA484_0 == Natural))
+				if ((LA484_0 == 1774))
 				{
 					alt484 = 1;
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -226,14 +227,14 @@ public partial class PgSqlParser : PgSqlParserBase
 				case 1:
 					// PgSql.g:15191:6: Natural
 					{
-					Match(input,Natural,FOLLOW_Natural_in_join16928,PHRASE_FOLLOW_Natural_in_join16928); if (failed) return ;
+					Match(input,1774,FOLLOW_Natural_in_join16928,PHRASE_FOLLOW_Natural_in_join16928); if (failed) return ;
 					}
 					break;
 
 				}
 
-				Match(input,Cross,FOLLOW_Cross_in_join16931,PHRASE_FOLLOW_Cross_in_join16931); if (failed) return ;
-				Match(input,Join,FOLLOW_Join_in_join16933,PHRASE_FOLLOW_Join_in_join16933); if (failed) return ;
+				Match(input,673,FOLLOW_Cross_in_join16931,PHRASE_FOLLOW_Cross_in_join16931); if (failed) return ;
+				Match(input,1605,FOLLOW_Join_in_join16933,PHRASE_FOLLOW_Join_in_join16933); if (failed) return ;
 				// The keyword is formatted only after both Cross and Join are matched. The other
 				// alternatives do this inside joinType.
 				if (backtracking == 0){FormatJoinKeyword();}
@@ -260,7 +261,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -306,7 +307,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -345,7 +346,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -371,15 +372,15 @@ public partial class PgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_983, true, suppressEmanateTokens ? null : PHRASE_ARRAY_370);
 			switch (LA488_0)
 			{
-			case Inner:
-			case Join:
+			case 1314:
+			case 1605:
 				{
 				alt488 = 1;
 				}
 				break;
-			case Full:
-			case Left:
-			case Right:
+			case 1083:
+			case 1665:
+			case 2094:
 				{
 				alt488 = 2;
 				}
@@ -405,13 +406,13 @@ public partial class PgSqlParser : PgSqlParserBase
 				int LA486_0 = input.LA(1);
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_984, true, suppressEmanateTokens ? null : PHRASE_ARRAY_371);
 
-				if ((LA486_0 == Inner))
+				if ((LA486_0 == 1314))
 				{
 					alt486 = 1;
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -421,13 +422,13 @@ public partial class PgSqlParser : PgSqlParserBase
 				case 1:
 					// PgSql.g:15209:5: Inner
 					{
-					Match(input,Inner,FOLLOW_Inner_in_joinType17002,PHRASE_FOLLOW_Inner_in_joinType17002); if (failed) return ;
+					Match(input,1314,FOLLOW_Inner_in_joinType17002,PHRASE_FOLLOW_Inner_in_joinType17002); if (failed) return ;
 					}
 					break;
 
 				}
 
-				Match(input,Join,FOLLOW_Join_in_joinType17005,PHRASE_FOLLOW_Join_in_joinType17005); if (failed) return ;
+				Match(input,1605,FOLLOW_Join_in_joinType17005,PHRASE_FOLLOW_Join_in_joinType17005); if (failed) return ;
 				}
 				break;
 			case 2:
@@ -435,7 +436,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				{
 				// Left, Right or Full is consumed as a set. NextToken is used instead of Match, so
 				// the error flags are reset by hand here.
-				if (input.LA(1) == Full || input.LA(1) == Left || input.LA(1) == Right)
+				if (input.LA(1) == 1083 || input.LA(1) == 1665 || input.LA(1) == 2094)
 				{
 					EmanateFollowTokens(1, FOLLOW_set_in_joinType17010, PHRASE_FOLLOW_set_in_joinType17010);
 					NextToken(CHECK_ARRAY_985);
@@ -453,13 +454,13 @@ public partial class PgSqlParser : PgSqlParserBase
 				int LA487_0 = input.LA(1);
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_986, true, suppressEmanateTokens ? null : PHRASE_ARRAY_372);
 
-				if ((LA487_0 == Outer))
+				if ((LA487_0 == 1849))
 				{
 					alt487 = 1;
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -469,13 +470,13 @@ public partial class PgSqlParser : PgSqlParserBase
 				case 1:
 					// PgSql.g:15209:42: Outer
 					{
-					Match(input,Outer,FOLLOW_Outer_in_joinType17022,PHRASE_FOLLOW_Outer_in_joinType17022); if (failed) return ;
+					Match(input,1849,FOLLOW_Outer_in_joinType17022,PHRASE_FOLLOW_Outer_in_joinType17022); if (failed) return ;
 					}
 					break;
 
 				}
 
-				Match(input,Join,FOLLOW_Join_in_joinType17025,PHRASE_FOLLOW_Join_in_joinType17025); if (failed) return ;
+				Match(input,1605,FOLLOW_Join_in_joinType17025,PHRASE_FOLLOW_Join_in_joinType17025); if (failed) return ;
 				}
 				break;
 
@@ -499,7 +500,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -524,11 +525,11 @@ public partial class PgSqlParser : PgSqlParserBase
 			// alternative, with no recovery inside this rule.
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_987, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
-			if ((LA489_0 == On))
+			if ((LA489_0 == 1833))
 			{
 				alt489 = 1;
 			}
-			else if ((LA489_0 == Using))
+			else if ((LA489_0 == 2362))
 			{
 				alt489 = 2;
 			}
@@ -576,7 +577,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -589,24 +590,24 @@ public partial class PgSqlParser : PgSqlParserBase
 	// $ANTLR end "joinCondition"
 
 	// $ANTLR start "joinUsingColumns"
-	// PgSql.g:15219:1: joinUsingColumns : Using LeftParen identifierList RightParen ;
+	// PgSql.g:15219:1: joinUsingColumns : Using 75 identifierList 76 ;
 	public void joinUsingColumns()
 	{
 		// The SqlOperator context at TE(2) is opened before Using is matched. It is closed only by
-		// the Do(131077u) after RightParen, so a failed match anywhere in between leaves it open.
+		// the Do(131077u) after 76, so a failed match anywhere in between leaves it open.
 		Do(131075u, new object[] { CodeContexts.SqlOperator, TE(2) });		try
 		{
-			// PgSql.g:15224:1: ( Using LeftParen identifierList RightParen )
-			// PgSql.g:15224:3: Using LeftParen identifierList RightParen
+			// PgSql.g:15224:1: ( Using 75 identifierList 76 )
+			// PgSql.g:15224:3: Using 75 identifierList 76
 			{
-			Match(input,Using,FOLLOW_Using_in_joinUsingColumns17064,PHRASE_FOLLOW_Using_in_joinUsingColumns17064); if (failed) return ;
-			Match(input,LeftParen,FOLLOW_LeftParen_in_joinUsingColumns17066,PHRASE_FOLLOW_LeftParen_in_joinUsingColumns17066); if (failed) return ;
+			Match(input,2362,FOLLOW_Using_in_joinUsingColumns17064,PHRASE_FOLLOW_Using_in_joinUsingColumns17064); if (failed) return ;
+			Match(input,75,FOLLOW_LeftParen_in_joinUsingColumns17066,PHRASE_FOLLOW_LeftParen_in_joinUsingColumns17066); if (failed) return ;
 			PushFollow(FOLLOW_identifierList_in_joinUsingColumns17068);
 			identifierList();
 			EmanateFollowTokens(-1, FOLLOW_identifierList_in_joinUsingColumns17068, PHRASE_FOLLOW_identifierList_in_joinUsingColumns17068);
 			followingStackPointer_--;
 			if (failed) return ;
-			Match(input,RightParen,FOLLOW_RightParen_in_joinUsingColumns17070,PHRASE_FOLLOW_RightParen_in_joinUsingColumns17070); if (failed) return ;
+			Match(input,76,FOLLOW_RightParen_in_joinUsingColumns17070,PHRASE_FOLLOW_RightParen_in_joinUsingColumns17070); if (failed) return ;
 			// This closes the context opened at the top of the rule. It runs only when Using (
 			// list ) was fully matched.
 			Do(131077u, new object[0]);
@@ -622,7 +623,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -644,7 +645,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			// PgSql.g:15230:1: ( On ( joinExpression ) )
 			// PgSql.g:15230:3: On ( joinExpression )
 			{
-			Match(input,On,FOLLOW_On_in_joinOnCondition17093,PHRASE_FOLLOW_On_in_joinOnCondition17093); if (failed) return ;
+			Match(input,1833,FOLLOW_On_in_joinOnCondition17093,PHRASE_FOLLOW_On_in_joinOnCondition17093); if (failed) return ;
 			PushFollow(FOLLOW_joinExpression_in_joinOnCondition17095);
 			joinExpression();
 			EmanateFollowTokens(-1, FOLLOW_joinExpression_in_joinOnCondition17095, PHRASE_FOLLOW_joinExpression_in_joinOnCondition17095);
@@ -663,7 +664,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -723,7 +724,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -749,7 +750,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			// PgSql.g:15245:1: ( Where whereCondition )
 			// PgSql.g:15245:3: Where whereCondition
 			{
-			Match(input,Where,FOLLOW_Where_in_whereClause17141,PHRASE_FOLLOW_Where_in_whereClause17141); if (failed) return ;
+			Match(input,2388,FOLLOW_Where_in_whereClause17141,PHRASE_FOLLOW_Where_in_whereClause17141); if (failed) return ;
 			PushFollow(FOLLOW_whereCondition_in_whereClause17143);
 			whereCondition();
 			EmanateFollowTokens(-1, FOLLOW_whereCondition_in_whereClause17143, PHRASE_FOLLOW_whereCondition_in_whereClause17143);
@@ -768,7 +769,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -811,7 +812,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			EndWhereFormatting(isFmFormatting, whereCondition);		}
@@ -834,8 +835,8 @@ public partial class PgSqlParser : PgSqlParserBase
 			// PgSql.g:15258:1: ( Group By groupingElements )
 			// PgSql.g:15258:3: Group By groupingElements
 			{
-			Match(input,Group,FOLLOW_Group_in_groupByClause17188,PHRASE_FOLLOW_Group_in_groupByClause17188); if (failed) return ;
-			Match(input,By,FOLLOW_By_in_groupByClause17190,PHRASE_FOLLOW_By_in_groupByClause17190); if (failed) return ;
+			Match(input,1154,FOLLOW_Group_in_groupByClause17188,PHRASE_FOLLOW_Group_in_groupByClause17188); if (failed) return ;
+			Match(input,465,FOLLOW_By_in_groupByClause17190,PHRASE_FOLLOW_By_in_groupByClause17190); if (failed) return ;
 			// Formatting of "Group By" is applied after both keywords are matched and before the
 			// grouping list is parsed.
 			if (backtracking == 0){FormatGroupBy();}
@@ -857,7 +858,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -895,7 +896,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.DefaultTokenChain) {
+			if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				synpredHelper.Clear(backtracking);
 			}
 			}
@@ -910,4 +911,4 @@ public partial class PgSqlParser : PgSqlParserBase
 
 }
 
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -7,7 +8,7 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
 using Antlr.Runtime;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class PgSqlParser {
 #pragma warning disable 0170
 #pragma warning restore 0162, 0219, 1522, 1570, 1572, 1587, 219, 162, 168
@@ -22,14 +23,14 @@ public partial class PgSqlParser {
 /// </summary>
 public void windowDefinition()
 {
-		this.Do(131075, (CodeContexts)(0), this.TE(-1));
+		this.Do(131075, (object)0, this.TE(-1));
 	try
 	{
 		var alternative = 4;
 
 		// Publishes the tokens that can start a window definition for completion before the choice
 		// is made. When suppressEmanateTokens is set, null lists are passed instead.
-		EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_995 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_375 ));
+		EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_995 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_375 ));
 		// The first token alone selects the shape: a base window name, PARTITION, ORDER, or
 		// RANGE/ROWS. Any other token reports a syntax error and returns before consuming
 		// anything, so Do(131077) is never reached for this rule.
@@ -40,18 +41,18 @@ public void windowDefinition()
 		    alternative = 1;
 		    }
 		    break;
-		case PARTITION:
+		case 1863:
 		    {
 		    alternative = 2;
 		    }
 		    break;
-		case ORDER:
+		case 1843:
 		    {
 		    alternative = 3;
 		    }
 		    break;
-		case RANGE:
-		case ROWS:
+		case 2029:
+		case 2105:
 		    {
 		    alternative = 4;
 		    }
@@ -78,12 +79,12 @@ public void windowDefinition()
 		    int alt686 = 2;
 
 		    int LA686_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_998 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_376 ));
-		    if ( (LA686_0 == PARTITION) )
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_998 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_376 ));
+		    if ( (LA686_0 == 1863) )
 		    {
 		        alt686 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -111,12 +112,12 @@ public void windowDefinition()
 		    int alt687 = 2;
 
 		    int LA687_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_999 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_377 ));
-		    if ( (LA687_0 == ORDER) )
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_999 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_377 ));
+		    if ( (LA687_0 == 1843) )
 		    {
 		        alt687 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -139,14 +140,14 @@ public void windowDefinition()
 		    int alt688 = 2;
 
 		    int LA688_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1000 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_378 ));
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1000 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_378 ));
 		    // Both RANGE and ROWS begin a frame clause. This test must agree with the cases
 		    // frameClause switches on, or the call would report an error instead of skipping.
-		    if ( (LA688_0 == RANGE || LA688_0 == ROWS) )
+		    if ( (LA688_0 == 2029 || LA688_0 == 2105) )
 		    {
 		        alt688 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -182,12 +183,12 @@ public void windowDefinition()
 		    int alt689 = 2;
 
 		    int LA689_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1001 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_379 ));
-		    if ( (LA689_0 == ORDER) )
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1001 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_379 ));
+		    if ( (LA689_0 == 1843) )
 		    {
 		        alt689 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -210,12 +211,12 @@ public void windowDefinition()
 		    int alt690 = 2;
 
 		    int LA690_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1002 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_380 ));
-		    if ( (LA690_0 == RANGE || LA690_0 == ROWS) )
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1002 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_380 ));
+		    if ( (LA690_0 == 2029 || LA690_0 == 2105) )
 		    {
 		        alt690 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -250,12 +251,12 @@ public void windowDefinition()
 		    int alt691 = 2;
 
 		    int LA691_0 = input.LA(1);
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1003 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_381 ));
-		    if ( (LA691_0 == RANGE || LA691_0 == ROWS) )
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1003 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_381 ));
+		    if ( (LA691_0 == 2029 || LA691_0 == 2105) )
 		    {
 		        alt691 = 1;
 		    }
-		    else if ( recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly )
+		    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    {
 		        ConfirmLookAheadTokens( -1, true );
 		    }
@@ -313,7 +314,7 @@ public void windowDefinition()
            // The synpred cache is cleared only at the outermost level (backtracking 0) and only in
            // SkipRecognitionTokensOnly mode. A SourceChangedException raised while clearing is
            // deliberately swallowed, so the finally block never masks the original outcome.
-           if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly) synpredHelper.Clear( backtracking );
+           if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException)
 		{
@@ -329,15 +330,15 @@ public void windowDefinition()
 /// </summary>
 public void windowPartition()
 {
-		this.Do(131075, (CodeContexts)(BlockComment), this.TE(2));
+		this.Do(131075, Devart.DbForge.SqlComplete.CodeContexts.BlockComment, this.TE(2));
 	try
 	{
 
 
 		// PgSql.g:4978:3: PARTITION BY expressionList
 		{
-		Match(input, PARTITION, FOLLOW_1863_in_windowPartition17476, PHRASE_FOLLOW_1863_in_windowPartition17476); if (failed) return ;
-		Match(input, BY, FOLLOW_465_in_windowPartition17478, PHRASE_FOLLOW_465_in_windowPartition17478); if (failed) return ;
+		Match(input, 1863, FOLLOW_1863_in_windowPartition17476, PHRASE_FOLLOW_1863_in_windowPartition17476); if (failed) return ;
+		Match(input, 465, FOLLOW_465_in_windowPartition17478, PHRASE_FOLLOW_465_in_windowPartition17478); if (failed) return ;
 		PushFollow(FOLLOW_expressionList_in_windowPartition17480);
 		expressionList();
 		EmanateFollowTokens(-1, FOLLOW_expressionList_in_windowPartition17480, PHRASE_FOLLOW_expressionList_in_windowPartition17480);
@@ -359,7 +360,7 @@ public void windowPartition()
 	{
 		try
 		{
-           if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly) synpredHelper.Clear( backtracking );
+           if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException)
 		{
@@ -374,7 +375,7 @@ public void windowPartition()
 /// </summary>
 public void orderByClause()
 {
-		this.Do(131075, (CodeContexts)(8), this.TE(2));
+		this.Do(131075, (object)8, this.TE(2));
 	try
 	{
 
@@ -401,7 +402,7 @@ public void orderByClause()
 	{
 		try
 		{
-               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly) synpredHelper.Clear( backtracking );
+               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException)
 		{
@@ -423,15 +424,15 @@ public void frameClause()
 		var alternative = 2;
 
 
-		EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1004 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_382 ));
+		EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1004 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_382 ));
 		switch ( input.LA(1) )
 		{
-		case RANGE:
+		case 2029:
 		    {
 		    alternative = 1;
 		    }
 		    break;
-		case ROWS:
+		case 2105:
 		    {
 		    alternative = 2;
 		    }
@@ -449,21 +450,21 @@ public void frameClause()
 		case 1:
 		    // PgSql.g:4997:5: RANGE ( frameStart | AND frameStart BETWEEN frameEnd )
 		    {
-		    Match(input, RANGE, FOLLOW_2029_in_frameClause17514, PHRASE_FOLLOW_2029_in_frameClause17514); if (failed) return ;
+		    Match(input, 2029, FOLLOW_2029_in_frameClause17514, PHRASE_FOLLOW_2029_in_frameClause17514); if (failed) return ;
 		    // After RANGE, only UNBOUNDED or CURRENT (a single bound) or AND (a start and end
 		    // pair) is accepted. Any other token is a syntax error, not an empty frame.
 		    int alt692 = 2;
 
 		    int LA692_0 = input.LA(1);
 
-		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1005 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_383 ));
+		    EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1005 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_383 ));
 		    // UNBOUNDED and CURRENT are exactly the tokens frameStart switches on. Both lists must
 		    // change together.
-		    if ( (LA692_0 == CURRENT || LA692_0 == UNBOUNDED) )
+		    if ( (LA692_0 == 682 || LA692_0 == 2329) )
 		    {
 		        alt692 = 1;
 		    }
-		    else if ( (LA692_0 == AND) )
+		    else if ( (LA692_0 == 158) )
 		    {
 		        alt692 = 2;
 		    }
@@ -493,13 +494,13 @@ public void frameClause()
 		        case 2:
 		            // PgSql.g:5000:7: AND frameStart BETWEEN frameEnd
 		            {
-		            Match(input, AND, FOLLOW_279_in_frameClause17521, PHRASE_FOLLOW_279_in_frameClause17521); if (failed) return ;
+		            Match(input, 158, FOLLOW_279_in_frameClause17521, PHRASE_FOLLOW_279_in_frameClause17521); if (failed) return ;
 		            PushFollow(FOLLOW_frameStart_in_frameClause17523);
 		            frameStart();
 		            EmanateFollowTokens(-1, FOLLOW_frameStart_in_frameClause17523, PHRASE_FOLLOW_frameStart_in_frameClause17523);
 		            followingStackPointer_--;
 		            if (failed) return ;
-		            Match(input, BETWEEN, FOLLOW_158_in_frameClause17525, PHRASE_FOLLOW_158_in_frameClause17525); if (failed) return ;
+		            Match(input, 279, FOLLOW_158_in_frameClause17525, PHRASE_FOLLOW_158_in_frameClause17525); if (failed) return ;
 		            PushFollow(FOLLOW_frameEnd_in_frameClause17527);
 		            frameEnd();
 		            EmanateFollowTokens(-1, FOLLOW_frameEnd_in_frameClause17527, PHRASE_FOLLOW_frameEnd_in_frameClause17527);
@@ -518,12 +519,12 @@ public void frameClause()
 		    {
 		        // ROWS accepts a much wider set of start tokens than RANGE, because frameStartRows
 		        // is entered on the long token test below.
-		        Match(input, ROWS, FOLLOW_2105_in_frameClause17533, PHRASE_FOLLOW_2105_in_frameClause17533); if (failed) return ;
+		        Match(input, 2105, FOLLOW_2105_in_frameClause17533, PHRASE_FOLLOW_2105_in_frameClause17533); if (failed) return ;
 		        int alt694 = 2;
 
 		        int LA694_0 = input.LA(1);
 
-		        EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1006 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_384 ));
+		        EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1006 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_384 ));
 		        // This set lists the tokens that can begin frameStartRows. It includes whatever
 		        // MetaIdentifier resolves from CHECK_ARRAY_1007 for the first token. A token
 		        // outside the set, other than AND, is a syntax error.
@@ -531,7 +532,7 @@ public void frameClause()
 		        {
 		            alt694 = 1;
 		        }
-		        else if ( (LA694_0 == AND) )
+		        else if ( (LA694_0 == 158) )
 		        {
 		            alt694 = 2;
 		        }
@@ -561,13 +562,13 @@ public void frameClause()
 		            case 2:
 		                // PgSql.g:5003:10: AND frameStartRows BETWEEN frameEndRows
 		                {
-		                Match(input, AND, FOLLOW_279_in_frameClause17540, PHRASE_FOLLOW_279_in_frameClause17540); if (failed) return ;
+		                Match(input, 158, FOLLOW_279_in_frameClause17540, PHRASE_FOLLOW_279_in_frameClause17540); if (failed) return ;
 		                PushFollow(FOLLOW_frameStartRows_in_frameClause17542);
 		                frameStartRows();
 		                EmanateFollowTokens(-1, FOLLOW_frameStartRows_in_frameClause17542, PHRASE_FOLLOW_frameStartRows_in_frameClause17542);
 		                followingStackPointer_--;
 		                if (failed) return ;
-		                Match(input, BETWEEN, FOLLOW_158_in_frameClause17544, PHRASE_FOLLOW_158_in_frameClause17544); if (failed) return ;
+		                Match(input, 279, FOLLOW_158_in_frameClause17544, PHRASE_FOLLOW_158_in_frameClause17544); if (failed) return ;
 		                PushFollow(FOLLOW_frameEndRows_in_frameClause17546);
 		                frameEndRows();
 		                EmanateFollowTokens(-1, FOLLOW_frameEndRows_in_frameClause17546, PHRASE_FOLLOW_frameEndRows_in_frameClause17546);
@@ -593,7 +594,7 @@ public void frameClause()
 	{
 		try
 		{
-               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly) synpredHelper.Clear( backtracking );
+               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException)
 		{
@@ -614,15 +615,15 @@ public void frameStart()
 		var alternative = 2;
 
 
-		EmanateFollowTokens(-1, ( suppressEmanateTokens ? (IList<IList<int>>)null : CHECK_ARRAY_1008 ), true, ( suppressEmanateTokens ? (IList<System.Func<Devart.DbForge.SqlComplete.IParsingContext, Devart.DbForge.SqlComplete.ICompletionPhraseItem>>)null : PHRASE_ARRAY_385 ));
+		EmanateFollowTokens(-1, ( suppressEmanateTokens ? null : CHECK_ARRAY_1008 ), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_385 ));
 		switch ( input.LA(1) )
 		{
-		case UNBOUNDED:
+		case 2329:
 		    {
 		    alternative = 1;
 		    }
 		    break;
-		case CURRENT:
+		case 682:
 		    {
 		    alternative = 2;
 		    }
@@ -642,16 +643,16 @@ public void frameStart()
 		case 1:
 		    // PgSql.g:5012:5: UNBOUNDED PRECEDING
 		    {
-		    Match(input, UNBOUNDED, FOLLOW_2329_in_frameStart17558, PHRASE_FOLLOW_2329_in_frameStart17558); if (failed) return ;
-		    Match(input, PRECEDING, FOLLOW_1994_in_frameStart17560, PHRASE_FOLLOW_1994_in_frameStart17560); if (failed) return ;
+		    Match(input, 2329, FOLLOW_2329_in_frameStart17558, PHRASE_FOLLOW_2329_in_frameStart17558); if (failed) return ;
+		    Match(input, 1994, FOLLOW_1994_in_frameStart17560, PHRASE_FOLLOW_1994_in_frameStart17560); if (failed) return ;
 
 		    }
 		    break;
 		case 2:
 		    // PgSql.g:5013:42: CURRENT ROW
 		    {
-		    Match(input, CURRENT, FOLLOW_682_in_frameStart17565, PHRASE_FOLLOW_682_in_frameStart17565); if (failed) return ;
-		    Match(input, ROW, FOLLOW_2101_in_frameStart17567, PHRASE_FOLLOW_2101_in_frameStart17567); if (failed) return ;
+		    Match(input, 682, FOLLOW_682_in_frameStart17565, PHRASE_FOLLOW_682_in_frameStart17565); if (failed) return ;
+		    Match(input, 2101, FOLLOW_2101_in_frameStart17567, PHRASE_FOLLOW_2101_in_frameStart17567); if (failed) return ;
 
 		    }
 		    break;
@@ -667,7 +668,7 @@ public void frameStart()
 	{
 		try
 		{
-               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.SkipRecognitionTokensOnly) synpredHelper.Clear( backtracking );
+               if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear( backtracking );
 		}
 		catch (SourceChangedException)
 		{
@@ -678,4 +679,4 @@ public void frameStart()
 #endregion Non Context Actions
 #pragma warning restore 0170
 }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PgSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -42,7 +43,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt3 = 2;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // No item starts here, so alt3 stays 3 and the loop ends below. In
                         // StatementCompletion mode the look-ahead is confirmed with true rather
@@ -102,7 +103,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // The synpred helper is cleared only at the outermost level and only in
                     // StatementCompletion mode. Clearing it while nested inside a syntactic
                     // predicate would throw away results the enclosing predicate still needs.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -354,7 +355,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -372,7 +373,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
 			// The node is opened before anything is matched, so a completion request at the next
 			// token (TE(1)) finds this context even when the statement is still incomplete.
-			Do((uint)(ParseInfoFlags.Node | ParseInfoFlags.CheckCaseSensivity), new object[] { CodeContexts.Fields_CurrentRole, TE(1)});
+			Do((uint)(0 /* ParseInfoFlags.Node */ | 0 /* ParseInfoFlags.CheckCaseSensivity */), new object[] { CodeContexts.Fields_CurrentRole, TE(1)});
 
 			try
 			{
@@ -397,7 +398,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 
 				// UpScope closes the scope opened by the Do call at the top of the method.
-				Do((uint)ParseInfoFlags.UpScope, new object[] {});
+				Do((uint)0 /* ParseInfoFlags.UpScope */, new object[] {});
             }
             catch (RecognitionException exc)
             {
@@ -408,7 +409,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -746,7 +747,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -775,7 +776,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -792,7 +793,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
 			// The node is created before the try block. The CloseNode call in finally pairs with
 			// it, and it also runs on the early returns.
-			CreateNode((int)ParseInfoFlags.Statement, false, VisibilityState.Visible);
+			CreateNode((int)0 /* ParseInfoFlags.Statement */, false, VisibilityState.Visible);
 			try
 			{
 			    PushFollow(FOLLOW_beginTransaction_in_beginStatement1178);
@@ -814,7 +815,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
 					// In completion mode, a missing mode is confirmed as acceptable (true), so the
 					// editor can still offer the mode keywords after BEGIN.
-					if (recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
                     }
@@ -837,7 +838,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StatementCompletion)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -849,4 +850,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 		}
 	}
-}
+

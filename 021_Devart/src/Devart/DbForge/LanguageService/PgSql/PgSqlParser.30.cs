@@ -1,18 +1,19 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Base;
-using Devart.DbForge.CodeAnalyzer;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.LanguageService.PgSql.Analyzer;
-using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.Metadata;
-using Devart.DbForge.SyntaxParserBase.Services;
-using Devart.DbForge.Utils;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+using Devart.DbForge.SqlComplete;
+
+
+
+
+
+
 #pragma warning disable 109
 
-public partial class PgSqlParser : PgSql.PgSqlParserBase
+public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 /// <summary>
 /// Parses the start bound of a frame. Either an optional expression or token 2329 followed by token
@@ -388,7 +389,7 @@ new public void frameStartRows() {
 		ReportError(re);
 		Recover(input, re);
 	}
-	finally { try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OfficialRecovery) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
+	finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
 	return ;
 }
 
@@ -447,7 +448,7 @@ new public void frameEnd() {
 		ReportError(re);
 		Recover(input, re);
 	}
-	finally { try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OfficialRecovery) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
+	finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
 	return ;
 }
 
@@ -810,7 +811,7 @@ new public void frameEndRows() {
 		ReportError(re);
 		Recover(input, re);
 	}
-	finally { try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OfficialRecovery) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
+	finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
 	return ;
 }
 
@@ -837,8 +838,8 @@ new public void selectOrderingClause() {
 		ReportError(re);
 		Recover(input, re);
 	}
-	finally { try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OfficialRecovery) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
+	finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {  synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { } }
 	return ;
 }
 }
-}
+

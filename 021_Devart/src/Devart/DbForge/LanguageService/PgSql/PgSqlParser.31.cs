@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 #pragma warning disable 109,114,219,168
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using MismatchedSetException   = Antlr.Runtime.MismatchedSetException;
 	using NoViableAltException     = Antlr.Runtime.NoViableAltException;
 	using RecognitionException     = Antlr.Runtime.RecognitionException;
@@ -60,7 +61,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// failure. That guarantees the alias opened by BeginAlias is always closed by
 					// EndAlias. A SourceChangedException raised during this cleanup is swallowed
 					// so it cannot mask the original outcome.
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					EndAlias();
 				}
 				catch (Devart.Shell.SourceChangedException) {}
@@ -100,7 +101,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt236 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 						
 						if (alt236 != 1)
 							break;
@@ -125,7 +126,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					// The rule itself is passed as the callback, which lets the formatter re-run
 					// list parsing.
 					EndFormatOrderByList(__flag, new Action(orderByItems));
@@ -171,7 +172,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt237 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					switch (alt237) 
 					{
 						case 1 :
@@ -200,7 +201,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt238 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					switch (alt238) 
 					{
 						case 1 :
@@ -227,7 +228,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -310,7 +311,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -389,7 +390,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt242 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 					switch (alt242) 
 					{
 						case 1 :
@@ -534,7 +535,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -582,7 +583,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -630,7 +631,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -700,7 +701,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt245 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 							switch (alt245) 
 							{
 								case 1 :
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt246 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 							switch (alt246) 
 							{
 								case 1 :
@@ -778,7 +779,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt247 = 2;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) ConfirmLookAheadTokens(-1, true);
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 							switch (alt247) 
 							{
 								case 1 :
@@ -824,7 +825,7 @@ Do(131077U);
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.EBNFBlockBoundsCheck) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -834,6 +835,6 @@ Do(131077U);
 	}
 
 
-}
+
 
 #pragma warning restore 109,114,219,168

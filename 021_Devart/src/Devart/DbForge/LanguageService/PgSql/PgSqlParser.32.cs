@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Devart.DbForge;
 	using Devart.DbForge.LanguageService;
@@ -51,7 +52,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The synpred cache is cleared only at the outermost level (backtracking == 0)
 					// and only in ANTLR-style recovery. Clearing it inside a speculative pass
 					// would drop results the outer pass still needs.
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -89,7 +90,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt64 = 1;
 				}
-				else if (this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt64) 
 				{
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -170,7 +171,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -238,7 +239,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -704,7 +705,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -771,7 +772,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt73 = 1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt73) 
 					{
@@ -815,7 +816,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt75 = 1;
 					}
-					else if (this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt75) 
 					{
@@ -847,7 +848,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -887,7 +888,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{ 
 				try 
 				{
-					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.LikeANTLR)
+					if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -898,4 +899,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 
 	}
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	#region Parser
 
 	public partial class PgSqlParser : PgSqlParserBase
@@ -53,7 +54,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Synpred cache entries are cleared only at the outermost level and in Rich
 					// mode; a source change during the clear is ignored so an edit in progress
 					// does not abort the rule.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException
@@ -738,7 +739,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException
@@ -871,7 +872,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt10 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -907,7 +908,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException
@@ -925,7 +926,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// Called before the try block, so it runs even when the leading token check below
 			// fails and the rule returns early.
-			Do(131075u, (CodeContexts)PredefinedIdentifier, TE(1));
+			Do(131075u, (object)PredefinedIdentifier, TE(1));
 			try
 			{
 				// The first token must be 98 or 2261; anything else is reported as a mismatched
@@ -964,7 +965,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt11 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -993,7 +994,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException
@@ -1065,7 +1066,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Rich)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException
@@ -1083,4 +1084,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 	}
 	#endregion
 
-}
+

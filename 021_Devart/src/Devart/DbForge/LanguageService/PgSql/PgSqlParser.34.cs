@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 #region import
 
@@ -12,8 +13,8 @@ using Devart.Shell;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 #pragma warning restore 162
 #pragma warning restore 168
 
@@ -66,7 +67,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				                	// Completion context for the table name; Do(131077u) closes it
 				                	// only after the name and optional token 77 parse without
 				                	// failure.
-				                	Do(131075u, (CodeContexts)Delimiter, TE(-1));
+				                	Do(131075u, (object)Delimiter, TE(-1));
 				
 				}
 				
@@ -142,7 +143,7 @@ public partial class PgSqlParser : PgSqlParserBase
 			EditionLimits = false;
 			// Opens the node that CloseNode in finally closes; any added early exit must still
 			// pass through that finally.
-			CreateNode(2, false, VisibilityState.NoneVisible);
+			CreateNode(2, false, VisibilityState.Visible);
 			
 			
 			try 
@@ -347,7 +348,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		
 			// The completion context opened here is closed by Do(131077u) only on the success
 			// path; early returns on failure skip that closing call.
-			Do(131075u, (CodeContexts)SingleQuotedString, TE(-1));
+			Do(131075u, (object)SingleQuotedString, TE(-1));
 			
 			
 			try 
@@ -733,7 +734,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	  	
 	  	// Opens a completion context for the target; Do(131077u) closes it after dmlTarget
 	  	// succeeds, and an early return on failure leaves it open.
-	  	Do(131075u, (CodeContexts)DoubleAtIdentifier, TE(-1));
+	  	Do(131075u, (object)DoubleAtIdentifier, TE(-1));
 	  	
 			try 
 			{
@@ -1002,4 +1003,4 @@ public partial class PgSqlParser : PgSqlParserBase
 #endregion
 
 
-}
+

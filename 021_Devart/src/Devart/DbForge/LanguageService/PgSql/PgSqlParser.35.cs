@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Collections = System.Collections;
 using IList = System.Collections.IList;
@@ -10,7 +11,7 @@ using Hashtable = System.Collections.Hashtable;
 using Devart.DbForge.SqlComplete;
 
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class PgSqlParser : PgSqlParserBase
 {
 // $ANTLR start "dmlCondition"
@@ -227,7 +228,7 @@ public void dmlCondition() // throws RecognitionException [1]
     	    	{
     	    		// This action runs between the marker and the name. The action after
     	    		// Identifier runs only once the name has matched.
-    	    		Do( 131075u, (CodeContexts)OraWrapped, TE( -1 ));
+    	    		Do( 131075u, (object)OraWrapped, TE( -1 ));
     	    	}
     	    	Match(input,Identifier,FOLLOW_Identifier_in_dmlCondition19173, PHRASE_FOLLOW_Identifier_in_dmlCondition19173);
     	    	if (failed) return ;
@@ -255,7 +256,7 @@ public void dmlCondition() // throws RecognitionException [1]
     	// Backtracking recovery mode. A SourceChangedException from this cleanup is dropped,
     	// because escaping the finally block it would replace any exception already propagating.
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -266,20 +267,20 @@ public void dmlCondition() // throws RecognitionException [1]
     return ;
 }
 // $ANTLR end "dmlCondition"
-public static readonly int[] CHECK_ARRAY_EMPTY = new int[]{};
+
 
 public static readonly int[] CHECK_ARRAY_1091 = new int[]{6, 7, 8, 9, 16, SingleQuotedString, CustomQuotedString, Parameter, PostgreCustomOperator, 59, 63, 75, 78, 80, 86, 107, 109, 111, 112, 114, 194, 195, 269, 283, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 682, 683, 685, 687, 688, 691, 692, 693, 772, 786, 840, 921, 928, 937, 939, 979, 980, 1153, 1322, 1506, 1519, 1607, 1618, 1626, 1637, 1651, 1656, 1661, 1664, 1665, 1683, 1684, 1709, 1726, 1735, 1773, 1775, 1799, 1809, 1810, 1811, 1815, 1817, 1838, 1853, 1869, 1870, 1871, 1990, 2030, 2035, 2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064, 2094, 2101, 2103, 2138, 2160, 2191, 2192, 2193, 2197, 2206, 2212, 2224, 2245, 2247, 2295, 2297, 2360, 2369, 2370, 2374, 2377, 2409, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419, 2432, 2435, 2436};
 public static readonly int[] CHECK_ARRAY_1092 = new int[]{};
-public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
-public static readonly int[][] PHRASE_ARRAY_413 =  new int[][] {INDICATE_END, new int[]{5}, new int[]{74, 9}, INDICATE_END};
+
+public static readonly int[][] PHRASE_ARRAY_413 = null;
 public static readonly BitSet FOLLOW_expression_in_dmlCondition19162 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_expression_in_dmlCondition19162 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_expression_in_dmlCondition19162 = null;
 public static readonly BitSet FOLLOW_682_in_dmlCondition19167 = new BitSet(new ulong[]{0x80000UL});
 public static readonly int[][] PHRASE_FOLLOW_682_in_dmlCondition19167 = new int[][] {new int[]{93, 682}};
 public static readonly BitSet FOLLOW_1826_in_dmlCondition19169 = new BitSet(new ulong[]{0x10000UL});
 public static readonly int[][] PHRASE_FOLLOW_1826_in_dmlCondition19169 = new int[][] {new int[]{93, 1826}};
 public static readonly BitSet FOLLOW_Identifier_in_dmlCondition19173 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_Identifier_in_dmlCondition19173 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_Identifier_in_dmlCondition19173 = null;
 
 // $ANTLR start "sqlCommandStatement"
 // PgSql.g:14496:1: sqlCommandStatement : ( vacuumStatement | analyzeStatement );
@@ -357,7 +358,7 @@ public void sqlCommandStatement() // throws RecognitionException [1]
     finally 
     {   
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -369,9 +370,9 @@ public void sqlCommandStatement() // throws RecognitionException [1]
 // $ANTLR end "sqlCommandStatement"
 public static readonly int[] CHECK_ARRAY_1093 = new int[]{75, 157, 2364, 2379};
 public static readonly BitSet FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = null;
 public static readonly BitSet FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = null;
 
 // $ANTLR start "vacuumStatement"
 // PgSql.g:14509:1: vacuumStatement : LT_2364 VACUUM ( vacuumOptions )? ( sqlCommandTables )? ;
@@ -413,7 +414,7 @@ public void vacuumStatement() // throws RecognitionException [1]
     		    {
     		        // On any other token the options are skipped without an error. The lookahead
     		        // is confirmed only in Backtracking recovery mode.
-    		        if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    		        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		        	ConfirmLookAheadTokens( -1, true );
     		        }
     		        break;
@@ -445,7 +446,7 @@ public void vacuumStatement() // throws RecognitionException [1]
     		{
     			alt1094 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		{
     			ConfirmLookAheadTokens( -1, true );
     		}
@@ -479,7 +480,7 @@ public void vacuumStatement() // throws RecognitionException [1]
     finally 
     {   
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -492,11 +493,11 @@ public void vacuumStatement() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1094 = new int[]{75, 157, 1079, 1083, 2379};
 public static readonly int[] CHECK_ARRAY_1095 = new int[]{};
 public static readonly BitSet FOLLOW_2364_in_vacuumStatement19218 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_2364_in_vacuumStatement19218 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_2364_in_vacuumStatement19218 = null;
 public static readonly BitSet FOLLOW_vacuumOptions_in_vacuumStatement19222 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_vacuumOptions_in_vacuumStatement19222 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_vacuumOptions_in_vacuumStatement19222 = null;
 public static readonly BitSet FOLLOW_sqlCommandTables_in_vacuumStatement19225 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_vacuumStatement19225 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_vacuumStatement19225 = null;
 
 // $ANTLR start "analyzeStatement"
 // PgSql.g:14516:1: analyzeStatement : ANALYZE ( analyzeOptions )? ( sqlCommandTables )? ;
@@ -532,7 +533,7 @@ public void analyzeStatement() // throws RecognitionException [1]
     		        break;
     		    default:
     		    {
-    		        if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    		        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		        	ConfirmLookAheadTokens( -1, true );
     		        }
     		        break;
@@ -562,7 +563,7 @@ public void analyzeStatement() // throws RecognitionException [1]
     		{
     			alt1096 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		{
     			ConfirmLookAheadTokens( -1, true );
     		}
@@ -596,7 +597,7 @@ public void analyzeStatement() // throws RecognitionException [1]
     finally 
     {   
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -609,11 +610,11 @@ public void analyzeStatement() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1096 = new int[]{75, 2379};
 public static readonly int[] CHECK_ARRAY_1097 = new int[]{};
 public static readonly BitSet FOLLOW_157_in_analyzeStatement19237 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_157_in_analyzeStatement19237 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_157_in_analyzeStatement19237 = null;
 public static readonly BitSet FOLLOW_analyzeOptions_in_analyzeStatement19241 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeOptions_in_analyzeStatement19241 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_analyzeOptions_in_analyzeStatement19241 = null;
 public static readonly BitSet FOLLOW_sqlCommandTables_in_analyzeStatement19244 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_analyzeStatement19244 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_analyzeStatement19244 = null;
 
 // $ANTLR start "analyzeOptions"
 // PgSql.g:14523:1: analyzeOptions : ( LP analyzeOption ( COMMA analyzeOption )* RP | analyzeOption );
@@ -683,7 +684,7 @@ public void analyzeOptions() // throws RecognitionException [1]
     	    	        break;
     	    	    default:
     	    	    	{
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	        	ConfirmLookAheadTokens( -1, true );
     	    	        }
     	    	        break;
@@ -741,7 +742,7 @@ public void analyzeOptions() // throws RecognitionException [1]
     finally 
     {   
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -754,17 +755,17 @@ public void analyzeOptions() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1098 = new int[]{75, 2379};
 public static readonly int[] CHECK_ARRAY_1099 = new int[]{79};
 public static readonly BitSet FOLLOW_75_in_analyzeOptions19256 = new BitSet(new ulong[]{0x100000000000L});
-public static readonly int[][] PHRASE_FOLLOW_75_in_analyzeOptions19256 = new int[][] {new int[]{74, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Backtracking|Devart.DbForge.SyntaxErrorRecoveryMode.Resync)}, new int[]{97, 2379, 2409, 2379}};
+public static readonly int[][] PHRASE_FOLLOW_75_in_analyzeOptions19256 = new int[][] {new int[]{74, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}, new int[]{97, 2379, 2409, 2379}};
 public static readonly BitSet FOLLOW_analyzeOption_in_analyzeOptions19258 = new BitSet(new ulong[]{0x1000000UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeOption_in_analyzeOptions19258 = new int[][] {new int[]{100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}, new int[]{2, 12}};
+public static readonly int[][] PHRASE_FOLLOW_analyzeOption_in_analyzeOptions19258 = new int[][] {new int[]{100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}, new int[]{2, 12}};
 public static readonly BitSet FOLLOW_79_in_analyzeOptions19261 = new BitSet(new ulong[]{0x100000000000L});
 public static readonly int[][] PHRASE_FOLLOW_79_in_analyzeOptions19261 = new int[][] {new int[]{97, 2379, 2409, 2379}};
 public static readonly BitSet FOLLOW_analyzeOption_in_analyzeOptions19263 = new BitSet(new ulong[]{0x1000000UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeOption_in_analyzeOptions19263 = new int[][] {new int[]{100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}, new int[]{2, 12}};
+public static readonly int[][] PHRASE_FOLLOW_analyzeOption_in_analyzeOptions19263 = new int[][] {new int[]{100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}, new int[]{2, 12}};
 public static readonly BitSet FOLLOW_76_in_analyzeOptions19267 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_76_in_analyzeOptions19267 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_76_in_analyzeOptions19267 = null;
 public static readonly BitSet FOLLOW_2379_in_analyzeOptions19272 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOptions19272 = new int[][] {INDICATE_END};
+public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOptions19272 = null;
 
 // $ANTLR start "analyzeOption"
 // PgSql.g:14531:1: analyzeOption : ( VERBOSE ( booleanOptionValue )? | SKIP_LOCKED ( booleanOptionValue )? );
@@ -828,7 +829,7 @@ public void analyzeOption() // throws RecognitionException [1]
     	    	        break;
     	    	    default:
     	    	    {
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	        	ConfirmLookAheadTokens( -1, true );
     	    	        }
     	    	        break;
@@ -878,7 +879,7 @@ public void analyzeOption() // throws RecognitionException [1]
     	    	        break;
     	    	    default:
     	    	    {
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	        	ConfirmLookAheadTokens( -1, true );
     	    	        }
     	    	        break;
@@ -915,7 +916,7 @@ public void analyzeOption() // throws RecognitionException [1]
     finally 
     {   
     	try
-    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Backtracking)
+    	{      if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	{
     	synpredHelper.Clear(backtracking);
     	}
@@ -937,12 +938,12 @@ public static readonly int[] CHECK_ARRAY_1102 = new int[]{9, 939, 1827, 1833, 22
 /// same tokens.
 /// </summary>
 public static readonly BitSet FOLLOW_2379_in_analyzeOption19283 = new BitSet(new ulong[]{0x80400200UL, 0x10000UL});
-public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOption19283 = new int[][] {new int[]{2, 12, 100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}};
+public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOption19283 = new int[][] {new int[]{2, 12, 100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}};
 public static readonly BitSet FOLLOW_booleanOptionValue_in_analyzeOption19285 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_booleanOptionValue_in_analyzeOption19285 = new int[][] {new int[]{2, 12, 100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}};
+public static readonly int[][] PHRASE_FOLLOW_booleanOptionValue_in_analyzeOption19285 = new int[][] {new int[]{2, 12, 100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}};
 public static readonly BitSet FOLLOW_2158_in_analyzeOption19291 = new BitSet(new ulong[]{0x80400200UL, 0x10000UL});
-public static readonly int[][] PHRASE_FOLLOW_2158_in_analyzeOption19291 = new int[][] {new int[]{2, 12, 100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}};
+public static readonly int[][] PHRASE_FOLLOW_2158_in_analyzeOption19291 = new int[][] {new int[]{2, 12, 100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}};
 public static readonly BitSet FOLLOW_booleanOptionValue_in_analyzeOption19293 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_booleanOptionValue_in_analyzeOption19293 = new int[][] {new int[]{2, 12, 100, (int)(Devart.DbForge.SyntaxErrorRecoveryMode.Skipping|Devart.DbForge.SyntaxErrorRecoveryMode.MetaIdentifierSkipping)}};
+public static readonly int[][] PHRASE_FOLLOW_booleanOptionValue_in_analyzeOption19293 = new int[][] {new int[]{2, 12, 100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}};
 }
-}
+

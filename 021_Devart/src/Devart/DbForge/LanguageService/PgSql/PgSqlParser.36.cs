@@ -1,13 +1,14 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Hashtable = System.Collections.Hashtable;
-	using Devart.DbForge.DbObjects;
-    using Devart.DbForge.Common;
-	using Devart.DbForge.Interfaces;
+	
+    
+	
     using Devart.DbForge.SqlComplete;
 	using Devart.DbForge.DeclarationRepository;
-    using Devart.DbForge.Utils;
+    
     using Devart.Shell;
 
 	public partial class PgSqlParser : PgSqlParserBase
@@ -73,7 +74,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt763 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -105,7 +106,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt765 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -120,7 +121,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt766 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt767 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -155,7 +156,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt768 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -170,7 +171,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt769 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -190,7 +191,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt770 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -217,7 +218,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	// Every rule ends this way: synpred state is cleared only at the outermost level
 		    	// outside backtracking and only in RestoreParser mode. Clearing it during a
 		    	// speculative pass would discard results still needed by the enclosing prediction.
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -297,7 +298,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							alt767 = 1;
 							break;
 						default:
-							if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -348,7 +349,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -395,7 +396,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -429,7 +430,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt769 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -456,7 +457,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -497,7 +498,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt770 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -524,7 +525,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -569,7 +570,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -615,7 +616,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 		    		synpredHelper.Clear(backtracking);
 		    	}
@@ -640,7 +641,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        {
 		            // TE(-1) refers to the token just matched, so the context starts at the
 		            // keyword rather than at the first row.
-		            Do(131075u, (CodeContexts)RegionStart /* COMPLETION_CONTEXTS */, TE(-1));
+		            Do(131075u, (object)RegionStart /* COMPLETION_CONTEXTS */, TE(-1));
 		        
 		            FormatAfterValuesKeyword();
 		        }
@@ -665,7 +666,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{synpredHelper.Clear(backtracking);}
 		    	}
 		    	catch (SourceChangedException)
@@ -703,7 +704,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt771 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -739,7 +740,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{synpredHelper.Clear(backtracking);}
 		    	// Runs inside the finally block, so it also runs after an early return on failed.
 		    	// It sits in the inner try so that a SourceChangedException raised here is
@@ -792,7 +793,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try
 		    	{
-		    	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.RestoreParser)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{synpredHelper.Clear(backtracking);}
 		    	}
 		    	catch (SourceChangedException)
@@ -802,4 +803,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    return ;
 		}
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 	/// <summary>
@@ -17,7 +18,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		try
 		{
 		    int alt780 = 5;
-		    ((Parser)(this)).EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1129 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_421);
+		    EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1129 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_421);
 		    switch ( ((Parser)(this)).input.LA(1) ) 
 		    {
 		    case 1591:
@@ -73,7 +74,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	int alt779 = 2;
 		            	int LA779_0 = ((Parser)(this)).input.LA(1);
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1130 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_422);
+		            	    EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1130 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_422);
 
 		            	// Token 1799 is optional before the IS operand. When it is absent in
 		            	// aggressive recovery mode, the lookahead is confirmed instead of treated
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	{
 		            	    alt779 = 1;
 		            	}
-		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Aggressive ) 
+		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		            	{
 		            	    ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -100,7 +101,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		            	PushFollow(FOLLOW_isComparison_in_comparisonOperation19801);
 		            	isComparison();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_isComparison_in_comparisonOperation19801, PHRASE_FOLLOW_isComparison_in_comparisonOperation19801);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_isComparison_in_comparisonOperation19801, PHRASE_FOLLOW_isComparison_in_comparisonOperation19801);
 		            	// Every PushFollow is paired with this decrement after the call returns.
 		            	// Skipping it on any path leaves the follow stack one entry too deep for
 		            	// the rest of the parse.
@@ -131,13 +132,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	// token is missing, so only notComparisonOperation is parsed.
 		            	int altNot = 2;
 		            	int LANot_0 = ((Parser)(this)).input.LA(1);
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1131 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_423);
+		            	    EmanateFollowTokens(-1, (object) ( suppressEmanateTokens ? null : CHECK_ARRAY_1131 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_423);
 
 		            	if ( (LANot_0 == 1799) )
 		            	{
 		            	    altNot = 1;
 		            	}
-		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Aggressive ) 
+		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		            	{
 		            	    ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -149,7 +150,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		            	PushFollow(FOLLOW_notComparisonOperation_in_comparisonOperation19819);
 		            	notComparisonOperation();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_notComparisonOperation_in_comparisonOperation19819, PHRASE_FOLLOW_notComparisonOperation_in_comparisonOperation19819);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_notComparisonOperation_in_comparisonOperation19819, PHRASE_FOLLOW_notComparisonOperation_in_comparisonOperation19819);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -165,14 +166,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_expressionScalar_in_comparisonOperation19828);
 		            	expressionScalar();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_comparisonOperation19828, PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19828);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_comparisonOperation19828, PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19828);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 		            	Match(input,79,FOLLOW_79_in_comparisonOperation19830, PHRASE_FOLLOW_79_in_comparisonOperation19830);  
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_expressionScalar_in_comparisonOperation19832);
 		            	expressionScalar();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_comparisonOperation19832, PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19832);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_comparisonOperation19832, PHRASE_FOLLOW_expressionScalar_in_comparisonOperation19832);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 		            	Match(input,76,FOLLOW_76_in_comparisonOperation19834, PHRASE_FOLLOW_76_in_comparisonOperation19834);  
@@ -201,7 +202,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	// Cached predicate results are cleared only at the outermost level, with no
 		    	// backtracking and aggressive recovery. Clearing inside a nested speculative parse
 		    	// would discard results the enclosing attempt still needs.
-		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Aggressive)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	    synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException)
@@ -217,7 +218,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    int alt781 = 2;
 
 		    int LA781_0 = ((Parser)(this)).input.LA(1);
-		    ((Parser)(this)).EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1132 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_424);
+		    EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1132 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_424);
 
 		    // Five tokens start an isOperand and token 827 starts the 827 1080 form; any other
 		    // token is a syntax error with no fallback alternative.
@@ -244,7 +245,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            {
 		            	PushFollow(FOLLOW_isOperand_in_isComparison19845);
 		            	isOperand();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_isOperand_in_isComparison19845, PHRASE_FOLLOW_isOperand_in_isComparison19845);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_isOperand_in_isComparison19845, PHRASE_FOLLOW_isOperand_in_isComparison19845);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -258,7 +259,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_secondComparisonOperand_in_isComparison19854);
 		            	secondComparisonOperand();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_secondComparisonOperand_in_isComparison19854, PHRASE_FOLLOW_secondComparisonOperand_in_isComparison19854);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_secondComparisonOperand_in_isComparison19854, PHRASE_FOLLOW_secondComparisonOperand_in_isComparison19854);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -278,7 +279,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 		    try
 		    {
-		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Aggressive)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	    synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException)
@@ -296,7 +297,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		try
 		{
 		    int alt784 = 4;
-		    ((Parser)(this)).EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1133 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_425);
+		    EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1133 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_425);
 		    switch ( ((Parser)(this)).input.LA(1) ) 
 		    {
 		    case 1259:
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_inOperationOptions_in_notComparisonOperation19868);
 		            	inOperationOptions();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_inOperationOptions_in_notComparisonOperation19868, PHRASE_FOLLOW_inOperationOptions_in_notComparisonOperation19868);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_inOperationOptions_in_notComparisonOperation19868, PHRASE_FOLLOW_inOperationOptions_in_notComparisonOperation19868);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -349,7 +350,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	int alt782 = 2;
 		            	int LA782_0 = ((Parser)(this)).input.LA(1);
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1134 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_426);
+		            	    EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1134 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_426);
 
 		            	// Tokens 244 and 2217 are an optional modifier before the first scalar;
 		            	// when neither is present in aggressive mode the lookahead is confirmed
@@ -358,7 +359,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	{
 		            	    alt782 = 1;
 		            	}
-		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Aggressive ) 
+		            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		            	{
 		            	    ConfirmLookAheadTokens(-1, true);
 		            	}
@@ -371,7 +372,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	        	// input changes between the two reads.
 		            	        	if ( input.LA(1) == 244 || input.LA(1) == 2217 ) 
 		            	        	{
-		            	        	    ((Parser)(this)).EmanateFollowTokens(1, (object)FOLLOW_set_in_notComparisonOperation19875, PHRASE_FOLLOW_set_in_notComparisonOperation19875);
+		            	        	    EmanateFollowTokens(1, (object)FOLLOW_set_in_notComparisonOperation19875, PHRASE_FOLLOW_set_in_notComparisonOperation19875);
 		            	        	    NextToken(CHECK_ARRAY_1135);
 		            	        	    // Consuming the set token by hand skips Match, so the
 		            	        	    // error-recovery and failed flags are reset here to the
@@ -393,7 +394,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		            	PushFollow(FOLLOW_expressionScalar_in_notComparisonOperation19884);
 		            	expressionScalar();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_notComparisonOperation19884, PHRASE_FOLLOW_expressionScalar_in_notComparisonOperation19884);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_notComparisonOperation19884, PHRASE_FOLLOW_expressionScalar_in_notComparisonOperation19884);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 		            	// Two scalars separated by token 158. The first scalar stops at 158
@@ -402,7 +403,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_expressionScalar_in_notComparisonOperation19888);
 		            	expressionScalar();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_notComparisonOperation19888, PHRASE_FOLLOW_expressionScalar_in_notComparisonOperation19888);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_notComparisonOperation19888, PHRASE_FOLLOW_expressionScalar_in_notComparisonOperation19888);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -414,7 +415,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	// for a manual match follows.
 		            	if ( input.LA(1) == 1255 || input.LA(1) == 1668 ) 
 		            	{
-		            	    ((Parser)(this)).EmanateFollowTokens(1, (object)FOLLOW_set_in_notComparisonOperation19893, PHRASE_FOLLOW_set_in_notComparisonOperation19893);
+		            	    EmanateFollowTokens(1, (object)FOLLOW_set_in_notComparisonOperation19893, PHRASE_FOLLOW_set_in_notComparisonOperation19893);
 		            	    NextToken(CHECK_ARRAY_1136);
 		            	    errorRecovery = false;failed = false;
 		            	}
@@ -426,7 +427,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	}
 		            	int alt783 = 2;
 		            	int LA783_0 = ((Parser)(this)).input.LA(1);
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1137 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_427);
+		            	    EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1137 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_427);
 
 		            	// Tokens 146, 159 and 2165 select a subquery operand. The long list below
 		            	// is every token that can begin a scalar pattern; a token in neither list
@@ -479,7 +480,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	        {
 		            	        	PushFollow(FOLLOW_subQueryOperand_in_notComparisonOperation19902);
 		            	        	subQueryOperand();
-		            	        	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_subQueryOperand_in_notComparisonOperation19902, PHRASE_FOLLOW_subQueryOperand_in_notComparisonOperation19902);
+		            	        	    EmanateFollowTokens(-1, (object)FOLLOW_subQueryOperand_in_notComparisonOperation19902, PHRASE_FOLLOW_subQueryOperand_in_notComparisonOperation19902);
 		            	        	followingStackPointer_--;
 		            	        	if (failed) return ;
 
@@ -489,7 +490,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	        {
 		            	        	PushFollow(FOLLOW_expressionPattern_in_notComparisonOperation19906);
 		            	        	expressionPattern();
-		            	        	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionPattern_in_notComparisonOperation19906, PHRASE_FOLLOW_expressionPattern_in_notComparisonOperation19906);
+		            	        	    EmanateFollowTokens(-1, (object)FOLLOW_expressionPattern_in_notComparisonOperation19906, PHRASE_FOLLOW_expressionPattern_in_notComparisonOperation19906);
 		            	        	followingStackPointer_--;
 		            	        	if (failed) return ;
 
@@ -511,7 +512,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            	 if (failed) return ;
 		            	PushFollow(FOLLOW_expressionPattern_in_notComparisonOperation19916);
 		            	expressionPattern();
-		            	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionPattern_in_notComparisonOperation19916, PHRASE_FOLLOW_expressionPattern_in_notComparisonOperation19916);
+		            	    EmanateFollowTokens(-1, (object)FOLLOW_expressionPattern_in_notComparisonOperation19916, PHRASE_FOLLOW_expressionPattern_in_notComparisonOperation19916);
 		            	followingStackPointer_--;
 		            	if (failed) return ;
 
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 		    try
 		    {
-		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Aggressive)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	    synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException)
@@ -552,12 +553,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	PushFollow(FOLLOW_expressionScalar_in_expressionPattern19927);
 		    	expressionScalar();
-		    	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_expressionPattern19927, PHRASE_FOLLOW_expressionScalar_in_expressionPattern19927);
+		    	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_expressionPattern19927, PHRASE_FOLLOW_expressionScalar_in_expressionPattern19927);
 		    	followingStackPointer_--;
 		    	if (failed) return ;
 		    	int alt785 = 2;
 		    	int LA785_0 = ((Parser)(this)).input.LA(1);
-		    	    ((Parser)(this)).EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1139 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+		    	    EmanateFollowTokens(-1, (object)( suppressEmanateTokens ? null : CHECK_ARRAY_1139 ), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 		    	// Without token 900 the rule ends after the first scalar. In aggressive mode the
 		    	// lookahead is confirmed instead of reported, so a pattern with no escape clause
@@ -566,7 +567,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	{
 		    	    alt785 = 1;
 		    	}
-		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Aggressive ) 
+		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		    	{
 		    	    ConfirmLookAheadTokens(-1, true);
 		    	}
@@ -578,7 +579,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	 if (failed) return ;
 		    	        	PushFollow(FOLLOW_expressionScalar_in_expressionPattern19932);
 		    	        	expressionScalar();
-		    	        	    ((Parser)(this)).EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_expressionPattern19932, PHRASE_FOLLOW_expressionScalar_in_expressionPattern19932);
+		    	        	    EmanateFollowTokens(-1, (object)FOLLOW_expressionScalar_in_expressionPattern19932, PHRASE_FOLLOW_expressionScalar_in_expressionPattern19932);
 		    	        	followingStackPointer_--;
 		    	        	if (failed) return ;
 
@@ -601,7 +602,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 		    try
 		    {
-		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Aggressive)
+		    	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	    synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException)
@@ -611,4 +612,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		return ;
 	}
 	} // class PgSqlParser
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

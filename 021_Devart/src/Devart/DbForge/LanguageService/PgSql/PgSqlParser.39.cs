@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using SourceChangedException = Devart.Shell.SourceChangedException;
 
@@ -122,7 +123,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Predicate results are cleared only at the outermost level (backtracking 0)
 					// and only in full-correction mode. Clearing them inside a speculative parse
 					// would drop results that the enclosing decision still needs.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -176,7 +177,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -227,7 +228,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt353 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt354 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -283,7 +284,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -315,7 +316,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -376,12 +377,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt356 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 							}
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(1, true);
 						}
@@ -391,7 +392,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt356 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -416,7 +417,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -496,7 +497,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -541,7 +542,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -744,12 +745,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt365 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(1, true);
 								}
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -779,7 +780,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt366 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -821,7 +822,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt368 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -899,7 +900,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -944,7 +945,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt371 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -973,7 +974,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullCorrection)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -987,4 +988,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		#endregion
 	}
-}
+

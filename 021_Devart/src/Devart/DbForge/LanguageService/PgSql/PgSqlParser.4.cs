@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		public static readonly int[] CHECK_ARRAY_53;
@@ -16,7 +17,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_59;
 		public static readonly int[] CHECK_ARRAY_60;
 		public static readonly int[] CHECK_ARRAY_61;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 		public static readonly int[][] PHRASE_ARRAY_27;
 		public static readonly int[][] PHRASE_ARRAY_28;
 		public static readonly int[][] PHRASE_ARRAY_29;
@@ -129,7 +130,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// without it.
 						if (num2 != 2279 && num2 != 2399)
 						{
-							if (base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+							if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								this.ConfirmLookAheadTokens(-1, true);
 							}
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Cached predicate results are cleared only at the outermost level and only in
 					// dynamic recovery mode; clearing during backtracking would discard results
 					// that an enclosing speculative parse still relies on.
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -224,7 +225,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						num = 1;
 					}
-					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.ConfirmLookAheadTokens(-1, true);
 					}
@@ -258,7 +259,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -353,7 +354,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							num2 = 1;
 						}
-						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+						else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							this.ConfirmLookAheadTokens(-1, true);
 						}
@@ -383,7 +384,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -476,7 +477,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -495,7 +496,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			this.CheckClauseSupport("CreateProcedureStatementSupport");
 			// A node is opened before matching and is closed in the finally block, so it is closed
 			// on early returns and on recognition errors alike.
-			this.CreateNode(2, false, VisibilityState.Secondary);
+			this.CreateNode(2, false, VisibilityState.Visible);
 			try
 			{
 				this.Match(this.input, 488, PgSqlParser.FOLLOW_488_in_callStatement1315, PgSqlParser.PHRASE_FOLLOW_488_in_callStatement1315);
@@ -529,7 +530,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -578,7 +579,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -618,7 +619,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -634,7 +635,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void closeStatement()
 		{
-			this.CreateNode(2, false, VisibilityState.Secondary);
+			this.CreateNode(2, false, VisibilityState.Visible);
 			this.Do(131075u, new object[]
 			{
 				CodeContexts.Cursor,
@@ -665,7 +666,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void commentStatement()
 		{
-			this.CreateNode(2, false, VisibilityState.Secondary);
+			this.CreateNode(2, false, VisibilityState.Visible);
 			try
 			{
 				this.Match(this.input, 621, PgSqlParser.FOLLOW_621_in_commentStatement1422, PgSqlParser.PHRASE_FOLLOW_621_in_commentStatement1422);
@@ -759,7 +760,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Dynamic)
+					if (this.backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						this.synpredHelper.Clear(this.backtracking);
 					}
@@ -771,4 +772,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 		}
 	}
-}
+

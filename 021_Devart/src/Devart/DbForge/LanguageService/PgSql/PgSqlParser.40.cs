@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Token = Antlr.Runtime.IToken;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-using Devart.DbForge.LanguageService.SqlObjects;
-using Devart.DbForge.LanguageService.SqlObjects.Script;
-using Devart.DbForge.LanguageService.SqlObjects.DataAccess;
-using Devart.DbForge.LanguageService.SqlObjects.ReferenceDependencies;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{ 
+
+
+
+
+
+ 
 
 
 #pragma warning disable 1591
@@ -33,7 +34,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 
 #endregion
 #region Production PHRASE_ARRAYS
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
+
 		public static readonly int[][] PHRASE_ARRAY_431 = new int[][] {
 new int[] { SingleQuotedString, CustomQuotedString, PostgreCustomOperator, 75 }};
 
@@ -218,11 +219,11 @@ public void charOperandPart() { // throws RecognitionException [1]
 				        if ( (LA795_2==MetaIdentifier(2, CHECK_ARRAY_1166)) ) {
 				            alt795=1;
 				        }
-				        else if (recoveryMode == SyntaxErrorRecoveryMode.Runtime) {
+				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				            ConfirmLookAheadTokens(1, true);
 				        }
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.Runtime) {
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
 
@@ -269,7 +270,7 @@ public void charOperandPart() { // throws RecognitionException [1]
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Runtime)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -337,7 +338,7 @@ public void charOperandPart() { // throws RecognitionException [1]
             // parse outcome.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Runtime)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -368,7 +369,7 @@ public void charOperandPart() { // throws RecognitionException [1]
 			if ( (LA799_0==SingleQuotedString||LA799_0==CustomQuotedString||LA799_0==75||LA799_0==83||LA799_0==116) ) {
 				alt799=1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Runtime) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt799) 
@@ -397,7 +398,7 @@ public void charOperandPart() { // throws RecognitionException [1]
             try
             {
                 // The same outermost-only cache clearing applies here as in charOperandPart.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Runtime)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -408,4 +409,4 @@ public void charOperandPart() { // throws RecognitionException [1]
 		return ;
 	}
 				}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase {
 		#region [89.21] arguments
 		/// <summary>Grammar rule method, starts at line 20526 in file PgSqlCs.grammar</summary>
@@ -69,7 +70,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				 || (lookahead >= 2412 && lookahead <= 2419) || lookahead == 2432
 				 || (lookahead >= 2435 && lookahead <= 2436))
 					alt1202 = 1;
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 				// The argument list is optional. When alt1202 stays 2, the rule still requires the
 				// closing token, so an empty list is accepted.
@@ -105,7 +106,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The helper cache is cleared only at the outermost level (backtracking 0) and
 					// only in PartialTokenText mode. Clearing it inside a predicate would discard
 					// state that the enclosing decision still uses.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
@@ -131,7 +132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					                    true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 					if (lookahead == 79)
 						alt1203 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 					// When no separator follows, the loop ends without an error. The closing token
 					// is checked by the caller.
@@ -152,7 +153,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
@@ -175,10 +176,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 					                    true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 					if (nlookahead == 88)
 						alt1204 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(1, true);
 				}
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
 				if (alt1204 == 1) {
 					// This branch matches Identifier, while the decision used MetaIdentifier. Both
@@ -204,7 +205,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
@@ -326,7 +327,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
@@ -411,7 +412,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					                    true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 					if (lookahead == 75)
 						alt1207 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 					if (alt1207 == 1) {
 						PushFollow(FOLLOW_typeLength_in_constantTypes20648);
@@ -430,7 +431,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// This call sits inside the inner try. If synpredHelper.Clear throws
 					// SourceChangedException, EndTreatAsDataType is skipped.
@@ -462,7 +463,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
@@ -505,7 +506,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					if (lookahead == 757 || lookahead == 1241 || lookahead == 1730 || lookahead == 1739
 					 || lookahead == 2123 || lookahead == 2423)
 						alt1210 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 					if (alt1210 == 1) {
 						PushFollow(FOLLOW_intervalType_in_intervalConstantInternal20681);
@@ -521,7 +522,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// precision-first form never takes a second precision.
 						if (lookahead == 75)
 							alt1209 = 1;
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
 						if (alt1209 == 1) {
 							PushFollow(FOLLOW_typePrecision_in_intervalConstantInternal20683);
@@ -552,7 +553,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					if (lookahead == 757 || lookahead == 1241 || lookahead == 1730 || lookahead == 1739
 					 || lookahead == 2123 || lookahead == 2423)
 						alt1212 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 					if (alt1212 == 1) {
 						PushFollow(FOLLOW_intervalType_in_intervalConstantInternal20695);
@@ -571,11 +572,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 			} 
 			finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialTokenText)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch(SourceChangedException) {}
 			}
 		}
 		#endregion
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public  partial class PgSqlParser : PgSqlParserBase
 	{
 		/// <summary>
@@ -86,7 +87,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// This is the shared "no phrase" marker. Many PHRASE_FOLLOW fields alias this one
 		/// instance, so it must never be mutated.
 		/// </summary>
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{new int[]{0, 0}};
+
 
 		/// <summary>
 		/// Each inner array pairs a token type with a phrase id, for example {395, 437}. The entry
@@ -579,4 +580,4 @@ this.InsertSpacesWithinArgumentsListBraces(true, 0, 117);
 		return ;
 	}
 }
-}
+

@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Collections;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
-using Devart.DbForge.Resources;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Parser;
-using Devart.DbForge.LanguageService.Phrases;
-using Devart.DbForge.LanguageService.Antlr3.Script;
+
+
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
 using Hashtable = System.Collections.Hashtable;
 
-using Devart.DbForge.LanguageService.PgSql.DeclarationRepository;
-using Devart.DbForge.DeclarationRepository.PgSql;
 
 
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
+
+
 	public partial class PgSqlParser : PgSqlParserBase {
 		/// <summary>
 		/// Parses one element of an array constructor, which is either an expression or a nested
@@ -83,7 +84,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				// Clearing the syntactic-predicate cache happens only at the outermost level
 				// (backtracking 0) and only in limited recovery mode, so nested speculative parses
 				// keep their memoized results. A SourceChangedException thrown while clearing is
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -162,7 +163,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -190,7 +191,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -400,7 +401,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    	if(LA122_0==MetaIdentifier(1,CHECK_ARRAY_1242)) {
 			    		alt122 = 1;
 			    	}
-			    	else if(recoveryMode == SyntaxErrorRecoveryMode.Limited) {
+			    	else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    		// In limited recovery mode, the lookahead that did not start a qualifier
 			    		// is confirmed so that recovery accepts going on without it.
 			    		ConfirmLookAheadTokens(-1,true);
@@ -436,7 +437,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -509,7 +510,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -553,7 +554,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
@@ -574,9 +575,9 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			    ReportError(re);
 			    Recover(input,re);
 			}	
-			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Limited)){
+			finally{try{	if ( backtracking==0 && (recoveryMode == SyntaxErrorRecoveryMode.Full)){
 				synpredHelper.Clear(backtracking);}}catch(SourceChangedException){}}
 			return ;
 		}
 	}
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 219
 
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class PgSqlParser : PgSqlParserBase	{
 	public string intervalType (  ) {
 		string result = default(string);
@@ -65,7 +66,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				if ( (LA702_0 == 2261) ) {
 					alt702=1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In single-token recovery mode the lookahead is confirmed as consumed by the
 					// optional branch, so recovery does not treat it as a mismatch.
@@ -100,7 +101,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				if ( (LA703_0 == 2261) ) {
 					alt703=1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -141,7 +142,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				if ( (LA705_0 == 2261) ) {
 					alt705=1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -179,7 +180,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				if ( (LA706_0 == 2261) ) {
 					alt706=1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -226,7 +227,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// RecognitionException or the return value.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -288,7 +289,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			if ( (LA709_0 == 75) ) {
 				alt709=1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -325,7 +326,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -353,7 +354,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			if ( (LA710_0 == 79) ) {
 				alt710=1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -381,7 +382,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -420,7 +421,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -463,7 +464,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -578,7 +579,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -618,7 +619,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException sce1)
 			{
@@ -627,4 +628,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		return result;
 	}
  } 
-}
+

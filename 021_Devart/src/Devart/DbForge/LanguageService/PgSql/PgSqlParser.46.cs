@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// Represents 'PgSqlParser' class
 	/// </summary>
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// A SourceChangedException during the clear is swallowed, so an edit made
 					// while parsing cannot replace the original outcome of the rule with an
 					// exception from the finally block.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (Devart.Shell.SourceChangedException) {
 				}
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally
 			{
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (Devart.Shell.SourceChangedException) {
 				}
@@ -516,7 +517,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			                alt905 = 1;
 			            }
 			            else
-			            	if (recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+			            	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            		ConfirmLookAheadTokens(-1, true);
 			            switch (alt905) 
 			            {
@@ -549,7 +550,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally
 			{
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (Devart.Shell.SourceChangedException) {
 				}
@@ -591,7 +592,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally
 			{
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (Devart.Shell.SourceChangedException) {
 				}
@@ -634,7 +635,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally
 			{
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StabilizeParsing)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (Devart.Shell.SourceChangedException) {
 				}
@@ -644,4 +645,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 
 	}
-}
+

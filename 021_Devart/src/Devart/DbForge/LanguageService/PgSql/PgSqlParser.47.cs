@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.Interfaces;
-using Devart.Shell;
-using Devart.Shell.Core;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+using Devart.Shell;
+
+
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start "extractArgs"
@@ -83,7 +84,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Predicate results are cleared only at depth 0 and only in Strict mode. Clearing
 				// inside a nested speculation would discard results the enclosing decision still
 				// needs.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -149,7 +150,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -206,7 +207,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -261,7 +262,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt498 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 													ConfirmLookAheadTokens(-1, true);
 						}
@@ -314,7 +315,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -420,7 +421,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -486,7 +487,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -551,7 +552,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -660,7 +661,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt584 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 														ConfirmLookAheadTokens(-1, true);
 							}
@@ -734,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -922,7 +923,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
                 try
                 {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -994,7 +995,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt714 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Strict)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
 												    ConfirmLookAheadTokens(-1, true);
                     }
@@ -1040,7 +1041,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -1053,4 +1054,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         // $ANTLR end "overlayArgs"
     }
-}
+

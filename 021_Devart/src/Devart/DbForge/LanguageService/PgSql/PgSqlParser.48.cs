@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class PgSqlParser : PgSqlParserBase {
 	public static readonly int[] CHECK_ARRAY_1344;
 	public static readonly int[] CHECK_ARRAY_1345;
@@ -16,7 +17,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 	public static readonly int[] CHECK_ARRAY_1351;
 	public static readonly int[] CHECK_ARRAY_1352;
 	public static readonly int[] CHECK_ARRAY_1353;
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 	public static readonly int[][] PHRASE_ARRAY_464;
 	public static readonly int[][] PHRASE_ARRAY_465;
 	public static readonly BitSet FOLLOW_75_in_positionArgs24318;
@@ -148,7 +149,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 				// The synpred cache is cleared only on the outermost pass (backtracking == 0) and
 				// only under restrictive list recovery. Clearing it during a speculative pass
 				// would discard memoized results that the enclosing prediction still relies on.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			} catch (SourceChangedException) {
@@ -209,7 +210,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			Recover(input, re);
 		} finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			} catch (SourceChangedException) {
@@ -299,7 +300,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 								// When the optional part is absent, under restrictive list
 								// recovery the lookahead is confirmed leniently (true), since
 								// ending the options here is valid.
-								if (recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+								if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 									ConfirmLookAheadTokens(-1, true);
 								}
 							}
@@ -380,7 +381,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 								alt510 = 1;
 							}
 							else {
-								if (recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+								if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 									ConfirmLookAheadTokens(-1, true);
 								}
 							}
@@ -416,7 +417,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			Recover(input, re);
 		} finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			} catch (SourceChangedException) {
@@ -456,7 +457,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 					break;
 				default:
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 							ConfirmLookAheadTokens(-1, true);
 						}
 					}
@@ -515,7 +516,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			Recover(input, re);
 		} finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			} catch (SourceChangedException) {
@@ -717,7 +718,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 							alt516 = 1;
 						}
 						else {
-							if (recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 						}
@@ -783,7 +784,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 							alt515 = 1;
 						}
 						else {
-							if (recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 						}
@@ -818,7 +819,7 @@ public partial class PgSqlParser : PgSqlParserBase {
 			Recover(input, re);
 		} finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictiveRecoveryForLists) {
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					synpredHelper.Clear(backtracking);
 				}
 			} catch (SourceChangedException) {
@@ -829,4 +830,4 @@ public partial class PgSqlParser : PgSqlParserBase {
 	// $ANTLR end internalTrimArgs
 
 }
-}
+

@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
 using Antlr.Runtime;
 using Stack = System.Collections.Stack;
 using IToken   = Antlr.Runtime.IToken;
-using RuleReturnScope = Antlr.Runtime.RuleReturnScope;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
 	public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 
@@ -51,7 +52,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt503 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// No 465 ahead means the optional pair is skipped. In interactive recovery the
 					// lookahead is still confirmed, so the editor keeps the tokens it has seen.
@@ -79,7 +80,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt504 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -107,7 +108,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Clears the predicate helper only at the outermost, non-speculative level
 						// in interactive mode. A SourceChangedException raised here is swallowed
@@ -153,7 +154,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt507 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -185,7 +186,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -282,7 +283,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt508 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -397,7 +398,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt511 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -444,7 +445,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					        {
 					            alt512 = 1;
 					        }
-					        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					        {
 					            ConfirmLookAheadTokens(-1, true);
 					        }
@@ -471,7 +472,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Interactive)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -552,4 +553,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		// $ANTLR end "xmlserializeArgs"
 		#endregion Rule functions
 	}
-}
+

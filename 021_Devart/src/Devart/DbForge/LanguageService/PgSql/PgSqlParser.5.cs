@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.SqlComplete;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge.DeclarationRepository;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PgSqlParser : PgSqlParserBase
 {
 
@@ -38,7 +39,7 @@ public void ifNotExists()
         // Cached lookahead is released only at the outermost level during normal matching;
         // clearing it inside a backtracking attempt would drop data the speculative parse still
         // needs.
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -81,7 +82,7 @@ public void temporaryObject()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -113,7 +114,7 @@ public void orReplace()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -127,7 +128,7 @@ public void alterStatements()
 {
     // The start index is recorded before any token is consumed, so it marks where the whole ALTER
     // statement begins even if a sub-rule later fails or recovers.
-    statementStartPosition = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).Index();
+    statementStartPosition = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).Index;
     try
     {
     	int alt = 17;
@@ -471,7 +472,7 @@ public void alterStatements()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -576,7 +577,7 @@ public void alterActionBase()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -611,7 +612,7 @@ public void renameAction()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -665,7 +666,7 @@ public void changeOwnerAction()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -698,7 +699,7 @@ public void changeSchemaAction()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -720,7 +721,7 @@ public void dependsExtensionAction()
     	alt37 = 1;
     }
     else 
-    if ( recoveryMode == SyntaxErrorRecoveryMode.Matching ) 
+    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     {
     	// The optional prefix is absent, so the lookahead is confirmed as accepted and the
     	// mandatory tokens that follow are matched next.
@@ -757,7 +758,7 @@ public void dependsExtensionAction()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -824,7 +825,7 @@ public void alterAggregateStatement()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -873,7 +874,7 @@ public void alterDatabaseStatement()
     { // Rule's finally block
       try 
       {
-        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Matching) 
+        if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
         { // Release cached lookahead data
             synpredHelper.Clear(backtracking);
         }
@@ -882,4 +883,4 @@ public void alterDatabaseStatement()
     }
 }
 }
-}
+

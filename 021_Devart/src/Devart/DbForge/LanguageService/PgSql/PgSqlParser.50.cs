@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using IList = System.Collections.IList;
 	using ArrayList = System.Collections.ArrayList;
@@ -8,7 +9,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	using IDictionary = System.Collections.IDictionary;
 	using Hashtable = System.Collections.Hashtable;
 
-    using Devart.DbForge.Common.PostgreSql;
+    
     using Devart.DbForge.SqlComplete;
     using Devart.Shell;
 	
@@ -58,7 +59,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // The synpred cache is cleared only at the outermost level (backtracking == 0)
                     // and only in error-handling mode. Clearing it inside a speculative pass would
                     // discard results the enclosing decision still needs.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -113,7 +114,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt1063 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    // In error-handling mode, a lookahead that does not start sortOrder is
 			    	    // confirmed before the rule falls back to the closing token. Outside that
@@ -150,7 +151,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -205,7 +206,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -246,7 +247,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt1065 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -280,7 +281,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -362,7 +363,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			            	{
 			            	    alt1064 = 1;
 			            	}
-			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1, true);
 			            	}
@@ -405,7 +406,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			            	{
 			            	    alt1067 = 1;
 			            	}
-			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1, true);
 			            	}
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			            	{
 			            	    alt1068 = 1;
 			            	}
-			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1, true);
 			            	}
@@ -506,7 +507,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			            	{
 			            	    alt1069 = 1;
 			            	}
-			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1, true);
 			            	}
@@ -546,7 +547,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -625,7 +626,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -676,7 +677,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -755,7 +756,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	        	{
 			    	        	    alt1071 = 1;
 			    	        	}
-			    	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+			    	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	        	{
 			    	        	    ConfirmLookAheadTokens(-1, true);
 			    	        	}
@@ -801,7 +802,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorHandling)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -814,4 +815,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
     }
-}
+

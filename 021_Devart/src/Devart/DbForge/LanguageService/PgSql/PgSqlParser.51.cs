@@ -1,11 +1,12 @@
-namespace Devart.DbForge.LanguageService.PgSql {
-    using Devart.DbForge.LanguageService.PgSql.Formatters;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+    
     using System.Runtime.InteropServices;
 
     using Antlr.Runtime;
     using Devart.DbForge.LanguageService;
-    using Devart.DbForge.LanguageService.Antlr;
-    using Devart.DbForge.LanguageService.Lexers;
+    
+    
     using Devart.Shell;
     using Devart.DbForge.SqlComplete;
 
@@ -54,7 +55,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA956_0 == 79) ) {
                         alt956 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt956) {
                         case 1 :
@@ -79,7 +80,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                                 if ( (LA955_0 == 79) ) {
                                     alt955 = 1;
                                 }
-                                else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                                else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                                     ConfirmLookAheadTokens(-1, true);
                                 switch (alt955) {
                                     case 1 :
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                 try {
                     // Speculative parsing state is cleared only at the outermost level and only in
                     // optional recovery mode.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -310,7 +311,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                         if ( (LA958_0 == 2387) ) {
                             alt958 = 1;
                         }
-                        else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                        else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                             ConfirmLookAheadTokens(-1, true);
 
 
@@ -427,7 +428,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA959_0 == 2090) ) {
                         alt959 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt959) {
                         case 1 :
@@ -461,7 +462,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -514,7 +515,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -555,7 +556,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA960_0 == 1834) ) {
                         alt960 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt960) {
                         case 1 :
@@ -586,7 +587,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA961_0 == 77) ) {
                         alt961 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt961) {
                         case 1 :
@@ -613,7 +614,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA962_0 == MetaIdentifier(1, CHECK_ARRAY_1412) || LA962_0 == 236) ) {
                         alt962 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt962) {
                         case 1 :
@@ -652,7 +653,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -717,7 +718,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                                 PushFollow(FOLLOW_enclosedSubQuery_in_usingClause25932);
                                 // The true argument is passed on to enclosedSubQuery for a
                                 // subquery used as a USING source.
-                                enclosedSubQuery(true);
+                                enclosedSubQuery(Comment);
                                 EmanateFollowTokens(-1, FOLLOW_enclosedSubQuery_in_usingClause25932, PHRASE_FOLLOW_enclosedSubQuery_in_usingClause25932);
                                 followingStackPointer_--;
                                 if( failed )
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA964_0 == MetaIdentifier(1, CHECK_ARRAY_1416) || LA964_0 == 236) ) {
                         alt964 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt964) {
                         case 1 :
@@ -768,7 +769,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -798,7 +799,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA965_0 == 1834) ) {
                         alt965 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt965) {
                         case 1 :
@@ -829,7 +830,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     if ( (LA966_0 == 77) ) {
                         alt966 = 1;
                     }
-                    else if( recoveryMode == SyntaxErrorRecoveryMode.Optional )
+                    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt966) {
                         case 1 :
@@ -859,7 +860,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -902,7 +903,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -949,7 +950,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -992,7 +993,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optional) {
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                         synpredHelper.Clear(backtracking);
                     }
                 } catch (SourceChangedException) {
@@ -1002,4 +1003,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }
         // $ANTLR end "mergeWhenClause"
     }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Devart.Shell;
 
@@ -121,7 +122,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt971 = 1;
 							}
-							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -173,7 +174,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt972 = 1;
 							}
-							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -220,7 +221,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt973 = 1;
 							}
-							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -243,7 +244,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt974 = 1;
 							}
-							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+							else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -294,7 +295,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// from the finally block.
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -339,7 +340,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -462,7 +463,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -535,7 +536,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -570,7 +571,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -600,7 +601,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -638,7 +639,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 
@@ -670,7 +671,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt977 = 1;
 				}
-				else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+				else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -696,7 +697,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt978 = 1;
 				}
-				else if ( this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel )
+				else if ( this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -730,7 +731,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -811,7 +812,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -843,7 +844,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.StatementLevel ) {
+					if ( (backtracking == 0) &&  this.recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						synpredHelper.Clear(backtracking);
 					}
 				}
@@ -855,4 +856,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		// $ANTLR end "doNothing"
 	}
-}
+

@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 using Antlr.Runtime;
 
 public partial class PgSqlParser : PgSqlParserBase
@@ -49,4 +50,4 @@ public partial class PgSqlParser : PgSqlParserBase
 	}
 	#endregion Synpreds
 }
-}
+

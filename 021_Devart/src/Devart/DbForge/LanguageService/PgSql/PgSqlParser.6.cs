@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 	using Antlr.Runtime;
   using Token = Antlr.Runtime.IToken;
   using Devart.DbForge;
@@ -193,7 +194,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	// syntactic-predicate results are cleared on every exit, including early returns.
             	// A SourceChangedException raised while clearing is swallowed so the exit path
             	// never throws.
-            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover) synpredHelper.Clear(backtracking); }
+            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
         	catch (SourceChangedException) {
         	}
         }
@@ -249,7 +250,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        {
             	        	// In preemptive recovery mode the peeked token is confirmed as the end
             	        	// of the list, so recovery does not look past it.
-            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        		ConfirmLookAheadTokens(-1, true);
 
             	        }
@@ -300,7 +301,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        }
             	        else
             	        {
-            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        		ConfirmLookAheadTokens(-1, true);
 
             	        }
@@ -334,7 +335,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
         	try {
-            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover) synpredHelper.Clear(backtracking); }
+            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
         	catch (SourceChangedException) {
         	}
         }
@@ -361,7 +362,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             }
             else
             {
-            	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ConfirmLookAheadTokens(-1, true);
 
             }
@@ -408,7 +409,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             }
             else
             {
-            	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             		ConfirmLookAheadTokens(-1, true);
 
             }
@@ -435,7 +436,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
         	try {
-            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover) synpredHelper.Clear(backtracking); }
+            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
         	catch (SourceChangedException) {
         	}
         }
@@ -499,7 +500,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        }
             	        else
             	        {
-            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        		ConfirmLookAheadTokens(-1, true);
 
             	        }
@@ -528,7 +529,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    }
             	    else
             	    {
-            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    		ConfirmLookAheadTokens(-1, true);
 
             	    }
@@ -561,7 +562,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    }
             	    else
             	    {
-            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    		ConfirmLookAheadTokens(-1, true);
 
             	    }
@@ -597,7 +598,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	        }
             	        else
             	        {
-            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	        	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	        		ConfirmLookAheadTokens(-1, true);
 
             	        }
@@ -628,7 +629,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             	    }
             	    else
             	    {
-            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover)
+            	    	if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    		ConfirmLookAheadTokens(-1, true);
 
             	    }
@@ -654,11 +655,11 @@ public partial class PgSqlParser : PgSqlParserBase {
         }
         finally {
         	try {
-            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.PreemptionCommandsRecover) synpredHelper.Clear(backtracking); }
+            	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
         	catch (SourceChangedException) {
         	}
         }
         return ;
     }
 }
-}
+

@@ -1,22 +1,23 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
   using Antlr.Runtime;
-  using Devart.DbForge.DbObjects;
-  using Devart.DbForge.DbObjects.Model;
-  using Devart.DbForge.Enums.DefinitionBuilding;
+  
+  
+  
   using Devart.DbForge.LanguageService;
-  using Devart.DbForge.LanguageService.Enums;
-  using Devart.DbForge.LanguageService.Enums.Collations;
-  using Devart.DbForge.LanguageService.Enums.Row;
-  using Devart.DbForge.LanguageService.PgSql.Resources;
-  using Devart.DbForge.SyntaxValidator.Enums;
-  using Devart.DbForge.TextControl.ModelObjects;
-  using Devart.DbForge.TextControl.ModelObjects.Enums;
+  
+  
+  
+  
+  
+  
+  
   using Devart.Shell;
-  using stateHandlers;
-  using Helpers;
-  using Devart.DbForge.DbObjects.Commands;
-  using CommandType = DbForge.TextControl.ModelObjects.Commands.CommandType;
+  
+  
+  
+  
 
   public partial class PgSqlParser
     {
@@ -89,7 +90,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // The optional 934 is absent here; in error-fixing mode the lookahead is confirmed
                 // so that 2125 is then required directly.
                 default:
-                  if (recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+                  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                     ConfirmLookAheadTokens(-1, true);
                   }
@@ -234,7 +235,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // error-fixing mode; nested speculative calls still need it.
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -568,7 +569,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -681,7 +682,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // In error-fixing mode the absent optional token is still confirmed against the
                 // lookahead so recovery can proceed as if it were omitted.
                 default:
-                  if (recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+                  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                     ConfirmLookAheadTokens(-1, true);
                   }
@@ -741,7 +742,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     }
                     break;
                   default:
-                    if (recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                       ConfirmLookAheadTokens(-1, true);
                     }
@@ -799,7 +800,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -836,7 +837,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -883,7 +884,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1031,7 +1032,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.WithErrorsFix)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1042,4 +1043,4 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
     }
   }
-}
+

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
         public void alterSequenceStatement() // throws RecognitionException [1]
@@ -36,7 +37,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt145 = 1;
                 }
-                else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // When the optional IF EXISTS is absent in synchronize mode, the lookahead
                     // token is confirmed as-is, and parsing goes on to the object name rather than
@@ -98,7 +99,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    // Speculative-parse results are dropped only at the outermost level
     			    // (backtracking == 0) in synchronize mode; clearing them while nested would
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             		            {
             		                alt146 = 1;
             		            }
-            		            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize )
+            		            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             		            {
             		                ConfirmLookAheadTokens( -1,	true);
             		            }
@@ -295,7 +296,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -335,7 +336,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -415,7 +416,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -457,7 +458,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt149 = 1;
                     }
-                    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -478,7 +479,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     	    	    {
                     	    	        alt150 = 1;
                     	    	    }
-                    	    	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                    	    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	    	    {
                     	    	        ConfirmLookAheadTokens(-1, true);
                     	    	    }
@@ -523,7 +524,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -571,7 +572,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -651,7 +652,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -744,7 +745,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt152 = 1;
                             }
-                            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -802,7 +803,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -979,7 +980,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
                 try
                 {
-                if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TrySynchronize)
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     			    synpredHelper.Clear(backtracking);
     			}
@@ -991,4 +992,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         // $ANTLR end "alterSingleTable"
     }
-}
+

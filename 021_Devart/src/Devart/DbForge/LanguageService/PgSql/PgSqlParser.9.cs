@@ -1,9 +1,10 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
     using System;
-    using Devart.DbForge.Resources;
-    using Devart.DbForge.Resources.PostgreSql;
+    
+    
     using Devart.Shell;
-    using Devart.DbForge.Utils;
+    
     using Devart.DbForge.LanguageService;
     using Devart.DbForge.SqlComplete;
 
@@ -86,7 +87,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                 try {
                 // Speculative state is cleared only at the outermost level; during backtracking
                 // the predicate results must stay for the enclosing decision.
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     synpredHelper.Clear(backtracking);
                     }
@@ -104,7 +105,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             // context is recorded only for the column form; the same token decides the branch at
             // 105.
             if(this.input.LA(2)!=644) 
-                Do(131075u, (CodeContexts)SqlOperator, TE(-1));
+                Do(131075u, (object)SqlOperator, TE(-1));
             try
             {
                 int alternative44=2;
@@ -183,7 +184,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     synpredHelper.Clear(backtracking);
                     }
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     synpredHelper.Clear(backtracking);
                     }
@@ -330,7 +331,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             // after 2075 that do not lead to a column rename; every other second token, including
             // one that will fail prediction, still records it.
             if(LA47_2!=2261 && LA47_2!=644) 
-                Do(131075u, (CodeContexts)SqlOperator, TE(-1));
+                Do(131075u, (object)SqlOperator, TE(-1));
             try
             {
                 int alternative46=2;
@@ -405,7 +406,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
             finally {
                 try {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     synpredHelper.Clear(backtracking);
                     }
@@ -445,7 +446,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                         {
                             alternative48 = 1;
                         }
-                        else if (recoveryMode==Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                        else if (recoveryMode==SyntaxErrorRecoveryMode.Full)
                             {
                             this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -473,7 +474,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             finally 
             {
                 try {
-                if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.AntiMixedCodeMode)
+                if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                     synpredHelper.Clear(backtracking);
                     }
@@ -540,7 +541,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         /// PHRASE_ARRAY_EMPTY is passed where a decision offers no multi-token phrases, and stands
         /// in for null only when emanation is not suppressed.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
         #endregion
 
         #region Phrase Array #98
@@ -610,4 +611,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 
     }
-}
+

@@ -1,22 +1,23 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using System;
 	using System.Text.RegularExpressions;
 	using Antlr.Runtime;
-	using Devart.Common;
-	using Devart.Common.LanguageService;
-	using Devart.Data.PostgreSql;
-	using Devart.DbForge.DbObjects.PgSql.LanguageService;
-	using Devart.DbForge.Interfaces.Text;
+	
+	
+	
+	
+	
 	using Devart.DbForge.LanguageService;
 	using Devart.DbForge.SqlComplete;
-	using Devart.DbForge.SyntaxParser.Formatting;
-	using Devart.DbForge.SyntaxParser.Statistics;
-	using Devart.Shell.LanguageService;
-	using Devart.Shell.Resources;
-	using Devart.DbForge.Common.PostgreSql.Protocol;
+	
+	
+	
+	
+	
 	using Devart.DbForge.DeclarationRepository;
-	using Devart.DbForge.Utils.BaseCodeSource;
+	
 
 	public partial class PgSqlParser
 	{
@@ -54,7 +55,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    if ( (LA1105_0 == 79) ) {
 						alt1105 = 1;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) {
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 				    }
 				    switch (alt1105) {
@@ -93,7 +94,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally {
 				try {
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    // Lookahead state is cleared only at the outermost level, when backtracking is
 				    // zero, and only while lookahead tokens are being collected. Speculative
@@ -102,7 +103,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 
 				 }
-				catch (Shell.SourceChangedException) {}
+				catch (Devart.Shell.SourceChangedException) {}
 			}
 			
 			return ;
@@ -146,7 +147,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		               // The code context is set after the PROCEDURE or FUNCTION keyword, so code
 		               // completion on the name that follows offers event trigger procedures.
 		               // TE(1) marks where that context begins.
-		               Do((uint) SyntaxTreeAction.SetCodeContext, new object[] { (CodeContexts) CodeContexts.EventTrigger, TE(1) } );
+		               Do((uint) 0 /* SyntaxTreeAction.SetCodeContext */, new object[] { CodeContexts.EventTrigger, TE(1) } );
 		            }
 		        PushFollow(FOLLOW_schemaObjectName_in_eventTriggerProcedure6265);
 		        schemaObjectName();
@@ -169,13 +170,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -195,7 +196,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    // The declaration scope is opened before the try block, so everything the rule
 		    // declares, including the function name and its parameters, lands inside this Routine
 		    // scope. The scope is closed in the finally block below.
-		    Do((uint) SyntaxTreeAction.BeginDeclareScope, new object[] { TS(-1), ScriptScopeType.Routine } );
+		    Do((uint) 0 /* SyntaxTreeAction.BeginDeclareScope */, new object[] { TS(-1), ScriptScopeType.Routine } );
 		    }
 
 		    try 
@@ -210,7 +211,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	{
 		        	    alt1109 = 1;
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -228,7 +229,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	        {
 		        	           // The CreateFunction code context is set only when OR REPLACE is
 		        	           // present.
-		        	           Do((uint) SyntaxTreeAction.SetCodeContext, new object[] { (CodeContexts) CodeContexts.CreateFunction, TE(1) } );
+		        	           Do((uint) 0 /* SyntaxTreeAction.SetCodeContext */, new object[] { CodeContexts.CreateFunction, TE(1) } );
 		        	        }
 		        	
 		        	        }
@@ -249,8 +250,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	   // parameters are parsed. This order lets the parameter declarations made in
 		        	   // routineParameter attach to this function. The span passed in is the one
 		        	   // for the token just consumed, index -1.
-		        	   blockDeclare = Do<bool>((uint) SyntaxTreeAction.ProcessFunctionCreate, new object[] { funcName, GetTokenSpan(-1) } );
-		               Do((uint) SyntaxTreeAction.PerformDisputableOperations, new object[] { funcName, DeclarationType.Function, DdlAction.Create } );
+		        	   blockDeclare = Do<bool>((uint) 0 /* SyntaxTreeAction.ProcessFunctionCreate */, new object[] { funcName, GetTokenSpan(-1) } );
+		               Do((uint) 0 /* SyntaxTreeAction.PerformDisputableOperations */, new object[] { funcName, DeclarationType.Function, DdlAction.Create } );
 		            }
 		        	PushFollow(FOLLOW_routineParametersFull_in_createFunctionStatement6315);
 		        	routineParametersFull();
@@ -278,12 +279,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	    {
 		        	        alt1110 = 1;
 		        	    }
-		        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	    {
 		        	        ConfirmLookAheadTokens(1, true); 
 		        	    } 
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -316,7 +317,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	{
 		        	    alt1111 = 1;
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -343,7 +344,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		        	if ( backtracking == 0 )
 		        	{
-		        	   if (blockDeclare) { Do((uint)SyntaxTreeAction.ProcessBeginDeclare); }
+		        	   if (blockDeclare) { Do((uint)0 /* SyntaxTreeAction.ProcessBeginDeclare */); }
 		            }
 		        
 		        }
@@ -357,7 +358,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
@@ -368,11 +369,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 			       // early returns on failure and recovered errors, as long as backtracking is
 			       // zero. It closes the scope that BeginDeclareScope opened before the try block,
 			       // so the two calls always pair up.
-			       Do((uint) SyntaxTreeAction.EndCreateProcedure, new object[] { TS(1) } );
+			       Do((uint) 0 /* SyntaxTreeAction.EndCreateProcedure */, new object[] { TS(1) } );
 			    }
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	{
 		        	    alt1112 = 1;
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -447,7 +448,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					if (failed) return ;
 		        	// Unlike the formatting call below it, this action is issued even while
 		        	// backtracking.
-		        	Do((uint) SyntaxTreeAction.ServiceEndFormatRoutineParameters); 
+		        	Do((uint) 0 /* SyntaxTreeAction.ServiceEndFormatRoutineParameters */); 
 		        	if ( backtracking == 0 )
 		        	{
 		               EndFormatRoutineParameters();
@@ -465,13 +466,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -504,7 +505,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	    if ( (LA1114_0 == 79) ) {
 		        	    	alt1114 = 1;
 		        	    }
-		        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	    {
 		        	        ConfirmLookAheadTokens(-1, true); 
 		        	    } 
@@ -552,7 +553,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
@@ -562,7 +563,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    EndFormatRoutineParamList(prevIsList, new System.Action(routineParameterListFull));
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -592,7 +593,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	{
 		        	    alt1115 = 1;
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -624,13 +625,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -659,7 +660,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	{
 		        	    alt1116 = 1;
 		        	}
-		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens ) 
+		        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true); 
 		        	} 
@@ -697,7 +698,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	   // direction is pushed only for a parameter that was added. If no mode
 		        	   // keyword was present, mode is null and that null is passed to
 		        	   // GetParameterDirection.
-		        	   if (paramAdded = Do<bool>((uint) SyntaxTreeAction.ProcessProgramArgumentAsParameter, new object[] { TT(pid), GetTokenSpan(pid) } )) { Do((uint) SyntaxTreeAction.AddStackParameterDirection, new object[] { null, GetParameterDirection(mode) } ); }
+		        	   if (paramAdded = Do<bool>((uint) 0 /* SyntaxTreeAction.ProcessProgramArgumentAsParameter */, new object[] { TT(pid), GetTokenSpan(pid) } )) { Do((uint) 0 /* SyntaxTreeAction.AddStackParameterDirection */, new object[] { null, GetParameterDirection(mode) } ); }
 		        	}
 		        
 		        }
@@ -711,7 +712,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    	try {
-			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CollectLookAheadTokens )
+			    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        synpredHelper.Clear(backtracking);
 			    }
@@ -721,14 +722,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    // actually added, and it still runs if later processing throws or returns early.
 			    if ( paramAdded )
 			    {
-			        Do((uint) SyntaxTreeAction.EndAddStackParameter);
+			        Do((uint) 0 /* SyntaxTreeAction.EndAddStackParameter */);
 			    }
 
 			 }
-			catch (Shell.SourceChangedException) {}
+			catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    return ;
 		}
 		// $ANTLR end "routineParameter"
 	}
-}
+

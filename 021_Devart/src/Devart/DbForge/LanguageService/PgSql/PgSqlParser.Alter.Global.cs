@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using System;
 	using Antlr.Runtime;
 	using Devart.DbForge;
@@ -80,7 +81,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt237 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens( -1, true );
 						}
@@ -120,7 +121,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt238 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens( -1, true );
 						}
@@ -167,7 +168,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// backtracking, and only in ErrorNodes mode. SourceChangedException is ignored so
 				// that an edit during cleanup does not hide the rule's result.
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -210,7 +211,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -274,7 +275,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -366,7 +367,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -393,7 +394,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// while the function statement passes TE(1).
 					if ( (backtracking==0) )
 					{
-						Do(131075U, (CodeContexts)CodeContexts.EventTriggerNameContext, TE(-1));
+						Do(131075U, CodeContexts.EventTriggerNameContext, TE(-1));
 					}
 					// The name token is captured with LT(1) before Match consumes it. If the input
 					// ends early, it can be null, and a null name is then passed to Do.
@@ -419,7 +420,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -485,7 +486,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt252 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens( -1, true );
 						}
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// effects.
 					if ( (backtracking==0) )
 					{
-						Do(131075U, (CodeContexts)CodeContexts.ObjectNameContext, TE(1));
+						Do(131075U, CodeContexts.ObjectNameContext, TE(1));
 					}
 					PushFollow(FOLLOW_schemaObjectName_in_alterFunctionStatement3457);
 					schemaObjectName168 = schemaObjectName();
@@ -600,7 +601,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt255 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -633,7 +634,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -740,7 +741,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt256 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens( -1, true );
 							}
@@ -778,7 +779,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt257 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens( -1, true );
 						}
@@ -822,7 +823,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorNodes ) 
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) { }
@@ -832,4 +833,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 #endregion
 
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using Devart.Shell;
 using Antlr.Runtime;
@@ -6,8 +7,8 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using Hashtable = System.Collections.Hashtable;  
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PgSqlParser
 {
     /// <summary>
@@ -797,4 +798,4 @@ public partial class PgSqlParser
         return;
     }
 }
-}
+

@@ -1,18 +1,19 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections;
-using Devart.Antlr.Runtime;
-using Devart.Antlr.Runtime.Tree;
-using Hashtable = System.Collections.Hashtable;
-using Devart.DbForge.SyntaxModel;
-using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Parser;
-using Devart.DbForge.LanguageService.Build;
-using Devart.DbForge.LanguageService.Resolve;
-using Devart.DbForge.LanguageService.Resolve.SqlServer;
-using Devart.Antlr.Runtime.Collections;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+using Hashtable = System.Collections.Hashtable;
+
+using Devart.DbForge.LanguageService;
+
+
+
+
+
+
+
+
 	public partial class PgSqlParser
 	{
 
@@ -20,56 +21,36 @@ namespace Devart.DbForge.LanguageService.PgSql
         /// Precomputed token-hint sets for the expression rules. Each is used by one
         /// EmanateFollowTokens call at a decision point.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1182 = CreateCheckArray(
-            @"(A{1}-{A}{24}-{}{4}{}{}{}{}{}{}{}{2}{d}{4}{i}{g}{}{}{}{d}{}{}{}{d}{}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1182 = null;
 
         /// <summary>
         /// Placeholder letters in the pattern are replaced with the DataType and Identifier token
         /// codes before parsing. The codes are read at type initialisation, so those constants must
         /// already be set.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1183 = CreateCheckArray(
-            @"(A{1}){116}{}{h1A7080}{}{}{}{}{}{}{}{d}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{-}{}{}{}{}{}{}{}{}{}{}{-}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            .Replace('e', (char)DataType)
-            .Replace('f', (char)Identifier)
-            );
+        public static readonly int[] CHECK_ARRAY_1183 = null;
 
-        public static readonly int[] CHECK_ARRAY_1184 = CreateCheckArray(
-            @"(-{A}{26}{c0}{c}{}{}{}{-}{}{}{}{}{}{}{1}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1184 = null;
 
-        public static readonly int[] CHECK_ARRAY_1185 = CreateCheckArray(
-            @"(A{1}-{}{120f0}{}{p}{}{}{}{}{}{}{}{0}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1185 = null;
 
-        public static readonly int[] CHECK_ARRAY_1186 = CreateCheckArray(
-            @"(A{1}-{}{120f0}{}{q}{}{}{}{}{}{}{}{0}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1186 = null;
 
         /// <summary>
         /// The placeholder is replaced with the StringConstant token code, as in the set for the
         /// 194 lookahead.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1187 = CreateCheckArray(
-            @"(-{A}{21}{c0}{}{}{}{-}{}{}{d}{}{0}{}{2000000}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            .Replace('d', (char)StringConstant)
-            );
+        public static readonly int[] CHECK_ARRAY_1187 = null;
 
-        public static readonly int[] CHECK_ARRAY_1188 = CreateCheckArray(
-            @"(A{1}-{}{120f0}{}{8000000}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1188 = null;
 
-        public static readonly int[] CHECK_ARRAY_1189 = CreateCheckArray(
-            @"(-{}{8000080}{})"
-            );
+        public static readonly int[] CHECK_ARRAY_1189 = null;
 
 
         /// <summary>
         /// Empty phrase table, used where a decision has no phrase hint to offer.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY =
-            new int[][] { };
+
 
         public static readonly int[][] PHRASE_ARRAY_433 =
             new int[][] { new int[]{-1,2} };
@@ -510,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// cleared only at the outermost level, so nested speculative parses can reuse
 				// them.
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -567,7 +548,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            // In incremental short-context recovery, runs the actions of the predicates
 		            // that got furthest, one backtracking level deeper. This keeps partial names
 		            // and hints from the best attempt before the error is raised.
-		            if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT) 
+		            if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            	ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 		            
 		            ProcessSyntaxError(nvae_d215s1);
@@ -614,7 +595,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt213 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT) 
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		                    {
 		                        // On loop exit in incremental recovery, the inspected lookahead is
 		                        // confirmed as a valid end of the chain. This stops it from being
@@ -656,7 +637,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt214 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT) 
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		                    {
 		                        ConfirmLookAheadTokens(-1, true);
 		                    }
@@ -700,7 +681,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -754,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -802,7 +783,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -844,7 +825,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -956,7 +937,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt216 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT) 
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		                    {
 		                        ConfirmLookAheadTokens(-1, true);
 		                    }
@@ -985,7 +966,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -1065,7 +1046,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {			try 
 			{
 				if (backtracking == 0)
-				if (recoveryMode == SyntaxErrorRecoveryMode.INCREMENTAL_SHORT_CONTEXT)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 	        catch(Devart.Shell.SourceChangedException) {}
@@ -1076,4 +1057,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
    
 	}
-}
+

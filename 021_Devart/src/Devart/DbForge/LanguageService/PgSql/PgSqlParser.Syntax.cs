@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 
@@ -7,8 +8,8 @@ using ArrayList = System.Collections.IList;
 using Hashtable = System.Collections.IDictionary;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		/// <summary>
@@ -62,7 +63,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// The helper is cleared only at backtracking level 0 in phrase recovery
 						// mode; a SourceChangedException raised while clearing is swallowed so it
@@ -110,7 +111,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt32 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -150,7 +151,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -189,7 +190,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt34 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -206,7 +207,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt33 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -352,7 +353,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -462,7 +463,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -533,7 +534,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt37 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -587,7 +588,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -644,7 +645,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -697,7 +698,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt39 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -732,7 +733,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt40 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(1, true);
 					}
@@ -741,7 +742,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt40 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -797,7 +798,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -840,7 +841,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt42 = 2;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -865,7 +866,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt41 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -898,7 +899,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt43 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -937,7 +938,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ByPhrase)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -952,4 +953,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
 	}
-}
+

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 #pragma warning disable 1591
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PgSqlParser
 {
 	public void routineParameterType()
@@ -175,7 +176,7 @@ public partial class PgSqlParser
 					// With no array suffix the optional part is skipped. In discard-recovery mode
 					// the lookahead is confirmed, so a stray token there is dropped rather than
 					// retried.
-					if (recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -222,7 +223,7 @@ public partial class PgSqlParser
 						}
 						break;
 			default:
-				if (recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				break;
 				}
@@ -267,7 +268,7 @@ public partial class PgSqlParser
 				// The syntactic-predicate cache is cleared only at top level, and only in the
 				// recovery mode that discards wrong tokens. Nested speculative parses keep their
 				// cached results.
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// EndTypeDefinition runs in finally, so it pairs with StartTypeDefinition on every
 				// exit path: success, early return on failure, and a reported error.
@@ -312,7 +313,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -359,7 +360,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -394,7 +395,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -437,7 +438,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -647,7 +648,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -689,7 +690,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -734,7 +735,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -769,7 +770,7 @@ public partial class PgSqlParser
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -807,7 +808,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// This call runs in finally and receives the flag returned by
 				// StartFormatReturnsColumnList, so the column-list formatting scope is always
@@ -853,7 +854,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				// This closes the tracking opened at method entry. It runs even when the
 				// declaration or data type failed to parse.
@@ -902,7 +903,7 @@ public partial class PgSqlParser
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -953,7 +954,7 @@ public partial class PgSqlParser
 		{
 			try
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DiscardWrongTokens)
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException) { }
@@ -961,4 +962,4 @@ public partial class PgSqlParser
 		return ;
 	}
 }
-}
+

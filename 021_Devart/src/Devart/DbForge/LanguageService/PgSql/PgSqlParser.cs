@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Antlr.Runtime.Collections;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
 
 
-[GuidAttribute("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
-public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
+
+
+
+public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
     public const int SqlOperator=51;
     public const int Schema=50;
@@ -99,7 +100,7 @@ public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
 		{
 			case StartParseRule.ScriptItem:             return parseScript;
             case StartParseRule.Expression:             return expression;
-            case StartParseRule.FunctionArgumentType:   return functionArgumentType;
+            case StartParseRule.FunctionArgumentType:   return routineParameterType;
             case StartParseRule.InsertStatement:        return insertStatementBody;
             case StartParseRule.UpdateStatement:        return updateStatementBody;
             case StartParseRule.DataType:               return dataType;
@@ -207,7 +208,7 @@ public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
                 {
                     alt1=1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(EOF, true);
 
                 if (alt1 != 1)
@@ -250,7 +251,7 @@ public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
             {
         	if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -349,7 +350,7 @@ public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
             {
             if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
         	ScriptItemFinally();
@@ -369,7 +370,7 @@ public partial class PgSqlParser : LanguageService.PgSql.PgSqlParserBase
 {
 // Records where the current statement starts so base-class actions can relate errors and spans to
 // it; it is reset to null in finally so no stale position outlives the statement.
-statementStartPosition = input.Index();
+statementStartPosition = input.Index;
 try 
     	{
             // C:\\PgSql.g:254:4: ( declareCursorStatement | scriptStatements_PgSqlBase )
@@ -443,7 +444,7 @@ try
             {
             if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
         statementStartPosition = null;
@@ -559,7 +560,7 @@ try
             {
             if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -624,7 +625,7 @@ try
             {
         	if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -655,7 +656,7 @@ try
             {
                 alt5 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(EOF, true);
 
             switch (alt5) 
@@ -684,7 +685,7 @@ try
             {
                 alt6 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(EOF, true);
 
             switch (alt6) 
@@ -716,7 +717,7 @@ try
             {
                 alt7 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(EOF, true);
 
             switch (alt7) 
@@ -745,7 +746,7 @@ try
             {
                 alt8 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(EOF, true);
 
             switch (alt8) 
@@ -783,7 +784,7 @@ try
             {
                 alt9 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(EOF, true);
 
             switch (alt9) 
@@ -819,7 +820,7 @@ try
             {
         	if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -901,7 +902,7 @@ try
             {
         	if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -982,7 +983,7 @@ try
             {
         	if (backtracking == 0)
     	    {
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.Lookahead_Tokens_Forced)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            synpredHelper.Clear( backtracking );
     	    }
             }
@@ -995,4 +996,4 @@ try
     // $ANTLR end fetchOnlyExpression
 
 }
-}
+

@@ -5,7 +5,7 @@ using System.Linq;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
-using Devart.DbForge.DataProvider.PostgreSql;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
@@ -97,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected override BuiltInCheckStrategy GetBuiltInCheckStrategy(string text)
 		{
-			return new PgSqlBuildInCheckStrategy(text, nameConverter);
+			return new global::Log.BuiltInSearchStrategy(text, nameConverter);
 		}
 
 		/// <summary>
@@ -255,7 +255,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected override void ProcessSyntaxError(RecognitionException re)
 		{
-			if (statementStartPosition.HasValue && statementStartPosition.Value == ((IIntStream)((Parser)this).input).Index() && re is NoViableAltException)
+			if (statementStartPosition.HasValue && statementStartPosition.Value == ((IIntStream)((Parser)this).input).Index && re is NoViableAltException)
 			{
 				ConsumeUntil(((Parser)this).input, 26);
 			}
@@ -446,7 +446,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected bool StartFormatParentTables()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}
@@ -458,7 +458,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatParentTables(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking == 0)
+			if (backtracking == 0)
 			{
 				EndIndent("CreateTable_Inherits_IndentParentTables");
 				WS("CreateTable_Inherits_InsertSpacesWithinTablesListBraces");
@@ -489,7 +489,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected bool StartFormatPartitions()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}
@@ -501,7 +501,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatPartitions(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking == 0)
+			if (backtracking == 0)
 			{
 				EndIndent("CreateTable_Partition_IndentPartitions");
 				WS("CreateTable_Partition_InsertSpacesWithinPartitionsListBraces");
@@ -552,7 +552,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected bool StartFormatStorageParameters()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}
@@ -564,7 +564,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatStorageParameters(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking == 0)
+			if (backtracking == 0)
 			{
 				EndIndent("CreateTable_StorageParameters_IndentParameters");
 				WS("CreateTable_StorageParameters_InsertSpacesWithinParametersListBraces");
@@ -635,7 +635,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected bool StartFormatViewOptions()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}
@@ -647,7 +647,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatViewOptions(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking == 0)
+			if (backtracking == 0)
 			{
 				EndIndent("View_ViewOptions_IndentOptions");
 				WS("View_ViewOptions_InsertSpacesWithinOptionsListBraces");
@@ -658,7 +658,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected bool StartFormatReturnsColumnList()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}
@@ -670,7 +670,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatReturnsColumnList(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking == 0)
+			if (backtracking == 0)
 			{
 				EndIndent("ProcedureFunction_Returns_IndentColumnList");
 				WS("ProcedureFunction_Returns_InsertSpacesWithinColumnsListBraces");
@@ -910,7 +910,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected override void EndFormatEventList(bool preprocess, Action ruleMethod)
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return;
 			}
@@ -955,7 +955,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected bool StartFormatTriggerTransitions()
 		{
-			if (((Parser)this).backtracking != 0)
+			if (backtracking != 0)
 			{
 				return false;
 			}

@@ -1,20 +1,21 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.LoadSchema;
-using Devart.DbForge.SyntaxCheck;
-using Devart.DbForge.VisibilityStates;
+
+
+
 using Devart.Shell;
 
 using System.Diagnostics.CodeAnalysis;
 
-using Devart.DbForge.Utils;
 
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		#region Methods
@@ -142,7 +143,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Per-decision lookahead state is only cleared at the outermost level
 					// (backtracking == 0) and only in Parse recovery mode, so speculative passes
 					// keep the data that the real pass still needs.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -240,7 +241,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -254,7 +255,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public void commitStatement()
 		{
 			// Every path closes this node in finally, including early returns on failure.
-			CreateNode(2, false, VisibilityState.Default);
+			CreateNode(2, false, VisibilityState.Visible);
 
 			try
 			{
@@ -272,7 +273,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt295 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -310,7 +311,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -324,7 +325,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		public void copyStatement()
 		{
-			CreateNode(2, false, VisibilityState.Default);
+			CreateNode(2, false, VisibilityState.Visible);
 
 			try
 			{
@@ -348,7 +349,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -431,7 +432,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt312 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Parse)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -470,7 +471,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -515,7 +516,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt313 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Parse)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -550,7 +551,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -583,7 +584,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt314 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -631,7 +632,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -663,7 +664,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -712,7 +713,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Parse)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -725,4 +726,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion
 	}
-}
+

@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
-using Antlr;
+
 using Antlr.Runtime;
 using BitSet = Antlr.Runtime.BitSet;
 using IIntStream = Antlr.Runtime.IIntStream;
@@ -9,8 +10,8 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start "securityAttribute"
@@ -27,11 +28,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Reports the tokens that may come next, for completion, before the choice is
 					// made. When suppressEmanateTokens is set, null arrays are passed instead.
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_424, true, suppressEmanateTokens ? null : PHRASE_ARRAY_171);
-					if ( (LA433_0 == NOT) )
+					if ( (LA433_0 == 1799) )
 					{
 						alt433 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// In recovery mode the lookahead token is confirmed as ending the optional
 						// part, even though it is not NOT.
@@ -42,17 +43,17 @@ namespace Devart.DbForge.LanguageService.PgSql
 							case 1 :
 								// Parser/PgSqlParser.g:5372:9: n= NOT
 								{
-									Match(input, NOT, FOLLOW_934_in_securityAttribute7238, PHRASE_FOLLOW_934_in_securityAttribute7238); if (failed) return;
+									Match(input, 1799, FOLLOW_934_in_securityAttribute7238, PHRASE_FOLLOW_934_in_securityAttribute7238); if (failed) return;
 
 								}
 								break;
 
 						}
 
-					Match(input, SECURITY, FOLLOW_2125_in_securityAttribute7241, PHRASE_FOLLOW_2125_in_securityAttribute7241); if (failed) return;
+					Match(input, 2125, FOLLOW_2125_in_securityAttribute7241, PHRASE_FOLLOW_2125_in_securityAttribute7241); if (failed) return;
 					// Only DEFINER or INVOKER may follow SECURITY. Any other token raises a
 					// MismatchedSetException, and the method returns without consuming it.
-					if ( input.LA(1) == DEFINER || input.LA(1) == INVOKER ) 
+					if ( input.LA(1) == 780 || input.LA(1) == 1589 ) 
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_securityAttribute7243, PHRASE_FOLLOW_set_in_securityAttribute7243);
 						NextToken(CHECK_ARRAY_425);
@@ -84,7 +85,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							// Cached syntactic-predicate results are cleared only at the top
 							// level, when backtracking is zero, and only while in recovery mode.
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -157,8 +158,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Parser/PgSqlParser.g:5625:5: ( FOR TYPE dataType )
 				// Parser/PgSqlParser.g:5626:7: FOR TYPE dataType
 				{
-					Match(input, FOR, FOLLOW_1070_in_transformType7283, PHRASE_FOLLOW_1070_in_transformType7283); if (failed) return;
-					Match(input, TYPE, FOLLOW_2324_in_transformType7285, PHRASE_FOLLOW_2324_in_transformType7285); if (failed) return;
+					Match(input, 1070, FOLLOW_1070_in_transformType7283, PHRASE_FOLLOW_1070_in_transformType7283); if (failed) return;
+					Match(input, 2324, FOLLOW_2324_in_transformType7285, PHRASE_FOLLOW_2324_in_transformType7285); if (failed) return;
 					PushFollow(FOLLOW_dataType_in_transformType7287);
 					dataType();
 					// The follow set is reported again after dataType returns, and before the
@@ -181,7 +182,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -206,8 +207,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Parser/PgSqlParser.g:5636:5: ( WITH LEFT_PAREN functionObsoleteAttribute ( COMMA functionObsoleteAttribute )? RIGHT_PAREN )
 				// Parser/PgSqlParser.g:5637:7: WITH LEFT_PAREN functionObsoleteAttribute ( COMMA functionObsoleteAttribute )? RIGHT_PAREN
 				{
-					Match(input, WITH, FOLLOW_2395_in_functionObsoleteAttributes7298, PHRASE_FOLLOW_2395_in_functionObsoleteAttributes7298); if (failed) return;
-					Match(input, LEFT_PAREN, FOLLOW_75_in_functionObsoleteAttributes7300, PHRASE_FOLLOW_75_in_functionObsoleteAttributes7300); if (failed) return;
+					Match(input, 2395, FOLLOW_2395_in_functionObsoleteAttributes7298, PHRASE_FOLLOW_2395_in_functionObsoleteAttributes7298); if (failed) return;
+					Match(input, 75, FOLLOW_75_in_functionObsoleteAttributes7300, PHRASE_FOLLOW_75_in_functionObsoleteAttributes7300); if (failed) return;
 					PushFollow(FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7302);
 					functionObsoleteAttribute();
 					EmanateFollowTokens(-1, (object)FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7302, PHRASE_FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7302);
@@ -218,11 +219,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 					int alt436 = 2;
 					int LA436_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_426, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-					if ( (LA436_0 == COMMA) )
+					if ( (LA436_0 == 79) )
 					{
 						alt436 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -231,7 +232,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							case 1 :
 								// Parser/PgSqlParser.g:5638:9: COMMA functionObsoleteAttribute
 								{
-									Match(input, COMMA, FOLLOW_79_in_functionObsoleteAttributes7305, PHRASE_FOLLOW_79_in_functionObsoleteAttributes7305); if (failed) return;
+									Match(input, 79, FOLLOW_79_in_functionObsoleteAttributes7305, PHRASE_FOLLOW_79_in_functionObsoleteAttributes7305); if (failed) return;
 									PushFollow(FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7307);
 									functionObsoleteAttribute();
 									EmanateFollowTokens(-1, (object)FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7307, PHRASE_FOLLOW_functionObsoleteAttribute_in_functionObsoleteAttributes7307);
@@ -243,7 +244,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 						}
 
-					Match(input, RIGHT_PAREN, FOLLOW_76_in_functionObsoleteAttributes7311, PHRASE_FOLLOW_76_in_functionObsoleteAttributes7311); if (failed) return;
+					Match(input, 76, FOLLOW_76_in_functionObsoleteAttributes7311, PHRASE_FOLLOW_76_in_functionObsoleteAttributes7311); if (failed) return;
 
 				}
 
@@ -259,7 +260,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -276,17 +277,17 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
 		// $ANTLR start "functionObsoleteAttribute"
-		// Parser/PgSqlParser.g:5643:1: functionObsoleteAttribute : ( ISCACHABLE | ISSTRICT ) ;
+		// Parser/PgSqlParser.g:5643:1: functionObsoleteAttribute : ( -1013 | ISSTRICT ) ;
 		public void functionObsoleteAttribute() // throws RecognitionException [1]
 		{   
 			try 
 			{
-				// Parser/PgSqlParser.g:5644:5: ( ( ISCACHABLE | ISSTRICT ) )
-				// Parser/PgSqlParser.g:5645:7: ( ISCACHABLE | ISSTRICT )
+				// Parser/PgSqlParser.g:5644:5: ( ( -1013 | ISSTRICT ) )
+				// Parser/PgSqlParser.g:5645:7: ( -1013 | ISSTRICT )
 				{
-					// Accepts exactly ISCACHABLE or ISSTRICT. Anything else is reported as a set
+					// Accepts exactly -1013 or ISSTRICT. Anything else is reported as a set
 					// mismatch.
-					if ( input.LA(1) == ISCACHABLE || input.LA(1) == ISSTRICT ) 
+					if ( input.LA(1) == -1013 || input.LA(1) == 1604 ) 
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_functionObsoleteAttribute0, PHRASE_FOLLOW_set_in_functionObsoleteAttribute0);
 						NextToken(CHECK_ARRAY_427);
@@ -316,7 +317,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -354,11 +355,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 					int alt498 = 2;
 					int LA498_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_428, true, suppressEmanateTokens ? null : PHRASE_ARRAY_172);
-					if ( (LA498_0 == UNIQUE) )
+					if ( (LA498_0 == 2340) )
 					{
 						alt498 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -367,22 +368,22 @@ namespace Devart.DbForge.LanguageService.PgSql
 							case 1 :
 								// Parser/PgSqlParser.g:5882:10: UNIQUE
 								{
-									Match(input, UNIQUE, FOLLOW_2340_in_createIndexStatement7344, PHRASE_FOLLOW_2340_in_createIndexStatement7344); if (failed) return;
+									Match(input, 2340, FOLLOW_2340_in_createIndexStatement7344, PHRASE_FOLLOW_2340_in_createIndexStatement7344); if (failed) return;
 
 								}
 								break;
 
 						}
 
-					Match(input, INDEX, FOLLOW_1269_in_createIndexStatement7347, PHRASE_FOLLOW_1269_in_createIndexStatement7347); if (failed) return;
+					Match(input, 1269, FOLLOW_1269_in_createIndexStatement7347, PHRASE_FOLLOW_1269_in_createIndexStatement7347); if (failed) return;
 					int alt499 = 2;
 					int LA499_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_429, true, suppressEmanateTokens ? null : PHRASE_ARRAY_173);
-					if ( (LA499_0 == CONCURRENTLY) )
+					if ( (LA499_0 == 633) )
 					{
 						alt499 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -391,7 +392,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							case 1 :
 								// Parser/PgSqlParser.g:5882:42: CONCURRENTLY
 								{
-									Match(input, CONCURRENTLY, FOLLOW_633_in_createIndexStatement7349, PHRASE_FOLLOW_633_in_createIndexStatement7349); if (failed) return;
+									Match(input, 633, FOLLOW_633_in_createIndexStatement7349, PHRASE_FOLLOW_633_in_createIndexStatement7349); if (failed) return;
 
 								}
 								break;
@@ -404,11 +405,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The name branch is entered on IF or on anything MetaIdentifier accepts as an
 					// identifier. ON must not be accepted here, or an unnamed index would be
 					// misread as a named one.
-					if ( (LA500_0 == MetaIdentifier(1, CHECK_ARRAY_431) || LA500_0 == IF) )
+					if ( (LA500_0 == MetaIdentifier(1, CHECK_ARRAY_431) || LA500_0 == 1254) )
 					{
 						alt500 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -420,11 +421,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 									int alt497 = 2;
 									int LA497_0 = input.LA(1);
 									EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_432, true, suppressEmanateTokens ? null : PHRASE_ARRAY_175);
-									if ( (LA497_0 == IF) )
+									if ( (LA497_0 == 1254) )
 									{
 										alt497 = 1;
 									}
-									else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+									else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 									{
 										ConfirmLookAheadTokens(-1, true);
 									}
@@ -476,11 +477,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt501 = 2;
 						int LA501_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_433, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA501_0 == USING) )
+						if ( (LA501_0 == 2362) )
 						{
 							alt501 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -509,11 +510,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt502 = 2;
 						int LA502_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_434, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA502_0 == INCLUDE) )
+						if ( (LA502_0 == 1264) )
 						{
 							alt502 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -536,11 +537,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt503 = 2;
 						int LA503_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_435, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA503_0 == WITH) )
+						if ( (LA503_0 == 2395) )
 						{
 							alt503 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -563,11 +564,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt504 = 2;
 						int LA504_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_436, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA504_0 == TABLESPACE) )
+						if ( (LA504_0 == 2232) )
 						{
 							alt504 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -590,11 +591,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt505 = 2;
 						int LA505_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_437, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA505_0 == WHERE) )
+						if ( (LA505_0 == 2388) )
 						{
 							alt505 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -630,7 +631,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -667,15 +668,15 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Parser/PgSqlParser.g:5935:5: ( ON ( ONLY )? schemaObjectName )
 					// Parser/PgSqlParser.g:5937:2: ON ( ONLY )? schemaObjectName
 					{
-						Match(input, ON, FOLLOW_1833_in_indexTable7423, PHRASE_FOLLOW_1833_in_indexTable7423); if (failed) return;
+						Match(input, 1833, FOLLOW_1833_in_indexTable7423, PHRASE_FOLLOW_1833_in_indexTable7423); if (failed) return;
 						int alt506 = 2;
 						int LA506_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_438, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA506_0 == ONLY) )
+						if ( (LA506_0 == 1834) )
 						{
 							alt506 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -684,7 +685,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								case 1 :
 									// Parser/PgSqlParser.g:5937:5: ONLY
 									{
-										Match(input, ONLY, FOLLOW_1834_in_indexTable7425, PHRASE_FOLLOW_1834_in_indexTable7425); if (failed) return;
+										Match(input, 1834, FOLLOW_1834_in_indexTable7425, PHRASE_FOLLOW_1834_in_indexTable7425); if (failed) return;
 
 									}
 									break;
@@ -734,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						if (backtracking == 0)
 						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								synpredHelper.Clear(backtracking);
 							}
@@ -762,7 +763,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Parser/PgSqlParser.g:5951:5: ( USING indexAccessMethods )
 				// Parser/PgSqlParser.g:5952:7: USING indexAccessMethods
 				{
-					Match(input, USING, FOLLOW_2362_in_indexAccessMethod7457, PHRASE_FOLLOW_2362_in_indexAccessMethod7457); if (failed) return;
+					Match(input, 2362, FOLLOW_2362_in_indexAccessMethod7457, PHRASE_FOLLOW_2362_in_indexAccessMethod7457); if (failed) return;
 					
 						if (backtracking == 0) 
 						{
@@ -796,7 +797,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -823,7 +824,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The Identifier alternative goes through MetaIdentifier, so keywords it
 					// accepts as identifiers also count as access methods, alongside the listed
 					// built-in method keywords.
-					if ( input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_439) || input.LA(1) == BRIN || input.LA(1) == BTREE || input.LA(1) == GIN || input.LA(1) == GIST || input.LA(1) == HASH || input.LA(1) == SPGIST ) 
+					if ( input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_439) || input.LA(1) == 407 || input.LA(1) == 454 || input.LA(1) == 1110 || input.LA(1) == 1133 || input.LA(1) == 1186 || input.LA(1) == 2169 ) 
 					{
 						EmanateFollowTokens(1, FOLLOW_set_in_indexAccessMethods0, PHRASE_FOLLOW_set_in_indexAccessMethods0);
 						NextToken(CHECK_ARRAY_440);
@@ -853,7 +854,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -882,14 +883,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Parser/PgSqlParser.g:5975:5: ( LEFT_PAREN indexColumnList RIGHT_PAREN )
 				// Parser/PgSqlParser.g:5977:2: LEFT_PAREN indexColumnList RIGHT_PAREN
 				{
-					Match(input, LEFT_PAREN, FOLLOW_75_in_indexColumns7525, PHRASE_FOLLOW_75_in_indexColumns7525); if (failed) return;
+					Match(input, 75, FOLLOW_75_in_indexColumns7525, PHRASE_FOLLOW_75_in_indexColumns7525); if (failed) return;
 					PushFollow(FOLLOW_indexColumnList_in_indexColumns7527);
 					indexColumnList();
 					EmanateFollowTokens(-1, (object)FOLLOW_indexColumnList_in_indexColumns7527, PHRASE_FOLLOW_indexColumnList_in_indexColumns7527);
 					followingStackPointer_--;
 					if (failed) return;
 
-					Match(input, RIGHT_PAREN, FOLLOW_76_in_indexColumns7529, PHRASE_FOLLOW_76_in_indexColumns7529); if (failed) return;
+					Match(input, 76, FOLLOW_76_in_indexColumns7529, PHRASE_FOLLOW_76_in_indexColumns7529); if (failed) return;
 					if(backtracking == 0) 
 					{ 
 						EndFormatIndexColumnList(); 
@@ -909,7 +910,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -949,11 +950,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 						int alt508 = 2;
 						int LA508_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_441, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA508_0 == COMMA) )
+						if ( (LA508_0 == 79) )
 						{
 							alt508 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -971,7 +972,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							AddStackItem(); 
 						}
 						
-						Match(input, COMMA, FOLLOW_79_in_indexColumnList7551, PHRASE_FOLLOW_79_in_indexColumnList7551); if (failed) return;
+						Match(input, 79, FOLLOW_79_in_indexColumnList7551, PHRASE_FOLLOW_79_in_indexColumnList7551); if (failed) return;
 						PushFollow(FOLLOW_indexColumn_in_indexColumnList7553);
 						indexColumn();
 						EmanateFollowTokens(-1, (object)FOLLOW_indexColumn_in_indexColumnList7553, PHRASE_FOLLOW_indexColumn_in_indexColumnList7553);
@@ -994,7 +995,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1056,7 +1057,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Recovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1071,4 +1072,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		// $ANTLR end "indexColumn"
 
 	}
-}
+

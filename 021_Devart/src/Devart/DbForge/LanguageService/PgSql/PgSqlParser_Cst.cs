@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162
 using Antlr.Runtime;
-using Devart.Common;
-using Devart.Common.LanguageService;
+
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	#region PgSqlParser
 	public partial class PgSqlParser : PgSqlParserBase
 	{
@@ -96,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// speculative entries. An exception in the branches above skips this step.
 				if (backtracking == 0)
 				{
-					Do((uint)DOpCode.AlterObjectStmt, schemaObjectName344, DeclarationType.MaterializedView, DdlAction.Alter);
+					Do((uint)0 /* DOpCode.AlterObjectStmt */, schemaObjectName344, DeclarationType.MaterializedView, DdlAction.Alter);
 				}
 
 			}
@@ -114,7 +115,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -325,7 +326,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt127 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -355,7 +356,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -381,7 +382,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt134 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -461,7 +462,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt138 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -504,7 +505,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -532,7 +533,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				   	// Runs right after 2005 is matched and before the name is parsed, so the
 				   	// DDL-name context is set while the name is being typed. TE(-1) is passed as
 				   	// the just-matched token.
-				   	Do((uint)DOpCode.AlterCursor, CodeContexts.kDdlName, TE(-1));
+				   	Do((uint)0 /* DOpCode.AlterCursor */, CodeContexts.kDdlName, TE(-1));
 				}
 				PushFollow(FOLLOW_schemaObjectName_in_alterProcedureStatement3843);
 				schemaObjectName353 = schemaObjectName();
@@ -544,7 +545,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				   	// The procedure is recorded as soon as its name is known, before the
 				   	// parameters and action. A later syntax error in the action therefore still
 				   	// leaves the altered object recorded.
-				   	Do((uint)DOpCode.AlterObjectStmt, schemaObjectName353, DeclarationType.Procedure, DdlAction.Alter);
+				   	Do((uint)0 /* DOpCode.AlterObjectStmt */, schemaObjectName353, DeclarationType.Procedure, DdlAction.Alter);
 				}
 				int alt150 = 2;
 				int LA150_0 = input.LA(1);
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt150 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -680,7 +681,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt155 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -716,7 +717,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt156 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -760,7 +761,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Semisync) synpredHelper.Clear(backtracking);
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					}
 				}
 				catch (global::Devart.Shell.SourceChangedException)
@@ -771,4 +772,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 	}
 	#endregion
-} // namespace
+ // namespace

@@ -1,15 +1,16 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SqlComplete.DeclarationLoaders;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.ParserUtils;
-using Devart.DbForge.Sql.Languages;
-using Devart.DbForge.Sql.Scripting.PgSqlScript;
 
-namespace  Devart.DbForge.LanguageService.PgSql 
-{
+
+
+
+
+
 
 	using IToken = Antlr.Runtime.IToken;
 
@@ -147,7 +148,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 							    // The predicate helper is cleared only at the outermost level when
 							    // full approximation recovery is active; while backtracking the
 							    // cached results are left for the enclosing speculative pass.
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -248,7 +249,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -260,7 +261,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		/// <summary>commitStatement</summary>
 		public void commitStatement()
 		{
-			CreateNode(2, false, VisibilityState.Syntax);
+			CreateNode(2, false, VisibilityState.Visible);
 			try {
 				Match(input,623,FOLLOW_623_in_commitStatement5095, PHRASE_FOLLOW_623_in_commitStatement5095); 
                 		if (failed) return ;
@@ -281,7 +282,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
                         			// confirmed under full approximation recovery, so completion
                         			// and recovery see the current token as valid after the
                         			// keyword.
-                        			if (recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+                        			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         			{
                     				    ConfirmLookAheadTokens(-1, true);
                         			}
@@ -318,7 +319,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -334,7 +335,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		/// <summary>copyStatement</summary>
 		public void copyStatement()
 		{
-			CreateNode(2, false, VisibilityState.Syntax);
+			CreateNode(2, false, VisibilityState.Visible);
 			try {
 				Match(input,656,FOLLOW_656_in_copyStatement5126, PHRASE_FOLLOW_656_in_copyStatement5126); 
                 		if (failed) return ;
@@ -357,7 +358,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -405,7 +406,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -438,7 +439,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					alt117 = 1;
 				}
 				else {
-                        			if (recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+                        			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         			{
                     				    ConfirmLookAheadTokens(-1, true);
                         			}
@@ -475,7 +476,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -519,7 +520,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 				    	alt118 = 1;
 				    }
 				    else {
-                            			if (recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+                            			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             			{
                         				    ConfirmLookAheadTokens(-1, true);
                             			}
@@ -561,7 +562,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -598,7 +599,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					alt119 = 1;
 				}
 				else {
-                        			if (recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+                        			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         			{
                     				    ConfirmLookAheadTokens(-1, true);
                         			}
@@ -651,7 +652,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -684,7 +685,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -726,7 +727,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{
 							  try 
 							  { 
-							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullApproximation)
+							    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							    {
 							      synpredHelper.Clear(backtracking);
 							    }
@@ -737,4 +738,4 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		}
 	} // public partial class PlPgSqlParser : PgSqlParserBase
 
-} // namespace  Devart.DbForge.LanguageService.PgSql 
+ // namespace  Devart.DbForge.LanguageService.PgSql 

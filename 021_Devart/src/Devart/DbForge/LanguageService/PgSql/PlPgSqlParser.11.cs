@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using ITokenStream = Antlr.Runtime.ITokenStream;
 using IToken = Antlr.Runtime.IToken;
 
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Constants;
-using Devart.DbForge.LanguageService.Highlighting.General.Coloring;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
 	// $ANTLR start "parameterList"
@@ -50,7 +51,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    	    {
     	    	        // When the loop exits without a comma in this recovery mode, the lookahead
     	    	        // is confirmed so the skipped optional part is recorded.
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	            ConfirmLookAheadTokens(-1, true);
     	    	    }
 
@@ -95,7 +96,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 // The synpred helper is cleared only at the outermost level, outside backtracking,
                 // and only in this recovery mode.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -133,7 +134,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    	{
     	    	    // No mode was present, so the lookahead is confirmed as an intentionally
     	    	    // skipped optional part.
-    	    	    if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	        ConfirmLookAheadTokens(-1, true);
     	    	}
     	    	switch (alt59) 
@@ -171,7 +172,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	{
     	    try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	            	}
     	            	else 
     	            	{
-    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt60) 
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	            	    }
     	            	    else 
     	            	    {
-    	            	        if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	            	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	            ConfirmLookAheadTokens(-1, true);
     	            	    }
     	            	    switch (alt62) 
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	{
     	    try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -384,7 +385,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	            	}
     	            	else 
     	            	{
-    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt63) 
@@ -413,7 +414,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	            	}
     	            	else 
     	            	{
-    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	            	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	        ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt64) 
@@ -458,7 +459,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	{
     	    try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -503,7 +504,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	{
     	    try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -549,7 +550,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    	    }
     	    	    else 
     	    	    {
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    	            ConfirmLookAheadTokens(-1, true);
     	    	    }
 
@@ -595,7 +596,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	{
     	    try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FirstButOneToEndRule)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -610,4 +611,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     // $ANTLR end "aggregateOptions"
 
     }
-}
+

@@ -1,19 +1,20 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PlPgSqlParser: PgSqlParserBase
 	{
 		public void indexColumnExpression()
 		{
 			// The returned start position is handed back to PopContext at the end. That unwinds
 			// every context pushed while parsing this column expression.
-			int start = Do<int>(ParserOperation.ProcessParenthesism);
+			int start = Do<int>(0 /* ParserOperation.ProcessParenthesism */);
 			
 			// The view-alias-dot context is pushed before the alternatives are chosen. Completion
 			// inside any branch therefore sees it until the closing PopContext.
-			Do(ParserOperation.SwitchToPushContext, SqlComplete.CodeContexts.SuggestViewAliasDot, TE(-1));
+			Do(0 /* ParserOperation.SwitchToPushContext */, Devart.DbForge.SqlComplete.CodeContexts.SuggestViewAliasDot, TE(-1));
 
 			try 
 			{
@@ -194,7 +195,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The expression context is pushed after '(' has been matched and popped
 					// before ')' is matched. Completion therefore offers expressions only between
 					// the parentheses.
-					Do(ParserOperation.SwitchToPushContext, SqlComplete.CodeContexts.ExpressionContext, TE(-1));
+					Do(0 /* ParserOperation.SwitchToPushContext */, Devart.DbForge.SqlComplete.CodeContexts.ExpressionContext, TE(-1));
 					PushFollow(FOLLOW_expressionScalar_in_indexColumnExpression10818);
 					expressionScalar();
 					EmanateFollowTokens(-1, FOLLOW_expressionScalar_in_indexColumnExpression10818, 
@@ -208,7 +209,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							;
 					}
 					
-					Do(ParserOperation.PopContext);
+					Do(0 /* ParserOperation.PopContext */);
 					Match(input, 76, FOLLOW_76_in_indexColumnExpression10822, PHRASE_FOLLOW_76_in_indexColumnExpression10822);
 					if (failed) return ;
 					
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					break;
 				}
 				
-				Do(ParserOperation.PopContext, start);
+				Do(0 /* ParserOperation.PopContext */, start);
 			}
 			catch (RecognitionException re)
 			{
@@ -229,7 +230,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					 // The predicate cache is cleared only at the outermost level and only in Safe
 					 // recovery mode. Nested backtracking attempts keep their cached results.
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -276,7 +277,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					// When no optional part follows, the lookahead is confirmed in Safe mode. The
 					// parser then treats the next token as legitimately outside this rule.
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt175) 
@@ -302,7 +303,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					}
 					else 
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 							ConfirmLookAheadTokens(-1, true); 
 					}
 					switch (alt174) 
@@ -366,7 +367,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -404,7 +405,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt185) 
@@ -450,7 +451,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The object is registered as soon as its name is known, before the definition
 					// is parsed. A later error in the definition still leaves the declaration in
 					// place.
-					Do(ParserOperation.ProcessObject, name, DeclarationType.MaterializedView);
+					Do(0 /* ParserOperation.ProcessObject */, name, DeclarationType.MaterializedView);
 				}
 				
 				PushFollow(FOLLOW_materializedViewDefinition_in_createMaterializedView10895);
@@ -479,7 +480,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					 // Only synpredHelper.Clear depends on the condition. EndFormatPoint sits on
 					 // the same line but runs on every exit, so it always closes the format point
 					 // opened by StartFormatPoint, including early returns and recovered errors.
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); EndFormatPoint(); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -508,7 +509,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt186) 
@@ -549,7 +550,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt187) 
@@ -587,7 +588,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt188) 
@@ -638,7 +639,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt189) 
@@ -674,7 +675,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -710,7 +711,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt190) 
@@ -744,7 +745,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -762,7 +763,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			string name = null;
 
 			bool findDeclaration = false;
-			int start = Do<int>(ParserOperation.ProcessParenthesism);
+			int start = Do<int>(0 /* ParserOperation.ProcessParenthesism */);
 			
 			// Checks the current server settings to see whether CREATE PROCEDURE is supported. It
 			// runs before any token is consumed.
@@ -772,7 +773,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				// Looks up the preceding token in the identifier masks for routine scope. This
 				// happens only on a real parse.
-				Do(ParserOperation.FindIdentifierInMasks, TS(-1), ScriptScopeType.Routine);
+				Do(0 /* ParserOperation.FindIdentifierInMasks */, TS(-1), ScriptScopeType.Routine);
 			}
 
 			try 
@@ -789,7 +790,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else 
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						ConfirmLookAheadTokens(-1, true); 
 				}
 				switch (alt190) 
@@ -814,7 +815,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// token, so the name that follows gets routine-name suggestions.
 					if (backtracking == 0) 
 					{
-						Do(ParserOperation.SwitchToPushContext, SqlComplete.CodeContexts.RoutineName, TE(1));
+						Do(0 /* ParserOperation.SwitchToPushContext */, Devart.DbForge.SqlComplete.CodeContexts.RoutineName, TE(1));
 					}
 				}
 					break;
@@ -842,15 +843,15 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The pushed token is popped in the finally block only when this returns true.
 					// findDeclaration stays false if the rule fails before this point, so nothing
 					// is popped that was never pushed.
-					findDeclaration = Do<bool>(ParserOperation.PushToken, name, GetTokenSpan(-1));
+					findDeclaration = Do<bool>(0 /* ParserOperation.PushToken */, name, GetTokenSpan(-1));
 
-					Do(ParserOperation.ProcessObject, name, DeclarationType.Procedure, 
+					Do(0 /* ParserOperation.ProcessObject */, name, DeclarationType.Procedure, 
 						DdlAction.Create
 					);
 					// This closes the context opened by ProcessParenthesism at entry. The
 					// parameter list and attributes are then parsed outside the routine-name
 					// context.
-					Do(ParserOperation.PopContext, start);
+					Do(0 /* ParserOperation.PopContext */, start);
 				}
 				
 				PushFollow(FOLLOW_routineParametersFull_in_createProcedureStatement10991);
@@ -886,7 +887,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		
 					else
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 							ConfirmLookAheadTokens(-1, true); 
 					}
 		
@@ -948,8 +949,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 					 // SwitchToNormalContext runs whenever backtracking is 0, and PopToken runs
 					 // whenever a token was pushed, so every PushToken in the body is paired with
 					 // a PopToken however the rule exits.
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
-						synpredHelper.Clear(backtracking);if (backtracking == 0) Do(ParserOperation.SwitchToNormalContext, TS(1));if (findDeclaration) Do(ParserOperation.PopToken); 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
+						synpredHelper.Clear(backtracking);if (backtracking == 0) Do(0 /* ParserOperation.SwitchToNormalContext */, TS(1));if (findDeclaration) Do(0 /* ParserOperation.PopToken */); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
 			}
@@ -1057,7 +1058,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		
 						else
 						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 								ConfirmLookAheadTokens(-1, true); 
 						}
 						switch (alt193) 
@@ -1159,7 +1160,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Safe) 
+					 if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(Devart.Shell.SourceChangedException) {}
@@ -1170,4 +1171,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		// $ANTLR end "procedureAttributes"
 	}
-}
+

@@ -1,19 +1,20 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 
-	using Devart.DbForge.BackgroundScripting;
+	
 	using Devart.DbForge.DeclarationRepository;
-	using Devart.DbForge.Interfaces.LanguageService;
+	
 	using Devart.DbForge.LanguageService;
-	using Devart.DbForge.LanguageService.Parsing;
+	
 	using Devart.DbForge.LanguageService.PgSql;
-	using Devart.DbForge.Resources;
-	using Devart.DbForge.Utils;
+	
+	
 	using Devart.Shell;
-	using Sys = Devart.Shell.Utils.StringUtils;
-	using InaccessibleDeclarationSource = Devart.DbForge.LanguageService.InaccessibleDeclarationSource;
-	using ParserError = Devart.DbForge.LanguageService.PgSql.ParserError;
+	
+	
+	
 	using ScriptScopeType = Devart.DbForge.DeclarationRepository.ScriptScopeType;
 
 #pragma warning disable CS0520	// A static constructor has already been defined
@@ -65,7 +66,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// default recovery mode keeps completion hints available for the skipped
 						// option.
 						default:
-							if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -102,7 +103,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// edit to the text during parsing does not escape this rule.
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -148,7 +149,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -241,7 +242,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 									// default recovery mode the lookahead is confirmed so that
 									// hints are offered for the optional branch that was skipped.
 									default:
-										if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+										if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -281,7 +282,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								}
 								break;
 									default:
-										if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+										if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -315,7 +316,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -349,7 +350,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -382,7 +383,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -459,7 +460,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								}
 								break;
 									default:
-										if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+										if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -652,7 +653,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -694,7 +695,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -767,7 +768,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								}
 								break;
 									default:
-										if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+										if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -805,7 +806,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								}
 								break;
 									default:
-										if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+										if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -854,7 +855,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -896,7 +897,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -928,7 +929,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						}
 						break;
 							default:
-								if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+								if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -970,7 +971,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						}
 						break;
 							default:
-								if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+								if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -1002,7 +1003,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -1014,4 +1015,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

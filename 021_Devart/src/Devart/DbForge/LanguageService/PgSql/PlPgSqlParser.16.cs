@@ -1,22 +1,23 @@
-#line 1179 "PlPgSqlParser.g"
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+//#line 1179 "PlPgSqlParser.g"
+
 	using Antlr.Runtime;
-	using Antlr.Runtime.Misc;
+	
 	using Hashtable	= System.Collections.Hashtable;
-	using Devart.Shell.StringLocalizer;
+	
 	using Devart.DbForge.LanguageService;
-	using Devart.DbForge.Common.PostgreSql.Shell.Resources;
+	
 	using AuxBaseParser	= Devart.DbForge.LanguageService.PgSql.PgSqlParserBase;
-	using Scanner		= Devart.DbForge.LanguageService.PgSql.PlPgSqlScanner;
-	using StatementType	= Devart.DbForge.LanguageService.SqlStatement.SqlStatementType;
+	
+	
 
 
-#line default
-#line hidden
+//#line default
+//#line hidden
 
 	using System.Text.RegularExpressions;
-	using Devart.DbForge.LanguageService.Parsers;
-	using Devart.DbForge.LanguageService.Data;
+	
+	
 
 	/// <summary>Main parser implementation class.</summary>
 	public partial class PlPgSqlParser : PgSqlParserBase
@@ -51,7 +52,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -83,7 +84,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt152 = 1;
 					}
-					else if( recoveryMode == SyntaxErrorRecoveryMode.Modern )
+					else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						ConfirmLookAheadTokens( -1, true );
 
 					}
@@ -125,7 +126,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 					EndFormatColumnList( wasDirty144, tableMembers );
@@ -185,7 +186,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt155 = 1;
 					}
-					else if( recoveryMode == SyntaxErrorRecoveryMode.Modern )
+					else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						ConfirmLookAheadTokens( -1, true );
 
 					}
@@ -227,7 +228,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 							break;
 
 						}
-						if( alt156 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+						if( alt156 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens( -1, true );
 						}
 						#endregion Predict
@@ -280,7 +281,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt159 = 1;
 				}
-				else if( recoveryMode == SyntaxErrorRecoveryMode.Modern )
+				else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					ConfirmLookAheadTokens( -1, true );
 
 				}
@@ -357,7 +358,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					break;
 
 				}
-				if( alt160 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+				if( alt160 == 2 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens( -1, true );
 				}
 				#endregion Predict
@@ -390,7 +391,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -465,7 +466,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -576,7 +577,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -607,7 +608,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt165 = 1;
 					}
-					else if( recoveryMode == SyntaxErrorRecoveryMode.Modern )
+					else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						ConfirmLookAheadTokens( -1, true );
 
 					}
@@ -647,7 +648,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -861,7 +862,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				#region Cleanup
 				try
 				{
-					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Modern)
+					if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -873,4 +874,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		#endregion - partitionBound
 		#endregion Rule Methods
 	}
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Antlr.Runtime;
@@ -9,12 +10,12 @@ using Devart.DbForge.LanguageService;
 using Devart.Shell;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge;
-using Devart;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.DbObjects.SchemaModel;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
+
 #pragma warning disable 649
     #pragma warning disable 1591
 
@@ -403,7 +404,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
                     // The synpred cache is cleared only at the outermost level and only in Smart
                     // recovery mode. Nested speculative parses keep their memoized results.
-                    if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart ) synpredHelper.Clear(backtracking);
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException) {}
             }
@@ -444,7 +445,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt823 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt823) 
                 	{
                 	    case 1 :
@@ -477,7 +478,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt824 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt824) 
                 	{
                 	    case 1 :
@@ -500,7 +501,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt825 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt825) 
                 	{
                 	    case 1 :
@@ -536,7 +537,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt826 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt826) 
                 	{
                 	    case 1 :
@@ -562,7 +563,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt827 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt827) 
                 	{
                 	    case 1 :
@@ -595,7 +596,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 	{
                 	    alt828 = 1;
                 	}
-                	else if ( ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart) ) ConfirmLookAheadTokens( -1, true );
+                	else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full) ) ConfirmLookAheadTokens( -1, true );
                 	switch (alt828) 
                 	{
                 	    case 1 :
@@ -628,7 +629,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
                     // Clearing the synpred cache comes before EndFormatPoint within the same
                     // guarded block.
-                    if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart ) synpredHelper.Clear(backtracking);
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
                     EndFormatPoint();
 
                 } catch(Devart.Shell.SourceChangedException) {}
@@ -685,7 +686,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
 
-                    if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart ) synpredHelper.Clear(backtracking);
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException) {}
             }
@@ -735,7 +736,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
 
-                    if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Smart ) synpredHelper.Clear(backtracking);
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
                     EndFormatPoint();
                     		// This runs on every exit, including failed returns and recovered
                     		// errors. The saved state is therefore always put back.
@@ -752,4 +753,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
     }
     
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 using System.Collections;
 using System.Collections.Generic;
 
@@ -10,9 +11,9 @@ using ArrayList = System.Collections.ArrayList;
 using Stack		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
-using Hashtable		= Devart.DbForge.Collections.HashtableSlim;
-using Devart.DbForge.LanguageService.Designer;
-using Devart.DbForge.LanguageService.PlPgSql.SymbolTable;
+
+
+
 
 
 #pragma warning disable 1591
@@ -26,7 +27,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 	public static readonly int[] CHECK_ARRAY_785 = new int[]{ 98 };
 	public static readonly int[] CHECK_ARRAY_786 = new int[]{  };
 	public static readonly int[] CHECK_ARRAY_787 = new int[]{  };
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{  };
+
 	public static readonly int[][] PHRASE_ARRAY_301 = new int[][] { new int[] { 0 }, new int[] { -1, 0 } };
 
 	public static readonly BitSet FOLLOW_2395_in_viewOptions15421;
@@ -117,7 +118,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			{
 				// Clears the saved syntactic-predicate results only at the outermost level in
 				// pattern-only recovery; nested or backtracking calls keep them for reuse.
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -163,7 +164,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 				{
 					// Only in pattern-only recovery are the peeked tokens confirmed when the loop
 					// ends; other modes leave lookahead unconfirmed.
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -213,7 +214,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -279,7 +280,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			        }
 			        else
 			        {
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -377,7 +378,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			        }
 			        else
 			        {
-						if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -423,7 +424,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -463,7 +464,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			}
 			else
 			{
-				if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -523,7 +524,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 			// do for sure before leaving
 			try
 			{
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OnlyPattern)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -538,4 +539,4 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 	// $ANTLR end "checkOption"
 
 }
-}
+

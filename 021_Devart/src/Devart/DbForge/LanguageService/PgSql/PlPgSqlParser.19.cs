@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Antlr.Runtime;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 	public void deleteStatement() // throws RecognitionException [1]
@@ -36,7 +37,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt381 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -61,7 +62,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt382 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -88,7 +89,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt383 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -126,7 +127,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			// Clearing synpred state only at the outermost level keeps nested rules from
 			// discarding results a backtracking caller still needs. A source change during cleanup
 			// is swallowed so that the finally block itself never throws.
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -179,7 +180,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return result;
 	}
@@ -218,7 +219,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -253,7 +254,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -300,7 +301,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt384 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -335,7 +336,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			// EndAddingAlias runs in the finally block so alias registration opened by
 			// BeginAddingAlias is closed on every exit path, including the early returns after a
 			// failed match and after error recovery.
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } EndAddingAlias(aliasWasEnabled, insertStatementRule); } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } EndAddingAlias(aliasWasEnabled, insertStatementRule); } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -371,7 +372,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				alt385 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true); 
 			}
@@ -439,7 +440,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return target;
 	}
@@ -475,12 +476,12 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt386 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(1, true); 
 					}
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -512,7 +513,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt387 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -544,7 +545,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt388 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -574,7 +575,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -615,7 +616,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -648,7 +649,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				    {
 				        alt389 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				        ConfirmLookAheadTokens(-1, true); 
 				    }
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			// The closing-brace formatting runs in the finally block so the column list opened by
 			// FormatInsertColumnListAfterOpenBrace is always closed, even when a column fails to
 			// parse; isListBuilt carries its result into the close.
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } FormatInsertColumnListBeforeClosingBrace(isListBuilt, columnsToModify); } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } FormatInsertColumnListBeforeClosingBrace(isListBuilt, columnsToModify); } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -734,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				    {
 				        alt390 = 2;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.FullErrorRecovery)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				        ConfirmLookAheadTokens(-1, true); 
 				    }
@@ -785,7 +786,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -837,7 +838,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		}
 		finally 
 		{ 
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
@@ -924,10 +925,10 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			// EndFormatInsertValues runs in the finally block so the state returned by
 			// StartFormatInsertValues is always released. The early return from NeedToSkipValues
 			// happens before the try, so in that case neither the start nor the end is called.
-			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.FullErrorRecovery ) { synpredHelper.Clear( backtracking ); } EndFormatInsertValues(declarationHolder.Item1, declarationHolder.Item2, insertValues); } catch (Devart.Shell.SourceChangedException) {}
+			try{ if ( backtracking == 0 && recoveryMode==SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear( backtracking ); } EndFormatInsertValues(declarationHolder.Item1, declarationHolder.Item2, insertValues); } catch (Devart.Shell.SourceChangedException) {}
 		}
 		return ;
 	}
 
 	}
-}
+

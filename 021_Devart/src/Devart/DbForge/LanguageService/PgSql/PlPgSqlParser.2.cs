@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
@@ -5,8 +6,8 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// Parses procedural language supported by PostgreSQL DBMS.
 	/// </summary>
@@ -74,7 +75,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt7 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									// In ambiguity-resolution mode, a token that ends the loop is
 									// still confirmed as lookahead, so the resolver records where
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt8 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -181,7 +182,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Speculative results are cleared only at the outermost level. Clearing them
 					// during backtracking would discard state still needed by the enclosing
 					// prediction.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -239,7 +240,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -294,7 +295,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt15 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -362,7 +363,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -409,7 +410,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt16 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt17 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -485,7 +486,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// The context opened here is paired with the closing Do call after the expression
 			// list. A failed match returns before that call is reached.
-			Do(131075u, (CodeContexts)RegionStart, TE(1));
+			Do(131075u, (object)RegionStart, TE(1));
 
 			try
 			{
@@ -509,7 +510,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -548,7 +549,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt18 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -581,7 +582,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -634,7 +635,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -679,7 +680,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt20 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -728,7 +729,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 
@@ -794,7 +795,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt22 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -833,7 +834,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			finally {
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AmbiguityResolution)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 
 				}
@@ -847,4 +848,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using System;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -733,7 +734,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         /// <summary>
         /// Shared empty check set, used where a lookahead call needs no extra expected tokens.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_EMPTY;
+
 
         public static readonly int[] CHECK_ARRAY_832;
 
@@ -758,7 +759,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         /// <summary>
         /// Shared empty phrase set, passed where a decision has no phrases to offer for completion.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 
         public static readonly int[][] PHRASE_ARRAY_319;
 
@@ -897,4 +898,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
         public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList16623;
     }
-}
+

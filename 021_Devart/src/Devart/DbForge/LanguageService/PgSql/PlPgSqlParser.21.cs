@@ -1,37 +1,38 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
-using Devart.Common;
+
 using Devart.Shell;
-using Devart.Shell.Integration;
-using Devart.Shell.Integration.Ext;
+
+
 using IServiceProvider = System.IServiceProvider;
-using Devart.Shell.Core;
+
 using Tuple = System.Tuple;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.Utils;
-using Devart.DbForge.Utils.Registry;
-using Devart.DbForge.LanguageService.Completion;
-using Devart.DbForge.LanguageService.Navigation;
-using Devart.DbForge.LanguageService.Parser;
-using Devart.DbForge.LanguageService.PartialAnalysis;
-using Devart.DbForge.LanguageService.CodeStyle;
-using Devart.Shell.Options;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.DbObjects.Interfaces;
-using Devart.DbForge.Common;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.Common.Interfaces;
-using Devart.DbForge.LanguageService.PgSql.Interfaces;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.CodeStyle;
-using Devart.DbForge.LanguageService.PgSql.FormatIntf;
-using Devart.DbForge.LanguageService.PgSql.PartialAnalysisOffline;
-using Devart.DbForge.LanguageService.PgSql.Utils;
+
+
+
+
 #pragma warning disable 0219
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PlPgSqlParser: PgSqlParserBase
 {
 	#region Check sets constants
@@ -41,8 +42,8 @@ public partial class PlPgSqlParser: PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_884 = new int[] {9,78,80,146,615};
 	public static readonly int[] CHECK_ARRAY_885 = new int[] {78,80,9,615};
 	public static readonly int[] CHECK_ARRAY_886 = new int[] {615,78,80,9};
-	public static readonly int[] CHECK_ARRAY_887 = new int[] {(int)EnumMetaKeyId.Column_Patterns};
-	public static readonly int[] CHECK_ARRAY_888 = new int[] {(int)EnumMetaKeyId.Column_Patterns};
+	public static readonly int[] CHECK_ARRAY_887 = null;
+	public static readonly int[] CHECK_ARRAY_888 = null;
 	public static readonly int[] CHECK_ARRAY_889 = new int[] {9,78,79,80,615,2128,2235};
 	public static readonly int[] CHECK_ARRAY_890 = new int[] {9,78,80,146,615,1047,1077,1126,1805,2395};
 	public static readonly int[] CHECK_ARRAY_891 = new int[] {9,78,80,146,615,1047,1077,1126,1805,2395};
@@ -51,14 +52,8 @@ public partial class PlPgSqlParser: PgSqlParserBase
 
 	#region Phrase sets constants
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]
-	{
-	};
-	public static readonly int[][] PHRASE_ARRAY_332 = new int[][]
-	{
-		new int[] {(int)EnumMetaKeyId.Parameter,1},
-		new int[] {(int)EnumMetaKeyId.Function,1}
-	};
+
+	public static readonly int[][] PHRASE_ARRAY_332 = null;
 	public static readonly int[][] PHRASE_ARRAY_333 = new int[][]
 	{
 		new int[] {2235,1},
@@ -467,7 +462,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     			    		{
     			    		    alt617 = 2;
     			    		}
-    			    		else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    			    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    		{
     			    			ConfirmLookAheadTokens(-1, true);
     			    		}
@@ -513,7 +508,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     			    		{
     			    		    alt618 = 2;
     			    		}
-    			    		else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    			    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    		{
     			    			ConfirmLookAheadTokens(-1, true);
     			    		}
@@ -555,7 +550,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
             	// The synpred cache is cleared only at the outermost, non-backtracking level and
             	// only in drop-extra-tokens recovery. Clearing it during backtracking would throw
             	// away memoized results that the speculative parse still depends on.
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens )
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             		synpredHelper.Clear(backtracking);
 
             }
@@ -585,7 +580,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     		{
     		    alt620 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		{
     			ConfirmLookAheadTokens(-1, true);
     		}
@@ -618,7 +613,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     	{
     		try
     		{
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens )
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             		synpredHelper.Clear(backtracking);
 
             }
@@ -674,7 +669,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     	{
     		try
     		{
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens )
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             		synpredHelper.Clear(backtracking);
 
             }
@@ -715,7 +710,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     	{
     		try
     		{
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens )
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             		synpredHelper.Clear(backtracking);
 
             	// CloseNode is placed inside the inner try, so a SourceChangedException thrown
@@ -797,7 +792,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     			        {
     			            alt622 = 1;
     			        }
-    			        else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        {
     			        	ConfirmLookAheadTokens(-1, true);
     			        }
@@ -839,7 +834,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     			    {
      alt623 = 1; 
     			    }
-    			    else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    			    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    {
     			    	ConfirmLookAheadTokens(-1, true);
     			    }
@@ -888,7 +883,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     			    {
      alt624 = 1; 
     			    }
-    			    else if (recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens)
+    			    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    {
     			    	ConfirmLookAheadTokens(-1, true);
     			    }
@@ -918,7 +913,7 @@ public partial class PlPgSqlParser: PgSqlParserBase
     	{
     		try
     		{
-            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ModeDropExtraTokens )
+            	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             		synpredHelper.Clear(backtracking);
 
             }
@@ -931,4 +926,4 @@ public partial class PlPgSqlParser: PgSqlParserBase
 
 }
 
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
@@ -23,7 +24,7 @@ using Devart.Shell;
 
 #pragma warning disable 162
 #pragma warning disable 219
-namespace Devart.DbForge.LanguageService.PgSql {
+
 	public partial class PlPgSqlParser : PgSqlParserBase {
 	/// <summary>
 	/// Recognises one alternative of the grant clause. Prediction runs first and only picks an
@@ -177,7 +178,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            {
 		                alt621 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 		            switch (alt621) 
 		            {
 		        	case 1 :
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	{
 		            	    alt623 = 1;
 		            	}
-		            	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 		            	switch (alt623) 
 		            	{
 		            	    case 1 :
@@ -329,7 +330,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	{
 		            	    alt624 = 1;
 		            	}
-		            	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 		            	switch (alt624) 
 		            	{
 		            	    case 1 :
@@ -369,7 +370,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	    {
 		            	        alt625 = 1;
 		            	    }
-		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 		            	    // With no separator, control leaves the loop without consuming
 		            	    // anything, so the list always contains at least the first element
@@ -394,7 +395,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	{
 		            	    alt626 = 1;
 		            	}
-		            	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 		            	switch (alt626) 
 		            	{
 		            	    case 1 :
@@ -433,7 +434,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	    {
 		            	        alt627 = 1;
 		            	    }
-		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
 		            	    if (alt627 != 1) break;
 
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// only in SkipSubtree mode, so results memoised during speculative parsing are not
 				// dropped while a backtrack is still in progress.
 				if (backtracking == 0 &&
-						 recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree)
+						 recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// A SourceChangedException here means the text was edited during parsing, and
 					// this cleanup then has nothing to keep consistent.
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		            	{
 		            	    alt629 = 1;
 		            	}
-		            	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree) ConfirmLookAheadTokens(-1, true);
+		            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 		            	switch (alt629) 
 		            	{
 		            	    case 1 :
@@ -827,7 +828,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			try
 			{
 				if (backtracking == 0 &&
-						 recoveryMode == SyntaxErrorRecoveryMode.SkipSubtree)
+						 recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -838,4 +839,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		return ;
 	}
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class PlPgSqlParser: PgSqlParserBase
 	{
 		public void dateStyleSpecIO()
@@ -47,7 +48,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The helper is cleared only at the outermost level (backtracking == 0) and
 					// only in FullyExpand recovery mode. Clearing it during a speculative pass
 					// would discard state the outer parse still needs.
-					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// A SourceChangedException raised while clearing is swallowed, so the rule
 						// always returns normally from here.
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -769,7 +770,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt789 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								// In FullyExpand mode, an absent tail is confirmed as an accepted
 								// lookahead (true), unlike the false passed on a hard mismatch.
@@ -803,7 +804,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -825,7 +826,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// Opens a predefined-identifier code context around this list. It runs before the try
 			// block, so it happens even if the first token is wrong.
-			Do(131075u, ((Devart.DbForge.SqlComplete.CodeContexts)(Devart.DbForge.SqlComplete.CodeContexts.PredefinedIdentifier)), TE(1));
+			Do(131075u, ((Devart.DbForge.SqlComplete.CodeContexts.PredefinedIdentifier)), TE(1));
 			try
 			{
 				// Only 98 or 2261 may start the list. Anything else reports a set mismatch and
@@ -860,7 +861,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt793 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// A missing separator in FullyExpand mode is confirmed as an acceptable
 						// end of the list, not as an error.
@@ -893,7 +894,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -971,7 +972,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.FullyExpand)
+					if ((backtracking == 0) && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -985,4 +986,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 	} // class PlPgSqlParser
 
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

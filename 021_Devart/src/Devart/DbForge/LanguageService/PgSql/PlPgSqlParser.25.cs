@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
@@ -5,8 +6,8 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class PlPgSqlParser : PgSqlParserBase
   {
       #region Follow sets definitions
@@ -34,7 +35,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             public static readonly int[][] PHRASE_ARRAY_445;
             public static readonly System.Int32[] CHECK_ARRAY_1214;
             public static readonly System.Int32[] CHECK_ARRAY_1215;
-            public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
             /// <summary>
             /// Each FOLLOW_ bitset is used as the recovery follow set for one Match or sub-rule
             /// call, and the matching PHRASE_FOLLOW_ array holds the tokens reported to completion
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 alternative_1776 = 1;
                             }
                             else
-                            	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                            	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             		ConfirmLookAheadTokens(-1, true);
                             switch (alternative_1776) 
                             {
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 alternative_1777 = 1;
                             }
                             else
-                            	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                            	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             		ConfirmLookAheadTokens(-1, true);
                             switch (alternative_1777) 
                             {
@@ -308,7 +309,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         // try block.
                         if (backtracking == 0)
                         {
-                        	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                        	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		synpredHelper.Clear(backtracking);
                         }
                     }
@@ -392,7 +393,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         if (backtracking == 0)
                         {
-                        	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                        	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		synpredHelper.Clear(backtracking);
                         }
                     }
@@ -475,7 +476,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 alternative_1785 = 1;
                             }
                             else
-                            	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                            	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             		ConfirmLookAheadTokens(-1, true);
                             switch (alternative_1785) 
                             {
@@ -622,7 +623,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         if (backtracking == 0)
                         {
-                        	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                        	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		synpredHelper.Clear(backtracking);
                         }
                     }
@@ -663,7 +664,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         alternative_1788 = 1;
                     }
                     else
-                    	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                    	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     		ConfirmLookAheadTokens(-1, true);
                     switch (alternative_1788) 
                     {
@@ -693,7 +694,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         if (backtracking == 0)
                         {
-                        	if (recoveryMode == SyntaxErrorRecoveryMode.LL2SemanticPredicates)
+                        	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         		synpredHelper.Clear(backtracking);
                         }
                     }
@@ -704,4 +705,4 @@ namespace Devart.DbForge.LanguageService.PgSql
                 return ;
             }
 }
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{	
+
+	
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		public static readonly int[] CHECK_ARRAY_1245 = { -1, 6, 7, 8, 18, 20, Parameter, 45, 59, 63, 75, 76, 78, 80, 83, 86, 107, 109, 114, 116, 146, 209, 269, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 683, 685, 687, 688, 691, 692, 693, 749, 772, 786, 827, 840, 928, 939 };
@@ -18,7 +19,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1255 = { -1, 6, 7, 8, 18, 20, Parameter, 26, 45, 58, 63, 66, 67, 69, 70, 71, 72, 73, 74, 75, 76, 77, 78, 79, 80, 81, 82, 83, 85, 87, 96, 97, 98, 99, 100, 101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 116, 158, 236, 237, 245, 269, 279, 283, 299, 302, 328, 330, 465, 498, 536, 538, 552, 612, 615, 644, 649, 651, 657, 665, 669, 673, 676, 677, 687, 688, 691, 692, 693, 749, 776, 778, 793, 835, 840, 869, 876, 893, 899, 900, 922, 928, 932, 974, 1008, 1055, 1069, 1070, 1080, 1083, 1085, 1095, 1152, 1153, 1154, 1185, 1230, 1255, 1259, 1303, 1313, 1314, 1319, 1387, 1464, 1482, 1506, 1507, 1518, 1535, 1597, 1605, 1651, 1656, 1664, 1665, 1668, 1669, 1683, 1684, 1709, 1726, 1735, 1751, 1763, 1773, 1775, 1799, 1805, 1816, 1838, 1842, 1843, 1851, 1852, 1865, 1968, 1990, 1999, 2030, 2041, 2090, 2094, 2101, 2103, 2105, 2154, 2193, 2195, 2197, 2206, 2245, 2247, 2295, 2339, 2340, 2362, 2369, 2374, 2377, 2387, 2388, 2392, 2395, 2433, 2434, 2436, 2437, 2438 };
 		public static readonly int[] CHECK_ARRAY_1256 = { -1, 6, 7, 8, 18, 20, Parameter, 26, 45, 58, 63, 66, 67, 69, 70, 71, 72, 73, 74, 75, 76, 77, 78, 79, 80, 81, 82, 83, 85, 87, 96, 97, 98, 99, 100, 101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111, 112, 113, 114, 116, 158, 236, 237, 245, 269, 279, 283, 299, 302, 328, 330, 465, 498, 536, 538, 552, 612, 615, 644, 649, 651, 657, 665, 669, 673, 687, 687, 688, 691, 692, 693, 749, 776, 778, 793, 835, 840, 869, 876, 893, 899, 900, 922, 928, 932, 974, 1008, 1055, 1069, 1070, 1080, 1083, 1085, 1095, 1152, 1153, 1154, 1185, 1230, 1255, 1259, 1303, 1313, 1314, 1319, 1387, 1464, 1482, 1506, 1507, 1518, 1535, 1597, 1605, 1651, 1656, 1664, 1665, 1668, 1669, 1683, 1684, 1709, 1726, 1735, 1751, 1763, 1773, 1799, 1805, 1816, 1838, 1842, 1843, 1851, 1852, 1865, 1968, 1990, 1999, 2030, 2041, 2090, 2094, 2101, 2103, 2105, 2154, 2192, 2206, 2224, 2242, 2339, 2340, 2362, 2369, 2374, 2377, 2387, 2388, 2392, 2395, 2432, 2433, 2434, 2436, 2437, 2438 };
 		public static readonly int[] CHECK_ARRAY_1257;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = { };
+
 		public static readonly int[][] PHRASE_ARRAY_450 = { new int[] { 84 } };
 		public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart23379 = new BitSet(new ulong[] { 0x2281uL, 0xd000000000000uL, 0x40000000000uL, 0x280000010000uL, 0x1080000416uL, 0x9a00000000000000uL, 0x8024055407L, 0x0uL, 0x80000000500100uL, 0x1008800400800001uL, 0x15410a10L, 0x141001280000uL, 0x0uL, 0x80411b8000000000uL, 0x0uL, 0x100000000000000uL, 0x8080820001800800uL, 0xb010000180e34000uL, 0x2000000a6280001fuL, 0x880001801a008208uL, 0x64100280000uL, 0x42048ad080605001uL, 0x0uL, 0x6000104002004uL });
 		public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart23379 = { new int[] { -1 } };
@@ -192,13 +193,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 							}
 							else
 							{
-								if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+								if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 									ConfirmLookAheadTokens(1, true);
 							}
 						}
 						else
 						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 						}
 
@@ -239,7 +240,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					}
 					else
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 					}
 
@@ -288,7 +289,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						}
 						else
 						{
-							if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 						}
 
@@ -317,7 +318,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					if (backtracking == 0)
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -356,7 +357,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					}
 					else
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 					}
 
@@ -382,7 +383,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	{
 					if ( backtracking == 0 )
 					{
-						if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
             	}
@@ -393,4 +394,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Resources;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 using BitSet = Antlr.Runtime.BitSet;
-namespace Devart.DbForge.LanguageService.PgSql;
+
 /// <summary>Antlr parser for PL_PGSQL language.</summary>
 public partial class PlPgSqlParser : PgSqlParserBase
 {
@@ -20,7 +21,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_1275;
 	public static readonly int[] CHECK_ARRAY_1276;
 	public static readonly int[] CHECK_ARRAY_1277;
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 	public static readonly int[][] PHRASE_ARRAY_452;
 	public static readonly int[][] PHRASE_ARRAY_453;
 	public static readonly int[][] PHRASE_ARRAY_454;
@@ -85,7 +86,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				// In smart recovery an absent optional element is confirmed as a decision point,
 				// so the lookahead examined so far is committed for completion and error recovery.
@@ -126,7 +127,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num3 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -154,7 +155,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num5 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -188,7 +189,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				num7 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -217,7 +218,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// outcome of the rule.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -265,7 +266,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				else
 				{
 					NoViableAltException ex = new NoViableAltException("", 880, 1, input);
-					if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// In smart recovery the actions of the predicates that got furthest are
 						// replayed before the error is reported, so hints gathered during
@@ -320,7 +321,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					num4 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -349,7 +350,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					{
 						num6 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -406,7 +407,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					num8 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Smart)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -443,7 +444,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Smart)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

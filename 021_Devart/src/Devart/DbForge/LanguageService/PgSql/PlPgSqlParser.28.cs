@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
@@ -31,7 +32,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt275 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In incremental recovery mode, skipping the optional branch still confirms
 					// the lookahead already examined.
@@ -73,7 +74,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Predicate state is cleared only at the outermost, non-speculative level and
 					// only in incremental mode. Clearing it while backtracking would drop results
 					// that enclosing predicates still rely on.
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -109,7 +110,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt276 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -139,7 +140,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -171,12 +172,12 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt277 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(1);
 					}
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -214,7 +215,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -406,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -532,7 +533,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt885 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1);
 						}
@@ -560,7 +561,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -602,7 +603,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -663,7 +664,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt888 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1);
 						}
@@ -686,7 +687,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt889 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1);
 							}
@@ -733,7 +734,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt891 = 1;
 						}
-						else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1);
 						}
@@ -761,7 +762,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ((backtracking == 0) && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Incremental))
+					if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -773,4 +774,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 		}
 	}
-}
+

@@ -1,21 +1,22 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using System.Runtime.InteropServices;
-using Devart.Common;
+
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Core;
-using Devart.DbForge.LanguageService.Parser;
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Core;
+
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// PlPgSqlParser
 	/// </summary>
-	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+	
 	public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		#region caseOperation
@@ -26,7 +27,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void caseOperation()
 		{
-		    CreateNode((int)PlPgSqlTreeConstants.CASE, false, VisibilityState.OpenTagVisible);
+		    CreateNode((int)0 /* PlPgSqlTreeConstants.CASE */, false, VisibilityState.Visible);
 
 			// Same select-list scope marking as in arrayConstructor; it is done before matching
 			// any token so it applies to the whole CASE body.
@@ -73,7 +74,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt498 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -111,7 +112,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    {
 				        alt499 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				    	ConfirmLookAheadTokens(-1, true);
 				    }
@@ -152,7 +153,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				    alt500 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -192,7 +193,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Speculation state is cleared only at the outermost level, so nested backtracking
 				// keeps its cached results. A SourceChangedException raised while clearing is
 				// deliberately ignored.
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					try
 					{
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void caseOption()
 		{
-		    CreateNode((int)PlPgSqlTreeConstants.HELPER, false, VisibilityState.OpenTagVisible);
+		    CreateNode((int)0 /* PlPgSqlTreeConstants.HELPER */, false, VisibilityState.Visible);
 
 		    try
 		    {
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Recover(input,ex);
 			}
 			finally
-			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -263,7 +264,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void caseOptionThen()
 		{
-		    CreateNode((int)PlPgSqlTreeConstants.HELPER, false, VisibilityState.OpenTagVisible);
+		    CreateNode((int)0 /* PlPgSqlTreeConstants.HELPER */, false, VisibilityState.Visible);
 
 		    try
 		    {
@@ -286,7 +287,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Recover(input,ex);
 			}
 			finally
-			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -306,7 +307,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		public void caseOptionDefault()
 		{
-		    CreateNode((int)PlPgSqlTreeConstants.HELPER, false, VisibilityState.OpenTagVisible);
+		    CreateNode((int)0 /* PlPgSqlTreeConstants.HELPER */, false, VisibilityState.Visible);
 
 		    try
 		    {
@@ -329,7 +330,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Recover(input,ex);
 			}
 			finally
-			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -390,7 +391,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					try
 					{
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt512 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -481,7 +482,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					try
 					{
@@ -523,7 +524,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    {
 				        alt529 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    {
 				    	ConfirmLookAheadTokens(-1, true);
 				    }
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Recover(input,ex);
 			}
 			finally
-			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted)
+			{	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -666,7 +667,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Restricted )
+				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					try
 					{
@@ -682,4 +683,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		#endregion arrayElement
 		
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #region Using
 using System;
 using System.Collections.Generic;
@@ -12,8 +13,8 @@ using Devart.Shell;
 using Devart.DbForge.SqlComplete;
 #endregion
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         // $ANTLR start "forLoopRange"
@@ -184,7 +185,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             			else 
             			{
             				NoViableAltException nvae = new NoViableAltException("", CustomQuotedString, 6, input);
-            				if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            				if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             				{
             					// In the Dobavir recovery mode, the actions recorded by the
             					// lookahead predicates that got furthest are replayed before the
@@ -217,7 +218,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             			else 
             			{
             				NoViableAltException nvae = new NoViableAltException("", CustomQuotedString, MonetaryValue, input);
-            				if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            				if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             				{
             					ExecuteSynpredActions( synpredHelper.GetMostSuccessfulPredicates( backtracking + 1 ) ); // execute all sequence elements which was executed in lookahead syntax predicates
             				}
@@ -293,7 +294,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	{
             	    		alt55 = 1;
             	    	}
-            	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	    	{
             	    		// When no step is present, recovery mode confirms the lookahead that
             	    		// was peeked, so the optional branch is recorded as skipped rather
@@ -339,7 +340,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	{
             	    		alt56 = 1;
             	    	}
-            	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	    	{
             	    		ConfirmLookAheadTokens( -1, true );
             	    	}
@@ -364,7 +365,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	        	{
             	    	        		altStep = 1;
             	    	        	}
-            	    	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	    	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	    	        	{
             	    	        		ConfirmLookAheadTokens( -1, true );
             	    	        	}
@@ -427,13 +428,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             }} finally {
             // The speculative predicate state is cleared only at the outermost level. Clearing it
             // during backtracking would discard results that an enclosing decision still needs.
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -461,13 +462,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             {ReportError(e); {
                 Recover( input, e ); 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -504,7 +505,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    {
             	        alt58 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	    {
             	        ConfirmLookAheadTokens( -1, true );
             	    }
@@ -529,13 +530,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             {ReportError(e); {
                 Recover( input, e ); 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -568,12 +569,12 @@ namespace Devart.DbForge.LanguageService.PgSql
             		{
             			alt59 = 1;
             		}
-            		else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            		else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             		{
             			ConfirmLookAheadTokens( 1, true );
             		}
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	{
             		ConfirmLookAheadTokens( -1, true );
             	}
@@ -600,13 +601,13 @@ namespace Devart.DbForge.LanguageService.PgSql
                 Recover( input, e );
                 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -725,13 +726,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             {ReportError(e); {
                 Recover( input, e ); 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -767,13 +768,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             {ReportError(e); {
                 Recover( input, e ); 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -805,7 +806,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    {
             	        alt62 = 1;
             	    }
-            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	    {
             	        ConfirmLookAheadTokens( -1, true );
             	    }
@@ -832,7 +833,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	{
             		alt63 = 1;
             	}
-            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Dobavir ) 
+            	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
             	{
             		ConfirmLookAheadTokens( -1, true );
             	}
@@ -868,13 +869,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             {ReportError(e); {
                 Recover( input, e ); 
             }} finally {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Dobavir )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 try
                 {
                     synpredHelper.Clear( backtracking );
                 }
-                catch ( Shell.SourceChangedException ex )
+                catch ( Devart.Shell.SourceChangedException ex )
                 {
                 }
             }
@@ -882,4 +883,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             return ;
         }
     }
-}
+

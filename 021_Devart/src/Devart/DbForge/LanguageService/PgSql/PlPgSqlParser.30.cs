@@ -1,11 +1,12 @@
-using Antlr;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using Antlr.Runtime;using IList 		= System.Collections.IList;
 	using ArrayList 	= System.Collections.ArrayList;using Stack 		= Antlr.Runtime.Collections.StackList;using IDictionary	= System.Collections.IDictionary;
 	using Hashtable 	= System.Collections.Hashtable;
@@ -61,7 +62,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// finally block.
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -99,7 +100,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -378,7 +379,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt911 = 1;
 					}
-					else if ( (recoveryMode == SyntaxErrorRecoveryMode.SynPred) )
+					else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -438,7 +439,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -547,7 +548,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -587,7 +588,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -627,7 +628,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -652,7 +653,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -747,7 +748,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -935,7 +936,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							// In SynPred recovery, the actions of the predicates that got furthest
 							// are replayed before the error is reported, so completion context
 							// still reflects the most plausible parse.
-							if (recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));}
 							ProcessSyntaxError(nvae);
 							return ;
@@ -1014,7 +1015,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					try
 					{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SynPred)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{synpredHelper.Clear(backtracking);}}
 					catch (SourceChangedException)
 					{}
@@ -1024,4 +1025,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion Grammar
 	}
-}
+

@@ -1,30 +1,31 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using AntlrToken = Antlr.Runtime.IToken;
 using AntlrCommonToken = Antlr.Runtime.CommonToken;
-using Devart.DbForge.LanguageService.Parsing;
+
 using Devart.DbForge.LanguageService.PgSql;
-using ErrorHandling;
+
 using System.Resources;
 
 
 
-using Devart.DbForge.LanguageService.AntlrUtils;
-using Devart.DbForge.Resources.PostgreSql;
-using Devart.DbForge.Utils;
-using Devart.DbForge.LanguageService.Referencing.Model;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.LanguageService.Referencing.Referral;
-using Devart.DbForge.LanguageService.Languages.PostgreSQL;
-using Devart.DbForge.LanguageService;
-using Devart.DbForge.DbObjects.Abstract;
-using Devart.DbForge.LanguageService.Referencing.SymbolTables;
-using Devart.Shell;
-using Devart.DbForge.LanguageService.Referencing.Annotations;
-using Devart.DbForge.LanguageService.Outlining.Base;
-using Devart.DbForge.LanguageService.Formatting.FormattingSettings;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
+
+
+using Devart.DbForge.LanguageService;
+
+
+using Devart.Shell;
+
+
+
+
+
+
 	/// <summary>
 	/// PlPgSqlParser grammar parser
 	/// </summary>
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							// confirmed only when no error recovery is running.
 							if ( (LA1_0 ==116 || LA1_0 ==194) ) {
 								alt1 = 1;
-							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 					
@@ -177,7 +178,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					
 							if ( (LA2_0 ==116 || LA2_0 ==194) ) {
 								alt2 = 1;
-							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 					
@@ -227,10 +228,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 								if ( (LA4_1 ==2106 || LA4_1 ==2324) ) {
 									alt4 = 1;
-								} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+								} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 									ConfirmLookAheadTokens(1, true);
 								}
-							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+							} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 					
@@ -268,7 +269,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Speculative state is cleared only on the outermost, non-recovering pass;
 					// clearing it while backtracking would discard memoized predicate results that
 					// an enclosing decision still relies on.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -313,7 +314,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// objectNameProp stay null while still being passed to AddTypeProperty below.
 				if ( (LA6_0 ==83) ) {
 					alt6 = 1;
-				} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+				} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt6 )
@@ -332,7 +333,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				
 						if ( (LA5_0 ==83) ) {
 							alt5 = 1;
-						} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.NotRecover ) ) {
+						} else if ( ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ) {
 							ConfirmLookAheadTokens(-1, true);
 						}
 						switch ( alt5 )
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -452,7 +453,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -536,7 +537,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -550,4 +551,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		#endregion // Rule: typeAnchor
 	}
-}
+

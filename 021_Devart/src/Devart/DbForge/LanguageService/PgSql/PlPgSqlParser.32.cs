@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -6,8 +7,8 @@ using Devart.Shell;
 
 
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	/// <summary>
@@ -440,7 +441,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		        // result or an exception already propagating.
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 		    EndTreatAsDataType();
 			}
@@ -516,7 +517,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt282 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 			switch (alt282) 
 			{
 			case 1:
@@ -555,7 +556,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -647,7 +648,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt284 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 			switch (alt284) 
 			{
 			case 1:
@@ -702,7 +703,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -771,7 +772,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt285 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 			switch (alt285) 
 			{
 			case 1:
@@ -806,7 +807,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -861,7 +862,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt287 = 1;
 			}
-			else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+			else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 			switch (alt287) 
 			{
 			case 1:
@@ -909,7 +910,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt289 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 
 
 				if (alt289 == 1)
@@ -958,7 +959,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -995,7 +996,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			alt290 = 1;
 		}
-		else if ( (recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly) ) { ConfirmLookAheadTokens(-1, true); }
+		else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) { ConfirmLookAheadTokens(-1, true); }
 		switch (alt290) 
 		{
 		case 1:
@@ -1031,7 +1032,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 		        try
 			{
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RecoverOnLL1StateOnly)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
@@ -1042,4 +1043,4 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	}
 
 }
-}
+

@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PgSql { using System; using System.Collections; using System.Text; using System.Text.RegularExpressions; using System.Diagnostics; using System.Collections.Generic; using System.Globalization; using System.ComponentModel; using System.Runtime.InteropServices; using Antlr.Runtime; using Devart.DbForge.LanguageService.PgSql.Refactoring; using Devart.Shell; using Devart.Shell.ErrorHandling; using Devart.DbForge.LanguageService; using Antlr.Runtime.Debug; using IToken = Antlr.Runtime.IToken;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+ using System; using System.Collections; using System.Text; using System.Text.RegularExpressions; using System.Diagnostics; using System.Collections.Generic; using System.Globalization; using System.ComponentModel; using System.Runtime.InteropServices; using Antlr.Runtime;  using Devart.Shell;  using Devart.DbForge.LanguageService;  using IToken = Antlr.Runtime.IToken;
 
 public partial class PlPgSqlParser : PgSqlParserBase {
     public void xmlexistsArgs() {
@@ -49,7 +50,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	{
     	    	    alt1168 = 1;
     	    	}
-    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing )
+    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	    	{
 
     	    	  ConfirmLookAheadTokens(-1, true);
@@ -82,7 +83,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	        	{
     	    	        	    alt1167 = 1;
     	    	        	}
-    	    	        	else if ( (LA1167_0 == SelectExpression || LA1167_0 == MetaIdentifier || LA1167_0 == SingleQuotedString || LA1167_0 == CustomQuotedString || LA1167_0 == Parameter || LA1167_0 == PostgreCustomOperator || LA1167_0 == HexLiteral || LA1167_0 == BootIntegerLiteral || LA1167_0 == Numeric15 || LA1167_0 == Numeric0914 || LA1167_0 == K_ARRAY || LA1167_0 == K_CAST || LA1167_0 == K_CURRENT_CATALOG || LA1167_0 == K_CURRENT_DATABASE || LA1167_0 == K_CURRENT_DATE || LA1167_0 == K_CURRENT_SCHEMA || LA1167_0 == K_CURRENT_TIME || LA1167_0 == K_CURRENT_TIMESTAMP || LA1167_0 == K_CURRENT_USER || LA1167_0 == K_COUNT || LA1167_0 == K_EXISTS || LA1167_0 == K_FALSE || LA1167_0 == K_GREATEST || LA1167_0 == K_GROUP || LA1167_0 == K_LEAST || LA1167_0 == K_LOCALTIME || LA1167_0 == K_LOCALTIMESTAMP || LA1167_0 == K_LOWER || LA1167_0 == K_NEW || LA1167_0 == K_NOT || LA1167_0 == K_NULL || LA1167_0 == K_NULLIF || LA1167_0 == K_OLD || LA1167_0 == K_SELECT || LA1167_0 == K_SELF || LA1167_0 == K_SESSION_USER || LA1167_0 == K_SETUSER || LA1167_0 == K_SYSTEM_USER || LA1167_0 == K_TRUE || LA1167_0 == K_TIME || LA1167_0 == K_TIMESTAMP || LA1167_0 == K_USER || LA1167_0 == K_UPPER || LA1167_0 == K_XMLCOMMENT || LA1167_0 == K_XMLELEMENT || LA1167_0 == K_XMLFOREST || LA1167_0 == K_XMLCONCAT || LA1167_0 == K_XMLPARSE || LA1167_0 == K_XMLPI || LA1167_0 == K_XMLROOT || LA1167_0 == K_XMLSERIALIZE || LA1167_0 == K_XMLEXISTS || LA1167_0 == K_JSON || LA1167_0 == K_JSON_OBJECT || LA1167_0 == K_JSON_ARRAY || LA1167_0 == K_JSON_SERIALIZE || LA1167_0 == K_JSON_QUERY || LA1167_0 == K_JSON_VALUE || LA1167_0 == K_JSON_TABLE || LA1167_0 == K_JSON_TABLE_TEMPLATE || LA1167_0 == K_WHEN || LA1167_0 == Indent || LA1167_0 == 75 || LA1167_0 == 78 || LA1167_0 == 80 || LA1167_0 == 86 || LA1167_0 == 107 || LA1167_0 == 109 || LA1167_0 == 111 || LA1167_0 == 112 || LA1167_0 == 114 || (LA1167_0 >= 194 && LA1167_0 <= 195) || LA1167_0 == 269 || LA1167_0 == 283 || LA1167_0 == 299 || LA1167_0 == 302 || LA1167_0 == 326 || LA1167_0 == 328 || LA1167_0 == 330 || LA1167_0 == 498 || LA1167_0 == 527 || LA1167_0 == 536 || LA1167_0 == 538 || LA1167_0 == 612 || LA1167_0 == 616 || LA1167_0 == 657 || (LA1167_0 >= 665 && LA1167_0 <= 667) || (LA1167_0 >= 680 && LA1167_0 <= 681) || LA1167_0 == 683 || LA1167_0 == 685 || (LA1167_0 >= 687 && LA1167_0 <= 688) || (LA1167_0 >= 691 && LA1167_0 <= 693) || LA1167_0 == 772 || LA1167_0 == 782 || LA1167_0 == 786 || LA1167_0 == 840 || LA1167_0 == 921 || LA1167_0 == 928 || LA1167_0 == 937 || LA1167_0 == 939 || (LA1167_0 >= 979 && LA1167_0 <= 980) || LA1167_0 == 1078 || LA1167_0 == 1097 || LA1167_0 == 1153 || LA1167_0 == 1322 || (LA1167_0 >= 1440 && LA1167_0 <= 1442) || LA1167_0 == 1471 || LA1167_0 == 1495 || LA1167_0 == 1506 || LA1167_0 == 1519 || (LA1167_0 >= 1560 && LA1167_0 <= 1567) || (LA1167_0 >= 1571 && LA1167_0 <= 1576) || LA1167_0 == 1624 || LA1167_0 == 1647 || LA1167_0 == 1651 || LA1167_0 == 1656 || LA1167_0 == 1661 || (LA1167_0 >= 1664 && LA1167_0 <= 1665) || (LA1167_0 >= 1683 && LA1167_0 <= 1684) || LA1167_0 == 1709 || LA1167_0 == 1726 || LA1167_0 == 1735 || LA1167_0 == 1771 || LA1167_0 == 1773 || LA1167_0 == 1775 || LA1167_0 == 1781 || LA1167_0 == 1793 || LA1167_0 == 1799 || LA1167_0 == 1809 || (LA1167_0 >= 1811 && LA1167_0 <= 1815) || LA1167_0 == 1817 || LA1167_0 == 1838 || LA1167_0 == 1853 || LA1167_0 == 1869 || LA1167_0 == 1870 || LA1167_0 == 1871 || LA1167_0 == 1875 || LA1167_0 == 1878 || LA1167_0 == 1881 || LA1167_0 == 1883 || LA1167_0 == 1899 || LA1167_0 == 1901 || LA1167_0 == 1913 || LA1167_0 == 1919 || LA1167_0 == 1921 || LA1167_0 == 1923 || LA1167_0 == 1990 || LA1167_0 == 2008 || LA1167_0 == 2030 || LA1167_0 == 2035 || LA1167_0 == 2040 || LA1167_0 == 2044 || LA1167_0 == 2049 || (LA1167_0 >= 2056 && LA1167_0 <= 2064) || LA1167_0 == 2094 || LA1167_0 == 2101 || LA1167_0 == 2103 || LA1167_0 == 2138 || LA1167_0 == 2160 || (LA1167_0 >= 2191 && LA1167_0 <= 2193) || LA1167_0 == 2197 || LA1167_0 == 2206 || LA1167_0 == 2212 || LA1167_0 == 2224 || LA1167_0 == 2245 || LA1167_0 == 2247 || LA1167_0 == 2295 || LA1167_0 == 2297 || LA1167_0 == 2360 || LA1167_0 == 2364 || LA1167_0 == 2369 || LA1167_0 == 2370 || LA1167_0 == 2374 || LA1167_0 == 2377 || LA1167_0 == 2379 || (LA1167_0 >= 2406 && LA1167_0 <= 2407) || LA1167_0 == 2409 || (LA1167_0 >= 2412 && LA1167_0 <= 2419) || (LA1167_0 >= 2432 && LA1167_0 <= 2433) || (LA1167_0 >= 2435 && LA1167_0 <= 2438) || LA1167_0 == 2443) ) 
+    	    	        	else if ( (LA1167_0 == -1112 || LA1167_0 == MetaIdentifier(1, (int[])null) || LA1167_0 == SingleQuotedString || LA1167_0 == CustomQuotedString || LA1167_0 == Parameter || LA1167_0 == PostgreCustomOperator || LA1167_0 == -1108 || LA1167_0 == -1109 || LA1167_0 == -1110 || LA1167_0 == -1111 || LA1167_0 == 194 || LA1167_0 == 527 || LA1167_0 == 683 || LA1167_0 == 684 || LA1167_0 == 685 || LA1167_0 == 688 || LA1167_0 == 691 || LA1167_0 == 692 || LA1167_0 == 693 || LA1167_0 == 665 || LA1167_0 == 928 || LA1167_0 == 939 || LA1167_0 == 1153 || LA1167_0 == 1154 || LA1167_0 == 1664 || LA1167_0 == 1683 || LA1167_0 == 1684 || LA1167_0 == 1695 || LA1167_0 == 1778 || LA1167_0 == 1799 || LA1167_0 == 1811 || LA1167_0 == 1815 || LA1167_0 == 1832 || LA1167_0 == 2127 || LA1167_0 == -1113 || LA1167_0 == 2138 || LA1167_0 == -1114 || LA1167_0 == 2224 || LA1167_0 == 2297 || LA1167_0 == 2245 || LA1167_0 == 2247 || LA1167_0 == 2360 || LA1167_0 == 2353 || LA1167_0 == 2411 || LA1167_0 == 2413 || LA1167_0 == 2415 || LA1167_0 == 2412 || LA1167_0 == 2416 || LA1167_0 == 2417 || LA1167_0 == 2418 || LA1167_0 == 2419 || LA1167_0 == 2414 || LA1167_0 == 1606 || LA1167_0 == 1617 || LA1167_0 == -1102 || LA1167_0 == -1103 || LA1167_0 == -1104 || LA1167_0 == -1105 || LA1167_0 == -1107 || LA1167_0 == -1106 || LA1167_0 == 2387 || LA1167_0 == -1120 || LA1167_0 == 75 || LA1167_0 == 78 || LA1167_0 == 80 || LA1167_0 == 86 || LA1167_0 == 107 || LA1167_0 == 109 || LA1167_0 == 111 || LA1167_0 == 112 || LA1167_0 == 114 || (LA1167_0 >= 194 && LA1167_0 <= 195) || LA1167_0 == 269 || LA1167_0 == 283 || LA1167_0 == 299 || LA1167_0 == 302 || LA1167_0 == 326 || LA1167_0 == 328 || LA1167_0 == 330 || LA1167_0 == 498 || LA1167_0 == 527 || LA1167_0 == 536 || LA1167_0 == 538 || LA1167_0 == 612 || LA1167_0 == 616 || LA1167_0 == 657 || (LA1167_0 >= 665 && LA1167_0 <= 667) || (LA1167_0 >= 680 && LA1167_0 <= 681) || LA1167_0 == 683 || LA1167_0 == 685 || (LA1167_0 >= 687 && LA1167_0 <= 688) || (LA1167_0 >= 691 && LA1167_0 <= 693) || LA1167_0 == 772 || LA1167_0 == 782 || LA1167_0 == 786 || LA1167_0 == 840 || LA1167_0 == 921 || LA1167_0 == 928 || LA1167_0 == 937 || LA1167_0 == 939 || (LA1167_0 >= 979 && LA1167_0 <= 980) || LA1167_0 == 1078 || LA1167_0 == 1097 || LA1167_0 == 1153 || LA1167_0 == 1322 || (LA1167_0 >= 1440 && LA1167_0 <= 1442) || LA1167_0 == 1471 || LA1167_0 == 1495 || LA1167_0 == 1506 || LA1167_0 == 1519 || (LA1167_0 >= 1560 && LA1167_0 <= 1567) || (LA1167_0 >= 1571 && LA1167_0 <= 1576) || LA1167_0 == 1624 || LA1167_0 == 1647 || LA1167_0 == 1651 || LA1167_0 == 1656 || LA1167_0 == 1661 || (LA1167_0 >= 1664 && LA1167_0 <= 1665) || (LA1167_0 >= 1683 && LA1167_0 <= 1684) || LA1167_0 == 1709 || LA1167_0 == 1726 || LA1167_0 == 1735 || LA1167_0 == 1771 || LA1167_0 == 1773 || LA1167_0 == 1775 || LA1167_0 == 1781 || LA1167_0 == 1793 || LA1167_0 == 1799 || LA1167_0 == 1809 || (LA1167_0 >= 1811 && LA1167_0 <= 1815) || LA1167_0 == 1817 || LA1167_0 == 1838 || LA1167_0 == 1853 || LA1167_0 == 1869 || LA1167_0 == 1870 || LA1167_0 == 1871 || LA1167_0 == 1875 || LA1167_0 == 1878 || LA1167_0 == 1881 || LA1167_0 == 1883 || LA1167_0 == 1899 || LA1167_0 == 1901 || LA1167_0 == 1913 || LA1167_0 == 1919 || LA1167_0 == 1921 || LA1167_0 == 1923 || LA1167_0 == 1990 || LA1167_0 == 2008 || LA1167_0 == 2030 || LA1167_0 == 2035 || LA1167_0 == 2040 || LA1167_0 == 2044 || LA1167_0 == 2049 || (LA1167_0 >= 2056 && LA1167_0 <= 2064) || LA1167_0 == 2094 || LA1167_0 == 2101 || LA1167_0 == 2103 || LA1167_0 == 2138 || LA1167_0 == 2160 || (LA1167_0 >= 2191 && LA1167_0 <= 2193) || LA1167_0 == 2197 || LA1167_0 == 2206 || LA1167_0 == 2212 || LA1167_0 == 2224 || LA1167_0 == 2245 || LA1167_0 == 2247 || LA1167_0 == 2295 || LA1167_0 == 2297 || LA1167_0 == 2360 || LA1167_0 == 2364 || LA1167_0 == 2369 || LA1167_0 == 2370 || LA1167_0 == 2374 || LA1167_0 == 2377 || LA1167_0 == 2379 || (LA1167_0 >= 2406 && LA1167_0 <= 2407) || LA1167_0 == 2409 || (LA1167_0 >= 2412 && LA1167_0 <= 2419) || (LA1167_0 >= 2432 && LA1167_0 <= 2433) || (LA1167_0 >= 2435 && LA1167_0 <= 2438) || LA1167_0 == 2443) ) 
     	        	{
     	        	    alt1167 = 2;
     	        	}
@@ -187,7 +188,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             // Backtracking state is cleared only at the outermost level and only in postponed
             // error mode; clearing inside a speculative parse would throw away state the outer
             // attempt still needs.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -242,7 +243,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	    {
     	    	        alt1169 = 1;
     	    	    }
-    	    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing )
+    	    	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	    	    {
 
     	    	      ConfirmLookAheadTokens(-1, true);
@@ -300,7 +301,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
     	{
             try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -380,7 +381,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
     	{
             try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -428,7 +429,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	{
     	    	    alt1170 = 1;
     	    	}
-    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing )
+    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	    	{
 
     	    	  ConfirmLookAheadTokens(-1, true);
@@ -484,7 +485,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
     	{
             try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -547,7 +548,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	// Every token that can begin an expression selects the first branch; token 1781
     	    	// (NO) is not in this set, so NO VALUE is told apart from an expression by one
     	    	// token.
-    	    	if ( ((LA1171_0 >= SQLFunctionCall && LA1171_0 <= SQLVariable) || LA1171_0 == MetaIdentifier || LA1171_0 == SingleQuotedString || LA1171_0 == CustomQuotedString || LA1171_0 == Parameter || LA1171_0 == PostgreCustomOperator || LA1171_0 == 59 || LA1171_0 == 63 || LA1171_0 == 75 || LA1171_0 == 78 || LA1171_0 == 80 || LA1171_0 == 86 || LA1171_0 == 107 || LA1171_0 == 109 || (LA1171_0 >= 111 && LA1171_0 <= 112) || LA1171_0 == 114 || (LA1171_0 >= 194 && LA1171_0 <= 195) || LA1171_0 == 269 || LA1171_0 == 283 || LA1171_0 == 299 || LA1171_0 == 302 || LA1171_0 == 326 || LA1171_0 == 328 || LA1171_0 == 330 || LA1171_0 == 498 || LA1171_0 == 527 || LA1171_0 == 536 || LA1171_0 == 538 || LA1171_0 == 612 || LA1171_0 == 616 || LA1171_0 == 657 || (LA1171_0 >= 665 && LA1171_0 <= 667) || LA1171_0 == 680 || LA1171_0 == 683 || LA1171_0 == 685 || (LA1171_0 >= 687 && LA1171_0 <= 688) || (LA1171_0 >= 691 && LA1171_0 <= 693) || LA1171_0 == 772 || LA1171_0 == 786 || LA1171_0 == 840 || LA1171_0 == 921 || LA1171_0 == 928 || LA1171_0 == 937 || LA1171_0 == 939 || (LA1171_0 >= 979 && LA1171_0 <= 980) || LA1171_0 == 1078 || LA1171_0 == 1153 || LA1171_0 == 1322 || LA1171_0 == 1506 || LA1171_0 == 1519 || LA1171_0 == 1651 || LA1171_0 == 1656 || LA1171_0 == 1661 || (LA1171_0 >= 1664 && LA1171_0 <= 1665) || (LA1171_0 >= 1683 && LA1171_0 <= 1684) || LA1171_0 == 1709 || LA1171_0 == 1726 || LA1171_0 == 1735 || LA1171_0 == 1773 || LA1171_0 == 1775 || LA1171_0 == 1799 || (LA1171_0 >= 1809 && LA1171_0 <= 1811) || LA1171_0 == 1815 || LA1171_0 == 1817 || LA1171_0 == 1838 || LA1171_0 == 1853 || (LA1171_0 >= 1869 && LA1171_0 <= 1871) || LA1171_0 == 1990 || LA1171_0 == 2030 || LA1171_0 == 2035 || (LA1171_0 >= 2056 && LA1171_0 <= 2064) || LA1171_0 == 2094 || LA1171_0 == 2101 || LA1171_0 == 2103 || LA1171_0 == 2138 || LA1171_0 == 2160 || (LA1171_0 >= 2191 && LA1171_0 <= 2193) || LA1171_0 == 2197 || LA1171_0 == 2206 || LA1171_0 == 2212 || LA1171_0 == 2224 || LA1171_0 == 2245 || LA1171_0 == 2247 || LA1171_0 == 2295 || LA1171_0 == 2297 || LA1171_0 == 2360 || LA1171_0 == 2369 || LA1171_0 == 2370 || LA1171_0 == 2374 || LA1171_0 == 2377 || LA1171_0 == 2409 || (LA1171_0 >= 2412 && LA1171_0 <= 2419) || LA1171_0 == 2432 || (LA1171_0 >= 2435 && LA1171_0 <= 2436))) 
+    	    	if ( ((LA1171_0 >= -1100 && LA1171_0 <= -1101) || LA1171_0 == MetaIdentifier(1, (int[])null) || LA1171_0 == SingleQuotedString || LA1171_0 == CustomQuotedString || LA1171_0 == Parameter || LA1171_0 == PostgreCustomOperator || LA1171_0 == 59 || LA1171_0 == 63 || LA1171_0 == 75 || LA1171_0 == 78 || LA1171_0 == 80 || LA1171_0 == 86 || LA1171_0 == 107 || LA1171_0 == 109 || (LA1171_0 >= 111 && LA1171_0 <= 112) || LA1171_0 == 114 || (LA1171_0 >= 194 && LA1171_0 <= 195) || LA1171_0 == 269 || LA1171_0 == 283 || LA1171_0 == 299 || LA1171_0 == 302 || LA1171_0 == 326 || LA1171_0 == 328 || LA1171_0 == 330 || LA1171_0 == 498 || LA1171_0 == 527 || LA1171_0 == 536 || LA1171_0 == 538 || LA1171_0 == 612 || LA1171_0 == 616 || LA1171_0 == 657 || (LA1171_0 >= 665 && LA1171_0 <= 667) || LA1171_0 == 680 || LA1171_0 == 683 || LA1171_0 == 685 || (LA1171_0 >= 687 && LA1171_0 <= 688) || (LA1171_0 >= 691 && LA1171_0 <= 693) || LA1171_0 == 772 || LA1171_0 == 786 || LA1171_0 == 840 || LA1171_0 == 921 || LA1171_0 == 928 || LA1171_0 == 937 || LA1171_0 == 939 || (LA1171_0 >= 979 && LA1171_0 <= 980) || LA1171_0 == 1078 || LA1171_0 == 1153 || LA1171_0 == 1322 || LA1171_0 == 1506 || LA1171_0 == 1519 || LA1171_0 == 1651 || LA1171_0 == 1656 || LA1171_0 == 1661 || (LA1171_0 >= 1664 && LA1171_0 <= 1665) || (LA1171_0 >= 1683 && LA1171_0 <= 1684) || LA1171_0 == 1709 || LA1171_0 == 1726 || LA1171_0 == 1735 || LA1171_0 == 1773 || LA1171_0 == 1775 || LA1171_0 == 1799 || (LA1171_0 >= 1809 && LA1171_0 <= 1811) || LA1171_0 == 1815 || LA1171_0 == 1817 || LA1171_0 == 1838 || LA1171_0 == 1853 || (LA1171_0 >= 1869 && LA1171_0 <= 1871) || LA1171_0 == 1990 || LA1171_0 == 2030 || LA1171_0 == 2035 || (LA1171_0 >= 2056 && LA1171_0 <= 2064) || LA1171_0 == 2094 || LA1171_0 == 2101 || LA1171_0 == 2103 || LA1171_0 == 2138 || LA1171_0 == 2160 || (LA1171_0 >= 2191 && LA1171_0 <= 2193) || LA1171_0 == 2197 || LA1171_0 == 2206 || LA1171_0 == 2212 || LA1171_0 == 2224 || LA1171_0 == 2245 || LA1171_0 == 2247 || LA1171_0 == 2295 || LA1171_0 == 2297 || LA1171_0 == 2360 || LA1171_0 == 2369 || LA1171_0 == 2370 || LA1171_0 == 2374 || LA1171_0 == 2377 || LA1171_0 == 2409 || (LA1171_0 >= 2412 && LA1171_0 <= 2419) || LA1171_0 == 2432 || (LA1171_0 >= 2435 && LA1171_0 <= 2436))) 
     	    	{
     	    	    alt1171 = 1;
     	    	}
@@ -610,7 +611,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	{
     	    	    alt1175 = 1;
     	    	}
-    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing )
+    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	    	{
 
     	    	  ConfirmLookAheadTokens(-1, true);
@@ -688,7 +689,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	        	        	{
     	    	        	        	    alt1173 = 1;
     	    	        	        	}
-    	    	        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing )
+    	    	        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	    	        	        	{
 
     	    	        	        	  ConfirmLookAheadTokens(-1, true);
@@ -741,7 +742,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
     	{
             try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -833,7 +834,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         finally 
     	{
             try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PostponeErrorProcessing)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
 
               synpredHelper.Clear(backtracking);
@@ -843,4 +844,4 @@ public partial class PlPgSqlParser : PgSqlParserBase {
         return ;
     }
 }
-}
+

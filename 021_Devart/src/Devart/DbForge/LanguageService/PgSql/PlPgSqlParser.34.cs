@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         public void aggregateFunction()
@@ -104,7 +105,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         // the bare function name accepted with no arguments.
                         if (decision997 == 75)
                             alt997 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt997 == 1)
                         {
@@ -131,7 +132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1451), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (decision998 == 75)
                             alt998 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt998 == 1)
                         {
@@ -172,7 +173,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1452), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (decision1000 == 75)
                             alt1000 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt1000 == 1)
                         {
@@ -196,7 +197,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1453), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         if (decision1001 == 75)
                             alt1001 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt1001 == 1)
                         {
@@ -224,7 +225,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     // The helper is cleared only at the outermost level, with no backtracking, and
                     // only in full-route mode. Nested speculative parses therefore keep its state.
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -270,7 +271,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // Tokens 146 and 827 are an optional single-token qualifier in front of the list.
                 if (decision1002 == 146 || decision1002 == 827)
                     alt1002 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt1002 == 1)
                 {
@@ -336,7 +337,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // argument list.
                 if (decision1003 == 1843)
                     alt1003 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt1003 == 1)
                 {
@@ -360,7 +361,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // Token 1851 starts the optional window clause after the closing token.
                 if (decision1004 == 1851)
                     alt1004 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt1004 == 1)
                 {
@@ -381,7 +382,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1459), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_490);
                 if (decision1005 == 146 || decision1005 == 827)
                     alt1005 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt1005 == 1)
                 {
@@ -496,7 +497,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1463), true, this.suppressEmanateTokens ? null : PlPgSqlParser.PHRASE_ARRAY_492);
                         if (decision1006 == 1843)
                             alt1006 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt1006 == 1)
                         {
@@ -520,7 +521,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 this.EmanateFollowTokens(-1, (object)(this.suppressEmanateTokens ? null : PlPgSqlParser.CHECK_ARRAY_1464), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if (decision1007 == 1851)
                     alt1007 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt1007 == 1)
                 {
@@ -541,7 +542,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -600,7 +601,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -630,7 +631,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.FullRouteSyntaxLookAheadCheck)
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (SourceChangedException)
@@ -639,4 +640,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
         }
     }
-}
+

@@ -1,15 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Array = System.Array;
-using Stack = System.Collections.Generic.Stack<object>;
 using StringBuilder = System.Text.StringBuilder;
 using System.Resources;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Utils;
+
 using Devart.Shell;
 using Encoding = System.Text.Encoding;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using System.Collections.Generic;
 	using Antlr.Runtime;
 	using IList = System.Collections.IList;
@@ -55,7 +55,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -128,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt155 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -162,7 +162,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// Synpred state is cleared only at the outermost level and only in guide-tokens-only
 			// mode; a SourceChangedException raised while clearing is swallowed so it cannot hide
 			// the rule's own outcome.
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -222,7 +222,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -278,7 +278,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt160 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -309,7 +309,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -407,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        		{
 				        			alt163 = 1;
 				        		}
-				        		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		{
 				        			ConfirmLookAheadTokens(-1, true);
 				        		}
@@ -452,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        		{
 				        			alt164 = 1;
 				        		}
-				        		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		{
 				        			ConfirmLookAheadTokens(-1, true);
 				        		}
@@ -499,7 +499,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        		{
 				        			alt165 = 1;
 				        		}
-				        		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		{
 				        			ConfirmLookAheadTokens(-1, true);
 				        		}
@@ -557,7 +557,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        		{
 				        			alt167 = 1;
 				        		}
-				        		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		{
 				        			ConfirmLookAheadTokens(-1, true);
 				        		}
@@ -596,7 +596,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -676,7 +676,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -723,7 +723,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -806,7 +806,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        		{
 				        			alt168 = 1;
 				        		}
-				        		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly)
+				        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		{
 				        			ConfirmLookAheadTokens(-1, true);
 				        		}
@@ -847,7 +847,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-			if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SyntaxGuideTokensOnly )
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 			    try
 			    {
@@ -862,4 +862,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 
 	}
-}
+

@@ -1,9 +1,10 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
   using Antlr.Runtime;
   using Antlr.Runtime.Tree;
   using Devart.DbForge;
-  using Devart.DbForge.LanguageService.PgSql.AntlrAstNodes;
+  
   using Devart.Shell;
   using System;
   using System.Collections.Generic;
@@ -16,7 +17,7 @@ namespace Devart.DbForge.LanguageService.PgSql
   using IDictionary	= System.Collections.IDictionary;
   using Hashtable 	= System.Collections.Hashtable;
 
-  [System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+  
   public partial class PlPgSqlParser : PgSqlParserBase
   {
     public static readonly int[] CHECK_ARRAY_1509;
@@ -118,4 +119,4 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
     }
   }
-}
+

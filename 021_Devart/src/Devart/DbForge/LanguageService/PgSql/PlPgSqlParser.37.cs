@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 
 using Antlr.Runtime;
 
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Antlr;
-using Devart.DbForge.LanguageService.PostgreSql.Services;
+
+
 using Devart.Shell;
 
 #pragma warning disable 168
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 /// <summary>
 /// A parser implementing the PL/pgSQL grammar.
 /// </summary>
@@ -113,9 +114,9 @@ private void trailingAlias() {
 	alias();
 }
 }
-}
-namespace Obfuscation
-{
+
+
+
 #region Mark obfuscation
 public class Mark
 {
@@ -126,4 +127,4 @@ public class Mark
 	}
 }
 #endregion
-}
+

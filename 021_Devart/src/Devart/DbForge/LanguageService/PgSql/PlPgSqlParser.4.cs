@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   #pragma warning disable 168, 219
   #pragma warning disable 162
 #pragma warning disable CA2213
@@ -19,7 +20,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			// ( LOOP loopCode )
 			{
-			Match(input,LOOP,FOLLOW_1694_in_loopBlock1449, PHRASE_FOLLOW_1694_in_loopBlock1449); if (failed) return ;
+			Match(input,1694,FOLLOW_1694_in_loopBlock1449, PHRASE_FOLLOW_1694_in_loopBlock1449); if (failed) return ;
 			PushFollow(FOLLOW_loopCode_in_loopBlock1451);
 			loopCode();
 			EmanateFollowTokens(-1, FOLLOW_loopCode_in_loopBlock1451, PHRASE_FOLLOW_loopCode_in_loopBlock1451);
@@ -45,7 +46,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			// Predicate results are cached per backtracking level; clearing them only at level
 			// zero in BackAndForth mode keeps results that an enclosing predicate still needs
 			// while speculating.
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -74,21 +75,21 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_48,true, suppressEmanateTokens ? null : PHRASE_ARRAY_16);
 				if ( (LA36_0==MetaIdentifier(1, CHECK_ARRAY_49))
-					|| LA36_0==LEFT_PAREN || LA36_0==91 || LA36_0==149 || LA36_0==157 || LA36_0==242
-					|| LA36_0==BEGIN || LA36_0==488 || LA36_0==498 || LA36_0==602 || LA36_0==621
+					|| LA36_0==75 || LA36_0==91 || LA36_0==149 || LA36_0==157 || LA36_0==242
+					|| LA36_0==277 || LA36_0==488 || LA36_0==498 || LA36_0==602 || LA36_0==621
 					|| LA36_0==623 || LA36_0==649 || LA36_0==656 || LA36_0==669 || LA36_0==762
-					|| LA36_0==DECLARE || LA36_0==782 || LA36_0==835 || LA36_0==844 || LA36_0==EXECUTE
-					|| LA36_0==929 || LA36_0==931 || LA36_0==FETCH || LA36_0==FOR || LA36_0==FOREACH
-					|| LA36_0==1104 || LA36_0==1152 || LA36_0==1254 || LA36_0==1318 || LA36_0==LOOP
-					|| LA36_0==1714 || LA36_0==1745 || LA36_0==1804 || LA36_0==NULL_ || LA36_0==OPEN
-					|| LA36_0==PERFORM || LA36_0==1997 || LA36_0==2026 || LA36_0==2043 || LA36_0==2068
-					|| LA36_0==2088 || LA36_0==2093 || LA36_0==2096 || LA36_0==SELECT || LA36_0==2139
-					|| LA36_0==2185 || LA36_0==TABLE || LA36_0==2299 || LA36_0==2352 || LA36_0==2364
-					|| LA36_0==VALUES || LA36_0==WHILE || LA36_0==WITH)
+					|| LA36_0==773 || LA36_0==782 || LA36_0==835 || LA36_0==844 || LA36_0==927
+					|| LA36_0==929 || LA36_0==931 || LA36_0==974 || LA36_0==1070 || LA36_0==1072
+					|| LA36_0==1104 || LA36_0==1152 || LA36_0==1254 || LA36_0==1318 || LA36_0==1694
+					|| LA36_0==1714 || LA36_0==1745 || LA36_0==1804 || LA36_0==1811 || LA36_0==1836
+					|| LA36_0==1872 || LA36_0==1997 || LA36_0==2026 || LA36_0==2043 || LA36_0==2068
+					|| LA36_0==2088 || LA36_0==2093 || LA36_0==2096 || LA36_0==2127 || LA36_0==2139
+					|| LA36_0==2185 || LA36_0==2225 || LA36_0==2299 || LA36_0==2352 || LA36_0==2364
+					|| LA36_0==2368 || LA36_0==2389 || LA36_0==2395)
 				{
 					alt36 = 1;
 				}
-				else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) 
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				{
 					// In BackAndForth mode, a lookahead that cannot start another statement is
 					// confirmed here so recovery knows the body ended on purpose and not on an
@@ -124,7 +125,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -142,8 +143,8 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			// ( END LOOP )
 			{
-			Match(input,END,FOLLOW_876_in_loopEnd1492, PHRASE_FOLLOW_876_in_loopEnd1492); if (failed) return ;
-			Match(input,LOOP,FOLLOW_1694_in_loopEnd1494, PHRASE_FOLLOW_1694_in_loopEnd1494); if (failed) return ;
+			Match(input,876,FOLLOW_876_in_loopEnd1492, PHRASE_FOLLOW_876_in_loopEnd1492); if (failed) return ;
+			Match(input,1694,FOLLOW_1694_in_loopEnd1494, PHRASE_FOLLOW_1694_in_loopEnd1494); if (failed) return ;
 			}
 
 		}
@@ -154,7 +155,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -168,7 +169,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{   
 		// Opens an outline node at level 3 before the label is read, so the label and the whole
 		// block fold together; CloseNode below closes it only when not backtracking.
-		CreateNode(3, false, VisibilityState.OutlingNodeExpanded);
+		CreateNode(3, false, VisibilityState.Visible);
 		// The returned position is passed to EL after the block, so empty lines are placed around
 		// this block relative to its parent.
 		string parentPos = AddEmptyLineAroundCodeBlock();
@@ -202,7 +203,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -216,7 +217,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{   
 		// A second node is opened here in addition to the one from namedBlock or unnamedBlocks, so
 		// a labeled block nests two level-3 nodes.
-		CreateNode(3, false, VisibilityState.OutlingNodeExpanded);
+		CreateNode(3, false, VisibilityState.Visible);
 		try
 		{
 			// ( forBlock | foreachBlock | loopBlock loopEnd | unnamedBlock | whileBlock )
@@ -225,30 +226,30 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_50,true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			switch (input.LA(1)) 
 			{
-			case FOR:
+			case 1070:
 				{
 				alt38 = 1;
 				}
 				break;
-			case FOREACH:
+			case 1072:
 				{
 				alt38 = 2;
 				}
 				break;
-			case LOOP:
+			case 1694:
 				{
 				alt38 = 3;
 				}
 				break;
 			// BEGIN and DECLARE both lead to unnamedBlock, since a block may start with its
 			// declaration section.
-			case BEGIN:
-			case DECLARE:
+			case 277:
+			case 773:
 				{
 				alt38 = 4;
 				}
 				break;
-			case WHILE:
+			case 2389:
 				{
 				alt38 = 5;
 				}
@@ -332,7 +333,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			}
 
 			if (backtracking==0)
-			{if (tokenStream.LA(-1) == LOOP) { 
+			{if (tokenStream.LA(-1) == 1694) { 
 			                                     Do(458765u, false, -2);
 					                             CloseNode(false); }
 					                           else CloseNode(false); }
@@ -347,7 +348,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -359,7 +360,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	// unnamedBlocks : namedBlockOptions ;
 	public void unnamedBlocks() // throws RecognitionException[358]
 	{   
-		CreateNode(3, false, VisibilityState.OutlingNodeExpanded);
+		CreateNode(3, false, VisibilityState.Visible);
 		string parentPos = AddEmptyLineAroundCodeBlock();
 		try
 		{
@@ -376,7 +377,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			                                        // unlabeled plain loop gets the same extra Do call
 			                                        // before its node is closed; the other block kinds
 			                                        // only close the node.
-			                                        if (tokenStream.LA(-1) == LOOP) { 
+			                                        if (tokenStream.LA(-1) == 1694) { 
 			                                       	Do(458765u, false, -2);
 					                                CloseNode(false); }
 					                                else CloseNode(false);  }
@@ -391,7 +392,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -400,15 +401,15 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 
 	// $ANTLR start "nullStatement"
-	// nullStatement : NULL_ ;
+	// nullStatement : 1811 ;
 	public void nullStatement() // throws RecognitionException[358]
 	{   
-		CreateNode(2, false, VisibilityState.OutlingNodeExpanded);
+		CreateNode(2, false, VisibilityState.Visible);
 		try
 		{
-			// ( NULL_ )
+			// ( 1811 )
 			{
-			Match(input,NULL_,FOLLOW_1811_in_nullStatement1612, PHRASE_FOLLOW_1811_in_nullStatement1612); if (failed) return ;
+			Match(input,1811,FOLLOW_1811_in_nullStatement1612, PHRASE_FOLLOW_1811_in_nullStatement1612); if (failed) return ;
 			if (backtracking==0)
 			{ 
 					                            CloseNode(false); }
@@ -423,7 +424,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -436,7 +437,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	public void openStatement() // throws RecognitionException[358]
 	{   
 		// A level-2 node makes each statement a foldable unit inside its block.
-		CreateNode(2, false, VisibilityState.OutlingNodeExpanded);
+		CreateNode(2, false, VisibilityState.Visible);
 		// Registers the cursor-opening code context starting at the next token, so completion can
 		// offer cursor names right after OPEN.
 		Do(131075u, Devart.DbForge.SqlComplete.CodeContexts.OpenCursor, TE(1));
@@ -444,7 +445,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			// ( OPEN ^ Identifier ( openCursorOption )? )
 			{
-			Match(input,OPEN,FOLLOW_1836_in_openStatement1635, PHRASE_FOLLOW_1836_in_openStatement1635); if (failed) return ;
+			Match(input,1836,FOLLOW_1836_in_openStatement1635, PHRASE_FOLLOW_1836_in_openStatement1635); if (failed) return ;
 			Match(input,Identifier,FOLLOW_Identifier_in_openStatement1637, PHRASE_FOLLOW_Identifier_in_openStatement1637); if (failed) return ;
 			int alt40 = 2;
 			int LA40_0 = input.LA(1);
@@ -452,11 +453,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_51,true, suppressEmanateTokens ? null : PHRASE_ARRAY_17);
 			// The cursor option is optional; after OPEN name only LEFT_PAREN for arguments, or
 			// FOR, NO or SCROLL for a query, start one.
-			if ( (LA40_0==LEFT_PAREN || LA40_0==FOR || LA40_0==NO || LA40_0==SCROLL) )
+			if ( (LA40_0==75 || LA40_0==1070 || LA40_0==1781 || LA40_0==2120) )
 			{
 				alt40 = 1;
 			}
-			else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) 
+			else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			{
 				ConfirmLookAheadTokens(-1, true); 
 			}
@@ -490,7 +491,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -508,14 +509,14 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_52,true, suppressEmanateTokens ? null : PHRASE_ARRAY_18);
 			switch (input.LA(1)) 
 			{
-			case FOR:
-			case NO:
-			case SCROLL:
+			case 1070:
+			case 1781:
+			case 2120:
 				{
 				alt43 = 1;
 				}
 				break;
-			case LEFT_PAREN:
+			case 75:
 				{
 				alt43 = 2;
 				}
@@ -541,11 +542,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_53,true, suppressEmanateTokens ? null : PHRASE_ARRAY_19);
 				// NO and SCROLL start the optional scroll clause; FOR alone skips it, so OPEN c
 				// FOR SELECT 1 and OPEN c NO SCROLL FOR SELECT 1 both parse.
-				if ( (LA41_0==NO || LA41_0==SCROLL) )
+				if ( (LA41_0==1781 || LA41_0==2120) )
 				{
 					alt41 = 1;
 				}
-				else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) 
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -563,7 +564,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
 				}
 
-				Match(input,FOR,FOLLOW_1070_in_openCursorOption1654, PHRASE_FOLLOW_1070_in_openCursorOption1654); if (failed) return ;
+				Match(input,1070,FOLLOW_1070_in_openCursorOption1654, PHRASE_FOLLOW_1070_in_openCursorOption1654); if (failed) return ;
 				PushFollow(FOLLOW_openCursorQuery_in_openCursorOption1656);
 				openCursorQuery();
 				EmanateFollowTokens(-1, FOLLOW_openCursorQuery_in_openCursorOption1656, PHRASE_FOLLOW_openCursorQuery_in_openCursorOption1656);
@@ -575,13 +576,13 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			case 2 :
 				// LEFT_PAREN expressionList RIGHT_PAREN
 				{
-				Match(input,LEFT_PAREN,FOLLOW_75_in_openCursorOption1661, PHRASE_FOLLOW_75_in_openCursorOption1661); if (failed) return ;
+				Match(input,75,FOLLOW_75_in_openCursorOption1661, PHRASE_FOLLOW_75_in_openCursorOption1661); if (failed) return ;
 				PushFollow(FOLLOW_expressionList_in_openCursorOption1663);
 				expressionList();
 				EmanateFollowTokens(-1, FOLLOW_expressionList_in_openCursorOption1663, PHRASE_FOLLOW_expressionList_in_openCursorOption1663);
 				followingStackPointer_--;
 				if (failed) return ;
-				Match(input,RIGHT_PAREN,FOLLOW_76_in_openCursorOption1665, PHRASE_FOLLOW_76_in_openCursorOption1665); if (failed) return ;
+				Match(input,76,FOLLOW_76_in_openCursorOption1665, PHRASE_FOLLOW_76_in_openCursorOption1665); if (failed) return ;
 
 				}
 				break;
@@ -595,7 +596,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -615,16 +616,16 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 			// The same five tokens start a query in selectStatement, keeping the cursor query and
 			// plain SELECT forms in step.
-			case LEFT_PAREN:
-			case SELECT:
-			case TABLE:
-			case VALUES:
-			case WITH:
+			case 75:
+			case 2127:
+			case 2225:
+			case 2368:
+			case 2395:
 				{
 				alt44 = 1;
 				}
 				break;
-			case EXECUTE:
+			case 927:
 				{
 				alt44 = 2;
 				}
@@ -673,7 +674,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -691,16 +692,16 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_55,true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			switch (input.LA(1)) 
 			{
-			case LEFT_PAREN:
-			case SELECT:
-			case TABLE:
-			case VALUES:
-			case WITH:
+			case 75:
+			case 2127:
+			case 2225:
+			case 2368:
+			case 2395:
 				{
 				alt45 = 1;
 				}
 				break;
-			case PERFORM:
+			case 1872:
 				{
 				alt45 = 2;
 				}
@@ -749,7 +750,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }}
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }}
 			catch(global::Devart.Shell.SourceChangedException){}}
 		return ;
 	}
@@ -772,7 +773,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			int LA47_0 = input.LA(1);
 
 			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_56,true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-			if ( (LA47_0==PERFORM) )
+			if ( (LA47_0==1872) )
 			{
 				int LA47_1 = input.LA(2);
 
@@ -793,7 +794,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					NoViableAltException nvae_d47s1 =
 						new NoViableAltException("", 47, 1, input);
 
-					if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// When neither predicate matches in BackAndForth mode, the actions of the
 						// predicates that got furthest are replayed one backtracking level down
@@ -824,25 +825,25 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			case 1 :
 				// PERFORM LEFT_PAREN cteQuery RIGHT_PAREN ( queryTail )?
 				{
-				Match(input,PERFORM,FOLLOW_1872_in_performStatement1726, PHRASE_FOLLOW_1872_in_performStatement1726); if (failed) return scope;
-				Match(input,LEFT_PAREN,FOLLOW_75_in_performStatement1728, PHRASE_FOLLOW_75_in_performStatement1728); if (failed) return scope;
+				Match(input,1872,FOLLOW_1872_in_performStatement1726, PHRASE_FOLLOW_1872_in_performStatement1726); if (failed) return scope;
+				Match(input,75,FOLLOW_75_in_performStatement1728, PHRASE_FOLLOW_75_in_performStatement1728); if (failed) return scope;
 				PushFollow(FOLLOW_cteQuery_in_performStatement1730);
 				cteQuery();
 				EmanateFollowTokens(-1, FOLLOW_cteQuery_in_performStatement1730, PHRASE_FOLLOW_cteQuery_in_performStatement1730);
 				followingStackPointer_--;
 				if (failed) return scope;
-				Match(input,RIGHT_PAREN,FOLLOW_76_in_performStatement1732, PHRASE_FOLLOW_76_in_performStatement1732); if (failed) return scope;
+				Match(input,76,FOLLOW_76_in_performStatement1732, PHRASE_FOLLOW_76_in_performStatement1732); if (failed) return scope;
 				int alt46 = 2;
 				int LA46_0 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_57,true, suppressEmanateTokens ? null : PHRASE_ARRAY_20);
 				// The optional tail is entered only on set operators, ORDER, LIMIT, OFFSET, FETCH
 				// or FOR.
-				if ( (LA46_0==EXCEPT || LA46_0==FETCH || LA46_0==FOR || LA46_0==INTERSECT || LA46_0==LIMIT || LA46_0==OFFSET || LA46_0==ORDER || LA46_0==UNION) )
+				if ( (LA46_0==922 || LA46_0==974 || LA46_0==1070 || LA46_0==1518 || LA46_0==1669 || LA46_0==1828 || LA46_0==1843 || LA46_0==2339) )
 				{
 					alt46 = 1;
 				}
-				else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) 
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -876,11 +877,11 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				int LA48_0 = input.LA(1);
 
 				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_58,true, suppressEmanateTokens ? null : PHRASE_ARRAY_21);
-				if ( (LA48_0==EXCEPT || LA48_0==FETCH || LA48_0==FOR || LA48_0==INTERSECT || LA48_0==LIMIT || LA48_0==OFFSET || LA48_0==ORDER || LA48_0==UNION) )
+				if ( (LA48_0==922 || LA48_0==974 || LA48_0==1070 || LA48_0==1518 || LA48_0==1669 || LA48_0==1828 || LA48_0==1843 || LA48_0==2339) )
 				{
 					alt48 = 1;
 				}
-				else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) 
+				else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				{
 					ConfirmLookAheadTokens(-1, true); 
 				}
@@ -912,7 +913,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		    Recover(input, re);
 		}
 		finally{try{
-			if (backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.BackAndForth) { synpredHelper.Clear(backtracking); }
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				// CloseSelectNode runs in finally, so the node from CreateSelectNode is closed and
 				// its scope returned even after a recognition error or early return; a
 				// SourceChangedException thrown there is swallowed and scope stays null.
@@ -922,4 +923,4 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	}
 	// $ANTLR end "performStatement"
 }
-}
+

@@ -1,52 +1,53 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168
 #pragma warning disable 219
 #pragma warning disable 693
 #pragma warning disable 105
 #pragma warning disable 162
-using Devart.Antlr3.Runtime;
-using Antlr.Runtime;
-using Devart.Shapr.PropertyBinding;
-using Devart.Shapr.Text;
-using Devart.Shapr.Utils;
-using Devart.Shapr.ErrorList;
-using Devart.Shapr.LanguageService;
-using Devart.Shell.Assist;
 
-namespace  Devart.DbForge.LanguageService.PgSql 
-{
+using Antlr.Runtime;
+
+
+
+
+
+
+
+
+
 using System;
 using System.Text.RegularExpressions;
-using Devart.Shell.Core;
+
 using Devart.Shell;
-using Devart.Shell.Integration;
-using Devart.Shell.Integration.Commands;
-using Devart.Shell.Integration.Commands.Imaging;
-using Devart.Shell.Integration.Undo;
+
+
+
+
 using System.Collections.Concurrent;
-using Devart.Common;
-using Devart.Common.SyntaxAnalysis;
-using Devart.DbForge.Common.CommonData;
-using Devart.DbForge.Common.DataSources;
-using Devart.DbForge.Common.Descriptors;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Exceptions;
-using Devart.DbForge.Finders;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.LanguageService.BaseInferfaces;
-using Devart.DbForge.Model;
-using Devart.DbForge.PgSql;
-using Devart.DbForge.PgSql.Interfaces;
-using Devart.DbForge.Security;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
-using Devart.DbForge.Utils.Exceptions;
-using Devart.DbForge.Utils.Resources;
-using Devart.DbForge.VSEInterfaces;
-using Interfaces;
-using Devart.DbForge.Utils.TaskExecution;
+
+
+
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Models.Assist;
-using Devart.DbForge.SqlGen;
+
+
 
 // $ANTLR 3.2 Sep 23, 2009 12:02:23 PlPgSqlParserBase.g 2025-09-16 12:52:28
 
@@ -71,7 +72,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     /// Shared empty phrase table for optional clauses that have no multi-token phrases to suggest;
     /// passed instead of null so that suppression is decided only by suppressEmanateTokens.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {  };
+
     public static readonly int[][] PHRASE_ARRAY_22;
     public static readonly int[][] PHRASE_ARRAY_23;
     public static readonly int[][] PHRASE_ARRAY_24;
@@ -166,7 +167,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -193,7 +194,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -220,7 +221,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -249,7 +250,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -276,7 +277,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -298,7 +299,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         		// level, that is with no backtracking, because nested speculative parses still
         		// need them. A SourceChangedException here means the text changed during parsing
         		// and is ignored.
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NonDestructive) synpredHelper.Clear(backtracking); 
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         		} catch (Devart.Shell.SourceChangedException) {}
         
         
@@ -318,7 +319,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     		
     		 // Enables database-related suggestions, such as objects and columns, for the select
     		 // list.
-    		 Do((uint)ExecutionConditions.DELIVERY_SUGGESTIONS, (CodeContexts)BlockComment, TE((uint)SuggestionsCategories.DataBaseRelated)); 
+    		 Do((uint)0 /* ExecutionConditions.DELIVERY_SUGGESTIONS */, (object)BlockComment, TE(0 /* SuggestionsCategories.DataBaseRelated */)); 
     		try 
     		{
     			 // The query must start with the token for which performQuery was entered; on a
@@ -332,7 +333,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     			followingStackPointer_--;
     			if (failed) return ;
     			 // The parse-tree build action runs only after the select list has been parsed.
-    			 Do((uint)ExecutionConditions.BUILD_PARSE_TREE); 
+    			 Do((uint)0 /* ExecutionConditions.BUILD_PARSE_TREE */); 
     			
     			if (backtracking == 0)
     			{
@@ -352,7 +353,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         		
         		try 
         		{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NonDestructive) synpredHelper.Clear(backtracking); 
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         		// Closed inside the guarded block so that a change of the source text while
         		// closing does not escape the rule.
         		EndRecoveryRange();
@@ -374,7 +375,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     {
     	// The statement is recorded as a keyword node of the jump-operator subtype. It is closed
     	// only when parsing is not speculative, so speculative passes do not leave nodes behind.
-    	CreateNode((uint)NodeTypes.Keyword, false, (VisibilityState)KeywordSubtypes.JumpOperator);
+    	CreateNode(0 /* NodeTypes.Keyword */, false, (VisibilityState)0 /* KeywordSubtypes.JumpOperator */);
 
     		try 
     		{
@@ -421,7 +422,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -444,7 +445,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         		
         		try 
         		{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NonDestructive) synpredHelper.Clear(backtracking); 
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         		} catch (Devart.Shell.SourceChangedException) {}
         
         
@@ -461,7 +462,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     public void raiseStatement() 
     {
     	// RAISE is marked with the same jump-operator keyword subtype as RETURN.
-    	CreateNode((uint)NodeTypes.Keyword, false, (VisibilityState)KeywordSubtypes.JumpOperator);
+    	CreateNode(0 /* NodeTypes.Keyword */, false, (VisibilityState)0 /* KeywordSubtypes.JumpOperator */);
 
     		try 
     		{
@@ -516,7 +517,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     				        {
     				            alt66 = 1;
     				        }
-    				        else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     				        {
     				            // In non-destructive recovery a failed predicate still has its
     				            // best partial results applied, so completion and tree actions
@@ -528,7 +529,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     				    {
     				        alt66 = 1;
     				    }
-    				    else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     				    {
     				        ConfirmLookAheadTokens(-1);
     				    }
@@ -555,7 +556,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     
     				}
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.NonDestructive)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1);
     			}
@@ -578,7 +579,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         		
         		try 
         		{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NonDestructive) synpredHelper.Clear(backtracking); 
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         		} catch (Devart.Shell.SourceChangedException) {}
         
         
@@ -628,7 +629,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
         		
         		try 
         		{
-        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NonDestructive) synpredHelper.Clear(backtracking); 
+        		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         		} catch (Devart.Shell.SourceChangedException) {}
         
         
@@ -638,4 +639,4 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // $ANTLR end "raiseLevel"
 }
 
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
@@ -6,8 +7,8 @@ using Devart.Shell;
 #pragma warning disable CS0109
 
 #nullable disable
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class PlPgSqlParser : PgSqlParserBase
   {
     public void raiseArguments()
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             // the branch, not to reporting an error.
             if (num3 == 79)
               num2 = 1;
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.ConfirmLookAheadTokens(-1, true);
             switch (num2)
             {
@@ -324,7 +325,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             this.EmanateFollowTokens(-1, (object) (!this.suppressEmanateTokens ? PlPgSqlParser.CHECK_ARRAY_71 : (BitSet) null), true, !this.suppressEmanateTokens ? PlPgSqlParser.PHRASE_ARRAY_30 : null);
             if (num5 == 2362)
               num4 = 1;
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.ConfirmLookAheadTokens(-1, true);
             if (num4 == 1)
             {
@@ -353,7 +354,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             this.EmanateFollowTokens(-1, (object) (!this.suppressEmanateTokens ? PlPgSqlParser.CHECK_ARRAY_72 : (BitSet) null), true, !this.suppressEmanateTokens ? PlPgSqlParser.PHRASE_ARRAY_31 : null);
             if (num7 == 2362)
               num6 = 1;
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.ConfirmLookAheadTokens(-1, true);
             if (num6 == 1)
             {
@@ -392,7 +393,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // The helper is cleared only at the outermost level (backtracking 0) and only in
           // AbortFollowBranch mode. Clearing it during a speculative pass would discard state that
           // the enclosing attempt still depends on.
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -431,7 +432,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           this.EmanateFollowTokens(-1, (object) (!this.suppressEmanateTokens ? PlPgSqlParser.CHECK_ARRAY_73 : (BitSet) null), true, !this.suppressEmanateTokens ? PlPgSqlParser.PHRASE_ARRAY_EMPTY : null);
           if (alt28 == 79)
             num = 1;
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.ConfirmLookAheadTokens(-1, true);
           if (num == 1)
           {
@@ -495,7 +496,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -582,7 +583,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -785,7 +786,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 || (num3 >= 2369 && num3 <= 2370) || num3 == 2374 || num3 == 2377 || num3 == 2409
                 || (num3 >= 2412 && num3 <= 2419) || num3 == 2432 || (num3 >= 2435 && num3 <= 2436))
               num2 = 1;
-            else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.ConfirmLookAheadTokens(-1, true);
             // If no expression start is present, token 1779 alone is accepted as a complete
             // argument.
@@ -879,7 +880,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -899,7 +900,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         this.EmanateFollowTokens(-1, (object) (!this.suppressEmanateTokens ? PlPgSqlParser.CHECK_ARRAY_81 : (BitSet) null), true, !this.suppressEmanateTokens ? PlPgSqlParser.PHRASE_ARRAY_EMPTY : null);
         if (alt36 == 773)
           num = 1;
-        else if (this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.ConfirmLookAheadTokens(-1, true);
         if (num == 1)
         {
@@ -928,7 +929,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.AbortFollowBranch)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
             this.synpredHelper.Clear(this.backtracking);
         }
         catch (SourceChangedException ex)
@@ -937,4 +938,4 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
     }
   }
-}
+

@@ -1,8 +1,9 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using Antlr.Runtime;
     using Devart.DbForge.SqlComplete;
-    using Devart.DbForge.Interfaces;
+    
     using System;
 
 
@@ -10,7 +11,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     {
         public void compoundBlock()
         {
-            base.CreateNode(3, false, VisibilityState.Entered, new int[0]);
+            base.CreateNode(3, false, VisibilityState.Visible, new int[0]);
             // The subquery completion context opens before the opening token and is closed by
             // Do(0x20005) only after the closing token matches. On failure the pair stays open,
             // which lets completion keep the block context while the user is still typing inside
@@ -42,7 +43,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt2 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -95,7 +96,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // The synpred cache is cleared only at the outermost level. Clearing while
                     // backtracking would throw away memoized results that the enclosing
                     // speculative parse still depends on.
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -139,7 +140,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt79 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         base.ConfirmLookAheadTokens(-1, true);
                     }
@@ -174,7 +175,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
         public void exceptionHandlers()
         {
-            base.CreateNode(3, false, VisibilityState.Entered, new int[0]);
+            base.CreateNode(3, false, VisibilityState.Visible, new int[0]);
             // The handler formatting scope opened here is closed together with the node at the
             // end. Both are skipped on failure or while backtracking.
             StartFormatHandlers();
@@ -206,7 +207,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt110 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -265,7 +266,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -351,7 +352,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt120 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -414,7 +415,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
             // The node opened here is closed only after the whole assignment parses. A failure at
             // any step leaves it open.
-            base.CreateNode(2, false, VisibilityState.Entered, new int[0]);
+            base.CreateNode(2, false, VisibilityState.Visible, new int[0]);
             try
             {
                 this.PushFollow(FOLLOW_identifierPart_in_variableAssignmentStatement2602);
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt123 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -479,7 +480,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -517,7 +518,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -562,7 +563,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -620,7 +621,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -656,7 +657,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -727,7 +728,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -812,7 +813,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.AggressiveRecovery))
+                    if ((this.backtracking == 0) && (base.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -823,4 +824,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
         }
     }
-}
+

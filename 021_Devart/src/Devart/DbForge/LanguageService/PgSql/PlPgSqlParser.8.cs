@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         // $ANTLR start exception
@@ -2224,7 +2225,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// backtracking is 0, and only in the mode that suppresses cascading errors.
 				// Clearing at a nested backtracking level would drop results an enclosing
 				// speculative parse still relies on.
-				try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuppressCascadeSyntaxErrors) synpredHelper.Clear(backtracking); }
+				try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				catch (SourceChangedException) {}
 			}
 			// Reached after a normal match or after a recognition error has been reported and
@@ -2233,4 +2234,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 	// $ANTLR end exception
 	}
-}
+

@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using System;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
@@ -43,7 +44,7 @@ public void callStatement()
     // Clause support is checked before the node is created, so the check runs even if the
     // statement later fails to match.
     CheckClauseSupport("CreateProcedureStatementSupport");
-    CreateNode(2, false, VisibilityState.AllyesSqlNode_, Array.Empty<int>());
+    CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
     		
     try 
     {
@@ -83,7 +84,7 @@ public void callStatement()
             // Predicate state is cleared only at the outermost level (backtracking 0) and only in
             // SkipLine recovery mode. Clearing during a speculative pass would discard state the
             // enclosing attempt still needs.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 synpredHelper.Clear(backtracking);
             CloseNode(false);
         } catch (SourceChangedException) {
@@ -97,7 +98,7 @@ public void callProcedureName()
 {   
     // The completion context is recorded before the name is parsed, so it covers the position
     // where the procedure name starts.
-    Do(AddPosition, (CodeContexts)MySqlIdentifierQuotedAtIdentifier, TE(-1));
+    Do(0 /* AddPosition */, (object)MySqlIdentifierQuotedAtIdentifier, TE(-1));
     		
     try 
     {
@@ -110,7 +111,7 @@ public void callProcedureName()
     		
     		// The procedure reference is marked only after schemaObjectName succeeds. A failed or
     		// backtracking pass returns before reaching it.
-    		Do(MarkProcReference);
+    		Do(0 /* MarkProcReference */);
     	}
     }
 
@@ -121,7 +122,7 @@ public void callProcedureName()
     }
     finally {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 synpredHelper.Clear(backtracking);
             }
         } catch (SourceChangedException) {
@@ -135,7 +136,7 @@ public void callArguments()
 {   
     // Opens a completion region ahead of the argument list, so positions inside the arguments fall
     // under that context.
-    Do(AddPosition, (CodeContexts)RegionStart, TE(-1));
+    Do(0 /* AddPosition */, (object)RegionStart, TE(-1));
     		
     try 
     {
@@ -147,7 +148,7 @@ public void callArguments()
     		if (failed) return ;
     		
     		// Marked only after the whole argument list has parsed without a failed flag.
-    		Do(MarkProcReference);
+    		Do(0 /* MarkProcReference */);
     	}
     }
 
@@ -158,7 +159,7 @@ public void callArguments()
     }
     finally {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 synpredHelper.Clear(backtracking);
             }
         } catch (SourceChangedException) {
@@ -173,8 +174,8 @@ public void closeStatement()
     // The node is opened before the position is recorded and before anything is matched, so a
     // CLOSE statement that fails still yields a node. Note the offset is TE(1), where the other
     // rules use TE(-1).
-    CreateNode(2, false, VisibilityState.AllyesSqlNode_, Array.Empty<int>());
-    Do(AddPosition, (CodeContexts)OraWrapped, TE(1));
+    CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
+    Do(0 /* AddPosition */, (object)OraWrapped, TE(1));
     		
     try 
     {
@@ -198,7 +199,7 @@ public void closeStatement()
     }
     finally {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 synpredHelper.Clear(backtracking);
             }
             CloseNode(false);
@@ -228,7 +229,7 @@ public void cursorToClose()
     }
     finally {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 synpredHelper.Clear(backtracking);
             }
         } catch (SourceChangedException) {
@@ -240,7 +241,7 @@ public void cursorToClose()
 	
 public void commentStatement()
 {   
-    CreateNode(2, false, VisibilityState.AllyesSqlNode_, Array.Empty<int>());
+    CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
     		
     try 
     {
@@ -279,7 +280,7 @@ public void commentStatement()
     }
     finally {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipLine) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 synpredHelper.Clear(backtracking);
             }
             // Placed after the predicate clear so the node is closed whether or not that clear
@@ -293,4 +294,4 @@ public void commentStatement()
 // $ANTLR end commentStatement 
 #endregion Rules
 }
-}
+

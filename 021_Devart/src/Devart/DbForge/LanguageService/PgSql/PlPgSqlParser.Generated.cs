@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
-	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+	
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		/// <summary>
@@ -19,10 +20,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_125;
 
 		/// <summary>
-		/// Shared phrase table passed alongside each CHECK_ARRAY so the hint call gets no
+		/// Shared phrase table passed alongside each -1014 so the hint call gets no
 		/// multi-token phrases at those decision points.
 		/// </summary>
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 
 		/// <summary>
 		/// Each FOLLOW set is pushed before its sub-rule and popped after it, and the matching
@@ -85,7 +86,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					// When INTO is absent under brute-force recovery, the lookahead is confirmed
 					// as accepted so recovery does not treat the skipped option as an error.
-					if (recoveryMode == SyntaxErrorRecoveryMode.BruteForce) ConfirmLookAheadTokens(-1, true);
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt2257) 
 				{
@@ -114,7 +115,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // Synpred helper state is cleared only at the outermost level (backtracking
 			        // zero); clearing inside a speculative pass would discard results the outer
 			        // attempt still needs.
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BruteForce) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -142,7 +143,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.BruteForce) ConfirmLookAheadTokens(-1, true);
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt2346) 
 				{
@@ -166,7 +167,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BruteForce) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -194,7 +195,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.BruteForce) ConfirmLookAheadTokens(-1, true);
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt2377) 
 				{
@@ -218,7 +219,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BruteForce) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -250,7 +251,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				else
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.BruteForce) ConfirmLookAheadTokens(-1, true);
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt2406) 
 				{
@@ -274,7 +275,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BruteForce) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (Devart.Shell.SourceChangedException) {}
 			}
@@ -344,11 +345,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BruteForce) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (Devart.Shell.SourceChangedException) {}
 			}
 			return ;
 		}
 	}
-}
+

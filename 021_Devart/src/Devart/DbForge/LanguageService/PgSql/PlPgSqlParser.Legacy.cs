@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using Devart.DbForge.SqlComplete;
@@ -5,8 +6,8 @@ using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     /// <summary>Parser for the PL/pgSQL language</summary>
     public partial class PlPgSqlParser : PgSqlParserBase
     {
@@ -71,7 +72,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt741 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -104,7 +105,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt742 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt743 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -170,7 +171,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt744 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -198,7 +199,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt745 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -237,7 +238,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt747 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -288,7 +289,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // (backtracking 0) in fast-confirm mode; clearing during a nested speculation
                     // would drop results the enclosing attempt still relies on.
                     if (backtracking == 0
-                        && recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                        && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -306,7 +307,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
             // Unlike windowDefinition, this rule enters with a context and a lookahead offset of 2
             // in place of -1.
-            this.Do(0x20003, new object[] { (CodeContexts)BlockComment, base.TE(2) });
+            this.Do(0x20003, new object[] { (object)BlockComment, base.TE(2) });
             try
             {
                 // 7142:20: PARTITION BY expressionList 
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     if (backtracking == 0
-                        && recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                        && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -375,7 +376,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     if (backtracking == 0
-                        && recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                        && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -605,7 +606,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     if (backtracking == 0
-                        && recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                        && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -683,7 +684,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     if (backtracking == 0
-                        && recoveryMode == SyntaxErrorRecoveryMode.ConfirmFast)
+                        && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -694,4 +695,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             return;
         }
     }
-}
+

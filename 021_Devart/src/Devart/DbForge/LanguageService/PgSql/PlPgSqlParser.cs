@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,12 +7,12 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using ANTLR = Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SyntaxParsing.EngineBase;
 
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
-	[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+
+	
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		#region Constants Decalration
@@ -148,11 +149,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 				case StartParseRule.Expression:
 					return expression;
 				case StartParseRule.EventSet:
-					return eventSet;
+					return triggerEvents;
 				case StartParseRule.InsertBody:
 					return insertStatementBody;
 				case StartParseRule.AlterProviderStatement:
-					return alterProviderStatement;
+					return alterStatements;
 				case StartParseRule.FromList:
 					return fromListItems;
 			};
@@ -165,7 +166,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 
 
-			StartFormatPoint( PlPgSqlFormatPoints.Script );
+			StartFormatPoint( 0 /* PlPgSqlFormatPoints.Script */ );
 			try
 			{
 				// Code\\20-PlPgSql\\Lexer\\PlPgSql.g:521:31: ( ( variableConflictDirective )? ( namedRootBlock | unnamedBlock ) ( statementDelimiter )? )
@@ -183,7 +184,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt1022 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -272,7 +273,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt1024 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					// Predicate results are discarded only at the top level while bailing out,
 					// because they may be stale after recovery; during backtracking they are kept.
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 					ClearVariables();
 					// Closes the Script format point opened at the start of the rule, on both
@@ -378,7 +379,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -430,7 +431,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -487,7 +488,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -533,7 +534,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 					ScriptItemFinally();
 					// Keyword 923 is offered for completion after each script item, whether or not
@@ -551,7 +552,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public void scriptStatements()
 		{
 			// Code\\20-PlPgSql\\Lexer\\PlPgSql.g:557:17: ( scriptStatements_PgSqlBase | assertStatement | caseBlock | continueStatement | exitStatement | getDiagnosticsStatement | ifBlock | namedBlock | nullStatement | openStatement | raiseStatement | returnStatement | unnamedBlocks | variableAssignmentStatement )
-			statementStartPosition = input.Index();
+			statementStartPosition = input.Index;
 			try
 			{
 				int alt1025 = 14;
@@ -907,7 +908,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 					statementStartPosition = null;
 				}
@@ -952,7 +953,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt1026 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens( -1, true );
 				}
@@ -993,7 +994,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -1010,7 +1011,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			// PlPgSqlParser.g:603:2: ( 'case' caseBody ( elseBlock )? 'end' 'case' )
 			CreateNode( 3, false, VisibilityState.Visible );
-			StartFormatPoint( PlPgSqlFormatPoints.Case );
+			StartFormatPoint( 0 /* PlPgSqlFormatPoints.Case */ );
 			// The empty-line setting is applied both before 'case' and after 'end case', so the
 			// whole block is surrounded.
 			EL( "Code_PlPgSql_Case_AddEmptyLinesAroundCaseStatement" );
@@ -1037,7 +1038,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt1027 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens( -1, true );
 					}
@@ -1091,7 +1092,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BailingOut )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear( backtracking );
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -1105,4 +1106,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 	} // class PlPgSqlParser
 
-}
+

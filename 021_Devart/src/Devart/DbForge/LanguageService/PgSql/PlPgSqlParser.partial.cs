@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PlPgSqlParser
     {
         #region Rules
@@ -80,7 +81,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // The predicate helper is cleared only at the outermost level in caret
                     // recovery mode. Cached predicate results can still be reused while
                     // backtracking is in progress.
-                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens)
+                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(backtracking);
                     }
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens)
+                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(backtracking);
                     }
@@ -154,7 +155,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
             // The start index is recorded before any token is read. This lets the statement span
             // be measured from its first token, even when the parse fails.
-            statementStartPosition = input.Index();
+            statementStartPosition = input.Index;
             try
             {
                 int alt264 = Delimiter;
@@ -642,7 +643,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens)
+                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(backtracking);
                     }
@@ -708,13 +709,13 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt267 = 1;
                     }
-                    else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens) )
+                    else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                     {
                         this.ConfirmLookAheadTokens(1, true);
                     }
 
                 }
-                else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens) )
+                else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     this.ConfirmLookAheadTokens(-1, true);
                 }
@@ -763,7 +764,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens)
+                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(backtracking);
                     }
@@ -949,7 +950,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt266 = 1;
                             }
-                            else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens) )
+                            else if ( (base.recoveryMode == SyntaxErrorRecoveryMode.Full) )
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -1004,7 +1005,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.AfterAstCreationIfCaretIsWithinTokens)
+                    if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(backtracking);
                     }
@@ -1016,4 +1017,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         #endregion // Rules
     }
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 #pragma warning disable CS8602 // Dereference of a possibly null reference.
     public partial class PlPgSqlParser
     {
@@ -270,7 +271,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt59 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt59)
                         {
@@ -348,7 +349,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt60 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt60)
                         {
@@ -446,7 +447,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt61 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt61)
                         {
@@ -503,7 +504,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt62 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt62)
                         {
@@ -593,7 +594,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt63 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             switch (alt63)
                             {
@@ -665,7 +666,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt65 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             switch (alt65)
                             {
@@ -711,7 +712,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt66 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                             switch (alt66)
                             {
@@ -889,7 +890,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         // Clears the stored predicate results only in this recovery mode, which is
                         // the mode that confirms lookahead after a sync point.
-                        if (recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAheadTokensAfterSyncPoint)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             synpredHelper.Clear(backtracking);
                     }
                 }
@@ -899,4 +900,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     }
 
 #pragma warning restore CS8602 // Dereference of a possibly null reference.
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		public void createTriggerStatement()
@@ -28,7 +29,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt170 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -49,7 +50,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					          		// is present; a plain CREATE TRIGGER gets no context from this
 					          		// method. The record is made after the orReplace rule returns,
 					          		// so it starts after that clause.
-					          		Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts)(global::Devart.DbForge.SqlComplete.CodeContexts.TriggerCreate), TE(1));
+					          		Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts.TriggerCreate), TE(1));
 					          	}
 					          }
 					          break;
@@ -64,7 +65,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt171 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -96,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// The trigger name is declared before events and target are parsed. A
 						// statement that fails later in the clause still leaves the trigger
 						// declared for completion.
-						Do(458761u, (string)(funcIdConstraint != null ? funcIdConstraint.Text : null), (global::Devart.DbForge.DeclarationRepository.DeclarationType)(global::Devart.DbForge.DeclarationRepository.DeclarationType.Trigger));
+						Do(458761u, (string)(funcIdConstraint != null ? funcIdConstraint.Text : null), (global::Devart.DbForge.DeclarationRepository.DeclarationType.Trigger));
 					}
 					PushFollow(FOLLOW_triggerEvents_in_createTriggerStatement14359);
 					triggerEvents();
@@ -117,7 +118,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt172 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -149,7 +150,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt173 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -178,7 +179,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt174 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -207,7 +208,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt175 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -236,7 +237,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt176 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -279,7 +280,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// In forced recovery at the top level, cached syntactic-predicate results are
 					// cleared on every exit. Stale entries could otherwise steer later decisions
 					// after the input has been resynchronised.
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -443,7 +444,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt179 = 1;
 						}
-						else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -530,7 +531,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -628,7 +629,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				          	{
 				          		alt180 = 1;
 				          	}
-				          	else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+				          	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				          	{
 				          		ConfirmLookAheadTokens(-1, true);
 				          	}
@@ -663,7 +664,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -685,7 +686,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// The TriggerUpdateOf completion context is pushed before OF is matched and without a
 			// backtracking check. Completion after UPDATE OF is therefore offered even when the
 			// column list is still empty.
-			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts)(global::Devart.DbForge.SqlComplete.CodeContexts.TriggerUpdateOf), TE(1));
+			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts.TriggerUpdateOf), TE(1));
 			
 			try 
 			{
@@ -712,7 +713,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -736,7 +737,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// The completion context and the unopened ON-clause format state are set before ON is
 			// matched. Completion can then be offered at the position where ON is expected, and
 			// the format state exists even when ON is missing.
-			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts)(global::Devart.DbForge.SqlComplete.CodeContexts.TriggerOn), TE(1));
+			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts.TriggerOn), TE(1));
 			StartFormatTriggerOnClause(false);
 			
 			try 
@@ -772,7 +773,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						// above.
 						if (!string.IsNullOrEmpty(funcIdConstraintName))
 						{
-							Do(262192u, (string)(funcIdConstraintName), (global::Devart.DbForge.DeclarationRepository.DeclarationType)(global::Devart.DbForge.DeclarationRepository.DeclarationType.Table), GetTokenSpan(-1));
+							Do(262192u, (string)(funcIdConstraintName), (global::Devart.DbForge.DeclarationRepository.DeclarationType.Table), GetTokenSpan(-1));
 						}
 					}
 					
@@ -788,7 +789,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -810,7 +811,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// This mirrors triggerTarget for the FROM clause: the context and the pre-keyword
 			// format state come first, and the post-keyword state follows only after a successful
 			// match.
-			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts)(global::Devart.DbForge.SqlComplete.CodeContexts.TriggerFrom), TE(1));
+			Do(131075u, (global::Devart.DbForge.SqlComplete.CodeContexts.TriggerFrom), TE(1));
 			StartFormatTriggerFromClause(false);
 			
 			try 
@@ -852,7 +853,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -904,7 +905,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -950,7 +951,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt183 = 1;
 						}
-						else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -984,7 +985,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -1041,7 +1042,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt184 = 1;
 					}
-					else if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -1073,7 +1074,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Forsed)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -1088,4 +1089,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		// $ANTLR end "transitionRelation"
 
 	}
-}
+

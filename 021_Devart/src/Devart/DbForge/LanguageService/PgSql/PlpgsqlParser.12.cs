@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
-using Interfaces.PgSql;
+
 
 using Antlr.Runtime;
 using Stack = Antlr.Runtime.Collections.StackList;
@@ -10,19 +11,19 @@ using ArrayList = System.Collections.ArrayList;
 
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Scripting.SqlParser;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
 
 
 
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.PgSql;
 
-using Devart.DbForge.LanguageService.PgSql.Parser;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 	/// <summary>
@@ -44,7 +45,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt343 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -92,7 +93,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// Only the outermost, non-speculative pass in local recovery clears the syntactic
 				// predicate cache. Clearing it during backtracking would discard results that the
 				// enclosing predicate still relies on.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -105,14 +106,14 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// The configuration-setting context is pushed before the name is matched. This way
 		// completion inside an empty or partial name still knows it is inside a setting name.
-		this.Do(BitMaskContexts.CONTEXT, CodeContexts.PLPGSQL_CONFIG_SETTING_NAME, this.TE(-1));
+		this.Do(0 /* BitMaskContexts.CONTEXT */, CodeContexts.PLPGSQL_CONFIG_SETTING_NAME, this.TE(-1));
 		try 
 		{
 			Match(input,Identifier,FOLLOW_Identifier_in_configurationParameterName10473, PHRASE_FOLLOW_Identifier_in_configurationParameterName10473); if (failed) return ;
 
 			// SET and RESET hints are raised only after a full identifier has matched. A failed
 			// match returns before reaching this line.
-			this.Do(BitMaskContexts.PLPGSQL_HINTS_SET | BitMaskContexts.PLPGSQL_HINTS_RESET);
+			this.Do(0 /* BitMaskContexts.PLPGSQL_HINTS_SET */ | 0 /* BitMaskContexts.PLPGSQL_HINTS_RESET */);
 
 		}
 		catch (RecognitionException re) 
@@ -124,7 +125,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -162,7 +163,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -196,7 +197,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt344 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -228,7 +229,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -267,7 +268,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -298,7 +299,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt345 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -323,7 +324,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt346 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -348,7 +349,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt349 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -364,7 +365,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 					{
 						alt348 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -396,7 +397,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				// The declaration is registered once, outside speculative parsing. The name text
 				// is null for an unnamed index.
-				this.Do(BitMaskContexts.STATEMENT | BitMaskContexts.TABLE_HINTS, identifier != null ? identifier.Text : null, DeclarationType.Index);
+				this.Do(0 /* BitMaskContexts.STATEMENT */ | 0 /* BitMaskContexts.TABLE_HINTS */, identifier != null ? identifier.Text : null, DeclarationType.Index);
 			}
 			PushFollow(FOLLOW_indexTable_in_createIndexStatement10571);
 			indexTable();
@@ -411,7 +412,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt350 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -442,7 +443,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt352 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -468,7 +469,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt353 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -494,7 +495,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt354 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -520,7 +521,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt355 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -548,7 +549,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// This runs even when a sub-rule failed or the source changed mid-parse.
 				EndFormatPoint();
 			}
@@ -563,7 +564,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// The context is pushed before the table keyword is matched, so completion right after the
 		// keyword already sees the index-table context.
-		this.Do(BitMaskContexts.CONTEXT, CodeContexts.INDEX_TABLE, this.TE(-1));
+		this.Do(0 /* BitMaskContexts.CONTEXT */, CodeContexts.INDEX_TABLE, this.TE(-1));
 		// Formatting is opened in two stages. The false stage opens before token 1833, and the
 		// true stage opens after the optional 1834, so that the table name alone falls in the
 		// second stage.
@@ -580,7 +581,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			{
 				alt356 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -607,7 +608,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 			this.EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_indexTable10635, PHRASE_FOLLOW_schemaObjectName_in_indexTable10635); followingStackPointer_--;
 			if (failed) return ;
 
-			this.Do(BitMaskContexts.PLPGSQL_HINTS_SET | BitMaskContexts.PLPGSQL_HINTS_RESET);
+			this.Do(0 /* BitMaskContexts.PLPGSQL_HINTS_SET */ | 0 /* BitMaskContexts.PLPGSQL_HINTS_RESET */);
 			if (backtracking == 0 )
 			{
 				this.EndTrackTokens();
@@ -615,7 +616,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				// a null table name from here.
 				string table = base.GetTrackedText(false, false, String.Empty);
 				// The reference may resolve to either a table or a materialized view.
-				this.Do(BitMaskContexts.STATEMENT | BitMaskContexts.TABLE_REFERENCE, table, DeclarationType.Table | DeclarationType.MaterializedView, this.GetTrackedSpan(true));
+				this.Do(0 /* BitMaskContexts.STATEMENT */ | 0 /* BitMaskContexts.TABLE_REFERENCE */, table, DeclarationType.Table | DeclarationType.MaterializedView, this.GetTrackedSpan(true));
 				// This runs only when the name parsed. An early return on failure skips it.
 				this.EndFormatIndexTable();
 			}
@@ -629,7 +630,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -670,7 +671,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -707,7 +708,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -746,7 +747,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -779,7 +780,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 				{
 					alt357 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -822,7 +823,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// The rule itself is passed as the delegate, so the formatter can reparse the
 				// column list.
 				this.EndFormatIndexColumns(indexColumnListStarted, new System.Action(this.indexColumnList));
@@ -864,7 +865,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LocalRecovery) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException)
 			{
@@ -873,4 +874,4 @@ public partial class PlPgSqlParser : PgSqlParserBase
 		return ;
 	}
 }
-}
+

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class PgSqlParser : PgSqlParserBase
     {
         // $ANTLR start isOperand
@@ -91,7 +92,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     // The helper is cleared only when this rule runs outside any backtracking, and
                     // only in automatic recovery mode.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -151,7 +152,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 {
                                     NoViableAltException nvae__59 =
                                         new NoViableAltException("", 850, 3, input);
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                                     }
@@ -360,7 +361,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // automatic recovery. Results recorded during nested backtracking must survive
                     // until the top-level decision finishes, because the error path above reads
                     // them.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -413,7 +414,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 {
                                     NoViableAltException nvae__62 =
                                         new NoViableAltException("", 851, 3, input);
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     {
                                         // Predicate actions from one level deeper are replayed
                                         // before reporting, as in inOperationOptions.
@@ -618,7 +619,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     // Clearing happens only at backtracking depth 0 in automatic recovery, so
                     // nested predicate results are kept while a decision is still pending.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -776,7 +777,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -824,7 +825,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -867,7 +868,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -909,7 +910,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -950,7 +951,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -991,7 +992,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -1032,7 +1033,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -1043,4 +1044,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         // $ANTLR end textSearchComparisonOperator
     }
-}
+

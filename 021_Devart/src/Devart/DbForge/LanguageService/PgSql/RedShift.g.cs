@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	#pragma warning disable CS0109 // member does not hide anything: the constant has the same value in parent and derived class
 	#pragma warning disable CS0164 // label is never referenced: when labels are added but not used
 	#pragma warning disable CS0219 // variable is assigned but its value is never used: may appear after edit
@@ -130,7 +131,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	case 2 :
 			    	    Match(input, 682, FOLLOW_682_in_dmlCondition20370, PHRASE_FOLLOW_682_in_dmlCondition20370); if (failed) return ;
 			    	    Match(input, 1826, FOLLOW_1826_in_dmlCondition20372, PHRASE_FOLLOW_1826_in_dmlCondition20372); if (failed) return ;
-			    	     if (backtracking == 0) Do(131075U, (CodeContexts)33, TE(-1)); 
+			    	     if (backtracking == 0) Do(131075U, (object)33, TE(-1)); 
 			    	    Match(input,Identifier,FOLLOW_Identifier_in_dmlCondition20376, PHRASE_FOLLOW_Identifier_in_dmlCondition20376); if (failed) return ;
 			    	     if (backtracking == 0) Do(131077U);
 			    	    
@@ -148,7 +149,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -234,7 +235,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    {
 			    	Match(input, 2364, FOLLOW_2364_in_vacuumStatement20421, PHRASE_FOLLOW_2364_in_vacuumStatement20421); if (failed) return ;
-			    	 if (backtracking == 0) Do(131075U, (CodeContexts)223, TE(-1)); 
+			    	 if (backtracking == 0) Do(131075U, (object)223, TE(-1)); 
 			    	int alt178 = 2;
 			    	int LA178_0 = input.LA(1);
 			    	base.EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_1137, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt178 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -267,7 +268,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt179 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -297,7 +298,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -314,7 +315,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    {
 			    	Match(input, 157, FOLLOW_157_in_analyzeStatement20440, PHRASE_FOLLOW_157_in_analyzeStatement20440); if (failed) return ;
-			    	 if (backtracking == 0) Do(131075U, (CodeContexts)223, TE(-1)); 
+			    	 if (backtracking == 0) Do(131075U, (object)223, TE(-1)); 
 			    	int alt180 = 2;
 			    	int LA180_0 = input.LA(1);
 			    	base.EmanateFollowTokens(-1, suppressEmanateTokens? null : CHECK_ARRAY_1139, true, suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
@@ -322,7 +323,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt180 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt181 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -377,7 +378,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -431,7 +432,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	        	    {
 			    	        	        alt182 = 1;
 			    	        	    }
-			    	        	    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	        	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	        	    {
 			    	        	        ConfirmLookAheadTokens(-1, true);
 			    	        	    }
@@ -469,7 +470,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -516,7 +517,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	        	{
 			    	        	    alt184 = 1;
 			    	        	}
-			    	        	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	        	{
 			    	        	    ConfirmLookAheadTokens(-1, true);
 			    	        	}
@@ -546,7 +547,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    	        	{
 			    	        	    alt186 = 1;
 			    	        	}
-			    	        	else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			    	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	        	{
 			    	        	    ConfirmLookAheadTokens(-1, true);
 			    	        	}
@@ -578,7 +579,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    	try 
 			        {
-			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsRecovery)
+			            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                synpredHelper.Clear(backtracking);
 			            }
@@ -590,4 +591,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		public void alterViewColumnActions()
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // Predicate bookkeeping is cleared only at the outermost level and only when
 			        // hints are collected. Nested backtracking levels keep their state for the
 			        // enclosing predicate.
-			        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+			        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			            this.synpredHelper.Clear(backtracking);
 			        }
@@ -132,7 +133,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -151,7 +152,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		
 		    // The start index is recorded before any lookahead is consumed, so that it points at
 		    // the first token of the CREATE statement even when parsing fails.
-		    statementStartPosition = input.Index();
+		    statementStartPosition = input.Index;
 		
 		    try
 		    {
@@ -549,7 +550,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -618,7 +619,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	    {
 		        	        alt249 = 1;
 		        	    }
-		        	    else if (this.recoveryMode == DbForge.SyntaxErrorRecoveryMode.ErrorsAndHints)
+		        	    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		        	    {
 		        	        // No alternative is chosen on this path, but in hint mode the
 		        	        // lookahead is confirmed as a valid position. This keeps completion
@@ -626,7 +627,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	        ConfirmLookAheadTokens(1, true);
 		        	    }
 		        	}
-		        	else if (this.recoveryMode == DbForge.SyntaxErrorRecoveryMode.ErrorsAndHints)
+		        	else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		        	{
 		        	    ConfirmLookAheadTokens(-1, true);
 		        	}
@@ -666,7 +667,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -787,7 +788,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt250 = 1;
 		    	        	}
-		    	        	else if (this.recoveryMode == DbForge.SyntaxErrorRecoveryMode.ErrorsAndHints)
+		    	        	else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -839,7 +840,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -882,7 +883,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        	    {
 		        	        alt252 = 1;
 		        	    }
-		        	    else if (this.recoveryMode == DbForge.SyntaxErrorRecoveryMode.ErrorsAndHints)
+		        	    else if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		        	    {
 		        	        ConfirmLookAheadTokens(-1, true);
 		        	    }
@@ -920,7 +921,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -959,7 +960,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        		// In hint mode the lookahead is confirmed even when no mode is present, so
 		        		// the mode keywords can still be offered as completions before the
 		        		// definition.
-		        		if (this.recoveryMode == DbForge.SyntaxErrorRecoveryMode.ErrorsAndHints)
+		        		if (this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		        		{
 		        		    ConfirmLookAheadTokens(-1, true);
 		        		}
@@ -997,7 +998,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		        try
 		        {
-		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndHints)
+		            if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                this.synpredHelper.Clear(backtracking);
 		            }
@@ -1010,4 +1011,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 
     }
-}
+

@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-        using Devart.DbForge.Sql.Lexer;
-        using Devart.DbForge.Sql.Model;
+        
+        
         using Devart.DbForge.DeclarationRepository;
         using Devart.DbForge.SqlComplete;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		/// <summary>
@@ -52,7 +53,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 							alt84 = 1;
 						}
 						else
-						if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						{
 							// In panic recovery the current lookahead is confirmed as belonging to
 							// the outer rule before the loop ends.
@@ -104,7 +105,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		        // only in panic mode, so nested syntactic predicates keep their state.
 		        // SourceChangedException is swallowed because the buffer may change while this
 		        // cleanup runs.
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
 		    }
 		    return ;
 		}
@@ -169,7 +170,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    }
 		    finally
 		    {
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
 		    }
 		    return ;
 		}
@@ -199,7 +200,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						alt86 = 1;
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -304,14 +305,14 @@ namespace  Devart.DbForge.LanguageService.PgSql
 							alt88 = 1;
 						}
 						else
-						if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						{
 							ConfirmLookAheadTokens(1, true);
 						}
 
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						// Depending on which lookahead token failed, panic recovery confirms the
 						// token at depth -1 or depth 1.
@@ -346,7 +347,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						alt89 = 1;
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -389,7 +390,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    {
 		        try 
 		        { 
-		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); 
+		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 		            if (backtracking == 0)
 		            {
 		               // This call closes the scope that was opened before the try. It is guarded
@@ -472,7 +473,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						alt104 = 1;
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -523,7 +524,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    }
 		    finally
 		    {
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
 		    }
 		    return ;
 		}
@@ -557,7 +558,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 							alt105 = 1;
 						}
 						else
-						if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -606,7 +607,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    {
 		        try 
 		        { 
-		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); 
+		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 		            // EndFormatRoutineParamList runs on every exit, including failure, and is
 		            // given a callback that re-enters this rule. A change to how this rule reads
 		            // parameters also changes what the callback parses.
@@ -642,7 +643,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						alt106 = 1;
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -673,7 +674,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    }
 		    finally
 		    {
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException){}
 		    }
 		    return ;
 		}
@@ -707,7 +708,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						alt107 = 1;
 					}
 					else
-					if ( recoveryMode == SyntaxErrorRecoveryMode.Panic ) 
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -763,7 +764,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		    {
 		        try 
 		        { 
-		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Panic) synpredHelper.Clear(backtracking); 
+		            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
 		            // This closing call is not guarded by backtracking. It still runs only when
 		            // parameterExists is true, and that can only be set outside backtracking.
 		            if (parameterExists)
@@ -794,7 +795,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_431;
 		public static readonly int[] CHECK_ARRAY_432;
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 		public static readonly int[][] PHRASE_ARRAY_176;
 		public static readonly int[][] PHRASE_ARRAY_177;
 		public static readonly int[][] PHRASE_ARRAY_178;
@@ -860,4 +861,4 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		public static readonly BitSet FOLLOW_routineParameterDefinition_in_routineParameter7619;
 		public static readonly int[][] PHRASE_FOLLOW_routineParameterDefinition_in_routineParameter7619;
 	}
-}
+

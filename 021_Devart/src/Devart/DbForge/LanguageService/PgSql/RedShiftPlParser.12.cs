@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		/// <summary>
@@ -94,7 +95,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt293 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -134,7 +135,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt295 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -162,7 +163,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Speculation state is cleared only at the outermost level (backtracking
 						// == 0), so a nested predicate cannot wipe a result that an enclosing
@@ -260,7 +261,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt297 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt298 = 2;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -369,7 +370,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -412,7 +413,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt301 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt303 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -521,7 +522,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt304 = 2;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -597,7 +598,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -644,7 +645,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -677,7 +678,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopAndRecover)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -725,4 +726,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return;
 		}
 	}
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.Shell;
 using Devart.DbForge.SqlComplete;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
   /// <summary>
@@ -208,7 +209,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	            	        // An absent optional element is not an error. In SkipBraces mode
     	            	        // the lookahead tokens seen so far are still confirmed before
     	            	        // parsing moves on.
-    	            	        if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+    	            	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	            ConfirmLookAheadTokens(-1, true);
     	            	        break;
     	            	}
@@ -342,7 +343,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // mode. A SourceChangedException raised here is swallowed so that cleanup never
             // replaces the rule's own outcome.
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBraces) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     // BEFORE RECOVERY
                     this.synpredHelper.Clear( backtracking ); 
                 }
@@ -376,7 +377,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	switch (input.LA(1)) {
     	    case 1842: 	 alt347 = 1; break;
     	    default:
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            ConfirmLookAheadTokens(-1, true);
     	        break;
     	}
@@ -404,7 +405,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	        {
     	        	
     	        	// action start
-    	        	 this.Do(131075, (CodeContexts)89, this.TE(1)); 
+    	        	 this.Do(131075, (object)89, this.TE(1)); 
     	        	
     	        	// action end
     	        	
@@ -487,7 +488,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    // on to token 835.
     	    case 2388: 	 alt348 = 1; break;
     	    default:
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            ConfirmLookAheadTokens(-1, true);
     	        break;
     	}
@@ -528,7 +529,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    case 148:
     	    case 1319: 	 alt349 = 1; break;
     	    default:
-    	        if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            ConfirmLookAheadTokens(-1, true);
     	        break;
     	}
@@ -581,7 +582,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     finally 
     {
         try {
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBraces) {
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 // BEFORE RECOVERY
                 this.synpredHelper.Clear( backtracking ); 
             }
@@ -626,7 +627,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         finally 
         {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBraces) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     // BEFORE RECOVERY
                     this.synpredHelper.Clear( backtracking ); 
                 }
@@ -678,7 +679,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                       // Both predicates failed. In SkipBraces mode the actions of the predicate
                       // that got furthest are replayed before the error is raised, so the
                       // declarations and completion contexts it reached are still recorded.
-                      if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+                      if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                       	ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
         
                       this.ProcessSyntaxError(nvae_d350s7);
@@ -760,7 +761,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
       	            	    	// including 76, ends it.
       	            	    	case StatementDelimiter: 	 alt351 = 1; break;
       	            	    	default:
-      	            	    	    if (recoveryMode == SyntaxErrorRecoveryMode.SkipBraces)
+      	            	    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
       	            	    	        ConfirmLookAheadTokens(-1, true);
       	            	    	    break;
       	            	    	}
@@ -827,7 +828,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         finally 
         {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBraces) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     // BEFORE RECOVERY
                     this.synpredHelper.Clear( backtracking ); 
                 }
@@ -942,7 +943,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         finally 
         {
             try {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBraces) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     // BEFORE RECOVERY
                     this.synpredHelper.Clear( backtracking ); 
                 }
@@ -952,4 +953,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
         return ;
     }
 }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Core;
+
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		public void boolValueBase()
@@ -115,7 +116,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Cached speculative results are cleared only at the outermost level and only
 					// in alternative recovery mode; a SourceChangedException raised by the clear
 					// is swallowed so it cannot escape the finally block.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -167,7 +168,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -275,7 +276,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt42 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -310,7 +311,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -348,7 +349,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt43 = 1;
 						}	
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -422,7 +423,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -536,7 +537,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt361 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -614,7 +615,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 									{
 										alt365 = 1;
 									}
-									else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+									else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 									{
 										ConfirmLookAheadTokens(-1, true);
 									}
@@ -665,7 +666,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt366 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -702,7 +703,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -763,7 +764,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt369 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -818,7 +819,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -876,7 +877,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt371 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Alternative)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -920,7 +921,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -998,7 +999,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Alternative) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -1006,4 +1007,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 		}
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
@@ -9,8 +10,8 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     // $ANTLR start "schemaElementsCreate"
@@ -47,7 +48,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // Clearing only at backtracking depth zero keeps speculative parses from wiping
                 // helper state that the outer decision still needs. It applies only in
                 // restricted-statement recovery.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // Closes the node opened at entry. It sits inside the finally so it runs after a
                 // failed match, after a recognition error, and after normal completion alike.
@@ -251,7 +252,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -288,7 +289,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt375 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -313,7 +314,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt376 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -357,7 +358,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // The outer format point is always ended. The per-name point is closed only when
                 // the call at table-name time reported that it created one.
@@ -418,7 +419,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     	{
                     	    alt377 = 1;
                     	}
-                    	else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -471,7 +472,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -632,7 +633,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -658,7 +659,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt380 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -682,7 +683,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt381 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -712,7 +713,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -753,7 +754,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -786,7 +787,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 {
                     alt382 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -811,7 +812,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestrictedStatement)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     synpredHelper.Clear(backtracking);
                 // The rule's own delegate is passed so that the formatter can identify the list it
                 // is closing.
@@ -825,4 +826,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
     }
 
 }
-}
+

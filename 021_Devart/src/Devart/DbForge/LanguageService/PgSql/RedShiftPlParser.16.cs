@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Antlr.Runtime.Tree;
-using Devart.DbForge.SqlComplete;using Devart.DbForge.LanguageService.Internal;using ANTLR = Antlr.Runtime;
+using Devart.DbForge.SqlComplete;using ANTLR = Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 using System.Text.RegularExpressions;
 
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
@@ -81,7 +82,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt35 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -110,7 +111,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt36 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -139,7 +140,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt37 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -183,7 +184,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt38 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -212,7 +213,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt39 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -253,7 +254,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt40 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -312,7 +313,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     // The synpred helper is cleared only at the outermost level in correction
                     // mode, so results cached during backtracking are not thrown away while a
                     // speculative parse is still running.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -355,7 +356,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 {
                     alt41 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -389,7 +390,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -473,7 +474,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -512,7 +513,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 {
                     alt43 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -546,7 +547,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -644,7 +645,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                         {
                             alt45 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         {
                         	ConfirmLookAheadTokens(-1, true);
                         }
@@ -703,7 +704,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -751,7 +752,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     {
                         alt46 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     {
                     	ConfirmLookAheadTokens(-1, true);
                     }
@@ -798,7 +799,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -907,7 +908,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -964,7 +965,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 {
                     alt52 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax) 
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -1024,7 +1025,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                     // alt53 stays 2 when the switch above finds no match. In that case, and only
                     // in syntax-correction mode, the lookahead is confirmed as the point where the
                     // constraint list ends.
-                    if ( alt53 != 1 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax ) 
+                    if ( alt53 != 1 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     	ConfirmLookAheadTokens(-1, true);
                     switch (alt53) 
                     {
@@ -1060,7 +1061,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
                 // inside the column.
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.TryCorrectSyntax)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                          synpredHelper.Clear(backtracking);
                     }
@@ -1081,4 +1082,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 
         // $ANTLR end columnDefinition_PgSqlBase
 }
-}
+

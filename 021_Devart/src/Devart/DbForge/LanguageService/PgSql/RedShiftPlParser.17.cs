@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using ANTLR3 = Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	// $ANTLR start indexParameters
@@ -76,7 +77,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 						// When the optional clause is absent, the lookahead is confirmed as
 						// legitimately skipped. This happens only outside recovery mode, so a
 						// recovering parse does not record a resync token as valid.
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -109,7 +110,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -153,7 +154,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -192,7 +193,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// Speculative state is cleared only at the outermost, non-speculative level and
 				// outside recovery. Clearing it while backtracking would discard results an
 				// enclosing predicate still relies on.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -255,7 +256,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -296,7 +297,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -339,7 +340,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				// The rule itself is passed as the delegate. It runs in finally, so it happens on
 				// success, failure and exception alike. A SourceChangedException from it, or from
 				// the Clear above, is swallowed so cleanup never escapes the rule.
@@ -401,7 +402,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -442,7 +443,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 				else
 				{
-					if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+					if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -488,7 +489,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				EndFormatStorageParameters(__need, new System.Action(indexStorageParameters));
 			}
 			catch (Devart.Shell.SourceChangedException) {}
@@ -563,7 +564,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -611,7 +612,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -654,7 +655,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					}
 					else
 					{
-						if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -694,7 +695,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -746,7 +747,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -792,7 +793,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -838,7 +839,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -881,7 +882,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -925,7 +926,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -939,7 +940,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// The completion context is set before REFERENCES is matched, so suggestions at the table
 		// position are drawn from the context set here.
-		Do(131075u, (Devart.DbForge.SqlComplete.CodeContexts)Schema, TE(1) ); 
+		Do(131075u, (object)Schema, TE(1) ); 
 		try
 		{
 			// PostgreSql.g3:10958:17: ( REFERENCES refTableName= foreignKeyTableReference ( foreignKeyMatchType )? ( foreignKeyActions )? )
@@ -971,7 +972,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			}
 			else
 			{
-				if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+				if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -1007,7 +1008,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			}
 			else
 			{
-				if ( recoveryMode == SyntaxErrorRecoveryMode.NotUsed )
+				if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -1043,7 +1044,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// EXTRA FINALLY STATEMENT
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.NotUsed) synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			}
 			catch (Devart.Shell.SourceChangedException) {}
 		}
@@ -1051,4 +1052,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	}
 	// $ANTLR end foreignKey_PgSqlBase
 }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
   using System;
   using Antlr.Runtime;
   using DbForge = Devart.DbForge;
@@ -45,7 +46,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // In confirmed-deletion recovery the lookahead is confirmed even when the optional
           // clause is absent, so recovery knows this token was seen and judged not to start it.
           // The same pattern follows every optional clause below.
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -90,7 +91,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -157,7 +158,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -203,7 +204,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             break;
           default:
             {
-              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -245,7 +246,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -323,7 +324,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+          if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -446,7 +447,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -549,7 +550,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -603,7 +604,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -657,7 +658,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -773,7 +774,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -812,7 +813,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -862,7 +863,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -942,7 +943,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1011,7 +1012,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1068,7 +1069,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1121,7 +1122,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -1176,7 +1177,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1246,7 +1247,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           }
           else
           {
-            if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+            if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -1281,7 +1282,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         try
         {
           if (backtracking == 0 &&
-              recoveryMode == DbForge.SyntaxErrorRecoveryMode.ConfirmedDeletionRecovery)
+              recoveryMode == DbForge.SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -1296,4 +1297,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     #endregion CreateTrigger
   }
   #endregion RedShiftPlParser
-}
+

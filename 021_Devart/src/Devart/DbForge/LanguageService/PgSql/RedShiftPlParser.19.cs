@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     #region follow_sets_decl
@@ -81,7 +82,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
 
 
-    public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 
     #endregion
 
@@ -117,7 +118,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	    {
             	        alt150 = 1;
             	    }
-            	    else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings )
+            	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
             	    	// In this recovery mode the look-ahead token is confirmed even though the
             	    	// optional list is skipped, so recovery works from the token actually
@@ -151,7 +152,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	    	        {
             	    	            alt149 = 1;
             	    	        }
-            	    	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings )
+            	    	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    	        {
             	    	        	ConfirmLookAheadTokens(-1, true);
             	    	        }
@@ -204,7 +205,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     			{
     				// This cleanup runs in the finally block, so it also happens after an early
     				// return on failed or after recovery.
-    				if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings)
+    				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     					synpredHelper.Clear(backtracking);
     			}
     		}
@@ -245,7 +246,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	        {
             	            alt151 = 1;
             	        }
-            	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings )
+            	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	        {
             	        	ConfirmLookAheadTokens(-1, true);
             	        }
@@ -283,7 +284,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		{
     			if(backtracking == 0)
     			{
-    				if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings)
+    				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     					synpredHelper.Clear(backtracking);
     			}
     		}
@@ -429,7 +430,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		{
     			if(backtracking == 0)
     			{
-    				if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings)
+    				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     					synpredHelper.Clear(backtracking);
     			}
     		}
@@ -469,7 +470,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	        {
             	            alt153 = 1;
             	        }
-            	        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings )
+            	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	        {
             	        	ConfirmLookAheadTokens(-1, true);
             	        }
@@ -509,7 +510,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		{
     			if(backtracking == 0)
     			{
-    				if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.StandardDecisionThenStrings)
+    				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     					synpredHelper.Clear(backtracking);
     			}
     		}
@@ -521,4 +522,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
     }
 
 }
-}
+

@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.Shell.Core;
-using Devart.DbForge.DbObjects;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
     public partial class RedShiftPlParser : PgSqlParserBase
     {
         // $ANTLR start "distkey"
@@ -45,7 +46,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // Helper state is cleared only at the outermost level (backtracking == 0) and
                     // only under smart recovery; clearing inside a speculative pass would discard
                     // state the enclosing attempt still needs.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -76,7 +77,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt26 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 switch (alt26)
                 {
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -222,7 +223,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -253,7 +254,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // The role name is recorded as a declaration only when not backtracking, so
                 // speculative passes add nothing to the repository. The null check passes a null
                 // name when no token was captured.
-                if (backtracking == 0) Do((uint)(ObjectActions.Name | ObjectActions.Define), new object[] { (Declaration1 != null ? Declaration1.Text : null), DeclarationType.Role });
+                if (backtracking == 0) Do((uint)(0 /* ObjectActions.Name */ | 0 /* ObjectActions.Define */), new object[] { (Declaration1 != null ? Declaration1.Text : null), DeclarationType.Role });
                 int alt31 = 2;
                 int LA31_0 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_30, true, suppressEmanateTokens ? null : PHRASE_ARRAY_22);
@@ -264,7 +265,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt31 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 switch (alt31)
                 {
@@ -291,7 +292,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -368,7 +369,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -623,7 +624,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt38 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 switch (alt38)
                 {
@@ -670,7 +671,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             // statement context is set with the given code-context flags and
                             // TE(1), so later completion knows what may follow.
                             if (backtracking == 0)
-                                Do((uint)(StatementContextsActions.ContextAfterComplex | StatementContextsActions.GoFittedCursorContext | StatementContextsActions.ContextAfterComplex), new object[] { (CodeContexts)(CodeContexts.ParenthesisRequired | CodeContexts.Temporary | CodeContexts.CommaRequired | CodeContexts.SemicolonRequired | CodeContexts.Polymorphic), TE(1) });
+                                Do((uint)(0 /* StatementContextsActions.ContextAfterComplex */ | 0 /* StatementContextsActions.GoFittedCursorContext */ | 0 /* StatementContextsActions.ContextAfterComplex */), new object[] { (CodeContexts.ParenthesisRequired | CodeContexts.Temporary | CodeContexts.CommaRequired | CodeContexts.SemicolonRequired | CodeContexts.Polymorphic), TE(1) });
                             break;
 
                         }
@@ -687,7 +688,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // The view is declared right after its name parses, before the column list and
                 // query, so the name is recorded even if a later part of the statement has errors.
                 if (backtracking == 0)
-                    Do((uint)(ObjectActions.Name | ObjectActions.Define), new object[] { schemaObjectName2, DeclarationType.View });
+                    Do((uint)(0 /* ObjectActions.Name */ | 0 /* ObjectActions.Define */), new object[] { schemaObjectName2, DeclarationType.View });
                 int alt39 = 2;
                 int LA39_0 = input.LA(1);
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_37, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -697,7 +698,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt39 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 switch (alt39)
                 {
@@ -731,7 +732,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt40 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     ConfirmLookAheadTokens(-1, true);
                 switch (alt40)
                 {
@@ -761,7 +762,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -798,7 +799,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -811,4 +812,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             return;
         }
     } // class RedShiftPlParser
-}   // namespace Devart.DbForge.LanguageService.PgSql
+   // namespace Devart.DbForge.LanguageService.PgSql

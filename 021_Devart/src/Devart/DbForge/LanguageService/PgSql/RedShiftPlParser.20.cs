@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 /// <summary>
@@ -131,7 +132,7 @@ case 1:
 	{
 		// In ContinueOnErrors mode, skipping the optional part is recorded as a confirmed
 		// lookahead decision. In other modes nothing is recorded.
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt532 == 1) )
@@ -167,7 +168,7 @@ case 1:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	switch (alt533) 
@@ -197,7 +198,7 @@ case 1:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt534 == 1) )
@@ -221,7 +222,7 @@ case 2:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt535 == 1) )
@@ -247,7 +248,7 @@ case 2:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt536 == 1) )
@@ -274,7 +275,7 @@ case 3:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt537 == 1) )
@@ -298,7 +299,7 @@ case 3:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt538 == 1) )
@@ -338,7 +339,7 @@ case 5:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt539 == 1) )
@@ -406,7 +407,7 @@ case 9:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt540 == 1) )
@@ -431,7 +432,7 @@ case 9:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt541 == 1) )
@@ -519,7 +520,7 @@ case 14:
 	}
 	else
 	{
-		if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 	}
 	if ( (alt542 == 1) )
@@ -589,7 +590,7 @@ finally {
 // Syntactic-predicate results are cleared only at the outermost level and only in ContinueOnErrors
 // mode. Nested speculative calls keep them for the pending decision. A SourceChangedException
 // during clearing is ignored, so an edit made while parsing cannot break out of the finally block.
-try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
+try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
 }
 return ;
 }
@@ -606,7 +607,7 @@ EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_768, true, su
 }
 else
 {
-	if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors)
+	if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		ConfirmLookAheadTokens(-1, true);
 }
 if ( (alt543 == 1) )
@@ -623,7 +624,7 @@ ReportError(e);
 Recover(input,e); 
 }
 finally {
-try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
+try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
 }
 return ;
 }
@@ -655,9 +656,9 @@ ReportError(re);
 Recover(input,re); 
 }
 finally {
-try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueOnErrors ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
+try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {}
 }
 return ;
 }
 }
-}
+

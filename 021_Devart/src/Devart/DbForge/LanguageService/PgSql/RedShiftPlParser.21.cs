@@ -1,20 +1,21 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
-namespace Devart.DbForge.LanguageService.PgSql {
+
 	using Antlr.Runtime;
 	using BitSet = Antlr.Runtime.BitSet;
 	using IDictionary	= System.Collections.IDictionary;
 	using Hashtable		= System.Collections.Hashtable;
 
-using Devart.Common;
-using Devart.Common.LexicalAnalysis;
-using Devart.DbForge.Tools;
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Languages;
-	using Devart.DbForge.LanguageService.LexicalAnalysis;
+
+	
 	using Devart.DbForge.SqlComplete;
-	using Devart.DbForge.AST.Nodes;
-	using Devart.DbForge.DbObjects;
-	using DbColumn = Devart.DbForge.Interfaces.IMetadataColumn;
+	
+	
+	
 	
 
 
@@ -24,7 +25,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     /// instance is allocated at each call.
     /// </summary>
     public static readonly int[] CHECK_ARRAY_EMPTY = new int[]{ } ;
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
+
 
     // $ANTLR start insertDefaultValues
     // RedShiftPlParser.g:2062:1: insertDefaultValues : DEFAULT VALUES ;
@@ -38,8 +39,8 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
             	// DEFAULT must be followed directly by VALUES; each failed match returns at once,
             	// leaving the remaining tokens unconsumed.
-            	Match(input,DEFAULT,FOLLOW_776_in_insertDefaultValues14394,PHRASE_FOLLOW_776_in_insertDefaultValues14394); if (failed) return ;
-            	Match(input,VALUES,FOLLOW_2368_in_insertDefaultValues14396,PHRASE_FOLLOW_2368_in_insertDefaultValues14396); if (failed) return ;
+            	Match(input,776,FOLLOW_776_in_insertDefaultValues14394,PHRASE_FOLLOW_776_in_insertDefaultValues14394); if (failed) return ;
+            	Match(input,2368,FOLLOW_2368_in_insertDefaultValues14396,PHRASE_FOLLOW_2368_in_insertDefaultValues14396); if (failed) return ;
 
             }
 
@@ -71,9 +72,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end insertDefaultValues
 
     public static readonly BitSet FOLLOW_776_in_insertDefaultValues14394 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues14394 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues14394 = null;
     public static readonly BitSet FOLLOW_2368_in_insertDefaultValues14396 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues14396 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues14396 = null;
 
     // $ANTLR start conflictClause
     // RedShiftPlParser.g:2069:1: conflictClause : ON CONFLICT ( conflictTarget )? conflictAction ;
@@ -88,8 +89,8 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             // RedShiftPlParser.g:2072:3: ( ON CONFLICT ( conflictTarget )? conflictAction )
             // RedShiftPlParser.g:2073:3: ON CONFLICT ( conflictTarget )? conflictAction
             {
-            	Match(input,ON,FOLLOW_1833_in_conflictClause14419,PHRASE_FOLLOW_1833_in_conflictClause14419); if (failed) return ;
-            	Match(input,CONFLICT,FOLLOW_637_in_conflictClause14421,PHRASE_FOLLOW_637_in_conflictClause14421); if (failed) return ;
+            	Match(input,1833,FOLLOW_1833_in_conflictClause14419,PHRASE_FOLLOW_1833_in_conflictClause14419); if (failed) return ;
+            	Match(input,637,FOLLOW_637_in_conflictClause14421,PHRASE_FOLLOW_637_in_conflictClause14421); if (failed) return ;
             	// RedShiftPlParser.g:2076:25: ( conflictTarget )?
             	int alt565 = 2;
             	int LA565_0 = input.LA(1);
@@ -99,7 +100,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_799, true, suppressEmanateTokens ? null : PHRASE_ARRAY_320);
             	// An optional conflict target is entered only on an opening bracket or ON. Any
             	// other token skips straight to the action, which must then begin with DO.
-            	if ( (LA565_0 == LBRACKET || LA565_0 == ON) )
+            	if ( (LA565_0 == 116 || LA565_0 == 1833) )
             	{
             	    alt565 = 1;
             	}
@@ -169,16 +170,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictClause
 
-    public static readonly int[] CHECK_ARRAY_799 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(LBRACKET), TokenProvider.ConvertTokenTypeToIndex(DO), TokenProvider.ConvertTokenTypeToIndex(ON) } ;
-    public static readonly int[][] PHRASE_ARRAY_320 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[] CHECK_ARRAY_799 = null;
+    public static readonly int[][] PHRASE_ARRAY_320 = null;
     public static readonly BitSet FOLLOW_1833_in_conflictClause14419 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause14419 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause14419 = null;
     public static readonly BitSet FOLLOW_637_in_conflictClause14421 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause14421 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause14421 = null;
     public static readonly BitSet FOLLOW_conflictTarget_in_conflictClause14423 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000008UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause14423 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause14423 = null;
     public static readonly BitSet FOLLOW_conflictAction_in_conflictClause14426 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause14426 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause14426 = null;
 
     // $ANTLR start conflictTarget
     // RedShiftPlParser.g:2082:1: conflictTarget : ( LBRACKET conflictTargetItem ( COMMA conflictTargetItem )* RBRACKET ( conflictTargetCondition )? | ON CONSTRAINT Identifier );
@@ -192,11 +193,11 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             int LA570_0 = input.LA(1);
 
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_800, true, suppressEmanateTokens ? null : PHRASE_ARRAY_321);
-            if ( (LA570_0 == LBRACKET) )
+            if ( (LA570_0 == 116) )
             {
                 alt570 = 1;
             }
-            else if ( (LA570_0 == ON) )
+            else if ( (LA570_0 == 1833) )
             {
                 alt570 = 2;
             }
@@ -217,7 +218,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 case 1 :
                     // RedShiftPlParser.g:2084:3: LBRACKET conflictTargetItem ( COMMA conflictTargetItem )* RBRACKET ( conflictTargetCondition )?
                     {
-                    	Match(input,LBRACKET,FOLLOW_75_in_conflictTarget14437,PHRASE_FOLLOW_75_in_conflictTarget14437); if (failed) return ;
+                    	Match(input,116,FOLLOW_75_in_conflictTarget14437,PHRASE_FOLLOW_75_in_conflictTarget14437); if (failed) return ;
                     	PushFollow(FOLLOW_conflictTargetItem_in_conflictTarget14439);
                     	conflictTargetItem();
                     	EmanateFollowTokens(-1, FOLLOW_conflictTargetItem_in_conflictTarget14439, PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14439);
@@ -234,7 +235,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                     	    // bracket and WHERE, so completion can offer continuing, closing or a
                     	    // condition.
                     	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_801, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    	    if ( (LA566_0 == COMMA) )
+                    	    if ( (LA566_0 == 79) )
                     	    {
                     	        alt566 = 1;
                     	    }
@@ -249,7 +250,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                     	        break;
 
                     	    // RedShiftPlParser.g:2085:4: COMMA conflictTargetItem
-                    	    Match(input,COMMA,FOLLOW_79_in_conflictTarget14442,PHRASE_FOLLOW_79_in_conflictTarget14442); if (failed) return ;
+                    	    Match(input,79,FOLLOW_79_in_conflictTarget14442,PHRASE_FOLLOW_79_in_conflictTarget14442); if (failed) return ;
                     	    PushFollow(FOLLOW_conflictTargetItem_in_conflictTarget14444);
                     	    conflictTargetItem();
                     	    EmanateFollowTokens(-1, FOLLOW_conflictTargetItem_in_conflictTarget14444, PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14444);
@@ -259,13 +260,13 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
 
                     	// The list must hold at least one item, because the first item is parsed
                     	// before the loop. An empty pair of brackets fails in conflictTargetItem.
-                    	Match(input,RBRACKET,FOLLOW_76_in_conflictTarget14448,PHRASE_FOLLOW_76_in_conflictTarget14448); if (failed) return ;
+                    	Match(input,117,FOLLOW_76_in_conflictTarget14448,PHRASE_FOLLOW_76_in_conflictTarget14448); if (failed) return ;
                     	// RedShiftPlParser.g:2086:27: ( conflictTargetCondition )?
                     	int alt567 = 2;
                     	int LA567_0 = input.LA(1);
 
                     	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_802, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    	if ( (LA567_0 == WHERE) )
+                    	if ( (LA567_0 == 2388) )
                     	{
                     	    alt567 = 1;
                     	}
@@ -295,8 +296,8 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 case 2 :
                     // RedShiftPlParser.g:2087:4: ON CONSTRAINT Identifier
                     {
-                    	Match(input,ON,FOLLOW_1833_in_conflictTarget14456,PHRASE_FOLLOW_1833_in_conflictTarget14456); if (failed) return ;
-                    	Match(input,CONSTRAINT,FOLLOW_644_in_conflictTarget14458,PHRASE_FOLLOW_644_in_conflictTarget14458); if (failed) return ;
+                    	Match(input,1833,FOLLOW_1833_in_conflictTarget14456,PHRASE_FOLLOW_1833_in_conflictTarget14456); if (failed) return ;
+                    	Match(input,644,FOLLOW_644_in_conflictTarget14458,PHRASE_FOLLOW_644_in_conflictTarget14458); if (failed) return ;
                     	// Context changes run only when backtracking is 0, so speculative parses
                     	// never change completion state.
                     	if ( backtracking == 0 ) 
@@ -304,7 +305,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                     		// The context opens before the constraint name is matched, so
                     		// completion at that position is tied to the name token. It is tagged
                     		// as an unknown context, not a column or table context.
-                    		Do(SetCodeContextParameters,   new object[]{CodeContexts.UnknownContext, TE(-1)});
+                    		Do(0 /* SetCodeContextParameters */,   new object[]{CodeContexts.UnknownContext, TE(-1)});
 
                     	}
                     	Match(input,Identifier,FOLLOW_Identifier_in_conflictTarget14462,PHRASE_FOLLOW_Identifier_in_conflictTarget14462); if (failed) return ;
@@ -312,7 +313,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                     	{
                     		// Closed only after the identifier matches. A failed match returns
                     		// first and leaves the context open.
-                    		Do(BreakCodeContextParameters,  new object[]{});
+                    		Do(0 /* BreakCodeContextParameters */,  new object[]{});
 
                     	}
 
@@ -342,32 +343,32 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictTarget
 
-    public static readonly int[] CHECK_ARRAY_800 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(LBRACKET), TokenProvider.ConvertTokenTypeToIndex(ON) } ;
-    public static readonly int[][] PHRASE_ARRAY_321 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[] CHECK_ARRAY_800 = null;
+    public static readonly int[][] PHRASE_ARRAY_321 = null;
     public static readonly BitSet FOLLOW_75_in_conflictTarget14437 = new BitSet(new ulong[]{0x0000000000000000UL,0x2000000000000000UL,0x0000000000000000UL,0x0082000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget14437 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget14437 = null;
     public static readonly BitSet FOLLOW_conflictTargetItem_in_conflictTarget14439 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14439 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14439 = null;
     /// <summary>
     /// These candidates cover the comma, the closing bracket and WHERE, matching the tokens that
     /// may follow a target item.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_801 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COMMA), TokenProvider.ConvertTokenTypeToIndex(RBRACKET), TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
+    public static readonly int[] CHECK_ARRAY_801 = null;
     public static readonly BitSet FOLLOW_79_in_conflictTarget14442 = new BitSet(new ulong[]{0x0000000000000000UL,0x2000000000000000UL,0x0000000000000000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget14442 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.OriginalParentId), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget14442 = null;
     public static readonly BitSet FOLLOW_conflictTargetItem_in_conflictTarget14444 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14444 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14444 = null;
     public static readonly BitSet FOLLOW_76_in_conflictTarget14448 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget14448 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetadataInfo, (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Name) }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.TableMetadata }};
-    public static readonly int[] CHECK_ARRAY_802 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
+    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget14448 = null;
+    public static readonly int[] CHECK_ARRAY_802 = null;
     public static readonly BitSet FOLLOW_conflictTargetCondition_in_conflictTarget14450 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget14450 = new int[][] {new int[]{ TokenProvider.Subrule, SubruleLabel.PartialClause }};
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget14450 = null;
     public static readonly BitSet FOLLOW_1833_in_conflictTarget14456 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget14456 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget14456 = null;
     public static readonly BitSet FOLLOW_644_in_conflictTarget14458 = new BitSet(new ulong[]{0x0000000000010000UL});
-    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget14458 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget14458 = null;
     public static readonly BitSet FOLLOW_Identifier_in_conflictTarget14462 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget14462 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget14462 = null;
 
     // $ANTLR start conflictTargetCondition
     // RedShiftPlParser.g:2090:1: conflictTargetCondition : WHERE expression ;
@@ -379,12 +380,12 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             // RedShiftPlParser.g:2091:3: ( WHERE expression )
             // RedShiftPlParser.g:2092:3: WHERE expression
             {
-            	Match(input,WHERE,FOLLOW_2388_in_conflictTargetCondition14481,PHRASE_FOLLOW_2388_in_conflictTargetCondition14481); if (failed) return ;
+            	Match(input,2388,FOLLOW_2388_in_conflictTargetCondition14481,PHRASE_FOLLOW_2388_in_conflictTargetCondition14481); if (failed) return ;
             	if ( backtracking == 0 ) 
             	{
             		// The condition context opens right after WHERE and before the expression, so
             		// completion inside the predicate is offered as a condition.
-            		Do(SetCodeContextParameters,   new object[]{CodeContexts.SqlContext_Condition, TE(-1)});
+            		Do(0 /* SetCodeContextParameters */,   new object[]{CodeContexts.SqlContext_Condition, TE(-1)});
 
             	}
             	PushFollow(FOLLOW_expression_in_conflictTargetCondition14485);
@@ -396,7 +397,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	if ( backtracking == 0 ) 
             	{
             		// Skipped when the expression fails, because that failure returns early.
-            		Do(BreakCodeContextParameters,  new object[]{});
+            		Do(0 /* BreakCodeContextParameters */,  new object[]{});
 
             	}
 
@@ -425,9 +426,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end conflictTargetCondition
 
     public static readonly BitSet FOLLOW_2388_in_conflictTargetCondition14481 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000000000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x008501C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000002000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition14481 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition14481 = null;
     public static readonly BitSet FOLLOW_expression_in_conflictTargetCondition14485 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition14485 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition14485 = null;
 
     // $ANTLR start conflictTargetItem
     // RedShiftPlParser.g:2096:1: conflictTargetItem : indexColumnExpression ( collation )? ( Identifier )? ;
@@ -449,7 +450,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	// collation and trailing identifier are not completed as columns.
             	if ( backtracking == 0 ) 
             	{
-            		Do(SetCodeContextParameters,   new object[]{CodeContexts.UnknownContext, TE(-1)});
+            		Do(0 /* SetCodeContextParameters */,   new object[]{CodeContexts.UnknownContext, TE(-1)});
 
             	}
             	// RedShiftPlParser.g:2100:24: ( collation )?
@@ -457,7 +458,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	int LA568_0 = input.LA(1);
 
             	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_803, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            	if ( (LA568_0 == COLLATE) )
+            	if ( (LA568_0 == 615) )
             	{
             	    alt568 = 1;
             	}
@@ -513,7 +514,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	{
             		// Reached only after every optional part has been processed. An early return
             		// from a failed collation or identifier skips it.
-            		Do(BreakCodeContextParameters,  new object[]{});
+            		Do(0 /* BreakCodeContextParameters */,  new object[]{});
 
             	}
 
@@ -541,14 +542,14 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictTargetItem
 
-    public static readonly int[] CHECK_ARRAY_803 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COLLATE) } ;
-    public static readonly int[] CHECK_ARRAY_804 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(Identifier) } ;
+    public static readonly int[] CHECK_ARRAY_803 = null;
+    public static readonly int[] CHECK_ARRAY_804 = null;
     public static readonly BitSet FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = new BitSet(new ulong[]{0x0000000000000C14UL,0x5000000000000002UL,0x0000000000000000UL,0x0000000A00000046UL,0x0000000000004000UL,0x008501C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000002000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.Identifier), (int) SaveStack.CommonMetaIdentifierInfo }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.QualifiedIdentifier), (int) SaveStack.CommonMetaIdentifierInfo }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.Identifier, (int) SaveStack.TableResult }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.QualifiedIdentifier, (int) SaveStack.TableResult }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.Word | (ulong) SaveStack.Quoted_Id | (ulong) SaveStack.EmptyStack), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.TableAlias | (ulong) CommonResult.FieldAlias | (ulong) CommonResult.Identifier | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.QIdentifierCommaList | (ulong) SaveStack.CommaIdentifiersList), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }};
+    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = null;
     public static readonly BitSet FOLLOW_collation_in_conflictTargetItem14506 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000002UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000004000UL,0x008001C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0100148000801800UL,0x0000002000000001UL,0x0000200000000000UL,0x0000000000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem14506 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.Word | (ulong) SaveStack.Quoted_Id | (ulong) SaveStack.EmptyStack), (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.TableAlias | (ulong) CommonResult.FieldAlias | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.Subrule, SubruleLabel.OptLastDummySubrule }};
+    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem14506 = null;
     public static readonly BitSet FOLLOW_Identifier_in_conflictTargetItem14509 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem14509 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.Word), (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetaIdentifierInfo, (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetaIdentifierInfo, (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.Identifier) }};
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem14509 = null;
 
     // $ANTLR start conflictAction
     // RedShiftPlParser.g:2110:1: conflictAction : ( DO NOTHING | DO UPDATE columnAssignments ( whereClause )? );
@@ -562,7 +563,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             int LA572_0 = input.LA(1);
 
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_805, true, suppressEmanateTokens ? null : PHRASE_ARRAY_322);
-            if ( (LA572_0 == DO) )
+            if ( (LA572_0 == 835) )
             {
                 // DO alone cannot decide the branch because both alternatives start with it. The
                 // second token chooses: UPDATE selects the update branch and NOTHING the
@@ -573,11 +574,11 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 // earlier call reported DO itself.
                 EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_806, true, suppressEmanateTokens ? null : PHRASE_ARRAY_323);
 
-                if ( (LA572_1 == UPDATE) )
+                if ( (LA572_1 == 2352) )
                 {
                     alt572 = 2;
                 }
-                else if ( (LA572_1 == NOTHING) )
+                else if ( (LA572_1 == 1802) )
                 {
                     alt572 = 1;
                 }
@@ -609,16 +610,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                 case 1 :
                     // RedShiftPlParser.g:2112:3: DO NOTHING
                     {
-                    	Match(input,DO,FOLLOW_835_in_conflictAction14521,PHRASE_FOLLOW_835_in_conflictAction14521); if (failed) return ;
-                    	Match(input,NOTHING,FOLLOW_1802_in_conflictAction14523,PHRASE_FOLLOW_1802_in_conflictAction14523); if (failed) return ;
+                    	Match(input,835,FOLLOW_835_in_conflictAction14521,PHRASE_FOLLOW_835_in_conflictAction14521); if (failed) return ;
+                    	Match(input,1802,FOLLOW_1802_in_conflictAction14523,PHRASE_FOLLOW_1802_in_conflictAction14523); if (failed) return ;
 
                     }
                     break;
                 case 2 :
                     // RedShiftPlParser.g:2114:4: DO UPDATE columnAssignments ( whereClause )?
                     {
-                    	Match(input,DO,FOLLOW_835_in_conflictAction14528,PHRASE_FOLLOW_835_in_conflictAction14528); if (failed) return ;
-                    	Match(input,UPDATE,FOLLOW_2352_in_conflictAction14530,PHRASE_FOLLOW_2352_in_conflictAction14530); if (failed) return ;
+                    	Match(input,835,FOLLOW_835_in_conflictAction14528,PHRASE_FOLLOW_835_in_conflictAction14528); if (failed) return ;
+                    	Match(input,2352,FOLLOW_2352_in_conflictAction14530,PHRASE_FOLLOW_2352_in_conflictAction14530); if (failed) return ;
                     	PushFollow(FOLLOW_columnAssignments_in_conflictAction14532);
                     	columnAssignments();
                     	EmanateFollowTokens(-1, FOLLOW_columnAssignments_in_conflictAction14532, PHRASE_FOLLOW_columnAssignments_in_conflictAction14532);
@@ -632,7 +633,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
                     	// Only WHERE can follow the assignments inside this rule. Any other token
                     	// ends the action with no condition.
                     	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_807, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                    	if ( (LA571_0 == WHERE) )
+                    	if ( (LA571_0 == 2388) )
                     	{
                     	    alt571 = 1;
                     	}
@@ -683,26 +684,26 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictAction
 
-    public static readonly int[] CHECK_ARRAY_805 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(DO) } ;
-    public static readonly int[][] PHRASE_ARRAY_322 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[] CHECK_ARRAY_805 = null;
+    public static readonly int[][] PHRASE_ARRAY_322 = null;
     /// <summary>
     /// Candidates for the token after DO: only NOTHING and UPDATE are valid.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_806 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(NOTHING), TokenProvider.ConvertTokenTypeToIndex(UPDATE) } ;
-    public static readonly int[][] PHRASE_ARRAY_323 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
-    public static readonly int[] CHECK_ARRAY_807 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
+    public static readonly int[] CHECK_ARRAY_806 = null;
+    public static readonly int[][] PHRASE_ARRAY_323 = null;
+    public static readonly int[] CHECK_ARRAY_807 = null;
     public static readonly BitSet FOLLOW_835_in_conflictAction14521 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14521 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14521 = null;
     public static readonly BitSet FOLLOW_1802_in_conflictAction14523 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000080000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction14523 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction14523 = null;
     public static readonly BitSet FOLLOW_835_in_conflictAction14528 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14528 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14528 = null;
     public static readonly BitSet FOLLOW_2352_in_conflictAction14530 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000040000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction14530 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction14530 = null;
     public static readonly BitSet FOLLOW_columnAssignments_in_conflictAction14532 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction14532 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction14532 = null;
     public static readonly BitSet FOLLOW_whereClause_in_conflictAction14534 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction14534 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction14534 = null;
 
     // $ANTLR start columnAssignments
     // RedShiftPlParser.g:2122:1: columnAssignments : SET columnAssignmentsList ;
@@ -719,7 +720,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             {
             	// SET is required. Without it the rule fails before any formatting of the list is
             	// applied.
-            	Match(input,SET,FOLLOW_2139_in_columnAssignments14558,PHRASE_FOLLOW_2139_in_columnAssignments14558); if (failed) return ;
+            	Match(input,2139,FOLLOW_2139_in_columnAssignments14558,PHRASE_FOLLOW_2139_in_columnAssignments14558); if (failed) return ;
             	if ( backtracking == 0 ) 
             	{
             		// List formatting starts only after SET is matched.
@@ -763,9 +764,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end columnAssignments
 
     public static readonly BitSet FOLLOW_2139_in_columnAssignments14558 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000100000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x8C85018007000300UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000003000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments14558 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments14558 = null;
     public static readonly BitSet FOLLOW_columnAssignmentsList_in_columnAssignments14562 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments14562 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments14562 = null;
 
     // $ANTLR start columnAssignmentsList
     // RedShiftPlParser.g:2129:1: columnAssignmentsList : columnAssignment ( COMMA columnAssignment )* ;
@@ -792,7 +793,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	    int LA573_0 = input.LA(1);
 
             	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_808, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-            	    if ( (LA573_0 == COMMA) )
+            	    if ( (LA573_0 == 79) )
             	    {
             	        alt573 = 1;
             	    }
@@ -815,7 +816,7 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
             	        AddStackItem();
 
             	    }
-            	    Match(input,COMMA,FOLLOW_79_in_columnAssignmentsList14584,PHRASE_FOLLOW_79_in_columnAssignmentsList14584); if (failed) return ;
+            	    Match(input,79,FOLLOW_79_in_columnAssignmentsList14584,PHRASE_FOLLOW_79_in_columnAssignmentsList14584); if (failed) return ;
             	    PushFollow(FOLLOW_columnAssignment_in_columnAssignmentsList14586);
             	    columnAssignment();
             	    EmanateFollowTokens(-1, FOLLOW_columnAssignment_in_columnAssignmentsList14586, PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14586);
@@ -852,13 +853,13 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end columnAssignmentsList
 
-    public static readonly int[] CHECK_ARRAY_808 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COMMA) } ;
+    public static readonly int[] CHECK_ARRAY_808 = null;
     public static readonly BitSet FOLLOW_columnAssignment_in_columnAssignmentsList14579 = new BitSet(new ulong[]{0x0000000000000802UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14579 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14579 = null;
     public static readonly BitSet FOLLOW_79_in_columnAssignmentsList14584 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000100000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x8C85018007000300UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000003000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList14584 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.OriginalParentId), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList14584 = null;
     public static readonly BitSet FOLLOW_columnAssignment_in_columnAssignmentsList14586 = new BitSet(new ulong[]{0x0000000000000802UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14586 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14586 = null;
 }
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql
 #pragma warning restore 1591

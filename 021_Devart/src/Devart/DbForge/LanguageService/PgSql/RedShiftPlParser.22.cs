@@ -1,13 +1,14 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 84, 109, 219, 162, 114, 1591
 
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.IntelliSense;
+
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
         public static readonly int[] CHECK_ARRAY_849 = {
@@ -86,9 +87,7 @@ namespace Devart.DbForge.LanguageService.PgSql
              -1};
 
 
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = {
-            EMPTY_INT_ARRAY
-            };
+
 
         public static readonly int[][] PHRASE_ARRAY_333 = {
             new [] {-1, 494, -2},
@@ -101,238 +100,82 @@ namespace Devart.DbForge.LanguageService.PgSql
             new [] {-1, 2193, -2}
             };
 
-        public static readonly int[][] PHRASE_ARRAY_334 = {
-            EMPTY_INT_ARRAY,
-            new [] {-1, 2261, -2},
-            new [] {-1, 2395, -2},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_ARRAY_334 = null;
 
-        public static readonly int[][] PHRASE_ARRAY_335 = {
-            EMPTY_INT_ARRAY,
-            new [] {-1, 2395, -2},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_ARRAY_335 = null;
 
-        public static readonly int[][] PHRASE_ARRAY_336 = {
-            EMPTY_INT_ARRAY,
-            new [] {-1, 2395, -2},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_ARRAY_336 = null;
 
 
-        public static readonly int[][] PHRASE_FOLLOW_1779_in_fetchDirection15382 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1779_in_fetchDirection15382 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2000_in_fetchDirection15387 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2000_in_fetchDirection15387 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_978_in_fetchDirection15392 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_978_in_fetchDirection15392 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1655_in_fetchDirection15397 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1655_in_fetchDirection15397 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_121_in_fetchDirection15402 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_121_in_fetchDirection15402 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15404 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15404 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2069_in_fetchDirection15409 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2069_in_fetchDirection15409 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15411 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15411 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15416 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15416 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15421 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15421 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1077_in_fetchDirection15426 = {
-            new [] {_setArgIndex, 121, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1077_in_fetchDirection15426 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15429 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15429 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15433 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15433 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_272_in_fetchDirection15440 = {
-            new [] {_setArgIndex, 21, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_272_in_fetchDirection15440 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15443 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15443 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15447 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15447 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumberSign_in_fetchNumber15460 = {
-            new [] {_setArgIndex, 9, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumberSign_in_fetchNumber15460 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_IntegerDecimalNumber_in_fetchNumber15463 = {
-            new [] {_setArgIndex, 609, -4},
-            new [] {_setArgIndex, 1255, -4},
-            new [] {_setArgIndex, 1354, -4},
-            new [] {_setArgIndex, 1750, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_IntegerDecimalNumber_in_fetchNumber15463 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_set_in_fetchNumberSign0 = {
-            new [] {_setArgIndex, 9, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_set_in_fetchNumberSign0 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatement15502 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatement15502 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_grantStatementBody_in_grantStatement15504 = {
-            new [] {_setArgIndex, -1, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_grantStatementBody_in_grantStatement15504 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_grantOption_in_grantStatementBody15520 = {
-            new [] {_setArgIndex, 2261, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_grantOption_in_grantStatementBody15520 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15522 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15522 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15524 = {
-            new [] {_setArgIndex, -1, -4},
-            new [] {_setArgIndex, 2395, -4},
-            new [] {_setArgIndex, 79, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15524 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_79_in_grantStatementBody15527 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_79_in_grantStatementBody15527 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15529 = {
-            new [] {_setArgIndex, -1, -4},
-            new [] {_setArgIndex, 2395, -4},
-            new [] {_setArgIndex, 79, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15529 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15534 = {
-            new [] {_setArgIndex, 1152, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15534 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatementBody15536 = {
-            new [] {_setArgIndex, 1840, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatementBody15536 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15538 = {
-            new [] {_setArgIndex, -1, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15538 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15545 = {
-            new [] {_setArgIndex, 2261, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15545 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15547 = {
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15547 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15549 = {
-            new [] {_setArgIndex, -1, -4},
-            new [] {_setArgIndex, 2395, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15549 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15552 = {
-            new [] {_setArgIndex, 139, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15552 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_139_in_grantStatementBody15554 = {
-            new [] {_setArgIndex, 1840, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_139_in_grantStatementBody15554 = null;
 
-        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15556 = {
-            new [] {_setArgIndex, -1, -4},
-            EMPTY_INT_ARRAY
-            };
+        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15556 = null;
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_1779_in_fetchDirection15382 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL});
 
@@ -640,7 +483,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             // A missing optional tail is not an error. In the detailed recovery
                             // mode the look-ahead is still recorded as confirmed, so later
                             // diagnostics do not treat this position as an unexplored alternative.
-                            if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -692,7 +535,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -738,7 +581,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // Nested speculative parses keep their cached results for the outer decision. A
                 // SourceChangedException here is swallowed, so an edit made during the parse
                 // cannot escape from the finally block and hide the original outcome.
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
             }
             return ;
         }
@@ -766,7 +609,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     }
                     else
                     {
-                        if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                     }
 
@@ -800,7 +643,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally 
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
             }
             return ;
         }
@@ -858,7 +701,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally 
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
             }
             return ;
         }
@@ -868,7 +711,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             // The node is opened before any token is matched. It is closed in the finally block,
             // so it is closed on every exit, including the early returns after a failed match and
             // the recovery path.
-            CreateNode(2, false, VisibilityState.DisplayChildren);
+            CreateNode(2, false, VisibilityState.Visible);
         
             try
             {
@@ -899,7 +742,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // CloseNode shares the try block with the prediction cleanup. If Clear throws a
                 // SourceChangedException, CloseNode is skipped along with it, and that exception
                 // is swallowed.
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed) synpredHelper.Clear(backtracking); CloseNode(false); } catch (SourceChangedException) {}
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); CloseNode(false); } catch (SourceChangedException) {}
             }
             return ;
         }
@@ -983,7 +826,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             }
                             else
                             {
-                                if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                     ConfirmLookAheadTokens(-1, true);
                             }
 
@@ -1016,7 +859,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
 
@@ -1069,7 +912,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 ConfirmLookAheadTokens(-1, true);
                         }
                         switch (alt607) 
@@ -1103,9 +946,9 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally 
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadDetailed) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
             }
             return ;
         }
     }
-}
+

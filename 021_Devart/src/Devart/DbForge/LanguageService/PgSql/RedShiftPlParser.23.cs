@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using System.Text.RegularExpressions;
 
@@ -7,7 +8,7 @@ using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 using Devart.DbForge.LanguageService.PgSql;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     #region BITSETS EXPOSER
@@ -33,7 +34,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 
     #region PHRASE EXPOSER
 
-	public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 	public static readonly int[][] PHRASE_ARRAY_358;
 	public static readonly int[][] PHRASE_ARRAY_359;
 	public static readonly int[][] PHRASE_ARRAY_360;
@@ -158,7 +159,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt357 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt357) 
                     {
@@ -202,7 +203,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt359 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt359) 
                     {
@@ -237,7 +238,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             // predicate state.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
@@ -249,7 +250,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     {
         // A node opened here must be closed exactly once. CloseNode(false) in the finally block
         // pairs with it on every exit path.
-        base.CreateNode(2, false, Devart.DbForge.VisibilityState.Visible);
+        base.CreateNode(2, false, VisibilityState.Visible);
         try
         {
             // The leading keyword is required. On a mismatch, failed is set and the rule returns,
@@ -265,7 +266,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt360 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 ConfirmLookAheadTokens(-1, true);
             switch (alt360) 
             {
@@ -301,7 +302,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 alt364 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 ConfirmLookAheadTokens(-1, true);
             switch (alt364) 
             {
@@ -316,7 +317,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt363 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt363) 
                     {
@@ -345,7 +346,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 // The same synpredHelper cleanup as in the other rules, done before the node is
                 // closed.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
                 CloseNode(false);
             }
@@ -416,7 +417,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
@@ -499,7 +500,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
@@ -565,7 +566,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt365 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt365) 
                     {
@@ -599,7 +600,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                     {
                         alt367 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt367) 
                     {
@@ -631,7 +632,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             {
                 // Cleared before the select node is closed, matching the order used in
                 // rollbackStatement.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
                 // The node must be closed after synpredHelper is cleared and in every case, or
                 // node nesting drifts out of step with the parse. Early "return scope" statements
@@ -704,7 +705,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException) { }
@@ -740,11 +741,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
                 // The delegate re-enters this same rule. That lets EndFormatSelectStatement run
                 // the rule again; this method does not itself do so.
-                EndFormatSelectStatement(beginFormatVisitorsSelect, delegate{ selectStatementFormat(); });
+                EndFormatSelectStatement(beginFormatVisitorsSelect, (Action)delegate { selectStatementFormat(); });
             }
             catch (Devart.Shell.SourceChangedException) { }
 
@@ -815,11 +816,11 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntelliSense) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
                 // Runs in finally so the alias indentation is always undone. The delegate
                 // re-enters this rule, as with the format statement above.
-                EndAddingAlias(increaseIndent, delegate { selectStatementFormatAliases(); });
+                EndAddingAlias(increaseIndent, (Action)delegate { selectStatementFormatAliases(); });
             }
             catch (Devart.Shell.SourceChangedException) { }
 
@@ -830,4 +831,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
     #endregion PARSER METHODS
 
 }
-}
+

@@ -1,5 +1,6 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Action = System.Action;
-namespace Devart.DbForge.LanguageService.PgSql {
+
 	using System;
 	using Antlr.Runtime;
 	using Devart.DbForge.SqlComplete;
@@ -21,7 +22,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				// The completion context is pushed before the token is matched, so completion at
 				// that position sees it. It is popped only after a successful match.
-				Do((uint)ParserContinuation.PushCodeContext, CodeContexts.SelectListAllColumns, TE(1));
+				Do(0 /* ParserContinuation.PushCodeContext */, CodeContexts.SelectListAllColumns, TE(1));
 			}
 
 			try
@@ -32,7 +33,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 				if (suppressExpandAsterisk)
 				{
-					Do((uint)ParserContinuation.PopCodeContext);
+					Do(0 /* ParserContinuation.PopCodeContext */);
 				}
 
 				if (backtracking == 0)
@@ -41,7 +42,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						// The multi-column item name joins the enclosing scope's names with ".".
 						var name = Join(".", ((SelectListScope_scope)SelectListScope_stack.Peek()).names, true);
-						Do((uint)ParserContinuation.SelectMultiListItem, name, DeclarationRepository.DeclarationType.MultiColumn, GetTokenSpan(-1));
+						Do(0 /* ParserContinuation.SelectMultiListItem */, name, Devart.DbForge.DeclarationRepository.DeclarationType.MultiColumn, GetTokenSpan(-1));
 					}
 				}
 			}
@@ -57,7 +58,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					// Lookahead bookkeeping is cleared only at the outermost parse level and only
 					// in SkipUntilToken recovery. A nested speculative attempt must keep it for
 					// its caller.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -98,7 +99,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt17 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In SkipUntilToken mode the lookahead that did not start an alias is
 					// confirmed, so recovery does not skip past it.
@@ -134,7 +135,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -180,7 +181,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -220,7 +221,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt18 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -257,7 +258,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 					FromListItemsScope_stack.Pop();
 					EndFormatFromList(wasSelectFrom, fromListItems);
 				}
@@ -276,7 +277,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		{
 			// The target-columns marker opens at the item's first token. FromItemTargetColumnsEnd
 			// closes it at the last consumed token, but only on success at depth 0.
-			Do((uint)ParserContinuation.FromItemTargetColumns, TS(1));
+			Do(0 /* ParserContinuation.FromItemTargetColumns */, TS(1));
 
 			try
 			{
@@ -300,7 +301,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				{
 					alt19 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -322,7 +323,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 				if (backtracking == 0)
 				{
-					Do((uint)ParserContinuation.FromItemTargetColumnsEnd, TE(-1));
+					Do(0 /* ParserContinuation.FromItemTargetColumnsEnd */, TE(-1));
 				}
 			}
 			catch (RecognitionException re)
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -365,7 +366,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					{
 						alt20 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -420,7 +421,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -443,15 +444,15 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 			if (la6_0 == 1834)
 			{
-				Do((uint)ParserContinuation.PushCodeContext, CodeContexts.FromOnlyTable, TE(-1));
+				Do(0 /* ParserContinuation.PushCodeContext */, CodeContexts.FromOnlyTable, TE(-1));
 			}
 			else if (la6_0 == 1658)
 			{
-				Do((uint)ParserContinuation.PushCodeContext, CodeContexts.FromLateralItem, TE(-1));
+				Do(0 /* ParserContinuation.PushCodeContext */, CodeContexts.FromLateralItem, TE(-1));
 			}
 			else
 			{
-				Do((uint)ParserContinuation.PushCodeContext, CodeContexts.FromItem, TE(-1));
+				Do(0 /* ParserContinuation.PushCodeContext */, CodeContexts.FromItem, TE(-1));
 			}
 
 			try
@@ -465,7 +466,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 				// The context is popped only after the table reference succeeds. A failure returns
 				// before this line.
-				Do((uint)ParserContinuation.PopCodeContext);
+				Do(0 /* ParserContinuation.PopCodeContext */);
 
 			}
 			catch (RecognitionException re)
@@ -477,7 +478,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -1188,7 +1189,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -1210,7 +1211,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipUntilToken) synpredHelper.Clear(backtracking);
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
 				{
@@ -1223,4 +1224,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
 
 		#endregion
 	}
-}
+

@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
   #pragma warning disable 164
   #pragma warning disable 219
   #pragma warning disable 162
@@ -48,7 +49,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt795 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					// In full recovery the missing ',' is confirmed as absent so the loop ends
 					// without raising an error.
@@ -91,7 +92,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -134,7 +135,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt797 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens((int)(-1), true);
 			}
@@ -166,7 +167,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -210,7 +211,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -258,7 +259,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					NoViableAltException nvae_d799s2 =
 						new NoViableAltException("", 707, 2, input);
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// In full recovery the most successful partial predicate's actions are
 						// replayed, so completion still sees what was typed before the error.
@@ -323,7 +324,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -366,7 +367,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt800 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens((int)(-1), true);
 				}
@@ -402,7 +403,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -419,7 +420,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	{
 		// Runs fromItemSubquery as a predicate through HogG; the true here and the false in
 		// checkEnclosedTableReferences are the only difference between the two checks.
-		EnclosedTableSourcePredicate(this.fromItemSubquery, this.HogG, true);
+		EnclosedTableSourcePredicate(this.fromItemSubquery, this.enclosedTableReferences, true);
 		try 
 		{
 			// do for sure before leaving 
@@ -429,7 +430,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			try {
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -447,7 +448,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	{
 		// Same predicate for the bracketed-join form, with the opposite flag; keep the pair in
 		// step with the alternative order in fromItemEnclosed.
-		EnclosedTableSourcePredicate(this.enclosedTableReferences, this.Cog7, false);
+		EnclosedTableSourcePredicate(this.enclosedTableReferences, this.fromItemSubquery, false);
 		try 
 		{
 			// do for sure before leaving 
@@ -457,7 +458,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			try {
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -507,7 +508,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt801 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens((int)(-1), true);
 			}
@@ -575,7 +576,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt802 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens((int)(-1), true);
 			}
@@ -608,7 +609,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -659,7 +660,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			{
 				alt803 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens((int)(-1), true);
 			}
@@ -692,7 +693,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				if(alias4 != null)
 				{
 				retval.name = (alias4 != null ? (alias4).name : null);
-				retval.span = (alias4 != null ? (alias4).span : null);
+				retval.span = (alias4 != null ? (alias4).span : default(TextSpan));
 				}
 
 			}
@@ -707,7 +708,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -755,7 +756,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -796,7 +797,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt804 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens((int)(-1), true);
 				}
@@ -838,7 +839,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -880,7 +881,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -922,7 +923,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt805 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens((int)(-1), true);
 				}
@@ -962,7 +963,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				// do for sure before leaving 
 				if (backtracking == 0)
 				{
-					if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -977,4 +978,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
   #pragma warning restore 164
   #pragma warning restore 219
   #pragma warning restore 162
-} // End namespace
+ // End namespace

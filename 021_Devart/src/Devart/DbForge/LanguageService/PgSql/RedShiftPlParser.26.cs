@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219, 162
 #pragma warning disable 1591
 
 
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-namespace  Devart.DbForge.LanguageService.PgSql 
-{
+
+
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
         #region CHECK/PHRASE
@@ -21,7 +22,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         public static readonly int[] CHECK_ARRAY_1105 = {18, 20, 765, 840, 874, 875, 1531, 1730, 1731, 1971, 1992, 2290};
         #endregion CHECK/PHRASE
         #region FOLLOW
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = {};
+
         public static readonly int[][] PHRASE_ARRAY_427 = new int[][]{new int[]{137, 142, 255, 603, 710, 713, 714, 715, 716, 717, 718, 785, 845, 847, 887, 888, 890, 911, 924, 932, 933, 1035, 1036, 1162, 1184, 1251, 1543, 1611, 1618, 1619, 1644, 1650, 1652, 1663, 1739, 1751, 1803, 1830, 1874, 1875, 1877, 1928, 1929, 1930, 1933, 1959, 1964, 1992, 2035, 2045, 2046, 2068, 2070, 2071, 2073, 2080, 2084, 2087, 2089, 2092, 2095, 2096, 2119, 2130, 2145, 2150, 2151, 2154, 2287, 2291, 2335, 2343, 2420, 2421, 2426}};
         public static readonly int[][] PHRASE_ARRAY_428 = new int[][]{new int[]{4, 16, 765, 840, 874, 875, 1049, 1531, 1640, 1730, 1731, 1737, 1928, 1929, 1969, 1992, 2290, 2346}, new int[]{18, 20, 765, 776, 814, 840, 874, 875, 1049, 1531, 1640, 1730, 1731, 1737, 1793, 1828, 1875, 1928, 1929, 1969, 1971, 1992, 2261, 2282, 2290, 2346}};
         public static readonly Antlr.Runtime.BitSet FOLLOW_set_in_parameterAssignment19499 = new  Antlr.Runtime.BitSet(new ulong[]{0x2000200000000UL,0x0UL});
@@ -103,7 +104,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try
             {
-        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack)
+        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         	    synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -308,7 +309,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try
             {
-        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack)
+        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         	    synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -397,7 +398,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     		    	    	{
     		    	    	    alt1456 = 1;
     		    	    	}
-    		    	    	else if ( base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack )
+    		    	    	else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	{
     		    	    	    base.ConfirmLookAheadTokens(-1, true);
     		    	    	}
@@ -445,7 +446,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     		    	    	{
     		    	    	    alt1457 = 1;
     		    	    	}
-    		    	    	else if ( base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack )
+    		    	    	else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	{
     		    	    	    base.ConfirmLookAheadTokens(-1, true);
     		    	    	}
@@ -480,7 +481,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try
             {
-        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack)
+        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         	    synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -524,7 +525,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try
             {
-        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack)
+        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         	    synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -568,7 +569,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
             try
             {
-        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.OmittedTokenBacktrack)
+        	if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
         	    synpredHelper.Clear(backtracking);
             }
             catch (Devart.Shell.SourceChangedException)
@@ -579,4 +580,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     }
     // $ANTLR end "dateStyleSpecIO"
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.Shell;
@@ -6,8 +7,8 @@ using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 	// $ANTLR start "enumValue"
@@ -550,7 +551,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			// The synpred cache is cleared only at the outermost level (backtracking is zero) and
 			// only in recovery mode. A SourceChangedException raised while clearing is swallowed
 			// so cleanup cannot abort the caller.
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.True) { synpredHelper.Clear(backtracking);}			}
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking);}			}
 			catch(SourceChangedException e)
 			{
 			}
@@ -670,7 +671,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 					{
 						alt1110 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.True)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1,true);
 					}
@@ -701,7 +702,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.True) { synpredHelper.Clear(backtracking);}			}
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking);}			}
 			catch(SourceChangedException e)
 			{
 			}
@@ -717,7 +718,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		// Opens a code context for the search path so completion can offer identifiers. The
 		// matching Do(131077) is reached only when parsing succeeds, because every early return
 		// skips it.
-		Do( 131075, (CodeContexts)PredefinedIdentifier, TE(1));
+		Do( 131075, (object)PredefinedIdentifier, TE(1));
 		try
 		{
 			{
@@ -755,7 +756,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt1111 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.True)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1,true);
 				}
@@ -783,7 +784,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.True) { synpredHelper.Clear(backtracking);}			}
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking);}			}
 			catch(SourceChangedException e)
 			{
 			}
@@ -855,7 +856,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.True) { synpredHelper.Clear(backtracking);}			}
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking);}			}
 			catch(SourceChangedException e)
 			{
 			}
@@ -883,7 +884,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt1113 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.True)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1,true);
 				}
@@ -903,7 +904,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					// Marks the context that the object name starts, for completion of
 					// schema-qualified names.
-					Do( 131075, (CodeContexts)Delimiter, TE(-1));
+					Do( 131075, (object)Delimiter, TE(-1));
 				}
 				PushFollow(FOLLOW_schemaObjectName_in_tableStatement20028);
 				schemaObjectName();
@@ -922,7 +923,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 				{
 					alt1114 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.True)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1,true);
 				}
@@ -960,7 +961,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		{
 			try
 			{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.True) { synpredHelper.Clear(backtracking);}			}
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking);}			}
 			catch(SourceChangedException e)
 			{
 			}
@@ -969,4 +970,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	}
 	// $ANTLR end "tableStatement"
 }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Hashtable 	= System.Collections.Hashtable;
 	
@@ -93,7 +94,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	    {
 		    	        	        alt31 = 1;
 		    	        	    }
-		    	        	    else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	    {
 		    	        	        ConfirmLookAheadTokens(-1, true);
 		    	        	    }
@@ -143,7 +144,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt34 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -167,7 +168,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt35 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -191,7 +192,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt36 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -223,7 +224,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt37 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt38 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -278,7 +279,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt39 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -320,7 +321,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    // After a top-level parse during right-token synchronization, clears the synpred
 			    // cache for this backtracking level. SourceChangedException is ignored so that
 			    // cleanup cannot throw.
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -399,7 +400,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        	{
 		    	        	    alt40 = 1;
 		    	        	}
-		    	        	else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    	        	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    	        	{
 		    	        	    ConfirmLookAheadTokens(-1, true);
 		    	        	}
@@ -466,7 +467,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -506,7 +507,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -540,7 +541,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    		    {
 		    		        alt42 = 1;
 		    		    }
-		    		    else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    		    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    		    {
 		    		        ConfirmLookAheadTokens(-1, true);
 		    		    }
@@ -582,7 +583,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -621,7 +622,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    		{
 		    		    alt43 = 1;
 		    		}
-		    		else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    		{
 		    		    ConfirmLookAheadTokens(-1, true);
 		    		}
@@ -660,7 +661,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -702,7 +703,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			
 			// Opens context 224 at TE(1) on every entry, including while backtracking. Only the
 			// closing Do(131077u) below is guarded by the backtracking check.
-			Do(131075u, new object[]{(CodeContexts)(224), TE(1)});
+			Do(131075u, new object[]{(object)(224), TE(1)});
 			try 
 			{
 		    	// RedShiftPlParser.g:3141:5: ( '(' identifierList ')' )
@@ -747,7 +748,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -770,7 +771,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    		// Opens the region and applies the formatting that follows the keyword only
 		    		// outside backtracking. This keeps speculative parses from changing formatting
 		    		// state.
-		    		Do(131075u, new object[]{(CodeContexts)RegionStart, TE(-1)});FormatAfterValuesKeyword();
+		    		Do(131075u, new object[]{(object)RegionStart, TE(-1)});FormatAfterValuesKeyword();
 		    		}
 		    		PushFollow(FOLLOW_valuesRows_in_valuesStatement20706);
 		    		valuesRows();
@@ -797,7 +798,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
@@ -835,7 +836,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    		    {
 		    		        alt44 = 1;
 		    		    }
-		    		    else if (recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken)
+		    		    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full)
 		    		    {
 		    		        ConfirmLookAheadTokens(-1, true);
 		    		    }
@@ -888,7 +889,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    // RecognitionException already being handled or escape the rule.
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        // This runs in the finally block so it is paired with StartFormatValuesRows on
 			        // every exit path, including the early returns on a failed row. It is passed
 			        // the flag that StartFormatValuesRows returned on entry.
@@ -940,11 +941,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 		   
 			finally
 			{
-			    try { if (backtracking == 0 && recoveryMode == DbForge.SyntaxErrorRecoveryMode.SynchronizingRightToken) synpredHelper.Clear(backtracking); }
+			    try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 			    catch (SourceChangedException) { }
 			}
 			return ;
 		}
 
 	}
-}
+

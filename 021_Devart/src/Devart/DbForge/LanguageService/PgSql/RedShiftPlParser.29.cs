@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
    #region Keywords ANTLR
 
    using Antlr.Runtime;
@@ -34,7 +35,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// These phrase arrays accompany the CHECK arrays in the same EmanateFollowTokens calls and
 		/// are replaced by null under the same condition.
 		/// </summary>
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 		public static readonly int[][] PHRASE_ARRAY_440;
 		public static readonly int[][] PHRASE_ARRAY_441;
 		public static readonly int[][] PHRASE_ARRAY_442;
@@ -205,7 +206,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt826 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    	ConfirmLookAheadTokens( -1, true);
 		                    
 		                    switch (alt826) 
@@ -263,7 +264,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt827 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    	ConfirmLookAheadTokens( -1, true);
 		                    
 		                    switch (alt827) 
@@ -339,7 +340,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	// escape the finally block or replace an exception already leaving the rule.
 		    	try 
 		    	{
-		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                synpredHelper.Clear(backtracking);
 		    	}
 		    	catch (Devart.Shell.SourceChangedException) 
@@ -426,7 +427,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try 
 		    	{
-		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                synpredHelper.Clear(backtracking);
 		    	}
 		    	catch (Devart.Shell.SourceChangedException) 
@@ -518,7 +519,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		                    {
 		                        alt830 = 1;
 		                    }
-		                    else if (recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    	ConfirmLookAheadTokens( -1, true);
 		                    
 		                    switch (alt830) 
@@ -695,7 +696,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try 
 		    	{
-		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                synpredHelper.Clear(backtracking);
 		    	}
 		    	catch (Devart.Shell.SourceChangedException) 
@@ -734,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        {
 		            alt834 = 1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        	ConfirmLookAheadTokens( -1, true);
 		        
 		        switch (alt834) 
@@ -765,7 +766,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    {
 		    	try 
 		    	{
-		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AvoidIDE)
+		            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                synpredHelper.Clear(backtracking);
 		    	}
 		    	catch (Devart.Shell.SourceChangedException) 
@@ -783,4 +784,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 	#endregion
 
-}//namespace
+//namespace

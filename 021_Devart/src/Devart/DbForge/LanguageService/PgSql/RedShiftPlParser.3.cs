@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
@@ -7,8 +8,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Hashtable = System.Collections.Hashtable;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// $ANTLR start "groupingElements"
@@ -81,7 +82,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 
 	        }
@@ -132,7 +133,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 	        return ;
@@ -177,7 +178,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					{
 					    alt73 = 1;
 					}
-			        else  if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL)
+			        else  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -215,7 +216,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 	        return ;
@@ -249,7 +250,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					{
 					    alt76 = 1;
 					}
-			        else  if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL)
+			        else  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -294,7 +295,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					{
 					    alt77 = 1;
 					}
-			        else  if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL)
+			        else  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -327,7 +328,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 	            // do for sure before leaving
 		        try
 		        {
-		        	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); }
+		        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 					// This runs in finally, so the call paired with the alias registration is made
 					// on every exit, including an early return on failure and recovery after an
 					// error.
@@ -369,7 +370,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 	        return ;
@@ -426,7 +427,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					            {
 					                alt78 = 1;
 					            }
-					            else  if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL)
+					            else  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		     {
 		         ConfirmLookAheadTokens(-1, true);
 		     }
@@ -473,7 +474,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    
@@ -532,7 +533,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					            {
 					                alt81 = 1;
 					            }
-					            else  if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL)
+					            else  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		     {
 		         ConfirmLookAheadTokens(-1, true);
 		     }
@@ -598,7 +599,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    
@@ -650,7 +651,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 		    
@@ -781,11 +782,11 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		{
 	        	 
 	            // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ON_ERROR_IGNORE_ALL) { synpredHelper.Clear(backtracking); } }
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 			    catch (Devart.Shell.SourceChangedException) {}
 		    }
 			
 			return ;
 		}
 	}
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using System;
     using Antlr.Runtime;
     	using PhraseArray = System.Int32[][];
@@ -18,7 +19,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_1227;
     public static readonly int[] CHECK_ARRAY_1228;
     public static readonly int[] CHECK_ARRAY_1229;
-    public static readonly PhraseArray PHRASE_ARRAY_EMPTY = new int[][] { };
+
     /// <summary>
     /// Completion hint phrases for the start of expressionAtom; the first inner list holds the same
     /// token kinds that route to builtinFunctionCall in the switch below, so new function keywords
@@ -318,7 +319,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     			// synpred state is dropped when the rule exits. SourceChangedException is
     			// swallowed there so cleanup can't hide the parse result.
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -367,7 +368,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	            // Before the error is reported in predicting mode, the actions of the
     	            // predicates that got furthest are replayed, so completion reflects the
     	            // closest match.
-    	            if (recoveryMode == SyntaxErrorRecoveryMode.Predicting)
+    	            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	            	ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
     	            
     	            ProcessSyntaxError(nvae);
@@ -402,7 +403,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	        if ( (LA851_0 == 83 || LA851_0 == 116) ) {
     	    	            alt851 = 1;
     	    	        }
-    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Predicting) ) {
+    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     	    	            ConfirmLookAheadTokens(-1, true);
     	    	        }
     	    	        
@@ -436,7 +437,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	        if ( (LA852_0 == 83 || LA852_0 == 116) ) {
     	    	            alt852 = 1;
     	    	        }
-    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Predicting) ) {
+    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     	    	            ConfirmLookAheadTokens(-1, true);
     	    	        }
     	    	        
@@ -471,7 +472,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -512,7 +513,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -551,7 +552,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -585,7 +586,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -691,7 +692,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    	    	        if ( (LA854_0 == 83 || LA854_0 == 116) ) {
     	    	    	            alt854 = 1;
     	    	    	        }
-    	    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Predicting) ) {
+    	    	    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
     	    	    	            ConfirmLookAheadTokens(-1, true);
     	    	    	        }
     	    	    	        
@@ -716,7 +717,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -782,7 +783,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		finally 
     		{
     			try {
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Predicting ) 
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     		    {
     		        synpredHelper.Clear(backtracking);
     		    }
@@ -792,4 +793,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		return ;
     	}
 }
-}
+

@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
    
@@ -80,7 +81,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt878 = 1;
 								}
-								else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+								else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 									ConfirmLookAheadTokens(-1, true);
 
 								switch (alt878) 
@@ -118,7 +119,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt879 = 1;
 								}
-								else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+								else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 									ConfirmLookAheadTokens(-1, true);
 
 								switch (alt879) 
@@ -156,7 +157,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// The synpred helper cache is cleared only at the outermost level under partial
 				// recovery. A SourceChangedException thrown while clearing it is swallowed, so the
 				// rule still returns normally.
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt880 = 1;
 								}
-								else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+								else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 									ConfirmLookAheadTokens(-1, true);
 
 								switch (alt880) 
@@ -248,7 +249,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt881 = 1;
 							}
-							else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+							else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 								ConfirmLookAheadTokens(-1, true);
 
 							switch (alt881) 
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -368,7 +369,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if ( this.backtracking==0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if ( this.backtracking==0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -400,7 +401,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt883 = 1;
 						}
-						else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+						else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 
 						switch (alt883) 
@@ -447,7 +448,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -535,7 +536,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -635,7 +636,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -673,7 +674,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt886 = 1;
 						}
-						else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+						else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 
 						switch (alt886) 
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -771,7 +772,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -825,7 +826,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-				if(this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Partial)
+				if(this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ex)
@@ -839,4 +840,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion
 	}
-}
+

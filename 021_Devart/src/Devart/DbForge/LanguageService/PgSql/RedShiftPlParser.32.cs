@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 	using System;
 	using Antlr.Runtime;
 	using IList 		= System.Collections.IList;
@@ -9,9 +10,9 @@ namespace Devart.DbForge.LanguageService.PgSql {
 	using Hashtable 	= System.Collections.Hashtable;
 
 	using Devart.DbForge;
-	using Devart.DbForge.Parsing;
-	using Devart.DbForge.Parsing.LanguageService.Services.Settings;
-    using Devart.DbForge.Core.Parser.SettingsParser;
+	
+	
+    
     using Devart.Shell;
 
     public partial class RedShiftPlParser : PgSqlParserBase
@@ -37,7 +38,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         /// This shared empty phrase list is used wherever a decision has no phrase completions to
         /// offer. It must stay empty, because every such call receives the same instance.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = {};
+
         /// <summary>
         /// These are phrase completions offered at the very start of a data type. Each inner array
         /// is a sequence of token types that is suggested as a unit.
@@ -257,7 +258,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                         {
                             arrayAlt = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             // Passing true confirms the lookahead as a valid continuation. The
                             // error paths pass false instead.
@@ -308,7 +309,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                         {
                             postGisArrayAlt = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -346,7 +347,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                         {
                             optionAlt = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -378,7 +379,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     // Cached syntactic-predicate results are cleared only at the outermost level
                     // (backtracking 0) and only under extended recovery. Nested speculative parses
                     // keep their cache.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -420,7 +421,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                 {
                     secondAlt = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -446,7 +447,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     {
                         thirdAlt = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -487,7 +488,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -563,7 +564,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -647,7 +648,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Extended)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -658,4 +659,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
             }
         }
     }
-}
+

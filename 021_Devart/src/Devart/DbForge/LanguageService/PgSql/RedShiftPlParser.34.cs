@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
@@ -7,8 +8,8 @@ using Antlr.Runtime.Tree;
 
 using Devart.Shell;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 
@@ -63,7 +64,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 			// Speculative results are cleared only at the top level (backtracking 0) and only in
 			// automatic recovery mode. Clearing them during a nested attempt would discard state
 			// the outer attempt still uses.
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -117,7 +118,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -179,7 +180,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -235,7 +236,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -285,7 +286,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -332,7 +333,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 				{
 				    alt_26 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				 // Any token other than 79 ends the list. In automatic recovery mode the
 				 // look-ahead is confirmed first, and the closing token is then matched after the
@@ -377,7 +378,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -417,7 +418,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -465,7 +466,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -522,7 +523,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -578,7 +579,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -673,7 +674,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 				{
 				    alt_5 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Automatic )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				 ConfirmLookAheadTokens(-1, true);
 				}
@@ -729,7 +730,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 		{
 			try
 			{
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -907,7 +908,7 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 			// Clearing happens in finally, so it runs on normal return, on early return after
 			// failure, and after recovery. A source change during clearing is swallowed so the
 			// rule still exits normally.
-			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Automatic)
+			if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -923,4 +924,4 @@ public partial class  RedShiftPlParser  : Devart.DbForge.LanguageService.PgSql.P
 #endregion Rules
 
 }
-}
+

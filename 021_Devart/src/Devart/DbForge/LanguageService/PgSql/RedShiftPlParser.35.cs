@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     #region RedShiftPlParser
 
     public partial class RedShiftPlParser : PgSqlParserBase
@@ -475,7 +476,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // Only the outermost, non-speculative call clears the synpred cache, and only
                 // under this recovery mode. Clearing while backtracking would drop memoized
                 // results that the enclosing speculative parse still relies on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // A SourceChangedException thrown while clearing is swallowed, so an edit to
                     // the source during parsing cannot turn the finally block into a second
@@ -653,7 +654,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) { }
                 }
@@ -696,7 +697,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt819 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // If 79 is not followed by 2410, the lookahead is confirmed and alt819
                         // stays 2. The attributes part is skipped and the same 79 is left for the
@@ -704,7 +705,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         ConfirmLookAheadTokens(1, true);
                     }
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -735,7 +736,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt820 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -768,7 +769,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) { }
                 }
@@ -801,7 +802,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt821 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // When the list ends, the lookahead is confirmed as non-matching, so
                         // completion still offers a separator at this point.
@@ -831,7 +832,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) { }
                 }
@@ -860,7 +861,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt822 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -891,7 +892,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DbForge)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     try { synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) { }
                 }
@@ -901,4 +902,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     }
 
     #endregion RedShiftPlParser
-}
+

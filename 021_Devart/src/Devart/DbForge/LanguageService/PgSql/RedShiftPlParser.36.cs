@@ -1,13 +1,14 @@
-namespace Devart.DbForge.LanguageService.PgSql;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using System;
-using Antlr;
+
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
-using Devart.Antlr3.Runtime;
-using Devart.DbForge.LanguageService.PgSql.Services;
+
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.CompletionProviders;
-using ILicense = Devart.Common.ILicense;
+
+
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 using Stack = Antlr.Runtime.Collections.StackList;
@@ -46,7 +47,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// ignored so the finally block cannot replace the original outcome.
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -90,7 +91,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		if ((LA498_1 == 237 || LA498_1 == 793)) {
 			alt498 = 1;
 		}
-		else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+		else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			// In LL(*) mode the skipped optional branch still confirms the lookahead, so recovery
 			// sees the decision as resolved.
 			ConfirmLookAheadTokens(-1, true);
@@ -119,7 +120,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -164,7 +165,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -195,7 +196,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		if ((LA500_1 == 237 || LA500_1 == 793)) {
 			alt500 = 1;
 		}
-		else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+		else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 			ConfirmLookAheadTokens(-1, true);
 		}
 		switch ( alt500 ) 
@@ -222,7 +223,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -303,7 +304,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			if ((LA499_1 == 75)) {
 				alt499 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch ( alt499 ) 
@@ -342,7 +343,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			if ((LA500_0 == 75)) {
 				alt500 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch ( alt500 ) 
@@ -384,7 +385,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			if ((LA503_1 == 75)) {
 				alt503 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch ( alt503 ) 
@@ -435,7 +436,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			if ((LA502_0 == 75)) {
 				alt502 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch ( alt502 ) 
@@ -470,7 +471,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -534,7 +535,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -570,7 +571,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}
@@ -631,7 +632,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			if ((LA504_1 == MetaIdentifier(1, CHECK_ARRAY_1443) || LA504_1 == 1843 || LA504_1 == 1863 || LA504_1 == 2029 || LA504_1 == 2105)) {
 				alt504 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.LLSTAR ) {
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch ( alt504 ) 
@@ -668,7 +669,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		finally{ 
 			try
 			{
-			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.LLSTAR)
+			 	if(backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			 	{
 			 		synpredHelper.Clear(backtracking);
 			 	}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Devart.DbForge;
@@ -6,22 +7,15 @@ using Devart.Shell;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftPlParser : PgSqlParserBase
     {
         /// <summary>
         /// Unpacked once at type load and handed to NextToken when the name token is consumed; the
         /// 1472 in its name matches the first value in PHRASE_FOLLOW_set_in_biltinFunctionNames0.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1472=
-        unpack(
-            "\u0001\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\u0001\u0001\u0001\uffff\uffff"+
-            "\u0001\uffff\u0001\uffff\u0001\uffff\u0001\u0001\u0088\uffff\u0001\u0001\u0045\uffff\u0001\u0001"+
-            "\u0001\uffff\u0001\u0001\u0008\uffff\u0001\u0001\u0012\uffff\u0001\u0001\u002f\uffff\u0001\u0001"+
-            "\u0051\uffff\u0001\u0001\u0002\uffff\u0001\u0001\u00a1\uffff\u0001\u0001\u0052\uffff\u0001\u0001"+
-            "\u004f\uffff\u0001\u0001\u0039\uffff\u0001\u0001\u00da\uffff"
-            );
+        public static readonly int[] CHECK_ARRAY_1472= null;
         /// <summary>
         /// Bit set over token types, 64 per ulong: token type t sits in element t / 64 at bit t %
         /// 64, so type 119 is bit 55 of element 1.
@@ -91,7 +85,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             // Cleanup happens only at backtracking level zero and only in this
                             // recovery mode; in speculative passes the helper state is kept for
                             // the enclosing prediction.
-                            if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.FastAndSimple_MinimalViableLists_Backlog)
+                            if (backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                 synpredHelper.Clear(backtracking);
                             }
@@ -106,4 +100,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         // $ANTLR end "biltinFunctionNames"
     }
-}
+

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>
@@ -17,7 +18,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     {
         // Opens the formatter region for this header. The Do call at the end closes it only when
         // the parse reaches the end, because every early return skips it.
-        Do(131075u, new object[] { (CodeContexts)RegionStart, TE(-1) });
+        Do(131075u, new object[] { (object)RegionStart, TE(-1) });
         try
           {
             {
@@ -194,7 +195,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	        // In look-ahead recovery, the actions of the predicate that got furthest
             	        // are replayed before the error is reported. This lets completion still
             	        // see what was partly recognised.
-            	        if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+            	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	            ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
             	        
             	        ProcessSyntaxError(nvae);
@@ -220,7 +221,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	    else
             	    {
             	        var nvae = new NoViableAltException("", 1040, MonetaryValue, input);
-            	        if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+            	        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	            ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
             	        
             	        ProcessSyntaxError(nvae);
@@ -297,7 +298,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             			            {
             			                alt1957 = 1;
             			            }
-            			            else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+            			            else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
             			            {
             			                // Passing true confirms the look-ahead tokens even though
             			                // the optional part was skipped, so completion still
@@ -348,7 +349,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             			            {
             			                alt1958 = 1;
             			            }
-            			            else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+            			            else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
             			            {
             			                ConfirmLookAheadTokens(-1, true);
             			            }
@@ -376,7 +377,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
             					                    {
             					                        alt1956 = 1;
             					                    }
-            					                    else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+            					                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
             					                    {
             					                        ConfirmLookAheadTokens(-1, true);
             					                    }
@@ -455,7 +456,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
                 // Predicate results cached for look-ahead recovery are cleared only at the
                 // outermost level. Clearing them inside a backtracking pass would discard results
                 // the outer decision still needs.
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -492,7 +493,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -535,7 +536,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		                    {
     		                        alt1960 = 1;
     		                    }
-    		                    else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+    		                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		                    {
     		                        ConfirmLookAheadTokens(-1, true);
     		                    }
@@ -578,7 +579,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -622,12 +623,12 @@ public partial class RedShiftPlParser : PgSqlParserBase
             	    {
             	        alt1961 = 1;
             	    }
-            	    else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+            	    else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
             	    {
             	        ConfirmLookAheadTokens(1, true);
             	    }
             	}
-            	else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+            	else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -664,7 +665,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -800,7 +801,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -848,7 +849,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -893,7 +894,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		                    {
     		                        alt1963 = 1;
     		                    }
-    		                    else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+    		                    else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		                    {
     		                        ConfirmLookAheadTokens(-1, true);
     		                    }
@@ -935,7 +936,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		            {
     		                alt1964 = 1;
     		            }
-    		            else if(recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+    		            else if(recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		            {
     		                ConfirmLookAheadTokens(-1, true);
     		            }
@@ -980,7 +981,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         {
             try 
             {
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) 
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException) {}
@@ -989,4 +990,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
     }
 
 }
-}
+

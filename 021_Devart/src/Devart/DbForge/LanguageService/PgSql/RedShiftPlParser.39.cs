@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
 #pragma warning disable CS1591
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using Antlr.Runtime;
 
 using Devart.DbForge.SqlComplete;
@@ -318,7 +319,7 @@ using Devart.DbForge.LanguageService;
 			    	        	alt1087 = 1;
 			    	        	}
 			    	        else
-			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	        		ConfirmLookAheadTokens(-1, true);
 
 			    	        switch (alt1087) 
@@ -348,7 +349,7 @@ using Devart.DbForge.LanguageService;
 			    	        	alt1088 = 1;
 			    	        	}
 			    	        else
-			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	        		ConfirmLookAheadTokens(-1, true);
 
 			    	        switch (alt1088) 
@@ -389,7 +390,7 @@ using Devart.DbForge.LanguageService;
 			    	        	alt1089 = 1;
 			    	        	}
 			    	        else
-			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	        		ConfirmLookAheadTokens(-1, true);
 
 			    	        switch (alt1089) 
@@ -443,7 +444,7 @@ using Devart.DbForge.LanguageService;
 				    	// Pending syntactic-predicate state is cleared only at the outermost level
 				    	// and only in Enterprise recovery. Clearing it while backtracking would
 				    	// drop results that the enclosing attempt still needs.
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -493,7 +494,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -538,7 +539,7 @@ using Devart.DbForge.LanguageService;
 			    	    	alt1090 = 1;
 			    	    	}
 			    	    else
-			    	    	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			    	    	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	    		ConfirmLookAheadTokens(-1, true);
 
 
@@ -574,7 +575,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -632,7 +633,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -685,7 +686,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -990,7 +991,7 @@ using Devart.DbForge.LanguageService;
 			    	        	alt1091 = 1;
 			    	        	}
 			    	        else
-			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			    	        	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	        		ConfirmLookAheadTokens(-1, true);
 
 			    	        switch (alt1091) 
@@ -1117,7 +1118,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -1144,7 +1145,7 @@ using Devart.DbForge.LanguageService;
 			        	alt1094 = 1;
 			        	}
 			        else
-			        	if ( recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+			        	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        		ConfirmLookAheadTokens(-1, true);
 
 			        switch (alt1094) 
@@ -1187,7 +1188,7 @@ using Devart.DbForge.LanguageService;
 				// do for sure before leaving
 				       try
 				       {
-				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Enterprise )
+				    	if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    		synpredHelper.Clear(backtracking);
 				       }
 				       catch(Devart.Shell.SourceChangedException)
@@ -1197,7 +1198,7 @@ using Devart.DbForge.LanguageService;
 		}
 		// $ANTLR end "unnamedBlock"
 	}
-}
+
 #pragma warning restore 168, 219
 #pragma warning restore 162
 #pragma warning restore CS1591

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using RewriteRuleITokenStream = Antlr.Runtime.Tree.RewriteRuleTokenStream;
 using RewriteRuleNodeStream = Antlr.Runtime.Tree.RewriteRuleNodeStream;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// RedShiftPLParser parser
 	/// </summary>
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt97 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -331,7 +332,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt98 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -434,7 +435,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt99 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -506,7 +507,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt100 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -602,7 +603,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt101 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -691,7 +692,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt102 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -746,7 +747,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        	{
 			        	    alt103 = 1;
 			        	}
-			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet)
+			        	else if (base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        	{
 			        	    ConfirmLookAheadTokens(-1, true);
 			        	}
@@ -942,7 +943,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // The syntactic-predicate cache is cleared only for a real parse in follow-set
 			        // recovery mode. If it were cleared during backtracking, memoised results
 			        // still in use by the outer speculative pass would be thrown away.
-			        if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.FollowSet) 
+			        if (backtracking == 0 && base.recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			        {
 			            // A SourceChangedException here only means the text was edited during the
 			            // parse. It is swallowed so that cleanup cannot replace the exception
@@ -958,4 +959,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
 
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
     public static readonly Int32[] CHECK_ARRAY_1594;
@@ -13,7 +14,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     public static readonly Int32[] CHECK_ARRAY_1596;
     public static readonly Int32[] CHECK_ARRAY_1597;
     public static readonly Int32[] CHECK_ARRAY_1598;
-    public static readonly Int32[][] PHRASE_ARRAY_EMPTY;
+
     public static readonly BitSet FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309;
     public static readonly Int32[][] PHRASE_FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309;
     public static readonly BitSet FOLLOW_intoClause_in_offsetExpression_PlPgSql36311;
@@ -48,7 +49,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           this.PushFollow(FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309);
           this.offsetExpression_PgSqlBase();
-          this.EmanateFollowTokens(FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309, PHRASE_FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309);
+          this.EmanateFollowTokens(-1, FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309, PHRASE_FOLLOW_offsetExpression_PgSqlBase_in_offsetExpression_PlPgSql36309);
           // Each PushFollow is paired with exactly one decrement after the sub-rule returns;
           // dropping either side leaves the follow stack unbalanced for every later rule.
           this.followingStackPointer_--;
@@ -65,16 +66,16 @@ namespace Devart.DbForge.LanguageService.PgSql
           // Expected tokens for the optional INTO are emitted before the decision, so code
           // completion can offer INTO even when the next token is something else; when emission is
           // suppressed, nulls are passed instead of the arrays.
-          this.EmanateFollowTokens(this.suppressEmanateTokens? null : CHECK_ARRAY_1594, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
+          this.EmanateFollowTokens(-1, this.suppressEmanateTokens? null : CHECK_ARRAY_1594, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
 
           // INTO is the only token that enters the optional intoClause; any other token ends the
           // rule after the base clause, since alt683 keeps its default of 2, which no case
           // handles.
-          if ((LA683_55 == INTO))
+          if ((LA683_55 == 1535))
           {
             alt683 = 1;
           }
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             // In ConfirmLookAhead recovery mode, skipping the optional clause still confirms the
             // inspected look-ahead, so the decision is recorded even though nothing was consumed.
@@ -87,7 +88,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 this.PushFollow(FOLLOW_intoClause_in_offsetExpression_PlPgSql36311);
                 this.intoClause();
-                this.EmanateFollowTokens(FOLLOW_intoClause_in_offsetExpression_PlPgSql36311, PHRASE_FOLLOW_intoClause_in_offsetExpression_PlPgSql36311);
+                this.EmanateFollowTokens(-1, FOLLOW_intoClause_in_offsetExpression_PlPgSql36311, PHRASE_FOLLOW_intoClause_in_offsetExpression_PlPgSql36311);
                 this.followingStackPointer_--;
                 if (this.failed)
                 {
@@ -112,12 +113,12 @@ namespace Devart.DbForge.LanguageService.PgSql
         // the outer pass still needs.
         try
         {
-        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead )
+        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		this.synpredHelper.Clear( this.backtracking );
         	}
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           this.PushFollow(FOLLOW_fetchExpression_PgSqlBase_in_fetchExpression_PlPgSql36323);
           this.fetchExpression_PgSqlBase();
-          this.EmanateFollowTokens(FOLLOW_fetchExpression_PgSqlBase_in_fetchExpression_PlPgSql36323, PHRASE_FOLLOW_fetchExpression_PgSqlBase_in_fetchExpression_PlPgSql36323);
+          this.EmanateFollowTokens(-1, FOLLOW_fetchExpression_PgSqlBase_in_fetchExpression_PlPgSql36323, PHRASE_FOLLOW_fetchExpression_PgSqlBase_in_fetchExpression_PlPgSql36323);
           this.followingStackPointer_--;
           if (this.failed)
           {
@@ -147,13 +148,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 
           // The check array differs per rule so that completion offers the tokens that may follow
           // this particular clause.
-          this.EmanateFollowTokens(this.suppressEmanateTokens? null : CHECK_ARRAY_1595, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
+          this.EmanateFollowTokens(-1, this.suppressEmanateTokens? null : CHECK_ARRAY_1595, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
 
-          if ((LA684_55 == INTO))
+          if ((LA684_55 == 1535))
           {
             alt684 = 1;
           }
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             this.ConfirmLookAheadTokens();
           }
@@ -164,7 +165,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 this.PushFollow(FOLLOW_intoClause_in_fetchExpression_PlPgSql36325);
                 this.intoClause();
-                this.EmanateFollowTokens(FOLLOW_intoClause_in_fetchExpression_PlPgSql36325, PHRASE_FOLLOW_intoClause_in_fetchExpression_PlPgSql36325);
+                this.EmanateFollowTokens(-1, FOLLOW_intoClause_in_fetchExpression_PlPgSql36325, PHRASE_FOLLOW_intoClause_in_fetchExpression_PlPgSql36325);
                 this.followingStackPointer_--;
                 if (this.failed)
                 {
@@ -184,12 +185,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead )
+        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		this.synpredHelper.Clear( this.backtracking );
         	}
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -206,7 +207,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           this.PushFollow(FOLLOW_lockingClause_PgSqlBase_in_lockingClause_PlPgSql36337);
           this.lockingClause_PgSqlBase();
-          this.EmanateFollowTokens(FOLLOW_lockingClause_PgSqlBase_in_lockingClause_PlPgSql36337, PHRASE_FOLLOW_lockingClause_PgSqlBase_in_lockingClause_PlPgSql36337);
+          this.EmanateFollowTokens(-1, FOLLOW_lockingClause_PgSqlBase_in_lockingClause_PlPgSql36337, PHRASE_FOLLOW_lockingClause_PgSqlBase_in_lockingClause_PlPgSql36337);
           this.followingStackPointer_--;
           if (this.failed)
           {
@@ -216,13 +217,13 @@ namespace Devart.DbForge.LanguageService.PgSql
           int alt685 = 2;
           int LA685_55 = this.input.LA(1);
 
-          this.EmanateFollowTokens(this.suppressEmanateTokens ? null : CHECK_ARRAY_1596, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+          this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : CHECK_ARRAY_1596, true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
-          if ((LA685_55 == INTO))
+          if ((LA685_55 == 1535))
           {
             alt685 = 1;
           }
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             this.ConfirmLookAheadTokens();
           }
@@ -233,7 +234,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 this.PushFollow(FOLLOW_intoClause_in_lockingClause_PlPgSql36339);
                 this.intoClause();
-                this.EmanateFollowTokens(FOLLOW_intoClause_in_lockingClause_PlPgSql36339, PHRASE_FOLLOW_intoClause_in_lockingClause_PlPgSql36339);
+                this.EmanateFollowTokens(-1, FOLLOW_intoClause_in_lockingClause_PlPgSql36339, PHRASE_FOLLOW_intoClause_in_lockingClause_PlPgSql36339);
                 this.followingStackPointer_--;
                 if (this.failed)
                 {
@@ -253,12 +254,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead)
+          if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             this.synpredHelper.Clear(this.backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -277,7 +278,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           this.PushFollow(FOLLOW_returningClause_PgSqlBase_in_returningClause_PlPgSql36353);
           // tableName is passed straight through; this rule neither reads nor checks it.
           this.returningClause_PgSqlBase(tableName);
-          this.EmanateFollowTokens(FOLLOW_returningClause_PgSqlBase_in_returningClause_PlPgSql36353, PHRASE_FOLLOW_returningClause_PgSqlBase_in_returningClause_PlPgSql36353);
+          this.EmanateFollowTokens(-1, FOLLOW_returningClause_PgSqlBase_in_returningClause_PlPgSql36353, PHRASE_FOLLOW_returningClause_PgSqlBase_in_returningClause_PlPgSql36353);
           this.followingStackPointer_--;
           if (this.failed)
           {
@@ -287,13 +288,13 @@ namespace Devart.DbForge.LanguageService.PgSql
           int alt686 = 2;
           int LA686_55 = this.input.LA(1);
 
-          this.EmanateFollowTokens(this.suppressEmanateTokens? null : CHECK_ARRAY_1597, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
+          this.EmanateFollowTokens(-1, this.suppressEmanateTokens? null : CHECK_ARRAY_1597, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
 
-          if ((LA686_55 == INTO))
+          if ((LA686_55 == 1535))
           {
             alt686 = 1;
           }
-          else if (this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead)
+          else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             this.ConfirmLookAheadTokens();
           }
@@ -304,7 +305,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 this.PushFollow(FOLLOW_intoClause_in_returningClause_PlPgSql36356);
                 this.intoClause();
-                this.EmanateFollowTokens(FOLLOW_intoClause_in_returningClause_PlPgSql36356, PHRASE_FOLLOW_intoClause_in_returningClause_PlPgSql36356);
+                this.EmanateFollowTokens(-1, FOLLOW_intoClause_in_returningClause_PlPgSql36356, PHRASE_FOLLOW_intoClause_in_returningClause_PlPgSql36356);
                 this.followingStackPointer_--;
                 if (this.failed)
                 {
@@ -324,12 +325,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead )
+        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		this.synpredHelper.Clear( this.backtracking );
         	}
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -350,7 +351,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
         // Expected tokens are emitted before the branch test, so completion lists both
         // alternatives even when the current token matches neither.
-        this.EmanateFollowTokens(this.suppressEmanateTokens? null : CHECK_ARRAY_1598, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens? null : CHECK_ARRAY_1598, true, this.suppressEmanateTokens? null : PHRASE_ARRAY_EMPTY);
 
         // Tokens 75, 116 and 194 select the base user type option and 69 selects typeAnchor; these
         // must stay disjoint, because the first matching test wins and a shared token would never
@@ -385,7 +386,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               this.PushFollow(FOLLOW_userTypeOption_PgSqlBase_in_userTypeOption_PlPgSql36368);
               this.userTypeOption_PgSqlBase();
-              this.EmanateFollowTokens(FOLLOW_userTypeOption_PgSqlBase_in_userTypeOption_PlPgSql36368, PHRASE_FOLLOW_userTypeOption_PgSqlBase_in_userTypeOption_PlPgSql36368);
+              this.EmanateFollowTokens(-1, FOLLOW_userTypeOption_PgSqlBase_in_userTypeOption_PlPgSql36368, PHRASE_FOLLOW_userTypeOption_PgSqlBase_in_userTypeOption_PlPgSql36368);
               this.followingStackPointer_--;
               if (this.failed) 
               {
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
               this.PushFollow(FOLLOW_typeAnchor_in_userTypeOption_PlPgSql36373);
               this.typeAnchor();
-              this.EmanateFollowTokens(FOLLOW_typeAnchor_in_userTypeOption_PlPgSql36373, PHRASE_FOLLOW_typeAnchor_in_userTypeOption_PlPgSql36373);
+              this.EmanateFollowTokens(-1, FOLLOW_typeAnchor_in_userTypeOption_PlPgSql36373, PHRASE_FOLLOW_typeAnchor_in_userTypeOption_PlPgSql36373);
               this.followingStackPointer_--;
               if (this.failed) 
               {
@@ -417,12 +418,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.ConfirmLookAhead )
+        	if ( this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full )
         	{
         		this.synpredHelper.Clear( this.backtracking );
         	}
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -430,4 +431,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     
     // $ANTLR end "userTypeOption_PlPgSql"
   }
-}
+

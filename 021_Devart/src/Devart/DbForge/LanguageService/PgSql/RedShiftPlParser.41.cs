@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 117, 169, 219, 414, 693, 1591
 
 using System;
@@ -5,15 +6,15 @@ using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
 
-using MessageService = Devart.DbForge.Resources.MessageService;
-using Devart.DbForge.Algorithms.SqlObjects;
-using Devart.DbForge.Lib;
-using Img = Devart.DbForge.Resources.Img;
-using Devart.DbForge.Data;
-using Devart.DbForge.Tools;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+
+
+
+
+
 using Object = System.Object;
 
 public partial class RedShiftPlParser : PgSqlParserBase {
@@ -462,7 +463,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			// top-level, non-backtracking pass in strict recovery mode, and it must not turn a
 			// finished parse into an exception.
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); // do not save it
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); // do not save it
 			} catch (Devart.Shell.SourceChangedException) { }
 		}
 		return ;
@@ -501,7 +502,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			{
 				alt5274 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -525,7 +526,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			{
 				alt5275 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -549,7 +550,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			{
 				alt5276 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -581,7 +582,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 			{
 				alt5277 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Strict )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -636,7 +637,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); // do not save it
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); // do not save it
 				// Closes the Do scope opened after Declaration even when the rule fails or returns
 				// early, because this line sits in the finally block.
 				if (backtracking == 0 && Do525) Do(262164u);
@@ -791,7 +792,7 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 					{
 						alt5283 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Strict )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -824,11 +825,11 @@ public partial class RedShiftPlParser : PgSqlParserBase {
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Strict) synpredHelper.Clear(backtracking); // do not save it
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); // do not save it
 			} catch (Devart.Shell.SourceChangedException) { }
 		}
 		return ;
 	}
 }
 
-}
+

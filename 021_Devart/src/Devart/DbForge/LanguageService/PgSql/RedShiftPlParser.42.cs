@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 
 using Antlr.Runtime;
@@ -10,8 +11,8 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using Devart.DbForge.DeclarationRepository;
 
-namespace  Devart.DbForge.LanguageService.PgSql 
-{
+
+
     	public partial class RedShiftPlParser : PgSqlParserBase
     	{
 		/// <summary>
@@ -261,7 +262,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			        // Buffered speculative results are discarded only at the outermost level and
 			        // only in batch-insert recovery, so a nested or backtracking call never drops
 			        // state an enclosing rule still needs.
-			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	synpredHelper.Clear( backtracking );
 			    }
 			    catch (Devart.Shell.SourceChangedException)
@@ -321,7 +322,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 				    {
 				        alt378=1;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    {
 				        ConfirmLookAheadTokens(-1, true);
 				    }
@@ -349,7 +350,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 				        {
 				            alt379=1;
 				        }
-				        else if ( recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+				        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				        {
 				            ConfirmLookAheadTokens(-1, true);
 				        }
@@ -390,7 +391,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{ 
 			    try
 			    {
-			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	synpredHelper.Clear( backtracking );
 			    }
 			    catch (Devart.Shell.SourceChangedException)
@@ -425,7 +426,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			    	{
 			    	    alt381=1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -474,7 +475,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{ 
 			    try
 			    {
-			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	synpredHelper.Clear( backtracking );
 
 				    // Kept inside the same try, so a source change during Clear also skips closing
@@ -529,7 +530,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			    {
 			        alt382=1;
 			    }
-			    else if ( recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    {
 			        ConfirmLookAheadTokens(-1, true);
 			    }
@@ -561,7 +562,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{ 
 			    try
 			    {
-			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	synpredHelper.Clear( backtracking );
 			    }
 			    catch (Devart.Shell.SourceChangedException)
@@ -701,7 +702,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			{ 
 			    try
 			    {
-			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.BATCHINSERT )
+			        if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			        	synpredHelper.Clear( backtracking );
 			    }
 			    catch (Devart.Shell.SourceChangedException)
@@ -712,4 +713,4 @@ namespace  Devart.DbForge.LanguageService.PgSql
 		}
 
     	}
-}
+

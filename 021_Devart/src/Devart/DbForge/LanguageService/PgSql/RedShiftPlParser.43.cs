@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.DbForge.LanguageService;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using Antlr.Runtime;
 	using Devart.Shell;
 	using Devart.DbForge;
@@ -399,7 +400,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// Predicate results are cleared only at the outermost level and only when candidates
 			// are being collected; clearing them while backtracking would discard results the
 			// enclosing speculation still needs.
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			// Ends the scope opened at entry; it sits in the finally block so a failed match or
 			// early return cannot leave the parser treating later tokens as a data type.
@@ -431,7 +432,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     	    {
     	        alt1186 = 1;
     	    }
-    	    else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     	    {
     	        // The optional token is missing, so the look-ahead is confirmed as matching and
     	        // the candidates offered above stay available for completion.
@@ -461,7 +462,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		{
     		    alt1187 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		{
     		    ConfirmLookAheadTokens(-1, true);
     		}
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
        finally 
        {
 		try {
-		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			synpredHelper.Clear(backtracking);
 		} catch (SourceChangedException) { }
        }
@@ -590,7 +591,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            {
 		                alt1188 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -626,7 +627,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            {
 		                alt1189 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -675,7 +676,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            {
 		                alt1191 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -707,7 +708,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		            {
 		                alt1192 = 1;
 		            }
-		            else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates) 
+		            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		            {
 		                ConfirmLookAheadTokens(-1, true);
 		            }
@@ -741,7 +742,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{ 
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (SourceChangedException) { }
 		}
@@ -794,7 +795,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{ 
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (SourceChangedException) { }
         
@@ -827,7 +828,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{ 
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (SourceChangedException) { }
         
@@ -872,7 +873,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{ 
 			try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorsAndCandidates)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			} catch (SourceChangedException) { }
 		}
@@ -924,4 +925,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 	}
 	// $ANTLR end "synpred853_fragment"
 }
-}
+

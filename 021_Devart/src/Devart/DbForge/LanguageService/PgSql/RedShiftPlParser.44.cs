@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
-using Antlr.Runtime.Debug;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Core.Completion;
-using Devart.DbForge.Utils;
-using Devart.DbForge.Resources;
+
+
+
 using StringBuilder=System.Text.StringBuilder;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>
@@ -42,7 +43,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         alt127 = 1;
 
         }
-        else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         if ( alt127 != 1 )
         {
@@ -91,7 +92,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         alt536 = 1;
 
         }
-        else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         if ( alt536 == 1 )
         {
@@ -173,7 +174,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	        alt702 = 1;
         	    
         	    }
-        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	    if ( alt702 != 1 )
         	    {
@@ -234,7 +235,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	        alt704 = 1;
         	    
         	    }
-        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	    if ( alt704 != 1 )
         	    {
@@ -312,7 +313,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	{
         	    alt711 = 1;
         	}
-        	else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	if ( alt711 == 1 )
         	{
@@ -334,7 +335,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         		{
         		    alt710 = 1;
         		}
-        		else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        		else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         		switch ( alt710 ) 
         			{
@@ -391,7 +392,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	{
         	    alt712 = 1;
         	}
-        	else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	switch ( alt712 ) 
         		{
@@ -518,7 +519,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	{
         	    alt818 = 1;
         	}
-        	else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	// Without token 84 neither the second expression nor the step is attempted, so a step
         	// cannot follow a single expression.
@@ -546,7 +547,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	    {
         	        alt817 = 1;
         	    }
-        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	    else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	    if ( alt817 == 1 )
         	    {
@@ -645,7 +646,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
         	{
         	    alt841 = 1;
         	}
-        	else {if (recoveryMode == SyntaxErrorRecoveryMode.LL2_STARTUP) ConfirmLookAheadTokens(-1, true);}
+        	else {if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);}
 
         	switch ( alt841 ) 
         		{
@@ -669,4 +670,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
             
     }
 }
-}
+

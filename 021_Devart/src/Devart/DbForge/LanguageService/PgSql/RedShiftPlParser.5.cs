@@ -1,15 +1,16 @@
-namespace Devart.DbForge.LanguageService.PgSql;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using System;
 using Devart.Shell;
-using Devart.Shell.Utils;
-using Devart.DbForge.DbObjects;
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.Security;
+
 using Devart.DbForge.LanguageService;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using TokenInfo = Devart.DbForge.Interfaces.IParserTokenInfo;
-using ANTLR3_MARKER = Devart.DbForge.Interfaces.Int32Stream.Marker;
+
+
 
 /// <summary>
 /// Redshift procedural language parser
@@ -36,7 +37,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt2 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -52,7 +53,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			}
 			if ( backtracking == 0 && recursive != null )
 			{
-				Do(ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.commonTableExpressionScope});
+				Do(0 /* ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.commonTableExpressionScope */});
 			}
 		
 			PushFollow(FOLLOW_namedQueriesReadonly_in_ctePrefixReadonly3366);
@@ -79,7 +80,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				// The END action runs only when the optional token 2038 was matched, mirroring the
 				// BEGIN condition in the body; without this check a WITH lacking that token would
@@ -87,7 +88,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				// while the END does not, so it can run during backtracking as well.
 				if (recursive != null)
 				{
-					Do(ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.commonTableExpressionScope});
+					Do(0 /* ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.commonTableExpressionScope */});
 				}
 			}
 			catch (SourceChangedException changeEx) {}
@@ -121,7 +122,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					alt3 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -162,7 +163,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -180,7 +181,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			// The identifier is declared from the lookahead token before Declaration is matched,
 			// so it is recorded at its span even if the rest of the named query fails to parse.
-			Do(ActionIds.DECLARE_IDENTIFIER, new Object [] { TT(1), GetTokenSpan(1)});
+			Do(0 /* ActionIds.DECLARE_IDENTIFIER */, new Object [] { TT(1), GetTokenSpan(1)});
 		}
 	
 		// The formatting started here is ended only on full success, together with the subquery
@@ -199,7 +200,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt4 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -244,7 +245,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// The subquery scope is declared against the name only after the closing subquery
 				// parsed, so a partial query never becomes a declaration.
-				EndFormatCommonTableExpression();Do(ActionIds.SUBQUERY_DECLARATION, new Object [] { sr});
+				EndFormatCommonTableExpression();Do(0 /* ActionIds.SUBQUERY_DECLARATION */, new Object [] { sr});
 			}
 		
 		}
@@ -257,14 +258,14 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				// The limits are restored only when not backtracking, and in finally, so the state
 				// changed while declaring this named query is reset even when the body fails
 				// partway.
 				if ( backtracking == 0 )
 				{
-					Do(ActionIds.RESTORE_LIMITS);
+					Do(0 /* ActionIds.RESTORE_LIMITS */);
 				}
 			}
 			catch (SourceChangedException changeEx) {}
@@ -308,7 +309,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -350,7 +351,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				return;
 			if ( backtracking == 0 )
 			{
-				Do(ActionIds.SUBQUERY_DECLARATION, new Object [] { subQueryFullResult});
+				Do(0 /* ActionIds.SUBQUERY_DECLARATION */, new Object [] { subQueryFullResult});
 			}
 		
 		}
@@ -363,7 +364,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				// This call sits in finally so that the enclosed-subquery formatting opened before
 				// the try is always ended with the value it returned, even when matching fails or
@@ -389,7 +390,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{
 			// The source scope is opened before the alternative is chosen and closed only on
 			// success; on a syntax error at the first token the method returns without closing it.
-			Do(ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.tableQuerySourceScope, true});
+			Do(0 /* ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.tableQuerySourceScope */, true});
 		}
 	
 		try
@@ -457,7 +458,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				// The END is done before the result is assigned, so callers only get a scope once
 				// its source scope is closed.
-				Do(ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.tableQuerySourceScope, true});subQueryFullResult = ( s );
+				Do(0 /* ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.tableQuerySourceScope */, true});subQueryFullResult = ( s );
 			}
 		
 		}
@@ -470,7 +471,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -509,7 +510,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -562,7 +563,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				break;
 			}
 			default:
-				if (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence)
+				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -592,7 +593,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				// The result is taken from CloseSelectNode rather than from the nested rules, so
 				// every path, including a failed one, returns whatever node the close produces;
@@ -610,7 +611,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// This BEGIN runs even during backtracking, unlike the similar call in subQueryFull; it is
 		// paired with the END in finally, which also always runs.
-		Do(ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.tableQuerySourceScope, true});
+		Do(0 /* ActionIds.BEGIN_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.tableQuerySourceScope */, true});
 	
 		EditionLimits = false;
 		CreateSelectNode(false);
@@ -637,9 +638,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// return or a recovered error.
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
-				Do(ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE, new Object [] { PredefinedScopes.tableQuerySourceScope, true});
+				Do(0 /* ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.tableQuerySourceScope */, true});
 			
 				CloseSelectNode();
 			}
@@ -717,7 +718,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -744,7 +745,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 			}
 			catch (SourceChangedException changeEx) {}
@@ -758,7 +759,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// The attribute node is closed in finally with CloseNode(false), so it is balanced on
 		// every exit path.
-		CreateNode(NodeTypes.ATTRIBUTE, false, VisibilityState.RightWhenDisabled);
+		CreateNode(0 /* NodeTypes.ATTRIBUTE */, false, VisibilityState.Visible);
 		
 	
 		try
@@ -775,7 +776,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			{
 				alt129 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -818,7 +819,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				CloseNode(false);
 			}
@@ -833,7 +834,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// As in deallocateStatement, the node is opened before matching and always closed in
 		// finally.
-		CreateNode(NodeTypes.ATTRIBUTE, false, VisibilityState.RightWhenDisabled);
+		CreateNode(0 /* NodeTypes.ATTRIBUTE */, false, VisibilityState.Visible);
 		
 	
 		try
@@ -859,7 +860,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		{ 
 			try
 			{
-				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.SkipPrecedence))
+				if ((backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full))
 					synpredHelper.Clear(backtracking);
 				CloseNode(false);
 			}

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
 using DF = Devart.DbForge;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftPlParser : PgSqlParserBase
     {
         #region Antlr methods
@@ -37,7 +38,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt409 = 1;
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -63,7 +64,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt410 = 1;
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -92,7 +93,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt411 = 1;
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -128,7 +129,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt412 = 1;
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -192,7 +193,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    {
             		    // Lookahead state kept for dual recovery is dropped only at the outermost
             		    // level. Speculative levels leave it to their caller.
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -230,7 +231,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 alt416 = 1;
             }
-            else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -259,7 +260,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -309,7 +310,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -420,7 +421,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -461,7 +462,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt422 = 1;
                     }
-                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -487,7 +488,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -537,12 +538,12 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt423 = 1;
                     }
-                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(1, true);
                     }
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -574,12 +575,12 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt424 = 1;
                         }
-                        else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                        else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(1, true);
                         }
                     }
-                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -620,7 +621,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -659,7 +660,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt425 = 1;
                     }
-                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -690,7 +691,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -743,24 +744,24 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt426 = 1;
                             }
-                            else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                            else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                             {
                                 // Each failed stage of the four-token check confirms the lookahead
                                 // at its own depth in dual mode: 3, 2, 1 or -1.
                                 ConfirmLookAheadTokens(3, true);
                             }
                         }
-                        else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                        else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(2, true);
                         }
                     }
-                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                    else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(1, true);
                     }
                 }
-                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+                else if (recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -794,7 +795,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -829,7 +830,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -865,7 +866,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -908,7 +909,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -943,7 +944,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally {
             	    try
             	    {
-            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Dual)
+            		    if (backtracking == 0 && recoveryMode == DF.SyntaxErrorRecoveryMode.Full)
             		    {
             			    synpredHelper.Clear(backtracking);
             		    }
@@ -956,4 +957,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         // $ANTLR end "orReplace"
         #endregion
     }
-}
+

@@ -1,22 +1,23 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
+
 using Devart.Shell;
 
 #pragma warning disable 1591
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftPlParser : PgSqlParserBase
     {
         public void alterStatements()
         {
             // The token index is recorded before any alternative is chosen, so it marks where this
             // ALTER statement starts, ahead of the first keyword token.
-            statementStartPosition = input.Index();
+            statementStartPosition = input.Index;
             try
             {
                 // Delimiter is only a placeholder value. Every token that is not in the switch
@@ -334,7 +335,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // or recovered from an exception. The predicate cache is cleared only at
                     // backtracking level zero in inlined recovery mode, so nested speculative
                     // parses keep their cached results.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -418,7 +419,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -506,7 +507,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -538,7 +539,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -560,7 +561,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     patternIndex = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -598,7 +599,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -658,7 +659,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -707,7 +708,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Inlined)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) { }
@@ -716,4 +717,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
     }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
-	public partial class RedShiftPlParser : PgSql.PgSqlParserBase
+
+
+	public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		/// <summary>
 		/// Chooses one ALTER TABLE action by looking ahead up to three tokens, then parses it;
@@ -400,7 +401,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							// In ContextualKeywords recovery the skipped optional token is still
 							// confirmed as looked at, so completion can offer it at this position.
-							if ((recoveryMode == SyntaxErrorRecoveryMode.ContextualKeywords))
+							if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -562,7 +563,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// (backtracking == 0); SourceChangedException raised here is swallowed so
 					// cleanup cannot replace the outcome of the rule.
 					if ((backtracking == 0 &&
-					     recoveryMode == SyntaxErrorRecoveryMode.ContextualKeywords))
+					     recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								// Each loop exit is confirmed in ContextualKeywords mode so the
 								// separator 79 stays among the completion candidates.
-								if ((recoveryMode == SyntaxErrorRecoveryMode.ContextualKeywords))
+								if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -780,7 +781,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				try
 				{
 					if ((backtracking == 0 &&
-					     recoveryMode == SyntaxErrorRecoveryMode.ContextualKeywords))
+					     recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -939,7 +940,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				try
 				{
 					if ((backtracking == 0 &&
-					     recoveryMode == SyntaxErrorRecoveryMode.ContextualKeywords))
+					     recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -952,4 +953,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return;
 		}
 	}
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Data.Common;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Compiler;
-using Devart.DbForge.LanguageService.PgSql.Syntax;
+
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using System.Text.RegularExpressions;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Resources.PostgreSql;
-using Devart.Common;
-using Devart.Common.Support;
-using Devart.DbForge.LanguageService.Suggestion;
+
+
+
+
 using Antlr.Runtime;
-using Devart.DbForge.LanguageService.PgSql.SqlDoc;
+
 using System.CodeDom.Compiler;
-using Devart.DbForge.DeclarationRepository.DDO;
 
 
-namespace Devart.DbForge.LanguageService.PgSql {
-public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
+
+
+public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
 // alterTypeAction : ( alterActionBase | ADD VALUE ( ifNotExists )? stringConstant ( ( BEFORE | AFTER ) stringConstant )? | alterTypeAttributeAction ( dropOption )? );
     public void alterTypeAction() // throws RecognitionException [1]
     		
@@ -28,7 +29,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             // completion still works when the text ends right after the type name. When
             // suppressEmanateTokens is set, null is passed so that nothing is offered.
             base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_351)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_154);
-            int LA238_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+            int LA238_0 = ((IIntStream)input).LA(1);
             switch ( LA238_0 ) 
             {
             // RENAME needs a second token of lookahead: RENAME ATTRIBUTE (252) goes to the
@@ -36,7 +37,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             // token leaves no viable alternative.
             case 2075:
                 {
-                int LA238_1 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(2);
+                int LA238_1 = ((IIntStream)input).LA(2);
                 // The hints are emitted for position 1, the token after RENAME, so completion can
                 // offer both ATTRIBUTE and TO while the second word is still being typed.
                 base.EmanateFollowTokens(1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_352)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -50,7 +51,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 }
                 else 
                 {
-                    NoViableAltException nvae = new NoViableAltException("", 238, 1, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                    NoViableAltException nvae = new NoViableAltException("", 238, 1, ((IIntStream)input));
 
                     // The error is reported against the second token (offset 1), because the first
                     // one was valid. The method then returns instead of throwing, so the catch
@@ -75,7 +76,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             // ATTRIBUTE (252) is an attribute action, so LA(2) decides the branch.
             case 138:
                 {
-                int LA238_3 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(2);
+                int LA238_3 = ((IIntStream)input).LA(2);
                 base.EmanateFollowTokens(1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_353)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 if ( LA238_3 == 2367 ) 
                 {
@@ -87,7 +88,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 }
                 else 
                 {
-                    NoViableAltException nvae = new NoViableAltException("", 238, 3, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                    NoViableAltException nvae = new NoViableAltException("", 238, 3, ((IIntStream)input));
 
                     base.ConfirmLookAheadTokens(1, false);
                     ProcessSyntaxError(nvae);
@@ -106,7 +107,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 break;
             default:
                 {
-                NoViableAltException nvae = new NoViableAltException("", 238, 0, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                NoViableAltException nvae = new NoViableAltException("", 238, 0, ((IIntStream)input));
 
                 // This is an error on the first token, so offset -1 confirms nothing beyond the
                 // current position. The method returns without consuming input, and the caller
@@ -122,7 +123,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 1 :
         	        // alterActionBase
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterActionBase_in_alterTypeAction6391);
+        	        PushFollow(FOLLOW_alterActionBase_in_alterTypeAction6391);
         	        alterActionBase();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_alterActionBase_in_alterTypeAction6391), PHRASE_FOLLOW_alterActionBase_in_alterTypeAction6391);
         	        // PushFollow before the call and the decrement after it must stay paired; an
@@ -134,11 +135,11 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 2 :
         	        // ADD VALUE ( ifNotExists )? stringConstant ( ( BEFORE | AFTER ) stringConstant )?
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 138, FOLLOW_138_in_alterTypeAction6396, PHRASE_FOLLOW_138_in_alterTypeAction6396); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2367, FOLLOW_2367_in_alterTypeAction6398, PHRASE_FOLLOW_2367_in_alterTypeAction6398); if (this.failed) return ;
+        	        Match((IIntStream)input, 138, FOLLOW_138_in_alterTypeAction6396, PHRASE_FOLLOW_138_in_alterTypeAction6396); if (this.failed) return ;
+        	        Match((IIntStream)input, 2367, FOLLOW_2367_in_alterTypeAction6398, PHRASE_FOLLOW_2367_in_alterTypeAction6398); if (this.failed) return ;
         	        // ( ifNotExists )?
         	        int alt236 = 2;
-        	        int LA236_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA236_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_354)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_155);
         	        // Token 1254 starts ifNotExists. Any other token means the optional clause is
         	        // absent, and the string constant must follow directly.
@@ -146,7 +147,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt236 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -155,7 +156,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	    case 1 :
         	    	        // ifNotExists
         	    	        {
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_ifNotExists_in_alterTypeAction6400);
+        	    	        PushFollow(FOLLOW_ifNotExists_in_alterTypeAction6400);
         	    	        ifNotExists();
         	    	        base.EmanateFollowTokens(-1, ((object)FOLLOW_ifNotExists_in_alterTypeAction6400), PHRASE_FOLLOW_ifNotExists_in_alterTypeAction6400);
         	    	        followingStackPointer_--;if (this.failed) return ;
@@ -163,13 +164,13 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	        break;
         	    	
         	    	}
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_stringConstant_in_alterTypeAction6403);
+        	        PushFollow(FOLLOW_stringConstant_in_alterTypeAction6403);
         	        stringConstant();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_stringConstant_in_alterTypeAction6403), PHRASE_FOLLOW_stringConstant_in_alterTypeAction6403);
         	        followingStackPointer_--;if (this.failed) return ;
         	        // ( ( BEFORE | AFTER ) stringConstant )?
         	        int alt237 = 2;
-        	        int LA237_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA237_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_355)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         	        // The BEFORE/AFTER tail is optional. Without one of these two tokens, the new
         	        // enum value is simply added with no position given.
@@ -177,7 +178,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt237 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -189,14 +190,14 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	        // This repeats the decision test, so the set match cannot fail on a
         	    	        // normal parse. The else branch is reached only when the decision and
         	    	        // the match disagree.
-        	    	        if ( ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 141 || ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) == 276 ) 
+        	    	        if ( ((IIntStream)input).LA(1) == 141 || ((IIntStream)input).LA(1) == 276 ) 
         	    	        {
         	    	            base.EmanateFollowTokens(1, ((object)FOLLOW_set_in_alterTypeAction6406), PHRASE_FOLLOW_set_in_alterTypeAction6406);
         	    	            // NextToken consumes either keyword and takes its own check array.
         	    	            // errorRecovery and failed are then cleared, because a set match
         	    	            // does not go through Match.
         	    	            base.NextToken(CHECK_ARRAY_356);
-        	    	            ((Antlr.Runtime.Parser)this).errorRecovery = ((bool)(false)); failed = ((bool)(false));
+        	    	            errorRecovery = ((bool)(false)); failed = ((bool)(false));
         	    	        }
         	    	        else 
         	    	        {
@@ -206,7 +207,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
 
         	    	            return ;
         	    	        }
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_stringConstant_in_alterTypeAction6414);
+        	    	        PushFollow(FOLLOW_stringConstant_in_alterTypeAction6414);
         	    	        stringConstant();
         	    	        base.EmanateFollowTokens(-1, ((object)FOLLOW_stringConstant_in_alterTypeAction6414), PHRASE_FOLLOW_stringConstant_in_alterTypeAction6414);
         	    	        followingStackPointer_--;if (this.failed) return ;
@@ -219,13 +220,13 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 3 :
         	        // alterTypeAttributeAction ( dropOption )?
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterTypeAttributeAction_in_alterTypeAction6421);
+        	        PushFollow(FOLLOW_alterTypeAttributeAction_in_alterTypeAction6421);
         	        alterTypeAttributeAction();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_alterTypeAttributeAction_in_alterTypeAction6421), PHRASE_FOLLOW_alterTypeAttributeAction_in_alterTypeAction6421);
         	        followingStackPointer_--;if (this.failed) return ;
         	        // ( dropOption )?
         	        int alt239 = 2;
-        	        int LA239_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA239_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_357)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         	        // These two tokens start dropOption. The option may follow any attribute
         	        // action that the decision table routed here, not only DROP ATTRIBUTE.
@@ -233,7 +234,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt239 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -242,7 +243,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	    case 1 :
         	    	        // dropOption
         	    	        {
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_dropOption_in_alterTypeAction6423);
+        	    	        PushFollow(FOLLOW_dropOption_in_alterTypeAction6423);
         	    	        dropOption();
         	    	        base.EmanateFollowTokens(-1, ((object)FOLLOW_dropOption_in_alterTypeAction6423), PHRASE_FOLLOW_dropOption_in_alterTypeAction6423);
         	    	        followingStackPointer_--;if (this.failed) return ;
@@ -269,7 +270,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
               	// Cached speculative-parse results are dropped only at the outermost level
               	// (backtracking 0) and only in look-ahead recovery mode. Clearing them during a
               	// nested backtrack would discard results that the outer attempt still needs.
-              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery)
+              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
               	{
 		  					synpredHelper.Clear(backtracking);
               	} 
@@ -288,7 +289,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_358)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_156);
             // Exactly one token decides the attribute action: ADD 138, ALTER 149, DROP 844, RENAME
             // 2075. Each branch then requires ATTRIBUTE (252) as the second token.
-            switch ( ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1) ) 
+            switch ( ((IIntStream)input).LA(1) ) 
             {
             case 138:
                 {
@@ -312,7 +313,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 break;
             default:
                 {
-                NoViableAltException nvae = new NoViableAltException("", 242, 0, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                NoViableAltException nvae = new NoViableAltException("", 242, 0, ((IIntStream)input));
 
                 base.ConfirmLookAheadTokens(-1, false);
                 ProcessSyntaxError(nvae);
@@ -325,9 +326,9 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 1 :
         	        // ADD ATTRIBUTE compositeTypeAttribute
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 138, FOLLOW_138_in_alterTypeAttributeAction6435, PHRASE_FOLLOW_138_in_alterTypeAttributeAction6435); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 252, FOLLOW_252_in_alterTypeAttributeAction6437, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6437); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_compositeTypeAttribute_in_alterTypeAttributeAction6439);
+        	        Match((IIntStream)input, 138, FOLLOW_138_in_alterTypeAttributeAction6435, PHRASE_FOLLOW_138_in_alterTypeAttributeAction6435); if (this.failed) return ;
+        	        Match((IIntStream)input, 252, FOLLOW_252_in_alterTypeAttributeAction6437, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6437); if (this.failed) return ;
+        	        PushFollow(FOLLOW_compositeTypeAttribute_in_alterTypeAttributeAction6439);
         	        compositeTypeAttribute();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_compositeTypeAttribute_in_alterTypeAttributeAction6439), PHRASE_FOLLOW_compositeTypeAttribute_in_alterTypeAttributeAction6439);
         	        followingStackPointer_--;if (this.failed) return ;
@@ -336,12 +337,12 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 2 :
         	        // ALTER ATTRIBUTE Identifier ( SET DATA )? TYPE dataType ( collation )?
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 149, FOLLOW_149_in_alterTypeAttributeAction6444, PHRASE_FOLLOW_149_in_alterTypeAttributeAction6444); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 252, FOLLOW_252_in_alterTypeAttributeAction6446, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6446); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6448, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6448); if (this.failed) return ;
+        	        Match((IIntStream)input, 149, FOLLOW_149_in_alterTypeAttributeAction6444, PHRASE_FOLLOW_149_in_alterTypeAttributeAction6444); if (this.failed) return ;
+        	        Match((IIntStream)input, 252, FOLLOW_252_in_alterTypeAttributeAction6446, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6446); if (this.failed) return ;
+        	        Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6448, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6448); if (this.failed) return ;
         	        // ( SET DATA )?
         	        int alt240 = 2;
-        	        int LA240_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA240_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_359)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_157);
         	        // SET (2139) here can only begin the optional SET DATA pair. Without it, TYPE
         	        // (2324) must come next, so both spellings are accepted.
@@ -349,7 +350,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt240 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -358,20 +359,20 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	    case 1 :
         	    	        // SET DATA
         	    	        {
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2139, FOLLOW_2139_in_alterTypeAttributeAction6451, PHRASE_FOLLOW_2139_in_alterTypeAttributeAction6451); if (this.failed) return ;
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 705, FOLLOW_705_in_alterTypeAttributeAction6453, PHRASE_FOLLOW_705_in_alterTypeAttributeAction6453); if (this.failed) return ;
+        	    	        Match((IIntStream)input, 2139, FOLLOW_2139_in_alterTypeAttributeAction6451, PHRASE_FOLLOW_2139_in_alterTypeAttributeAction6451); if (this.failed) return ;
+        	    	        Match((IIntStream)input, 705, FOLLOW_705_in_alterTypeAttributeAction6453, PHRASE_FOLLOW_705_in_alterTypeAttributeAction6453); if (this.failed) return ;
         	    	        }
         	    	        break;
         	    	
         	    	}
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2324, FOLLOW_2324_in_alterTypeAttributeAction6457, PHRASE_FOLLOW_2324_in_alterTypeAttributeAction6457); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_dataType_in_alterTypeAttributeAction6459);
+        	        Match((IIntStream)input, 2324, FOLLOW_2324_in_alterTypeAttributeAction6457, PHRASE_FOLLOW_2324_in_alterTypeAttributeAction6457); if (this.failed) return ;
+        	        PushFollow(FOLLOW_dataType_in_alterTypeAttributeAction6459);
         	        dataType();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_dataType_in_alterTypeAttributeAction6459), PHRASE_FOLLOW_dataType_in_alterTypeAttributeAction6459);
         	        followingStackPointer_--;if (this.failed) return ;
         	        // ( collation )?
         	        int alt243 = 2;
-        	        int LA243_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA243_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_360)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         	        // Token 615 starts the optional collation after the data type. Any other token
         	        // ends the ALTER ATTRIBUTE form.
@@ -379,7 +380,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt243 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -388,7 +389,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	    case 1 :
         	    	        // collation
         	    	        {
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_collation_in_alterTypeAttributeAction6461);
+        	    	        PushFollow(FOLLOW_collation_in_alterTypeAttributeAction6461);
         	    	        collation();
         	    	        base.EmanateFollowTokens(-1, ((object)FOLLOW_collation_in_alterTypeAttributeAction6461), PHRASE_FOLLOW_collation_in_alterTypeAttributeAction6461);
         	    	        followingStackPointer_--;if (this.failed) return ;
@@ -401,11 +402,11 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 3 :
         	        // DROP ATTRIBUTE ( ifExists )? Identifier
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 844, FOLLOW_844_in_alterTypeAttributeAction6467, PHRASE_FOLLOW_844_in_alterTypeAttributeAction6467); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 252, FOLLOW_252_in_alterTypeAttributeAction6469, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6469); if (this.failed) return ;
+        	        Match((IIntStream)input, 844, FOLLOW_844_in_alterTypeAttributeAction6467, PHRASE_FOLLOW_844_in_alterTypeAttributeAction6467); if (this.failed) return ;
+        	        Match((IIntStream)input, 252, FOLLOW_252_in_alterTypeAttributeAction6469, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6469); if (this.failed) return ;
         	        // ( ifExists )?
         	        int alt241 = 2;
-        	        int LA241_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	        int LA241_0 = ((IIntStream)input).LA(1);
         	        base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_361)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_158);
         	        // The same IF token (1254) starts ifExists. When it is absent, the attribute
         	        // identifier must follow straight after ATTRIBUTE.
@@ -413,7 +414,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	        {
         	            alt241 = 1;
         	        }
-        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	        {
         	            base.ConfirmLookAheadTokens(-1, true);
         	        }
@@ -422,7 +423,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	    case 1 :
         	    	        // ifExists
         	    	        {
-        	    	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_ifExists_in_alterTypeAttributeAction6471);
+        	    	        PushFollow(FOLLOW_ifExists_in_alterTypeAttributeAction6471);
         	    	        ifExists();
         	    	        base.EmanateFollowTokens(-1, ((object)FOLLOW_ifExists_in_alterTypeAttributeAction6471), PHRASE_FOLLOW_ifExists_in_alterTypeAttributeAction6471);
         	    	        followingStackPointer_--;if (this.failed) return ;
@@ -430,17 +431,17 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    	        break;
         	    	
         	    	}
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6474, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6474); if (this.failed) return ;
+        	        Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6474, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6474); if (this.failed) return ;
         	        }
         	        break;
         	    case 4 :
         	        // RENAME ATTRIBUTE Identifier TO Declaration
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2075, FOLLOW_2075_in_alterTypeAttributeAction6479, PHRASE_FOLLOW_2075_in_alterTypeAttributeAction6479); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 252, FOLLOW_252_in_alterTypeAttributeAction6481, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6481); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6483, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6483); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2261, FOLLOW_2261_in_alterTypeAttributeAction6485, PHRASE_FOLLOW_2261_in_alterTypeAttributeAction6485); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, Declaration, FOLLOW_Declaration_in_alterTypeAttributeAction6487, PHRASE_FOLLOW_Declaration_in_alterTypeAttributeAction6487); if (this.failed) return ;
+        	        Match((IIntStream)input, 2075, FOLLOW_2075_in_alterTypeAttributeAction6479, PHRASE_FOLLOW_2075_in_alterTypeAttributeAction6479); if (this.failed) return ;
+        	        Match((IIntStream)input, 252, FOLLOW_252_in_alterTypeAttributeAction6481, PHRASE_FOLLOW_252_in_alterTypeAttributeAction6481); if (this.failed) return ;
+        	        Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_alterTypeAttributeAction6483, PHRASE_FOLLOW_Identifier_in_alterTypeAttributeAction6483); if (this.failed) return ;
+        	        Match((IIntStream)input, 2261, FOLLOW_2261_in_alterTypeAttributeAction6485, PHRASE_FOLLOW_2261_in_alterTypeAttributeAction6485); if (this.failed) return ;
+        	        Match((IIntStream)input, Declaration, FOLLOW_Declaration_in_alterTypeAttributeAction6487, PHRASE_FOLLOW_Declaration_in_alterTypeAttributeAction6487); if (this.failed) return ;
         	        }
         	        break;
         	
@@ -457,7 +458,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         {
             try
             {
-              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery)
+              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
               	{
 		  					synpredHelper.Clear(backtracking);
               	} 
@@ -476,20 +477,20 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
 		string viewName = null;
         try { 
         	    {
-        	    ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2381, FOLLOW_2381_in_alterViewStatement6498, PHRASE_FOLLOW_2381_in_alterViewStatement6498); if (this.failed) return ;
+        	    Match((IIntStream)input, 2381, FOLLOW_2381_in_alterViewStatement6498, PHRASE_FOLLOW_2381_in_alterViewStatement6498); if (this.failed) return ;
         	    // The code context is limited to ALTER VIEW right after VIEW is matched, so
         	    // completion for the rest of the statement uses view rules. It is skipped while
         	    // backtracking, so speculative parses cause no side effects.
-        	    if ( (backtracking==0) ) Do((uint)ActionCode.LimitContext, new object[]{CodeContexts.AlterView, TE(-1)});
+        	    if ( (backtracking==0) ) Do(0 /* ActionCode.LimitContext */, new object[]{CodeContexts.AlterView, TE(-1)});
         	    // ( ifExists )?
         	    int alt103 = 2;
-        	    int LA103_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	    int LA103_0 = ((IIntStream)input).LA(1);
         	    base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_362)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_159);
         	    if ( LA103_0 == 1254 ) 
         	    {
         	        alt103 = 1;
         	    }
-        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	    {
         	        base.ConfirmLookAheadTokens(-1, true);
         	    }
@@ -498,7 +499,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         		    case 1 :
         		        // ifExists
         		        {
-        		        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_ifExists_in_alterViewStatement6502);
+        		        PushFollow(FOLLOW_ifExists_in_alterViewStatement6502);
         		        ifExists();
         		        base.EmanateFollowTokens(-1, ((object)FOLLOW_ifExists_in_alterViewStatement6502), PHRASE_FOLLOW_ifExists_in_alterViewStatement6502);
         		        followingStackPointer_--;if (this.failed) return ;
@@ -506,7 +507,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         		        break;
         		
         		}
-        			((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_schemaObjectName_in_alterViewStatement6509);
+        			PushFollow(FOLLOW_schemaObjectName_in_alterViewStatement6509);
         			// The parsed, possibly schema-qualified name is kept so that it can be
         			// reported as a view reference.
         			viewName = schemaObjectName();
@@ -517,8 +518,8 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         			followingStackPointer_--;if (this.failed) return ;
         			// This runs only outside backtracking, so a speculative parse never records a
         			// view reference for an ALTER.
-        			if ( (backtracking==0) ) Do((uint)ActionCode.FoundObjectReference, new object[]{viewName, DeclarationType.View, DdlAction.Alter});
-        			((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterViewAction_in_alterViewStatement6515);
+        			if ( (backtracking==0) ) Do(0 /* ActionCode.FoundObjectReference */, new object[]{viewName, DeclarationType.View, DdlAction.Alter});
+        			PushFollow(FOLLOW_alterViewAction_in_alterViewStatement6515);
         			alterViewAction();
         			base.EmanateFollowTokens(-1, ((object)FOLLOW_alterViewAction_in_alterViewStatement6515), PHRASE_FOLLOW_alterViewAction_in_alterViewStatement6515);
         			followingStackPointer_--;if (this.failed) return ;
@@ -535,7 +536,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         {
             try
             {
-              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery)
+              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
               	{
 		  					synpredHelper.Clear(backtracking);
               	} 
@@ -554,7 +555,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             // Hints for the first action token are emitted before the decision, so completion
             // after the view name lists every action keyword.
             base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_363)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_160);
-            int LA109_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+            int LA109_0 = ((IIntStream)input).LA(1);
             switch ( LA109_0 ) 
             {
             // ALTER on a view always means a column change, so this rule never reaches the
@@ -577,7 +578,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
             // token is consumed.
             case 2139:
                 {
-                int LA109_3 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(2);
+                int LA109_3 = ((IIntStream)input).LA(2);
                 // Hints for the token after SET are emitted at offset 1, so completion can offer
                 // both '(' and the alterActionBase form.
                 base.EmanateFollowTokens(1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_364)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -591,7 +592,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 }
                 else 
                 {
-                    NoViableAltException nvae = new NoViableAltException("", 245, 3, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                    NoViableAltException nvae = new NoViableAltException("", 245, 3, ((IIntStream)input));
 
                     base.ConfirmLookAheadTokens(1, false);
                     ProcessSyntaxError(nvae);
@@ -608,7 +609,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
                 break;
             default:
                 {
-                NoViableAltException nvae = new NoViableAltException("", 245, 0, ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input));
+                NoViableAltException nvae = new NoViableAltException("", 245, 0, ((IIntStream)input));
 
                 base.ConfirmLookAheadTokens(-1, false);
                 ProcessSyntaxError(nvae);
@@ -621,7 +622,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 1 :
         	        // alterViewColumn
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterViewColumn_in_alterViewAction6526);
+        	        PushFollow(FOLLOW_alterViewColumn_in_alterViewAction6526);
         	        alterViewColumn();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_alterViewColumn_in_alterViewAction6526), PHRASE_FOLLOW_alterViewColumn_in_alterViewAction6526);
         	        followingStackPointer_--;if (this.failed) return ;
@@ -630,7 +631,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 2 :
         	        // alterActionBase
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterActionBase_in_alterViewAction6531);
+        	        PushFollow(FOLLOW_alterActionBase_in_alterViewAction6531);
         	        alterActionBase();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_alterActionBase_in_alterViewAction6531), PHRASE_FOLLOW_alterActionBase_in_alterViewAction6531);
         	        followingStackPointer_--;if (this.failed) return ;
@@ -639,21 +640,21 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    case 3 :
         	        // SET '(' viewOptionList ')'
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2139, FOLLOW_2139_in_alterViewAction6536, PHRASE_FOLLOW_2139_in_alterViewAction6536); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 75, FOLLOW_75_in_alterViewAction6538, PHRASE_FOLLOW_75_in_alterViewAction6538); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_viewOptionList_in_alterViewAction6540);
+        	        Match((IIntStream)input, 2139, FOLLOW_2139_in_alterViewAction6536, PHRASE_FOLLOW_2139_in_alterViewAction6536); if (this.failed) return ;
+        	        Match((IIntStream)input, 75, FOLLOW_75_in_alterViewAction6538, PHRASE_FOLLOW_75_in_alterViewAction6538); if (this.failed) return ;
+        	        PushFollow(FOLLOW_viewOptionList_in_alterViewAction6540);
         	        viewOptionList();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_viewOptionList_in_alterViewAction6540), PHRASE_FOLLOW_viewOptionList_in_alterViewAction6540);
         	        followingStackPointer_--;if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 76, FOLLOW_76_in_alterViewAction6542, PHRASE_FOLLOW_76_in_alterViewAction6542); if (this.failed) return ;
+        	        Match((IIntStream)input, 76, FOLLOW_76_in_alterViewAction6542, PHRASE_FOLLOW_76_in_alterViewAction6542); if (this.failed) return ;
         	        }
         	        break;
         	    case 4 :
         	        // RESET '(' viewOptionName ( ',' viewOptionName )* ')'
         	        {
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 2082, FOLLOW_2082_in_alterViewAction6547, PHRASE_FOLLOW_2082_in_alterViewAction6547); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 75, FOLLOW_75_in_alterViewAction6549, PHRASE_FOLLOW_75_in_alterViewAction6549); if (this.failed) return ;
-        	        ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_viewOptionName_in_alterViewAction6551);
+        	        Match((IIntStream)input, 2082, FOLLOW_2082_in_alterViewAction6547, PHRASE_FOLLOW_2082_in_alterViewAction6547); if (this.failed) return ;
+        	        Match((IIntStream)input, 75, FOLLOW_75_in_alterViewAction6549, PHRASE_FOLLOW_75_in_alterViewAction6549); if (this.failed) return ;
+        	        PushFollow(FOLLOW_viewOptionName_in_alterViewAction6551);
         	        viewOptionName();
         	        base.EmanateFollowTokens(-1, ((object)FOLLOW_viewOptionName_in_alterViewAction6551), PHRASE_FOLLOW_viewOptionName_in_alterViewAction6551);
         	        followingStackPointer_--;if (this.failed) return ;
@@ -663,7 +664,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	            // Each pass first looks for a comma (79). Anything else ends the list, and
         	            // the closing ')' is then required.
         	            int alt108 = 2;
-        	            int LA108_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	            int LA108_0 = ((IIntStream)input).LA(1);
         	            base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_365)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         	            // The RESET list needs at least one option name, which is parsed before
         	            // the loop. The loop only handles further comma-separated names, so RESET
@@ -672,7 +673,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	            {
         	                alt108 = 1;
         	            }
-        	            else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	            {
         	                base.ConfirmLookAheadTokens(-1, true);
         	            }
@@ -682,14 +683,14 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	            if ( alt108 != 1 ) break;
 
         	            // ',' viewOptionName
-        	            ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 79, FOLLOW_79_in_alterViewAction6554, PHRASE_FOLLOW_79_in_alterViewAction6554); if (this.failed) return ;
-        	            ((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_viewOptionName_in_alterViewAction6556);
+        	            Match((IIntStream)input, 79, FOLLOW_79_in_alterViewAction6554, PHRASE_FOLLOW_79_in_alterViewAction6554); if (this.failed) return ;
+        	            PushFollow(FOLLOW_viewOptionName_in_alterViewAction6556);
         	            viewOptionName();
         	            base.EmanateFollowTokens(-1, ((object)FOLLOW_viewOptionName_in_alterViewAction6556), PHRASE_FOLLOW_viewOptionName_in_alterViewAction6556);
         	            followingStackPointer_--;if (this.failed) return ;
         	        } while (true);
         	    
-        	    ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 76, FOLLOW_76_in_alterViewAction6560, PHRASE_FOLLOW_76_in_alterViewAction6560); if (this.failed) return ;
+        	    Match((IIntStream)input, 76, FOLLOW_76_in_alterViewAction6560, PHRASE_FOLLOW_76_in_alterViewAction6560); if (this.failed) return ;
         	    }
         	    break;
         	
@@ -706,7 +707,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         {
             try
             {
-              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery)
+              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
               	{
 		  					synpredHelper.Clear(backtracking);
               	} 
@@ -722,10 +723,10 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
     {   
         try { 
         	    {
-        	    ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 149, FOLLOW_149_in_alterViewColumn6571, PHRASE_FOLLOW_149_in_alterViewColumn6571); if (this.failed) return ;
+        	    Match((IIntStream)input, 149, FOLLOW_149_in_alterViewColumn6571, PHRASE_FOLLOW_149_in_alterViewColumn6571); if (this.failed) return ;
         	    // ( COLUMN )?
         	    int alt111 = 2;
-        	    int LA111_0 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
+        	    int LA111_0 = ((IIntStream)input).LA(1);
         	    base.EmanateFollowTokens(-1, ((object)(this.suppressEmanateTokens ? null : CHECK_ARRAY_366)), true, this.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         	    // COLUMN (618) is optional, so ALTER COLUMN name and ALTER name are both accepted.
         	    // After the decision, the next token must be the column identifier.
@@ -733,7 +734,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         	    {
         	        alt111 = 1;
         	    }
-        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery ) 
+        	    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
         	    {
         	        base.ConfirmLookAheadTokens(-1, true);
         	    }
@@ -742,13 +743,13 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         		    case 1 :
         		        // COLUMN
         		        {
-        		        ((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, 618, FOLLOW_618_in_alterViewColumn6573, PHRASE_FOLLOW_618_in_alterViewColumn6573); if (this.failed) return ;
+        		        Match((IIntStream)input, 618, FOLLOW_618_in_alterViewColumn6573, PHRASE_FOLLOW_618_in_alterViewColumn6573); if (this.failed) return ;
         		        }
         		        break;
         		
         		}
-        		((Antlr.Runtime.BaseRecognizer)this).Match((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input, Identifier, FOLLOW_Identifier_in_alterViewColumn6576, PHRASE_FOLLOW_Identifier_in_alterViewColumn6576); if (this.failed) return ;
-        		((Antlr.Runtime.BaseRecognizer)this).PushFollow(FOLLOW_alterViewColumnActions_in_alterViewColumn6578);
+        		Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_alterViewColumn6576, PHRASE_FOLLOW_Identifier_in_alterViewColumn6576); if (this.failed) return ;
+        		PushFollow(FOLLOW_alterViewColumnActions_in_alterViewColumn6578);
         		// The column actions come after the identifier, so completion for them is driven
         		// by the follow set pushed here.
         		alterViewColumnActions();
@@ -767,7 +768,7 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
         {
             try
             {
-              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadRecovery)
+              	if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
               	{
 		  					synpredHelper.Clear(backtracking);
               	} 
@@ -777,4 +778,4 @@ public partial class RedShiftPlParser : PgSql.PgSqlParserBase {
 		return ;
     }
 }
-}
+

@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using System.Collections;
-using Antlr;
+
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Antlr.Runtime.Debug;
+
 using CommonTree = Antlr.Runtime.Tree.CommonTree;
 using Hashtable = System.Collections.Hashtable;
-using Stack = Devart.DbForge.AntlrSupport.SemanticStack;
-using Devart.DbForge.Utils;
-using Devart.DbForge.Common.PostgreSql;
+
+
+
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		public void alterDatabaseAction()
@@ -213,7 +214,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        // The predicate cache is cleared only at the outermost level (backtracking 0)
 			        // and only in partial recovery mode. Clearing it inside a speculative parse
 			        // would throw away results the enclosing decision still needs.
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException e)
@@ -275,7 +276,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    		// In partial recovery mode, the lookahead that ended the loop is
 				    		// confirmed so that completion can offer option keywords at this
 				    		// position.
-				    		if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		    ConfirmLookAheadTokens(-1, true);
 				    		}
 				    	    if (alt7 == 1) 
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    	    }
 				    		else 
 				    		{
-				    		if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    		if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		    ConfirmLookAheadTokens(-1, true);
 				    		}
 				    	    if (alt9 != 1) break;
@@ -344,7 +345,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException e)
@@ -367,7 +368,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				    alt10 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    ConfirmLookAheadTokens(-1, true);
 				if (alt10 == 1) 
 				{
@@ -406,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				    alt11 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    ConfirmLookAheadTokens(-1, true);
 				if (alt11 == 1) 
 				{
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException e)
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    		    alt12 = 1;
 				    		
 				    		}
-				    		else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		    ConfirmLookAheadTokens(-1, true);
 				    	    if (alt12 != 1) break;
 				    		Match(input, 79, FOLLOW_79_in_alterPrivilegeAction4379, PHRASE_FOLLOW_79_in_alterPrivilegeAction4379); if (failed) return ;
@@ -519,7 +520,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    	{
 				    	    alt13 = 1;
 				    	}
-				    	else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	    ConfirmLookAheadTokens(-1, true);
 				    	// The trailing three-token clause is all or nothing. Once 2395 is seen, a
 				    	// missing 1152 or 1840 fails the rule.
@@ -543,7 +544,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    	{
 				    	    alt14 = 1;
 				    	}
-				    	else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	    ConfirmLookAheadTokens(-1, true);
 				    	// This optional prefix comes before the body, unlike the similar clause in
 				    	// the first form, which comes after the grantees.
@@ -575,7 +576,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    		    alt15 = 1;
 				    		
 				    		}
-				    		else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    		    ConfirmLookAheadTokens(-1, true);
 				    	    if (alt15 != 1) break;
 				    		Match(input, 79, FOLLOW_79_in_alterPrivilegeAction4415, PHRASE_FOLLOW_79_in_alterPrivilegeAction4415); if (failed) return ;
@@ -595,7 +596,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    	{
 				    	    alt16 = 1;
 				    	}
-				    	else if (recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+				    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	    ConfirmLookAheadTokens(-1, true);
 				    	if (alt16 == 1) 
 				    	{
@@ -624,7 +625,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    // above.
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PARTIAL)
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException e)
@@ -633,4 +634,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

@@ -1,21 +1,22 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
 
-using Devart.Isql.ParserHelpers;
+
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.DbForge.Utils;
-using Devart.DbForge.Common;
-using Devart.DbForge.LanguageService.SqlObjects;
-using Devart.DbForge.Common.PostgreSql.Tools;
 
-using Tokens = Devart.DbForge.Common.PostgreSql.Scanner.Tokens;
-using Devart.DbForge.Common.PostgreSql.Scanner;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Interfaces;
+
+
+
+
+
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.SqlObjects.PgSql;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
 public partial class RedShiftPlParser
 {
     /// <summary>
@@ -23,59 +24,59 @@ public partial class RedShiftPlParser
     /// particular lookahead offsets. Entries built with GetTokenIndex are resolved when the class
     /// loads.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_1209 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(83), RedShiftPlParser.CustomQuotedString, Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(116), RedShiftPlParser.SingleQuotedString};
+    public static readonly int[] CHECK_ARRAY_1209 = null;
     public static readonly int[] CHECK_ARRAY_1210 = new int[] {RedShiftPlParser.PostgreCustomOperator};
-    public static readonly int[] CHECK_ARRAY_1211 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(76)};
+    public static readonly int[] CHECK_ARRAY_1211 = null;
     /// <summary>
     /// This is the set announced at the fourth lookahead token after 75 9 76. Apart from its first
     /// entry, it matches the literal arrays passed to MetaIdentifier in that test, so the copies
     /// must change together.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_1212 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(4), RedShiftPlParser.SingleQuotedString, RedShiftPlParser.CustomQuotedString, RedShiftPlParser.StatementDelimiter, RedShiftPlParser.PostgreCustomOperator, 58, 60, 61, 62, 63, 64, 65, 66, 67, 69, 70, 71, 72, 73, 74, 76, 77, 78, 79, 80, 81, 82, 83, 84, 85, 86, 87, 89, 90, 91, 92, 93, 94, 95, 96, 97, 98, 99, 100, 101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 116, 117, 118, 158, 236, 237, 245, 279, 465, 552, 615, 638, 644, 669, 673, 776, 778, 793, 828, 835, 869, 873, 876, 900, 922, 924, 974, 1069, 1070, 1080, 1083, 1095, 1152, 1154, 1230, 1252, 1255, 1259, 1313, 1314, 1518, 1535, 1591, 1597, 1605, 1665, 1668, 1669, 1694, 1729, 1774, 1799, 1805, 1811, 1816, 1828, 1833, 1838, 1842, 1843, 1851, 1852, 1865, 1968, 1994, 1999, 2013, 2029, 2041, 2074, 2090, 2094, 2101, 2105, 2154, 2166, 2185, 2242, 2339, 2340, 2362, 2387, 2388, 2392, 2395, 2430, 2431, 2433, 2434, 2436, 2437, 2438};
+    public static readonly int[] CHECK_ARRAY_1212 = null;
     public static readonly int[] CHECK_ARRAY_1213 = new int[] {5, 10, 11, 12, 14, 16, 21, 22, 23, 27, 29, 40, 41, 44, 47, 49, 50, 51, 52, 53, 54, 55, 56, 57, 59, 63, 66, 68, 88, 97, 111, 119, 125, 127, 131, 136, 139, 149, 151, 152, 153, 154, 155, 156, 157, 159, 160, 161, 163, 165, 167, 171, 172, 177, 185, 193, 246, 251, 256, 261, 265, 270, 274, 276, 277, 278, 280, 296, 297, 304, 306, 318, 319, 321, 322, 325, 329, 331, 334, 340, 341, 343, 344, 345, 346, 353, 356, 358, 363, 364, 370, 372, 374, 377, 378, 386, 390, 391, 393, 394, 395, 400, 409, 410, 415, 436, 470, 476, 483, 493, 500, 504, 505, 506, 508, 512, 513, 514, 515, 517, 526, 556, 557, 558, 561, 562, 567, 570, 571, 573, 574, 577, 580, 582, 584, 588, 597, 607, 614, 621, 633, 637, 639, 645, 646, 647, 649, 651, 658, 659, 660, 679, 682, 692, 695, 699, 700, 701, 706, 710, 711, 718, 720, 724, 728, 731, 735, 745, 748, 750, 752, 754, 780, 784, 787, 790, 792, 799, 800, 801, 813, 817, 820, 832, 834, 841, 846, 849, 851, 858, 867, 871, 875, 881, 893, 895, 904, 907, 918, 927, 938, 941, 951, 955, 970, 984, 988, 994, 997, 1000, 1001, 1008, 1009, 1010, 1011, 1012, 1015, 1016, 1031, 1035, 1053, 1071, 1076, 1090, 1094, 1106, 1109, 1113, 1118, 1121, 1125, 1156, 1159, 1165, 1170, 1216, 1219, 1222, 1229, 1234, 1237, 1239, 1246, 1249, 1258, 1260, 1296, 1303, 1311, 1321, 1324, 1346, 1357, 1362, 1413, 1417, 1423, 1424, 1439, 1441, 1449, 1454, 1458, 1483, 1494, 1503, 1511, 1515, 1517, 1522, 1536, 1556, 1559, 1568, 1579, 1583, 1589, 1590, 1592, 1600, 1612, 1627, 1629, 1635, 1636, 1638, 1644, 1650, 1653, 1659, 1662, 1670, 1672, 1686, 1703, 1706, 1707, 1708, 1711, 1719, 1721, 1722, 1723, 1725, 1731, 1739, 1750, 1753, 1760, 1768, 1769, 1770, 1773, 1786, 1790, 1791, 1792, 1793, 1794, 1795, 1800, 1807, 1818, 1832, 1843, 1845, 1850, 1857, 1882, 1895, 1959, 1963, 1964, 1966, 1967, 1974, 1977, 1978, 1979, 1982, 1983, 1984, 1985, 1986, 1988, 1989, 1990, 1991, 1992, 1993, 1995, 1997, 2020, 2021, 2022, 2023, 2026, 2032, 2036, 2043, 2052, 2089, 2112, 2130, 2150, 2168, 2175, 2178, 2180, 2181, 2182, 2190, 2263, 2271, 2274, 2303, 2321, 2341, 2342, 2343, 2347, 2351, 2354, 2356, 2357, 2358, 2359, 2384, 2385, 2386, 2389, 2413, 2423, 2424, 2437, 2440, 2441, 2445, 2446, 2447, 2452};
     public static readonly int[] CHECK_ARRAY_1214 = new int[] {49, 116};
-    public static readonly int[] CHECK_ARRAY_1215 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(82), Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(118)};
+    public static readonly int[] CHECK_ARRAY_1215 = null;
     /// <summary>
     /// CHECK_ARRAY_1213 with GetTokenIndex(18) appended.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_1216 = new int[] {5, 10, 11, 12, 14, 16, 21, 22, 23, 27, 29, 40, 41, 44, 47, 49, 50, 51, 52, 53, 54, 55, 56, 57, 59, 63, 66, 68, 88, 97, 111, 119, 125, 127, 131, 136, 139, 149, 151, 152, 153, 154, 155, 156, 157, 159, 160, 161, 163, 165, 167, 171, 172, 177, 185, 193, 246, 251, 256, 261, 265, 270, 274, 276, 277, 278, 280, 296, 297, 304, 306, 318, 319, 321, 322, 325, 329, 331, 334, 340, 341, 343, 344, 345, 346, 353, 356, 358, 363, 364, 370, 372, 374, 377, 378, 386, 390, 391, 393, 394, 395, 400, 409, 410, 415, 436, 470, 476, 483, 493, 500, 504, 505, 506, 508, 512, 513, 514, 515, 517, 526, 556, 557, 558, 561, 562, 567, 570, 571, 573, 574, 577, 580, 582, 584, 588, 597, 607, 614, 621, 633, 637, 639, 645, 646, 647, 649, 651, 658, 659, 660, 679, 682, 692, 695, 699, 700, 701, 706, 710, 711, 718, 720, 724, 728, 731, 735, 745, 748, 750, 752, 754, 780, 784, 787, 790, 792, 799, 800, 801, 813, 817, 820, 832, 834, 841, 846, 849, 851, 858, 867, 871, 875, 881, 893, 895, 904, 907, 918, 927, 938, 941, 951, 955, 970, 984, 988, 994, 997, 1000, 1001, 1008, 1009, 1010, 1011, 1012, 1015, 1016, 1031, 1035, 1053, 1071, 1076, 1090, 1094, 1106, 1109, 1113, 1118, 1121, 1125, 1156, 1159, 1165, 1170, 1216, 1219, 1222, 1229, 1234, 1237, 1239, 1246, 1249, 1258, 1260, 1296, 1303, 1311, 1321, 1324, 1346, 1357, 1362, 1413, 1417, 1423, 1424, 1439, 1441, 1449, 1454, 1458, 1483, 1494, 1503, 1511, 1515, 1517, 1522, 1536, 1556, 1559, 1568, 1579, 1583, 1589, 1590, 1592, 1600, 1612, 1627, 1629, 1635, 1636, 1638, 1644, 1650, 1653, 1659, 1662, 1670, 1672, 1686, 1703, 1706, 1707, 1708, 1711, 1719, 1721, 1722, 1723, 1725, 1731, 1739, 1750, 1753, 1760, 1768, 1769, 1770, 1773, 1786, 1790, 1791, 1792, 1793, 1794, 1795, 1800, 1807, 1818, 1832, 1843, 1845, 1850, 1857, 1882, 1895, 1959, 1963, 1964, 1966, 1967, 1974, 1977, 1978, 1979, 1982, 1983, 1984, 1985, 1986, 1988, 1989, 1990, 1991, 1992, 1993, 1995, 1997, 2020, 2021, 2022, 2023, 2026, 2032, 2036, 2043, 2052, 2089, 2112, 2130, 2150, 2168, 2175, 2178, 2180, 2181, 2182, 2190, 2263, 2271, 2274, 2303, 2321, 2341, 2342, 2343, 2347, 2351, 2354, 2356, 2357, 2358, 2359, 2384, 2385, 2386, 2389, 2413, 2423, 2424, 2437, 2440, 2441, 2445, 2446, 2447, 2452, Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(18)};
+    public static readonly int[] CHECK_ARRAY_1216 = null;
     /// <summary>
     /// CHECK_ARRAY_1213 with 18 inserted in sorted order.
     /// </summary>
     public static readonly int[] CHECK_ARRAY_1217 = new int[] {5, 10, 11, 12, 14, 16, 18, 21, 22, 23, 27, 29, 40, 41, 44, 47, 49, 50, 51, 52, 53, 54, 55, 56, 57, 59, 63, 66, 68, 88, 97, 111, 119, 125, 127, 131, 136, 139, 149, 151, 152, 153, 154, 155, 156, 157, 159, 160, 161, 163, 165, 167, 171, 172, 177, 185, 193, 246, 251, 256, 261, 265, 270, 274, 276, 277, 278, 280, 296, 297, 304, 306, 318, 319, 321, 322, 325, 329, 331, 334, 340, 341, 343, 344, 345, 346, 353, 356, 358, 363, 364, 370, 372, 374, 377, 378, 386, 390, 391, 393, 394, 395, 400, 409, 410, 415, 436, 470, 476, 483, 493, 500, 504, 505, 506, 508, 512, 513, 514, 515, 517, 526, 556, 557, 558, 561, 562, 567, 570, 571, 573, 574, 577, 580, 582, 584, 588, 597, 607, 614, 621, 633, 637, 639, 645, 646, 647, 649, 651, 658, 659, 660, 679, 682, 692, 695, 699, 700, 701, 706, 710, 711, 718, 720, 724, 728, 731, 735, 745, 748, 750, 752, 754, 780, 784, 787, 790, 792, 799, 800, 801, 813, 817, 820, 832, 834, 841, 846, 849, 851, 858, 867, 871, 875, 881, 893, 895, 904, 907, 918, 927, 938, 941, 951, 955, 970, 984, 988, 994, 997, 1000, 1001, 1008, 1009, 1010, 1011, 1012, 1015, 1016, 1031, 1035, 1053, 1071, 1076, 1090, 1094, 1106, 1109, 1113, 1118, 1121, 1125, 1156, 1159, 1165, 1170, 1216, 1219, 1222, 1229, 1234, 1237, 1239, 1246, 1249, 1258, 1260, 1296, 1303, 1311, 1321, 1324, 1346, 1357, 1362, 1413, 1417, 1423, 1424, 1439, 1441, 1449, 1454, 1458, 1483, 1494, 1503, 1511, 1515, 1517, 1522, 1536, 1556, 1559, 1568, 1579, 1583, 1589, 1590, 1592, 1600, 1612, 1627, 1629, 1635, 1636, 1638, 1644, 1650, 1653, 1659, 1662, 1670, 1672, 1686, 1703, 1706, 1707, 1708, 1711, 1719, 1721, 1722, 1723, 1725, 1731, 1739, 1750, 1753, 1760, 1768, 1769, 1770, 1773, 1786, 1790, 1791, 1792, 1793, 1794, 1795, 1800, 1807, 1818, 1832, 1843, 1845, 1850, 1857, 1882, 1895, 1959, 1963, 1964, 1966, 1967, 1974, 1977, 1978, 1979, 1982, 1983, 1984, 1985, 1986, 1988, 1989, 1990, 1991, 1992, 1993, 1995, 1997, 2020, 2021, 2022, 2023, 2026, 2032, 2036, 2043, 2052, 2089, 2112, 2130, 2150, 2168, 2175, 2178, 2180, 2181, 2182, 2190, 2263, 2271, 2274, 2303, 2321, 2341, 2342, 2343, 2347, 2351, 2354, 2356, 2357, 2358, 2359, 2384, 2385, 2386, 2389, 2413, 2423, 2424, 2437, 2440, 2441, 2445, 2446, 2447, 2452};
-    public static readonly int[] CHECK_ARRAY_1218 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(82), Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(118)};
+    public static readonly int[] CHECK_ARRAY_1218 = null;
     public static readonly int[] CHECK_ARRAY_1219 = new int[] {5, 10, 11, 12, 14, 16, 18, 21, 22, 23, 27, 29, 40, 41, 44, 47, 49, 50, 51, 52, 53, 54, 55, 56, 57, 59, 63, 66, 68, 75, 83, 88, 97, 111, 116, 119, 125, 127, 131, 136, 139, 149, 151, 152, 153, 154, 155, 156, 157, 159, 160, 161, 163, 165, 167, 171, 172, 177, 185, 193, 246, 251, 256, 261, 265, 270, 274, 276, 277, 278, 280, 296, 297, 304, 306, 318, 319, 321, 322, 325, 329, 331, 334, 340, 341, 343, 344, 345, 346, 353, 356, 358, 363, 364, 370, 372, 374, 377, 378, 386, 390, 391, 393, 394, 395, 400, 409, 410, 415, 436, 470, 476, 483, 493, 500, 504, 505, 506, 508, 512, 513, 514, 515, 517, 526, 556, 557, 558, 561, 562, 567, 570, 571, 573, 574, 577, 580, 582, 584, 588, 597, 607, 614, 621, 633, 637, 639, 645, 646, 647, 649, 651, 658, 659, 660, 679, 682, 692, 695, 699, 700, 701, 706, 710, 711, 718, 720, 724, 728, 731, 735, 745, 748, 750, 752, 754, 780, 784, 787, 790, 792, 799, 800, 801, 813, 817, 820, 832, 834, 841, 846, 849, 851, 858, 867, 871, 875, 881, 893, 895, 904, 907, 918, 927, 938, 941, 951, 955, 970, 984, 988, 994, 997, 1000, 1001, 1008, 1009, 1010, 1011, 1012, 1015, 1016, 1031, 1035, 1053, 1071, 1076, 1090, 1094, 1106, 1109, 1113, 1118, 1121, 1125, 1156, 1159, 1165, 1170, 1216, 1219, 1222, 1229, 1234, 1237, 1239, 1246, 1249, 1258, 1260, 1296, 1303, 1311, 1321, 1324, 1346, 1357, 1362, 1413, 1417, 1423, 1424, 1439, 1441, 1449, 1454, 1458, 1483, 1494, 1503, 1511, 1515, 1517, 1522, 1536, 1556, 1559, 1568, 1579, 1583, 1589, 1590, 1592, 1600, 1612, 1627, 1629, 1635, 1636, 1638, 1644, 1650, 1653, 1659, 1662, 1670, 1672, 1686, 1703, 1706, 1707, 1708, 1711, 1719, 1721, 1722, 1723, 1725, 1731, 1739, 1750, 1753, 1760, 1768, 1769, 1770, 1773, 1786, 1790, 1791, 1792, 1793, 1794, 1795, 1800, 1807, 1818, 1832, 1843, 1845, 1850, 1857, 1882, 1895, 1959, 1963, 1964, 1966, 1967, 1974, 1977, 1978, 1979, 1982, 1983, 1984, 1985, 1986, 1988, 1989, 1990, 1991, 1992, 1993, 1995, 1997, 2020, 2021, 2022, 2023, 2026, 2032, 2036, 2043, 2052, 2089, 2112, 2130, 2150, 2168, 2175, 2178, 2180, 2181, 2182, 2190, 2263, 2271, 2274, 2303, 2321, 2341, 2342, 2343, 2347, 2351, 2354, 2356, 2357, 2358, 2359, 2384, 2385, 2386, 2389, 2413, 2423, 2424, 2437, 2440, 2441, 2445, 2446, 2447, 2452};
-    public static readonly int[] CHECK_ARRAY_1220 = new int[] {Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(83), Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(116)};
-    public static readonly int[] CHECK_ARRAY_1221 = new int[] {5, 10, 11, 12, 14, 16, 18, 21, 22, 23, 27, 29, 40, 41, 44, 47, 49, 50, 51, 52, 53, 54, 55, 56, 57, 59, 63, 66, 68, 83, 88, 97, 111, 116, 119, 125, 127, 131, 136, 139, 149, 151, 152, 153, 154, 155, 156, 157, 159, 160, 161, 163, 165, 167, 171, 172, 177, 185, 193, 246, 251, 256, 261, 265, 270, 274, 276, 277, 278, 280, 296, 297, 304, 306, 318, 319, 321, 322, 325, 329, 331, 334, 340, 341, 343, 344, 345, 346, 353, 356, 358, 363, 364, 370, 372, 374, 377, 378, 386, 390, 391, 393, 394, 395, 400, 409, 410, 415, 436, 470, 476, 483, 493, 500, 504, 505, 506, 508, 512, 513, 514, 515, 517, 526, 556, 557, 558, 561, 562, 567, 570, 571, 573, 574, 577, 580, 582, 584, 588, 597, 607, 614, 621, 633, 637, 639, 645, 646, 647, 649, 651, 658, 659, 660, 679, 682, 692, 695, 699, 700, 701, 706, 710, 711, 718, 720, 724, 728, 731, 735, 745, 748, 750, 752, 754, 780, 784, 787, 790, 792, 799, 800, 801, 813, 817, 820, 832, 834, 841, 846, 849, 851, 858, 867, 871, 875, 881, 893, 895, 904, 907, 918, 927, 938, 941, 951, 955, 970, 984, 988, 994, 997, 1000, 1001, 1008, 1009, 1010, 1011, 1012, 1015, 1016, 1031, 1035, 1053, 1071, 1076, 1090, 1094, 1106, 1109, 1113, 1118, 1121, 1125, 1156, 1159, 1165, 1170, 1216, 1219, 1222, 1229, 1234, 1237, 1239, 1246, 1249, 1258, 1260, 1296, 1303, 1311, 1321, 1324, 1346, 1357, 1362, 1413, 1417, 1423, 1424, 1439, 1441, 1449, 1454, 1458, 1483, 1494, 1503, 1511, 1515, 1517, 1522, 1536, 1556, 1559, 1568, 1579, 1583, 1589, 1590, 1592, 1600, 1612, 1627, 1629, 1635, 1636, 1638, 1644, 1650, 1653, 1659, 1662, 1670, 1672, 1686, 1703, 1706, 1707, 1708, 1711, 1719, 1721, 1722, 1723, 1725, 1731, 1739, 1750, 1753, 1760, 1768, 1769, 1770, 1773, 1786, 1790, 1791, 1792, 1793, 1794, 1795, 1800, 1807, 1818, 1832, 1843, 1845, 1850, 1857, 1882, 1895, 1959, 1963, 1964, 1966, 1967, 1974, 1977, 1978, 1979, 1982, 1983, 1984, 1985, 1986, 1988, 1989, 1990, 1991, 1992, 1993, 1995, 1997, 2020, 2021, 2022, 2023, 2026, 2032, 2036, 2043, 2052, 2089, 2112, 2130, 2150, 2168, 2175, 2178, 2180, 2181, 2182, 2190, 2263, 2271, 2274, 2303, 2321, 2341, 2342, 2343, 2347, 2351, 2354, 2356, 2357, 2358, 2359, 2384, 2385, 2386, 2389, 2413, 2423, 2424, 2437, 2440, 2441, 2445, 2446, 2447, 2452, Devart.Antlr.Runtime.TokenMetaInfo.GetTokenIndex(18)};
+    public static readonly int[] CHECK_ARRAY_1220 = null;
+    public static readonly int[] CHECK_ARRAY_1221 = null;
     /// <summary>
     /// Empty phrase set, passed when a position has no phrase candidates to announce.
     /// </summary>
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
+
     public static readonly int[][] PHRASE_ARRAY_451 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1213};
     /// <summary>
     /// Each FOLLOW bitset has 15 64-bit words, and the PHRASE_FOLLOW array beside it holds the
     /// matching phrase sets. Both are passed to PushFollow and EmanateFollowTokens for the same
     /// sub-rule call.
     /// </summary>
-    public static readonly Antlr.Runtime.BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart21342 = new Antlr.Runtime.BitSet(0xd8000000UL, 0x200000000000011UL, 0x1ffc00000000000UL, 0x60000000a0000000UL, 0x804000007cffe307UL, 0x800008000000000UL, 0x40UL, 0x1500800000071c1UL, 0x20000080100UL, 0x6000220000000U, 0xc101U, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart21342 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart21342 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1210};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_83_in_intervalOperandPart21347 = new Antlr.Runtime.BitSet(0x8100000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x80190121818400UL, 0x0UL, 0x0UL, 0x400000000000000UL, 0x840040001000000UL, 0x0UL, 0x0UL, 0x27380170a95008cfUL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_83_in_intervalOperandPart21347 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_83_in_intervalOperandPart21347 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1211};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_allColumnsItem_in_intervalOperandPart21349 = new Antlr.Runtime.BitSet(0xd8000000UL, 0x200000000000011UL, 0x1ffc00000000000UL, 0x60000000a0000000UL, 0x804000007cffe307UL, 0x800008000000000UL, 0x40UL, 0x1500800000071c1UL, 0x20000080100UL, 0x6000220000000U, 0xc101U, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_allColumnsItem_in_intervalOperandPart21349 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart21349 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1212};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartIdentifier_in_intervalOperandPart21354 = new Antlr.Runtime.BitSet(0x0UL, 0x200000000000001UL, 0x400000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartIdentifier_in_intervalOperandPart21354 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart21354 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1213};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePart_in_intervalOperandPart21357 = new Antlr.Runtime.BitSet(0x0UL, 0x200000000000002UL, 0x0UL, 0x400000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePart_in_intervalOperandPart21357 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart21357 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1213};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_referenceFunctionPart_in_intervalOperandPart21363 = new Antlr.Runtime.BitSet(0x0UL, 0x200000000000002UL, 0x400000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_referenceFunctionPart_in_intervalOperandPart21363 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart21363 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1214};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_arrayElementAccess_in_intervalOperandPart21368 = new Antlr.Runtime.BitSet(0x0UL, 0x200000000000002UL, 0x0UL, 0x400000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_arrayElementAccess_in_intervalOperandPart21368 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart21368 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1214};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartBase_in_intervalOperandPart21370 = new Antlr.Runtime.BitSet(0x0UL, 0x12UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartBase_in_intervalOperandPart21370 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart21370 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1214, RedShiftPlParser.CHECK_ARRAY_1215};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_commonArguments_in_referenceFunctionPart21389 = new Antlr.Runtime.BitSet(0x0UL, 0x12UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_commonArguments_in_referenceFunctionPart21389 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart21389 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1219};
-    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartBase_in_referenceFunctionPart21391 = new Antlr.Runtime.BitSet(0x0UL, 0x12UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL);
+    public static readonly Antlr.Runtime.BitSet FOLLOW_referencePartBase_in_referenceFunctionPart21391 = DefaultFollow;
     public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart21391 = new int[][] {RedShiftPlParser.CHECK_ARRAY_1220};
     #region Rule intervalOperandPart
 
@@ -393,12 +394,12 @@ public partial class RedShiftPlParser
                                     alt446 = 1;
 
                                 }
-                                else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     this.ConfirmLookAheadTokens(1, true);
                                 }
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -455,7 +456,7 @@ public partial class RedShiftPlParser
                         }
                         else
                         {
-                            if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+                            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -520,7 +521,7 @@ public partial class RedShiftPlParser
                                 alt448 = 1;
 
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -568,7 +569,7 @@ public partial class RedShiftPlParser
                 // The synpred cache is cleared only at top level (backtracking == 0) in Panic
                 // mode. Clearing it inside a speculative parse would drop results that the outer
                 // attempt still relies on.
-                if (this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+                if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -628,7 +629,7 @@ public partial class RedShiftPlParser
                     alt450 = 1;
 
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Panic)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // In Panic mode, the loop exit is confirmed with true, which keeps the
                     // looked-ahead token as valid context for recovery.
@@ -666,7 +667,7 @@ public partial class RedShiftPlParser
                 // This follows the same rule as in intervalOperandPart: clear the synpred cache
                 // only outside backtracking and only in Panic mode, and ignore a
                 // SourceChangedException raised while clearing.
-                if (this.backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Panic)
+                if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     this.synpredHelper.Clear(this.backtracking);
                 }
@@ -679,4 +680,4 @@ public partial class RedShiftPlParser
     }
     #endregion
 }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using  Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     partial class RedShiftPlParser
     {
         #region  ANTLR Generated Code
@@ -62,7 +63,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // (backtracking is 0) in OptimizedExpressions recovery mode. A
                     // SourceChangedException raised while clearing is swallowed so that cleanup
                     // can never replace the rule's outcome.
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -95,7 +96,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA85_1 == 79) ) {
                             alt85 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         if (alt85 != 1) break;
                         Match(input, 79, FOLLOW_79_in_pivotAggregateFunctionList1629, PHRASE_FOLLOW_79_in_pivotAggregateFunctionList1629);
@@ -119,7 +120,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // level (backtracking is 0) and only in OptimizedExpressions mode, so a nested
                 // speculative parse never discards results its caller still needs.
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -154,7 +155,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     if ( (LA86_1 == MetaIdentifier(1, CHECK_ARRAY_69) || LA86_1 == 236) ) {
                         alt86 = 1;
                     }
-                    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt86) {
                         case 1 :
@@ -181,7 +182,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -218,7 +219,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -257,7 +258,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -286,7 +287,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA87_1 == MetaIdentifier(1, CHECK_ARRAY_71) || LA87_1 == 236) ) {
                             alt87 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt87) {
                             case 1 :
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA89_1 == 79) ) {
                             alt89 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         if (alt89 != 1) break;
                         Match(input, 79, FOLLOW_79_in_pivotInTargetList1712, PHRASE_FOLLOW_79_in_pivotInTargetList1712);
@@ -329,7 +330,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             if ( (LA88_1 == MetaIdentifier(1, CHECK_ARRAY_74) || LA88_1 == 236) ) {
                                 alt88 = 1;
                             }
-                            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                                 ConfirmLookAheadTokens(-1, true);
                             switch (alt88) {
                                 case 1 :
@@ -357,7 +358,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -419,7 +420,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                                 if ( (LA90_1 == 146) ) {
                                     alt90 = 1;
                                 }
-                                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                                     ConfirmLookAheadTokens(-1, true);
                                 switch (alt90) {
                                     case 1 :
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -498,7 +499,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA92_1 == 924 || LA92_1 == 1264) ) {
                             alt92 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt92) {
                             case 1 :
@@ -541,7 +542,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -626,7 +627,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -654,7 +655,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA93_1 == 79) ) {
                             alt93 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         if (alt93 != 1) break;
                         Match(input, 79, FOLLOW_79_in_unpivotInTargetList1824, PHRASE_FOLLOW_79_in_unpivotInTargetList1824);
@@ -675,7 +676,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -703,7 +704,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         if ( (LA94_1 == MetaIdentifier(1, CHECK_ARRAY_81) || LA94_1 == 236) ) {
                             alt94 = 1;
                         }
-                        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) 
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             ConfirmLookAheadTokens(-1, true);
                         switch (alt94) {
                             case 1 :
@@ -734,7 +735,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -766,7 +767,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
                 try {
-                    if (0 == backtracking && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OptimizedExpressions) synpredHelper.Clear(backtracking);
+                    if (0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException) {}
             }
@@ -777,4 +778,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
         #endregion ANTLR Generated Code
     }
-} // namespace
+ // namespace

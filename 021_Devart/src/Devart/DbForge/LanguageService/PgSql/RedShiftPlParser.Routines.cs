@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		#region Rules
@@ -21,7 +22,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
 			// The code context is set before the MOVE keyword is matched, so completion offered
 			// right after the keyword already sees it.
-			Do(131075u, new object[] { (CodeContexts)OraWrapped, TE(1) });
+			Do(131075u, new object[] { (object)OraWrapped, TE(1) });
 			try
 			{
 				Match(input, 1745, FOLLOW_1745_in_moveStatement16022, PHRASE_FOLLOW_1745_in_moveStatement16022);
@@ -52,7 +53,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// synpred recovery the lookahead is still confirmed, so the decision stays
 					// recorded.
 					default:
-						if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 						break;
 				}
@@ -77,7 +78,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt344 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -120,7 +121,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// The synpred helper is cleared only at the outermost level (backtracking 0).
 					// Clearing it during speculation would throw away state that enclosing
 					// predicates still use.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					CloseNode(false);
 				}
@@ -155,7 +156,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt346 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -179,7 +180,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					CloseNode(false);
 				}
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt348 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -237,7 +238,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt347 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -276,7 +277,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					CloseNode(false);
 				}
@@ -349,7 +350,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -388,7 +389,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					CloseNode(false);
 				}
@@ -448,7 +449,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt351 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -464,7 +465,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt354 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -498,7 +499,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt352 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -526,7 +527,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -563,7 +564,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					CloseNode(false);
 				}
@@ -635,7 +636,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt355 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -671,7 +672,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt358 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -707,7 +708,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt357 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -732,7 +733,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -746,4 +747,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		#endregion
 	}
-}
+

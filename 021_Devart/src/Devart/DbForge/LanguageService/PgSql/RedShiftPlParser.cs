@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using System.Collections;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-using TypeKind = Devart.DbForge.DeclarationRepository.TypeKind;
+
 using DeclarationType = Devart.DbForge.DeclarationRepository.DeclarationType; 
 using Antlr.Runtime.Collections;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
     /// <summary>
@@ -23,7 +24,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     public const int Count = 57;
     public const int OraRemark = 34;
     public const int DecimalNumber = 6;
-    public const int Identifier = 16;
+
     public const int UnicodeString = 15;
     public const int Procedure = 49;
     public const int StatementDelimiter = 26;
@@ -102,9 +103,9 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
             case Devart.DbForge.StartParseRule.Script: return () => parseScript();
             case Devart.DbForge.StartParseRule.TopStatement: return () => scriptItem();
             case Devart.DbForge.StartParseRule.Expression: return () => expression();
-            case Devart.DbForge.StartParseRule.PlBlock: return () => plBlock();
+            case Devart.DbForge.StartParseRule.PlBlock: return () => compoundBlock();
             case Devart.DbForge.StartParseRule.InsertStatementSuffix: return () => insertStatementBody();
-            case Devart.DbForge.StartParseRule.PlBlockStatement: return () => plBlockStatement();
+            case Devart.DbForge.StartParseRule.PlBlockStatement: return () => scriptItem();
             case Devart.DbForge.StartParseRule.FromList: return () => fromListItems();
             default: return  base.GetParseRule(startRule); 
         }
@@ -149,7 +150,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
             {
                 alt1 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(-1, true);
             switch (alt1) 
             {
@@ -231,7 +232,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
             // predicate cache is cleared only outside backtracking and only in error-sensitive
             // mode, so a speculative pass never discards entries its caller still relies on.
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
                 // Only the whole-script rule resets the collected variables, so nested rules do
                 // not lose state collected for the enclosing script.
@@ -258,7 +259,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -351,7 +352,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -411,7 +412,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
                         {
                             alt4 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                             ConfirmLookAheadTokens(-1, true);
                         if (alt4 == 1)
                         {
@@ -441,7 +442,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
                                     alt5 = 1;
                                     break;
                                 default:
-                                    if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                                         ConfirmLookAheadTokens(-1, true);
                                     break;
                             }
@@ -486,7 +487,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -508,7 +509,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
             {
                 alt8 = 1;
             }
-            else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(-1, true);
             switch (alt8) 
             {
@@ -530,7 +531,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -584,7 +585,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
                         alt9 = 1;
                         break;
                     default:
-                        if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                        if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                             ConfirmLookAheadTokens(-1, true);
                         break;
                 }
@@ -604,7 +605,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -699,7 +700,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
                         {
                             alt10 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                             ConfirmLookAheadTokens(-1, true);
                         if (alt10 == 1)
                         {
@@ -740,7 +741,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
                         {
                             alt12 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                             ConfirmLookAheadTokens(-1, true);
                         if (alt12 == 1)
                         {
@@ -797,7 +798,7 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
         catch (RecognitionException re) { ReportError(re); Recover(input,re); }
         finally {
             try {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorSensitive )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     synpredHelper.Clear(backtracking);
             } catch (Devart.Shell.SourceChangedException) {}
         }
@@ -807,4 +808,4 @@ protected Antlr.Runtime.Collections.StackList SelectListScope_stack = new Antlr.
     // $ANTLR end "columnAttributes"
 
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
@@ -5,11 +6,11 @@ using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.Shell;
 
-using Devart.DbForge.LanguageService.ANTLRParser;
+
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	/// <summary>
 	/// Class representing Redshift SQL processor implementation
 	/// </summary>
@@ -205,7 +206,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -288,7 +289,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Recover(input, re);
 			} finally {
 				try {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				} catch (SourceChangedException)
 				{
@@ -298,7 +299,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		public void commitStatement()
 		{
-			base.CreateNode((int)RedShiftFormatNodeName.Statement, false, VisibilityState.Undefined, Array.Empty<int>());
+			base.CreateNode(0 /* RedShiftFormatNodeName.Statement */, false, VisibilityState.Visible, Array.Empty<int>());
 			try
 			{
 				 
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt99 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -347,7 +348,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        CloseNode(false);
 			    }
 			    catch (SourceChangedException)
@@ -358,7 +359,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		}
 		public void copyStatement()
 		{
-			base.CreateNode((int)RedShiftFormatNodeName.Statement, false, VisibilityState.Undefined, Array.Empty<int>());
+			base.CreateNode(0 /* RedShiftFormatNodeName.Statement */, false, VisibilityState.Visible, Array.Empty<int>());
 			try
 			{
 				 
@@ -379,7 +380,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        CloseNode(false);
 			    }
 			    catch (SourceChangedException)
@@ -418,7 +419,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        CloseSelectNode();
 			    }
 			    catch (SourceChangedException)
@@ -442,7 +443,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt100 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -459,7 +460,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					break;
 				}
 				if (backtracking == 0 && recursive1 != null) {
-					Do((int) TokenHandlerCommand.SetScopeType, new object[] { DeclarationRepository.ScriptScopeType.CteList });
+					Do(0 /* TokenHandlerCommand.SetScopeType */, new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.CteList });
 				}
 				 
 				PushFollow(FOLLOW_namedQueries_in_ctePrefix3148);
@@ -478,11 +479,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        if (recursive1 != null) {
-					    Do((int) TokenHandlerCommand.ClearScopeType, new object[]
+					    Do(0 /* TokenHandlerCommand.ClearScopeType */, new object[]
 					        {
-					            DeclarationRepository.ScriptScopeType.CteList
+					            Devart.DbForge.DeclarationRepository.ScriptScopeType.CteList
 					        });
 			        }
 			    }
@@ -512,7 +513,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt101 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -556,7 +557,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public void namedQuery()
 		{
 			if (backtracking == 0) {
-			    	Do((int) TokenHandlerCommand.RegisterNode, base.TT(1), base.GetTokenSpan(1) );
+			    	Do(0 /* TokenHandlerCommand.RegisterNode */, base.TT(1), base.GetTokenSpan(1) );
 			}
 			base.StartFormatCommonTableExpression();
 			try
@@ -571,7 +572,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt102 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -613,9 +614,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        if (backtracking == 0) {
-					    Do((int) TokenHandlerCommand.CloseNode);
+					    Do(0 /* TokenHandlerCommand.CloseNode */);
 			        }
 
 			    }
@@ -644,7 +645,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public void namedQueryColumns()
 		{
 		    StartFormatCteColumnListBraces();
-		    Do( ( int ) TokenHandlerCommand.Reference, CodeContexts.CteListColumns , base.TE(1));
+		    Do( ( int ) 0 /* TokenHandlerCommand.Reference */, CodeContexts.CteListColumns , base.TE(1));
 			try
 			{
 				 
@@ -682,7 +683,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -710,7 +711,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt104 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.LinearSync)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -742,7 +743,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			        EndFormatCteColumnList(indented, ()=>namedQueryColumnList());
 			    }
 			    catch (SourceChangedException)
@@ -759,7 +760,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Match(input,Declaration,FOLLOW_Declaration_in_namedQueryColumn3306, PHRASE_FOLLOW_Declaration_in_namedQueryColumn3306); 
 				if (failed) return ;
 				if (backtracking == 0) {
-				    Do( ( int ) TokenHandlerCommand.RegisterChildNode, base.TT(-1), base.GetTokenSpan( -1 ) );
+				    Do( ( int ) 0 /* TokenHandlerCommand.RegisterChildNode */, base.TT(-1), base.GetTokenSpan( -1 ) );
 				    AddAlias( AliasType.OutputColumn );
 				}
 			}
@@ -773,7 +774,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -784,7 +785,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public void cteMainStatement()
 		{
 			if (backtracking == 0) {
-						Do( ( int ) TokenHandlerCommand.SetScopeType, DeclarationRepository.ScriptScopeType.OutputStatement, true);
+						Do( ( int ) 0 /* TokenHandlerCommand.SetScopeType */, Devart.DbForge.DeclarationRepository.ScriptScopeType.OutputStatement, true);
 			}
 			try
 			{
@@ -838,7 +839,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					break;
 				}
 				if (backtracking == 0) {
-						Do( ( int ) TokenHandlerCommand.ClearScopeType, DeclarationRepository.ScriptScopeType.OutputStatement, true);
+						Do( ( int ) 0 /* TokenHandlerCommand.ClearScopeType */, Devart.DbForge.DeclarationRepository.ScriptScopeType.OutputStatement, true);
 				}
 
 			}
@@ -852,7 +853,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LinearSync) synpredHelper.Clear(backtracking);
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 			    }
 			    catch (SourceChangedException)
 			    {
@@ -861,4 +862,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

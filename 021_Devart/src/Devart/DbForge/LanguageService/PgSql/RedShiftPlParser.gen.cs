@@ -1,6 +1,7 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
-    using Devart.DbForge.LanguageService.PgSql.Facade;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
+    
     using Antlr.Runtime;
     
     
@@ -89,7 +90,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // backtracking is 0, and only in clause recovery mode. Clearing it during a
                     // speculative pass would throw away results the enclosing backtrack still
                     // needs.
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -135,7 +136,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -243,7 +244,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt3 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) 
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -289,7 +290,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -351,7 +352,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt5 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) 
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full) 
                             {
                                 this.ConfirmLookAheadTokens(-1, true);
                             }
@@ -396,7 +397,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -433,7 +434,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -522,7 +523,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -629,7 +630,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -679,7 +680,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.TryToRecoverClause) this.synpredHelper.Clear(this.backtracking);
+                    if (this.backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full) this.synpredHelper.Clear(this.backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
                 {
@@ -687,4 +688,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
         }
     }
-}
+

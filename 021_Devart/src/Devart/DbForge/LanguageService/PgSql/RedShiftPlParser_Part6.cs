@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		public static readonly int[] CHECK_ARRAY_1197 = new int[] {10, 2, 18, 20, 75, 76, 83, 116};
@@ -16,7 +17,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_1206 = new int[] {6, 6, 7, 8, 70, 86};
 		public static readonly int[] CHECK_ARRAY_1207 = new int[] {4, 18, 20, 75, 116};
 		public static readonly int[] CHECK_ARRAY_1208 = new int[] {4, 18, 20, 75, 116};
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[0][];
+
 		public static readonly int[][] PHRASE_ARRAY_450 = new int[][] {new int[] {}, new int[] {450}};
 		/// <summary>
 		/// Each FOLLOW BitSet is built from 64-bit words of token bits. A value of 2UL sets only
@@ -168,11 +169,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 				                if ( (LA841_1 == base.MetaIdentifier(2, CHECK_ARRAY_1206)) ) {
 				                    alt841 = 1;
 				                }
-				                else if ( recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) {
+				                else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) {
 				                    base.ConfirmLookAheadTokens(1, true);
 				                }
 				            }
-				            else if ( recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) {
+				            else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) {
 				                base.ConfirmLookAheadTokens(-1, true);
 				            }
 
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        if ( (LA842_0 == SingleQuotedString || LA842_0 == CustomQuotedString || LA842_0 == 75 || LA842_0 == 83 || LA842_0 == 116) ) {
 				            alt842 = 1;
 				        }
-				        else if ( recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) {
+				        else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) {
 				            base.ConfirmLookAheadTokens(-1, true);
 				        }
 
@@ -269,7 +270,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				    // SourceChangedException is swallowed here so that cleanup in the finally
 				    // block cannot replace the rule's own outcome.
 				    try {
-					    if ( backtracking == 0 &&  recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) { // in version earlier than ANTLR 3.1b4 "finally" is not executed for syntax predicate rule.
+					    if ( backtracking == 0 &&  recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) { // in version earlier than ANTLR 3.1b4 "finally" is not executed for syntax predicate rule.
 					       this.synpredHelper.Clear(backtracking);
 					    } 
 				    }
@@ -307,7 +308,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				if ( (LA846_0 == SingleQuotedString || LA846_0 == CustomQuotedString || LA846_0 == 75 || LA846_0 == 83 || LA846_0 == 116) ) {
 				    alt846 = 1;
 				}
-				else if ( recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) {
+				else if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) {
 				    base.ConfirmLookAheadTokens(-1, true);
 				}
 
@@ -331,7 +332,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			    try {
 				    // The synpred cache is cleared only at the top level of parsing, when not
 				    // backtracking, and only in predictable recovery mode.
-				    if ( backtracking == 0 &&  recoveryMode == DbForge.SyntaxErrorRecoveryMode.Predictable ) { // in version earlier than ANTLR 3.1b4 "finally" is not executed for syntax predicate rule.
+				    if ( backtracking == 0 &&  recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Full ) { // in version earlier than ANTLR 3.1b4 "finally" is not executed for syntax predicate rule.
 				       this.synpredHelper.Clear(backtracking);
 				    } 
 			    }
@@ -343,4 +344,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			return ;
 		}
 	}
-}
+

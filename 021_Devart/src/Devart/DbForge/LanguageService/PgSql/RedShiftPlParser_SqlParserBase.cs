@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
     public void alterSingleMaterialzedView() {
@@ -121,7 +122,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // speculative parses under backtracking never lose the memo their outer attempt still
         // needs. A SourceChangedException here is swallowed because the buffer changed under the
         // parser, and the rule's result no longer matters.
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -190,7 +191,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -342,7 +343,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                   alt164 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   ConfirmLookAheadTokens(-1, true);
                 }
@@ -374,7 +375,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -402,7 +403,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           {
             alt166 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -503,7 +504,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 alt167 = 1;
               }
-              else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+              else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -563,7 +564,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -622,7 +623,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           {
             alt169 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -661,7 +662,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
@@ -749,7 +750,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                   alt171 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                   ConfirmLookAheadTokens(-1, true);
                 }
@@ -793,7 +794,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               {
                 alt172 = 1;
               }
-              else if (recoveryMode == SyntaxErrorRecoveryMode.Hard)
+              else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -853,9 +854,9 @@ namespace Devart.DbForge.LanguageService.PgSql
         Recover(input,re);
       }
       finally {
-        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Hard ) { synpredHelper.Clear(backtracking); } } catch (Shell.SourceChangedException) { }
+        try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); } } catch (Devart.Shell.SourceChangedException) { }
       }
       return ;
     }
     }
-    }
+    

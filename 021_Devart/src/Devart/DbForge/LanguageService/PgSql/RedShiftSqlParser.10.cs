@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
@@ -5,8 +6,8 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -193,7 +194,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	                    // (non-speculative) pass and only in integrated-errors mode; clearing it
 	                    // during backtracking would discard results the outer attempt still relies
 	                    // on.
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -345,7 +346,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt304 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors ) 
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -396,7 +397,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                    // Runs even after a syntax error or early return, so the column-list
@@ -460,7 +461,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                    // Closes the column formatting whether parsing succeeded or not, keeping
@@ -513,7 +514,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt312 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors ) 
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -570,7 +571,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -713,7 +714,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -761,7 +762,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -945,7 +946,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -988,7 +989,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt315 = 1;
                     }
-                    else if ( recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors ) 
+                    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -1032,7 +1033,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -1061,7 +1062,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -1101,7 +1102,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -1178,7 +1179,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt316 = 1;
                         }
-                        else if ( recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors ) 
+                        else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -1222,7 +1223,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             finally 
 	      {
 	                try {
-	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.IntegratedErrors) {
+	                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 	                        synpredHelper.Clear(backtracking);
 	                    }
 	                }
@@ -1231,4 +1232,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             return ;
         }
     }
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase {
     
     		
@@ -22,28 +23,28 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // matches either of them.
             switch ( input.LA(1) ) 
             {
-            case TRUE:
+            case 2297:
                 {
                 alt362 = 1;
                 }
                 break;
-            case FALSE:
+            case 939:
                 {
                 alt362 = 2;
                 }
                 break;
-            case OFF:
-            case ON:
+            case 1827:
+            case 1833:
                 {
                 alt362 = 3;
                 }
                 break;
-            case ONLY:
+            case 1834:
                 {
                 alt362 = 4;
                 }
                 break;
-            case NO:
+            case 1781:
                 {
                 alt362 = 5;
                 }
@@ -61,14 +62,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 case 1:
                     {
-                    Match(input,TRUE,FOLLOW_TRUE_in_boolValueBase9782, PHRASE_FOLLOW_TRUE_in_boolValueBase9782); if (failed) return ;
+                    Match(input,2297,FOLLOW_TRUE_in_boolValueBase9782, PHRASE_FOLLOW_TRUE_in_boolValueBase9782); if (failed) return ;
                     	
 
                     }
                     break;
                 case 2:
                     {
-                    Match(input,FALSE,FOLLOW_FALSE_in_boolValueBase9787, PHRASE_FOLLOW_FALSE_in_boolValueBase9787); if (failed) return ;
+                    Match(input,939,FOLLOW_FALSE_in_boolValueBase9787, PHRASE_FOLLOW_FALSE_in_boolValueBase9787); if (failed) return ;
                     	
 
                     }
@@ -91,14 +92,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     break;
                 case 4:
                     {
-                    Match(input,ONLY,FOLLOW_ONLY_in_boolValueBase9797, PHRASE_FOLLOW_ONLY_in_boolValueBase9797); if (failed) return ;
+                    Match(input,1834,FOLLOW_ONLY_in_boolValueBase9797, PHRASE_FOLLOW_ONLY_in_boolValueBase9797); if (failed) return ;
                     	
 
                     }
                     break;
                 case 5:
                     {
-                    Match(input,NO,FOLLOW_NO_in_boolValueBase9802, PHRASE_FOLLOW_NO_in_boolValueBase9802); if (failed) return ;
+                    Match(input,1781,FOLLOW_NO_in_boolValueBase9802, PHRASE_FOLLOW_NO_in_boolValueBase9802); if (failed) return ;
                     	
 
                     }
@@ -120,7 +121,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 // A SourceChangedException during this cleanup is swallowed so that it does not
                 // replace the outcome of the rule itself.
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -138,7 +139,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             
             // ON and OFF are matched as a set. Any other token is a mismatched-set error, reported
             // without consuming input.
-            if ( input.LA(1) == OFF || input.LA(1) == ON )
+            if ( input.LA(1) == 1827 || input.LA(1) == 1833 )
             {
                 EmanateFollowTokens(1, (object)FOLLOW_set_in_yesOrNo0, PHRASE_FOLLOW_set_in_yesOrNo0);
                 NextToken(CHECK_ARRAY_537);
@@ -161,7 +162,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -186,12 +187,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // tokens are emanated.
             switch ( LA363_0 ) 
             {
-            case FALSE:
-            case NO:
-            case OFF:
-            case ON:
-            case ONLY:
-            case TRUE:
+            case 939:
+            case 1781:
+            case 1827:
+            case 1833:
+            case 1834:
+            case 2297:
                 {
                 alt363 = 1;
                 }
@@ -241,7 +242,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -265,7 +266,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             
             // A leading Number token is taken as the optional sign. Without it the value goes
             // straight to the integer match, for example 5 rather than -5.
-            if ( (LA364_0 == Number) )
+            if ( (LA364_0 == 9) )
             {
                 alt364 = 1;
             }
@@ -273,7 +274,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 // With no sign present, the lookahead is confirmed under SkipAndReduce so that
                 // recovery does not flag the omitted optional sign.
-                if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
             }           
             switch (alt364) 
             {
@@ -301,7 +302,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -315,7 +316,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     public void numberSign() { unchecked {
         try
         {
-            Match(input,Number,FOLLOW_Number_in_numberSign9864, PHRASE_FOLLOW_Number_in_numberSign9864); if (failed) return ;
+            Match(input,9,FOLLOW_Number_in_numberSign9864, PHRASE_FOLLOW_Number_in_numberSign9864); if (failed) return ;
             // NoWS runs only outside backtracking, so speculative parses do not apply it. It
             // follows the sign so the number that comes next is read as adjacent to it.
             if ( backtracking == 0 )
@@ -335,7 +336,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -357,13 +358,13 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             int LA365_0 = input.LA(1);
             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_540), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             
-            if ( (LA365_0 == Number) )
+            if ( (LA365_0 == 9) )
             {
                 alt365 = 1;
             }
             else 
             {
-                if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
             }           
             switch (alt365) 
             {
@@ -383,7 +384,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             
             // Both RealNumber and IntegerDecimalNumber are accepted, so a value such as 3 is valid
             // where a real is expected.
-            if ( input.LA(1) == RealNumber || input.LA(1) == IntegerDecimalNumber )
+            if ( input.LA(1) == 6 || input.LA(1) == IntegerDecimalNumber )
             {
                 EmanateFollowTokens(1, (object)FOLLOW_set_in_realValue9878, PHRASE_FOLLOW_set_in_realValue9878);
                 NextToken(CHECK_ARRAY_541);
@@ -408,7 +409,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -434,18 +435,18 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // Picks the form on the second token. SCHEMA IF leads to the IF NOT EXISTS form, which
             // takes no schema elements afterwards. SCHEMA followed by a name or AUTHORIZATION
             // leads to the plain form, which may be followed by CREATE or GRANT elements.
-            if ( (LA371_0 == SCHEMA) )
+            if ( (LA371_0 == 2114) )
             {
                 int LA371_1 = input.LA(2);
                 EmanateFollowTokens(1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_543), true, suppressEmanateTokens ? null : PHRASE_ARRAY_220);
                 
                 // MetaIdentifier is asked about position 2 because SCHEMA itself is still at
                 // position 1 here.
-                if ( (LA371_1 == MetaIdentifier(2, CHECK_ARRAY_544) || LA371_1 == AUTHORIZATION) )
+                if ( (LA371_1 == MetaIdentifier(2, CHECK_ARRAY_544) || LA371_1 == 253) )
                 {
                     alt371 = 2;
                 }
-                else if ( (LA371_1 == IF) )
+                else if ( (LA371_1 == 1254) )
                 {
                     alt371 = 1;
                 }
@@ -468,7 +469,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 case 1:
                     {
-                    Match(input,SCHEMA,FOLLOW_SCHEMA_in_createSchemaStatement9895, PHRASE_FOLLOW_SCHEMA_in_createSchemaStatement9895); if (failed) return ;
+                    Match(input,2114,FOLLOW_SCHEMA_in_createSchemaStatement9895, PHRASE_FOLLOW_SCHEMA_in_createSchemaStatement9895); if (failed) return ;
                     PushFollow(FOLLOW_ifNotExists_in_createSchemaStatement9897);
                     ifNotExists();
                     EmanateFollowTokens(-1, (object)FOLLOW_ifNotExists_in_createSchemaStatement9897, PHRASE_FOLLOW_ifNotExists_in_createSchemaStatement9897);
@@ -486,7 +487,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     {
                         alt367 = 1;
                     }
-                    else if ( (LA367_0 == AUTHORIZATION) )
+                    else if ( (LA367_0 == 253) )
                     {
                         alt367 = 2;
                     }
@@ -511,13 +512,13 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             // AUTHORIZATION after a name is optional. When it is absent, the
                             // lookahead is confirmed so that SkipAndReduce recovery does not treat
                             // the missing clause as an error.
-                            if ( (LA366_0 == AUTHORIZATION) )
+                            if ( (LA366_0 == 253) )
                             {
                                 alt366 = 1;
                             }
                             else 
                             {
-                                if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
                             }                            switch (alt366) 
                             {
                                 case 1:
@@ -556,7 +557,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     break;
                 case 2:
                     {
-                    Match(input,SCHEMA,FOLLOW_SCHEMA_in_createSchemaStatement9913, PHRASE_FOLLOW_SCHEMA_in_createSchemaStatement9913); if (failed) return ;
+                    Match(input,2114,FOLLOW_SCHEMA_in_createSchemaStatement9913, PHRASE_FOLLOW_SCHEMA_in_createSchemaStatement9913); if (failed) return ;
                     
                     int alt369 = 2;
                     int LA369_0 = input.LA(1);
@@ -566,7 +567,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     {
                         alt369 = 1;
                     }
-                    else if ( (LA369_0 == AUTHORIZATION) )
+                    else if ( (LA369_0 == 253) )
                     {
                         alt369 = 2;
                     }
@@ -586,7 +587,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             int LA368_0 = input.LA(1);
                             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_550), true, suppressEmanateTokens ? null : PHRASE_ARRAY_221);
                             
-                            if ( (LA368_0 == AUTHORIZATION) )
+                            if ( (LA368_0 == 253) )
                             {
                                 alt368 = 1;
                             }
@@ -594,7 +595,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                             {
                                 // With no AUTHORIZATION after the name, the lookahead is confirmed
                                 // before the element loop takes over at this token.
-                                if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
                             }                            switch (alt368) 
                             {
                                 case 1:
@@ -636,7 +637,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                         int LA370_0 = input.LA(1);
                         EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_551), true, suppressEmanateTokens ? null : PHRASE_ARRAY_222);
                         
-                        if ( (LA370_0 == CREATE || LA370_0 == GRANT) )
+                        if ( (LA370_0 == 669 || LA370_0 == 1152) )
                         {
                             alt370 = 1;
                         }
@@ -644,7 +645,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                         {
                             // Under SkipAndReduce, leaving the loop is confirmed as expected input
                             // rather than an error, so recovery does not try to reduce it.
-                            if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                            if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
                         }
                     
                         // Any alternative other than 1 means no further element starts here, which
@@ -673,7 +674,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -703,7 +704,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 alt373 = 1;
             }
-            else if ( (LA373_0 == AUTHORIZATION) )
+            else if ( (LA373_0 == 253) )
             {
                 alt373 = 2;
             }
@@ -726,13 +727,13 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     int LA372_0 = input.LA(1);
                     EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_554), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     
-                    if ( (LA372_0 == AUTHORIZATION) )
+                    if ( (LA372_0 == 253) )
                     {
                         alt372 = 1;
                     }
                     else 
                     {
-                        if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
                     }                    switch (alt372) 
                     {
                         case 1:
@@ -783,7 +784,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -798,7 +799,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     public void schemaAuthorization() { unchecked {
         try
         {
-            Match(input,AUTHORIZATION,FOLLOW_AUTHORIZATION_in_schemaAuthorization9967, PHRASE_FOLLOW_AUTHORIZATION_in_schemaAuthorization9967); if (failed) return ;
+            Match(input,253,FOLLOW_AUTHORIZATION_in_schemaAuthorization9967, PHRASE_FOLLOW_AUTHORIZATION_in_schemaAuthorization9967); if (failed) return ;
             
             int alt375 = 3;
             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_555), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -808,17 +809,17 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             switch ( CheckIdentifier(1, CHECK_ARRAY_556, CHECK_ARRAY_557) ) 
             {
             case Identifier:
-            case QuotedIdentifier:
+            case 19:
                 {
                 alt375 = 1;
                 }
                 break;
-            case CURRENT_USER:
+            case 693:
                 {
                 alt375 = 2;
                 }
                 break;
-            case SESSION_USER:
+            case 2138:
                 {
                 alt375 = 3;
                 }
@@ -841,18 +842,18 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     
                     // Only a QuotedIdentifier triggers the optional quoted match. The Identifier
                     // match below runs in every case of this branch.
-                    if ( (LA374_0 == QuotedIdentifier) )
+                    if ( (LA374_0 == 19) )
                     {
                         alt374 = 1;
                     }
                     else 
                     {
-                        if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce ) ConfirmLookAheadTokens(-1, true);
+                        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) ConfirmLookAheadTokens(-1, true);
                     }                    switch (alt374) 
                     {
                         case 1:
                             {
-                            Match(input,QuotedIdentifier,FOLLOW_QuotedIdentifier_in_schemaAuthorization9970, PHRASE_FOLLOW_QuotedIdentifier_in_schemaAuthorization9970); if (failed) return ;
+                            Match(input,19,FOLLOW_QuotedIdentifier_in_schemaAuthorization9970, PHRASE_FOLLOW_QuotedIdentifier_in_schemaAuthorization9970); if (failed) return ;
                             
 
                             }
@@ -867,14 +868,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     break;
                 case 2:
                     {
-                    Match(input,CURRENT_USER,FOLLOW_CURRENT_USER_in_schemaAuthorization9977, PHRASE_FOLLOW_CURRENT_USER_in_schemaAuthorization9977); if (failed) return ;
+                    Match(input,693,FOLLOW_CURRENT_USER_in_schemaAuthorization9977, PHRASE_FOLLOW_CURRENT_USER_in_schemaAuthorization9977); if (failed) return ;
                     
 
                     }
                     break;
                 case 3:
                     {
-                    Match(input,SESSION_USER,FOLLOW_SESSION_USER_in_schemaAuthorization9981, PHRASE_FOLLOW_SESSION_USER_in_schemaAuthorization9981); if (failed) return ;
+                    Match(input,2138,FOLLOW_SESSION_USER_in_schemaAuthorization9981, PHRASE_FOLLOW_SESSION_USER_in_schemaAuthorization9981); if (failed) return ;
                     
 
                     }
@@ -890,7 +891,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -914,11 +915,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             
             // Each element starts with CREATE or GRANT. This matches the token test in the
             // createSchemaStatement loop, so the two checks must change together.
-            if ( (LA376_0 == CREATE) )
+            if ( (LA376_0 == 669) )
             {
                 alt376 = 1;
             }
-            else if ( (LA376_0 == GRANT) )
+            else if ( (LA376_0 == 1152) )
             {
                 alt376 = 2;
             }
@@ -963,7 +964,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         finally { 
             try 
             {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.SkipAndReduce) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                     synpredHelper.Clear(backtracking);
             }
             catch(SourceChangedException)
@@ -975,4 +976,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     }
     }
     }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
@@ -8,8 +9,8 @@ using Devart.DbForge.SqlComplete;
 using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
 using SourceChangedException = Devart.Shell.SourceChangedException;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 // $ANTLR start createTableAsAttributes_PgSqlBase
@@ -87,7 +88,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt394 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					// In check-after-completion mode, skipping an optional clause still confirms
 					// the lookahead. This lets the recovery logic see the current token as
 					// accepted at this position.
@@ -115,7 +116,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt395 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens( -1, true );
 				}
 				if ( alt395 == 1 )
@@ -140,7 +141,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt396 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens( -1, true );
 				}
 				if ( alt396 == 1 )
@@ -179,7 +180,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt397 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens( -1, true );
 				}
 				if ( alt397 == 1 )
@@ -204,7 +205,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt398 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens( -1, true );
 				}
 				if ( alt398 == 1 )
@@ -242,7 +243,7 @@ public void createTableAsAttributes_PgSqlBase()
 				{
 				alt399 = 1;
 				}
-				else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+				else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens( -1, true );
 				}
 				if ( alt399 == 1 )
@@ -291,7 +292,7 @@ public void createTableAsAttributes_PgSqlBase()
 	    // Cached predicate results are cleared only at the outermost, non-speculative level and
 	    // only in check-after-completion mode. Clearing them inside a backtracking attempt would
 	    // discard results the outer decision still depends on.
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -332,7 +333,7 @@ public void createTableAsClause()
 		{
 		alt400 = 1;
 		}
-		else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			ConfirmLookAheadTokens( -1, true );
 		}
 		if ( alt400 == 1 )
@@ -361,7 +362,7 @@ public void createTableAsClause()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -437,7 +438,7 @@ public void createTableAsQuery()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -471,7 +472,7 @@ public void ordinaryTable()
 		{
 		alt403 = 1;
 		}
-		else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			ConfirmLookAheadTokens( -1, true );
 		}
 		if ( alt403 == 1 )
@@ -500,7 +501,7 @@ public void ordinaryTable()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -588,7 +589,7 @@ public void enclosedTableMembers()
 		        {
 		        alt405 = 1;
 		        }
-		        else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+		        else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		        	ConfirmLookAheadTokens( -1, true );
 		        }
 		        if ( alt405 == 1 )
@@ -640,7 +641,7 @@ public void enclosedTableMembers()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -682,7 +683,7 @@ public void tableMembers()
 		    {
 		    alt406 = 1;
 		    }
-		    else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+		    else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 		    	ConfirmLookAheadTokens( -1, true );
 		    }
 
@@ -724,7 +725,7 @@ public void tableMembers()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		// The delegate lets the formatter parse the member list again through this rule. It sits
@@ -832,7 +833,7 @@ public void tableMember()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 		} catch(SourceChangedException ) {}
@@ -887,7 +888,7 @@ public void columnDefinition_PgSqlBase()
 		{
 		alt408 = 1;
 		}
-		else if(recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion) {
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			ConfirmLookAheadTokens( -1, true );
 		}
 		if ( alt408 == 1 )
@@ -938,7 +939,7 @@ public void columnDefinition_PgSqlBase()
 
 		    // Unlike the optional tests above, this confirmation runs only when the loop is about
 		    // to end, once per column rather than once per constraint.
-		    if ( alt409 != 1 && recoveryMode == SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+		    if ( alt409 != 1 && recoveryMode == SyntaxErrorRecoveryMode.Full ){
 		    	ConfirmLookAheadTokens( -1, true );
 		    }
 
@@ -971,7 +972,7 @@ public void columnDefinition_PgSqlBase()
     {
     	try
 	    {
-	    if(backtracking == 0 && this.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckAfterCompletion ){
+	    if(backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full ){
 				  synpredHelper.Clear(backtracking);
 	    }
 	  	// This runs in finally, so a context opened at the start is closed even after a failed
@@ -986,4 +987,4 @@ public void columnDefinition_PgSqlBase()
 // $ANTLR end columnDefinition_PgSqlBase
 
 }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
+
+
 partial class RedShiftSqlParser {
 
 #region foreignKeyTableReference
@@ -50,7 +51,7 @@ public void foreignKeyTableReference() {
 		{
 			alt75=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		   ConfirmLookAheadTokens(-1, true);
 		}
@@ -91,7 +92,7 @@ public void foreignKeyTableReference() {
 			// and only in multipass recovery; nested or backtracking calls leave it intact so an
 			// enclosing rule can still reuse cached predicate results.
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -144,7 +145,7 @@ public void foreignKeyMatchType() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -228,7 +229,7 @@ public void foreignKeyActions() {
 		        {
 		        	alt76=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		           ConfirmLookAheadTokens(-1, true);
 		        }
@@ -262,7 +263,7 @@ public void foreignKeyActions() {
 		        {
 		        	alt78=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		           ConfirmLookAheadTokens(-1, true);
 		        }
@@ -296,7 +297,7 @@ public void foreignKeyActions() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -338,7 +339,7 @@ public void onDeleteAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -381,7 +382,7 @@ public void onUpdateAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -462,7 +463,7 @@ public void foreignKeyAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -540,7 +541,7 @@ public void foreignKeyDeleteAction() {
 		        {
 		        	alt80=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		           ConfirmLookAheadTokens(-1, true);
 		        }
@@ -576,7 +577,7 @@ public void foreignKeyDeleteAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -658,7 +659,7 @@ public void foreignKeyUpdateAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -706,7 +707,7 @@ public void foreignKeySetAction() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -780,7 +781,7 @@ public void constraintProperties() {
 		        {
 		        	alt83=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		           ConfirmLookAheadTokens(-1, true);
 		        }
@@ -816,7 +817,7 @@ public void constraintProperties() {
 		        {
 		        	alt84=1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		           ConfirmLookAheadTokens(-1, true);
 		        }
@@ -867,7 +868,7 @@ public void constraintProperties() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -915,7 +916,7 @@ public void constraintInitially() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -950,7 +951,7 @@ public void tableConstraint_PgSqlBase() {
 		{
 			alt86=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		   ConfirmLookAheadTokens(-1, true);
 		}
@@ -985,7 +986,7 @@ public void tableConstraint_PgSqlBase() {
 		{
 			alt87=1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		   ConfirmLookAheadTokens(-1, true);
 		}
@@ -1016,7 +1017,7 @@ public void tableConstraint_PgSqlBase() {
 		try
 		{
 			if (backtracking == 0 &&
-			    recoveryMode == SyntaxErrorRecoveryMode.Multipass)
+			    recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -1033,4 +1034,4 @@ public void tableConstraint_PgSqlBase() {
 
 }
 
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     #region likeOptions
@@ -55,7 +56,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -99,7 +100,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -178,7 +179,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                               // In MoveFurtherOnFollow mode, an absent optional part still
                               // confirms the lookahead with true, so recovery can continue past
                               // this point.
-                              if (recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+                              if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                   ConfirmLookAheadTokens( -1, true);
                               break;
                       }
@@ -223,7 +224,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -275,7 +276,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -315,7 +316,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_665, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
                     if (LA455_0 == 79)
                     	alt455 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	ConfirmLookAheadTokens( -1, true);
 
                     if (alt455 != 1)
@@ -345,7 +346,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
 
                 EndFormatParentTables( isEmptyBlock, parentTables );
@@ -391,7 +392,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -434,7 +435,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -493,7 +494,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -529,7 +530,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_669, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
                     if (LA457_0 == 79)
                     	alt457 = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	ConfirmLookAheadTokens( -1, true);
 
                     if (alt457 != 1)
@@ -557,7 +558,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
 
                 EndFormatPartitions( isEmptyBlock, partitionColumns );
@@ -594,7 +595,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 EmanateFollowTokens( -1, suppressEmanateTokens ? null : CHECK_ARRAY_670, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY );
                 if (LA458_0 == 615)
                 	alt458 = 1;
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 	ConfirmLookAheadTokens( -1, true);
 
                 switch (alt458) 
@@ -622,7 +623,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 // only on the lookahead token.
                 if (LA459_0 == MetaIdentifier(1, CHECK_ARRAY_EMPTY))
                 	alt459 = 1;
-                else if (recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 	ConfirmLookAheadTokens( -1, true);
 
                 switch (alt459) 
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -753,7 +754,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -803,7 +804,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -851,7 +852,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     		try
     		{
             	// do for sure before leaving
-            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MoveFurtherOnFollow)
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		synpredHelper.Clear(backtracking); //do always for initial
     		}
     		catch (SourceChangedException)
@@ -864,4 +865,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     #endregion // tableStorageBase
 
   }
-}
+

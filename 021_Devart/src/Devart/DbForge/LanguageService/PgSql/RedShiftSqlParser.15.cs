@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Devart.Shell;
 using Antlr.Runtime;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 #pragma warning disable 162, 219
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
@@ -13,7 +14,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_756 = {1048578, 1048576};
 		public static readonly int[] CHECK_ARRAY_757 = {147456};
 
-		public static readonly int[][] PHRASE_ARRAY_EMPTY = {};
+
 
 		public static readonly int[][] PHRASE_ARRAY_303 = {
 			new int[] {4194304, },
@@ -163,7 +164,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{
 		// do for sure before leaving
-		    try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+		    try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
 		}
 		return ;
 		}
@@ -194,7 +195,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        {
 		            c = 1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            // In this recovery mode the lookahead token is confirmed even when the loop
 		            // ends, so the token that closes the list is accounted for at this level.
@@ -228,7 +229,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		finally 
 		{
 		// do for sure before leaving
-		    try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel) synpredHelper.Clear(backtracking);
+		    try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 		     // This call shares the try with the synpredHelper clear, so a SourceChangedException
 		     // thrown by the clear also skips the end call.
 		     EndFormatViewOptions(flag, viewOptionList);} catch (SourceChangedException) {}
@@ -287,7 +288,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        {
 		    	            alt167 = 1;
 		    	        }
-		    	        else if (recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel)
+		    	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	        {
 		    	            ConfirmLookAheadTokens(-1, true);
 		    	        }
@@ -371,7 +372,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    	        {
 		    	            alt169 = 1;
 		    	        }
-		    	        else if (recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel)
+		    	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    	        {
 		    	            ConfirmLookAheadTokens(-1, true);
 		    	        }
@@ -406,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
 		    }
 		    return ;
 		}
@@ -433,7 +434,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		        {
 		            alt170 = 1;
 		        }
-		        else if (recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel)
+		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            ConfirmLookAheadTokens(-1, true);
 		        }
@@ -482,7 +483,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    finally 
 		    {
 		    // do for sure before leaving
-		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.OnePunctuatorPerLevel) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
+		        try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) {}
 		    }
 		    return ;
 
@@ -490,4 +491,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
 		}
-	}
+	

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
   using System;
   using System.Collections.Generic;
   using Antlr.Runtime;
@@ -11,21 +12,21 @@ namespace Devart.DbForge.LanguageService.PgSql
 
   using Devart.DbForge;
   using Devart.DbForge.DeclarationRepository;
-  using Devart.DbForge.DeclarationRepository.PgSql.Sqlx;
-  using Devart.DbForge.CodeModel.PgSql.Edit;
+  
+  
   using Devart.DbForge.LanguageService;
-  using Devart.DbForge.Common.PostgreSql;
-  using Devart.DbForge.Common.PostgreSql.Sqlx;
+  
+  
   using Devart.DbForge.SqlComplete;
 
-  using Devart.DbForge.Resources;
-  using Devart.DbForge.Resources.PostgreSql;
+  
+  
   
   using Devart.Shell;
-  using Devart.Shell.Text;
-  using Devart.Shell.Utils;
-  using Devart.Shell.OptionsDialog;
-  using Devart.DbForge.Common;
+  
+  
+  
+  
 
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
@@ -55,7 +56,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // other token ends the list.
           if ( (LA421_0 == 79) ) {
             alt421 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           
@@ -97,7 +98,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // raise a mismatched-set error.
           if ( (LA422_0 == 496 || LA422_0 == 2084) ) {
             alt422 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt422) {
@@ -129,7 +130,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // Clearing it while backtracking would discard memoised results that the enclosing
         // speculative attempt still depends on.
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -156,7 +157,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // Token 1254 starts ifExists. The same test guards IF EXISTS in every drop rule below.
           if ( (LA423_0 == 1254) ) {
             alt423 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt423) {
@@ -193,7 +194,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -225,7 +226,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // name stands alone.
           if ( (LA424_0 == 75) ) {
             alt424 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt424) {
@@ -252,7 +253,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -291,7 +292,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // empty list and falls through to the closing parenthesis.
           if ( (LA425_0 == MetaIdentifier(1, CHECK_ARRAY_777) || LA425_0 == MetaIdentifier(1, CHECK_ARRAY_778) || LA425_0 == 283 || LA425_0 == 285 || LA425_0 == 298 || LA425_0 == 322 || LA425_0 == 330 || LA425_0 == 376 || LA425_0 == 536 || LA425_0 == 538 || LA425_0 == 715 || LA425_0 == 772 || LA425_0 == 840 || (LA425_0 >= 980 && LA425_0 <= 981) || LA425_0 == 1012 || (LA425_0 >= 1097 && LA425_0 <= 1098) || LA425_0 == 1237 || LA425_0 == 1259 || LA425_0 == 1315 || (LA425_0 >= 1322 && LA425_0 <= 1323) || LA425_0 == 1382 || LA425_0 == 1440 || LA425_0 == 1506 || LA425_0 == 1519 || LA425_0 == 1775 || LA425_0 == 1817 || LA425_0 == 1821 || LA425_0 == 1847 || LA425_0 == 2035 || LA425_0 == 2160 || LA425_0 == 2214 || LA425_0 == 2239 || LA425_0 == 2245 || (LA425_0 >= 2247 && LA425_0 <= 2249) || LA425_0 == 2371 || (LA425_0 >= 2373 && LA425_0 <= 2374) || LA425_0 == 2376) ) {
             alt425 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           
@@ -349,7 +350,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -382,7 +383,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_779, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             if ( (LA426_0 == 79) ) {
               alt426 = 1;
-            } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+            } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
               ConfirmLookAheadTokens(-1, true);
             }
             
@@ -429,13 +430,13 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
           // The delegate lets the formatter run this rule again. It is placed inside the try that
           // swallows SourceChangedException, so an edit to the source during formatting is dropped
           // silently.
-          EndFormatRoutineParamList(fp, delegate { routineParameterList(); });
+          EndFormatRoutineParamList(fp, (Action)delegate { routineParameterList(); });
         }
         catch (Devart.Shell.SourceChangedException) {}
       }
@@ -477,7 +478,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -501,7 +502,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_780, true, suppressEmanateTokens ? null : PHRASE_ARRAY_313);
           if ( (LA427_0 == 1254) ) {
             alt427 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt427) {
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_781, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if ( (LA428_0 == 496 || LA428_0 == 2084) ) {
             alt428 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt428) {
@@ -558,7 +559,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -582,7 +583,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_782, true, suppressEmanateTokens ? null : PHRASE_ARRAY_314);
           if ( (LA429_0 == 1254) ) {
             alt429 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt429) {
@@ -612,7 +613,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_783, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if ( (LA430_0 == 496 || LA430_0 == 2084) ) {
             alt430 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt430) {
@@ -639,7 +640,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -664,7 +665,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_784, true, suppressEmanateTokens ? null : PHRASE_ARRAY_315);
           if ( (LA431_0 == 1254) ) {
             alt431 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt431) {
@@ -705,7 +706,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_785, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           if ( (LA432_0 == 496 || LA432_0 == 2084) ) {
             alt432 = 1;
-          } else if (recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse) {
+          } else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             ConfirmLookAheadTokens(-1, true);
           }
           switch (alt432) {
@@ -732,7 +733,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -775,7 +776,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
         }
@@ -797,7 +798,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       base.EditionLimits = false;
       // The node opened here is always closed by CloseNode in the finally block, so the scope tree
       // stays balanced even on an early return or a caught error.
-      CreateNode(2, false, Devart.DbForge.VisibilityState.Visible);
+      CreateNode(2, false, VisibilityState.Visible);
       if ( backtracking==0 ) {
         // A script scope of type DmlStatement is opened at the statement's start token. This is
         // done only outside backtracking, so speculative parses leave the scope repository
@@ -909,7 +910,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
       finally {
         try {
-          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ForegroundParse ) {
+          if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) {
             synpredHelper.Clear(backtracking);
           }
           // The scope is assigned in finally, so callers receive the closed node's scope on every
@@ -922,4 +923,4 @@ namespace Devart.DbForge.LanguageService.PgSql
     }
     // $ANTLR end "dmlStatement"
   }
-}
+

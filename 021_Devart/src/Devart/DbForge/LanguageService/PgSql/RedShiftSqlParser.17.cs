@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using Antlr.Runtime;
     using Devart.DbForge.DeclarationRepository;
     using Devart.DbForge.SqlComplete;
@@ -44,7 +45,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt92 = 1;
                     }
-                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -92,7 +93,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // The syntactic predicate cache is cleared only at the outermost level and
                     // only in ContinueAlways mode. Clearing it during backtracking would discard
                     // results the enclosing speculative pass still relies on.
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -175,7 +176,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -249,7 +250,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt256 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -303,7 +304,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -392,7 +393,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt322 = 1;
                         }
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -452,7 +453,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -531,7 +532,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -577,7 +578,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt329 = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -620,7 +621,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -668,7 +669,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     }
                     else 
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(1, true);
                         }
@@ -680,7 +681,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 }
                 else 
                 {
-                    if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -719,7 +720,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -802,7 +803,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt333 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -851,7 +852,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                             {
                                 alt335 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -894,7 +895,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             {
                 try
                 {
-                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ContinueAlways)
+                    if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -905,4 +906,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
 
     }
-}
+

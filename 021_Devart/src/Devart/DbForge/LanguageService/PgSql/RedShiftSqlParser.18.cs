@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.Interfaces;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 		#region Follow Sets
@@ -25,7 +26,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		public static readonly int[] CHECK_ARRAY_859;
 		public static readonly int[] CHECK_ARRAY_860;
 		public static readonly int[] CHECK_ARRAY_861;
-		public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
 		public static readonly int[][] PHRASE_ARRAY_334;
 		public static readonly int[][] PHRASE_ARRAY_335;
 		public static readonly int[][] PHRASE_ARRAY_336;
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        {
 			            alt397 = 2;
 			        }
-			        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			        	ConfirmLookAheadTokens(-1, true);
 			        }
@@ -330,7 +331,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        {
 			            alt398 = 2;
 			        }
-			        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			        	ConfirmLookAheadTokens(-1, true);
 			        }
@@ -374,7 +375,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     // do for sure before leaving a rule
-                    if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -402,7 +403,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			    alt400 = 1;
 			}
-			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -428,7 +429,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     // do for sure before leaving a rule
-                    if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -475,7 +476,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     // do for sure before leaving a rule
-                    if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -489,7 +490,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// The node is opened before the try, and CloseNode in the finally closes it on every
 			// exit, including failed returns and recovered exceptions. The open and close calls
 			// must stay paired.
-			CreateNode(2, false, Devart.DbForge.VisibilityState.Visible, new int[] {});
+			CreateNode(2, false, VisibilityState.Visible, new int[] {});
 			try {
 			Match(input,1152,FOLLOW_1152_in_grantStatement15541,PHRASE_FOLLOW_1152_in_grantStatement15541); if (failed) return ;
 			PushFollow(FOLLOW_grantStatementBody_in_grantStatement15543);
@@ -508,7 +509,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     // do for sure before leaving a rule
-                    if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -576,7 +577,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			            {
 			                alt486 = 1;
 			            }
-			            else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			            	ConfirmLookAheadTokens(-1, true);
 			            }
@@ -602,7 +603,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        {
 			            alt487 = 1;
 			        }
-			        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			        	ConfirmLookAheadTokens(-1, true);
 			        }
@@ -640,7 +641,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			        {
 			            alt490 = 1;
 			        }
-			        else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+			        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			        {
 			        	ConfirmLookAheadTokens(-1, true);
 			        }
@@ -675,7 +676,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 try
                 {
                     // do for sure before leaving a rule
-                    if(backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.TryToCaptureConstruction)
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -686,4 +687,4 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
         }
 	}
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql;
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -14,7 +15,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			int num2 = base.input.LA(1);
 			// Follow tokens are emitted before the decision so completion can offer every token
 			// valid here; when suppressEmanateTokens is set, null arrays are passed instead.
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_882, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_345);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_882, true, suppressEmanateTokens ? null : PHRASE_ARRAY_345);
 			// The first alternative is chosen by a meta identifier check or token 2225, the second
 			// only by 146; any other token is a NoViableAltException reported through
 			// ProcessSyntaxError, and the rule returns without consuming input.
@@ -39,7 +40,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				int num3 = 2;
 				int num4 = base.input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_884, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_884, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				// Token 2225 is optional here; when it is absent in MetaIdentifier recovery mode,
 				// the look-ahead tokens are confirmed as not matching so the parse goes straight
 				// on to schemaObjects.
@@ -47,7 +48,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					num3 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -109,7 +110,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			// it cannot replace an exception already leaving the try block.
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -130,7 +131,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_885, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_346);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_885, true, suppressEmanateTokens ? null : PHRASE_ARRAY_346);
 			if (num2 == 2129)
 			{
 				num = 1;
@@ -194,7 +195,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -215,7 +216,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_886, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_347);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_886, true, suppressEmanateTokens ? null : PHRASE_ARRAY_347);
 			if (num2 == 1084 || num2 == 2005 || num2 == 2099)
 			{
 				num = 1;
@@ -271,14 +272,14 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				{
 					int num3 = 2;
 					int num4 = base.input.LA(1);
-					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_888, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_888, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 					// Each list item after the first must be preceded by token 79; any other token
 					// ends the loop, so a list of one item is valid.
 					if (num4 == 79)
 					{
 						num3 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -352,7 +353,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -381,12 +382,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			}
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_890, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_890, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			if (num2 == 75)
 			{
 				num = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -411,7 +412,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -458,7 +459,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -474,7 +475,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		try
 		{
 			int num = 3;
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_891, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_891, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// CheckIdentifier chooses the alternative; 16, 1154 and 2011 all go to granteeBase,
 			// which makes the finer choice itself.
 			switch (CheckIdentifier(1, CHECK_ARRAY_892, CHECK_ARRAY_893))
@@ -535,7 +536,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -552,7 +553,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			int num = 2;
 			int num2 = base.input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_894, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_894, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// Token 1154 is an optional prefix before an Identifier; 2011 alone forms the second
 			// alternative.
 			if (num2 == MetaIdentifier(1, CHECK_ARRAY_895) || num2 == 1154)
@@ -576,12 +577,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				int num3 = 2;
 				int num4 = base.input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_896, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_896, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				if (num4 == 1154)
 				{
 					num3 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -618,7 +619,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -663,7 +664,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -702,7 +703,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}
@@ -718,7 +719,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		try
 		{
 			int num = 9;
-			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_898, useCache: true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_898, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 			// The nine alternatives are chosen by the first token alone; the four privilegeBase
 			// tokens share alternative 1 and each other token has its own single-token
 			// alternative.
@@ -841,7 +842,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		{
 			try
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MetaIdentifierRecoveryMode)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					synpredHelper.Clear(backtracking);
 				}

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168
 #pragma warning disable 162
 
@@ -5,8 +6,8 @@ using System.Collections;
 using System.Security.Permissions;
 using System.Text.RegularExpressions;
 
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.Common.PostgreSql;
+
+
 
 
 
@@ -14,7 +15,7 @@ using Antlr.Runtime; using Hashtable = System.Collections.Hashtable;
 
     using Devart.DbForge.SqlComplete;
     
-namespace Devart.DbForge.LanguageService.PgSql {
+
 public partial class RedShiftSqlParser : PgSqlParserBase {
 
     #pragma warning disable 168, 219
@@ -47,11 +48,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	    
             	    // CONNECT and START both open a hierarchical clause, in either order, so both
             	    // go to the branch that can also take a trailing GROUP BY.
-            	    if ( (LA79_0 == CONNECT || LA79_0 == START) )
+            	    if ( (LA79_0 == 638 || LA79_0 == 2185) )
             	    {
             	        alt79 = 1;
             	    }
-            	    else if ( (LA79_0 == GROUP) )
+            	    else if ( (LA79_0 == 1154) )
             	    {
             	        alt79 = 2;
             	    }
@@ -82,7 +83,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	// here.
             	        	int LA78_0 = input.LA(1);
             	        	
-            	        	if ( (LA78_0 == CONNECT || LA78_0 == START) )
+            	        	if ( (LA78_0 == 638 || LA78_0 == 2185) )
             	        	{
             	        	    alt78 = 1;
             	        	}
@@ -122,11 +123,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        	    // WITH, so completion can suggest GROUP BY there.
             	        	    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_94, true, suppressEmanateTokens ? null : PHRASE_ARRAY_41);
             	        	    
-            	        	    if ( (LA80_0 == GROUP) )
+            	        	    if ( (LA80_0 == 1154) )
             	        	    {
             	        	        alt80 = 1;
             	        	    }
-            	        	    else if( recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens )
+            	        	    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	        	    {
             	        	        ConfirmLookAheadTokens(-1 /*elementIndex*/, true);
             	        	    }
@@ -184,7 +185,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 // Predicate results are cleared only at the outermost parse level and only in
                 // missing-token mode. Clearing them during backtracking would discard state that
                 // an enclosing speculative parse still relies on.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -224,11 +225,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	    // CONNECT BY. A clause with only START WITH therefore fails in branch 2.
             	    int LA82_0 = input.LA(1);
             	    
-            	    if ( (LA82_0 == CONNECT) )
+            	    if ( (LA82_0 == 638) )
             	    {
             	        alt82 = 1;
             	    }
-            	    else if ( (LA82_0 == START) )
+            	    else if ( (LA82_0 == 2185) )
             	    {
             	        alt82 = 2;
             	    }
@@ -272,11 +273,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	        		    
             	        		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_96, true, suppressEmanateTokens ? null : PHRASE_ARRAY_43);
             	        		    
-            	        		    if ( (LA81_0 == START) )
+            	        		    if ( (LA81_0 == 2185) )
             	        		    {
             	        		        alt81 = 1;
             	        		    }
-            	        		    else if( recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens )
+            	        		    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	        		    {
             	        		        ConfirmLookAheadTokens(-1 /*elementIndex*/, true);
             	        		    }
@@ -360,7 +361,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -387,11 +388,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // RedShiftSqlParser.g:119:2: ( START WITH expression )
             // RedShiftSqlParser.g:120:2: START WITH expression
             {
-            	Match(input,START,FOLLOW_START_in_startWithCondition2171); if (failed) return ;
+            	Match(input,2185,FOLLOW_START_in_startWithCondition2171); if (failed) return ;
             	
             		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_START_in_startWithCondition2171, PHRASE_FOLLOW_START_in_startWithCondition2171);
             	
-            	Match(input,WITH,FOLLOW_WITH_in_startWithCondition2173); if (failed) return ;
+            	Match(input,2395,FOLLOW_WITH_in_startWithCondition2173); if (failed) return ;
             	
             		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_WITH_in_startWithCondition2173, PHRASE_FOLLOW_WITH_in_startWithCondition2173);
             	
@@ -425,7 +426,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -453,11 +454,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // RedShiftSqlParser.g:123:2: ( CONNECT BY expression )
             // RedShiftSqlParser.g:124:2: CONNECT BY expression
             {
-            	Match(input,CONNECT,FOLLOW_CONNECT_in_connectByCondition2188); if (failed) return ;
+            	Match(input,638,FOLLOW_CONNECT_in_connectByCondition2188); if (failed) return ;
             	
             		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_CONNECT_in_connectByCondition2188, PHRASE_FOLLOW_CONNECT_in_connectByCondition2188);
             	
-            	Match(input,BY,FOLLOW_BY_in_connectByCondition2190); if (failed) return ;
+            	Match(input,465,FOLLOW_BY_in_connectByCondition2190); if (failed) return ;
             	
             		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_BY_in_connectByCondition2190, PHRASE_FOLLOW_BY_in_connectByCondition2190);
             	
@@ -486,7 +487,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -524,11 +525,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 
                 // A leading PRIOR always selects branch 1. If PRIOR could also start an
                 // expressionScalar, that form could no longer be reached through branch 2.
-                if ( (LA83_0 == PRIOR) )
+                if ( (LA83_0 == 2000) )
                 {
                     alt83 = 1;
                 }
-                else if ( ((LA83_0 >= Numeric && LA83_0 <= BinaryNumber) || LA83_0 == MetaIdentifier || LA83_0 == SingleQuotedString || LA83_0 == CustomQuotedString || LA83_0 == Parameter || LA83_0 == PostgreCustomOperator || LA83_0 == TRUE || LA83_0 == TIMESTAMP || LA83_0 == THEN || LA83_0 == WHERE || LA83_0 == DATE || LA83_0 == TIME || LA83_0 == CHECK || LA83_0 == CASE || LA83_0 == ELSE || LA83_0 == FALSE || LA83_0 == ABSOLUTE || LA83_0 == BACKWARD || LA83_0 == CALLED || LA83_0 == CONNECTION || LA83_0 == CUBE || LA83_0 == DOMAIN || LA83_0 == FILTER || LA83_0 == FORCE || LA83_0 == FORWARD || LA83_0 == HANDLER || LA83_0 == HEADER || LA83_0 == HOLD || LA83_0 == INLINE || LA83_0 == ISNULL || LA83_0 == KEY || LA83_0 == LOCATION || LA83_0 == MAP || LA83_0 == MODIFY || LA83_0 == NAMES || LA83_0 == NEXT || LA83_0 == NULLIF || LA83_0 == NULLS || LA83_0 == OUTPUT || LA83_0 == PASSWORD || LA83_0 == PIVOT || LA83_0 == PROCEDURAL || LA83_0 == RELATIVE || LA83_0 == REMOTE || LA83_0 == ROLLUP || LA83_0 == SAVEPOINT || LA83_0 == SELECT || LA83_0 == SERIALIZABLE || LA83_0 == SHALLOW || LA83_0 == SYSID || LA83_0 == TRANSFORM || LA83_0 == VACUUM || LA83_0 == VALID || LA83_0 == VALIDATION || LA83_0 == VIEW || LA83_0 == WITHINGROUP || LA83_0 == ACCELERATION || LA83_0 == AGGREGATE || LA83_0 == ANALYSE || LA83_0 == ANALYZE || LA83_0 == ANALYZER || LA83_0 == CASCADED || LA83_0 == CASCADING || LA83_0 == CAUSE || LA83_0 == CHAIN || LA83_0 == CHANGE || LA83_0 == CLOSE || LA83_0 == COALLESCE || LA83_0 == COMPENDIUM || LA83_0 == CONNECT || LA83_0 == DATABASE || LA83_0 == DEFERRED || LA83_0 == DELIMITER || LA83_0 == DROPPED || LA83_0 == FIRST || LA83_0 == FOREIGN || LA83_0 == HOST || LA83_0 == LAST || LA83_0 == LEVEL || LA83_0 == LISTEN || LA83_0 == LOAD || LA83_0 == LOWER || LA83_0 == MIXED || LA83_0 == NATURAL || LA83_0 == NVL || LA83_0 == NVL2 || LA83_0 == PLACING || LA83_0 == PRESERVE || LA83_0 == PREVIOUS || LA83_0 == PRIMARY || LA83_0 == QUOTE || LA83_0 == REGION || LA83_0 == RESET || LA83_0 == SECURITY || LA83_0 == SERIAL || LA83_0 == SERVER || LA83_0 == SESSION || LA83_0 == SHARE || LA83_0 == SKIP || LA83_0 == STATISTICS || LA83_0 == STATUS || LA83_0 == STRICT || LA83_0 == SYSTEM || LA83_0 == TABLE || LA83_0 == TIES || LA83_0 == TREAT || LA83_0 == TRUNCATE || LA83_0 == UNLOCK || LA83_0 == VALUES || LA83_0 == WRITE || LA83_0 == ACTION || LA83_0 == ANALYSIS || LA83_0 == ASYNC || LA83_0 == AUTOCOMMIT || LA83_0 == BIT || LA83_0 == BULK || LA83_0 == CALL || LA83_0 == CLUSTER || LA83_0 == COLUMNS || LA83_0 == COMMIT || LA83_0 == COMMITTED || LA83_0 == COPY || LA83_0 == CYCLE || LA83_0 == DATA || LA83_0 == DO || LA83_0 == EXCLUDE || LA83_0 == EXCLUSIVE || LA83_0 == EXECUTE || LA83_0 == EXPLAIN || LA83_0 == FETCH || LA83_0 == FORMAT || LA83_0 == FREEZE || LA83_0 == FULL || LA83_0 == FUNCTION || LA83_0 == GRANT || LA83_0 == IF || LA83_0 == IMMEDIATE || LA83_0 == ISOLATION || LA83_0 == LAST_VALUE || LA83_0 == LEFT || LA83_0 == LIST || LA83_0 == LOCK || LA83_0 == LOGGING || LA83_0 == MATERIALIZED || LA83_0 == MATERIALIZEDVIEW || LA83_0 == MAXVALUE || LA83_0 == MERGE || LA83_0 == MODULE || LA83_0 == MOVE || LA83_0 == NATIONAL || LA83_0 == NCHAR || LA83_0 == NONE || LA83_0 == NOTHING || LA83_0 == NULL || LA83_0 == NUMERIC || LA83_0 == OF || LA83_0 == ONLY || LA83_0 == OPERATOR || LA83_0 == OPTION || LA83_0 == WITH || LA83_0 == WITHOUT || LA83_0 == OTHER || LA83_0 == OWNER || LA83_0 == OWNERSHIP || LA83_0 == PARTITION || LA83_0 == PERMISSIONS || LA83_0 == PLACEMENT || LA83_0 == PROCEDURE || LA83_0 == RECHECK || LA83_0 == REFRESH || LA83_0 == REINDEX || LA83_0 == RELEASE || LA83_0 == RENAME || LA83_0 == REPEATABLE || LA83_0 == ROLLBACK || LA83_0 == ROW || LA83_0 == RULE || LA83_0 == SELECTED || LA83_0 == SETS || LA83_0 == SHOW || LA83_0 == STABLE || LA83_0 == STANDALONE || LA83_0 == STATEMENT || LA83_0 == STORED || LA83_0 == SYSTEM_USER || LA83_0 == TEMPLATE || LA83_0 == TIMEZONE || LA83_0 == TRIGGER || LA83_0 == UNBOUNDED || LA83_0 == UNCOMMITTED || LA83_0 == UNENCRYPTED || LA83_0 == USER || LA83_0 == USING || LA83_0 == VERBOSE || LA83_0 == VOLATILE || LA83_0 == WHEN || LA83_0 == WHITESPACE || LA83_0 == XMLATTRIBUTES || LA83_0 == XMLELEMENT || LA83_0 == XMLEXISTS || LA83_0 == XMLPARSE || LA83_0 == XMLPI || LA83_0 == XMLROOT || LA83_0 == XMLSERIALIZE) )
+                else if ( ((LA83_0 >= 1817 && LA83_0 <= BinaryNumber) || LA83_0 == MetaIdentifier(1, (int[])null) || LA83_0 == SingleQuotedString || LA83_0 == CustomQuotedString || LA83_0 == Parameter || LA83_0 == PostgreCustomOperator || LA83_0 == 2297 || LA83_0 == 2247 || LA83_0 == 2242 || LA83_0 == 2388 || LA83_0 == 715 || LA83_0 == 2245 || LA83_0 == 552 || LA83_0 == 498 || LA83_0 == 869 || LA83_0 == 939 || LA83_0 == 121 || LA83_0 == 272 || LA83_0 == 489 || LA83_0 == 639 || LA83_0 == 679 || LA83_0 == 837 || LA83_0 == -2100 || LA83_0 == 1071 || LA83_0 == 1077 || LA83_0 == -2101 || LA83_0 == -2102 || LA83_0 == 1238 || LA83_0 == -2103 || LA83_0 == 1597 || LA83_0 == 1650 || LA83_0 == -2104 || LA83_0 == -2105 || LA83_0 == -2106 || LA83_0 == -2107 || LA83_0 == 1779 || LA83_0 == 1815 || LA83_0 == 1816 || LA83_0 == 1850 || LA83_0 == 1866 || LA83_0 == 1966 || LA83_0 == 2004 || LA83_0 == 2069 || LA83_0 == -2108 || LA83_0 == 2097 || LA83_0 == -2109 || LA83_0 == 2127 || LA83_0 == 2134 || LA83_0 == -2110 || LA83_0 == 2220 || LA83_0 == 2284 || LA83_0 == 2364 || LA83_0 == 2365 || LA83_0 == -2111 || LA83_0 == 2381 || LA83_0 == -2112 || LA83_0 == -2113 || LA83_0 == 143 || LA83_0 == 156 || LA83_0 == 157 || LA83_0 == -2114 || LA83_0 == 497 || LA83_0 == -2115 || LA83_0 == -2116 || LA83_0 == 535 || LA83_0 == -2117 || LA83_0 == 602 || LA83_0 == -2118 || LA83_0 == -2119 || LA83_0 == 638 || LA83_0 == 708 || LA83_0 == 779 || LA83_0 == 783 || LA83_0 == -2120 || LA83_0 == 978 || LA83_0 == 1073 || LA83_0 == 1239 || LA83_0 == 1655 || LA83_0 == 1667 || LA83_0 == -2121 || LA83_0 == -2122 || LA83_0 == 1695 || LA83_0 == -2123 || LA83_0 == 1774 || LA83_0 == -2124 || LA83_0 == -2125 || LA83_0 == 1968 || LA83_0 == 1998 || LA83_0 == -2126 || LA83_0 == 1999 || LA83_0 == -2127 || LA83_0 == -2128 || LA83_0 == 2082 || LA83_0 == 2125 || LA83_0 == 2132 || LA83_0 == 2136 || LA83_0 == 2137 || LA83_0 == 2151 || LA83_0 == 2157 || LA83_0 == 2190 || LA83_0 == -2129 || LA83_0 == 2196 || LA83_0 == 2222 || LA83_0 == 2225 || LA83_0 == 2244 || LA83_0 == 2286 || LA83_0 == 2299 || LA83_0 == -2130 || LA83_0 == 2368 || LA83_0 == 2401 || LA83_0 == 136 || LA83_0 == -2131 || LA83_0 == -2132 || LA83_0 == -2133 || LA83_0 == 298 || LA83_0 == -2134 || LA83_0 == 488 || LA83_0 == 611 || LA83_0 == -2135 || LA83_0 == 623 || LA83_0 == 625 || LA83_0 == 656 || LA83_0 == 704 || LA83_0 == 705 || LA83_0 == 835 || LA83_0 == 924 || LA83_0 == -2136 || LA83_0 == 927 || LA83_0 == 931 || LA83_0 == 974 || LA83_0 == 1075 || LA83_0 == 1079 || LA83_0 == 1083 || LA83_0 == 1084 || LA83_0 == 1152 || LA83_0 == 1254 || LA83_0 == 1256 || LA83_0 == 1601 || LA83_0 == 1656 || LA83_0 == 1665 || LA83_0 == 1679 || LA83_0 == -2137 || LA83_0 == -2138 || LA83_0 == 1708 || LA83_0 == -2139 || LA83_0 == 1710 || LA83_0 == 1714 || LA83_0 == -2140 || LA83_0 == 1745 || LA83_0 == 1773 || LA83_0 == 1775 || LA83_0 == 1793 || LA83_0 == 1802 || LA83_0 == 1811 || LA83_0 == 1817 || LA83_0 == 1826 || LA83_0 == 1834 || LA83_0 == 1838 || LA83_0 == 1840 || LA83_0 == 2395 || LA83_0 == 2398 || LA83_0 == -2141 || LA83_0 == 1856 || LA83_0 == -2142 || LA83_0 == 1863 || LA83_0 == -2143 || LA83_0 == -2144 || LA83_0 == 2005 || LA83_0 == -2145 || LA83_0 == 2043 || LA83_0 == 2068 || LA83_0 == -2146 || LA83_0 == 2075 || LA83_0 == 2077 || LA83_0 == 2096 || LA83_0 == 2101 || LA83_0 == 2109 || LA83_0 == -2147 || LA83_0 == 2145 || LA83_0 == -2148 || LA83_0 == 2181 || LA83_0 == 2184 || LA83_0 == 2186 || LA83_0 == 2195 || LA83_0 == 2224 || LA83_0 == 2236 || LA83_0 == 2250 || LA83_0 == 2291 || LA83_0 == 2329 || LA83_0 == 2331 || LA83_0 == 2338 || LA83_0 == 2360 || LA83_0 == 2362 || LA83_0 == 2379 || LA83_0 == 2383 || LA83_0 == 2387 || LA83_0 == 13 || LA83_0 == 2410 || LA83_0 == 2413 || LA83_0 == 2414 || LA83_0 == 2416 || LA83_0 == 2417 || LA83_0 == 2418 || LA83_0 == 2419) )
                 {
                     alt83 = 2;
                 }
@@ -549,7 +550,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 case 1 :
                     // RedShiftSqlParser.g:129:6: PRIOR scalarOperand comparisonOperator expressionScalar
                     {
-                    	Match(input,PRIOR,FOLLOW_PRIOR_in_connectByConditionExpression2205); if (failed) return ;
+                    	Match(input,2000,FOLLOW_PRIOR_in_connectByConditionExpression2205); if (failed) return ;
                     	
                     		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_PRIOR_in_connectByConditionExpression2205, PHRASE_FOLLOW_PRIOR_in_connectByConditionExpression2205);
                     	
@@ -598,7 +599,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     	
                     	// Match stops here when the right side lacks PRIOR, for example "a = b".
                     	// That is how a CONNECT BY without PRIOR is turned into a syntax error.
-                    	Match(input,PRIOR,FOLLOW_PRIOR_in_connectByConditionExpression2220); if (failed) return ;
+                    	Match(input,2000,FOLLOW_PRIOR_in_connectByConditionExpression2220); if (failed) return ;
                     	
                     		EmanateFollowTokens(-1 /*elementIndex*/, FOLLOW_PRIOR_in_connectByConditionExpression2220, PHRASE_FOLLOW_PRIOR_in_connectByConditionExpression2220);
                     	
@@ -623,7 +624,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -655,148 +656,148 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                 // so the initial value is never used in the second switch.
                 switch (input.LA(1)) 
                 {
-                	case BEGIN:
+                	case 277:
                 	// START is grouped with BEGIN and leads to beginStatement. A statement that
                 	// begins with START is always parsed as a transaction start here, never as
                 	// anything else.
-                	case START:
+                	case 2185:
                 		{
                 	    alt84 = 1;
                 	    }
                 	    break;
-                	case CALL:
+                	case 488:
                 		{
                 	    alt84 = 2;
                 	    }
                 	    break;
-                	case CLOSE:
+                	case 602:
                 		{
                 	    alt84 = 3;
                 	    }
                 	    break;
-                	case COMMENT:
+                	case 621:
                 		{
                 	    alt84 = 4;
                 	    }
                 	    break;
-                	case COMMIT:
+                	case 623:
                 		{
                 	    alt84 = 5;
                 	    }
                 	    break;
-                	case COPY:
+                	case 656:
                 		{
                 	    alt84 = 6;
                 	    }
                 	    break;
-                	case DEALLOCATE:
+                	case 762:
                 		{
                 	    alt84 = 7;
                 	    }
                 	    break;
                 	// ALTER, CREATE and DROP all go to ddlStatement. Which object is being defined
                 	// is decided inside that rule, not here.
-                	case ALTER:
-                	case CREATE:
-                	case DROP:
+                	case 149:
+                	case 669:
+                	case 844:
                 		{
                 	    alt84 = 8;
                 	    }
                 	    break;
                 	// INSERT, UPDATE and DELETE all go to dmlStatement. MERGE is not among them,
                 	// so a statement opening with MERGE reaches the default branch.
-                	case INSERT:
-                	case UPDATE:
-                	case DELETE:
+                	case 1318:
+                	case 2352:
+                	case 782:
                 		{
                 	    alt84 = 9;
                 	    }
                 	    break;
-                	case DO:
+                	case 835:
                 		{
                 	    alt84 = 10;
                 	    }
                 	    break;
-                	case EXECUTE:
+                	case 927:
                 		{
                 	    alt84 = 11;
                 	    }
                 	    break;
-                	case EXPLAIN:
+                	case 931:
                 		{
                 	    alt84 = 12;
                 	    }
                 	    break;
-                	case FETCH:
+                	case 974:
                 		{
                 	    alt84 = 13;
                 	    }
                 	    break;
-                	case GRANT:
+                	case 1152:
                 		{
                 	    alt84 = 14;
                 	    }
                 	    break;
-                	case MOVE:
+                	case 1745:
                 		{
                 	    alt84 = 15;
                 	    }
                 	    break;
-                	case NOTIFY:
+                	case 1804:
                 		{
                 	    alt84 = 16;
                 	    }
                 	    break;
-                	case PREPARE:
+                	case 1997:
                 		{
                 	    alt84 = 17;
                 	    }
                 	    break;
-                	case REFRESH:
+                	case 2043:
                 		{
                 	    alt84 = 18;
                 	    }
                 	    break;
-                	case REVOKE:
+                	case 2093:
                 		{
                 	    alt84 = 19;
                 	    }
                 	    break;
-                	case REINDEX:
+                	case 2068:
                 		{
                 	    alt84 = 20;
                 	    }
                 	    break;
-                	case ROLLBACK:
+                	case 2096:
                 		{
                 	    alt84 = 21;
                 	    }
                 	    break;
-                	case SELECT:
+                	case 2127:
                 	// WITH always leads to selectStatement, so a WITH prefix is only accepted
                 	// where selectStatement allows it. A WITH in front of INSERT, UPDATE or DELETE
                 	// is parsed by selectStatement, not by dmlStatement.
-                	case WITH:
+                	case 2395:
                 		{
                 	    alt84 = 22;
                 	    }
                 	    break;
                 	// RESET, SET and SHOW share setStatementBase, so all three are handled by a
                 	// single rule.
-                	case RESET:
-                	case SET:
-                	case SHOW:
+                	case 2082:
+                	case 2139:
+                	case -2148:
                 		{
                 	    alt84 = 23;
                 	    }
                 	    break;
-                	case TRUNCATE:
+                	case 2299:
                 		{
                 	    alt84 = 24;
                 	    }
                 	    break;
                 	// The SYSTEM keyword is the only entry into sqlCommandStatement.
-                	case SYSTEM:
+                	case 2222:
                 		{
                 	    alt84 = 25;
                 	    }
@@ -1138,7 +1139,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             {
                 // Same cleanup as in the other rules: the predicate cache is cleared only at the
                 // outermost level in missing-token mode, even when the rule returned early.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SuggestMissingTokens)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -1154,4 +1155,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     #endregion // Parse Methods
 }
 
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	#region Antlr parser generator shadow
 
 	#pragma warning disable 1591
@@ -68,7 +69,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Match(input,1834,FOLLOW_1834_in_fromItemTable17444, PHRASE_FOLLOW_1834_in_fromItemTable17444); if (failed) return ;
 				PushFollow(FOLLOW_fromItemName_in_fromItemTable17450);
 				c = fromItemName();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemName_in_fromItemTable17450  , PHRASE_FOLLOW_fromItemName_in_fromItemTable17450);
+				EmanateFollowTokens( -1 , FOLLOW_fromItemName_in_fromItemTable17450  , PHRASE_FOLLOW_fromItemName_in_fromItemTable17450);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -85,7 +86,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt698 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -96,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_tableAlias_in_fromItemTable17458);
 					s = tableAlias();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_tableAlias_in_fromItemTable17458  , PHRASE_FOLLOW_tableAlias_in_fromItemTable17458);
+					EmanateFollowTokens( -1 , FOLLOW_tableAlias_in_fromItemTable17458  , PHRASE_FOLLOW_tableAlias_in_fromItemTable17458);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -114,7 +115,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt699 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -125,7 +126,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_tableSample_in_fromItemTable17461);
 					tableSample();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_tableSample_in_fromItemTable17461  , PHRASE_FOLLOW_tableSample_in_fromItemTable17461);
+					EmanateFollowTokens( -1 , FOLLOW_tableSample_in_fromItemTable17461  , PHRASE_FOLLOW_tableSample_in_fromItemTable17461);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -141,7 +142,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_fromItemName_in_fromItemTable17471);
 				c = fromItemName();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemName_in_fromItemTable17471  , PHRASE_FOLLOW_fromItemName_in_fromItemTable17471);
+				EmanateFollowTokens( -1 , FOLLOW_fromItemName_in_fromItemTable17471  , PHRASE_FOLLOW_fromItemName_in_fromItemTable17471);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -154,7 +155,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt701 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -165,7 +166,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_includeDescedants_in_fromItemTable17473);
 					includeDescedants();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_includeDescedants_in_fromItemTable17473  , PHRASE_FOLLOW_includeDescedants_in_fromItemTable17473);
+					EmanateFollowTokens( -1 , FOLLOW_includeDescedants_in_fromItemTable17473  , PHRASE_FOLLOW_includeDescedants_in_fromItemTable17473);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -179,7 +180,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				AddExpectedKeywords(1, new int[] { 2231 });
 				PushFollow(FOLLOW_fromItemOptions_in_fromItemTable17478);
 				fromItemOptions();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemOptions_in_fromItemTable17478  , PHRASE_FOLLOW_fromItemOptions_in_fromItemTable17478);
+				EmanateFollowTokens( -1 , FOLLOW_fromItemOptions_in_fromItemTable17478  , PHRASE_FOLLOW_fromItemOptions_in_fromItemTable17478);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -191,7 +192,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt702 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -202,7 +203,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_tableAlias_in_fromItemTable17484);
 					s = tableAlias();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_tableAlias_in_fromItemTable17484  , PHRASE_FOLLOW_tableAlias_in_fromItemTable17484);
+					EmanateFollowTokens( -1 , FOLLOW_tableAlias_in_fromItemTable17484  , PHRASE_FOLLOW_tableAlias_in_fromItemTable17484);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -219,7 +220,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt703 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -230,7 +231,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_tableSample_in_fromItemTable17487);
 					tableSample();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_tableSample_in_fromItemTable17487  , PHRASE_FOLLOW_tableSample_in_fromItemTable17487);
+					EmanateFollowTokens( -1 , FOLLOW_tableSample_in_fromItemTable17487  , PHRASE_FOLLOW_tableSample_in_fromItemTable17487);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -248,14 +249,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 			// Record the table only outside backtracking, so speculative passes that get rewound
 			// add no declarations. c is set on both branches, since every path that reaches here
 			// has matched fromItemName.
-			Do((int)DeclarationRuleAction.AddReferencedDeclaration, new object [] { c.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, c.span });
+			Do(0 /* DeclarationRuleAction.AddReferencedDeclaration */, new object [] { c.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, c.span });
 			// The alias is optional. s stays at its default when neither branch matched
 			// tableAlias, and then only the table itself is recorded.
 			if (s != null)
 			{
 				// Bind the alias to the table name from c, so completion after "alias." resolves
 				// to that table source. The span is the alias's own, not the table's.
-				Do((int)DeclarationRuleAction.AddSpanToDeclaration, new object [] { s.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, c.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, s.span });
+				Do(0 /* DeclarationRuleAction.AddSpanToDeclaration */, new object [] { s.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, c.name, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, s.span });
 			}
 		}
 
@@ -270,7 +271,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    // Speculative-parse state is cleared only at the outermost level. A
 		    // SourceChangedException here is swallowed, because the text changed while parsing and
 		    // the result will be discarded anyway.
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return ;
 	}
@@ -297,7 +298,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return ;
 	}
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			PushFollow(FOLLOW_schemaObjectName_in_fromItemName17530);
 			schemaObjectName();
-			EmanateFollowTokens( -1 , (Token[]) FOLLOW_schemaObjectName_in_fromItemName17530  , PHRASE_FOLLOW_schemaObjectName_in_fromItemName17530);
+			EmanateFollowTokens( -1 , FOLLOW_schemaObjectName_in_fromItemName17530  , PHRASE_FOLLOW_schemaObjectName_in_fromItemName17530);
 
 			followingStackPointer_--;
 			if (failed) return retval;
@@ -342,7 +343,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return retval;
 	}
@@ -354,7 +355,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		// Sets the completion context on entry, for the word right after the previous token.
 		// AllowComplete at the end restores completion only on a full match. Any early return on
 		// failure skips it.
-		Do((int)PgDeclarationRuleAction.SetCodeContext, new object[] { Devart.DbForge.SqlComplete.CodeContexts.NewObjectName, TE(-1) });
+		Do(0 /* PgDeclarationRuleAction.SetCodeContext */, new object[] { Devart.DbForge.SqlComplete.CodeContexts.NewObjectName, TE(-1) });
 		try
 		{
 			// RedShift.g:746:2: SAMPLE Identifier arguments ( REPEATABLE '(' expressionScalar ')' )?
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			Match(input,Identifier,FOLLOW_Identifier_in_tableSample17555, PHRASE_FOLLOW_Identifier_in_tableSample17555); if (failed) return ;
 			PushFollow(FOLLOW_arguments_in_tableSample17557);
 			arguments();
-			EmanateFollowTokens( -1 , (Token[]) FOLLOW_arguments_in_tableSample17557  , PHRASE_FOLLOW_arguments_in_tableSample17557);
+			EmanateFollowTokens( -1 , FOLLOW_arguments_in_tableSample17557  , PHRASE_FOLLOW_arguments_in_tableSample17557);
 
 			followingStackPointer_--;
 			if (failed) return ;
@@ -377,7 +378,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				alt704 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -390,7 +391,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Match(input,75,FOLLOW_75_in_tableSample17562, PHRASE_FOLLOW_75_in_tableSample17562); if (failed) return ;
 				PushFollow(FOLLOW_expressionScalar_in_tableSample17564);
 				expressionScalar();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_expressionScalar_in_tableSample17564  , PHRASE_FOLLOW_expressionScalar_in_tableSample17564);
+				EmanateFollowTokens( -1 , FOLLOW_expressionScalar_in_tableSample17564  , PHRASE_FOLLOW_expressionScalar_in_tableSample17564);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -402,7 +403,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			// Reached only after SAMPLE, the method, its arguments and any REPEATABLE clause all
 			// matched.
-			Do((int)PgDeclarationRuleAction.AllowComplete);
+			Do(0 /* PgDeclarationRuleAction.AllowComplete */);
 			}
 
 		}
@@ -411,7 +412,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return ;
 	}
@@ -508,7 +509,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_dateTimeFunction_in_fromItemBuiltInFunction17585);
 				dateTimeFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_dateTimeFunction_in_fromItemBuiltInFunction17585  , PHRASE_FOLLOW_dateTimeFunction_in_fromItemBuiltInFunction17585);
+				EmanateFollowTokens( -1 , FOLLOW_dateTimeFunction_in_fromItemBuiltInFunction17585  , PHRASE_FOLLOW_dateTimeFunction_in_fromItemBuiltInFunction17585);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -519,7 +520,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_systemInfoFunction_in_fromItemBuiltInFunction17590);
 				systemInfoFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_systemInfoFunction_in_fromItemBuiltInFunction17590  , PHRASE_FOLLOW_systemInfoFunction_in_fromItemBuiltInFunction17590);
+				EmanateFollowTokens( -1 , FOLLOW_systemInfoFunction_in_fromItemBuiltInFunction17590  , PHRASE_FOLLOW_systemInfoFunction_in_fromItemBuiltInFunction17590);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -530,7 +531,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_stringFunction_in_fromItemBuiltInFunction17595);
 				stringFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_stringFunction_in_fromItemBuiltInFunction17595  , PHRASE_FOLLOW_stringFunction_in_fromItemBuiltInFunction17595);
+				EmanateFollowTokens( -1 , FOLLOW_stringFunction_in_fromItemBuiltInFunction17595  , PHRASE_FOLLOW_stringFunction_in_fromItemBuiltInFunction17595);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -541,7 +542,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_extractFunction_in_fromItemBuiltInFunction17600);
 				extractFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_extractFunction_in_fromItemBuiltInFunction17600  , PHRASE_FOLLOW_extractFunction_in_fromItemBuiltInFunction17600);
+				EmanateFollowTokens( -1 , FOLLOW_extractFunction_in_fromItemBuiltInFunction17600  , PHRASE_FOLLOW_extractFunction_in_fromItemBuiltInFunction17600);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -552,7 +553,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_xmlFunction_in_fromItemBuiltInFunction17605);
 				xmlFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_xmlFunction_in_fromItemBuiltInFunction17605  , PHRASE_FOLLOW_xmlFunction_in_fromItemBuiltInFunction17605);
+				EmanateFollowTokens( -1 , FOLLOW_xmlFunction_in_fromItemBuiltInFunction17605  , PHRASE_FOLLOW_xmlFunction_in_fromItemBuiltInFunction17605);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -563,7 +564,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_otherFunctions_in_fromItemBuiltInFunction17610);
 				otherFunctions();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_otherFunctions_in_fromItemBuiltInFunction17610  , PHRASE_FOLLOW_otherFunctions_in_fromItemBuiltInFunction17610);
+				EmanateFollowTokens( -1 , FOLLOW_otherFunctions_in_fromItemBuiltInFunction17610  , PHRASE_FOLLOW_otherFunctions_in_fromItemBuiltInFunction17610);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -574,7 +575,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_collationForFunction_in_fromItemBuiltInFunction17615);
 				collationForFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_collationForFunction_in_fromItemBuiltInFunction17615  , PHRASE_FOLLOW_collationForFunction_in_fromItemBuiltInFunction17615);
+				EmanateFollowTokens( -1 , FOLLOW_collationForFunction_in_fromItemBuiltInFunction17615  , PHRASE_FOLLOW_collationForFunction_in_fromItemBuiltInFunction17615);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return ;
 	}
@@ -608,7 +609,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			PushFollow(FOLLOW_fromItemFunctionDeclaration_in_fromItemFunction17642);
 			d = fromItemFunctionDeclaration();
-			EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemFunctionDeclaration_in_fromItemFunction17642  , PHRASE_FOLLOW_fromItemFunctionDeclaration_in_fromItemFunction17642);
+			EmanateFollowTokens( -1 , FOLLOW_fromItemFunctionDeclaration_in_fromItemFunction17642  , PHRASE_FOLLOW_fromItemFunctionDeclaration_in_fromItemFunction17642);
 
 			followingStackPointer_--;
 			if (failed) return ;
@@ -632,7 +633,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt709 = 2;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(1, true);
 				}
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				alt709 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -659,7 +660,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt706 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -679,7 +680,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// The alias is registered as delayed under the function name. It must be created
 				// before columnAliasesFunction runs, so the column aliases can attach to it.
 				// Outside backtracking it is cleared again in finally.
-				if ( backtracking == 0 ) delayed = Do<object>((int)DeclarationRuleAction.AddDelayedDeclarationWithSchema, new object [] { (declaration != null) ? declaration.Text : null, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, GetTokenSpan(declaration) });
+				if ( backtracking == 0 ) delayed = Do<object>(0 /* DeclarationRuleAction.AddDelayedDeclarationWithSchema */, new object [] { (declaration != null) ? declaration.Text : null, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, GetTokenSpan(declaration) });
 				// RedShift.g:761:156: ( columnAliasesFunction )?
         int alt707 = 2;
         int LA707_0 = input.LA(1);
@@ -689,7 +690,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt707 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -700,7 +701,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					PushFollow(FOLLOW_columnAliasesFunction_in_fromItemFunction17665);
 					columnAliasesFunction();
-					EmanateFollowTokens( -1 , (Token[]) FOLLOW_columnAliasesFunction_in_fromItemFunction17665  , PHRASE_FOLLOW_columnAliasesFunction_in_fromItemFunction17665);
+					EmanateFollowTokens( -1 , FOLLOW_columnAliasesFunction_in_fromItemFunction17665  , PHRASE_FOLLOW_columnAliasesFunction_in_fromItemFunction17665);
 
 					followingStackPointer_--;
 					if (failed) return ;
@@ -717,10 +718,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 				Match(input,236,FOLLOW_236_in_fromItemFunction17672, PHRASE_FOLLOW_236_in_fromItemFunction17672); if (failed) return ;
 				// "AS (cols)" has no alias name, so the function's own name and span stand in as
 				// the alias for the column list that follows.
-				if ( backtracking == 0 ) delayed = Do<object>((int)DeclarationRuleAction.AddDelayedDeclarationWithSchema, new object [] { d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, d.span });
+				if ( backtracking == 0 ) delayed = Do<object>(0 /* DeclarationRuleAction.AddDelayedDeclarationWithSchema */, new object [] { d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, d.span });
 				PushFollow(FOLLOW_columnAliasesFunction_in_fromItemFunction17676);
 				columnAliasesFunction();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_columnAliasesFunction_in_fromItemFunction17676  , PHRASE_FOLLOW_columnAliasesFunction_in_fromItemFunction17676);
+				EmanateFollowTokens( -1 , FOLLOW_columnAliasesFunction_in_fromItemFunction17676  , PHRASE_FOLLOW_columnAliasesFunction_in_fromItemFunction17676);
 
 				followingStackPointer_--;
 				if (failed) return ;
@@ -732,7 +733,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		{
 			// The function reference is added after any alias. On early returns from a failed
 			// match it is never added.
-			Do((int)DeclarationRuleAction.AddReferencedDeclaration, new object[] { d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, d.span });
+			Do(0 /* DeclarationRuleAction.AddReferencedDeclaration */, new object[] { d.name, Devart.DbForge.DeclarationRepository.DeclarationType.Functions, d.span });
 		}
 		}
 		catch (RecognitionException ex)
@@ -744,8 +745,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 		    // or a recognition error does not leak into the next FROM item. This runs only when
 		    // one was created.
 		    try {
-		        if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { synpredHelper.Clear( backtracking ); }
-		        if (delayed != null) Do((int)DeclarationRuleAction.ClearDelayedDeclarations);
+		        if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear( backtracking ); }
+		        if (delayed != null) Do(0 /* DeclarationRuleAction.ClearDelayedDeclarations */);
 		    } catch(SourceChangedException){}
 		}
 		return ;
@@ -771,7 +772,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				alt711 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -788,13 +789,13 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 			PushFollow(FOLLOW_fromItemName_in_fromItemFunctionDeclaration_PgSqlBase17714);
 			name = fromItemName();
-			EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemName_in_fromItemFunctionDeclaration_PgSqlBase17714  , PHRASE_FOLLOW_fromItemName_in_fromItemFunctionDeclaration_PgSqlBase17714);
+			EmanateFollowTokens( -1 , FOLLOW_fromItemName_in_fromItemFunctionDeclaration_PgSqlBase17714  , PHRASE_FOLLOW_fromItemName_in_fromItemFunctionDeclaration_PgSqlBase17714);
 
 			followingStackPointer_--;
 			if (failed) return retval;
 			PushFollow(FOLLOW_fromItemFunctionArgs_in_fromItemFunctionDeclaration_PgSqlBase17716);
 			fromItemFunctionArgs();
-			EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemFunctionArgs_in_fromItemFunctionDeclaration_PgSqlBase17716  , PHRASE_FOLLOW_fromItemFunctionArgs_in_fromItemFunctionDeclaration_PgSqlBase17716);
+			EmanateFollowTokens( -1 , FOLLOW_fromItemFunctionArgs_in_fromItemFunctionDeclaration_PgSqlBase17716  , PHRASE_FOLLOW_fromItemFunctionArgs_in_fromItemFunctionDeclaration_PgSqlBase17716);
 
 			followingStackPointer_--;
 			if (failed) return retval;
@@ -808,7 +809,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				alt712 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -819,7 +820,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 				PushFollow(FOLLOW_fromItemFunctionOption_in_fromItemFunctionDeclaration_PgSqlBase17718);
 				fromItemFunctionOption();
-				EmanateFollowTokens( -1 , (Token[]) FOLLOW_fromItemFunctionOption_in_fromItemFunctionDeclaration_PgSqlBase17718  , PHRASE_FOLLOW_fromItemFunctionOption_in_fromItemFunctionDeclaration_PgSqlBase17718);
+				EmanateFollowTokens( -1 , FOLLOW_fromItemFunctionOption_in_fromItemFunctionDeclaration_PgSqlBase17718  , PHRASE_FOLLOW_fromItemFunctionOption_in_fromItemFunctionDeclaration_PgSqlBase17718);
 
 				followingStackPointer_--;
 				if (failed) return retval;
@@ -843,7 +844,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return retval;
 	}
@@ -868,7 +869,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			ReportError(ex);
 			Recover(input, ex);
 		} finally {
-		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.RemoveUnusedAlternatives) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
+		    if( backtracking == 0 ) if( recoveryMode == SyntaxErrorRecoveryMode.Full) { try { synpredHelper.Clear( backtracking ); } catch(SourceChangedException){} }
 		}
 		return ;
 	}
@@ -877,4 +878,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 	#endregion // Rules
 
 	}
-}
+

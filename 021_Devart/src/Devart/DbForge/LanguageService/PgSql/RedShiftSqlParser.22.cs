@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql {
+
   public partial class RedShiftSqlParser : PgSqlParserBase {
     /// <summary>
     /// Parses an alias name optionally followed by a data type and declares it as a column.
@@ -26,7 +27,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             else {
                 // When the type is absent, lookahead is confirmed only in continue-at-follow
                 // recovery, so completion still offers the data type alternatives at this point.
-                if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow )
+                if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     ConfirmLookAheadTokens(-1, true);
 
 			}
@@ -48,7 +49,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             // Declarations are recorded only outside backtracking, otherwise speculative passes
             // would declare the same alias more than once; a null alias token yields a null name.
             if ( backtracking == 0 )
-            {	Do(262153, alias != null ? alias.Text : null, DeclarationRepository.DeclarationType.Column, null, DeclarationRepository.DeclarationType.Column, GetTokenSpan(alias));
+            {	Do(262153, alias != null ? alias.Text : null, Devart.DbForge.DeclarationRepository.DeclarationType.Column, null, Devart.DbForge.DeclarationRepository.DeclarationType.Column, GetTokenSpan(alias));
             }
 
         }
@@ -62,7 +63,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             // The finally block runs on every exit, including the early returns after a failed
             // match, so the helper is cleared even when the rule stops part way; a source change
             // during clearing is swallowed so it cannot escape the parse.
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void join()
     {   StartFormatJoin();
@@ -181,7 +182,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     	{
                     	    alt12 = 1;
                     	} else {
-                    		if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow )
+                    		if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     			ConfirmLookAheadTokens(-1, true);
 
                     	}
@@ -228,7 +229,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinItemWithCondition()
     {   StartFormatTableAfterJoin();
@@ -261,7 +262,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinItem()
     {   StartFormatTableAfterJoin();
@@ -289,7 +290,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinType()
     {   
@@ -326,7 +327,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     	{
                     	    alt14 = 1;
                     	} else {
-                    		if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow )
+                    		if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     			ConfirmLookAheadTokens(-1, true);
 
                     	}
@@ -371,7 +372,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
                     	{
                     	    alt17 = 1;
                     	} else {
-                    		if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow )
+                    		if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                     			ConfirmLookAheadTokens(-1, true);
 
                     	}
@@ -408,7 +409,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinCondition()
     {   
@@ -468,10 +469,10 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinUsingColumns()
-    {   Do(131075, (Devart.DbForge.SqlComplete.CodeContexts) SqlOperator, TE(2));
+    {   Do(131075, (object)SqlOperator, TE(2));
         try 
     	{
             {
@@ -495,7 +496,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinOnCondition()
     {   StartFormatOnKeyword();
@@ -524,10 +525,10 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void joinExpression()
-    {   Do(131075, (Devart.DbForge.SqlComplete.CodeContexts) Whitespace, TE(-1));
+    {   Do(131075, (object)Whitespace, TE(-1));
         Do(131078, true);
         // The returned flag is handed back to the end call so the indentation started here is
         // undone.
@@ -558,10 +559,10 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void whereClause()
-    {   Do(131075, (Devart.DbForge.SqlComplete.CodeContexts) Condition, TE(1));
+    {   Do(131075, (object)CodeContexts.Condition, TE(1));
         // Called with false here for the clause, and again with true in whereCondition for the
         // expression itself.
         StartWhereFormatting(false);
@@ -586,7 +587,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void whereCondition()
     {   bool funcArgsIndent = StartWhereFormatting(true);
@@ -609,7 +610,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking);
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 
         		// Formatting is closed inside finally, so the WHERE formatting opened at entry is
         		// always ended, even when the expression fails or returns early; the flag from the
@@ -650,7 +651,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void groupingElements_PgSqlBase()
     {   
@@ -672,10 +673,10 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking); } catch ( Devart.Shell.SourceChangedException ) {}
         }return ;
     }    public void groupingElementsBase()
-    {   Do(131075, (Devart.DbForge.SqlComplete.CodeContexts) GroupBy, TE(-1));
+    {   Do(131075, (object)CodeContexts.GroupBy, TE(-1));
         bool funcArgsIndent = StartFormatGroupByColumnList();
 
         try 
@@ -696,7 +697,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
             	    {
             	        alt18 = 1;
             	    } else {
-            	    	if ( recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow )
+            	    	if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    		ConfirmLookAheadTokens(-1, true);
 
             	    }
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }    
         finally 
     	{
-            try { if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ContinueAtFollow ) synpredHelper.Clear(backtracking);
+            try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear(backtracking);
 
         		// Closed in finally so the column list formatting opened at entry is ended on
         		// every exit path, including an early return inside the comma loop.
@@ -746,4 +747,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
         }return ;
     }
    }
-}
+

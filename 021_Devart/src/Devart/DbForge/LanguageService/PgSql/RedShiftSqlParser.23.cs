@@ -1,12 +1,13 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 	using Antlr.Runtime;
 	using Hashtable = System.Collections.Hashtable;
 
 	using Devart.DbForge.LanguageService;
 	using Devart.DbForge.SqlComplete;
 	using Devart.Shell;
-	using Devart.SyntaxProvider.Models;
-	using Devart.SyntaxProvider;
+	
+	
 
 
 	public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
@@ -24,7 +25,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// and grouping reach their own cases only through this result.
 				int LA1_0 = CheckIdentifier(1, CHECK_ARRAY_1033, CHECK_ARRAY_1034);
 				switch ( LA1_0 ) {
-				case BracketOpen:
+				case 75:
 					{
 						// A leading '(' is ambiguous: it can open an empty grouping set or a
 						// parenthesised expression. The second token decides which.
@@ -35,11 +36,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						// Only an immediate ')' makes the empty set '(' ')'. Any other token that
 						// can start an expression sends '(' down the expression path, where the
 						// bracket is parsed again as part of the expression.
-						if ( (LA1_1 == BracketClose) ) {
+						if ( (LA1_1 == 76) ) {
 							alt1 = 1;
 						}
 						else if ( (LA1_1 >= 6 && LA1_1 <= 9) || LA1_1 == MetaIdentifier(2, CHECK_ARRAY_1036) || LA1_1 == SingleQuotedString || LA1_1 == CustomQuotedString || LA1_1 == Parameter || LA1_1 == PostgreCustomOperator
-							|| LA1_1 == 59 || LA1_1 == 63 || LA1_1 == BracketOpen || LA1_1 == 78 || LA1_1 == 80 || LA1_1 == 86 || LA1_1 == 107 || LA1_1 == 109 || (LA1_1 >= 111 && LA1_1 <= 112) || LA1_1 == 114
+							|| LA1_1 == 59 || LA1_1 == 63 || LA1_1 == 75 || LA1_1 == 78 || LA1_1 == 80 || LA1_1 == 86 || LA1_1 == 107 || LA1_1 == 109 || (LA1_1 >= 111 && LA1_1 <= 112) || LA1_1 == 114
 							|| LA1_1 == 190 || (LA1_1 >= 194 && LA1_1 <= 195) || LA1_1 == 269 || LA1_1 == 283 || LA1_1 == 299 || LA1_1 == 302 || LA1_1 == 326 || LA1_1 == 328 || LA1_1 == 330
 							|| LA1_1 == 498 || LA1_1 == 527 || LA1_1 == 536 || LA1_1 == 538 || LA1_1 == 612 || LA1_1 == 616 || LA1_1 == 657 || (LA1_1 >= 665 && LA1_1 <= 667)
 							|| LA1_1 == 680 || LA1_1 == 683 || LA1_1 == 685 || (LA1_1 >= 687 && LA1_1 <= 688) || (LA1_1 >= 691 && LA1_1 <= 693)
@@ -207,17 +208,17 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						alt1 = 2;
 					}
 					break;
-				case EnumSqlRollup:
+				case 2097:
 					{
 						alt1 = 3;
 					}
 					break;
-				case EnumSqlCube:
+				case 679:
 					{
 						alt1 = 4;
 					}
 					break;
-				case EnumSqlGrouping:
+				case 1155:
 					{
 						alt1 = 5;
 					}
@@ -241,7 +242,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				case 1:
 					// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3968:5: '(' ')'
 					{
-						Match(input,BracketOpen,FOLLOW_BracketOpen_in_groupingElement18456, PHRASE_FOLLOW_BracketOpen_in_groupingElement18456); if (failed) return ;
+						Match(input,75,FOLLOW_BracketOpen_in_groupingElement18456, PHRASE_FOLLOW_BracketOpen_in_groupingElement18456); if (failed) return ;
 						// Whitespace handling is skipped while backtracking, so a speculative
 						// parse that is later discarded leaves no layout effects behind.
 						if ( (backtracking == 0) )
@@ -249,7 +250,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 							WS();
 						}
 
-						Match(input,BracketClose,FOLLOW_BracketClose_in_groupingElement18460, PHRASE_FOLLOW_BracketClose_in_groupingElement18460); if (failed) return ;
+						Match(input,76,FOLLOW_BracketClose_in_groupingElement18460, PHRASE_FOLLOW_BracketClose_in_groupingElement18460); if (failed) return ;
 					}
 					break;
 				case 2:
@@ -269,38 +270,38 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				case 3:
 					// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3972:5: 'rollup' '(' expressionList ')'
 					{
-						Match(input,EnumSqlRollup,FOLLOW_EnumSqlRollup_in_groupingElement18470, PHRASE_FOLLOW_EnumSqlRollup_in_groupingElement18470); if (failed) return ;
-						Match(input,BracketOpen,FOLLOW_BracketOpen_in_groupingElement18472, PHRASE_FOLLOW_BracketOpen_in_groupingElement18472); if (failed) return ;
+						Match(input,2097,FOLLOW_EnumSqlRollup_in_groupingElement18470, PHRASE_FOLLOW_EnumSqlRollup_in_groupingElement18470); if (failed) return ;
+						Match(input,75,FOLLOW_BracketOpen_in_groupingElement18472, PHRASE_FOLLOW_BracketOpen_in_groupingElement18472); if (failed) return ;
 						PushFollow(FOLLOW_expressionList_in_groupingElement18474);
 						expressionList();
 						EmanateFollowTokens(-1, FOLLOW_expressionList_in_groupingElement18474, PHRASE_FOLLOW_expressionList_in_groupingElement18474); followingStackPointer_--;
 						if (failed) return ;
-						Match(input,BracketClose,FOLLOW_BracketClose_in_groupingElement18476, PHRASE_FOLLOW_BracketClose_in_groupingElement18476); if (failed) return ;
+						Match(input,76,FOLLOW_BracketClose_in_groupingElement18476, PHRASE_FOLLOW_BracketClose_in_groupingElement18476); if (failed) return ;
 					}
 					break;
 				case 4:
 					// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3973:5: 'cube' '(' expressionList ')'
 					{
-						Match(input,EnumSqlCube,FOLLOW_EnumSqlCube_in_groupingElement18481, PHRASE_FOLLOW_EnumSqlCube_in_groupingElement18481); if (failed) return ;
-						Match(input,BracketOpen,FOLLOW_BracketOpen_in_groupingElement18483, PHRASE_FOLLOW_BracketOpen_in_groupingElement18483); if (failed) return ;
+						Match(input,679,FOLLOW_EnumSqlCube_in_groupingElement18481, PHRASE_FOLLOW_EnumSqlCube_in_groupingElement18481); if (failed) return ;
+						Match(input,75,FOLLOW_BracketOpen_in_groupingElement18483, PHRASE_FOLLOW_BracketOpen_in_groupingElement18483); if (failed) return ;
 						PushFollow(FOLLOW_expressionList_in_groupingElement18485);
 						expressionList();
 						EmanateFollowTokens(-1, FOLLOW_expressionList_in_groupingElement18485, PHRASE_FOLLOW_expressionList_in_groupingElement18485); followingStackPointer_--;
 						if (failed) return ;
-						Match(input,BracketClose,FOLLOW_BracketClose_in_groupingElement18487, PHRASE_FOLLOW_BracketClose_in_groupingElement18487); if (failed) return ;
+						Match(input,76,FOLLOW_BracketClose_in_groupingElement18487, PHRASE_FOLLOW_BracketClose_in_groupingElement18487); if (failed) return ;
 					}
 					break;
 				case 5:
 					// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3974:5: 'grouping' 'sets' '(' groupingElementsBase ')'
 					{
-						Match(input,EnumSqlGrouping,FOLLOW_EnumSqlGrouping_in_groupingElement18492, PHRASE_FOLLOW_EnumSqlGrouping_in_groupingElement18492); if (failed) return ;
-						Match(input,EnumSqlSets,FOLLOW_EnumSqlSets_in_groupingElement18494, PHRASE_FOLLOW_EnumSqlSets_in_groupingElement18494); if (failed) return ;
-						Match(input,BracketOpen,FOLLOW_BracketOpen_in_groupingElement18496, PHRASE_FOLLOW_BracketOpen_in_groupingElement18496); if (failed) return ;
+						Match(input,1155,FOLLOW_EnumSqlGrouping_in_groupingElement18492, PHRASE_FOLLOW_EnumSqlGrouping_in_groupingElement18492); if (failed) return ;
+						Match(input,2145,FOLLOW_EnumSqlSets_in_groupingElement18494, PHRASE_FOLLOW_EnumSqlSets_in_groupingElement18494); if (failed) return ;
+						Match(input,75,FOLLOW_BracketOpen_in_groupingElement18496, PHRASE_FOLLOW_BracketOpen_in_groupingElement18496); if (failed) return ;
 						PushFollow(FOLLOW_groupingElementsBase_in_groupingElement18498);
 						groupingElementsBase();
 						EmanateFollowTokens(-1, FOLLOW_groupingElementsBase_in_groupingElement18498, PHRASE_FOLLOW_groupingElementsBase_in_groupingElement18498); followingStackPointer_--;
 						if (failed) return ;
-						Match(input,BracketClose,FOLLOW_BracketClose_in_groupingElement18500, PHRASE_FOLLOW_BracketClose_in_groupingElement18500); if (failed) return ;
+						Match(input,76,FOLLOW_BracketClose_in_groupingElement18500, PHRASE_FOLLOW_BracketClose_in_groupingElement18500); if (failed) return ;
 					}
 					break;
 
@@ -319,7 +320,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// parse. A SourceChangedException raised while clearing is ignored, since the text
 				// has already changed under the parser.
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -340,11 +341,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3979:5: ( 'having' havingCondition )
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3980:5: 'having' havingCondition
 				{
-					Match(input,EnumSqlHaving,FOLLOW_EnumSqlHaving_in_havingClause18523, PHRASE_FOLLOW_EnumSqlHaving_in_havingClause18523); if (failed) return ;
+					Match(input,1230,FOLLOW_EnumSqlHaving_in_havingClause18523, PHRASE_FOLLOW_EnumSqlHaving_in_havingClause18523); if (failed) return ;
 					// This formatting action runs after 'having' is consumed, with TE(-1)
 					// referring to the token just matched. It is paired with the Do(131077u) after
 					// the condition.
-					Do(131075u, (CodeContexts)MonetaryValue, TE(-1));
+					Do(131075u, (object)MonetaryValue, TE(-1));
 
 					PushFollow(FOLLOW_havingCondition_in_havingClause18527);
 					havingCondition();
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -396,7 +397,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				// This runs inside the same try as the cache clear, so a SourceChangedException
 				// thrown by the clear also skips it.
@@ -422,7 +423,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3995:5: ( 'window' window ( ',' window )* )
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3996:5: 'window' window ( ',' window )*
 				{
-					Match(input,EnumSqlWindow,FOLLOW_EnumSqlWindow_in_windowClause18572, PHRASE_FOLLOW_EnumSqlWindow_in_windowClause18572); if (failed) return ;
+					Match(input,2392,FOLLOW_EnumSqlWindow_in_windowClause18572, PHRASE_FOLLOW_EnumSqlWindow_in_windowClause18572); if (failed) return ;
 					PushFollow(FOLLOW_window_in_windowClause18574);
 					window();
 					EmanateFollowTokens(-1, FOLLOW_window_in_windowClause18574, PHRASE_FOLLOW_window_in_windowClause18574); followingStackPointer_--;
@@ -436,11 +437,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						// Completion after each window definition offers the CHECK_ARRAY_1037
 						// tokens with an empty phrase array.
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1037, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-						if ( (LA2_0 == Comma) )
+						if ( (LA2_0 == 79) )
 						{
 							alt2 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							// In Advanced recovery mode, leaving the loop confirms the lookahead
 							// as a valid end, so a stray token here is left for the enclosing rule
@@ -452,7 +453,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 							break;
 
 						// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:3998:7: ',' window
-						Match(input,Comma,FOLLOW_Comma_in_windowClause18577, PHRASE_FOLLOW_Comma_in_windowClause18577); if (failed) return ;
+						Match(input,79,FOLLOW_Comma_in_windowClause18577, PHRASE_FOLLOW_Comma_in_windowClause18577); if (failed) return ;
 						PushFollow(FOLLOW_window_in_windowClause18579);
 						window();
 						EmanateFollowTokens(-1, FOLLOW_window_in_windowClause18579, PHRASE_FOLLOW_window_in_windowClause18579); followingStackPointer_--;
@@ -475,7 +476,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -495,13 +496,13 @@ namespace Devart.DbForge.LanguageService.PgSql {
 					// A window is a new name being declared, so it is matched as Declaration and
 					// not as a reference.
 					Match(input,Declaration,FOLLOW_Declaration_in_window18592, PHRASE_FOLLOW_Declaration_in_window18592); if (failed) return ;
-					Match(input,EnumSqlAs,FOLLOW_EnumSqlAs_in_window18594, PHRASE_FOLLOW_EnumSqlAs_in_window18594); if (failed) return ;
-					Match(input,BracketOpen,FOLLOW_BracketOpen_in_window18596, PHRASE_FOLLOW_BracketOpen_in_window18596); if (failed) return ;
+					Match(input,236,FOLLOW_EnumSqlAs_in_window18594, PHRASE_FOLLOW_EnumSqlAs_in_window18594); if (failed) return ;
+					Match(input,75,FOLLOW_BracketOpen_in_window18596, PHRASE_FOLLOW_BracketOpen_in_window18596); if (failed) return ;
 					PushFollow(FOLLOW_windowDefinition_in_window18598);
 					windowDefinition();
 					EmanateFollowTokens(-1, FOLLOW_windowDefinition_in_window18598, PHRASE_FOLLOW_windowDefinition_in_window18598); followingStackPointer_--;
 					if (failed) return ;
-					Match(input,BracketClose,FOLLOW_BracketClose_in_window18600, PHRASE_FOLLOW_BracketClose_in_window18600); if (failed) return ;
+					Match(input,76,FOLLOW_BracketClose_in_window18600, PHRASE_FOLLOW_BracketClose_in_window18600); if (failed) return ;
 				}
 
 			}
@@ -511,7 +512,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -542,18 +543,18 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						alt6 = 1;
 					}
 					break;
-				case EnumSqlPartition:
+				case 1863:
 					{
 						alt6 = 2;
 					}
 					break;
-				case EnumSqlOrder:
+				case 1843:
 					{
 						alt6 = 3;
 					}
 					break;
-				case EnumSqlRange:
-				case EnumSqlRows:
+				case 2029:
+				case 2105:
 					{
 						alt6 = 4;
 					}
@@ -581,11 +582,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						int alt3 = 2;
 						int LA3_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1041, true, suppressEmanateTokens ? null : PHRASE_ARRAY_396);
-						if ( (LA3_0 == EnumSqlPartition) )
+						if ( (LA3_0 == 1863) )
 						{
 							alt3 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -606,11 +607,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						int alt4 = 2;
 						int LA4_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1042, true, suppressEmanateTokens ? null : PHRASE_ARRAY_397);
-						if ( (LA4_0 == EnumSqlOrder) )
+						if ( (LA4_0 == 1843) )
 						{
 							alt4 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -633,11 +634,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1043, true, suppressEmanateTokens ? null : PHRASE_ARRAY_398);
 						// A frame clause starts with either RANGE or ROWS, so both keywords select
 						// it.
-						if ( (LA5_0 == EnumSqlRange || LA5_0 == EnumSqlRows) )
+						if ( (LA5_0 == 2029 || LA5_0 == 2105) )
 						{
 							alt5 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -667,11 +668,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						int alt7 = 2;
 						int LA7_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1044, true, suppressEmanateTokens ? null : PHRASE_ARRAY_399);
-						if ( (LA7_0 == EnumSqlOrder) )
+						if ( (LA7_0 == 1843) )
 						{
 							alt7 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -692,11 +693,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						int alt8 = 2;
 						int LA8_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1045, true, suppressEmanateTokens ? null : PHRASE_ARRAY_400);
-						if ( (LA8_0 == EnumSqlRange || LA8_0 == EnumSqlRows) )
+						if ( (LA8_0 == 2029 || LA8_0 == 2105) )
 						{
 							alt8 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -726,11 +727,11 @@ namespace Devart.DbForge.LanguageService.PgSql {
 						int alt9 = 2;
 						int LA9_0 = input.LA(1);
 						EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1046, true, suppressEmanateTokens ? null : PHRASE_ARRAY_401);
-						if ( (LA9_0 == EnumSqlRange || LA9_0 == EnumSqlRows) )
+						if ( (LA9_0 == 2029 || LA9_0 == 2105) )
 						{
 							alt9 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.Advanced)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -770,7 +771,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -791,8 +792,8 @@ namespace Devart.DbForge.LanguageService.PgSql {
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:4019:5: ( 'partition' 'by' expressionList )
 				// A:\git\src\LanguageProvider\PgSql\RedShiftSql.g:4020:5: 'partition' 'by' expressionList
 				{
-					Match(input,EnumSqlPartition,FOLLOW_EnumSqlPartition_in_windowPartition18679, PHRASE_FOLLOW_EnumSqlPartition_in_windowPartition18679); if (failed) return ;
-					Match(input,EnumSqlBy,FOLLOW_EnumSqlBy_in_windowPartition18681, PHRASE_FOLLOW_EnumSqlBy_in_windowPartition18681); if (failed) return ;
+					Match(input,1863,FOLLOW_EnumSqlPartition_in_windowPartition18679, PHRASE_FOLLOW_EnumSqlPartition_in_windowPartition18679); if (failed) return ;
+					Match(input,465,FOLLOW_EnumSqlBy_in_windowPartition18681, PHRASE_FOLLOW_EnumSqlBy_in_windowPartition18681); if (failed) return ;
 					PushFollow(FOLLOW_expressionList_in_windowPartition18683);
 					expressionList();
 					EmanateFollowTokens(-1, FOLLOW_expressionList_in_windowPartition18683, PHRASE_FOLLOW_expressionList_in_windowPartition18683); followingStackPointer_--;
@@ -808,7 +809,7 @@ namespace Devart.DbForge.LanguageService.PgSql {
 			}
 			finally {
 				try {
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Advanced) // Don't erase single span cache for operators in backtrack mode
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) // Don't erase single span cache for operators in backtrack mode
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException) {
@@ -819,4 +820,4 @@ namespace Devart.DbForge.LanguageService.PgSql {
 		// $ANTLR end windowPartition
 
 	}
-}
+

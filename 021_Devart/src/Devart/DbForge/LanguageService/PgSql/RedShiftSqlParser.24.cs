@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using BitSet = Antlr.Runtime.BitSet;
@@ -5,8 +6,8 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 #pragma warning disable 162 //Unreachable code
@@ -521,7 +522,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     // 0) and only in this recovery mode. Clearing it inside a speculative parse
                     // would discard results the enclosing attempt still needs.
                     if(backtracking == 0 && recoveryMode == 
-    								SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+    								SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
     			catch (SourceChangedException sce)
@@ -653,7 +654,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                         {
                             alt18 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             // When the optional part is skipped, the lookahead is still confirmed
                             // in this recovery mode so the instability detector sees the decision.
@@ -691,7 +692,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     			try 
     			{
                     if(backtracking == 0 && recoveryMode == 
-    								SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+    								SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 } 
     			catch (SourceChangedException sce) 
@@ -755,7 +756,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                     {
                         alt59 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -793,7 +794,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     			try 
     			{
                     if(backtracking == 0 && recoveryMode == 
-    								SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+    								SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 } 
     			catch (SourceChangedException sce) 
@@ -870,7 +871,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     			try 
     			{
                     if(backtracking == 0 && recoveryMode == 
-    								SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+    								SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 } 
     			catch (SourceChangedException sce) 
@@ -902,7 +903,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt78 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -939,7 +940,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 {
                     alt79 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -973,7 +974,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     			try 
     			{
                     if(backtracking == 0 && recoveryMode == 
-    								SyntaxErrorRecoveryMode.LawWithInstabilityDetector)
+    								SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 } 
     			catch (SourceChangedException sce) 
@@ -987,4 +988,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 #pragma warning restore 414
 #pragma warning restore 162
 	}
-}
+

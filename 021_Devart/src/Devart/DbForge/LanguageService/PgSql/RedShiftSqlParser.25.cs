@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
         // $ANTLR start "secondComparisonOperand"
@@ -89,7 +90,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	// so they do not leak into the next top-level rule. A SourceChangedException
             	// raised while clearing is ignored because the text being parsed has changed.
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -139,7 +140,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -176,7 +177,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	        alt146 = 1;
             	    }
             	    
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	ConfirmLookAheadTokens(-1, true);
             	    }
             	    if (alt146 != 1)
@@ -200,7 +201,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	if ( (LA147_1 == 58) ) {
             	    alt147 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             		ConfirmLookAheadTokens(-1, true);
             	}
             	switch (alt147) 
@@ -225,7 +226,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -304,7 +305,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	        	{
             	        	    alt148 = 1;
             	        	}
-            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	        		// In morphing recovery a failed predicate still replays the
             	        		// actions of the most successful predicates one level deeper, so
             	        		// the recovery state matches the closest partial parse.
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	        	}
             	        	
             	        }
-            	        else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	        	ConfirmLookAheadTokens(1, true);
             	        }
             	        
@@ -322,7 +323,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	        alt148 = 1;
             	    }
             	    
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	ConfirmLookAheadTokens(-1, true);
             	    }
             	    if (alt148 != 1)
@@ -345,7 +346,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -414,7 +415,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -455,7 +456,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -650,13 +651,13 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	        if ( (LA143_3 == MetaIdentifier(2, CHECK_ARRAY_1196)) ) {
             	    	            	    alt143 = 1;
             	    	        }
-            	    	        else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	        	ConfirmLookAheadTokens(1, true);
             	    	        }
             	    	        
             	    	    }
             	    	    
-            	    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	    	ConfirmLookAheadTokens(-1, true);
             	    	    }
             	    	    if (alt143 != 1)
@@ -680,7 +681,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	if ( (LA144_2 == 18 || LA144_2 == 20 || LA144_2 == 75 || LA144_2 == 83 || LA144_2 == 116) ) {
             	    	    alt144 = 1;
             	    	}
-            	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    		ConfirmLookAheadTokens(-1, true);
             	    	}
             	    	switch (alt144) 
@@ -720,7 +721,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	    	        alt145 = 1;
             	    	    }
             	    	    
-            	    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	    	ConfirmLookAheadTokens(-1, true);
             	    	    }
             	    	    if (alt145 != 1)
@@ -797,7 +798,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -835,7 +836,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             	if ( (LA151_1 == 18 || LA151_1 == 20 || LA151_1 == 75 || LA151_1 == 83 || LA151_1 == 116) ) {
             	    alt151 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.Morphing) {
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
             	    	ConfirmLookAheadTokens(-1, true);
             	}
             	switch (alt151) 
@@ -861,7 +862,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             finally {
             	try {
-            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Morphing)
+            		if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             			synpredHelper.Clear(backtracking);
             		}
@@ -874,4 +875,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         // $ANTLR end "charOperand"
     }
-}
+

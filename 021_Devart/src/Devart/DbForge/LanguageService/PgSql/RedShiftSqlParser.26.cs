@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     public void arguments()
@@ -90,7 +91,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           // With smart recovery the lookahead is confirmed even when no argument follows, so an
           // empty list is accepted without reporting an error here.
-          if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -137,14 +138,14 @@ namespace Devart.DbForge.LanguageService.PgSql
         // is swallowed so it never replaces the original result or exception of the rule.
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             // Cached predicate results are dropped only at the outermost level, because nested
             // speculative attempts still rely on them.
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -189,7 +190,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           }
           else
           {
-            if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -226,12 +227,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -274,7 +275,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           }
           else
           {
-            if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(1, true);
             }
@@ -283,7 +284,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         }
         else
         {
-          if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -330,12 +331,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -524,12 +525,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -660,7 +661,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+              if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -697,7 +698,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
@@ -705,7 +706,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // it; if it throws itself, the exception is swallowed like the one above.
           EndTreatAsDataType();
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -744,12 +745,12 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
@@ -817,7 +818,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+              if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -852,7 +853,7 @@ namespace Devart.DbForge.LanguageService.PgSql
                 }
                 else
                 {
-                  if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+                  if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   {
                     ConfirmLookAheadTokens(-1, true);
                   }
@@ -918,7 +919,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             }
             else
             {
-              if (recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+              if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               {
                 ConfirmLookAheadTokens(-1, true);
               }
@@ -955,16 +956,16 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SmartRecovery)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             synpredHelper.Clear(backtracking);
           }
         }
-        catch (Shell.SourceChangedException)
+        catch (Devart.Shell.SourceChangedException)
         {
         }
       }
       return;
     }
   }
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

@@ -1,32 +1,33 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
-using Devart.Common;
+
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
 using Devart.DbForge;
-using Devart.DbForge.DdlAssist;
-using Devart.DbForge.DCL;
-using Devart.DbForge.DDL;
-using Devart.DbForge.DDL.DDLLexerParserBase;
-using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Highlighting;
-using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.ddl;
-using Devart.DbForge.LanguageService.DML;
-using Devart.DbForge.LanguageService.DML.Declarations;
-using Devart.DbForge.LanguageService.DQL;
-using Devart.DbForge.LanguageService.DQL.Declarations;
-using Devart.DbForge.LanguageService.UndoRecords;
-using Devart.DbForge.Outline;
-using Devart.DbForge.SqlDom;
-using Devart.DbForge.SyntaxTree;
-using Devart.Common.Delegates;
-using Devart.Shell.Definitions;
-using Devart.DbForge.Tracing;
-using Devart.DbForge.DbObjects.Entries;
-using Devart.DbForge.LanguageService.DML.Table;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
+
+using Devart.DbForge.DeclarationRepository;
+
+using Devart.DbForge.LanguageService;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     /// <summary>
@@ -49,12 +50,12 @@ namespace Devart.DbForge.LanguageService.PgSql
         // This semantic action runs only on the real pass, never inside a syntactic predicate,
         // like every other action guarded by backtracking == 0.
         if (this.backtracking == 0)
-          this.Do(262150U, (object) (ScriptScopeType) this.Identifier);
+          this.Do(262150U, (object) (ScriptScopeType) Identifier);
         this.PushFollow(RedShiftSqlParser.FOLLOW_enclosedSubQuery_in_existsPredicate22380);
         // RegionEnd is passed here, while inOperationOptions passes RegionStart for its subquery.
         // The argument sets how the enclosed subquery's region is bounded, so the two calls must
         // not be swapped.
-        this.enclosedSubQuery(this.RegionEnd);
+        this.enclosedSubQuery(RegionEnd);
         this.EmanateFollowTokens(-1, (object) RedShiftSqlParser.FOLLOW_enclosedSubQuery_in_existsPredicate22380, RedShiftSqlParser.PHRASE_FOLLOW_enclosedSubQuery_in_existsPredicate22380);
         // This undoes the PushFollow above. Every PushFollow is paired with exactly one decrement,
         // and it comes before the failed check so the follow stack stays balanced on early return
@@ -81,7 +82,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           {
             // Cached predicate results only matter in this recovery mode. Clearing them here stops
             // results from this rule leaking into the next top-level decision.
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -123,7 +124,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -158,7 +159,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -174,18 +175,18 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         // The value before the switch is only a placeholder. Every token listed below overwrites
         // it, and any other token returns from the default branch.
-        int num = this.Comment;
+        int num = Comment;
         // Expected-token hints are emitted before the lookahead decision so completion can offer
         // every operator even when the current token matches none. When suppressEmanateTokens is
         // set, null sets are passed and nothing is emitted.
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1282, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1282, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         switch (this.input.LA(1))
         {
-          // For tokens 45 and 71 the chosen branch is read from this.Comment and
-          // this.MonetaryValue at run time, not from a fixed constant. A value outside 1 to 11
+          // For tokens 45 and 71 the chosen branch is read from Comment and
+          // MonetaryValue at run time, not from a fixed constant. A value outside 1 to 11
           // matches no branch below, and the rule then returns having consumed nothing.
           case 45:
-            num = this.Comment;
+            num = Comment;
             break;
           case 63:
             num = 4;
@@ -216,7 +217,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             num = 2;
             break;
           case 71:
-            num = this.MonetaryValue;
+            num = MonetaryValue;
             break;
           case 91:
             num = 5;
@@ -308,7 +309,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           case 11:
             // The token type here comes from the PostgreCustomOperator property, not from a
             // literal, so it follows whatever value that member supplies.
-            this.Match((IIntStream) this.input, this.PostgreCustomOperator, RedShiftSqlParser.FOLLOW_PostgreCustomOperator_in_scalarOperatorBase22476, RedShiftSqlParser.PHRASE_FOLLOW_PostgreCustomOperator_in_scalarOperatorBase22476);
+            this.Match((IIntStream) this.input, PostgreCustomOperator, RedShiftSqlParser.FOLLOW_PostgreCustomOperator_in_scalarOperatorBase22476, RedShiftSqlParser.PHRASE_FOLLOW_PostgreCustomOperator_in_scalarOperatorBase22476);
             if (this.failed)
               return;
             break;
@@ -325,7 +326,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -369,7 +370,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -395,16 +396,16 @@ namespace Devart.DbForge.LanguageService.PgSql
         // only when the next token is accepted by MetaIdentifier for the CHECK_ARRAY_1285 set.
         int num = 2;
         int lookaheadSetOption = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1284, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1284, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         // When the qualifier is absent and recovery may use semantics, the inspected lookahead is
         // confirmed so recovery does not revisit it.
         if (lookaheadSetOption == this.MetaIdentifier(1, RedShiftSqlParser.CHECK_ARRAY_1285))
           num = 1;
-        else if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
           this.ConfirmLookAheadTokens(-1, true);
         if (num == 1)
         {
-          this.Match((IIntStream) this.input, this.Identifier, RedShiftSqlParser.FOLLOW_Identifier_in_customScalarOperator22528, RedShiftSqlParser.PHRASE_FOLLOW_Identifier_in_customScalarOperator22528);
+          this.Match((IIntStream) this.input, Identifier, RedShiftSqlParser.FOLLOW_Identifier_in_customScalarOperator22528, RedShiftSqlParser.PHRASE_FOLLOW_Identifier_in_customScalarOperator22528);
           if (this.failed)
             return;
           this.Match((IIntStream) this.input, 83, RedShiftSqlParser.FOLLOW_83_in_customScalarOperator22530, RedShiftSqlParser.PHRASE_FOLLOW_83_in_customScalarOperator22530);
@@ -432,7 +433,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // The initial 3 is never used. Each accepted token sets num and the default branch
         // returns.
         int num = 3;
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1286, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_467);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1286, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_467);
         switch (this.input.LA(1))
         {
           // This list must be the union of every token scalarOperatorBase accepts in its own
@@ -533,7 +534,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -573,7 +574,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -612,7 +613,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -643,7 +644,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -660,7 +661,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // Tokens 939 and 2297 are delegated to boolConstant and must stay within the set that rule
         // accepts. The other three operands are matched directly as single tokens.
         int num = 4;
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1289, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1289, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         switch (this.input.LA(1))
         {
           case 836:
@@ -720,7 +721,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -738,12 +739,12 @@ namespace Devart.DbForge.LanguageService.PgSql
         // them. The choice is made on the second token, with synpreds as a fallback.
         int num1 = 2;
         int lookaheadSetOption1 = this.input.LA(1);
-        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1290, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        this.EmanateFollowTokens(-1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1290, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         // Any first token other than 75 is a syntax error at state 0. Neither alternative can
         // begin without it.
         if (lookaheadSetOption1 == 75)
         {
-          this.EmanateFollowTokens(1, this.suppressEmanateTokens ? (BitSet) null : RedShiftSqlParser.CHECK_ARRAY_1291, true, this.suppressEmanateTokens ? (string[]) null : RedShiftSqlParser.PHRASE_ARRAY_468);
+          this.EmanateFollowTokens(1, this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1291, true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_468);
           // CheckIdentifier inspects the second token against two identifier sets, so an
           // identifier-like token is folded into a token type the switch can test.
           int lookaheadSetOption2 = this.CheckIdentifier(2, RedShiftSqlParser.CHECK_ARRAY_1292, RedShiftSqlParser.CHECK_ARRAY_1293);
@@ -910,7 +911,7 @@ namespace Devart.DbForge.LanguageService.PgSql
               // are replayed. This lets recovery keep the semantics they had gathered. The state
               // number 3 in this exception marks this ambiguous path, while state 1 marks an
               // unexpected second token.
-              if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+              if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 this.ExecuteSynpredActions(this.synpredHelper.GetMostSuccessfulPredicates(this.backtracking + 1));
               this.ProcessSyntaxError((RecognitionException) viableAltException1);
               return;
@@ -937,7 +938,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             // RegionStart is passed, unlike existsPredicate's RegionEnd. Alternative 2 matches
             // tokens 75 and 76 itself around expressionList, whereas enclosedSubQuery handles its
             // own enclosing tokens.
-            this.enclosedSubQuery(this.RegionStart);
+            this.enclosedSubQuery(RegionStart);
             this.EmanateFollowTokens(-1, (object) RedShiftSqlParser.FOLLOW_enclosedSubQuery_in_inOperationOptions22656, RedShiftSqlParser.PHRASE_FOLLOW_enclosedSubQuery_in_inOperationOptions22656);
             --this.followingStackPointer_;
             if (this.failed)
@@ -970,7 +971,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (this.backtracking == 0)
           {
-            if (this.recoveryMode == SyntaxErrorRecoveryMode.SemanticsPossibly)
+            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
               this.synpredHelper.Clear(this.backtracking);
           }
         }
@@ -980,4 +981,4 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
     }
   }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using System.Collections.Generic;
 	using System.Resources;
 	using System.Drawing.Imaging;
@@ -7,7 +8,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	using Antlr.Runtime;
 	using Recognizer = Antlr.Runtime.Parser;
 	using Stack = System.Collections.Stack;
-	using Devart;
+	
 	using Devart.DbForge;
 	using Devart.DbForge.LanguageService;
 	using Devart.Shell;
@@ -31,7 +32,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         /// <summary>
         /// A single null entry is passed where a rule has no phrase data for its first position.
         /// </summary>
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {null};
+
         public static readonly int[][] PHRASE_ARRAY_469 = new int[][] {new int[] {11283, 1302, 1, 3, 1, 1, 0, 0, 1, 0}};
 		#endregion ArraysData
 		#region Follow Sets
@@ -131,7 +132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			                    // predicates that got furthest are replayed before the error is
 			                    // reported. This keeps completion data from the deepest partial
 			                    // parse.
-			                    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
+			                    if (recoveryMode == SyntaxErrorRecoveryMode.Full) ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 			                    ProcessSyntaxError(nvae899_3);
 			                    return ;
 			                }
@@ -335,7 +336,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// longest-enumeration mode, so nested predicate evaluation keeps its recorded
 					// results. A SourceChangedException raised while clearing is ignored so the
 					// cleanup cannot hide the rule's outcome.
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -490,7 +491,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -532,7 +533,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -564,7 +565,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -597,7 +598,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -627,7 +628,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -657,7 +658,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -688,7 +689,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
@@ -727,11 +728,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-					try { if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.LongestEnumeration) synpredHelper.Clear(backtracking); }
+					try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 					catch (SourceChangedException) {}
 			}
 			return ;
 		}
 		#endregion Rules
 	}
-}
+

@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.DocModel;
-using Devart.DbForge.LanguageService.ParserFactory;
-using Devart.DbForge.LanguageService.ParseTree;
-using Devart.DbForge.LanguageService.ParserTypeInfo;
-using Devart.DbForge.SyntaxParser.MetaModel;
-using Devart.DbForge.SyntaxParser;
+
+
+
+
+
+
 using Devart.Shell;
 using System.Collections.Generic;
 using System.Collections;
-using Antlr.Runtime.Debug;
+
 using IList		= System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 
@@ -21,7 +22,7 @@ using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IComparer 	= System.Collections.IComparer;
 using Comparer 		= System.Collections.Comparer;
-using Devart.DbForge.Interfaces;
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -60,7 +61,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        // In fast recovery mode the look-ahead is confirmed so that the bare-keyword
     	        // choice is settled and not revisited during recovery.
     	        default:
-    	            if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+    	            if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	                ConfirmLookAheadTokens(-1, true);
     	            break;
     	    }
@@ -94,7 +95,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	                    alt939 = 1;
     	                    break;
     	                default:
-    	                    if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+    	                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	                        ConfirmLookAheadTokens(-1, true);
     	                    break;
     	            }
@@ -129,7 +130,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	            if ( (LA940_0 == 75) )
     	            {
     	                alt940 = 1;
-    	            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+    	            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     	                ConfirmLookAheadTokens(-1, true);
 
     	            switch (alt940) 
@@ -171,7 +172,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             // rule's result or an error already reported.
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -239,7 +240,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     if ( (LA942_0 == 2261) )
                     {
                         alt942 = 1;
-                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt942) 
                     {
@@ -267,7 +268,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     if ( (LA943_0 == 2261) )
                     {
                         alt943 = 1;
-                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt943) 
                     {
@@ -307,7 +308,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     if ( (LA944_0 == 2261) )
                     {
                         alt944 = 1;
-                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt944) 
                     {
@@ -341,7 +342,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     if ( (LA945_0 == 2261) )
                     {
                         alt945 = 1;
-                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                    } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                         ConfirmLookAheadTokens(-1, true);
                     switch (alt945) 
                     {
@@ -379,7 +380,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -442,7 +443,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             if ( (LA948_0 == 75) )
             {
                 alt948 = 1;
-            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(-1, true);
             switch (alt948) 
             {
@@ -476,7 +477,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -507,7 +508,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             if ( (LA949_0 == 79) )
             {
                 alt949 = 1;
-            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Fast )
+            } else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
                 ConfirmLookAheadTokens(-1, true);
             switch (alt949) 
             {
@@ -533,7 +534,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -586,7 +587,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -635,7 +636,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -684,7 +685,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -733,7 +734,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
             try
             {
-                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Fast )
+                if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                 	synpredHelper.Clear(backtracking);
             }
             catch (SourceChangedException)
@@ -744,4 +745,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     }
     // $ANTLR end fullTextSearchTypes
 } // RedShiftSqlParser
-}
+

@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		// $ANTLR start operatorArgTypes
@@ -122,7 +123,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// Predicate helper state is cleared only at the outermost level with extended
 					// recovery. A SourceChangedException at this point is swallowed so cleanup
 					// never breaks the parse.
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -210,7 +211,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -240,7 +241,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt104 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -279,7 +280,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// The node from CreateNode at entry is closed in finally so it is balanced on
 					// every exit path, including an early return after a failed Match.
@@ -322,7 +323,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// The node is closed in finally, as in commitStatement, so a failed COPY
 					// keyword match still leaves the node tree balanced.
@@ -376,7 +377,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// CloseSelectNode pairs with CreateSelectNode at entry and runs on every exit
 					// path.
@@ -407,7 +408,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt109 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		     	{
 		      	// The scope opens only outside backtracking, so predicate evaluation leaves the
 		      	// scope state unchanged.
-		      	Do(262150U, new object[] { DeclarationRepository.ScriptScopeType.Cte});
+		      	Do(262150U, new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.Cte});
 		     	}
 				}
 				PushFollow(FOLLOW_namedQueries_in_ctePrefix3187);
@@ -458,7 +459,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// This closing call sits in finally so that it runs whenever the opening call
 					// above ran. That keeps the pair balanced even when namedQueries fails or
@@ -466,7 +467,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					// checks only that the token was captured.
 					if ( recursive != null ) 
 					{
-					Do(262151U, new object[] { DeclarationRepository.ScriptScopeType.Cte});
+					Do(262151U, new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.Cte});
 					}
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -502,7 +503,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt110 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -546,7 +547,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -581,7 +582,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				{
 					alt111 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -644,7 +645,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					if ( backtracking == 0 ) 
 					{
@@ -683,7 +684,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			StartFormatCteColumnListBraces();
 			// TE(1) is taken before the opening token is consumed, so the completion context
 			// starts at that token.
-			Do(131075U, new object[] { SqlComplete.CodeContexts.CteBrace, TE(1)});
+			Do(131075U, new object[] { Devart.DbForge.SqlComplete.CodeContexts.CteBrace, TE(1)});
 			try 
 			{
 				Match(input, 75, FOLLOW_75_in_namedQueryColumns3293, PHRASE_FOLLOW_75_in_namedQueryColumns3293);
@@ -738,7 +739,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -773,7 +774,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 						alt112 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Extended)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -813,7 +814,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					 // formatCteList holds the value StartFormatCteColumnList returned on entry.
 					 // Passing it back in finally ends the list formatting even when the column
@@ -856,7 +857,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -873,7 +874,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 			// The scope opened here is closed by the matching call after the body succeeds. On an
 			// early return or a caught exception, that closing call is skipped.
-			Do(262150U, new object[] { DeclarationRepository.ScriptScopeType.NonStatement, true});
+			Do(262150U, new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.NonStatement, true});
 			}
 			try 
 			{
@@ -929,7 +930,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				}
 				if ( backtracking == 0 ) 
 				{
-				  Do(262151U,  new object[] { DeclarationRepository.ScriptScopeType.NonStatement, true});
+				  Do(262151U,  new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.NonStatement, true});
 				}
 				
 			}
@@ -943,7 +944,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try 
 				{
-					if ( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Extended)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -952,4 +953,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 	      }
 	}
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 
@@ -96,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt_1386 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							this.ConfirmLookAheadTokens(-1, true);
 						}
@@ -153,7 +154,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Clears the cached predicate results only at the outermost level in LogDFA mode.
 				// SourceChangedException is swallowed here so that a change in the text being
 				// parsed cannot escape from the finally block.
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -233,7 +234,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -307,7 +308,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt_1388 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								this.ConfirmLookAheadTokens(-1, true);
 							}
@@ -481,7 +482,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt_1389 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								this.ConfirmLookAheadTokens(-1, true);
 							}
@@ -523,7 +524,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -571,7 +572,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 						{
 							alt_1390 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							this.ConfirmLookAheadTokens(-1, true);
 						}
@@ -636,7 +637,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -850,7 +851,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt_1392 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								this.ConfirmLookAheadTokens(-1, true);
 							}
@@ -922,7 +923,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt_1394 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.LogDFA)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								this.ConfirmLookAheadTokens(-1, true);
 							}
@@ -964,7 +965,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally
 			{
-				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LogDFA) { synpredHelper.Clear(backtracking); } }
+				try { if (this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) { }
 			}
 			return;
@@ -974,4 +975,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 
 	}
-}
+

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
 using Devart.Shell;
 
 #pragma warning disable 168, 219
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
     // $ANTLR start "extractField"
@@ -472,7 +473,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     		// enclosing predicates still depend on.
     		try 
     		{
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
     		        synpredHelper.Clear(backtracking);
     		    }
     		}
@@ -676,7 +677,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     		try 
     		{
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
     		        synpredHelper.Clear(backtracking);
     		    }
     		}
@@ -726,7 +727,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	            }
     	            else
     	            {
-    	                if (recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    	                if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
     	                    // Confirming one token lookahead tells completion that the comma was
     	                    // seen but the attributes branch was rejected.
     	                    ConfirmLookAheadTokens(1, true);
@@ -735,7 +736,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        }
     	        else
     	        {
-    	            if (recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    	            if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
     	                ConfirmLookAheadTokens(-1, true);
     	            }
     	        }
@@ -768,7 +769,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        }
     	        else
     	        {
-    	            if (recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    	            if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
     	                ConfirmLookAheadTokens(-1, true);
     	            }
     	        }
@@ -804,7 +805,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     		try 
     		{
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
     		        synpredHelper.Clear(backtracking);
     		    }
     		}
@@ -845,7 +846,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	    	    }
     	    	    else
     	    	    {
-    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    	    	        if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
     	    	            ConfirmLookAheadTokens(-1, true);
     	    	        }
     	    	    }
@@ -884,7 +885,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     		try 
     		{
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
     		        synpredHelper.Clear(backtracking);
     		    }
     		}
@@ -919,7 +920,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        }
     	        else
     	        {
-    	            if (recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    	            if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
     	                ConfirmLookAheadTokens(-1, true);
     	            }
     	        }
@@ -948,7 +949,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	{
     		try 
     		{
-    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Normal) {
+    		    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
     		        synpredHelper.Clear(backtracking);
     		    }
     		}
@@ -960,4 +961,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     // $ANTLR end "xmlAttribute"
 
 }
-}
+

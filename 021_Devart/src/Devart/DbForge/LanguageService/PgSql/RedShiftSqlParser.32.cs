@@ -1,12 +1,13 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	#region . using .
-    using Devart.DbForge.Interfaces;
+    
 	using Antlr.Runtime;
 	using Devart.DbForge.LanguageService;
-	using Devart.DbForge.LanguageService.Base;
-	using Devart.DbForge.LanguageService.Syntax;
-	using Devart.DbForge.LanguageService.Syntax.Validation;
+	
+	
+	
 	using Devart.Shell;
 	#endregion // . using .
     /// <exclude/>
@@ -159,7 +160,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        {
 				            alt3897 = 1;
 				        }
-				        else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 				        switch (alt3897) 
 				        {
 				            case 1 :
@@ -243,7 +244,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        {
 				            alt3898 = 1;
 				        }
-				        else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 				        switch (alt3898) 
 				        {
 				            case 1 :
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        {
 				            alt3899 = 1;
 				        }
-				        else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 				        switch (alt3899) 
 				        {
 				            case 1 :
@@ -356,7 +357,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				        {
 				            alt3900x1 = 1;
 				        }
-				        else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+				        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 				        switch (alt3900x1) 
 				        {
 				            case 1 :
@@ -427,7 +428,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// Clears the cached syntactic predicate results for this level after each
 				// top-level run in InsertDropTokens mode. The finally block also runs after the
 				// early returns above.
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -489,7 +490,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -532,7 +533,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -638,7 +639,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -725,7 +726,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -777,7 +778,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -819,7 +820,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -874,7 +875,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				// swallowed. If clearing throws, EndFormatPoint is skipped.
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -914,7 +915,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt3913 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 					switch (alt3913) 
 					{
 					    case 1 :
@@ -949,7 +950,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 					{
 					    alt3914 = 1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens) ConfirmLookAheadTokens();
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens();
 					switch (alt3914) 
 					{
 					    case 1 :
@@ -990,7 +991,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -1085,7 +1086,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -1131,7 +1132,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			}
 			finally 
 			{
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.InsertDropTokens)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					try
 					{
@@ -1145,4 +1146,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		#endregion  ' doNothing parser rule '
 
 	}
-}
+

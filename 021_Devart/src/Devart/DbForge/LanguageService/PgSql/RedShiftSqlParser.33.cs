@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase {
 
 	// ---$ANTLR start biltinFunctionNames
@@ -63,7 +64,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     			// Prediction state is dropped only from the outermost call, when backtracking is
     			// zero, and only in PhraseSourceAnalyze mode; clearing inside a speculative pass
     			// would discard entries the enclosing prediction still needs.
-    			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PhraseSourceAnalyze ) 
+    			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
     			{
     				// Runs in the finally block, so the clear also happens after the early return
     				// on a mismatch and after a caught RecognitionException.
@@ -91,4 +92,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     /// </summary>
     public static readonly int[][] PHRASE_FOLLOW_set_in_biltinFunctionNames0;
 }
-}
+

@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable IDE0062
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     using System;
     using Antlr.Runtime;
     using Antlr.Runtime.Tree;
     using Devart.DbForge.LanguageService;
-    using Devart.DbForge.LanguageService.Utils;
+    
     
     public partial class RedShiftSqlParser : PgSqlParserBase
     {
@@ -338,4 +339,4 @@ namespace Devart.DbForge.LanguageService.PgSql
         #endregion Validating Semantic Predicates
 
     }
-}
+

@@ -1,29 +1,30 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Assist.Completions;
-using Devart.DbForge.LanguageService.Assist.Navigation;
-using Devart.DbForge.LanguageService.Common;
-using Devart.DbForge.LanguageService.Common.Casing;
-using Devart.DbForge.LanguageService.HaloHint;
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Completions;
-using Devart.DbForge.LanguageService.PgSql.DeclarationRepository;
-using Devart.DbForge.LanguageService.PgSql.Formatting;
-using Devart.DbForge.LanguageService.PgSql.Navigation;
-using Devart.DbForge.LanguageService.PgSql.QuickInfo;
-using Devart.DbForge.LanguageService.PgSql.QuickInfo.AlterStatement;
-using Devart.DbForge.LanguageService.PgSql.QuickInfo.CreateStatement;
-using Devart.DbForge.LanguageService.PgSql.QuickInfo.InsertStatement;
-using Devart.DbForge.LanguageService.PgSql.SigHelp;
-using Devart.DbForge.LanguageService.PgSql.SigHelp.CreateStatement;
-using Devart.DbForge.LanguageService.Semantics;
+
+
+
+
+
+
+
+
+
+
+
 using Devart.Shell;
 using System;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     public void ctePrefixReadonly()
@@ -38,12 +39,12 @@ namespace Devart.DbForge.LanguageService.PgSql
         // skipped.
         int num1 = 2;
         int num2 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_138, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_138, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         // In super recovery mode, the lookahead is confirmed even when the optional token is
         // absent.
         if (num2 == 2038)
           num1 = 1;
-        else if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           ConfirmLookAheadTokens(-1, true);
         if (num1 == 1)
         {
@@ -81,7 +82,7 @@ namespace Devart.DbForge.LanguageService.PgSql
           // Speculative-parse helper state is cleared only at the outermost level, and only in
           // super recovery mode. SourceChangedException is swallowed so that cleanup never
           // interrupts unwinding.
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // The closing scope call runs in finally and only when the optional token after the
           // prefix was matched, so it mirrors the opening call exactly once, even when the rule
@@ -113,10 +114,10 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           int num = 2;
           int c1 = input.LA(1);
-          EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_139, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+          EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_139, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
           if (c1 == 79)
             num = 1;
-          else if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             ConfirmLookAheadTokens(-1, true);
           if (num == 1)
           {
@@ -152,7 +153,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         {
           if (backtracking == 0)
           {
-            if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
               synpredHelper.Clear(backtracking);
           }
         }
@@ -178,10 +179,10 @@ namespace Devart.DbForge.LanguageService.PgSql
           return;
         int num = 2;
         int c1 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_140, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_140, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         if (c1 == 75)
           num = 1;
-        else if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           ConfirmLookAheadTokens(-1, true);
         if (num == 1)
         {
@@ -227,7 +228,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           if (backtracking == 0)
             Do(262211U);
@@ -245,7 +246,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       try
       {
         PushFollow(FOLLOW_enclosedSubQuery_in_cteEnclosedSubQuery3508);
-        queryScope = enclosedSubQuery(ScriptScopeType.LocalTableVariable);
+        queryScope = enclosedSubQuery((int)ScriptScopeType.LocalTableVariable);
         EmanateFollowTokens(-1, FOLLOW_enclosedSubQuery_in_cteEnclosedSubQuery3508, PHRASE_FOLLOW_enclosedSubQuery_in_cteEnclosedSubQuery3508);
         --followingStackPointer_;
         if (failed)
@@ -264,7 +265,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         catch (SourceChangedException ex)
@@ -309,7 +310,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // EndFormatEnclosedSubquery runs in finally with the flag from
           // StartFormatEnclosedSubquery, so every start is paired with an end on all paths,
@@ -335,7 +336,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         int num = 2;
         int c1 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_141, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_57);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_141, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_57);
         switch (c1)
         {
           case 782:
@@ -395,7 +396,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         catch (SourceChangedException ex)
@@ -431,7 +432,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         catch (SourceChangedException ex)
@@ -458,7 +459,7 @@ namespace Devart.DbForge.LanguageService.PgSql
         // CTE body. Any other token ends the query without error.
         int c1 = 2;
         int c2 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_142, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_58);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_142, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_58);
         switch (c2)
         {
           case 922:
@@ -473,7 +474,7 @@ namespace Devart.DbForge.LanguageService.PgSql
             c1 = 1;
             break;
           default:
-            if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
               break;
@@ -499,7 +500,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // CloseSelectNode runs in finally so that the node from CreateSelectNode is always
           // closed, even after a failed match or recovery. Its result becomes the return value,
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // This closes the scope and select node opened at method entry, on every exit path.
           Do(262151U, (object) ScriptScopeType.AnonymousBlock, (object) true);
@@ -557,7 +558,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         int num = 2;
         int c1 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_143, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_143, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         // Tokens 75, 2127 and 2225 start the select-queries branch, and token 2368 starts the
         // values branch. Anything else is reported as a syntax error, and no input is consumed.
         switch (c1)
@@ -607,7 +608,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         catch (SourceChangedException ex)
@@ -633,7 +634,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
         }
         catch (SourceChangedException ex)
@@ -644,7 +645,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
     public void deallocateStatement()
     {
-      CreateNode(2, false, VisibilityState.None, new int[0]);
+      CreateNode(2, false, VisibilityState.Hidden, new int[0]);
       try
       {
         Match((IIntStream) input, 762, FOLLOW_762_in_deallocateStatement3697, PHRASE_FOLLOW_762_in_deallocateStatement3697);
@@ -652,10 +653,10 @@ namespace Devart.DbForge.LanguageService.PgSql
           return;
         int num = 2;
         int c1 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (ICheckTable) (object) null : (ICheckTable) PgSqlParserBase.CHECK_ARRAY_144, true, suppressEmanateTokens ? (Phrase[]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_144, true, suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
         if (c1 == 1997)
           num = 1;
-        else if (recoveryMode == SyntaxErrorRecoveryMode.Super)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           ConfirmLookAheadTokens(-1, true);
         if (num == 1)
         {
@@ -666,10 +667,10 @@ namespace Devart.DbForge.LanguageService.PgSql
         // The statement name may be a metaidentifier or token 146. On a match, NextToken consumes
         // it and the error flags are cleared, so a mismatch earlier in the rule does not carry
         // past this point.
-        if (input.LA(1) == MetaIdentifier(1, PgSqlParserBase.CHECK_ARRAY_145) || input.LA(1) == 146)
+        if (input.LA(1) == MetaIdentifier(1, CHECK_ARRAY_145) || input.LA(1) == 146)
         {
           EmanateFollowTokens(1, FOLLOW_set_in_deallocateStatement3702, PHRASE_FOLLOW_set_in_deallocateStatement3702);
-          NextToken(PgSqlParserBase.CHECK_ARRAY_146);
+          NextToken(CHECK_ARRAY_146);
           errorRecovery = false;
           failed = false;
         }
@@ -690,7 +691,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // CloseNode pairs with the CreateNode at method entry and runs on every exit path.
           CloseNode(false);
@@ -703,7 +704,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 
     public void declareCursorStatement()
     {
-      CreateNode(2, false, VisibilityState.None, new int[0]);
+      CreateNode(2, false, VisibilityState.Hidden, new int[0]);
       try
       {
         Match((IIntStream) input, 773, FOLLOW_773_in_declareCursorStatement3730, PHRASE_FOLLOW_773_in_declareCursorStatement3730);
@@ -725,7 +726,7 @@ namespace Devart.DbForge.LanguageService.PgSql
       {
         try
         {
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Super)
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
           // CloseNode pairs with the CreateNode at method entry and runs on every exit path.
           CloseNode(false);
@@ -736,4 +737,4 @@ namespace Devart.DbForge.LanguageService.PgSql
       }
     }
   }
-}
+

@@ -1,9 +1,10 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 using Antlr.Runtime;
 using Devart.Shell;
-using Devart.Shell.Source;
-using Devart.DbForge.Sql;
+
+
 
 public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
 
@@ -20,12 +21,12 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    int LA131_0 = input.LA(1);
 		    switch ( LA131_0 )
 		    {
-		    case KW_RENAME:
+		    case 2075:
 		        {
 		        alt131=1;
 		        }
 		        break;
-		    case KW_OWNER:
+		    case 1856:
 		        {
 		        alt131=2;
 		        }
@@ -33,17 +34,17 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    // SET is ambiguous at one token, so the second token decides: TABLESPACE picks case 3,
 		    // while a parameter name, SEARCH_PATH or TIME picks case 4. Any other second token is
 		    // a syntax error.
-		    case KW_SET:
+		    case 2139:
 		        {
 		        int LA131_1 = input.LA(2);
 		        // Offset 1 emits hints for the position after SET, so completion can offer
 		        // TABLESPACE and parameter names before the second token is typed.
 		        EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_171, true, suppressEmanateTokens ? null : PHRASE_ARRAY_68); 
-		        if ( (LA131_1 == KW_TABLESPACE) )
+		        if ( (LA131_1 == 2232) )
 		            {
 		            alt131=3;
 		            }
-		        else if ( (LA131_1 == MetaIdentifier(2, CHECK_ARRAY_172) || LA131_1 == KW_SEARCH_PATH || LA131_1 == KW_TIME) )
+		        else if ( (LA131_1 == MetaIdentifier(2, CHECK_ARRAY_172) || LA131_1 == 2122 || LA131_1 == 2245) )
 		            {
 		            alt131=4;
 		            }
@@ -60,7 +61,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		            }
 		        }
 		        break;
-		    case KW_RESET:
+		    case 2082:
 		        {
 		        alt131=5;
 		        }
@@ -69,10 +70,10 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    // options, since databaseOptionsBase can match nothing. A bare ALTER DATABASE name
 		    // therefore parses without error.
 		    case EOF:
-		    case KW_ALLOW_CONNECTIONS:
-		    case KW_CONNECTION:
-		    case KW_LIMIT:
-		    case KW_WITH:
+		    case 147:
+		    case 639:
+		    case 1669:
+		    case 2395:
 		        {
 		        alt131=6;
 		        }
@@ -126,7 +127,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 3 :
 		            // RedShiftSQL.g:2136:5: KW_SET tablespace
 		            {
-		            Match(input,KW_SET,FOLLOW_KW_SET_in_alterDatabaseAction4318, PHRASE_FOLLOW_KW_SET_in_alterDatabaseAction4318); 
+		            Match(input,2139,FOLLOW_KW_SET_in_alterDatabaseAction4318, PHRASE_FOLLOW_KW_SET_in_alterDatabaseAction4318); 
 		            if (failed) return ;
 		            PushFollow(FOLLOW_tablespace_in_alterDatabaseAction4320);
 		            tablespace();
@@ -139,7 +140,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 4 :
 		            // RedShiftSQL.g:2137:5: KW_SET configurationParameter
 		            {
-		            Match(input,KW_SET,FOLLOW_KW_SET_in_alterDatabaseAction4325, PHRASE_FOLLOW_KW_SET_in_alterDatabaseAction4325); 
+		            Match(input,2139,FOLLOW_KW_SET_in_alterDatabaseAction4325, PHRASE_FOLLOW_KW_SET_in_alterDatabaseAction4325); 
 		            if (failed) return ;
 		            PushFollow(FOLLOW_configurationParameter_in_alterDatabaseAction4327);
 		            configurationParameter();
@@ -152,7 +153,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 5 :
 		            // RedShiftSQL.g:2138:5: KW_RESET ( configurationParameterName | KW_ALL )
 		            {
-		            Match(input,KW_RESET,FOLLOW_KW_RESET_in_alterDatabaseAction4332, PHRASE_FOLLOW_KW_RESET_in_alterDatabaseAction4332); 
+		            Match(input,2082,FOLLOW_KW_RESET_in_alterDatabaseAction4332, PHRASE_FOLLOW_KW_RESET_in_alterDatabaseAction4332); 
 		            if (failed) return ;
 		            // After RESET, a parameter name picks case 1 and ALL picks case 2. Anything
 		            // else, including end of input, is reported as a syntax error.
@@ -165,7 +166,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		            {
 		                alt130=1;
 		            }
-		            else if ( (LA130_0 == KW_ALL) )
+		            else if ( (LA130_0 == 146) )
 		            {
 		                alt130=2;
 		            }
@@ -194,7 +195,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                case 2 :
 		                    // RedShiftSQL.g:2143:6: KW_ALL
 		                    {
-		                    Match(input,KW_ALL,FOLLOW_KW_ALL_in_alterDatabaseAction4339, PHRASE_FOLLOW_KW_ALL_in_alterDatabaseAction4339); 
+		                    Match(input,146,FOLLOW_KW_ALL_in_alterDatabaseAction4339, PHRASE_FOLLOW_KW_ALL_in_alterDatabaseAction4339); 
 		                    if (failed) return ;
 		
 		                    }
@@ -227,7 +228,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    // Only the top-level, non-backtracking call in advanced recovery mode clears the
 		    // syntactic-predicate helper state. Clearing during a speculative parse would discard
 		    // memo data the outer decision still needs.
-		    if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+		    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        try
 		        {
@@ -248,11 +249,11 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    int alt134=2;
 		    int LA134_0 = input.LA(1);
 		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_175, true, suppressEmanateTokens ? null : PHRASE_ARRAY_69); 
-		    if ( (LA134_0 == KW_WITH) )
+		    if ( (LA134_0 == 2395) )
 		    {
 		        alt134=1;
 		    }
-		    else if ( (LA134_0 == EOF || LA134_0 == StatementDelimiter || LA134_0 == KW_ALLOW_CONNECTIONS || LA134_0 == KW_CONNECTION || LA134_0 == KW_LIMIT) )
+		    else if ( (LA134_0 == EOF || LA134_0 == StatementDelimiter || LA134_0 == 147 || LA134_0 == 639 || LA134_0 == 1669) )
 		    {
 		        alt134=2;
 		    }
@@ -270,7 +271,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 1 :
 		            // RedShiftSQL.g:2162:2: KW_WITH ( databaseOptionBase )+
 		            {
-		            Match(input,KW_WITH,FOLLOW_KW_WITH_in_databaseOptionsBase4356, PHRASE_FOLLOW_KW_WITH_in_databaseOptionsBase4356); 
+		            Match(input,2395,FOLLOW_KW_WITH_in_databaseOptionsBase4356, PHRASE_FOLLOW_KW_WITH_in_databaseOptionsBase4356); 
 		            if (failed) return ;
 		            // RedShiftSQL.g:2163:5: ( databaseOptionBase )+
 		            int cnt132=0;
@@ -282,7 +283,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                int alt132=2;
 		                int LA132_0 = input.LA(1);
 		                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_176, true, suppressEmanateTokens ? null : PHRASE_ARRAY_70); 
-		                if ( (LA132_0 == KW_ALLOW_CONNECTIONS || LA132_0 == KW_CONNECTION || LA132_0 == KW_LIMIT) )
+		                if ( (LA132_0 == 147 || LA132_0 == 639 || LA132_0 == 1669) )
 		                {
 		                    alt132=1;
 		                }
@@ -290,7 +291,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                {
 		                    // In advanced recovery, leaving a loop commits the lookahead, which
 		                    // confirms that the non-matching token belongs to the caller.
-		                    if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		                }
 		                if (alt132 == 1)
 		                {
@@ -331,13 +332,13 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                int alt133=2;
 		                int LA133_0 = input.LA(1);
 		                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_177, true, suppressEmanateTokens ? null : PHRASE_ARRAY_71); 
-		                if ( (LA133_0 == KW_ALLOW_CONNECTIONS || LA133_0 == KW_CONNECTION || LA133_0 == KW_LIMIT) )
+		                if ( (LA133_0 == 147 || LA133_0 == 639 || LA133_0 == 1669) )
 		                {
 		                    alt133=1;
 		                }
 		                else 
 		                {
-		                    if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		                }
 		
 		
@@ -372,7 +373,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,re);
 		}
 		finally {
-		    if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+		    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        try
 		        {
@@ -393,15 +394,15 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		try {
 		    // RedShiftSQL.g:2170:2: KW_DEFAULT KW_PRIVILEGES ( KW_FOR ( KW_ROLE | KW_USER ) identifierList )? ( inSchemaList )? alterPrivilegeAction
 		    {
-		    Match(input,KW_DEFAULT,FOLLOW_KW_DEFAULT_in_alterDefaultPrivileges4376, PHRASE_FOLLOW_KW_DEFAULT_in_alterDefaultPrivileges4376); 
+		    Match(input,776,FOLLOW_KW_DEFAULT_in_alterDefaultPrivileges4376, PHRASE_FOLLOW_KW_DEFAULT_in_alterDefaultPrivileges4376); 
 		    if (failed) return ;
-		    Match(input,KW_PRIVILEGES,FOLLOW_KW_PRIVILEGES_in_alterDefaultPrivileges4378, PHRASE_FOLLOW_KW_PRIVILEGES_in_alterDefaultPrivileges4378); 
+		    Match(input,2003,FOLLOW_KW_PRIVILEGES_in_alterDefaultPrivileges4378, PHRASE_FOLLOW_KW_PRIVILEGES_in_alterDefaultPrivileges4378); 
 		    if (failed) return ;
 		    // RedShiftSQL.g:2175:2: ( KW_FOR ( KW_ROLE | KW_USER ) identifierList )?
 		    int alt135=2;
 		    int LA135_0 = input.LA(1);
 		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_178, true, suppressEmanateTokens ? null : PHRASE_ARRAY_72); 
-		    if ( (LA135_0 == KW_FOR) )
+		    if ( (LA135_0 == 1070) )
 		    {
 		        alt135=1;
 		    }
@@ -409,16 +410,16 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    {
 		        // When an optional part is absent, advanced recovery confirms the lookahead, and
 		        // parsing then goes on to the next part with the same token.
-		        if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		    }
 		    if (alt135 == 1)
 		    {
 		        // RedShiftSQL.g:2176:3: KW_FOR ( KW_ROLE | KW_USER ) identifierList
 		        {
-		        Match(input,KW_FOR,FOLLOW_KW_FOR_in_alterDefaultPrivileges4381, PHRASE_FOLLOW_KW_FOR_in_alterDefaultPrivileges4381); if (failed) return ;
+		        Match(input,1070,FOLLOW_KW_FOR_in_alterDefaultPrivileges4381, PHRASE_FOLLOW_KW_FOR_in_alterDefaultPrivileges4381); if (failed) return ;
 		        // ROLE and USER are equivalent here: either token is consumed as a set match, and
 		        // the list of names follows.
-		        if ( input.LA(1) == KW_ROLE || input.LA(1) == KW_USER )
+		        if ( input.LA(1) == 2095 || input.LA(1) == 2360 )
 		        {
 		            EmanateFollowTokens(1, FOLLOW_set_in_alterDefaultPrivileges4383, PHRASE_FOLLOW_set_in_alterDefaultPrivileges4383);
 		            NextToken(CHECK_ARRAY_179);
@@ -447,13 +448,13 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    int alt136=2;
 		    int LA136_0 = input.LA(1);
 		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_180, true, suppressEmanateTokens ? null : PHRASE_ARRAY_73); 
-		    if ( (LA136_0 == KW_IN) )
+		    if ( (LA136_0 == 1259) )
 		    {
 		        alt136=1;
 		    }
 		    else 
 		    {
-		        if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		        if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		    }
 		    if (alt136 == 1)
 		    {
@@ -480,7 +481,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,re);
 		}
 		finally {
-		    if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+		    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        try
 		        {
@@ -502,11 +503,11 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		    int alt142=2;
 		    int LA142_0 = input.LA(1);
 		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_181, true, suppressEmanateTokens ? null : PHRASE_ARRAY_74); 
-		    if ( (LA142_0 == KW_GRANT) )
+		    if ( (LA142_0 == 1152) )
 		    {
 		        alt142=1;
 		    }
-		    else if ( (LA142_0 == KW_REVOKE) )
+		    else if ( (LA142_0 == 2093) )
 		    {
 		        alt142=2;
 		    }
@@ -524,14 +525,14 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 1 :
 		            // RedShiftSQL.g:2184:2: KW_GRANT alterPrivilegeActionBody KW_TO granteeBase ( sep= COMMA nextGrantee= granteeBase )* ( KW_WITH KW_GRANT KW_OPTION )?
 		            {
-		            Match(input,KW_GRANT,FOLLOW_KW_GRANT_in_alterPrivilegeAction4409, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4409); if (failed) return ;
+		            Match(input,1152,FOLLOW_KW_GRANT_in_alterPrivilegeAction4409, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4409); if (failed) return ;
 		            PushFollow(FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction4411);
 		            alterPrivilegeActionBody();
 		            EmanateFollowTokens(-1, FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction4411, PHRASE_FOLLOW_alterPrivilegeActionBody_in_alterPrivilegeAction4411);
 		            followingStackPointer_--;
 		            if (failed) return ;
 		
-		            Match(input,KW_TO,FOLLOW_KW_TO_in_alterPrivilegeAction4413, PHRASE_FOLLOW_KW_TO_in_alterPrivilegeAction4413); if (failed) return ;
+		            Match(input,2261,FOLLOW_KW_TO_in_alterPrivilegeAction4413, PHRASE_FOLLOW_KW_TO_in_alterPrivilegeAction4413); if (failed) return ;
 		            PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction4415);
 		            granteeBase();
 		            EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction4415, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction4415);
@@ -547,13 +548,13 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                int alt137=2;
 		                int LA137_0 = input.LA(1);
 		                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_182, true, suppressEmanateTokens ? null : PHRASE_ARRAY_75); 
-		                if ( (LA137_0 == COMMA) )
+		                if ( (LA137_0 == 79) )
 		                {
 		                    alt137=1;
 		                }
 		                else 
 		                {
-		                    if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		                }
 		
 		
@@ -561,7 +562,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                {
 		                    // RedShiftSQL.g:2186:2: sep= COMMA nextGrantee= granteeBase
 		                    {
-		                    Match(input,COMMA,FOLLOW_COMMA_in_alterPrivilegeAction4418, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction4418);
+		                    Match(input,79,FOLLOW_COMMA_in_alterPrivilegeAction4418, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction4418);
 		
 		                        if (failed)
 		                            return ;
@@ -589,21 +590,21 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		            // WITH is enough to commit to WITH GRANT OPTION. Any missing keyword after it
 		            // then fails the whole rule; the code does not back off to treat WITH as
 		            // belonging to the caller.
-		            if ( (LA138_0 == KW_WITH) )
+		            if ( (LA138_0 == 2395) )
 		            {
 		                alt138=1;
 		            }
 		            else 
 		            {
-		                if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		            }
 		            if (alt138 == 1)
 		            {
 		                // RedShiftSQL.g:2191:5: KW_WITH KW_GRANT KW_OPTION
 		                {
-		                Match(input,KW_WITH,FOLLOW_KW_WITH_in_alterPrivilegeAction4425, PHRASE_FOLLOW_KW_WITH_in_alterPrivilegeAction4425); if (failed) return ;
-		                Match(input,KW_GRANT,FOLLOW_KW_GRANT_in_alterPrivilegeAction4427, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4427); if (failed) return ;
-		                Match(input,KW_OPTION,FOLLOW_KW_OPTION_in_alterPrivilegeAction4429, PHRASE_FOLLOW_KW_OPTION_in_alterPrivilegeAction4429); if (failed) return ;
+		                Match(input,2395,FOLLOW_KW_WITH_in_alterPrivilegeAction4425, PHRASE_FOLLOW_KW_WITH_in_alterPrivilegeAction4425); if (failed) return ;
+		                Match(input,1152,FOLLOW_KW_GRANT_in_alterPrivilegeAction4427, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4427); if (failed) return ;
+		                Match(input,1840,FOLLOW_KW_OPTION_in_alterPrivilegeAction4429, PHRASE_FOLLOW_KW_OPTION_in_alterPrivilegeAction4429); if (failed) return ;
 		                }
 		            }
 		
@@ -613,28 +614,28 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		        case 2 :
 		            // RedShiftSQL.g:2195:2: KW_REVOKE ( KW_GRANT KW_OPTION KW_FOR )? alterPrivilegeActionBody KW_FROM granteeBase ( sepRevoke= COMMA nextGrantee= granteeBase )* ( dropOption )?
 		            {
-		            Match(input,KW_REVOKE,FOLLOW_KW_REVOKE_in_alterPrivilegeAction4436, PHRASE_FOLLOW_KW_REVOKE_in_alterPrivilegeAction4436); if (failed) return ;
+		            Match(input,2093,FOLLOW_KW_REVOKE_in_alterPrivilegeAction4436, PHRASE_FOLLOW_KW_REVOKE_in_alterPrivilegeAction4436); if (failed) return ;
 		            // RedShiftSQL.g:2196:3: ( KW_GRANT KW_OPTION KW_FOR )?
 		            int alt139=2;
 		            int LA139_0 = input.LA(1);
 		            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_184, true, suppressEmanateTokens ? null : PHRASE_ARRAY_77); 
 		            // GRANT right after REVOKE is read as the start of GRANT OPTION FOR, so the
 		            // privilege body is parsed only after FOR.
-		            if ( (LA139_0 == KW_GRANT) )
+		            if ( (LA139_0 == 1152) )
 		            {
 		                alt139=1;
 		            }
 		            else 
 		            {
-		                if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		            }
 		            if (alt139 == 1)
 		            {
 		                // RedShiftSQL.g:2197:2: KW_GRANT KW_OPTION KW_FOR
 		                {
-		                Match(input,KW_GRANT,FOLLOW_KW_GRANT_in_alterPrivilegeAction4439, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4439); if (failed) return ;
-		                Match(input,KW_OPTION,FOLLOW_KW_OPTION_in_alterPrivilegeAction4441, PHRASE_FOLLOW_KW_OPTION_in_alterPrivilegeAction4441); if (failed) return ;
-		                Match(input,KW_FOR,FOLLOW_KW_FOR_in_alterPrivilegeAction4443, PHRASE_FOLLOW_KW_FOR_in_alterPrivilegeAction4443); if (failed) return ;
+		                Match(input,1152,FOLLOW_KW_GRANT_in_alterPrivilegeAction4439, PHRASE_FOLLOW_KW_GRANT_in_alterPrivilegeAction4439); if (failed) return ;
+		                Match(input,1840,FOLLOW_KW_OPTION_in_alterPrivilegeAction4441, PHRASE_FOLLOW_KW_OPTION_in_alterPrivilegeAction4441); if (failed) return ;
+		                Match(input,1070,FOLLOW_KW_FOR_in_alterPrivilegeAction4443, PHRASE_FOLLOW_KW_FOR_in_alterPrivilegeAction4443); if (failed) return ;
 		                }
 		            }
 		
@@ -644,7 +645,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		            followingStackPointer_--;
 		            if (failed) return ;
 		
-		            Match(input,KW_FROM,FOLLOW_KW_FROM_in_alterPrivilegeAction4449, PHRASE_FOLLOW_KW_FROM_in_alterPrivilegeAction4449); if (failed) return ;
+		            Match(input,1080,FOLLOW_KW_FROM_in_alterPrivilegeAction4449, PHRASE_FOLLOW_KW_FROM_in_alterPrivilegeAction4449); if (failed) return ;
 		            PushFollow(FOLLOW_granteeBase_in_alterPrivilegeAction4451);
 		            granteeBase();
 		            EmanateFollowTokens(-1, FOLLOW_granteeBase_in_alterPrivilegeAction4451, PHRASE_FOLLOW_granteeBase_in_alterPrivilegeAction4451);
@@ -657,13 +658,13 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                int alt140=2;
 		                int LA140_0 = input.LA(1);
 		                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_185, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY); 
-		                if ( (LA140_0 == COMMA) )
+		                if ( (LA140_0 == 79) )
 		                {
 		                    alt140=1;
 		                }
 		                else 
 		                {
-		                    if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                    if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		                }
 		
 		
@@ -671,7 +672,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		                {
 		                    // RedShiftSQL.g:2200:2: sepRevoke= COMMA nextGrantee= granteeBase
 		                    {
-		                    Match(input,COMMA,FOLLOW_COMMA_in_alterPrivilegeAction4454, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction4454);
+		                    Match(input,79,FOLLOW_COMMA_in_alterPrivilegeAction4454, PHRASE_FOLLOW_COMMA_in_alterPrivilegeAction4454);
 		
 		                        if (failed)
 		                            return ;
@@ -698,13 +699,13 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_186, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY); 
 		            // Only CASCADE or RESTRICT start dropOption. Any other token ends the revoke
 		            // action and is left for the caller.
-		            if ( (LA141_0 == KW_CASCADE || LA141_0 == KW_RESTRICT) )
+		            if ( (LA141_0 == 496 || LA141_0 == 2084) )
 		            {
 		                alt141=1;
 		            }
 		            else 
 		            {
-		                if ( recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced ) { ConfirmLookAheadTokens(-1, true); }
+		                if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 		            }
 		            if (alt141 == 1)
 		            {
@@ -730,7 +731,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 			Recover(input,re);
 		}
 		finally {
-		    if (backtracking == 0 && recoveryMode == global::Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+		    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 		    {
 		        try
 		        {
@@ -742,4 +743,4 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
 		return ;
 	}
 }
-} // namespace Devart.DbForge.LanguageService.PgSql
+ // namespace Devart.DbForge.LanguageService.PgSql

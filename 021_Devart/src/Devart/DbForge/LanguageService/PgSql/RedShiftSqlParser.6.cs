@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System; using System.Diagnostics; using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
@@ -6,8 +7,8 @@ using Devart.DbForge.SqlComplete;
 
 using Hashtable 	= System.Collections.Hashtable;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase 
 {
 	#region CHECK_ARRAYs
@@ -24,7 +25,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	#endregion
 
 	#region PHRASE_ARRAYs
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {};
+
 	public static readonly int[][] PHRASE_ARRAY_118 = new int[][] {new int[] {1662, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1656, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1679, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1714, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1727, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1733, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1755, 16, 2348, 1, 1, 1, 92, 92}, new int[] {0, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1800, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1795, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1692, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1701, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1704, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1765, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1772, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1782, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1791, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1812, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1808, 16, 2348, 1, 1, 1, 92, 92}};
 	public static readonly int[][] PHRASE_ARRAY_119 = new int[][] {new int[] {1662, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1656, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1679, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1714, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1727, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1733, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1755, 16, 2348, 1, 1, 1, 92, 92}, new int[] {0, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1800, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1795, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1692, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1701, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1704, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1765, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1772, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1782, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1791, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1812, 16, 2348, 1, 1, 1, 92, 92}, new int[] {1808, 16, 2348, 1, 1, 1, 92, 92}, new int[] {96, 0, 0, 0, 0, 0, 2, 96}, new int[] {96, 0, 0, 0, 0, 0, 2, 96}, new int[] {184, 0, 0, 0, 0, 0, 2, 184}, new int[] {1681, 0, 0, 0, 0, 0, 2, 184}, new int[] {1625, 0, 0, 0, 0, 0, 2, 1625}, new int[] {1649, 0, 0, 0, 0, 0, 2, 1625}, new int[] {1649, 0, 0, 0, 0, 0, 2, 1649}};
 	public static readonly int[][] PHRASE_ARRAY_120 = new int[][] {new int[] {1691, 0, 0, 0, 0, 0, 2, 1691}, new int[] {2138, 0, 0, 0, 0, 0, 2, 2138}};
@@ -136,7 +137,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{ 
 		// do for sure before leaving
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
 
 		}
 		return ;
@@ -165,7 +166,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	    // other second token reports the current token as an SQL operator context before parsing
 	    // starts.
 	    if (input.LA(2) != 644)
-	    	Do(131075u, new object[]{(CodeContexts)SqlOperator, TE(-1)});
+	    	Do(131075u, new object[]{(object)SqlOperator, TE(-1)});
 	
 	
 	    try { 
@@ -247,7 +248,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{ 
 		// do for sure before leaving
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
 
 		}
 		return ;
@@ -329,11 +330,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 					} 
 				          break;
 				default: 
-				    NoViableAltException nvae199 =
+				    NoViableAltException nvae199_333 =
 				        new NoViableAltException("", 199, 2, input);
 					ConfirmLookAheadTokens(1, false);
 	
-				    ProcessSyntaxError(nvae199);
+				    ProcessSyntaxError(nvae199_333);
 				    return ;
 				}
 	
@@ -406,7 +407,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{ 
 		// do for sure before leaving
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
 
 		}
 		return ;
@@ -428,7 +429,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	    // column-rename path reports it.
 	    int secondToken = input.LA(2);
 	    if (secondToken != 2261 && secondToken != 644)
-	    	Do(131075u, new object[]{(CodeContexts)SqlOperator, TE(-1)});
+	    	Do(131075u, new object[]{(object)SqlOperator, TE(-1)});
 	
 	
 	    try { 
@@ -509,7 +510,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{ 
 		// do for sure before leaving
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
 
 		}
 		return ;
@@ -550,7 +551,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	    	        alt201 = 1;
 	    	    }
 	    	
-	    		else if (recoveryMode == SyntaxErrorRecoveryMode.Default)
+	    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			ConfirmLookAheadTokens(-1, true);
 	
 	    	    if (alt201 != 1)
@@ -579,7 +580,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		finally 
 		{ 
 		// do for sure before leaving
-			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Default) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
+			try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (Devart.Shell.SourceChangedException) {} 
 
 		}
 		return ;
@@ -587,4 +588,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	// $ANTLR end "alterTableActions"
 
 }
-}
+

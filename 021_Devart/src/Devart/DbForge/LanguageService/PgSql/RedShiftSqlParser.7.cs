@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 
 using System;
 using Antlr.Runtime;
 
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using Antlr.Runtime.Collections;
 	using ReportError_t = System.Action<Antlr.Runtime.RecognitionException>;
 
@@ -15,7 +16,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 		// The statement start is stored before anything is consumed. Later code can then relate
 		// errors and completions to the whole statement.
-		statementStartPosition = input.Index();
+		statementStartPosition = input.Index;
 
 		        // alt251 starts at Delimiter, but every path that reaches the second switch
 		        // assigns it first. Paths that do not assign it return early.
@@ -419,7 +420,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 			{
 				// A SourceChangedException raised while clearing is swallowed. Clearing can then
 				// never mask the exception or return value already in flight.
-				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 		
 					synpredHelper.Clear(backtracking);
@@ -454,7 +455,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	    	// parameters are parsed. Later lookups can therefore resolve the name even if the
     	    	// rest of the statement fails to parse. Declarations are recorded only at
     	    	// backtracking level 0, so speculative passes never add entries.
-    	    	Do(458761u, new object[] { aggregateName, DeclarationRepository.DeclarationType.Function });
+    	    	Do(458761u, new object[] { aggregateName, Devart.DbForge.DeclarationRepository.DeclarationType.Function });
     	    }
     	    // Registers keywords for completion at lookahead depth 2, after the name. These are
     	    // offered even when no parameter list follows.
@@ -483,7 +484,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        {
     	            alt253 = 1;
     	        }
-    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+    	        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	        {
     	        	// With no parameter-list token after the parenthesis, alt253 stays 2 and the
     	        	// parenthesis is left for aggregateOptions. In ANTLR_3_3_1 recovery mode the
@@ -491,7 +492,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	        	ConfirmLookAheadTokens(1, true);
     	        }
     	    }
-    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -531,7 +532,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	
 			try
 			{
-				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 		
 					synpredHelper.Clear(backtracking);
@@ -648,7 +649,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	            	    {
     	            	        alt252 = 1;
     	            	    }
-    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+    	            	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	            	    {
     	            	    	ConfirmLookAheadTokens(-1, true);
     	            	    }
@@ -699,7 +700,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	
 			try
 			{
-				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 		
 					synpredHelper.Clear(backtracking);
@@ -740,7 +741,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	    	    {
     	    	        alt255 = 1;
     	    	    }
-    	    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+    	    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	    {
     	    	    	ConfirmLookAheadTokens(-1, true);
     	    	    }
@@ -772,7 +773,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	
 			try
 			{
-				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 		
 					synpredHelper.Clear(backtracking);
@@ -805,7 +806,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	    	    {
     	    	        alt256 = 1;
     	    	    }
-    	    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+    	    	    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
     	    	    {
     	    	    	ConfirmLookAheadTokens(-1, true);
     	    	    }
@@ -843,7 +844,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     	
 			try
 			{
-				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.ANTLR_3_3_1) )
+				if ( (backtracking == 0) && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
 				{
 		
 					synpredHelper.Clear(backtracking);
@@ -855,4 +856,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 	// $ANTLR end "parameter"
 
 } // RedShiftSqlParser
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     #pragma warning disable 168, 219
     #pragma warning disable 162
     
@@ -44,7 +45,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
     public static readonly int[] CHECK_ARRAY_394 = new int[] {
 		79
 	};
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
+
     public static readonly int[][] PHRASE_ARRAY_168 = new int[][] {
 		new int[] {
 			291, 1020
@@ -277,7 +278,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 if ( (LA258_424 == 116 || LA258_424 == 194)  ) {
                     alt258 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens)  {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)  {
                     ConfirmLookAheadTokens( -1, true);
                 
                 }
@@ -311,7 +312,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 if ( (LA260_426 == MetaIdentifier(1, CHECK_ARRAY_389) || LA260_426 == 83 || LA260_426 == 283 || LA260_426 == 285 || LA260_426 == 298 || LA260_426 == 322 || LA260_426 == 330 || LA260_426 == 376 || LA260_426 == 536 || LA260_426 == 538 || LA260_426 == 715 || LA260_426 == 772 || LA260_426 == 840 || (LA260_426 >= 980 && LA260_426 <= 981) || LA260_426 == 1012 || (LA260_426 >= 1097 && LA260_426 <= 1098) || LA260_426 == 1237 || (LA260_426 >= 1322 && LA260_426 <= 1323) || LA260_426 == 1382 || LA260_426 == 1440 || LA260_426 == 1506 || LA260_426 == 1519 || LA260_426 == 1775 || LA260_426 == 1817 || LA260_426 == 1821 || LA260_426 == 2035 || LA260_426 == 2160 || LA260_426 == 2214 || LA260_426 == 2239 || LA260_426 == 2245 || (LA260_426 >= 2247 && LA260_426 <= 2249) || LA260_426 == 2371 || (LA260_426 >= 2373 && LA260_426 <= 2374))  ) {
                     alt260 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens)  {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)  {
                     ConfirmLookAheadTokens( -1, true);
                 
                 }
@@ -341,7 +342,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
             // in token recovery mode; clearing during a speculative parse would discard results
             // the enclosing prediction still needs.
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking); 
                 }
             }
@@ -396,7 +397,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 if ( (LA259_454 == 83)  ) {
                     alt259 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens)  {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)  {
                     ConfirmLookAheadTokens( -1, true);
                 
                 }
@@ -422,7 +423,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 if ( (LA261_457 == 116 || LA261_457 == 194)  ) {
                     alt261 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens)  {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)  {
                     ConfirmLookAheadTokens( -1, true);
                 
                 }
@@ -460,7 +461,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking); 
                 }
             }
@@ -494,7 +495,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking); 
                 }
             }
@@ -534,7 +535,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
                 if ( (LA263_461 == 79)  ) {
                     alt263 = 1;
                 }
-                else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens)  {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)  {
                     ConfirmLookAheadTokens( -1, true);
                 
                 }
@@ -575,7 +576,7 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
         }
         finally {
             try {
-                if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Tokens) {
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                     synpredHelper.Clear(backtracking); 
                 }
             }
@@ -586,4 +587,4 @@ public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.Pg
     }
 }
     #endregion
-}
+

@@ -1,6 +1,7 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162, 219, 649, 1591, 1572, 1573
-namespace  Devart.DbForge.LanguageService.PgSql
-{
+
+
 	using Antlr.Runtime;
 	using ANTLR3Runtime = Antlr.Runtime;
 
@@ -441,7 +442,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 				// (backtracking == 0) and only in phrase-level recovery. A SourceChangedException
 				// is swallowed here so a concurrent edit cannot turn cleanup into a failure.
 				try{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				} catch(Devart.Shell.SourceChangedException) {}
 			}
@@ -485,7 +486,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				} catch(Devart.Shell.SourceChangedException) {}
 			}
@@ -534,7 +535,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				} catch(Devart.Shell.SourceChangedException) {}
 			}
@@ -599,7 +600,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 						    // In phrase-level recovery the current lookahead is confirmed even
 						    // when it ends the loop, so completion still lists the option tokens
 						    // at that point.
-						    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery) ConfirmLookAheadTokens(-1, true);
+						    if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 						}
 
 
@@ -645,7 +646,7 @@ namespace  Devart.DbForge.LanguageService.PgSql
 					        alt266 = 1;
 					    }
 					    else {
-						    if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery) ConfirmLookAheadTokens(-1, true);
+						    if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 						}
 
 
@@ -672,12 +673,12 @@ namespace  Devart.DbForge.LanguageService.PgSql
 			finally 
 			{
 				try{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.PhraseLevelRecovery)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				} catch(Devart.Shell.SourceChangedException) {}
 			}
 			return ;
 		}
 	}
-}
+
 #pragma warning restore 162, 219, 649, 1591, 1572, 1573

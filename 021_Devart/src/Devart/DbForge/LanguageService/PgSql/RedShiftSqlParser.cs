@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591, 162, 219
 
 using System.Collections;
@@ -6,12 +7,12 @@ using List = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
 
 using System.Collections.Generic;
-using Devart.DbForge.SyntaxEditor.Utils.MatchHelper;
-using Devart.DbForge.SyntaxEditor.ScriptCorrection;
-using Devart.DbForge.LanguageService.PgSql;using Devart;
+
+
+using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 /// <summary>
 /// Parser for RedShift SQL syntax, built on the PostgreSql parser base.
 ///
@@ -47,7 +48,7 @@ public void percentileDiscFunction()
         	// cannot mask the rule's own outcome.
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -166,7 +167,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -267,7 +268,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -296,7 +297,7 @@ public void percentileDiscFunction()
         	{
         	    alt267 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -324,7 +325,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -361,7 +362,7 @@ public void percentileDiscFunction()
         	{
         	    alt268 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -388,7 +389,7 @@ public void percentileDiscFunction()
         	{
         	    alt269 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -424,7 +425,7 @@ public void percentileDiscFunction()
         	{
         	    alt271 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -452,7 +453,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -521,7 +522,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -579,7 +580,7 @@ public void percentileDiscFunction()
         	        {
         	            alt304 = 1;
         	        }
-        	        else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        {
         	            ConfirmLookAheadTokens(-1, true);
         	        }
@@ -623,7 +624,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -654,7 +655,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -685,7 +686,7 @@ public void percentileDiscFunction()
         	{
         	    alt311 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -713,7 +714,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -744,7 +745,7 @@ public void percentileDiscFunction()
         	{
         	    alt312 = 1;
         	}
-        	else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         	    ConfirmLookAheadTokens(-1, true);
         	}
@@ -772,7 +773,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -850,7 +851,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -897,7 +898,7 @@ public void percentileDiscFunction()
         		        {
         		            alt314 = 1;
         		        }
-        		        else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		        {
         			        // When the predicate fails in PreferFollow recovery mode, the actions
         			        // of the most successful speculative attempts are replayed so that
@@ -906,13 +907,13 @@ public void percentileDiscFunction()
         		        }
         		    
         		    }
-        		    else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		    {
         			    ConfirmLookAheadTokens(1, true);
         		    }
         		    
         		}
-        		else if (recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         			ConfirmLookAheadTokens(-1, true);
         		}
@@ -947,7 +948,7 @@ public void percentileDiscFunction()
         {
         	try
         	{
-        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.PreferFollow)
+        		if ( backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
         		{
         		    synpredHelper.Clear(backtracking);
         		}
@@ -959,4 +960,4 @@ public void percentileDiscFunction()
         return ;
     }
 } // End of RedShiftSqlParser
-}
+

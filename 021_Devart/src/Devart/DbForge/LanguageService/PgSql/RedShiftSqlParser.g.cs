@@ -1,15 +1,16 @@
-namespace Devart.DbForge.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 using Buffer		= System.Text.StringBuilder;
-using Devart.DbForge.LanguageService.Antlr3;
-using Devart.DbForge.LanguageService.Common;
-using Devart.DbForge.LanguageService.PostgreSql;
-using Devart.DbForge.LanguageService.Metadata.PostgreSql;
-using ICloneable = Devart.DbForge.LanguageService.PostgreSql.ICloneable2;
+
+
+
+
+
 
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
@@ -263,7 +264,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA91_0==75) ) {
 					alt91 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt91 == 1)
@@ -340,7 +341,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA92_0==837) ) {
 					alt92 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt92 == 1)
@@ -444,7 +445,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA93_0==75) ) {
 					alt93 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt93 == 1)
@@ -505,7 +506,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA94_0==MetaIdentifier(1, CHECK_ARRAY_118)) ) {
 					alt94 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt94 == 1)
@@ -586,7 +587,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA95_0==2004) ) {
 					alt95 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt95 == 1)
@@ -657,7 +658,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA97_0==75) ) {
 					alt97 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt97 == 1)
@@ -710,7 +711,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 				if ( (LA98_0==75) ) {
 					alt98 = 1;
 				}
-				else if ( (recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture) ) {
+				else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				if (alt98 == 1)
@@ -892,11 +893,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		}
 		finally {
 			try{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.DeepConjecture)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				synpredHelper.Clear(backtracking);
 			}catch(Devart.Shell.SourceChangedException){ }
 		}
 		return ;
 	}
 }
-}
+

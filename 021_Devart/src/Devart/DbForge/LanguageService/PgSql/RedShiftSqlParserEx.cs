@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase
 {
 #region rules: redshift
@@ -83,7 +84,7 @@ public void vacuumOptions()
 				{
 					alt813 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				switch (alt813)
@@ -124,7 +125,7 @@ public void vacuumOptions()
 				{
 					alt816 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt816 == 1))
@@ -141,7 +142,7 @@ public void vacuumOptions()
 				{
 					alt817 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt817 == 1))
@@ -158,7 +159,7 @@ public void vacuumOptions()
 				{
 					alt818 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt818 == 1))
@@ -182,7 +183,7 @@ public void vacuumOptions()
 				{
 					alt819 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt819 == 1))
@@ -199,7 +200,7 @@ public void vacuumOptions()
 				{
 					alt820 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt820 == 1))
@@ -223,7 +224,7 @@ public void vacuumOptions()
 				{
 					alt821 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 
 				if ((alt821 == 1))
@@ -255,7 +256,7 @@ public void vacuumOptions()
 			// Synpred state is cleared only at the top level in error-recovery mode. A
 			// SourceChangedException thrown while clearing is swallowed so the finally block still
 			// finishes.
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -331,7 +332,7 @@ public void vacuumOption()
 			{
 				alt815 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 
 			if ((alt815 == 1))
@@ -385,7 +386,7 @@ public void vacuumOption()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -429,7 +430,7 @@ public void vacuumBooleanOption()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -465,7 +466,7 @@ public void sqlCommandTables()
 			{
 				alt836 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 
 			switch (alt836)
@@ -497,7 +498,7 @@ public void sqlCommandTables()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -532,7 +533,7 @@ public void sqlCommandTable()
 		{
 			alt838 = 1;
 		}
-		else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			ConfirmLookAheadTokens(-1, true);
 
 		if ((alt838 == 1))
@@ -559,7 +560,7 @@ public void sqlCommandTable()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -602,7 +603,7 @@ public void sqlCommandTableName()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -619,7 +620,7 @@ public void sqlCommandTableColumns()
 	// Runs on every entry, before the opening parenthesis is matched and even while backtracking.
 	// The closing Do(131077u) further down runs only once the parenthesis has closed and
 	// backtracking is 0, so a failed column list never reaches it.
-	Do(131075u, (CodeContexts)224, TE(1));
+	Do(131075u, (object)224, TE(1));
 	try
 	{
 		Match(input, 75, FOLLOW_75_in_sqlCommandTableColumns20716, PHRASE_FOLLOW_75_in_sqlCommandTableColumns20716);
@@ -649,7 +650,7 @@ public void sqlCommandTableColumns()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -672,7 +673,7 @@ public void valuesStatement()
 		{
 			// Opens a context that Do(131077u) closes once valuesRows has returned. A failed rows
 			// parse returns early and skips that closing call.
-			Do(131075u, (CodeContexts)RegionStart, TE(-1));
+			Do(131075u, (object)RegionStart, TE(-1));
 			// Must follow the match of the keyword so the formatter acts on the token it has just
 			// consumed.
 			FormatAfterValuesKeyword();
@@ -697,7 +698,7 @@ public void valuesStatement()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -732,7 +733,7 @@ public void valuesRows()
 			{
 				alt841 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				ConfirmLookAheadTokens(-1, true);
 
 			switch (alt841)
@@ -771,7 +772,7 @@ public void valuesRows()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -823,7 +824,7 @@ public void valuesRow()
 	{
 		try
 		{
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -836,4 +837,4 @@ public void valuesRow()
 }
 
 }
-}
+

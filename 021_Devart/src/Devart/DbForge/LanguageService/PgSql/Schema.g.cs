@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 1591
 
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql
-{
+
+
     using Devart.DbForge.LanguageService;
     
 	public partial class PlPgSqlParser : PgSqlParserBase
@@ -101,7 +102,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 										{
 											alt267 = 1;
 										}
-										else if ( recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption )
+										else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 										{
 											base.ConfirmLookAheadTokens(-1, true);
 										}
@@ -177,7 +178,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 										{
 											alt269 = 1;
 										}
-										else if ( recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption )
+										else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 										{
 											base.ConfirmLookAheadTokens(-1, true);
 										}
@@ -220,7 +221,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt272 = 1;
 								}
-								else if ( recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption )
+								else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 								{
 									base.ConfirmLookAheadTokens(-1, true);
 								}
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				}
 				catch (SourceChangedException) {}
 			}
@@ -307,7 +308,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 							{
 								alt275 = 1;
 							}
-							else if ( recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption )
+							else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 							{
 								base.ConfirmLookAheadTokens(-1, true);
 							}
@@ -340,7 +341,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 				
 				if (backtracking == 0)
 				{
-					Do(458761, new object[] { (schema != null? schema.Text : null) ?? "", DeclarationRepository.DeclarationType.Schema });
+					Do(458761, new object[] { (schema != null? schema.Text : null) ?? "", Devart.DbForge.DeclarationRepository.DeclarationType.Schema });
 				}
 			}
 			catch (RecognitionException re)
@@ -352,7 +353,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				}
 				catch (SourceChangedException) {}
 			}
@@ -406,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 								{
 									alt276 = 1;
 								}
-								else if ( recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption )
+								else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 								{
 									base.ConfirmLookAheadTokens(-1, true);
 								}
@@ -452,7 +453,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				}
 				catch (SourceChangedException) {}
 			}
@@ -518,7 +519,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				}
 				catch (SourceChangedException) {}
 			}
@@ -552,7 +553,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 					
 					CloseNode(false);
 				}
@@ -769,7 +770,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StreamCorruption) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 				}
 				catch (SourceChangedException) {}
 			}
@@ -779,4 +780,4 @@ namespace Devart.DbForge.LanguageService.PgSql
 		// $ANTLR end "schemaElementCreate"
 		
 	}
-}
+

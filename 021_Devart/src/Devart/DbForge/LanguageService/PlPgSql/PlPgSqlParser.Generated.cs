@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Runtime.Versioning;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
@@ -5,34 +6,34 @@ using Devart.DbForge;
 using Devart.Shell;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PlPgSql
-{
-  using _PlPgSqlEmbeddedSql;
 
-  namespace _PlPgSqlEmbeddedSql
-  {
+
+  
+
+
+  
 
   public partial class PlPgSqlParser: PgSqlParserBase
   {
     public static readonly int[] CHECK_ARRAY_1193 = {79};
-    public static readonly int[] CHECK_ARRAY_1194 = {6, 7, 8, 9, PlPgSqlParser.MetaIdentifier + 0, PlPgSqlParser.SingleQuotedString, PlPgSqlParser.CustomQuotedString, PlPgSqlParser.Parameter, PlPgSqlParser.PostgreCustomOperator, 59, 63, 75, 78, 80, 86, 107, 109, 111, 112, 114, 194, 195, 269, 283, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 683, 685, 687, 688, 691, 692, 693, 776, 786, 840, 921, 928, 937, 939, 979, 980, 1078, 1153, 1322, 1506, 1519, 1651, 1656, 1661, 1664, 1665, 1683, 1684, 1709, 1726, 1735, 1773, 1775, 1799, 1809, 1810, 1811, 1815, 1817, 1838, 1853, 1869, 1870, 1871, 1990, 2030, 2035, 2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064, 2094, 2101, 2103, 2138, 2160, 2191, 2192, 2193, 2197, 2206, 2212, 2224, 2245, 2247, 2295, 2297, 2360, 2369, 2370, 2374, 2377, 2409, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419, 2432, 2435, 2436};
+    public static readonly int[] CHECK_ARRAY_1194 = null;
     public static readonly int[] CHECK_ARRAY_1195 = {2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064};
     public static readonly int[] CHECK_ARRAY_1196 = {79};
-    public static readonly int[] CHECK_ARRAY_1197 = {6, 7, 8, 9, PlPgSqlParser.MetaIdentifier + 6, PlPgSqlParser.SingleQuotedString, PlPgSqlParser.CustomQuotedString, 72, 74, 79, 83, 86, 102, 107, 128, 190, 247, 279, 283, 287, 288, 326, 330, 334, 337, 338, 359, 376, 385, 424, 474, 494, 498, 512, 525, 538, 540, 607, 642, 665, 667, 699, 705, 752, 772, 786, 840, 847, 935, 939, 944, 945, 958, 979, 980, 991, 1020, 1024, 1078, 1097, 1098, 1103, 1127, 1138, 1153, 1218, 1255, 1296, 1322, 1348, 1358, 1360, 1423, 1468, 1494, 1500, 1506, 1510, 1519, 1566, 1573, 1591, 1597, 1601, 1624, 1651, 1653, 1661, 1665, 1668, 1672, 1673, 1683, 1684, 1719, 1773, 1775, 1781, 1791, 1799, 1803, 1805, 1824, 1831, 1839, 1840, 1842, 1852, 1915, 1990, 2030, 2035, 2130, 2131, 2132, 2133, 2134, 2135, 2136, 2137, 2138, 2150, 2154, 2160, 2295, 2374, 2431, 2433, 2436};
+    public static readonly int[] CHECK_ARRAY_1197 = null;
     public static readonly int[] CHECK_ARRAY_1198 = {783, 797, 844, 847, 854, 857, 866, 870, 877, 878, 886, 888, 1034, 1038, 1046, 1048, 1059, 1062};
-    public static readonly int[] CHECK_ARRAY_1199 = {PlPgSqlParser.MetaKeyword + 0, PlPgSqlParser.MetaKeyword + 3, PlPgSqlParser.MetaKeyword + 5, PlPgSqlParser.MetaKeyword + 6, PlPgSqlParser.MetaKeyword + 8, PlPgSqlParser.MetaKeyword + 9, PlPgSqlParser.MetaKeyword + 11, PlPgSqlParser.MetaKeyword + 12, PlPgSqlParser.MetaKeyword + 13, PlPgSqlParser.MetaKeyword + 14, PlPgSqlParser.MetaKeyword + 17, PlPgSqlParser.MetaKeyword + 18, PlPgSqlParser.MetaKeyword + 87, PlPgSqlParser.MetaKeyword + 90, PlPgSqlParser.MetaKeyword + 102, PlPgSqlParser.MetaKeyword + 104, PlPgSqlParser.MetaKeyword + 119, PlPgSqlParser.MetaKeyword + 122};
+    public static readonly int[] CHECK_ARRAY_1199 = null;
     public static readonly int[] CHECK_ARRAY_1200 = {60, 61, 62, 72, 73, 74, 79, 89, 92, 93, 94, 95, 96, 97, 98, 99, 100, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 158, 279, 326, 628, 665, 679, 948, 1068, 1255, 1259, 1519, 1591, 1597, 1668, 1798, 1799, 1805, 1841, 1842, 1852, 1990, 2154, 2163, 2431, 2433, 2436, 2437, 2438};
     public static readonly int[] CHECK_ARRAY_1201 = {60, 61, 62, 72, 73, 74, 79, 89, 92, 93, 94, 95, 96, 97, 98, 99, 100, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 279, 326, 628, 665, 1068, 1255, 1259, 1591, 1597, 1668, 1798, 1799, 1805, 1841, 1842, 1852, 1990, 2154, 2431, 2433, 2436, 2437, 2438};
     public static readonly int[] CHECK_ARRAY_1202 = {60, 61, 62, 72, 73, 74, 89, 92, 93, 94, 95, 96, 97, 98, 99, 100, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 279, 1255, 1259, 1591, 1597, 1668, 1799, 1805, 1839, 1840, 1852, 1990, 2154, 2431, 2433, 2436, 2437, 2438};
     public static readonly int[] CHECK_ARRAY_1203 = {283, 330, 772, 840, 928, 937, 939, 1153, 1322, 1506, 1665, 1719, 1773, 1775, 1791, 1805, 1831, 1852, 1990, 2035, 2133, 2160, 2245, 2247, 2297, 2431, 2433, 2436, 2437, 2438};
     public static readonly int[] CHECK_ARRAY_1204 = {279, 1255, 1259, 1591, 1597, 1668, 1799, 1805, 1852, 1990, 2154, 2431, 2433, 2436, 2437, 2438};
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 0, -1, new int[] {-1});
-    public static readonly int[][] PHRASE_ARRAY_433 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 0, 21, new int[] {6, 7, 8, 9, PlPgSqlParser.MetaIdentifier + 0, PlPgSqlParser.SingleQuotedString, PlPgSqlParser.CustomQuotedString, PlPgSqlParser.Parameter, PlPgSqlParser.PostgreCustomOperator, 59, 63, 75, 78, 80, 86, 107, 109, 111, 112, 114, 194, 195, 269, 283, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 683, 685, 687, 688, 691, 692, 693, 776, 786, 840, 921, 928, 937, 939, 979, 980, 1078, 1153, 1322, 1506, 1519, 1651, 1656, 1661, 1664, 1665, 1683, 1684, 1709, 1726, 1735, 1773, 1775, 1799, 1809, 1810, 1811, 1815, 1817, 1838, 1853, 1869, 1870, 1871, 1990, 2030, 2035, 2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064, 2094, 2101, 2103, 2138, 2160, 2191, 2192, 2193, 2197, 2206, 2212, 2224, 2245, 2247, 2295, 2297, 2360, 2369, 2370, 2374, 2377, 2409, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419, 2432, 2435, 2436, -1});
-    public static readonly int[][] PHRASE_ARRAY_434 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 21, 4, new int[] {6, 7, 8, 9, PlPgSqlParser.MetaIdentifier + 6, PlPgSqlParser.SingleQuotedString, PlPgSqlParser.CustomQuotedString, 72, 74, 79, 83, 86, 102, 107, 128, 190, 247, 279, 283, 287, 288, 326, 330, 334, 337, 338, 359, 376, 385, 424, 474, 494, 498, 512, 525, 538, 540, 607, 642, 665, 667, 699, 705, 752, 772, 786, 840, 847, 935, 939, 944, 945, 958, 979, 980, 991, 1020, 1024, 1078, 1097, 1098, 1103, 1127, 1138, 1153, 1218, 1255, 1296, 1322, 1348, 1358, 1360, 1423, 1468, 1494, 1500, 1506, 1510, 1519, 1566, 1573, 1591, 1597, 1601, 1624, 1651, 1653, 1661, 1665, 1668, 1672, 1673, 1683, 1684, 1719, 1773, 1775, 1781, 1791, 1799, 1803, 1805, 1824, 1831, 1839, 1840, 1842, 1852, 1915, 1990, 2030, 2035, 2130, 2131, 2132, 2133, 2134, 2135, 2136, 2137, 2138, 2150, 2154, 2160, 2295, 2374, 2431, 2433, 2436, -1});
-    public static readonly int[][] PHRASE_ARRAY_435 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 25, 2, new int[] {60, 61, 62, 72, 73, 74, 79, 89, 92, 93, 94, 95, 96, 97, 98, 99, 100, 102, 103, 104, 105, 106, 107, 108, 109, 110, 113, 114, 115, 158, 279, 326, 628, 665, 679, 948, 1068, 1255, 1259, 1519, 1591, 1597, 1668, 1798, 1799, 1805, 1841, 1842, 1852, 1990, 2154, 2163, 2431, 2433, 2436, 2437, 2438, -1});
-    public static readonly int[][] PHRASE_ARRAY_436 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 27, 4, new int[] {2431, 2433, 2436, 2437, 2438, -1});
-    public static readonly int[][] PHRASE_ARRAY_437 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 27, 4, new int[] {2431, 2433, 2436, 2437, 2438, -1});
-    public static readonly int[][] PHRASE_ARRAY_438 = PhraseParser.GetRows("Devart.DbForge.LanguageService.PgSql.PlPgSql.PlPgSqlEmbeddedSql.PlPgSqlParser.phrases.txt", 31, 1, new int[] {2431, 2433, 2436, 2437, 2438, -1});
+
+    public static readonly int[][] PHRASE_ARRAY_433 = null;
+    public static readonly int[][] PHRASE_ARRAY_434 = null;
+    public static readonly int[][] PHRASE_ARRAY_435 = null;
+    public static readonly int[][] PHRASE_ARRAY_436 = null;
+    public static readonly int[][] PHRASE_ARRAY_437 = null;
+    public static readonly int[][] PHRASE_ARRAY_438 = null;
     public static readonly BitSet FOLLOW_valuesColumn_in_valuesColumns22818 = new BitSet(new ulong[]{0x0UL});
     public static readonly int[][] PHRASE_FOLLOW_valuesColumn_in_valuesColumns22818 = new int[][] {new int[] {0, 1, -1, }, new int[] {1, -2}};
     public static readonly BitSet FOLLOW_79_in_valuesColumns22823 = new BitSet(new ulong[]{0x42300731999391UL, 0x300000601UL, 0x0UL, 0x0UL, 0x40000000000UL, 0x8800040020000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x70800000UL, 0x0UL, 0x184000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x20000000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x20000000UL});
@@ -119,7 +120,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             {
               alt428 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -165,7 +166,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
 	        // This runs in finally so that the formatting region is closed even after a failed
 	        // match or a recovered RecognitionException. The field valuesColumns is passed
 	        // together with the start flag.
@@ -280,7 +281,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -318,7 +319,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             {
               alt430 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -362,7 +363,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -503,7 +504,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -550,7 +551,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             {
               alt431 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -591,7 +592,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
           	// This runs after the synpred cache is cleared, and it runs even when parsing failed.
           	EndExpression();
       	}
@@ -637,7 +638,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -669,7 +670,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             {
               alt432 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -712,7 +713,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -761,7 +762,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             {
               alt433 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               // The confirmation is made at offset 1, because the decision failed on the second
               // token, not the first.
@@ -769,7 +770,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
             }
 
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -803,7 +804,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -937,7 +938,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       {
       	try
       	{
-          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CheckAndConfirmDeepLookAhead) synpredHelper.Clear(backtracking);
+          if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
       	}
       	catch(SourceChangedException)
       	{
@@ -946,5 +947,5 @@ namespace Devart.DbForge.LanguageService.PlPgSql
       return ;
     }
   }
-  }
-}
+  
+

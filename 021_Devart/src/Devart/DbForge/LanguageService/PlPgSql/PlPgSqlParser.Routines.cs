@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PlPgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using System.Diagnostics;
 	using Antlr.Runtime;
 	using Devart.Shell;
@@ -7,7 +8,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 	using Devart.DbForge.SqlComplete;
 	using Antlr.Runtime.Tree;
 	using Antlr = Antlr.Runtime;
-	using ConfigurationManager = Devart.Shell.ConfigurationManager;
+	
 
 	public partial class PlPgSqlParser
 	{
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 					{
 						alt24 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// In ModifiedGrammar recovery mode, skipping the optional suffix still
 						// confirms the lookahead, so recovery knows the token was checked here.
@@ -233,7 +234,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 					{
 						alt26 = 2;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -275,7 +276,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// Must stay in finally: the early returns inside the try would otherwise leave
 					// the type definition started by StartTypeDefinition open.
@@ -341,7 +342,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -407,7 +408,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -455,7 +456,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -513,7 +514,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -739,7 +740,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -795,7 +796,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -856,7 +857,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -905,7 +906,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 					{
 						alt29 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -951,7 +952,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 					// Runs in finally so the column list opened by StartFormatReturnsColumnList is
 					// always closed, even on early return; listAdded is passed back so the end
@@ -1015,7 +1016,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				    // Closes what Do(262244u) opened, and it sits in finally so it runs on every
 				    // exit path, including the early returns after a failed match and after a
@@ -1090,7 +1091,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 
 					default:
 						{
-							if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar) {
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 								ConfirmLookAheadTokens(-1, true);
 							}
 						}
@@ -1145,7 +1146,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ModifiedGrammar)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking);
 				}
 				catch (SourceChangedException)
@@ -1160,4 +1161,4 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 
 		#endregion Rule functionAttributes
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using ArrayList = System.Collections.ArrayList;
@@ -5,21 +6,21 @@ using Console = System.Console;
 using DateTime = System.DateTime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PlPgSql;
-using Devart.DbForge.SecurityInfo;
-using Devart.DbForge.SQLBundle.PgSql;
-using Devart.DbForge.Utils.StringHashTable;
-using Devart.DbForge.WordBreak;
+
+
+
+
+
 using Devart.Shell;
 using Decimal = System.Decimal;
 using Exception = System.Exception;
-using IParserErrorHandler = Devart.DbForge.Parsers.IParserErrorHandler;
-using IParserSemanticErrorHandler = Devart.DbForge.Parsers.IParserSemanticErrorHandler;
-using IScriptWorkArea = Devart.DbForge.WordBreak.IScriptWorkArea;
+
+
+
 using NotSupportedException = System.NotSupportedException;
-using ParserMassageManager = Devart.DbForge.LanguageService.Message.ParserMassageManager;
-namespace Devart.DbForge.LanguageService.PlPgSql
-{
+
+
+
 	
 
 	public partial class PlPgSqlParser:PgSqlParserBase
@@ -39,7 +40,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				// or wrong. When suppressEmanateTokens is set, null is passed for both arrays and
 				// nothing is offered.
 				EmanateFollowTokens(-1,suppressEmanateTokens ? null : CHECK_ARRAY_127,true,suppressEmanateTokens ? null : PHRASE_ARRAY_43);
-				switch ( ((TokenStream)input).LA(1) ) 
+				switch ( ((ITokenStream)input).LA(1) ) 
 				{
 				// Both the BEGIN and START keyword tokens lead to beginStatement. beginTransaction
 				// accepts exactly these two tokens, 277 and 2185, as its first token.
@@ -502,7 +503,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			    	// must leave helper state alone, because the enclosing decision still depends
 			    	// on it. A SourceChangedException raised here is swallowed, so an edit made
 			    	// during parsing never escapes from the finally block.
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -536,7 +537,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			// Opens a closable tree node for the whole transaction-start statement before anything
 			// is matched. The node then covers the keyword and any modes, and the finally block
 			// closes it whatever the outcome.
-			CreateNode(2,false,VisibilityState.Closable,new int[]{});
+			CreateNode(2,false,VisibilityState.Visible,new int[]{});
 			try  
 			{
 				// beginTransaction ( transactionModes )?
@@ -567,7 +568,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				   int alt98 = 2;
 				   // The lookahead is read before the completion candidates are offered, and only
 				   // this saved value decides whether transaction modes follow.
-				   int LA98_0 = ((TokenStream)input).LA(1);
+				   int LA98_0 = ((ITokenStream)input).LA(1);
 
 				   	EmanateFollowTokens(-1,(suppressEmanateTokens ? null : CHECK_ARRAY_128),true,suppressEmanateTokens ? null : PHRASE_ARRAY_44);
 				   switch ( LA98_0 ) 
@@ -600,7 +601,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				   		// the modes are optional. In restore mode the lookahead is confirmed as
 				   		// accepted (true), so the completion keywords offered above are kept.
 				   		default: 
-				   			if (recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText) 
+				   			if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				   			    ConfirmLookAheadTokens(-1,true);
 				   			break;
 				   	}
@@ -632,7 +633,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    	// CloseNode pairs with the CreateNode at the top of this method and sits in
 			    	// finally, so the node is closed on every exit path. That covers the early
@@ -656,7 +657,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				// Parser\\PlPgSql\\PlPgSqlCompletition_Parser.g:81:17: ( BEGIN_KW ( ( TRANSACTION_KW | WORK_KW ))? | START_KW TRANSACTION_KW )
 				int alt100 = 2;
-				int LA100_0 = ((TokenStream)input).LA(1);
+				int LA100_0 = ((ITokenStream)input).LA(1);
 
 				   	EmanateFollowTokens(-1,(suppressEmanateTokens ? null : CHECK_ARRAY_129),true,suppressEmanateTokens ? null : PHRASE_ARRAY_45);
 				// Token 277 (BEGIN) selects the first alternative and token 2185 (START) selects
@@ -686,7 +687,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				        	Match(input,277,FOLLOW_277_in_beginTransaction4398,PHRASE_FOLLOW_277_in_beginTransaction4398); if (failed) return ;
 				           // Parser\\PlPgSql\\PlPgSqlCompletition_Parser.g:82:14: ( ( TRANSACTION_KW | WORK_KW ))?
 				           int alt99 = 2;
-				           int LA99_0 = ((TokenStream)input).LA(1);
+				           int LA99_0 = ((ITokenStream)input).LA(1);
 
 				           	// An empty phrase array is passed, so only single keywords are offered
 				           	// after BEGIN and no multi-word phrases.
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				           }
 				           else 
 				           {
-				               if (recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText) 
+				               if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				                   ConfirmLookAheadTokens(-1,true);
 				           }
 				           switch (alt99) 
@@ -754,7 +755,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -784,7 +785,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				   do 
 				   {
 				       int alt101 = 2;
-				       int LA101_0 = ((TokenStream)input).LA(1);
+				       int LA101_0 = ((ITokenStream)input).LA(1);
 
 				       	EmanateFollowTokens(-1,(suppressEmanateTokens ? null : CHECK_ARRAY_132),true,suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 				       // Token 79 is the comma, and the loop continues only while one is present.
@@ -798,7 +799,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				           // When the list ends, the lookahead is confirmed as accepted in restore
 				           // mode. This keeps the suggestion of a further comma that was offered
 				           // just before.
-				           if (recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText) 
+				           if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				               ConfirmLookAheadTokens(-1,true);
 				       }
 				       if (alt101 != 1)
@@ -827,7 +828,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -849,7 +850,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				// ISOLATION (1601) and READ (2032) each lead to their own alternative. NOT (1799)
 				// and DEFERRABLE (778) share the third alternative, because NOT is only an
 				// optional prefix of DEFERRABLE.
-				switch ( ((TokenStream)input).LA(1) ) 
+				switch ( ((ITokenStream)input).LA(1) ) 
 				{
 				case 1601:
 					{
@@ -915,7 +916,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				        // ( NOT_KW )? DEFERRABLE_KW
 				        {
 				        	int alt102 = 2;
-				        	int LA102_0 = ((TokenStream)input).LA(1);
+				        	int LA102_0 = ((ITokenStream)input).LA(1);
 
 				        	EmanateFollowTokens(-1,(suppressEmanateTokens ? null : CHECK_ARRAY_135),true,suppressEmanateTokens ? null : PHRASE_ARRAY_47);
 				        	// The optional NOT is consumed only when it is present. DEFERRABLE is
@@ -927,7 +928,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 				        	}
 				        	else 
 				        	{
-				        	    if (recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText) 
+				        	    if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				        	        ConfirmLookAheadTokens(-1,true);
 				        	}
 				        	if ( (alt102 == 1) ) 
@@ -951,7 +952,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -970,7 +971,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 				int alt104 = 3;
 				   	EmanateFollowTokens(-1,(suppressEmanateTokens ? null : CHECK_ARRAY_136),true,suppressEmanateTokens ? null : PHRASE_ARRAY_48);
-				int LA104_0 = ((TokenStream)input).LA(1);
+				int LA104_0 = ((ITokenStream)input).LA(1);
 
 				// The tests run in the order REPEATABLE, READ, SERIALIZABLE, while the
 				// alternatives are numbered SERIALIZABLE = 1, REPEATABLE READ = 2 and READ ... =
@@ -1048,7 +1049,7 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 			{
 			    try
 			    { 
-			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RestoreOriginalSourceText )
+			    	if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		synpredHelper.Clear(backtracking);
 			    }
 			    catch(SourceChangedException){}
@@ -1061,4 +1062,4 @@ namespace Devart.DbForge.LanguageService.PlPgSql
 
 }
 
-}
+

@@ -25,7 +25,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			// never receives it.
 			if (ServiceManager.Shell.IdeType != IdeType.VsCode)
 			{
-			    yield return typeof(rowt);
+			    yield return typeof(PgSqlFormattingProfileOptionPage);
 			}
 		}
     }
@@ -38,9 +38,9 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             // Singletons share one instance per container, while the plain Register calls below
             // may create a new instance for each resolve.
             builder.RegisterSingletone<PgSqlSyntaxSchema, ISyntaxSchema>();
-            builder.RegisterSingletone<dowu, ProfileOptionsTreeBuilder>();
+            builder.RegisterSingletone<PgSqlProfileOptionsTreeBuilder, ProfileOptionsTreeBuilder>();
             builder.RegisterSingletone<PgSqlNameConverter, ISchemaObjectNameConverter>();
-			builder.RegisterSingletone<Sowc, ISourceHelper>();
+			builder.RegisterSingletone<PgSqlSourceHelper, ISourceHelper>();
 			builder.Register<PgSqlOperators, Devart.DbForge.LanguageService.StatementExpressions.Operators>();
 			builder.Register<PgSqlFunctions, Devart.DbForge.LanguageService.StatementExpressions.Functions>();
             builder.RegisterSingletone<PgSqlSingleLineLexer, ISingleLineLexer>();

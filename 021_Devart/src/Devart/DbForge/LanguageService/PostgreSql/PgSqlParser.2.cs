@@ -1,35 +1,36 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Exception = System.Exception;
 using System.IO;
-using Devart;
-using Devart.Common;
-using Devart.Data;
-using Devart.Data.PostgreSql;
-using Devart.Common.LanguageInsight;
-using Devart.Common.LanguageInsight.Internal;
+
+
+
+
+
+
 using Devart.DbForge;
-using Devart.DbForge.DatabaseObjects;
-using Devart.DbForge.Langauge.LanguageInsight.Internal;
-using Devart.Common.LanguageInsight.Preferences;
 
-using FullTextOptions = Devart.DbForge.LanguageService.SqlLexerOptions;
-using ServiceProvider = Devart.Common.LanguageInsight.ServiceProvider;
 
-using Devart.Data.PostgreSql.LanguageInsight;
+
+
+
+
+
+
 using Antlr.Runtime;
-using SynPredState = Devart.DbForge.LanguageService.BacktrackingState;
-using SynPreds = Devart.DbForge.LanguageService.BacktrackingPreds;
-using EnvPredList = Devart.Common.LanguageInsight.LangElementTypeList;
-using EnvPred = Devart.Common.LanguageInsight.LangElementType;
-using Devart.DbForge.LanguageService.PostgreSql;
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.IDE.PostgreSql;
-using Devart.DbForge.PostgreSql.Routine;
+
+
 using Devart.DbForge.DeclarationRepository;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	/// <summary>
 	/// A parser for PgSql statements.
 	/// </summary>
@@ -157,7 +158,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 										{
 											alt357 = 1;
 										}
-										else if (recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+										else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -239,7 +240,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 										{
 											alt362 = 1;
 										}
-										else if (recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+										else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 										{
 											ConfirmLookAheadTokens(-1, true);
 										}
@@ -284,7 +285,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 								{
 									alt364 = 1;
 								}
-								else if (recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+								else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 								{
 									ConfirmLookAheadTokens(-1, true);
 								}
@@ -324,7 +325,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// the enclosing decision still needs.
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -390,7 +391,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 							{
 								alt366 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -441,7 +442,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -509,7 +510,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 							{
 								alt368 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								ConfirmLookAheadTokens(-1, true);
 							}
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -631,7 +632,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -673,7 +674,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -926,7 +927,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ProcessAllErrors)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -938,4 +939,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 		// $ANTLR end "schemaElementCreate"
 
 	}
-}
+

@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using MSA = Devart.DbForge.LanguageService.MSAccess;
-using MSC = Devart.DbForge.LanguageService.MSSql.Common;
 
 
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
+
+
 public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
     public void tableStorageParameters() { // throws RecognitionException 
@@ -29,14 +30,14 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 {
                     int alt168 = 2;
                 int LA168_0 = input.LA(1);
-                EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_629, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_629, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                                 // Only token 79 continues the loop. Any other token ends the list
                                 // through the default case and leaves that token for the caller.
                                 if ( (LA168_0 == 79) )
                     {
                         alt168 = 1;
                     }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
                 ;
 
                     switch (alt168) 
@@ -87,7 +88,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             	// This runs on every exit path, including early returns on failure. The
             	// source-changed exception is swallowed so that editing during a parse does not
             	// escape from the finally block.
@@ -104,7 +105,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             // Starting from 3 has no effect, because every path either sets the alternative or
             // returns through the error case.
             int alt169 = 3;
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_630, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_630, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 switch (input.LA(1)) 
             			{
             			// These first tokens lead only to the int branch. Any token added to
@@ -134,11 +135,11 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             				// decides which alternative applies.
             				int LA169_3 = input.LA(2);
 
-            				EmanateFollowTokens(1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_631, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            				EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_631, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
             				if ( (LA169_3 == 83) )
             				{
-            					EmanateFollowTokens(2, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_632, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            					EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_632, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
             					int LA169_7 = input.LA(3);
             					// After the prefix, tokens 259 to 266, 268 and 1690 select the int
@@ -226,14 +227,14 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 			    	// line 3105:3: ( ASSIGNMENT IntegerDecimalNumber )?
                 			    	int alt170 = 2;
                 			    int LA170_0 = input.LA(1);
-                			    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_633, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+                			    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_633, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 			                    // Token 98 is the assignment. Without it the
                 			                    // parameter is accepted with no value.
                 			                    if ( (LA170_0 == 98) )
                 			    	    {
                 			    	        alt170 = 1;
                 			    	    }
-                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
                 			    	;
 
                 			    	switch (alt170) 
@@ -274,12 +275,12 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 			    	// line 3120:3: ( ASSIGNMENT boolValue )?
                 			    	int alt171 = 2;
                 			    int LA171_0 = input.LA(1);
-                			    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_634, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+                			    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_634, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 			                    if ( (LA171_0 == 98) )
                 			    	    {
                 			    	        alt171 = 1;
                 			    	    }
-                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
                 			    	;
 
                 			    	switch (alt171) 
@@ -319,12 +320,12 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
                 			    	// line 3130:3: ( ASSIGNMENT FloatingPointLiteral )?
                 			    	int alt172 = 2;
                 			    int LA172_0 = input.LA(1);
-                			    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_635, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+                			    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_635, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 			                    if ( (LA172_0 == 98) )
                 			    	    {
                 			    	        alt172 = 1;
                 			    	    }
-                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+                			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
                 			    	;
 
                 			    	switch (alt172) 
@@ -386,7 +387,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -398,7 +399,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             int alt173 = 4;
 
-            EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_637, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_637, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 switch (input.LA(1)) 
                 {
                 // Tokens 975, 1860 and 257 are accepted only without the TOAST prefix.
@@ -478,12 +479,12 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		    	// line 3147:3: ( toastPrefix )?
             		    	int alt174 = 2;
             		    int LA174_0 = input.LA(1);
-            		    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_638, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_638, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             		                    if ( (LA174_0 == 2272) )
             		    	    {
             		    	        alt174 = 1;
             		    	    }
-            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
             		    	;
 
             		    	switch (alt174) 
@@ -525,7 +526,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -566,7 +567,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -577,7 +578,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         try
         {
             int alt175 = 3;
-        EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_640, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_640, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 switch (input.LA(1)) 
             	{
             			// Token 2272 appears with 258 because only AUTOVACUUM_ENABLED takes the
@@ -616,12 +617,12 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		    	// line 3154:3: ( toastPrefix )?
             		    	int alt176 = 2;
             		    int LA176_0 = input.LA(1);
-            		    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_641, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_641, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             		                    if ( (LA176_0 == 2272) )
             		    	    {
             		    	        alt176 = 1;
             		    	    }
-            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
             		    	;
 
             		    	switch (alt176) 
@@ -679,7 +680,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -691,7 +692,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         {
             int alt177 = 2;
             int LA177_0 = input.LA(1);
-            EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_642, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_642, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                         // Token 256 never takes the prefix. Tokens 267 and 2272 both lead to the
                         // alternative where the prefix may appear.
                         if ( (LA177_0 == 256) )
@@ -728,12 +729,12 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             		    	// line 3168:4: ( toastPrefix )?
             		    	int alt178 = 2;
             		    int LA178_0 = input.LA(1);
-            		    EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_643, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_EMPTY);
+            		    EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_643, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             		                    if ( (LA178_0 == 2272) )
             		    	    {
             		    	        alt178 = 1;
             		    	    }
-            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) ConfirmLookAheadTokens(-1, true)
+            		    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true)
             		    	;
 
             		    	switch (alt178) 
@@ -773,7 +774,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -805,7 +806,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -838,7 +839,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
                 // This call passes PHRASE_ARRAY_258 rather than the empty phrase array, so
                 // completion can offer the action phrases at this point.
-                EmanateFollowTokens(-1, suppressEmanateTokens ? (Antlr.Runtime.BitSet)null : CHECK_ARRAY_644, true, suppressEmanateTokens ? (EmanateFollowPhrase[])null : PHRASE_ARRAY_258);
+                EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_644, true, suppressEmanateTokens ? null : PHRASE_ARRAY_258);
                     switch (input.LA(1)) 
                     {
                     // Token 1998 and token 782 each need token 2105 after them. Token 844 stands
@@ -925,7 +926,7 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
             {
                 // The lookahead helper is cleared only at the top level and only in investigation
                 // mode, so nested speculative parses keep their state.
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.UseLookaheadInvestigation) synpredHelper.Clear(backtracking);
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
             }
       	    catch (Devart.Shell.SourceChangedException)
       	    {}
@@ -933,4 +934,4 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
         return ;
     }
 
-}} // namespace
+} // namespace

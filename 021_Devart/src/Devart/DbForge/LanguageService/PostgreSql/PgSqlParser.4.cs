@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
   public partial class PgSqlParser : PgSqlParserBase
   {
     /// <summary>
@@ -15,7 +16,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     {
       // Opens a code context for the assignment. It is closed by the Do(131077) at the end of each
       // branch and once more after the switch, so each successful path issues two closes.
-      Do(131075, (CodeContexts)ProgramDelimiter, TE(-1));
+      Do(131075, (object)ProgramDelimiter, TE(-1));
       try
       {
         int alt87 = 2;
@@ -59,7 +60,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                   {
                   	// Opens a context after '='; it is only entered when not backtracking, like
                   	// the other side effects here.
-                  	Do(131075, (CodeContexts)MySqlHintCommentEnd, TE(-1));
+                  	Do(131075, (object)MySqlHintCommentEnd, TE(-1));
                   }
                   PushFollow(FOLLOW_valuesColumn_in_columnAssignment13460);
                   valuesColumn();
@@ -91,7 +92,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                   Match(input,98,FOLLOW_98_in_columnAssignment13475, PHRASE_FOLLOW_98_in_columnAssignment13475); if (failed) return ;
                   if ( (backtracking == 0) )
                   {
-                  	Do(131075, (CodeContexts)MySqlHintCommentEnd, TE(-1));
+                  	Do(131075, (object)MySqlHintCommentEnd, TE(-1));
                   }
                   int alt86 = 2;
                   int LA63_0 = input.LA(1);
@@ -137,7 +138,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                   				// In CaretintoMessage mode the actions of the predicates that got
                   				// furthest are replayed before the error is reported, so
                   				// completion still sees what they collected.
-                  				if (recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+                  				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                   					ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                   				ProcessSyntaxError(nvae);
                   				return ;
@@ -182,7 +183,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             if ((LA62_0 == 2101)) {
                             	alt85 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage) {
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                             	// Confirm FOLLOW set members by force in failed alternatives
                             	ConfirmLookAheadTokens(-1, true);
                             }
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         {
         	// Predicate results are cleared only at the outermost level; while backtracking they
         	// are kept for the enclosing decision.
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -297,7 +298,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -348,7 +349,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -396,7 +397,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -440,7 +441,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           if ((LA70_0 == 2395)) {
           	alt93 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage) {
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
           	// Confirm FOLLOW set members by force in failed alternatives
           	ConfirmLookAheadTokens(-1, true);
           }
@@ -515,7 +516,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -577,7 +578,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 if ((LA68_0 == 79)) {
                 	alt92 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 	// Confirm FOLLOW set members by force in failed alternatives
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -676,7 +677,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 if ((LA73_0 == 79)) {
                 	alt96 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage) {
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 	// Confirm FOLLOW set members by force in failed alternatives
                 	ConfirmLookAheadTokens(-1, true);
                 }
@@ -718,7 +719,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       {
         try
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.CaretintoMessage)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -728,4 +729,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       return retval;
     }
 	}
-}
+

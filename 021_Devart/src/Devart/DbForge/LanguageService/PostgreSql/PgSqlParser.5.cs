@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql;
+
 
 public partial class PgSqlParser : PgSqlParserBase
 {
@@ -225,7 +226,7 @@ public partial class PgSqlParser : PgSqlParserBase
             // that the enclosing predicate still needs.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -270,7 +271,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 num = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
             }
@@ -309,7 +310,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -353,7 +354,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 {
                     num = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
                 }
@@ -408,7 +409,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -442,7 +443,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -472,7 +473,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 {
                     num2 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
                 }
@@ -521,7 +522,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -567,7 +568,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 num = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
             }
@@ -592,7 +593,7 @@ public partial class PgSqlParser : PgSqlParserBase
             {
                 num3 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
             }
@@ -623,7 +624,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -729,7 +730,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -775,7 +776,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 {
                     num = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
                 }
@@ -809,7 +810,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -869,7 +870,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 {
                     num3 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
                 }
@@ -908,7 +909,7 @@ public partial class PgSqlParser : PgSqlParserBase
                 {
                     num5 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, lookAheadSyntaxError: true);
                 }
@@ -933,7 +934,7 @@ public partial class PgSqlParser : PgSqlParserBase
         {
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdjustableRecovery)
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     synpredHelper.Clear(backtracking);
                 }

@@ -1,22 +1,23 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
 
-using Devart.DbForge.LanguageService.General;
+
 using Devart.Shell;
-using Devart.Shell.Extensibility;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.Shell.Extensibility.Editor;
-using Devart.DbForge.LanguageService.Resources;
-using Devart.DbForge.LanguageService.Refactoring;
-using Devart.DbForge.LanguageService.Formatting;
+
+
+
+
 
 using Antlr.Runtime;
 
 using IToken = Antlr.Runtime.IToken;
 
-namespace  Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class PgSqlParser: Devart.DbForge.LanguageService.PgSql.PgSqlParserBase 
     {    
     	/// <summary>
@@ -137,7 +138,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	    	    	{
     		    	    	    	    alt82 = 1;
     		    	    	    	}
-    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	    	{
     		    	    	    	    ConfirmLookAheadTokens(-1, true);
     		    	    	    	}
@@ -171,7 +172,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	    	    	{
     		    	    	    	    alt83 = 1;
     		    	    	    	}
-    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	    	{
     		    	    	    	    ConfirmLookAheadTokens(-1, true);
     		    	    	    	}
@@ -221,7 +222,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	    	    	{
     		    	    	    	    alt85 = 1;
     		    	    	    	}
-    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	    	{
     		    	    	    	    ConfirmLookAheadTokens(-1, true);
     		    	    	    	}
@@ -253,7 +254,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	    	    	{
     		    	    	    	    alt86 = 1;
     		    	    	    	}
-    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	    	{
     		    	    	    	    ConfirmLookAheadTokens(-1, true);
     		    	    	    	}
@@ -289,7 +290,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
                 // Speculative state is cleared only at the outermost level (backtracking 0) during
                 // look-ahead recovery. Inner levels keep it for the predicate still being
                 // evaluated.
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        // SourceChangedException is swallowed because clearing is cleanup only. If the
     		        // text changed under the parser, the cached state is stale anyway.
@@ -335,7 +336,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		}
     		finally 
     		{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        try { synpredHelper.Clear(backtracking); } catch(SourceChangedException){}
                 }
@@ -370,7 +371,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	{
     		    	    alt104 = 1;
     		    	}
-    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	{
     		    	    ConfirmLookAheadTokens(-1, true);
     		    	}
@@ -413,7 +414,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	{
     		    	    alt105 = 1;
     		    	}
-    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	{
     		    	    ConfirmLookAheadTokens(-1, true);
     		    	}
@@ -448,7 +449,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	{
     		    	    alt106 = 1;
     		    	}
-    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	{
     		    	    ConfirmLookAheadTokens(-1, true);
     		    	}
@@ -475,7 +476,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		}
     		finally 
     		{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        try { synpredHelper.Clear(backtracking); } catch(SourceChangedException){}
                 }
@@ -507,7 +508,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	{
     		    	    alt107 = 1;
     		    	}
-    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	{
     		    	    ConfirmLookAheadTokens(-1, true);
     		    	}
@@ -596,7 +597,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	    	    	{
     		    	    	    	    alt108 = 1;
     		    	    	    	}
-    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	    	    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	    	    	{
     		    	    	    	    ConfirmLookAheadTokens(-1, true);
     		    	    	    	}
@@ -631,7 +632,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		    	{
     		    	    alt110 = 1;
     		    	}
-    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching )
+    		    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     		    	{
     		    	    ConfirmLookAheadTokens(-1, true);
     		    	}
@@ -658,7 +659,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		}
     		finally 
     		{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        try { synpredHelper.Clear(backtracking); } catch(SourceChangedException){}
                 }
@@ -727,7 +728,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		}
     		finally 
     		{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        try { synpredHelper.Clear(backtracking); } catch(SourceChangedException){}
                 }
@@ -754,7 +755,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     		}
     		finally 
     		{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSearching)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
     		        try { synpredHelper.Clear(backtracking); } catch(SourceChangedException){}
                 }
@@ -762,4 +763,4 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
     	    return ;
     	}
     }
-}
+

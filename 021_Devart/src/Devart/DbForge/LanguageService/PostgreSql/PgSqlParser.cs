@@ -1,18 +1,19 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using TTokenStreamRewriter = Devart.DbForge.LanguageService.Common.TTokenStreamRewriter;
-using Devart.DbForge.LanguageService.Common;
-using Antlr.Runtime.Misc;
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.DbObjects.PgSql;
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.DeclarationRepository.PgSql;
+
 
 #pragma warning disable 168, 219, 162
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 using Devart.DbForge.LanguageService.PgSql;
 
 	public partial class PgSqlParser
@@ -42,7 +43,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA2_21 == 146 || LA2_21 == 827) ) {
 					alt2 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt2 ) 
@@ -107,7 +108,7 @@ using Devart.DbForge.LanguageService.PgSql;
 					// Cleanup runs in finally so it happens on normal return, early return on
 					// failure, and after recovery; a source change during cleanup is swallowed so
 					// it cannot replace the original outcome.
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -139,7 +140,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA7_69 == 1535) ) {
 					alt7 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt7 ) 
@@ -168,7 +169,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -315,7 +316,7 @@ using Devart.DbForge.LanguageService.PgSql;
 					// Synpred state is cleared only at the outermost level and only in
 					// rewrite-recovery mode, so nested speculative parses keep the state their
 					// caller relies on.
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -341,7 +342,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA11_2 == 1658) ) {
 					alt11 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt11 ) 
@@ -382,13 +383,13 @@ using Devart.DbForge.LanguageService.PgSql;
 					if ( (LA12_66 == 1844) ) {
 						alt12 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						// Offset 1 is used here because two tokens were examined before the empty
 						// branch was chosen.
 						ConfirmLookAheadTokens(1, true);
 					}
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt12 ) 
@@ -416,7 +417,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA13_58 == MetaIdentifier(1, CHECK_ARRAY_26) || LA13_58 == 236) ) {
 					alt13 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt13 ) 
@@ -445,7 +446,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -477,7 +478,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA16_63 == 1708 || LA16_63 == 1799) ) {
 					alt16 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt16 ) 
@@ -493,7 +494,7 @@ using Devart.DbForge.LanguageService.PgSql;
 					if ( (LA15_28 == 1799) ) {
 						alt15 = 1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 						ConfirmLookAheadTokens(-1, true);
 					}
 					switch ( alt15 ) 
@@ -527,7 +528,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -558,7 +559,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA19_48 == 704 || LA19_48 == 2121) ) {
 					alt19 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt19 ) 
@@ -587,7 +588,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -621,7 +622,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA21_52 == 704 || LA21_52 == 2121) ) {
 					alt21 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt21 ) 
@@ -657,7 +658,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -712,7 +713,7 @@ using Devart.DbForge.LanguageService.PgSql;
 						if ( (LA22_48 == 704) ) {
 							alt22 = 1;
 						}
-						else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 							ConfirmLookAheadTokens(-1, true);
 						}
 						switch ( alt22 ) 
@@ -749,7 +750,7 @@ using Devart.DbForge.LanguageService.PgSql;
 						if ( (LA24_48 == 2121) ) {
 							alt24 = 1;
 						}
-						else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+						else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 							ConfirmLookAheadTokens(-1, true);
 						}
 						switch ( alt24 ) 
@@ -781,7 +782,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -827,7 +828,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				if ( (LA25_92 == 2261) ) {
 					alt25 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression ) {
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch ( alt25 ) 
@@ -875,7 +876,7 @@ using Devart.DbForge.LanguageService.PgSql;
 				
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.RewriteErroneousExpression )
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -885,4 +886,4 @@ using Devart.DbForge.LanguageService.PgSql;
 			return ;
 		}
 	}
-}
+

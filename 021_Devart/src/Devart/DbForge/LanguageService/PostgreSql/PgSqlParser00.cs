@@ -1,27 +1,28 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using SourceChangedException = Devart.Shell.SourceChangedException;
-using ClearOption = Antlr.Runtime.BitSet.ClearOption;
-using Devart.Common;
-using Devart.Shell.Document;
-using Devart.DbForge.Interfaces;
+
+
+
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.Package;
-using Devart.DbForge.Resources.PostgreSql;
+
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlScriptModel;
-using Devart.DbForge.Types;
-using Devart.Bds.BdsObject;
-using Devart.Bds.BdsTypes;
-using Devart.External.PostgreSQL.BdsObject;
-using Devart.External.PostgreSQL.BdsTypes;
-using PostgreSqlSyntax = Devart.External.PostgreSQL.PostgreSqlSyntax;
 
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
+
+
+
+
+
+
+
 	public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 						// Synpred results are cleared only at the outermost, non-speculative level
 						// in standard recovery mode. Clearing them inside a backtracking attempt
 						// would discard results the enclosing decision still relies on.
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -302,7 +303,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt120=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -339,7 +340,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt121=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -394,7 +395,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt123=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -439,7 +440,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				    		}
 				    		break;
 				    default:
-				    	if (recoveryMode == SyntaxErrorRecoveryMode.Standard) { ConfirmLookAheadTokens(-1, true); }
+				    	if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 						break;
 				}
 				switch (alt124) 
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt125=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -496,7 +497,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt126=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -525,7 +526,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt127=1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -564,7 +565,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -629,7 +630,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -717,7 +718,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -760,7 +761,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 					{
 					    alt129=1;
 					}
-					else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+					else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 					    ConfirmLookAheadTokens(-1, true);
 					}
@@ -796,7 +797,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -886,7 +887,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				        	{
 				        	    alt131=1;
 				        	}
-				        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Standard )
+				        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				        	{
 				        	    ConfirmLookAheadTokens(-1, true);
 				        	}
@@ -923,7 +924,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -972,7 +973,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1054,7 +1055,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1117,7 +1118,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1167,7 +1168,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				
 						try
 						{
-						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Standard)
+						if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							synpredHelper.Clear(backtracking);
 						}
@@ -1183,4 +1184,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
 
    	}
-}
+

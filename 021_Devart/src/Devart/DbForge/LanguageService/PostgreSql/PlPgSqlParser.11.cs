@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -7,8 +8,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using SqlParser=Devart.DbForge.LanguageService.SqlParser;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 public partial class PlPgSqlParser : PgSqlParserBase
 {
 
@@ -26,7 +27,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // The identifier span is opened before the asterisk token is matched, so it starts at
             // that token; if the match fails the method returns without the matching
             // IdentifierEnd.
-            Do(DoOp.IdentifierStart, CodeContexts.Comment, TE(1));
+            Do(0 /* DoOp.IdentifierStart */, CodeContexts.Comment, TE(1));
         }
 
         try 
@@ -36,7 +37,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
             	if (enableProcessing)
             	{
-                    Do(DoOp.IdentifierEnd);
+                    Do(0 /* DoOp.IdentifierEnd */);
             	}
 
     	        if (backtracking == 0) 
@@ -49,7 +50,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
                         string allColumnsOwners = SqlParser.Join(".", ((SelectListScope_scope)SelectListScope_stack.Peek()).names, true);
                         // GetTokenSpan(-1) refers to the token just matched, so this call must
                         // stay after the Match above.
-                        Do(DoOp.AddPseudoIdentifier, allColumnsOwners, DeclarationType.MultiColumn, GetTokenSpan(-1));
+                        Do(0 /* DoOp.AddPseudoIdentifier */, allColumnsOwners, DeclarationType.MultiColumn, GetTokenSpan(-1));
                     }
                 }
 
@@ -70,7 +71,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             // so the finally block never replaces the original outcome.
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -125,7 +126,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    alt43 = 1;
             	}
-            	else if (recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    // In extended recovery the lookahead is confirmed even though no alias
             	    // follows, so recovery knows the tokens were considered here.
@@ -165,7 +166,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -223,7 +224,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -268,7 +269,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	    if (LA50_0==79) {
             	        alt50 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -306,7 +307,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -332,7 +333,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
         // Data is pushed at the first token of the item and combined at its last token, so a table
         // reference and its joins are merged into one entry.
-        Do(DoOp.PushData, TS(1));
+        Do(0 /* DoOp.PushData */, TS(1));
 
         try 
     	{
@@ -352,7 +353,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             		if ( LA51_0==673||LA51_0==1083||LA51_0==1314||LA51_0==1605||LA51_0==1665||LA51_0==1774||LA51_0==2094 ) {
             		    alt51 = 1;
             		}
-            		else if (recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode)
+            		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             		{
             		    ConfirmLookAheadTokens(-1, true);
             		}
@@ -378,7 +379,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	{
             	    // This runs only when the item and any joins parse; a failed parse returns
             	    // first, leaving the pushed data uncombined.
-            	    Do(DoOp.CombineData, TE(-1));
+            	    Do(0 /* DoOp.CombineData */, TE(-1));
             	}
 
             }
@@ -393,7 +394,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -428,7 +429,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
             	    if ( LA52_0==673||LA52_0==1083||LA52_0==1314||LA52_0==1605||LA52_0==1665||LA52_0==1774||LA52_0==2094 ) {
             	        alt52 = 1;
             	    }
-            	    else if (recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        ConfirmLookAheadTokens(-1, true);
             	    }
@@ -481,7 +482,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -504,15 +505,15 @@ public partial class PlPgSqlParser : PgSqlParserBase
                        	// back to the last one.
                        	if (input.LA(1) == 1834)
                         {
-                            Do(DoOp.IdentifierStart, CodeContexts.NationalString, TE(-1));
+                            Do(0 /* DoOp.IdentifierStart */, CodeContexts.NationalString, TE(-1));
                         }
                         else if (input.LA(1) == 1658)
                         {
-                        	Do(DoOp.IdentifierStart, CodeContexts.CHAR, TE(-1));
+                        	Do(0 /* DoOp.IdentifierStart */, CodeContexts.CHAR, TE(-1));
                         }
                         else
                         {
-                        	Do(DoOp.IdentifierStart, CodeContexts.UnicodeString, TE(-1));
+                        	Do(0 /* DoOp.IdentifierStart */, CodeContexts.UnicodeString, TE(-1));
                         }
         	
 
@@ -526,7 +527,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
             // IdentifierEnd is reached only on success, so a failed table reference leaves the
             // identifier opened above without its end.
-            Do(DoOp.IdentifierEnd);
+            Do(0 /* DoOp.IdentifierEnd */);
         }
         catch (RecognitionException re) 
     	{
@@ -537,7 +538,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -794,7 +795,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -818,7 +819,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     	{
             try
             {
-                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ExtendedRecoveryMode) 
+                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
                 {
                     synpredHelper.Clear(backtracking);
                 }
@@ -831,4 +832,4 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // $ANTLR end fromItemOptions
 
 }
-}
+

@@ -1,4 +1,5 @@
-namespace Devart.DbForge.LanguageService.PostgreSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
@@ -152,7 +153,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     	{
             // The predicate cache is cleared only at the outermost level (backtracking 0) and only
             // in ErrorRecovery mode. Speculative passes keep their memo intact.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			synpredHelper.Clear(backtracking);
     	} catch (Devart.Shell.SourceChangedException)
     	{
@@ -226,7 +227,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     {
     	try
     	{
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			synpredHelper.Clear(backtracking);
     	} catch (Devart.Shell.SourceChangedException)
     	{
@@ -364,7 +365,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
             // This applies the same rule as the other rules: the synpred helper is cleared only at
             // the top level during error recovery. A SourceChangedException thrown by the clear is
             // swallowed, so it never replaces the rule's own outcome.
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			synpredHelper.Clear(backtracking);
     	} catch (Devart.Shell.SourceChangedException)
     	{
@@ -410,7 +411,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     {
     	try
     	{
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			synpredHelper.Clear(backtracking);
     	} catch (Devart.Shell.SourceChangedException)
     	{
@@ -467,7 +468,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
     {
     	try
     	{
-            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ErrorRecovery)
+            if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
     			synpredHelper.Clear(backtracking);
     		// do at the end
     		EndAlias();
@@ -479,4 +480,4 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
 
 }
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -6,10 +7,10 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 using Antlr.Runtime;
-using Devart.DbForge.Resources.LanguageService.PostgreSql;
-namespace  Devart.DbForge.LanguageService.PostgreSql 
-{
-	[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+
+	
 	public partial  class PlPgSqlParser : PgSqlParserBase 
 	{
 		// $ANTLR start "reservedWords"
@@ -52,7 +53,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					// Clears the cached trial-parse results only at the outermost level
 					// (backtracking zero) and only in stack recovery mode; clearing inside a
 					// nested trial would discard results the enclosing trial still relies on.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 						synpredHelper.Clear(backtracking); 
 				}
 				catch(SourceChangedException) { }
@@ -86,7 +87,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				// leaves alt220 at 2 and the fragment ends after the first expression.
 				if ( ( LA220_0 == 84 ) )
 				{alt220 = 1;}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt220) 
 				{
@@ -105,7 +106,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				        	// token; if it is absent the range ends after the second bound.
 				        	if ( ( LA219_0 == 465 ) )
 				        	{alt219 = 1;}
-				        	else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+				        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		ConfirmLookAheadTokens(-1, true);
 				        	switch (alt219) 
 				        	{
@@ -195,7 +196,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -244,7 +245,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					}
 					break;
 				default:
-					if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					break;
 				}
@@ -311,7 +312,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					// loop, and the closing bracket must follow.
 					if ( ( LA466_0 == StatementDelimiter ) )
 					{alt466 = 1;}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					if (alt466 != 1) break;
 
@@ -341,7 +342,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1516), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY)); 
 				if ( ( LA547_0 == 2101 ) )
 				{alt547 = 1;}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt547) 
 				{
@@ -429,7 +430,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1517), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY)); 
 					if ( ( LA569_0 == 83 || LA569_0 == 116 ) )
 					{alt569 = 1;}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					if (alt569 != 1) break;
 
@@ -463,7 +464,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1518), true, ( suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY)); 
 					if ( ( LA572_0 == 83 || LA572_0 == 116 ) )
 					{alt572 = 1;}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					if (alt572 != 1) break;
 
@@ -512,7 +513,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				// closing bracket.
 				if ( ( LA581_0 == 86 ) )
 				{alt581 = 1;}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt581) 
 				{
@@ -575,7 +576,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				        	}
 				        	if ( operandStart )
 				        	{alt580 = 1;}
-				        	else if (recoveryMode == SyntaxErrorRecoveryMode.Stack)
+				        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        		ConfirmLookAheadTokens(-1, true);
 				        	switch (alt580) 
 				        	{
@@ -601,4 +602,4 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 		}
 		// $ANTLR end "synpred2161_PlPgSql"
 	}
-}
+

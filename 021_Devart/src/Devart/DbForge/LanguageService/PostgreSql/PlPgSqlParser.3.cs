@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
   public partial class PlPgSqlParser : PgSqlParserBase
   {
       #region Rules
@@ -306,7 +307,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
   	    	{
   	    	    alt2273 = 1;
   	    	}
-  	    	else if (recoveryMode == (Devart.DbForge.SyntaxErrorRecoveryMode.FullRecoveryMode))
+  	    	else if (recoveryMode == (SyntaxErrorRecoveryMode.Full))
   	    	{
   	    	    ConfirmLookAheadTokens(-1, true);
   	    	}
@@ -443,7 +444,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
       // rule's outcome.
       try
       {
-        if (backtracking == 0 && recoveryMode == (Devart.DbForge.SyntaxErrorRecoveryMode.FullRecoveryMode)) synpredHelper.Clear(backtracking);
+        if (backtracking == 0 && recoveryMode == (SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException e)
       {
@@ -572,7 +573,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
   	    	    {
   	    	        alt2277 = 1;
   	    	    }
-  	    	    else if (recoveryMode == (Devart.DbForge.SyntaxErrorRecoveryMode.FullRecoveryMode))
+  	    	    else if (recoveryMode == (SyntaxErrorRecoveryMode.Full))
   	    	    {
   	    	        // Ending the list is confirmed in full recovery mode, matching the
   	    	        // optional-token handling in alterTableAction.
@@ -605,7 +606,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == (Devart.DbForge.SyntaxErrorRecoveryMode.FullRecoveryMode)) synpredHelper.Clear(backtracking);
+        if (backtracking == 0 && recoveryMode == (SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException e)
       {
@@ -747,7 +748,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     {
       try
       {
-        if (backtracking == 0 && recoveryMode == (Devart.DbForge.SyntaxErrorRecoveryMode.FullRecoveryMode)) synpredHelper.Clear(backtracking);
+        if (backtracking == 0 && recoveryMode == (SyntaxErrorRecoveryMode.Full)) synpredHelper.Clear(backtracking);
       }
       catch (Devart.Shell.SourceChangedException e)
       {
@@ -758,4 +759,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
   // $ANTLR end "tableStorageParameterName"
   #endregion Rules
   }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using IList 		= System.Collections.IList;
 	using ArrayList 	= System.Collections.ArrayList;
@@ -10,7 +11,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
 
 
-	public partial class PlPgSqlParser : PgSql.PgSqlParserBase
+	public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		public void ruleEvent()
 		{
@@ -53,7 +54,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 					// invocation in offset-compensate mode. Clearing them here keeps state from
 					// leaking into the next rule. A source change during the clear is swallowed so
 					// the finally block cannot throw.
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -122,7 +123,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 						else 
 						{
 							NoViableAltException nvae_s363_7 = new NoViableAltException("", 363, 7, input);
-							if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+							if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								// Before the error is reported in offset-compensate recovery mode,
 								// the actions of the predicates that got furthest are replayed, so
@@ -221,7 +222,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 							{
 								alt362 = 1;
 							}
-							else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 								// In offset-compensate mode, leaving the loop confirms the
 								// look-ahead tokens so the completion candidates of this decision
@@ -285,7 +286,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -416,7 +417,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -455,7 +456,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt368 = 2;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -516,7 +517,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt367 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -557,7 +558,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// runs never add a declaration twice.
 				if (backtracking == 0)
 				{
-					Do((uint)AddDeclarationPoint.AddObjectDeclaration, sName, DeclarationRepository.DeclarationType.Sequence);
+					Do((uint)0 /* AddDeclarationPoint.AddObjectDeclaration */, sName, Devart.DbForge.DeclarationRepository.DeclarationType.Sequence);
 				}
 				do
 				{
@@ -569,7 +570,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 					{
 						alt366 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -605,7 +606,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 					EndFormatPoint();
 				}
@@ -883,7 +884,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -944,7 +945,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -996,7 +997,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 					EndTreatAsDataType();
 				}
@@ -1042,7 +1043,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt371 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -1083,7 +1084,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -1198,7 +1199,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parser postfix
 				try
 				{
-					if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.OffsetCompensate)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					synpredHelper.Clear(backtracking);
 				}
 				catch ( Devart.Shell.SourceChangedException )
@@ -1209,4 +1210,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			return ;
 		}
 	} // Devart.DbForge.LanguageService.PostgreSql.PlPgSqlParser
-} // Devart.DbForge.LanguageService.PostgreSql
+ // Devart.DbForge.LanguageService.PostgreSql

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System;
 using System.ComponentModel.Design;
@@ -7,7 +8,7 @@ using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PostgreSql {  [Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+  
 public partial class PlPgSqlParser : PgSqlParserBase {
   public static readonly int[] CHECK_ARRAY_560;
   public static readonly int[] CHECK_ARRAY_561;
@@ -20,7 +21,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
   public static readonly int[] CHECK_ARRAY_568;
   public static readonly int[] CHECK_ARRAY_569;
   public static readonly int[] CHECK_ARRAY_570;
-  public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
   public static readonly int[][] PHRASE_ARRAY_216;
   public static readonly int[][] PHRASE_ARRAY_217;
   public static readonly BitSet FOLLOW_1710_in_sequenceMaxValue11648;
@@ -156,7 +157,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -185,7 +186,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     		{
     		    // WITH is absent: in look-ahead recovery the tokens examined so far are confirmed
     		    // as accepted before moving on to the integer.
-    		    if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+    		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    {
     		    	ConfirmLookAheadTokens(-1, true);
     		    }
@@ -223,7 +224,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -255,7 +256,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -280,7 +281,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	{
     	    // When NO is absent in look-ahead recovery, the examined tokens are confirmed as valid
     	    // so recovery does not treat them as an error.
-    	    if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+    	    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -310,7 +311,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -385,7 +386,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -485,7 +486,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -520,7 +521,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -579,7 +580,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -603,7 +604,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     		}
     		else 
     		{
-    		    if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+    		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    {
     		    	ConfirmLookAheadTokens(-1, true);
     		    }
@@ -635,7 +636,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -663,7 +664,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
@@ -685,7 +686,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     		}
     		else 
     		{
-    		    if (recoveryMode == SyntaxErrorRecoveryMode.LookAhead)
+    		    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    {
     		    	ConfirmLookAheadTokens(-1, true);
     		    }
@@ -731,10 +732,10 @@ public partial class PlPgSqlParser : PgSqlParserBase {
             ReportError(rex);
             Recover(input,rex); 
         }
-        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAhead) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
+        finally { try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); } catch (SourceChangedException) { } }
         return ;
     }
 
 
 }
-}
+

@@ -1,18 +1,19 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using System.Text.RegularExpressions;
 using Devart.Shell;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using A = Antlr.Runtime;
 using D = Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.DbObjects;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
 #region FOLLOW_SETS
@@ -77,8 +78,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             79, 1970, 2340, -2
         };
 
-        public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] {
-            };
+
 
         /// <summary>
         /// Completion phrases pairing each token with an integer. The -2 entry is the fallback, and
@@ -102,40 +102,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             new int[] {-2, 10}, 
             };
 
-        public static readonly int[][] PHRASE_ARRAY_225 = new int[][] {
-                        new int[] {1151, 13, ICForgeTokens.BestMatch.Value}, 
-            new int[] {1682, 13}, 
-            new int[] {2235, 13, ICForgeTokens.BestMatch.Value}, 
-            new int[] {2237, 13}, 
-            new int[] {2344, 13, ICForgeTokens.BestMatch.Value}, 
-            new int[] {-2, 18}, 
-            };
+        public static readonly int[][] PHRASE_ARRAY_225 = null;
 
-        public static readonly int[][] PHRASE_ARRAY_226 = new int[][] {
-                        new int[] {1151, 9}, 
-            new int[] {1682, 9, ICForgeTokens.BestMatch.Value}, 
-            new int[] {-2, 13}, 
-            };
+        public static readonly int[][] PHRASE_ARRAY_226 = null;
 
-        public static readonly int[][] PHRASE_ARRAY_227 = new int[][] {
-                        new int[] {75, 4}, 
-            new int[] {236, 10, ICForgeTokens.BestMatch.Value}, 
-            new int[] {552, 5}, 
-            new int[] {644, 5}, 
-            new int[] {924, 5}, 
-            new int[] {1073, 5}, 
-            new int[] {1668, 5}, 
-            new int[] {1826, 13, ICForgeTokens.BestMatch.Value}, 
-            new int[] {1833, 10}, 
-            new int[] {1863, 12, ICForgeTokens.BestMatch.Value}, 
-            new int[] {1999, 5}, 
-            new int[] {2232, 10, ICForgeTokens.BestMatch.Value}, 
-            new int[] {2340, 5}, 
-            new int[] {2362, 10}, 
-            new int[] {2395, 10, ICForgeTokens.BestMatch.Value}, 
-            new int[] {2398, 10}, 
-            new int[] {-2, 13}, 
-            };
+        public static readonly int[][] PHRASE_ARRAY_227 = null;
 
         public static readonly int[][] PHRASE_ARRAY_228 = new int[][] {
                         new int[] {76, 0}, 
@@ -289,10 +260,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         /// name.
         /// </summary>
         public static readonly Antlr.Runtime.BitSet FOLLOW_2225_in_createTableStatement12071 = new Antlr.Runtime.BitSet(new ulong[]{0x40010UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x100UL, 0xA0000000UL, 0x40000030UL, 0x1340000000000000UL, 0x4600000000000000UL, 0x80000000UL});
-        public static readonly int[][] PHRASE_FOLLOW_2225_in_createTableStatement12071 = new int[][] {
-                        new int[] {64, 6, ICForgeTokens.BestMatch.Value}, 
-                        new int[] {67, 6}, 
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2225_in_createTableStatement12071 = null;
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_ifNotExists_in_createTableStatement12073 = new Antlr.Runtime.BitSet(new ulong[]{0x10UL});
         public static readonly int[][] PHRASE_FOLLOW_ifNotExists_in_createTableStatement12073 = new int[][] {
@@ -318,9 +286,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_2344_in_creatingTableType12118 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-        public static readonly int[][] PHRASE_FOLLOW_2344_in_creatingTableType12118 = new int[][] {
-                        new int[] {-1, 2, ICForgeTokens.BestMatch.Value}, 
-            };
+        public static readonly int[][] PHRASE_FOLLOW_2344_in_creatingTableType12118 = null;
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_ordinaryTable_in_tableDefinitionOptions12134 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
         public static readonly int[][] PHRASE_FOLLOW_ordinaryTable_in_tableDefinitionOptions12134 = new int[][] {
@@ -333,9 +299,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_partitionTable_in_tableDefinitionOptions12144 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-        public static readonly int[][] PHRASE_FOLLOW_partitionTable_in_tableDefinitionOptions12144 = new int[][] {
-                        new int[] {-1, 2, ICForgeTokens.BestMatch.Value}, 
-            };
+        public static readonly int[][] PHRASE_FOLLOW_partitionTable_in_tableDefinitionOptions12144 = null;
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_createTableAs_in_tableDefinitionOptions12149 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
         public static readonly int[][] PHRASE_FOLLOW_createTableAs_in_tableDefinitionOptions12149 = new int[][] {
@@ -960,4 +924,4 @@ public void tableMembersNames() {
 #endregion
 
     }
-}
+

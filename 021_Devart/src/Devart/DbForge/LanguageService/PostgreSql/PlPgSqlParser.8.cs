@@ -1,20 +1,21 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Helpers;
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.Core;
-using Devart.DbForge.SqlComplete.Core.Statements;
-using Devart.DbForge.SqlComplete.Core.Statements.Ddl;
-using Devart.DbForge.SqlComplete.Core.Statements.PlPgSql;
-using Devart.DbForge.SqlComplete.Core.Statements.Plsql;
-using Devart.DbForge.SqlComplete.Core.Statements.PostgreSql;
-using Devart.DbForge.SqlComplete.Core.Statements.TSql;
-using Devart.DbForge.SqlComplete.Statements;
+
+
+
+
+
+
+
+
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	public partial class PlPgSqlParser
 		: PgSqlParserBase
 	{
@@ -117,7 +118,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altIfExists = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -159,7 +160,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			                {
 			                    altNext = 1;
 			                }
-			                else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			                {
 			                    ConfirmLookAheadTokens(-1, true);
 			                }
@@ -184,7 +185,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altDropOption = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -210,7 +211,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altIfExists = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -246,7 +247,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altDatabaseOption = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -276,7 +277,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altIfExists = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -306,7 +307,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altDropOption = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -351,7 +352,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altConcurrently = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -423,7 +424,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altIfExists = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -454,7 +455,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altDropOption = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -551,7 +552,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			            {
 			                altIfExists = 1;
 			            }
-			            else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            {
 			                ConfirmLookAheadTokens(-1, true);
 			            }
@@ -628,7 +629,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 					// and only in MinimalFull mode. Clearing it inside a speculative pass would
 					// discard memoized predicate results that the enclosing attempt still relies
 					// on.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -656,7 +657,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			    	{
 			    	    altWith = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1, true);
 			    	}
@@ -684,7 +685,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			    // do for sure before leaving
 			    try
 			    {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -738,7 +739,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			    // do for sure before leaving
 			    try
 			    {
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.MinimalFull)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -749,4 +750,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 		}
 		// $ANTLR end "aggregateToDrop"
 	}
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
         // $ANTLR start "moveStatement"
@@ -12,7 +13,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             // Each statement rule opens a node here and closes it in the finally block, so the
             // node is closed even when a match fails and the method returns early or recovery
             // runs.
-            CreateNode(2, false, VisibilityState.Unspecified);
+            CreateNode(2, false, VisibilityState.Visible);
             // The editing context is entered before the first token is matched, so completion at
             // the very start of the statement already sees this context.
             Do(0x20003, CodeContexts.OraWrapped, TE(1));
@@ -51,7 +52,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         // In StopOnUnrecoverable mode the lookahead token is confirmed even when
                         // the optional part is skipped, so the decision is treated as settled on
                         // that token.
-                        if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
                         break;
                 }
@@ -79,7 +80,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt1035 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -125,7 +126,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     // Synpred results are cleared only at the outermost level. While backtracking
                     // they are kept, because the speculative parse may still need them.
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -143,7 +144,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         // $ANTLR start "notifyStatement"
         public void notifyStatement() // throw RecognitionException [1]
         {
-            CreateNode(2, false, VisibilityState.Unspecified);
+            CreateNode(2, false, VisibilityState.Visible);
             try
             {
                 // The statement keyword is followed by a Declaration token. An optional part then
@@ -160,7 +161,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt1036 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -185,7 +186,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -201,7 +202,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         // $ANTLR start "prepareStatement"
         public void prepareStatement() // throw RecognitionException [1]
         {
-            CreateNode(2, false, VisibilityState.Unspecified);
+            CreateNode(2, false, VisibilityState.Visible);
             try
             {
                 // The keyword and the Declaration token are required. An optional parenthesised
@@ -219,7 +220,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt1038 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -248,7 +249,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1037 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -288,7 +289,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -372,7 +373,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -387,7 +388,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         // $ANTLR start "refreshMaterializedViewStatement"
         public void refreshMaterializedViewStatement() // throw RecognitionException [1]
         {
-            CreateNode(2, false, VisibilityState.Unspecified);
+            CreateNode(2, false, VisibilityState.Visible);
             try
             {
                 // Three fixed tokens must come in this order before the options.
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -476,7 +477,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1042 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -492,7 +493,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             {
                                 alt1040 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -528,7 +529,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1044 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -554,7 +555,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -569,7 +570,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         // $ANTLR start "revokeStatement"
         public void revokeStatement() // throw RecognitionException [1]
         {
-            CreateNode(2, false, VisibilityState.Unspecified);
+            CreateNode(2, false, VisibilityState.Visible);
             try
             {
                 Match(input,2093,FOLLOW_2093_in_revokeStatement18261, PHRASE_FOLLOW_2093_in_revokeStatement18261); if (failed) return ;
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -664,7 +665,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1046 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -700,7 +701,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1047 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -737,7 +738,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt1048 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -766,7 +767,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 // and does not call CloseNode.
                 try
                 {
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StopOnUnrecoverable )
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -777,4 +778,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             }
         } // $ANTLR end "revokeStatementBody"
     }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
@@ -5,8 +6,8 @@ using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -29,7 +30,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // This cleanup runs in finally, so it happens on success, on early return and
                     // after error recovery alike; it runs only at backtracking depth 0, because
                     // nested speculative attempts must keep their helper state.
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -69,7 +70,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -97,7 +98,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -109,7 +110,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         {
             // The statement start is saved before any token is consumed, so error handling and
             // code context can refer back to where the ALTER statement began.
-            statementStartPosition = input.Index();
+            statementStartPosition = input.Index;
 
             try
             {
@@ -387,7 +388,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -470,7 +471,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -499,7 +500,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -552,7 +553,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -580,7 +581,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -606,7 +607,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt92 = 1;
                 }
-                else if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     base.ConfirmLookAheadTokens(-1, true);
                 }
@@ -638,7 +639,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -696,7 +697,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -751,7 +752,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.ExactElement) ) synpredHelper.Clear(backtracking); }
+                    if ( (backtracking == 0) ) { if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
                 }
                 catch (SourceChangedException) { }
             }
@@ -759,4 +760,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             return ;
         }
     }
-}
+

@@ -1,33 +1,34 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning restore 168, 219
 using System;
 using Antlr.Runtime;
-using EditPointEx = Devart.DbForge.SqlEditorCommandExecution.EditPointEx;
+
 using AntlrException = Antlr.Runtime.RecognitionException;
-using TokenUtil = Devart.DbForge.SqlEditorCommandExecution.TokenUtil;
+
 using CommonTree = Antlr.Runtime.Tree.CommonTree;
-using Devart.Common.PostgreSql;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Parser;
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.SqlServices;
-using Devart.DbForge.LanguageService.DataTypes;
-using Devart.DbForge.LanguageService.Parser.PAst;
-using Devart.DbForge.LanguageService.Parser.PgAst;
-using Devart.DbForge.DatabaseMetadata.Import;
-using Devart.DbForge.DatabaseMetadata.EntityClasses;
-using Devart.Common;
-using ParserUtils = Devart.DbForge.LanguageService.Parser.ParserUtils;
-using LsParser = Devart.DbForge.LanguageService.Parser;
-using qName = Devart.DbForge.LanguageService.Parser.QualifiedObjectName;
-using Devart.DbForge.DatabaseMetadata.Mapping;
-using Devart.DbForge.SqlChangeExpert;
+
+
+
+
+
+
+
+
+
+
+
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
-    [System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+    
     public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
     // $ANTLR start "tableStatement"
@@ -50,7 +51,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt351 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt351) 
@@ -87,7 +88,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt352 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt352) 
@@ -122,7 +123,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     			// The synpred cache is cleared only at the outermost level, and only in look-ahead
     			// completion mode. Nested speculative parses keep their cached results.
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -141,7 +142,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	// every exit path, including failures.
     	EditionLimits = false;
     	CreateNode(2, false, 
-         VisibilityState.Off);
+         VisibilityState.Visible);
         
     	try 
     	{
@@ -157,7 +158,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt353 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt353) 
@@ -181,7 +182,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt354 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt354) 
@@ -213,7 +214,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt356 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt356) 
@@ -257,7 +258,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt357 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt357) 
@@ -293,7 +294,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     			// Sits inside the guarded try so that a SourceChangedException thrown while
     			// closing the node is swallowed, as it is for the helper cleanup.
     			CloseNode(false);
@@ -340,7 +341,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		    {
     		        alt358 = 1;
     		    }
-    		    else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		        ConfirmLookAheadTokens(-1, true);
     		    
     		    switch (alt358) 
@@ -370,7 +371,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -404,7 +405,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt359 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt359) 
@@ -430,7 +431,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -470,7 +471,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -519,7 +520,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt363 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt363) 
@@ -547,7 +548,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     			// This runs in the finally block so the alias state saved at entry is restored on
     			// every path. That includes an early return after a failed match and a recovered
     			// syntax error.
@@ -586,7 +587,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt364 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt364) 
@@ -614,7 +615,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt365 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt365) 
@@ -640,7 +641,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -695,7 +696,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -726,7 +727,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt366 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt366) 
@@ -775,7 +776,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt367 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt367) 
@@ -809,7 +810,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		{
     		    alt368 = 1;
     		}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion)
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		    ConfirmLookAheadTokens(-1, true);
     		
     		switch (alt368) 
@@ -852,7 +853,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -876,7 +877,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		
     		// The WHERE scope covers only the condition. A failed condition returns before the
     		// scope is closed.
-    		Do(131075u, WhereClause, TE(-1));
+    		Do(131075u, 0 /* WhereClause */, TE(-1));
     		
     		PushFollow(FOLLOW_dmlCondition_in_dmlWhereClause22346);
     		dmlCondition();
@@ -895,7 +896,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     	{
     		try
     		{
-    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadCompletion) synpredHelper.Clear(backtracking);
+    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
     		}
     		catch (Devart.Shell.SourceChangedException)
     		{
@@ -906,4 +907,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
     // $ANTLR end "dmlWhereClause"
     }
-}
+

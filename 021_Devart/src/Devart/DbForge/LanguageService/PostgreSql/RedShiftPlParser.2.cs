@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		// $ANTLR start "indexTable"
@@ -19,7 +20,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			// IndexTable is pushed as the completion context for the whole rule. It is popped by
 			// Do(131077u) right after the table name is parsed.
 			Do(131075u, CodeContexts.IndexTable, TE(-1));
-			StartFormatIndexTable();
+			StartFormatIndexTable(false);
 			try 
 			{
 				Match(input,1833,FOLLOW_1833_in_indexTable8587,PHRASE_FOLLOW_1833_in_indexTable8587);  if (failed) return ;
@@ -31,7 +32,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt216 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -86,7 +87,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				// parsing.
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -108,7 +109,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
 			// StartFormatIndexMethod is called first for the leading keyword 2362 and again with
 			// true before the method name. EndFormatIndexMethod runs only when both parts matched.
-			StartFormatIndexMethod();
+			StartFormatIndexMethod(false);
 			try 
 			{
 				Match(input,2362,FOLLOW_2362_in_indexAccessMethod8621,PHRASE_FOLLOW_2362_in_indexAccessMethod8621);  if (failed) return ;
@@ -136,7 +137,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -187,7 +188,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -234,7 +235,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -277,7 +278,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 					{
 						alt221 = 1;
 					}
-					else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+					else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 					{
 						ConfirmLookAheadTokens(-1);
 					}
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -570,7 +571,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -616,7 +617,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt224 = 2;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -634,7 +635,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 						{
 							alt223 = 1;
 						}
-						else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+						else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 						{
 							ConfirmLookAheadTokens(-1);
 						}
@@ -677,7 +678,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -714,7 +715,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt226 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -760,7 +761,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -793,7 +794,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt227 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -822,7 +823,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt228 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -848,7 +849,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt229 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -879,7 +880,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt230 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -907,7 +908,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -945,7 +946,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt231 = 1;
 				}
-				else if ((recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery))
+				else if ((recoveryMode == SyntaxErrorRecoveryMode.Full))
 				{
 					ConfirmLookAheadTokens(-1);
 				}
@@ -975,7 +976,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AllErrorsRecovery)
+					if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -989,4 +990,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 		// $ANTLR end "withData"
 
 	}
-}
+

@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class RedShiftPlParser : PgSqlParserBase
     {
         public static readonly int[] CHECK_ARRAY_1157;
@@ -18,7 +19,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         public static readonly int[] CHECK_ARRAY_1166;
         public static readonly int[] CHECK_ARRAY_1167;
         public static readonly int[] CHECK_ARRAY_1168;
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
         public static readonly int[][] PHRASE_ARRAY_434;
         public static readonly int[][] PHRASE_ARRAY_435;
         public static readonly int[][] PHRASE_ARRAY_436;
@@ -154,7 +155,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // as lookahead before the loop ends. The surrounding rule then sees it as
                     // already checked.
                     if (num2 == 79) num = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 
                     if (num != 1) break;
@@ -188,7 +189,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // The predicate cache is only cleared at the outermost level and only in
                     // advanced recovery. Clearing it while backtracking would throw away results
                     // the enclosing speculative parse still uses.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                     // SourceChangedException raised while ending the format is swallowed, so a
                     // source edit during parsing does not end the parse with an error.
@@ -281,7 +282,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1160, true,
                         suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     if (num2 == 79) num = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 
                     if (num != 1) break;
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -451,7 +452,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -487,7 +488,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // logicalOperator accepts, or binaryOperationLogical will fail right after
                     // being chosen.
                     if (num2 == 158 || num2 == 1842) num = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 
                     if (num != 1) break;
@@ -511,7 +512,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                     EndExpression();
                 }
@@ -551,7 +552,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -577,7 +578,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1165, true,
                         suppressEmanateTokens ? null : PHRASE_ARRAY_436);
                     if (num2 == 1799) num = 1;
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         ConfirmLookAheadTokens(-1, true);
 
                     if (num != 1) break;
@@ -603,7 +604,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -702,12 +703,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                                     // Here the lookahead at position 1 is confirmed, not the
                                     // current token. This keeps recovery aligned with the
                                     // two-token check above.
-                                    if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                                    if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                         ConfirmLookAheadTokens(1, true);
                                     break;
                             }
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             ConfirmLookAheadTokens(-1, true);
 
                         break;
@@ -733,7 +734,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -830,7 +831,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AdvancedRecovery)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (SourceChangedException)
@@ -839,4 +840,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             }
         }
     }
-}
+

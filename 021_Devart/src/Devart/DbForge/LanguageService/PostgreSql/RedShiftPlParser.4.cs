@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using StringBuilder = System.Text.StringBuilder;
 using System.Text;
@@ -7,25 +8,25 @@ using ArrayList = System.Collections.ArrayList;
 
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.Utils;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Base;
+
+
+
+
 using Devart.Shell;
 
 
 using System.Text.RegularExpressions;
-using Devart.DbForge.Common.DataSource;
+
 using System.Collections;
-using Devart.DbForge.Common;
-using Devart.DbForge.Common.Data;
-using DevartFormTemplateTypes = Devart.DbForge.LanguageService.FormTemplateTypes;
-using Devart.DbForge.LanguageService.Refactoring;
-using Devart.DbForge.Common.Data.Parsing;
+
+
+
+
+
 using System.Collections.Generic;
 
-namespace  Devart.DbForge.LanguageService.PostgreSql 
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 	public static readonly int[] CHECK_ARRAY_1230 = new int[] { 6, -1, 7, -1, 8, -1, 9, -1, CustomQuotedString, -1, SingleQuotedString, -1, Parameter, -1, PostgreCustomOperator, -1, 59, -1, 146, -1, 63, -1, 75, -1, 78, -1, 80, -1, 86, -1, 107, -1, 109, -1, 111, -1, 112, -1, 114, -1, 190, -1, 194, -1, 195, -1, 269, -1, 283, -1, 299, -1, 302, -1, 326, -1, 328, -1, 330, -1, 498, -1, 527, -1, 536, -1, 538, -1, 612, -1, 616, -1, 657, -1, 665, -1, 666, -1, 667, -1, 680, -1, 683, -1, 685, -1, 687, -1, 688, -1, 691, -1, 692, -1, 693, -1, 772, -1, 786, -1, 840, -1, 921, -1, 928, -1, 937, -1, 939, -1, 979, -1, 980, -1, 1153, -1, 1322, -1, 1506, -1, 1519, -1, 1651, -1, 1656, -1, 1661, -1, 1664, -1, 1665, -1, 1680, -1, 1683, -1, 1684, -1, 1709, -1, 1713, -1, 1726, -1, 1735, -1, 1775, -1, 1799, -1, 1809, -1, 1810, -1, 1811, -1, 1815, -1, 1817, -1, 1821, -1, 1838, -1, 1853, -1, 1869, -1, 1870, -1, 1990, -1, 2030, -1, 2035, -1, 2056, -1, 2057, -1, 2064, -1, 2094, -1, 2101, -1, 2103, -1, 2138, -1, 2160, -1, 2191, -1, 2197, -1, 2206, -1, 2212, -1, 2224, -1, 2245, -1, 2247, -1, 2295, -1, 2297, -1, 2360, -1, 2369, -1, 2370, -1, 2374, -1, 2409, -1, 2244, -1, 2412, -1, 2419, -1, 2432, -1, 2435, -1, 2436, -1 };
@@ -40,7 +41,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_1239 = new int[] { 90, 91, 141, 142, 145, 93, 94, 144, 143, 151, 828, 92, 99, 100, 101, 102, 96, 97, 103, 104, 276, 277, Parameter, 115, 121, 126, 298, 150, 897, 1008, 98, 105, 114, 116, 123, 149, 136, 148, 273, 150, 898, 599, 274, 275 };
 	public static readonly int[] CHECK_ARRAY_1240 = new int[] { 6, -1, 7, -1, 8, -1, 9, -1, CustomQuotedString, -1, SingleQuotedString, -1, Parameter, -1, PostgreCustomOperator, -1, 59, -1, 146, -1, 63, -1, 75, -1, 78, -1, 80, -1, 86, -1, 107, -1, 109, -1, 111, -1, 112, -1, 114, -1, 190, -1, 194, -1, 195, -1, 269, -1, 283, -1, 299, -1, 302, -1, 326, -1, 328, -1, 330, -1, 498, -1, 527, -1, 536, -1, 538, -1, 612, -1, 616, -1, 657, -1, 665, -1, 666, -1, 667, -1, 680, -1, 683, -1, 685, -1, 687, -1, 688, -1, 691, -1, 692, -1, 693, -1, 772, -1, 786, -1, 840, -1, 921, -1, 928, -1, 937, -1, 939, -1, 979, -1, 980, -1, 1153, -1, 1322, -1, 1506, -1, 1519, -1, 1651, -1, 1656, -1, 1661, -1, 1664, -1, 1665, -1, 1680, -1, 1683, -1, 1684, -1, 1709, -1, 1713, -1, 1726, -1, 1735, -1, 1775, -1, 1799, -1, 1809, -1, 1810, -1, 1811, -1, 1815, -1, 1817, -1, 1821, -1, 1838, -1, 1853, -1, 1869, -1, 1870, -1, 1990, -1, 2030, -1, 2035, -1, 2056, -1, 2057, -1, 2064, -1, 2094, -1, 2101, -1, 2103, -1, 2138, -1, 2160, -1, 2191, -1, 2197, -1, 2206, -1, 2212, -1, 2224, -1, 2245, -1, 2247, -1, 2295, -1, 2297, -1, 2360, -1, 2369, -1, 2370, -1, 2374, -1, 2409, -1, 2244, -1, 2412, -1, 2419, -1, 2432, -1, 2435, -1, 2436, -1 };
 	public static readonly int[] CHECK_ARRAY_1241 = new int[] { 90, 91, 141, 142, 145, 93, 94, 144, 143, 151, 828, 92, 99, 100, 101, 102, 96, 97, 103, 104, 276, 277, Parameter, 115, 121, 126, 298, 150, 897, 1008, 98, 105, 114, 116, 123, 149, 136, 148, 273, 150, 898, 599, 274, 275 };
-	public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { };
+
 	public static readonly int[][] PHRASE_ARRAY_453 = new int[][] { new int[] { 5263 }, new int[] { 20687, SingleQuotedString }, new int[] { 20687, 22793 } };
 	public static readonly int[][] PHRASE_ARRAY_454 = new int[][] { new int[] { 20687, SingleQuotedString }, new int[] { 20687, 22793 } };
 	public static readonly int[][] PHRASE_ARRAY_455 = new int[][] { new int[] { 5263 }, new int[] { 20687, SingleQuotedString }, new int[] { 20687, 22793 } };
@@ -113,7 +114,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
     	    	alt230 = 1;
     	    }
-    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -160,7 +161,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
     	    	alt231 = 1;
     	    }
-    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -196,7 +197,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
     	    	alt232 = 1;
     	    }
-    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -236,7 +237,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	    {
     	    	alt233 = 1;
     	    }
-    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     	    {
     	    	ConfirmLookAheadTokens(-1, true);
     	    }
@@ -269,7 +270,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 			// at the outermost level, when backtracking is 0, in single-token recovery mode.
 			try
 			{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking); 
                 }
@@ -320,7 +321,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     				NoViableAltException nvae =
     					new NoViableAltException("", 864, 1, input);
     				
-    				if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    				if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     				{
     					// In single-token recovery mode the actions of the predicates that got
     					// furthest are replayed before the error is reported. This keeps
@@ -377,7 +378,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     		        {
     		        	alt861 = 1;
     		        }
-    		        else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    		        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     		        {
     		        	ConfirmLookAheadTokens(-1, true);
     		        }
@@ -410,7 +411,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     						{
     							alt860 = 1;
     						}
-    						else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     						{
     							ConfirmLookAheadTokens(-1, true);
     						}
@@ -472,7 +473,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     			{
     				alt862 = 1;
     			}
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -514,7 +515,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
     	{
 			try
 			{
-                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SingleToken)
+                if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                 	synpredHelper.Clear(backtracking); 
                 }
@@ -525,4 +526,4 @@ public partial class RedShiftPlParser : PgSqlParserBase
         return ;
     }
 }
-}
+

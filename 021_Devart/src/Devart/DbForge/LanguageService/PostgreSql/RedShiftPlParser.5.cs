@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
     #region FragmentRules
@@ -142,7 +143,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	        	{
         	        	    alt254 = 1;
         	        	}
-        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        		ConfirmLookAheadTokens(-1, true);
         	        	
         	        	//Start of user code before switch in aggregateFunction_PgSqlBase
@@ -195,7 +196,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	        	{
         	        	    alt255 = 1;
         	        	}
-        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        		ConfirmLookAheadTokens(-1, true);
         	        	
         	        	//Start of user code before switch in aggregateFunction_PgSqlBase
@@ -271,7 +272,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	        	{
         	        	    alt256 = 1;
         	        	}
-        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        		ConfirmLookAheadTokens(-1, true);
         	        	
         	        	//Start of user code before switch in aggregateFunction_PgSqlBase
@@ -317,7 +318,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	        	{
         	        	    alt257 = 1;
         	        	}
-        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        		ConfirmLookAheadTokens(-1, true);
         	        	
         	        	//Start of user code before switch in aggregateFunction_PgSqlBase
@@ -379,7 +380,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		// The synpred helper state is cleared only at the outermost level, when
           		// backtracking is 0, and only in suggestion mode. Clearing it inside a syntactic
@@ -482,7 +483,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		synpredHelper.Clear(backtracking);
           		
@@ -557,7 +558,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	{
         	    alt260 = 1;
         	}
-        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         		ConfirmLookAheadTokens(-1, true);
         	
         	//Start of user code before switch in aggregateArgs
@@ -637,7 +638,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	{
         	    alt261 = 1;
         	}
-        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         		ConfirmLookAheadTokens(-1, true);
         	
         	//Start of user code before switch in aggregateArgs
@@ -687,7 +688,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	{
         	    alt262 = 1;
         	}
-        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         		ConfirmLookAheadTokens(-1, true);
         	
         	//Start of user code before switch in aggregateArgs
@@ -739,7 +740,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		synpredHelper.Clear(backtracking);
           		
@@ -803,7 +804,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	{
         	    alt263 = 1;
         	}
-        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         		ConfirmLookAheadTokens(-1, true);
         	
         	//Start of user code before switch in countArgs
@@ -924,7 +925,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	        	{
         	        	    alt265 = 1;
         	        	}
-        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         	        		ConfirmLookAheadTokens(-1, true);
         	        	
         	        	switch (alt265) 
@@ -975,7 +976,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         	{
         	    alt266 = 1;
         	}
-        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+        	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
         		ConfirmLookAheadTokens(-1, true);
         	
         	//Start of user code before switch in countArgs
@@ -1027,7 +1028,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		synpredHelper.Clear(backtracking);
           		
@@ -1155,7 +1156,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		synpredHelper.Clear(backtracking);
           		
@@ -1238,7 +1239,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
           	
           	//End of user code
 
-          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Suggestion)
+          	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
           	{
           		synpredHelper.Clear(backtracking);
           		
@@ -1266,4 +1267,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
 
     }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
 
@@ -6,8 +7,8 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 #pragma warning disable 168, 219
 
     /// <summary>
@@ -22,7 +23,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             
             try
             {
-                Match(input, ListaggFunction, FOLLOW_ListaggFunction_in_listaggFunction1369, PHRASE_FOLLOW_ListaggFunction_in_listaggFunction1369);    if (this.failed) return;
+                Match(input, -2150 /* ListaggFunction: no such token */, FOLLOW_ListaggFunction_in_listaggFunction1369, PHRASE_FOLLOW_ListaggFunction_in_listaggFunction1369);    if (this.failed) return;
 
                 int alt50 = 2;
                 int LA50_0 = input.LA(1);
@@ -31,11 +32,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 // completion after the function name can offer the opening parenthesis even when
                 // none is typed yet.
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_51, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if (LA50_0 == opar)
+                if (LA50_0 == 75)
                 {
                     alt50 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // In optimized recovery a missing argument list is not an error; the lookahead
                     // is only confirmed so recovery state stays consistent.
@@ -78,7 +79,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     // The predicate cache is cleared only at the top level in optimized recovery,
                     // so nested speculative runs keep the results they share.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -100,7 +101,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             
             try
             {
-                Match(input, opar, FOLLOW_opar_in_listaggArgs1389, PHRASE_FOLLOW_opar_in_listaggArgs1389);    if (this.failed) return;
+                Match(input, 75, FOLLOW_opar_in_listaggArgs1389, PHRASE_FOLLOW_opar_in_listaggArgs1389);    if (this.failed) return;
                 // Formatting actions run only on the real pass; during backtracking they would
                 // insert spaces for input that may be parsed another way.
                 if (backtracking == 0) 
@@ -114,11 +115,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_52, true, suppressEmanateTokens ? null : PHRASE_ARRAY_32);
                 // DISTINCT is optional and is matched before the first expression, as in
                 // LISTAGG(DISTINCT col, ',').
-                if (LA51_0 == Distinct)
+                if (LA51_0 == 827)
                 {
                     alt51 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     case 1:
                         // PgSqlExtPlParser.g:3376:29: Distinct
                         {
-                            Match(input, Distinct, FOLLOW_Distinct_in_listaggArgs1393, PHRASE_FOLLOW_Distinct_in_listaggArgs1393);    if (this.failed) return;
+                            Match(input, 827, FOLLOW_Distinct_in_listaggArgs1393, PHRASE_FOLLOW_Distinct_in_listaggArgs1393);    if (this.failed) return;
 
                         }
                         break;
@@ -144,11 +145,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_53, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // At most one further argument is accepted after a comma; a third argument leaves
                 // the comma for the closing parenthesis match, which then fails.
-                if (LA52_0 == comma)
+                if (LA52_0 == 79)
                 {
                     alt52 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -157,7 +158,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     case 1:
                         // PgSqlExtPlParser.g:3376:53: comma expressionScalar
                         {
-                            Match(input, comma, FOLLOW_comma_in_listaggArgs1401, PHRASE_FOLLOW_comma_in_listaggArgs1401);    if (this.failed) return;
+                            Match(input, 79, FOLLOW_comma_in_listaggArgs1401, PHRASE_FOLLOW_comma_in_listaggArgs1401);    if (this.failed) return;
                             PushFollow(FOLLOW_expressionScalar_in_listaggArgs1403);
                             expressionScalar();
                             EmanateFollowTokens(-1, FOLLOW_expressionScalar_in_listaggArgs1403, PHRASE_FOLLOW_expressionScalar_in_listaggArgs1403); followingStackPointer_--;
@@ -173,17 +174,17 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     InsertSpacesWithinArgumentsListBraces();
                 }
-                Match(input, cpar, FOLLOW_cpar_in_listaggArgs1409, PHRASE_FOLLOW_cpar_in_listaggArgs1409);    if (this.failed) return;
+                Match(input, 76, FOLLOW_cpar_in_listaggArgs1409, PHRASE_FOLLOW_cpar_in_listaggArgs1409);    if (this.failed) return;
                 int alt53 = 2;
                 int LA53_0 = input.LA(1);
 
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_54, true, suppressEmanateTokens ? null : PHRASE_ARRAY_33);
                 // WITHIN GROUP may follow only after the closing parenthesis and is optional.
-                if (LA53_0 == Within)
+                if (LA53_0 == 2397)
                 {
                     alt53 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -212,7 +213,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -235,11 +236,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 int LA56_0 = input.LA(1);
 
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_55, true, suppressEmanateTokens ? null : PHRASE_ARRAY_34);
-                if (LA56_0 == When)
+                if (LA56_0 == 2387)
                 {
                     alt56 = 1;
                 }
-                else if (LA56_0 == Remove)
+                else if (LA56_0 == 2074)
                 {
                     alt56 = 2;
                 }
@@ -272,8 +273,8 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             // REMOVE must be followed directly by DUPLICATES; no other word is
                             // accepted here.
-                            Match(input, Remove, FOLLOW_Remove_in_mergeWhenClause1428, PHRASE_FOLLOW_Remove_in_mergeWhenClause1428);    if (this.failed) return;
-                            Match(input, Duplicates, FOLLOW_Duplicates_in_mergeWhenClause1430, PHRASE_FOLLOW_Duplicates_in_mergeWhenClause1430);    if (this.failed) return;
+                            Match(input, 2074, FOLLOW_Remove_in_mergeWhenClause1428, PHRASE_FOLLOW_Remove_in_mergeWhenClause1428);    if (this.failed) return;
+                            Match(input, 864, FOLLOW_Duplicates_in_mergeWhenClause1430, PHRASE_FOLLOW_Duplicates_in_mergeWhenClause1430);    if (this.failed) return;
 
                         }
                         break;
@@ -290,7 +291,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -315,11 +316,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_56, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // TOP comes before the duplicate option, so "TOP 10 DISTINCT" parses while
                 // "DISTINCT TOP 10" takes the second branch and leaves TOP unmatched.
-                if (LA57_0 == Top)
+                if (LA57_0 == 2277)
                 {
                     alt57 = 1;
                 }
-                else if (LA57_0 == All || LA57_0 == Distinct)
+                else if (LA57_0 == 146 || LA57_0 == 827)
                 {
                     alt57 = 2;
                 }
@@ -348,11 +349,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             int LA58_0 = input.LA(1);
 
                             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_57, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                            if (LA58_0 == All || LA58_0 == Distinct)
+                            if (LA58_0 == 146 || LA58_0 == 827)
                             {
                                 alt58 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -396,7 +397,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -418,7 +419,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 // PgSqlExtPlParser.g:3429:5: ( Top IntegerDecimalNumber )
                 // PgSqlExtPlParser.g:3429:7: Top IntegerDecimalNumber
                 {
-                    Match(input, Top, FOLLOW_Top_in_topClause1460, PHRASE_FOLLOW_Top_in_topClause1460);    if (this.failed) return;
+                    Match(input, 2277, FOLLOW_Top_in_topClause1460, PHRASE_FOLLOW_Top_in_topClause1460);    if (this.failed) return;
                     // TOP takes only an integer literal; an expression or parameter after TOP is a
                     // syntax error.
                     Match(input, IntegerDecimalNumber, FOLLOW_IntegerDecimalNumber_in_topClause1462, PHRASE_FOLLOW_IntegerDecimalNumber_in_topClause1462);    if (this.failed) return;
@@ -435,7 +436,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -464,11 +465,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_58, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // An EXCLUDE list may follow an all columns item such as "t.*"; without EXCLUDE
                 // nothing more is consumed.
-                if (LA59_0 == Exclude)
+                if (LA59_0 == 924)
                 {
                     alt59 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -497,7 +498,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -526,11 +527,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_59, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // Common select items accept the same optional EXCLUDE clause as all columns
                 // items.
-                if (LA60_0 == Exclude)
+                if (LA60_0 == 924)
                 {
                     alt60 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -559,7 +560,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -581,7 +582,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 // PgSqlExtPlParser.g:3588:5: ( Exclude ( excludeColumnsList | enclosedExcludeColumnsList ) )
                 // PgSqlExtPlParser.g:3588:7: Exclude ( excludeColumnsList | enclosedExcludeColumnsList )
                 {
-                    Match(input, Exclude, FOLLOW_Exclude_in_excludeClause1501, PHRASE_FOLLOW_Exclude_in_excludeClause1501);    if (this.failed) return;
+                    Match(input, 924, FOLLOW_Exclude_in_excludeClause1501, PHRASE_FOLLOW_Exclude_in_excludeClause1501);    if (this.failed) return;
                     int alt61 = 2;
                     int LA61_0 = input.LA(1);
 
@@ -593,7 +594,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     {
                         alt61 = 1;
                     }
-                    else if (LA61_0 == opar)
+                    else if (LA61_0 == 75)
                     {
                         alt61 = 2;
                     }
@@ -646,7 +647,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -680,7 +681,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         int LA62_0 = input.LA(1);
 
                         EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_62, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                        if (LA62_0 == comma)
+                        if (LA62_0 == 79)
                         {
                             int LA62_2 = input.LA(2);
 
@@ -702,7 +703,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                                 {
                                     alt62 = 1;
                                 }
-                                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 {
                                     // Only in optimized recovery: when the predicate fails, the
                                     // actions of the most successful speculative paths are
@@ -712,13 +713,13 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                                 }
 
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(1, true);
                             }
 
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -733,7 +734,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     	              // entries behind.
                     	              AddStackItem();
                     	            }
-                    	            Match(input, comma, FOLLOW_comma_in_excludeColumnsList1525, PHRASE_FOLLOW_comma_in_excludeColumnsList1525);    if (this.failed) return;
+                    	            Match(input, 79, FOLLOW_comma_in_excludeColumnsList1525, PHRASE_FOLLOW_comma_in_excludeColumnsList1525);    if (this.failed) return;
                     	            PushFollow(FOLLOW_schemaObjectName_in_excludeColumnsList1527);
                     	            schemaObjectName();
                     	            EmanateFollowTokens(-1, FOLLOW_schemaObjectName_in_excludeColumnsList1527, PHRASE_FOLLOW_schemaObjectName_in_excludeColumnsList1527); followingStackPointer_--;
@@ -762,7 +763,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -787,12 +788,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
                     // The parenthesized form reuses the bare list, so both forms accept the same
                     // names with the same predicate rules.
-                    Match(input, opar, FOLLOW_opar_in_enclosedExcludeColumnsList1540, PHRASE_FOLLOW_opar_in_enclosedExcludeColumnsList1540);    if (this.failed) return;
+                    Match(input, 75, FOLLOW_opar_in_enclosedExcludeColumnsList1540, PHRASE_FOLLOW_opar_in_enclosedExcludeColumnsList1540);    if (this.failed) return;
                     PushFollow(FOLLOW_excludeColumnsList_in_enclosedExcludeColumnsList1542);
                     excludeColumnsList();
                     EmanateFollowTokens(-1, FOLLOW_excludeColumnsList_in_enclosedExcludeColumnsList1542, PHRASE_FOLLOW_excludeColumnsList_in_enclosedExcludeColumnsList1542); followingStackPointer_--;
                     if (this.failed) return;
-                    Match(input, cpar, FOLLOW_cpar_in_enclosedExcludeColumnsList1544, PHRASE_FOLLOW_cpar_in_enclosedExcludeColumnsList1544);    if (this.failed) return;
+                    Match(input, 76, FOLLOW_cpar_in_enclosedExcludeColumnsList1544, PHRASE_FOLLOW_cpar_in_enclosedExcludeColumnsList1544);    if (this.failed) return;
 
                 }
 
@@ -806,7 +807,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -831,11 +832,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_64, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // QUALIFY is allowed after WINDOW, but WINDOW is not accepted after a leading
                 // QUALIFY.
-                if (LA63_0 == Window)
+                if (LA63_0 == 2392)
                 {
                     alt63 = 1;
                 }
-                else if (LA63_0 == Qualify)
+                else if (LA63_0 == 2013)
                 {
                     alt63 = 2;
                 }
@@ -864,11 +865,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             int LA64_0 = input.LA(1);
 
                             EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_65, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                            if (LA64_0 == Qualify)
+                            if (LA64_0 == 2013)
                             {
                                 alt64 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -912,7 +913,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -933,7 +934,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 // QUALIFY takes a full expression, not only a scalar one, so boolean conditions
                 // over window results are accepted.
-                Match(input, Qualify, FOLLOW_Qualify_in_qualifyClause1574, PHRASE_FOLLOW_Qualify_in_qualifyClause1574);    if (this.failed) return;
+                Match(input, 2013, FOLLOW_Qualify_in_qualifyClause1574, PHRASE_FOLLOW_Qualify_in_qualifyClause1574);    if (this.failed) return;
                 PushFollow(FOLLOW_expression_in_qualifyClause1576);
                 expression();
                 EmanateFollowTokens(-1, FOLLOW_expression_in_qualifyClause1576, PHRASE_FOLLOW_expression_in_qualifyClause1576); followingStackPointer_--;
@@ -949,7 +950,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -976,15 +977,15 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_66, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                 // Only one of PIVOT or UNPIVOT is parsed per call; a second one after it is left
                 // to the caller.
-                if (LA67_0 == Pivot)
+                if (LA67_0 == 1966)
                 {
                     alt67 = 1;
                 }
-                else if (LA67_0 == Unpivot)
+                else if (LA67_0 == 2346)
                 {
                     alt67 = 2;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -1023,7 +1024,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Optimized)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                         synpredHelper.Clear(backtracking);
                 }
                 catch (Devart.Shell.SourceChangedException)
@@ -1036,4 +1037,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         #endregion
 
     }
-}
+

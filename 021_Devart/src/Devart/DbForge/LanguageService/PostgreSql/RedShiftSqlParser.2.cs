@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService.PgSql;
@@ -5,17 +6,17 @@ using Antlr.Runtime;
 using ANTLR3Tree = Antlr.Runtime.Tree.CommonTree;
 using ANTLR3Error = Antlr.Runtime.RecognitionException;
 using Antlr.Runtime.Tree;
-using Devart.DbForge.LanguageService.Extension;
-using Devart.DbForge.Common;
-using Devart.DbForge.Interfaces;
-using Devart.DbForge.DbObjects;
+
+
+
+
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.TSql;
-using Devart.DbForge.LanguageService.Util;
+
+
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
-using Resources_PostgreSql = Devart.DbForge.Resources.PostgreSql;
-namespace Devart.DbForge.LanguageService.PostgreSql {
+
+
 public partial class RedShiftSqlParser:PgSqlParserBase{
 #region Grammar
 
@@ -29,7 +30,7 @@ public void alterStatements(
 
 	// The start index is captured before any token is consumed so the whole ALTER statement can be
 	// located later, even when a branch below fails.
-	statementStartPosition = input.Index();
+	statementStartPosition = input.Index;
 
 
 try {
@@ -340,7 +341,7 @@ try {
 		{
 		// Cached syntactic-predicate results are cleared only at the outermost level (not during
 		// speculative parsing) and only when the hierarchy is being built.
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -439,7 +440,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -483,7 +484,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -543,7 +544,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -586,7 +587,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -623,7 +624,7 @@ try {
 			{
 				alt230=1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -658,7 +659,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -732,7 +733,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -795,7 +796,7 @@ try {
 		{
 		try
 		{
-		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BuildHierarchy )
+		if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		{
 		synpredHelper.Clear(backtracking);
 		}
@@ -809,5 +810,5 @@ try {
     }
 	#endregion // alterDatabaseStatement
 }
-}
+
 #endregion // Grammar

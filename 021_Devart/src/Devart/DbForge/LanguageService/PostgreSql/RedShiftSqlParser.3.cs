@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     /// <summary>
@@ -113,7 +114,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt224 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -150,7 +151,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt225 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -172,7 +173,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt226 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -270,7 +271,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
             	switch (recoveryMode)
             	{
-            		case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+            		case SyntaxErrorRecoveryMode.Full:
             			if (backtracking == 0)
             			{
             				synpredHelper.Clear(backtracking);
@@ -377,7 +378,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt228 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -421,7 +422,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt229 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -477,7 +478,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
             	switch (recoveryMode)
             	{
-            		case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+            		case SyntaxErrorRecoveryMode.Full:
             			if (backtracking == 0)
             			{
             				synpredHelper.Clear(backtracking);
@@ -517,7 +518,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 alt230 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -557,7 +558,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
             	switch (recoveryMode)
             	{
-            		case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+            		case SyntaxErrorRecoveryMode.Full:
             			if (backtracking == 0)
             			{
             				synpredHelper.Clear(backtracking);
@@ -606,7 +607,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
             	switch (recoveryMode)
             	{
-            		case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+            		case SyntaxErrorRecoveryMode.Full:
             			if (backtracking == 0)
             			{
             				synpredHelper.Clear(backtracking);
@@ -630,7 +631,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     public void alterTableDropAction() // throws RecognitionException [1]
     {
         if (input.LA(1) != 644)
-            Do(131075u, (CodeContexts)SqlOperator, TS(-1));
+            Do(131075u, (object)SqlOperator, TS(-1));
 
         try
         {
@@ -643,7 +644,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 alt232 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -673,7 +674,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 alt233 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 alt234 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.RecoveryWithBestGuess)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -723,7 +724,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
 	    	    switch (recoveryMode)
 	    	    {
-	    		    case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+	    		    case SyntaxErrorRecoveryMode.Full:
 	    			    if (backtracking == 0)
 	    			    {
 	    				    synpredHelper.Clear(backtracking);
@@ -796,7 +797,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
 	    	    switch (recoveryMode)
 	    	    {
-	    		    case SyntaxErrorRecoveryMode.RecoveryWithBestGuess:
+	    		    case SyntaxErrorRecoveryMode.Full:
 	    			    if (backtracking == 0)
 	    			    {
 	    				    synpredHelper.Clear(backtracking);
@@ -812,4 +813,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     }
 
   }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using Stack = System.Collections.IList;
@@ -6,11 +7,11 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using SqlComplete = Devart.DbForge.SqlComplete;
-using Devart.DbForge.Interfaces;
+
 using Devart.Shell;
 using Antlr.Runtime;
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	 public partial class RedShiftSqlParser
 	{
 		public void frameEndRows() 
@@ -140,7 +141,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			// The synpred helper is cleared only at the outermost level (backtracking 0) and only
 			// in Synpred recovery mode, so nested speculative parses keep their recorded state
 			// until the top-level rule finishes.
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -179,7 +180,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -238,7 +239,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -278,7 +279,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				{
 					alt10 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -315,7 +316,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -362,7 +363,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				alt11 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -400,7 +401,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 				alt12 = 1;
 			}
-			else if ( recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				ConfirmLookAheadTokens(-1, true);
 			}
@@ -432,7 +433,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -516,7 +517,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -591,7 +592,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -666,7 +667,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			finally 
 			{
 				try {
-			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Synpred ) 
+			if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
 			{
 				synpredHelper.Clear(backtracking);
 			}
@@ -675,4 +676,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			return ;
 		}
 	}
-}
+

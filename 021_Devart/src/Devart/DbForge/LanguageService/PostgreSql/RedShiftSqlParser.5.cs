@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 
 using Antlr.Runtime;
@@ -6,8 +7,8 @@ using Stack = Antlr.Runtime.Collections.StackList;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
         public const int Count = 57;
@@ -32,7 +33,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         /// One empty phrase. Used where a decision point has no multi-token phrase to suggest, only
         /// the single tokens in its check array.
         /// </summary>
-        public static readonly int[][]	PHRASE_ARRAY_EMPTY		= new int[][] { new int[0] };
+
         /// <summary>
         /// Each inner array is one candidate token sequence proposed after an atom. All thirteen
         /// share the prefix 4, 5, 6, 536 and differ only in their tail.
@@ -264,7 +265,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // level, and only in SimpleStructure recovery. Clearing it while backtracking
                     // would discard results that a later GetMostSuccessfulPredicates call depends
                     // on.
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -319,7 +320,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     				    // Before reporting, SimpleStructure recovery replays the actions of the
     				    // predicates that got furthest one backtracking level down. This leaves
     				    // the best partial interpretation in effect for error checking.
-    				    if(recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure)
+    				    if(recoveryMode == SyntaxErrorRecoveryMode.Full)
     				        ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking+1));
     				    ProcessSyntaxError(nvae_d6s1);
     				
@@ -366,7 +367,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     			        	        // When the chain ends, SimpleStructure recovery confirms the
     			        	        // lookahead with true, treating the stop as a valid end rather
     			        	        // than an error.
-    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure)
+    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 									    ConfirmLookAheadTokens(-1, true);
 
     			        	    }
@@ -408,7 +409,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     			        	    }
     			        	    else 
     			        	    {
-    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure)
+    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 									    ConfirmLookAheadTokens(-1, true);
 
     			        	    }
@@ -449,7 +450,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -497,7 +498,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -540,7 +541,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -577,7 +578,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -688,7 +689,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     			        	    }
     			        	    else 
     			        	    {
-    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure)
+    			        	        if ( recoveryMode == SyntaxErrorRecoveryMode.Full)
 									    ConfirmLookAheadTokens(-1, true);
 
     			        	    }
@@ -715,7 +716,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -788,7 +789,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SimpleStructure) 
+                    if(backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 						synpredHelper.Clear(backtracking);
 
                 } catch(Devart.Shell.SourceChangedException)
@@ -798,4 +799,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     		return ;
     	}
 	}
-}
+

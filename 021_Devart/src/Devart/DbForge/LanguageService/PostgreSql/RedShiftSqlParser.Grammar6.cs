@@ -1,26 +1,27 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.Data.Utils;
-using Devart.DbForge.CoolQuery.Util;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.DbObjects.SchemaObjects;
+
+
+
+
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Gui;
-using Devart.DbForge.Gui.StateMachine;
-using Devart.DbForge.Gui.ToolTips;
+
+
+
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.SchemaComparer;
+
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.SqlComplete.DstEditAnalysis;
-using Devart.DbForge.SqlTokenLanguageService;
+
+
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PostgreSql {
+
 public partial class RedShiftSqlParser : PgSqlParserBase {
 public void fromItemRowsFunctions() {
 // The wrap segment opened here is finished only after the closing bracket has matched.
-Do(SegmentWrapStart, CodeContexts.Children, TE(1));
+Do(0 /* SegmentWrapStart */, CodeContexts.Children, TE(1));
 try {
-Match(input, Tokens.L_BR_ROUND, FOLLOW_L_BR_ROUND_in_fromItemRowsFunctions17755, PHRASE_FOLLOW_L_BR_ROUND_in_fromItemRowsFunctions17755); if (failed) return ;
+Match(input, 75, FOLLOW_L_BR_ROUND_in_fromItemRowsFunctions17755, PHRASE_FOLLOW_L_BR_ROUND_in_fromItemRowsFunctions17755); if (failed) return ;
 PushFollow(FOLLOW_fromItemFunctionBase_in_fromItemRowsFunctions17757);
 fromItemFunctionBase();
 // Each PushFollow must be balanced by this decrement once the sub-rule returns; otherwise the
@@ -34,14 +35,14 @@ int LA_fromItemRowsFunctions17760_0 = input.LA(1);
 // The tokens that may come next are announced before the decision so completion can offer them
 // even at the end of the text. They are suppressed while suppressEmanateTokens is set.
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1011, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-if ( (LA_fromItemRowsFunctions17760_0 == Tokens.COMMA) ) {
+if ( (LA_fromItemRowsFunctions17760_0 == 79) ) {
 alt_fromItemRowsFunctions17760 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_fromItemRowsFunctions17760) {
 case 1 :
 // PostgreSqlParserGrammar.g:2156:10: ',' fromItemFunctionBase
 {
-Match(input,Tokens.COMMA,FOLLOW_COMMA_in_fromItemRowsFunctions17760, PHRASE_FOLLOW_COMMA_in_fromItemRowsFunctions17760); if (failed) return ;
+Match(input,79,FOLLOW_COMMA_in_fromItemRowsFunctions17760, PHRASE_FOLLOW_COMMA_in_fromItemRowsFunctions17760); if (failed) return ;
 PushFollow(FOLLOW_fromItemFunctionBase_in_fromItemRowsFunctions17762);
 fromItemFunctionBase();
 EmanateFollowTokens(-1, FOLLOW_fromItemFunctionBase_in_fromItemRowsFunctions17762, PHRASE_FOLLOW_fromItemFunctionBase_in_fromItemRowsFunctions17762); followingStackPointer_--;
@@ -54,8 +55,8 @@ goto loop_fromItemRowsFunctions17760;
 } while (!failed);
 // The loop stops at the first token that is not a comma; a closing bracket is then required.
 loop_fromItemRowsFunctions17760:
-Match(input,Tokens.R_BR_ROUND,FOLLOW_R_BR_ROUND_in_fromItemRowsFunctions17766, PHRASE_FOLLOW_R_BR_ROUND_in_fromItemRowsFunctions17766); if (failed) return ;
-Do(SegmentWrapFinish); }
+Match(input,76,FOLLOW_R_BR_ROUND_in_fromItemRowsFunctions17766, PHRASE_FOLLOW_R_BR_ROUND_in_fromItemRowsFunctions17766); if (failed) return ;
+Do(0 /* SegmentWrapFinish */); }
 catch ( RecognitionException recognitionEx ) {
 ReportError(recognitionEx);
 Recover(input, recognitionEx);
@@ -64,7 +65,7 @@ finally {
 // Predicate results are cleared only at the outermost level and only in semantic-predicate
 // recovery mode, so nested speculative calls keep them. A SourceChangedException raised while
 // clearing is swallowed so it cannot replace the exception that ended the try.
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -83,14 +84,14 @@ int alt_fromItemFunctionBase17782 = 2;
 int LA_fromItemFunctionBase17782_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1012, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 // The column definition list is optional and is tried only when AS follows the arguments.
-if ( (LA_fromItemFunctionBase17782_0 == Tokens.K_AS) ) {
+if ( (LA_fromItemFunctionBase17782_0 == 236) ) {
 alt_fromItemFunctionBase17782 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_fromItemFunctionBase17782) {
 case 1 :
 // PostgreSqlParserGrammar.g:2168:13: AS columnAliasesFunction
 {
-Match(input,Tokens.K_AS,FOLLOW_K_AS_in_fromItemFunctionBase17782, PHRASE_FOLLOW_K_AS_in_fromItemFunctionBase17782); if (failed) return ;
+Match(input,236,FOLLOW_K_AS_in_fromItemFunctionBase17782, PHRASE_FOLLOW_K_AS_in_fromItemFunctionBase17782); if (failed) return ;
 PushFollow(FOLLOW_columnAliasesFunction_in_fromItemFunctionBase17784);
 columnAliasesFunction();
 EmanateFollowTokens(-1, FOLLOW_columnAliasesFunction_in_fromItemFunctionBase17784, PHRASE_FOLLOW_columnAliasesFunction_in_fromItemFunctionBase17784); followingStackPointer_--;
@@ -104,25 +105,25 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
 public void fromItemFunctionArgs() {
 // The argument list forms its own wrap region so it can be formatted apart from the function name.
-Do(SegmentWrapStart, CodeContexts.RegionStart, TE(1));
+Do(0 /* SegmentWrapStart */, CodeContexts.RegionStart, TE(1));
 try {
 PushFollow(FOLLOW_arguments_in_fromItemFunctionArgs17809);
 arguments();
 EmanateFollowTokens(-1, FOLLOW_arguments_in_fromItemFunctionArgs17809, PHRASE_FOLLOW_arguments_in_fromItemFunctionArgs17809); followingStackPointer_--;
 if (failed) return ;
-Do(SegmentWrapFinish); }
+Do(0 /* SegmentWrapFinish */); }
 catch ( RecognitionException recognitionEx ) {
 ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -131,9 +132,9 @@ try {
 int alt_fromItemEnclosed17820 = 3;
 int LA_fromItemEnclosed17820_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1013, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-if ( (LA_fromItemEnclosed17820_0 == Tokens.VALUES) ) {
+if ( (LA_fromItemEnclosed17820_0 == 2368) ) {
 alt_fromItemEnclosed17820 = 1; }
-else { if ( (LA_fromItemEnclosed17820_0 == Tokens.L_BR_ROUND) ) {
+else { if ( (LA_fromItemEnclosed17820_0 == 75) ) {
 int LA_fromItemEnclosed17820_3 = input.LA(2);
 // Both alternatives begin with '(', so syntactic predicates decide. Bracketed table references are
 // tried before a subquery. If neither predicate succeeds, the actions of the most successful
@@ -143,7 +144,7 @@ alt_fromItemEnclosed17820 = 2; }
 else {
 if ( (synpred1563()) ) {
 alt_fromItemEnclosed17820 = 3; }
-else { NoViableAltException nvae_d266s3 = new NoViableAltException("", 710, 2, input); if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1)); } ProcessSyntaxError(nvae_d266s3); return ; } } }
+else { NoViableAltException nvae_d266s3 = new NoViableAltException("", 710, 2, input); if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1)); } ProcessSyntaxError(nvae_d266s3); return ; } } }
 else { NoViableAltException nvae_d266s0 = new NoViableAltException("", 710, 0, input); ConfirmLookAheadTokens(-1, false); ProcessSyntaxError(nvae_d266s0); return ; }
 }
 switch (alt_fromItemEnclosed17820) {
@@ -152,7 +153,7 @@ case 1 :
 {
 // VALUES is consumed here, and the row list that follows is parsed by the same rule used for
 // bracketed subqueries, alias included.
-Match(input,Tokens.VALUES,FOLLOW_VALUES_in_fromItemEnclosed17820, PHRASE_FOLLOW_VALUES_in_fromItemEnclosed17820); if (failed) return ;
+Match(input,2368,FOLLOW_VALUES_in_fromItemEnclosed17820, PHRASE_FOLLOW_VALUES_in_fromItemEnclosed17820); if (failed) return ;
 PushFollow(FOLLOW_fromItemSubquery_in_fromItemEnclosed17822);
 fromItemSubquery();
 EmanateFollowTokens(-1, FOLLOW_fromItemSubquery_in_fromItemEnclosed17822, PHRASE_FOLLOW_fromItemSubquery_in_fromItemEnclosed17822); followingStackPointer_--;
@@ -188,13 +189,13 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
 public void enclosedTableReferences() {
 try {
-Match(input, Tokens.L_BR_ROUND, FOLLOW_L_BR_ROUND_in_enclosedTableReferences17855, PHRASE_FOLLOW_L_BR_ROUND_in_enclosedTableReferences17855); if (failed) return ;
+Match(input, 75, FOLLOW_L_BR_ROUND_in_enclosedTableReferences17855, PHRASE_FOLLOW_L_BR_ROUND_in_enclosedTableReferences17855); if (failed) return ;
 PushFollow(FOLLOW_fromListItemOption_in_enclosedTableReferences17857);
 fromListItemOption();
 EmanateFollowTokens(-1, FOLLOW_fromListItemOption_in_enclosedTableReferences17857, PHRASE_FOLLOW_fromListItemOption_in_enclosedTableReferences17857); followingStackPointer_--;
@@ -207,13 +208,13 @@ EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1014, true, s
 // Only these tokens can start a join. Any other token ends the loop and the closing bracket must
 // follow.
 switch ( LA_enclosedTableReferences17862_0 ) {
-case Tokens.JOIN:
-case Tokens.FULL:
-case Tokens.K_LEFT:
-case Tokens.LIBNAME:
-case Tokens.K_RIGHT:
-case Tokens.SEMI_ANTI_JOIN:
-case Tokens.NATURAL_CROSS_INNER:
+case 1605:
+case 1083:
+case 1665:
+case -2000:
+case 2094:
+case -2001:
+case -2002:
 {
 alt_enclosedTableReferences17862 = 1;
 }
@@ -221,7 +222,7 @@ break;
 }
 if (alt_enclosedTableReferences17862 != 1)
 {
-if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); }
+if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
 goto loop_enclosedTableReferences17862;
 }
 switch (alt_enclosedTableReferences17862) {
@@ -239,14 +240,14 @@ goto loop_enclosedTableReferences17862;
 }
 } while (!failed);
 loop_enclosedTableReferences17862:
-Match(input,Tokens.R_BR_ROUND,FOLLOW_R_BR_ROUND_in_enclosedTableReferences17862, PHRASE_FOLLOW_R_BR_ROUND_in_enclosedTableReferences17862); if (failed) return ;
+Match(input,76,FOLLOW_R_BR_ROUND_in_enclosedTableReferences17862, PHRASE_FOLLOW_R_BR_ROUND_in_enclosedTableReferences17862); if (failed) return ;
 }
 catch ( RecognitionException recognitionEx ) {
 ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -256,7 +257,7 @@ public void checkFromItemSubquery() {
 EnclosedTableSourcePredicate(fromItemSubquery, enclosedTableReferences, true);
 try {
 } finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -264,7 +265,7 @@ public void checkEnclosedTableReferences() {
 EnclosedTableSourcePredicate(enclosedTableReferences, fromItemSubquery, false);
 try {
 } finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -288,9 +289,9 @@ EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1015, true, s
 // An alias is attempted only when the next token is an identifier or AS. Otherwise the subquery
 // stays unnamed and the synthetic name below applies.
 if ( (LA_fromItemSubquery17916_0 == MetaIdentifier(1, CHECK_ARRAY_1016)
-|| LA_fromItemSubquery17916_0 == Tokens.K_AS) ) {
+|| LA_fromItemSubquery17916_0 == 236) ) {
 alt_fromItemSubquery17916 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_fromItemSubquery17916) {
 case 1 :
 // PostgreSqlParserGrammar.g:2191:17: alias
@@ -322,8 +323,8 @@ if ( (object)alias117 != null )
 {
 // The alias is declared first, then referenced as a table source bound to the same subquery scope.
 // The matching DeclarationAliasFinish is issued in the finally block.
-Do(SqlElement.DeclarationAliasStart, alias117.name, DeclarationType.Alias, enclosedSubQuery116, alias117.span);
-Do(SqlElement.Reference, alias117.name, DeclarationType.TableSource, alias117.span, enclosedSubQuery116);
+Do(0 /* SqlElement.DeclarationAliasStart */, alias117.name, DeclarationType.Alias, enclosedSubQuery116, alias117.span);
+Do(0 /* SqlElement.Reference */, alias117.name, DeclarationType.TableSource, alias117.span, enclosedSubQuery116);
 }
 }
 // PostgreSqlParserGrammar.g:2191:50: columnAliases?
@@ -331,9 +332,9 @@ int alt_fromItemSubquery17925 = 2;
 int LA_fromItemSubquery17925_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1017, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 // Column aliases are recognised only by an opening bracket directly after the alias.
-if ( (LA_fromItemSubquery17925_0 == Tokens.L_BR_ROUND) ) {
+if ( (LA_fromItemSubquery17925_0 == 75) ) {
 alt_fromItemSubquery17925 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_fromItemSubquery17925) {
 case 1 :
 // PostgreSqlParserGrammar.g:2192:17: columnAliases
@@ -351,10 +352,10 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking);
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking);
 // This closes the DeclarationAliasStart above under the same conditions. It sits in finally so it
 // still runs when a later step fails and returns early, keeping start and finish paired.
-if ( backtracking == 0 && (object)alias117 != null ) Do(SqlElement.DeclarationAliasFinish); }
+if ( backtracking == 0 && (object)alias117 != null ) Do(0 /* SqlElement.DeclarationAliasFinish */); }
 catch (SourceChangedException) { }
 }
 }
@@ -371,9 +372,9 @@ if (failed) return retval;
 int alt_tableAlias17958 = 2;
 int LA_tableAlias17958_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1018, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-if ( (LA_tableAlias17958_0 == Tokens.L_BR_ROUND) ) {
+if ( (LA_tableAlias17958_0 == 75) ) {
 alt_tableAlias17958 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_tableAlias17958) {
 case 1 :
 // PostgreSqlParserGrammar.g:2199:13: columnAliases
@@ -391,7 +392,7 @@ if (backtracking == 0)
 {
 // Name and span are filled only outside backtracking. They are null when alias returned nothing.
 retval.name = (object)alias118 != null ? alias118.name : null;
-retval.span = (object)alias118 != null ? alias118.span : null;
+retval.span = (object)alias118 != null ? alias118.span : default(TextSpan);
 }
 }
 catch ( RecognitionException recognitionEx ) {
@@ -399,7 +400,7 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 return retval;
@@ -407,12 +408,12 @@ return retval;
 public void columnAliases() {
 StartIndentViewColumnList();
 try {
-Match(input, Tokens.L_BR_ROUND, FOLLOW_L_BR_ROUND_in_columnAliases17982, PHRASE_FOLLOW_L_BR_ROUND_in_columnAliases17982); if (failed) return ;
+Match(input, 75, FOLLOW_L_BR_ROUND_in_columnAliases17982, PHRASE_FOLLOW_L_BR_ROUND_in_columnAliases17982); if (failed) return ;
 PushFollow(FOLLOW_columnAliasesList_in_columnAliases17984);
 columnAliasesList();
 EmanateFollowTokens(-1, FOLLOW_columnAliasesList_in_columnAliases17984, PHRASE_FOLLOW_columnAliasesList_in_columnAliases17984); followingStackPointer_--;
 if (failed) return ;
-Match(input,Tokens.R_BR_ROUND,FOLLOW_R_BR_ROUND_in_columnAliases17986, PHRASE_FOLLOW_R_BR_ROUND_in_columnAliases17986); if (failed) return ;
+Match(input,76,FOLLOW_R_BR_ROUND_in_columnAliases17986, PHRASE_FOLLOW_R_BR_ROUND_in_columnAliases17986); if (failed) return ;
 // The indent is ended only once the closing bracket matched and not while backtracking.
 if (backtracking == 0) {
 EndIndentViewColumnList(); }
@@ -422,7 +423,7 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -437,9 +438,9 @@ do {
 int alt_columnAliasesList18008 = 2;
 int LA_columnAliasesList18008_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1019, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-if ( (LA_columnAliasesList18008_0 == Tokens.COMMA) ) {
+if ( (LA_columnAliasesList18008_0 == 79) ) {
 alt_columnAliasesList18008 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_columnAliasesList18008) {
 case 1 :
 // PostgreSqlParserGrammar.g:2211:10: ',' columnAlias
@@ -448,7 +449,7 @@ case 1 :
 // therefore add two items.
 if ( backtracking == 0 ) {
 AddStackItem(); }
-Match(input,Tokens.COMMA,FOLLOW_COMMA_in_columnAliasesList18008, PHRASE_FOLLOW_COMMA_in_columnAliasesList18008); if (failed) return ;
+Match(input,79,FOLLOW_COMMA_in_columnAliasesList18008, PHRASE_FOLLOW_COMMA_in_columnAliasesList18008); if (failed) return ;
 PushFollow(FOLLOW_columnAlias_in_columnAliasesList18010);
 columnAlias();
 EmanateFollowTokens(-1, FOLLOW_columnAlias_in_columnAliasesList18010, PHRASE_FOLLOW_columnAlias_in_columnAliasesList18010); followingStackPointer_--;
@@ -467,7 +468,7 @@ ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking);
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking);
 // The flag returned by StartFormatViewColumns is handed back here, in finally, so formatting state
 // is closed even when a column alias fails.
 EndFormatViewColumns(format, columnAliasesList); }
@@ -479,14 +480,14 @@ try {
 Match(input, Declaration, FOLLOW_Declaration_in_columnAlias18034, PHRASE_FOLLOW_Declaration_in_columnAlias18034); if (failed) return ;
 if ( backtracking == 0 ) {
 // The token just matched is declared as a column, with that token's own span.
-Do(SqlElement.Declaration, TT(-1), DeclarationType.Column, null, DeclarationType.Column, GetTokenSpan(-1)); }
+Do(0 /* SqlElement.Declaration */, TT(-1), DeclarationType.Column, null, DeclarationType.Column, GetTokenSpan(-1)); }
 }
 catch ( RecognitionException recognitionEx ) {
 ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
@@ -494,7 +495,7 @@ public void columnAliasesFunction() {
 // Column definitions after AS carry data types, so a data-type context is opened before the list.
 StartDataTypeContext();
 try {
-Match(input, Tokens.L_BR_ROUND, FOLLOW_L_BR_ROUND_in_columnAliasesFunction18057, PHRASE_FOLLOW_L_BR_ROUND_in_columnAliasesFunction18057); if (failed) return ;
+Match(input, 75, FOLLOW_L_BR_ROUND_in_columnAliasesFunction18057, PHRASE_FOLLOW_L_BR_ROUND_in_columnAliasesFunction18057); if (failed) return ;
 PushFollow(FOLLOW_columnAliasFunction_in_columnAliasesFunction18059);
 columnAliasFunction();
 EmanateFollowTokens(-1, FOLLOW_columnAliasFunction_in_columnAliasesFunction18059, PHRASE_FOLLOW_columnAliasFunction_in_columnAliasesFunction18059); followingStackPointer_--;
@@ -504,14 +505,14 @@ do {
 int alt_columnAliasesFunction18062 = 2;
 int LA_columnAliasesFunction18062_0 = input.LA(1);
 EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1020, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-if ( (LA_columnAliasesFunction18062_0 == Tokens.COMMA) ) {
+if ( (LA_columnAliasesFunction18062_0 == 79) ) {
 alt_columnAliasesFunction18062 = 1; }
-else { if (recoveryMode == SyntaxErrorRecoveryMode.SemanticPredicates) { ConfirmLookAheadTokens(-1, true); } }
+else { if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); } }
 switch (alt_columnAliasesFunction18062) {
 case 1 :
 // PostgreSqlParserGrammar.g:2231:10: ',' columnAliasFunction
 {
-Match(input,Tokens.COMMA,FOLLOW_COMMA_in_columnAliasesFunction18062, PHRASE_FOLLOW_COMMA_in_columnAliasesFunction18062); if (failed) return ;
+Match(input,79,FOLLOW_COMMA_in_columnAliasesFunction18062, PHRASE_FOLLOW_COMMA_in_columnAliasesFunction18062); if (failed) return ;
 PushFollow(FOLLOW_columnAliasFunction_in_columnAliasesFunction18064);
 columnAliasFunction();
 EmanateFollowTokens(-1, FOLLOW_columnAliasFunction_in_columnAliasesFunction18064, PHRASE_FOLLOW_columnAliasFunction_in_columnAliasesFunction18064); followingStackPointer_--;
@@ -523,16 +524,16 @@ goto loop_columnAliasesFunction18062;
 }
 } while (!failed);
 loop_columnAliasesFunction18062:
-Match(input,Tokens.R_BR_ROUND,FOLLOW_R_BR_ROUND_in_columnAliasesFunction18068, PHRASE_FOLLOW_R_BR_ROUND_in_columnAliasesFunction18068); if (failed) return ;
-Do(SegmentWrapFinish); }
+Match(input,76,FOLLOW_R_BR_ROUND_in_columnAliasesFunction18068, PHRASE_FOLLOW_R_BR_ROUND_in_columnAliasesFunction18068); if (failed) return ;
+Do(0 /* SegmentWrapFinish */); }
 catch ( RecognitionException recognitionEx ) {
 ReportError(recognitionEx);
 Recover(input, recognitionEx);
 }
 finally {
-try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.SemanticPredicates) ) synpredHelper.Clear(backtracking); }
+try {if ( (backtracking==0) && (recoveryMode==SyntaxErrorRecoveryMode.Full) ) synpredHelper.Clear(backtracking); }
 catch (SourceChangedException) { }
 }
 }
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections;
 using Antlr.Runtime;
@@ -8,18 +9,18 @@ using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
     {
         public new const int SqlOperator = 51;
         public new const int Schema = 50;
         public new const int CustomQuotedString = 20;
         public new const int MySqlControlCommentEnd = 37;
-        public new const int Count = 57;
+
         public new const int OraRemark = 34;
         public new const int DecimalNumber = 6;
-        public new const int Identifier = 16;
+
         public new const int UnicodeString = 15;
         public new const int Procedure = 49;
         public new const int StatementDelimiter = 26;
@@ -56,7 +57,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         /// the token types the lexer produces.
         /// </summary>
         public new const int EOF = -1;
-        public new const int Comment = 11;
+
         public new const int EOL = 30;
         public new const int UnknownToken = 4;
         public new const int Keyword = 47;
@@ -70,7 +71,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         public new const int OraProgramLabelBegin = 31;
         public new const int NationalString = 14;
         public new const int MySqlControlCommentBegin = 36;
-        public new const int Parameter = 28;
+
         public static readonly int[] CHECK_ARRAY_1;
         public static readonly int[] CHECK_ARRAY_2;
         public static readonly int[] CHECK_ARRAY_3;
@@ -83,7 +84,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         public static readonly int[] CHECK_ARRAY_10;
         public static readonly int[] CHECK_ARRAY_11;
         public static readonly int[][] PHRASE_ARRAY_1;
-        public static readonly int[][] PHRASE_ARRAY_EMPTY;
+
         public static readonly int[][] PHRASE_ARRAY_2;
         public static readonly int[][] PHRASE_ARRAY_3;
         public static readonly int[][] PHRASE_ARRAY_4;
@@ -138,14 +139,14 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         public static readonly int[][] PHRASE_FOLLOW_columnAttributes_in_columnDefinition467;
         public static readonly BitSet FOLLOW_75_in_enclosedSubQueryInner14755;
         public static readonly BitSet FOLLOW_join_in_joins17368;
-        public static readonly string[] tokenNames;
+        public static readonly string[] tokenNames = PgSqlParser.tokenNames; // the token vocabulary all four parsers share
         /// <summary>
         /// Scope stacks for FROM-list items and select lists, used by rules that open those scopes.
         /// </summary>
         protected StackList FromListItemsScope_stack = new StackList();
-        protected StackList SelectListScope_stack = new StackList();
 
-        public override string LanguageName => this.RedShiftSqlLanguageName;
+
+        public override string LanguageName => RedShiftSqlLanguageName;
 
         /// <summary>
         /// The PL recovery set is empty, so PL-level recovery here has no follow tokens to
@@ -161,16 +162,16 @@ namespace Devart.DbForge.LanguageService.PostgreSql
         {
             switch (startRule)
             {
-                case Devart.DbForge.StartParseRule.Script:
+                case Devart.DbForge.StartParseRule.ScriptItem:
                     return new System.Action(this.parseScript);
                 case Devart.DbForge.StartParseRule.Expression:
                     return new System.Action(this.expression);
                 case Devart.DbForge.StartParseRule.Query:
-                    return new System.Action(this.yogi);
+                    return new System.Action(this.query);
                 case Devart.DbForge.StartParseRule.InsertStatementBody:
                     return new System.Action(this.insertStatementBody);
                 case Devart.DbForge.StartParseRule.SelectList:
-                    return new System.Action(this.xogv);
+                    return new System.Action(this.selectList);
                 case Devart.DbForge.StartParseRule.FromListItems:
                     return new System.Action(this.fromListItems);
                 default:
@@ -220,7 +221,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     int num = this.input.LA(1);
                     // Expected-token sets are sent for completion before the decision is made.
                     // When suppressEmanateTokens is set, nulls are sent instead of the sets.
-                    this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_1), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_1);
+                    this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_1), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_1);
                     switch (num)
                     {
                         case 75:
@@ -265,7 +266,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             // In SkipStatement recovery mode, the lookahead that did not start a
                             // statement is still confirmed, so the recovery logic knows how far
                             // the parser has read.
-                            if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 this.ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -304,7 +305,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     {
                         // Speculation data kept for SkipStatement recovery is cleared only at the
                         // outermost level, where backtracking is 0.
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -329,7 +330,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     return;
                 int alt6 = 2;
                 int num = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_2), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_2), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
                 // A statement must be followed by a statement delimiter (26) or end of input (-1).
                 // Any other token is reported as a syntax error with no recovery inside this rule.
                 if (num == 26)
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                     this.ScriptItemFinally();
@@ -396,12 +397,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     return;
                 int alt7 = 2;
                 int num = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_3), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_3), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
                 // The INTO clause is optional after the query start; only token 1535 opens it, and
                 // any other token ends the rule without an error.
                 if (num == 1535)
                     alt7 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt7 != 1)
                     return;
@@ -423,7 +424,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -446,12 +447,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     return;
                 int alt8 = 2;
                 int num1 = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_4), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_4), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
                 // Either of two tokens opens the optional temporary-object prefix; any other token
                 // skips it and goes on to the optional 2225 token and the object name.
                 if (num1 == 2235 || num1 == 2237)
                     alt8 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt8 == 1)
                 {
@@ -464,12 +465,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 }
                 int alt9 = 2;
                 int num2 = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_5), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_5), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_EMPTY);
                 // Token 2225 is optional before the object name; without it the name is parsed
                 // right after INTO or the temporary prefix.
                 if (num2 == 2225)
                     alt9 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt9 == 1)
                 {
@@ -497,7 +498,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -523,7 +524,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     return;
                 int alt10 = 2;
                 int num = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_6), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_2);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_6), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_2);
                 // Tokens in the first group start role actions; 2075 alone selects the rename
                 // form. Any other token is a syntax error, and no declaration is recorded.
                 switch (num)
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -605,7 +606,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 int alt11 = 2;
                 int num1 = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_7), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_3);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_7), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_3);
                 // The first group starts the option list, which may open with the optional 2395
                 // token; 2082 and 2139 lead to parameter actions.
                 switch (num1)
@@ -636,12 +637,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     case 1:
                         int alt12 = 2;
                         int num2 = this.input.LA(1);
-                        this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_8), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_4);
+                        this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_8), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_4);
                         // Token 2395 is optional before the option list and is matched only when
                         // it is the current lookahead.
                         if (num2 == 2395)
                             alt12 = 1;
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.ConfirmLookAheadTokens(-1, true);
                         if (alt12 == 1)
                         {
@@ -656,7 +657,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             int alt13 = 2;
                             int num4 = this.input.LA(1);
-                            this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_9), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_5);
+                            this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_9), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_5);
                             // The option list accepts the same tokens as the first group of the
                             // outer decision, minus 2395. A second 2395 therefore ends the list.
                             switch (num4)
@@ -672,7 +673,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                                     alt13 = 1;
                                     break;
                                 default:
-                                    if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                                    if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                                         this.ConfirmLookAheadTokens(-1, true);
                                     break;
                             }
@@ -728,7 +729,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -746,10 +747,10 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 // without it.
                 int alt22 = 2;
                 int num = this.input.LA(1);
-                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_10), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_6);
+                this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_10), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_6);
                 if (num == 1682)
                     alt22 = 1;
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                     this.ConfirmLookAheadTokens(-1, true);
                 if (alt22 == 1)
                 {
@@ -775,7 +776,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -812,7 +813,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     int alt27 = 2;
                     int num = this.input.LA(1);
-                    this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? (int[]) null : RedShiftSqlParser.CHECK_ARRAY_11), true, this.suppressEmanateTokens ? (int[][]) null : RedShiftSqlParser.PHRASE_ARRAY_7);
+                    this.EmanateFollowTokens(-1, (object) (this.suppressEmanateTokens ? null : RedShiftSqlParser.CHECK_ARRAY_11), true, this.suppressEmanateTokens ? null : RedShiftSqlParser.PHRASE_ARRAY_7);
                     switch (num)
                     {
                         case 776:
@@ -829,7 +830,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             alt27 = 1;
                             break;
                         default:
-                            if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                                 this.ConfirmLookAheadTokens(-1, true);
                             break;
                     }
@@ -853,7 +854,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     if (backtracking == 0)
                     {
-                        if (this.recoveryMode == SyntaxErrorRecoveryMode.SkipStatement)
+                        if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             this.synpredHelper.Clear(backtracking);
                     }
                 }
@@ -863,4 +864,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             }
         }
     }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using Devart.DbForge;
@@ -7,8 +8,8 @@ using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class RedShiftSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -65,7 +66,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // Backtrack bookkeeping is cleared only at the outermost level (backtracking
                     // == 0). Clearing it during a speculative pass would discard state that the
                     // enclosing synpred still needs.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         // A SourceChangedException raised while clearing is swallowed so that
                         // cleanup in finally can never replace the original result or exception.
@@ -204,7 +205,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             {
                                 alt234 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -247,7 +248,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -323,7 +324,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                             {
                                 alt236 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -360,7 +361,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -406,7 +407,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -512,7 +513,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 			// TE(-1) refers to the token just matched (2291). The completion context becomes the
 			// trigger context from that token on.
-			Do(Op.updateContext, CodeContexts.DdlAlterTrigger, TE(-1));
+			Do(0 /* Op.updateContext */, CodeContexts.DdlAlterTrigger, TE(-1));
 			}
             // LT(1) is read before Match consumes the token, so name refers to the identifier
             // itself, not the token after it.
@@ -556,7 +557,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 			// The trigger is declared as altered under its own name. If the identifier was
 			// missing, null is passed instead of its text.
-			Do(Op.teLook|Op.declare, name!=null?name.Text:null, DeclarationType.Trigger, DdlAction.Alter);
+			Do(0 /* Op.teLook */|0 /* Op.declare */, name!=null?name.Text:null, DeclarationType.Trigger, DdlAction.Alter);
 			}
             Match(input, 1833, FOLLOW_1833_in_alterTriggerStatement6382, PHRASE_FOLLOW_1833_in_alterTriggerStatement6382);
             if (failed) return ;
@@ -564,7 +565,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 			{
 			// After 1833, the completion context switches to tables, so that schemaObjectName gets
 			// table suggestions.
-			Do(Op.updateContext, CodeContexts.Table, TE(-1));
+			Do(0 /* Op.updateContext */, CodeContexts.Table, TE(-1));
 			}
             PushFollow(FOLLOW_schemaObjectName_in_alterTriggerStatement6386);
             schemaObjectName();
@@ -639,7 +640,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
     {
         try
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -677,7 +678,7 @@ public void alterTypeStatement()
             // the action that follows has a syntax error.
             if ( backtracking == 0 )
 			{
-			Do(Op.teLook|Op.declare, t, DeclarationType.UserDataType, DdlAction.Alter);
+			Do(0 /* Op.teLook */|0 /* Op.declare */, t, DeclarationType.UserDataType, DdlAction.Alter);
 			}
             PushFollow(FOLLOW_alterTypeAction_in_alterTypeStatement6419);
             alterTypeAction();
@@ -699,7 +700,7 @@ public void alterTypeStatement()
     {
         try
         {
-            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode )
+            if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
             {
                 synpredHelper.Clear(backtracking);
             }
@@ -832,7 +833,7 @@ public void alterTypeStatement()
                             {
                                 alt239 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -863,7 +864,7 @@ public void alterTypeStatement()
                             {
                                 alt240 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -921,7 +922,7 @@ public void alterTypeStatement()
                             {
                                 alt242 = 1;
                             }
-                            else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 ConfirmLookAheadTokens(-1, true);
                             }
@@ -956,7 +957,7 @@ public void alterTypeStatement()
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackMode)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -969,4 +970,4 @@ public void alterTypeStatement()
         }
 
     }
-}
+

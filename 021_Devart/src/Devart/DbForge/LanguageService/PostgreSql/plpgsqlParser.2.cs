@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.DbForge;
@@ -8,8 +9,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
 
-namespace  Devart.DbForge.LanguageService.PostgreSql
-{
+
+
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start alterPrivilegeActionBody
@@ -81,7 +82,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					    alt159 = 1;
 					}
 					else
-					if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt159) 
 					{
@@ -127,7 +128,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					    alt160 = 1;
 					}
 					else
-					if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt160) 
 					{
@@ -183,7 +184,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					// The synpred cache is cleared only at the top level during full recovery;
 					// clearing it while backtracking would discard memoised predicate results
 					// still in use.
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -231,7 +232,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -301,7 +302,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -408,7 +409,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -465,7 +466,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -536,7 +537,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					    alt161 = 1;
 					}
 					else
-					if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt161) 
 					{
@@ -599,7 +600,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -651,7 +652,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 				{
 				    alt163 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt163) 
 				{
@@ -686,7 +687,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -793,7 +794,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 						    alt164 = 1;
 						}
 						else
-						if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+						if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							ConfirmLookAheadTokens(-1, true);
 
 						if (alt164 == 1)
@@ -830,7 +831,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 					    alt165 = 1;
 					}
 					else
-					if (recoveryMode == SyntaxErrorRecoveryMode.FullRecovery)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						ConfirmLookAheadTokens(-1, true);
 					switch (alt165) 
 					{
@@ -878,7 +879,7 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 			{
 				try
 				{
-					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.FullRecovery )
+					if( this.backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 						synpredHelper.Clear(backtracking); 
 				}
 				catch (SourceChangedException)
@@ -889,4 +890,4 @@ namespace  Devart.DbForge.LanguageService.PostgreSql
 		}
 		// $ANTLR end alterFunctionAction
 	}
-}
+

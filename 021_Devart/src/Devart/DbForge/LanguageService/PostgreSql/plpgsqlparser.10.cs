@@ -1,9 +1,10 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.PostgreSql
-{
+
+
     public partial class PlPgSqlParser : PgSqlParserBase
     {
         /// <summary>
@@ -173,7 +174,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt662 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt664 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -343,7 +344,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt665 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -389,7 +390,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt667 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -417,7 +418,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt668 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -462,7 +463,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                         {
                             alt669 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -518,7 +519,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                     // The synpred helper is cleared only at the outermost level (backtracking 0)
                     // and only in partial-statement recovery; clearing inside a backtracking
                     // attempt would discard state the enclosing attempt still needs.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -556,7 +557,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt670 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -582,7 +583,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt671 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -612,7 +613,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             finally 
     		{
     			try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -641,7 +642,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt672 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     // In partial-statement recovery the missing option list is confirmed as a
                     // valid choice, so completion still offers it.
@@ -679,7 +680,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             finally 
     		{
     			try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -717,7 +718,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
                 {
                     alt673 = 1;
                 }
-                else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -748,7 +749,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             finally 
     		{
     			try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -781,7 +782,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             finally 
     		{
     			try {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.PartialStatement)
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -793,4 +794,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql
             }
     }
 
-}
+

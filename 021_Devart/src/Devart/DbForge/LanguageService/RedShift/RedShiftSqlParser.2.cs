@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.RedShift
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Devart.DbForge.SqlComplete;
 	using Devart.DbForge.LanguageService.PgSql;
@@ -136,7 +137,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt535 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -171,7 +172,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						    {
 						        alt536 = 1;
 						    }
-						    else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						    {
 						        ConfirmLookAheadTokens(-1, true);
 						    }
@@ -201,7 +202,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt537 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -232,7 +233,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt538 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -255,7 +256,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    // This context is set just before the identifier is matched, so
 						    // completion at the name position gets that object kind's list.
-						    Do(0x20003u, new object[] { (CodeContexts)4, TE(-1) });
+						    Do(0x20003u, new object[] { (object)4, TE(-1) });
 						}
 						Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_dropStatements13580, PHRASE_FOLLOW_Identifier_in_dropStatements13580); 
 						if (failed) return ;
@@ -269,7 +270,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt539 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -306,7 +307,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt540 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -325,7 +326,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)125, TE(-1) });
+						    Do(0x20003u, new object[] { (object)125, TE(-1) });
 						}
 						Match((IIntStream)input, Identifier, FOLLOW_Identifier_in_dropStatements13597, PHRASE_FOLLOW_Identifier_in_dropStatements13597); 
 						if (failed) return ;
@@ -337,7 +338,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt541 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -365,7 +366,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						// dropRoutines parses the name itself.
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)109, TE(-1) });
+						    Do(0x20003u, new object[] { (object)109, TE(-1) });
 						}
 						PushFollow(FOLLOW_dropRoutines_in_dropStatements13609);
 						dropRoutines();
@@ -388,7 +389,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt542 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -422,7 +423,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)93, TE(-1) });
+						    Do(0x20003u, new object[] { (object)93, TE(-1) });
 						}
 						PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements13630);
 						multipleDropSchemaObjects();
@@ -469,7 +470,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    // This branch passes a named constant as its context instead of a
 						    // numeric code, and does so before the existence clause.
-						    Do(0x20003u, new object[] { (CodeContexts)PredefinedIdentifier, TE(-1) });
+						    Do(0x20003u, new object[] { (object)PredefinedIdentifier, TE(-1) });
 						}
 
 						int alt543 = 2;
@@ -479,7 +480,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt543 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -510,7 +511,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt544 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -550,7 +551,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)104, TE(-1) });
+						    Do(0x20003u, new object[] { (object)104, TE(-1) });
 						}
 						PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements13673);
 						multipleDropSchemaObjects();
@@ -568,7 +569,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)161, TE(-1) });
+						    Do(0x20003u, new object[] { (object)161, TE(-1) });
 						}
 						PushFollow(FOLLOW_dropTableObject_in_dropStatements13682);
 						dropTableObject();
@@ -622,7 +623,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 						{
 						    alt545 = 1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 						    ConfirmLookAheadTokens(-1, true);
 						}
@@ -655,7 +656,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 
 						if (backtracking == 0)
 						{
-						    Do(0x20003u, new object[] { (CodeContexts)165, TE(-1) });
+						    Do(0x20003u, new object[] { (object)165, TE(-1) });
 						}
 						PushFollow(FOLLOW_multipleDropSchemaObjects_in_dropStatements13714);
 						multipleDropSchemaObjects();
@@ -711,7 +712,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 					// Speculation state is cleared only at the outermost level, because clearing
 					// it during backtracking would throw away memo data that an enclosing
 					// predicate still needs.
-					if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing && backtracking == 0)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full && backtracking == 0)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -738,7 +739,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt546 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				    ConfirmLookAheadTokens(-1, true);
 				}
@@ -771,7 +772,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 			{
 				try
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing && backtracking == 0)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full && backtracking == 0)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -821,7 +822,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 			{
 				try
 				{
-					if (recoveryMode == SyntaxErrorRecoveryMode.PartialStatementParsing && backtracking == 0)
+					if (recoveryMode == SyntaxErrorRecoveryMode.Full && backtracking == 0)
 					{
 						synpredHelper.Clear(backtracking);
 					}
@@ -836,4 +837,4 @@ namespace Devart.DbForge.LanguageService.RedShift
 		// $ANTLR end aggregateToDrop
 
     }
-}
+

@@ -1,14 +1,15 @@
-namespace Devart.DbForge.LanguageService.RedShift
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 
 using System.Runtime.CompilerServices;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.AntlrRename;
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.DbObjects;
+
 using Devart.Shell;
 
 public partial class RedShiftSqlParser : PgSqlParserBase
@@ -35,7 +36,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     public static readonly int[][] PHRASE_FOLLOW_typePrecision_in_charOperandPart21348 = new int[][]{new int[]{1373}};
     public static readonly Antlr.Runtime.BitSet FOLLOW_stringConstant_in_charOperandPart21350 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0UL, 0UL, 0UL, 0UL, 0UL, 0UL});
     public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_charOperandPart21350 = new int[][]{new int[]{1237}};
-    public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][]{};
+
     public static readonly int[][] PHRASE_ARRAY_451 = new int[][]{new int[]{16, 21, 27, 58, 1519, 1660}};
     public static readonly Antlr.Runtime.BitSet FOLLOW_1519_in_intervalOperand21361 = new Antlr.Runtime.BitSet(new ulong[]{0x80000UL, 0UL, 0UL, 0UL, 0UL, 0UL, 0UL});
     public static readonly int[][] PHRASE_FOLLOW_1519_in_intervalOperand21361 = new int[][]{new int[]{777}};
@@ -204,13 +205,13 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                             {
                                 alt841 = 1;
                             }
-                            else if ( (recoveryMode == SyntaxErrorRecoveryMode.History) ) 
+                            else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
                             {
                                 ConfirmLookAheadTokens(1, true);
                             }
 
                         }
-                        else if ( (recoveryMode == SyntaxErrorRecoveryMode.History) ) 
+                        else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
                         {
                             ConfirmLookAheadTokens(-1, true);
                         }
@@ -252,7 +253,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     {
                         alt843 = 1;
                     }
-                    else if ( (recoveryMode == SyntaxErrorRecoveryMode.History) ) 
+                    else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -313,7 +314,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	{
                     // The synpred helper cache is cleared only at the outermost level in History
                     // mode, so entries that a backtracking parse still needs are kept.
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History ) 
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -351,7 +352,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             {
                 alt844 = 1;
             }
-            else if ( (recoveryMode == SyntaxErrorRecoveryMode.History) ) 
+            else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) ) 
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -380,7 +381,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
         {
             	try
             	{
-                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.History ) 
+                    if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         synpredHelper.Clear(backtracking);
                     }
@@ -393,4 +394,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     }
     
 }
-}
+

@@ -1,8 +1,9 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService.PgSql;
-namespace Devart.DbForge.LanguageService.Redshift
-{
+
+
 	public partial class RedShiftSqlParser : PgSqlParserBase
 	{
 
@@ -11,7 +12,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 	{
 		// The CASE node is opened before anything is matched. Every early return on failure skips
 		// the CloseNode below, so only a fully matched CASE through END closes its node here.
-		CreateNode(ExpressionType.CaseOperator, false);
+		CreateNode(0 /* ExpressionType.CaseOperator */, false);
 		// A CASE inside a select list stops asterisk expansion for that list. This is only done
 		// outside backtracking, so speculative parses leave the scope untouched.
 		if (backtracking == 0 && SelectListScope_stack.Count > 0)
@@ -30,7 +31,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 			// Completion candidates for the position after CASE are emitted before the decision,
 			// so they are offered even when no operand follows. When suppressEmanateTokens is set,
 			// both lists are passed as null.
-			EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1273, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_464);
+			EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1273, true, suppressEmanateTokens? null :PHRASE_ARRAY_464);
 			// This set is the start of an expression, so a CASE operand is parsed only when the
 			// next token can begin one. WHEN itself is not in the set, which is what makes the
 			// operand optional and keeps "CASE WHEN" on the searched form. CASE (498) is in it, so
@@ -49,7 +50,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 				|| LA888_0 == 2374 || LA888_0 == 2377 || LA888_0 == 2409 || (LA888_0 >= 2412 && LA888_0 <= 2419) || LA888_0 == 2432 || (LA888_0 >= 2435 && LA888_0 <= 2436)) {
 				alt888 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt888)
@@ -70,13 +71,13 @@ namespace Devart.DbForge.LanguageService.Redshift
 			{
 				int alt889 = 2;
 				int LA889_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1275, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1275, true, suppressEmanateTokens? null :PHRASE_ARRAY_EMPTY);
 				// Only WHEN (2387) starts another branch. Any other token ends the loop, or raises
 				// the early-exit error if no branch has been read yet.
 				if (LA889_0 == 2387) {
 					alt889 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt889)
@@ -114,13 +115,13 @@ namespace Devart.DbForge.LanguageService.Redshift
 				;
 			int alt890 = 2;
 			int LA890_0 = input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1276, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_EMPTY);
+			EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1276, true, suppressEmanateTokens? null :PHRASE_ARRAY_EMPTY);
 			// ELSE (869) is optional and may appear at most once. It is only tried after all WHEN
 			// branches.
 			if (LA890_0 == 869) {
 				alt890 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt890)
@@ -156,7 +157,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 			// SourceChangedException thrown while clearing is ignored, so it cannot replace the
 			// real outcome of the rule.
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -172,7 +173,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 	{
 		// A WHEN branch is a node holding the condition, followed by a nested THEN node. Both use
 		// the CaseOption node type.
-		CreateNode(ExpressionType.CaseOption, false);
+		CreateNode(0 /* ExpressionType.CaseOption */, false);
 		try
 		{
 			Match(input, 2387, FOLLOW_2387_in_caseOption22216, PHRASE_FOLLOW_2387_in_caseOption22216);
@@ -202,7 +203,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -218,7 +219,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 	{
 		// THEN opens its own CaseOption node inside the WHEN node, so the result expression is a
 		// child of that branch.
-		CreateNode(ExpressionType.CaseOption, false);
+		CreateNode(0 /* ExpressionType.CaseOption */, false);
 		try
 		{
 			Match(input, 2242, FOLLOW_2242_in_caseOptionThen22243, PHRASE_FOLLOW_2242_in_caseOptionThen22243);
@@ -242,7 +243,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -257,7 +258,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 	public void caseOptionDefault()
 	{
 		// ELSE also uses the CaseOption node type. It is told apart only by its leading token.
-		CreateNode(ExpressionType.CaseOption, false);
+		CreateNode(0 /* ExpressionType.CaseOption */, false);
 		try
 		{
 			Match(input, 869, FOLLOW_869_in_caseOptionDefault22268, PHRASE_FOLLOW_869_in_caseOptionDefault22268);
@@ -281,7 +282,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -335,7 +336,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -356,7 +357,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		{
 			int alt891 = 2;
 			int LA891_0 = input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1277, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_465);
+			EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1277, true, suppressEmanateTokens? null :PHRASE_ARRAY_465);
 			// Unlike the expression-start set in caseOperation, this set also includes 116. That
 			// lets the element list begin with a nested bracketed group, while an empty list falls
 			// through to the empty branch.
@@ -374,7 +375,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 				|| LA891_0 == 2374 || LA891_0 == 2377 || LA891_0 == 2409 || (LA891_0 >= 2412 && LA891_0 <= 2419) || LA891_0 == 2432 || (LA891_0 >= 2435 && LA891_0 <= 2436)) {
 				alt891 = 1;
 			}
-			else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree) {
+			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 				ConfirmLookAheadTokens(-1, true);
 			}
 			switch (alt891)
@@ -404,7 +405,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -432,11 +433,11 @@ namespace Devart.DbForge.LanguageService.Redshift
 			{
 				int alt892 = 2;
 				int LA892_0 = input.LA(1);
-				EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1279, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_EMPTY);
+				EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1279, true, suppressEmanateTokens? null :PHRASE_ARRAY_EMPTY);
 				if (LA892_0 == 79) {
 					alt892 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree) {
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) {
 					ConfirmLookAheadTokens(-1, true);
 				}
 				switch (alt892)
@@ -467,7 +468,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -485,7 +486,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		{
 			int alt893 = 2;
 			int LA893_0 = input.LA(1);
-			EmanateFollowTokens(-1, suppressEmanateTokens?(System.Collections.Generic.IList<int>)null:CHECK_ARRAY_1280, true, suppressEmanateTokens?(System.Collections.Generic.IList<string>)null:PHRASE_ARRAY_466);
+			EmanateFollowTokens(-1, suppressEmanateTokens? null :CHECK_ARRAY_1280, true, suppressEmanateTokens? null :PHRASE_ARRAY_466);
 			// An element is either an expression or a nested 116 … 117 group. Any other token is a
 			// syntax error, not an empty element, because this decision has no empty branch.
 			if ((LA893_0 >= 6 && LA893_0 <= 9) || LA893_0 == MetaIdentifier(1, CHECK_ARRAY_1281) || LA893_0 == SingleQuotedString || LA893_0 == CustomQuotedString || LA893_0 == Parameter || LA893_0 == PostgreCustomOperator
@@ -551,7 +552,7 @@ namespace Devart.DbForge.LanguageService.Redshift
 		}
 		finally {
 			try {
-				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.LookAheadSyntaxTree)
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				synpredHelper.Clear(backtracking);
 				}
@@ -562,4 +563,4 @@ namespace Devart.DbForge.LanguageService.Redshift
 	}
 	// $ANTLR end "arrayElement"
 	}
-}
+

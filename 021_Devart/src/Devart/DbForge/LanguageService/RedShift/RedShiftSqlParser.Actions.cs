@@ -1,7 +1,8 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162, 219, 414
 
-namespace Devart.DbForge.LanguageService.RedShift
-{
+
+
     using System;
     using Antlr.Runtime;
     using Token			= Antlr.Runtime.IToken;
@@ -74,7 +75,7 @@ public partial class RedShiftSqlParser
                     {
                         alt1 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Compensation)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -118,7 +119,7 @@ public partial class RedShiftSqlParser
                     {
                         alt2 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Compensation)
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -177,7 +178,7 @@ public partial class RedShiftSqlParser
             try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -227,7 +228,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -301,7 +302,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -417,7 +418,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -482,7 +483,7 @@ public partial class RedShiftSqlParser
             try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -559,7 +560,7 @@ public partial class RedShiftSqlParser
                 	    {
                 	        alt6 = 1;
                 	    }
-                	    else if (recoveryMode == SyntaxErrorRecoveryMode.Compensation)
+                	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					    {
 						    ConfirmLookAheadTokens(-1, true);
 					    }
@@ -629,7 +630,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -690,7 +691,7 @@ public partial class RedShiftSqlParser
                 {
                     alt28 = 1;
                 }
-                else if ( recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -731,7 +732,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -849,7 +850,7 @@ public partial class RedShiftSqlParser
                 	        {
                 	            alt29 = 1;
                 	        }
-                	        else if (recoveryMode == SyntaxErrorRecoveryMode.Compensation)
+                	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					        {
 						        ConfirmLookAheadTokens(-1, true);
 					        }
@@ -893,7 +894,7 @@ public partial class RedShiftSqlParser
                 	        {
                 	            alt31 = 1;
                 	        }
-                	        else if (recoveryMode == SyntaxErrorRecoveryMode.Compensation)
+                	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					        {
 						        ConfirmLookAheadTokens(-1, true);
 					        }
@@ -951,7 +952,7 @@ public partial class RedShiftSqlParser
 			try
             {
                 // do for sure before leaving
-				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Compensation )
+				if ( backtracking==0 && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    		synpredHelper.Clear(backtracking);
 		    }
 		    catch (SourceChangedException) {}
@@ -965,4 +966,4 @@ public partial class RedShiftSqlParser
 
     #endregion
 } // class RedShiftSqlParser
-}
+

@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Collections;
-using Devart.DbForge.Context;
+
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
 
-namespace Devart.DbForge.LanguageService.RedShift
-{
+
+
+
 	public partial class RedShiftSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 	{
 		// $ANTLR start "forEachClause"
@@ -31,7 +32,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt223 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens(-1,true);
 
 				switch (alt223)
@@ -82,7 +83,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 					// mode. A SourceChangedException thrown while clearing is swallowed so that it
 					// does not hide the rule's result.
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -166,7 +167,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				// The closing step of the WHEN formatting sits in the finally block so it runs
 				// even after an early return on failure or after error recovery; the delegate lets
@@ -241,7 +242,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -277,7 +278,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt226 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens(-1,true);
 
 				switch (alt226)
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -344,7 +345,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				    {
 				        alt227 = 1;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				        ConfirmLookAheadTokens(-1,true);
 
 				    // Anything other than the separator ends the list normally. It is not reported
@@ -373,7 +374,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -469,7 +470,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -508,7 +509,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt229 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens(-1,true);
 
 				switch (alt229)
@@ -539,7 +540,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -658,7 +659,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -685,7 +686,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt231 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens(-1,true);
 
 				switch (alt231)
@@ -718,7 +719,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -751,7 +752,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				    {
 				        alt232 = 1;
 				    }
-				    else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				    else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				        ConfirmLookAheadTokens(-1,true);
 
 				    if (alt232 != 1)
@@ -778,7 +779,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -809,7 +810,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				{
 				    alt233 = 1;
 				}
-				else if ( recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly )
+				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 				    ConfirmLookAheadTokens(-1,true);
 
 				switch (alt233)
@@ -840,7 +841,7 @@ namespace Devart.DbForge.LanguageService.RedShift
 				try
 				{
 					if (backtracking == 0)
-					if (this.recoveryMode == SyntaxErrorRecoveryMode.NoRecoveryOnly)
+					if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException ){ }
@@ -849,4 +850,4 @@ namespace Devart.DbForge.LanguageService.RedShift
 		}
 		// $ANTLR end "compositeTypeAttribute"
 	}
-}
+

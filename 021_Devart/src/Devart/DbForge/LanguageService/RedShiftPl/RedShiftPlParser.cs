@@ -1,12 +1,13 @@
-using Devart.Common;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.DbForge.Utils;
+
 using Devart.DbForge.DeclarationRepository;
 using Antlr.Runtime;
 #pragma warning disable 168, 219
 #pragma warning disable 162
-namespace  Devart.DbForge.LanguageService.RedShiftPl {
+
 public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase 
 {
 
@@ -30,7 +31,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    	// Reports the tokens that may follow the alias name, for code completion. When
     	    	// suppressEmanateTokens is set, null is passed instead of the arrays, so nothing
     	    	// is offered.
-    	    	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1018), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_385));
+    	    	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1018), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_385));
     	    	// MetaIdentifier is tested first, then the listed token types and ranges. Any of
     	    	// them makes the optional data type be parsed. Any other token ends the alias
     	    	// after the declaration name.
@@ -38,7 +39,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    	{
     	    	    alt1158 = 1;
     	    	}
-    	    	else if ((recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis)) {
+    	    	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full)) {
     	    	    ConfirmLookAheadTokens(-1, true);
     	    	}
     	    	switch (alt1158) 
@@ -90,7 +91,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 			// grammar-analysis mode. Nested speculative parses keep their state.
 			// SourceChangedException is swallowed here so that a source change during cleanup does
 			// not escape the rule.
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -110,31 +111,31 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
     	    // RedShiftPlParser.g:7301:5: ( joinType joinItemWithCondition | NATURAL joinType joinItem | ( NATURAL )? CROSS JOIN joinItem )
     	    int alt1167 = 3;
-    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1020), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_386));
+    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1020), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_386));
     	    switch ( input.LA(1) ) 
     	    {
-    	    case INNER:
-    	    case JOIN:
-    	    case LEFT:
-    	    case FULL:
-    	    case RIGHT:
+    	    case 1314:
+    	    case 1605:
+    	    case 1665:
+    	    case 1083:
+    	    case 2094:
     	    	{
     	        alt1167 = 1;
     	        }
     	        break;
-    	    case NATURAL:
+    	    case 1774:
     	    	{
     	        // After NATURAL, a second token of lookahead decides the alternative. An inner,
     	        // plain, left, full or right join leads to NATURAL joinType joinItem. CROSS leads
     	        // to the cross-join alternative.
     	        int LA1167_2 = input.LA(2);
-    	        EmanateFollowTokens(1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1021), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_387));
+    	        EmanateFollowTokens(1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1021), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_387));
     	        
-    	        if ( (LA1167_2 == INNER || LA1167_2 == JOIN || LA1167_2 == LEFT || LA1167_2 == FULL || LA1167_2 == RIGHT) )
+    	        if ( (LA1167_2 == 1314 || LA1167_2 == 1605 || LA1167_2 == 1665 || LA1167_2 == 1083 || LA1167_2 == 2094) )
     	        {
     	            alt1167 = 2;
     	        }
-    	        else if ( (LA1167_2 == CROSS) )
+    	        else if ( (LA1167_2 == 673) )
     	        {
     	            alt1167 = 3;
     	        }
@@ -151,7 +152,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	        }
     	        }
     	        break;
-    	    case CROSS:
+    	    case 673:
     	    	{
     	        alt1167 = 3;
     	        }
@@ -189,7 +190,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	        case 2 :
     	            // RedShiftPlParser.g:7303:5: NATURAL joinType joinItem
     	            {
-    	            	Match(input,NATURAL,FOLLOW_1774_in_join18083, PHRASE_FOLLOW_1774_in_join18083); if (failed) return ;
+    	            	Match(input,1774,FOLLOW_1774_in_join18083, PHRASE_FOLLOW_1774_in_join18083); if (failed) return ;
     	            	PushFollow(FOLLOW_joinType_in_join18085);
     	            	joinType();
             		EmanateFollowTokens(-1, FOLLOW_joinType_in_join18085, PHRASE_FOLLOW_joinType_in_join18085);
@@ -209,17 +210,17 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            {
     	            	int alt1168 = 2;
     	            	int LA1168_0 = input.LA(1);
-    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1022), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_388));
+    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1022), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_388));
     	            	
     	            	
     	            	// NATURAL is optional here. When case 3 was reached straight from CROSS,
     	            	// the first token is already CROSS, and this check skips the optional
     	            	// part.
-    	            	if ( (LA1168_0 == NATURAL) )
+    	            	if ( (LA1168_0 == 1774) )
     	            	{
     	            	    alt1168 = 1;
     	            	}
-    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis)) {
+    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full)) {
     	            	    ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt1168) 
@@ -227,15 +228,15 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            	    case 1 :
     	            	        // RedShiftPlParser.g:7304:6: NATURAL
     	            	        {
-    	            	        	Match(input,NATURAL,FOLLOW_1774_in_join18092, PHRASE_FOLLOW_1774_in_join18092); if (failed) return ;
+    	            	        	Match(input,1774,FOLLOW_1774_in_join18092, PHRASE_FOLLOW_1774_in_join18092); if (failed) return ;
 
     	            	        }
     	            	        break;
 
     	            	}
 
-    	            	Match(input,CROSS,FOLLOW_673_in_join18095, PHRASE_FOLLOW_673_in_join18095); if (failed) return ;
-    	            	Match(input,JOIN,FOLLOW_1605_in_join18097, PHRASE_FOLLOW_1605_in_join18097); if (failed) return ;
+    	            	Match(input,673,FOLLOW_673_in_join18095, PHRASE_FOLLOW_673_in_join18095); if (failed) return ;
+    	            	Match(input,1605,FOLLOW_1605_in_join18097, PHRASE_FOLLOW_1605_in_join18097); if (failed) return ;
     	            	   // The join keyword is formatted after JOIN is matched, so the formatter
     	            	   // sees the whole CROSS JOIN keyword pair. Other join forms get this
     	            	   // from joinType instead.
@@ -268,7 +269,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -319,7 +320,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -364,7 +365,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -383,15 +384,15 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    // RedShiftPlParser.g:7328:5: ( ( INNER )? JOIN | ( LEFT | FULL | RIGHT ) ( OUTER )? JOIN )
     	    int alt1171 = 2;
     	    int LA1171_0 = input.LA(1);
-    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1023), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_389));
+    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1023), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_389));
     	    
     	    // INNER and a bare JOIN share the first alternative, because INNER is optional before
     	    // JOIN. LEFT, FULL and RIGHT take the second, which allows an optional OUTER.
-    	    if ( (LA1171_0 == INNER || LA1171_0 == JOIN) )
+    	    if ( (LA1171_0 == 1314 || LA1171_0 == 1605) )
     	    {
     	        alt1171 = 1;
     	    }
-    	    else if ( (LA1171_0 == FULL || LA1171_0 == LEFT || LA1171_0 == RIGHT) )
+    	    else if ( (LA1171_0 == 1083 || LA1171_0 == 1665 || LA1171_0 == 2094) )
     	    {
     	        alt1171 = 2;
     	    }
@@ -411,13 +412,13 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            {
     	            	int alt1169 = 2;
     	            	int LA1169_0 = input.LA(1);
-    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1024), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_390));
+    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1024), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_390));
     	            	
-    	            	if ( (LA1169_0 == INNER) )
+    	            	if ( (LA1169_0 == 1314) )
     	            	{
     	            	    alt1169 = 1;
     	            	}
-    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis)) {
+    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full)) {
     	            	    ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt1169) 
@@ -425,14 +426,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            	    case 1 :
     	            	        // RedShiftPlParser.g:7329:6: INNER
     	            	        {
-    	            	        	Match(input,INNER,FOLLOW_1314_in_joinType18166, PHRASE_FOLLOW_1314_in_joinType18166); if (failed) return ;
+    	            	        	Match(input,1314,FOLLOW_1314_in_joinType18166, PHRASE_FOLLOW_1314_in_joinType18166); if (failed) return ;
 
     	            	        }
     	            	        break;
 
     	            	}
 
-    	            	Match(input,JOIN,FOLLOW_1605_in_joinType18169, PHRASE_FOLLOW_1605_in_joinType18169); if (failed) return ;
+    	            	Match(input,1605,FOLLOW_1605_in_joinType18169, PHRASE_FOLLOW_1605_in_joinType18169); if (failed) return ;
 
     	            }
     	            break;
@@ -442,7 +443,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            	// The set check repeats the decision above. When it holds, the single
     	            	// direction keyword is consumed and the error flags are reset. Otherwise a
     	            	// mismatched-set error is reported.
-    	            	if ( input.LA(1) == FULL || input.LA(1) == LEFT || input.LA(1) == RIGHT ) 
+    	            	if ( input.LA(1) == 1083 || input.LA(1) == 1665 || input.LA(1) == 2094 ) 
     	            	{
     	            	    EmanateFollowTokens(1, (object)FOLLOW_set_in_joinType18174, PHRASE_FOLLOW_set_in_joinType18174);
     	            	    
@@ -460,14 +461,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            	
     	            	int alt1170 = 2;
     	            	int LA1170_0 = input.LA(1);
-    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1026), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_391));
+    	            	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1026), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_391));
     	            	
     	            	
-    	            	if ( (LA1170_0 == OUTER) )
+    	            	if ( (LA1170_0 == 1849) )
     	            	{
     	            	    alt1170 = 1;
     	            	}
-    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis)) {
+    	            	else if ((recoveryMode == SyntaxErrorRecoveryMode.Full)) {
     	            	    ConfirmLookAheadTokens(-1, true);
     	            	}
     	            	switch (alt1170) 
@@ -475,14 +476,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	            	    case 1 :
     	            	        // RedShiftPlParser.g:7330:28: OUTER
     	            	        {
-    	            	        	Match(input,OUTER,FOLLOW_1849_in_joinType18186, PHRASE_FOLLOW_1849_in_joinType18186); if (failed) return ;
+    	            	        	Match(input,1849,FOLLOW_1849_in_joinType18186, PHRASE_FOLLOW_1849_in_joinType18186); if (failed) return ;
 
     	            	        }
     	            	        break;
 
     	            	}
 
-    	            	Match(input,JOIN,FOLLOW_1605_in_joinType18189, PHRASE_FOLLOW_1605_in_joinType18189); if (failed) return ;
+    	            	Match(input,1605,FOLLOW_1605_in_joinType18189, PHRASE_FOLLOW_1605_in_joinType18189); if (failed) return ;
 
     	            }
     	            break;
@@ -510,7 +511,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -529,15 +530,15 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    // RedShiftPlParser.g:7332:5: ( joinOnCondition | joinUsingColumns )
     	    int alt1172 = 2;
     	    int LA1172_0 = input.LA(1);
-    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1027), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_EMPTY));
+    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1027), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
     	    
     	    // Only ON or USING can start a join condition. Any other token is reported as a syntax
     	    // error without consuming it.
-    	    if ( (LA1172_0 == ON) )
+    	    if ( (LA1172_0 == 1833) )
     	    {
     	        alt1172 = 1;
     	    }
-    	    else if ( (LA1172_0 == USING) )
+    	    else if ( (LA1172_0 == 2362) )
     	    {
     	        alt1172 = 2;
     	    }
@@ -588,7 +589,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -606,14 +607,14 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		Do(
 			131075
 			,
-			(CodeContexts)SqlOperator,
+			(object)SqlOperator,
 			TE(2));
 		
 		try 
     	{
     	    // RedShiftPlParser.g:7387:5: USING '(' identifierList ')'
     	    {
-    	    	Match(input,USING,FOLLOW_2362_in_joinUsingColumns18228, PHRASE_FOLLOW_2362_in_joinUsingColumns18228); if (failed) return ;
+    	    	Match(input,2362,FOLLOW_2362_in_joinUsingColumns18228, PHRASE_FOLLOW_2362_in_joinUsingColumns18228); if (failed) return ;
     	    	// Token types 75 and 76 are matched around the identifier list as its opening and
     	    	// closing delimiters.
     	    	Match(input,75,FOLLOW_75_in_joinUsingColumns18230, PHRASE_FOLLOW_75_in_joinUsingColumns18230); if (failed) return ;
@@ -639,7 +640,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -662,7 +663,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    // RedShiftPlParser.g:7391:5: ON joinExpression
     	    {
     	    	
-    	    	Match(input,ON,FOLLOW_1833_in_joinOnCondition18257, PHRASE_FOLLOW_1833_in_joinOnCondition18257); if (failed) return ;
+    	    	Match(input,1833,FOLLOW_1833_in_joinOnCondition18257, PHRASE_FOLLOW_1833_in_joinOnCondition18257); if (failed) return ;
     	    	PushFollow(FOLLOW_joinExpression_in_joinOnCondition18259);
     	    	joinExpression();
             		EmanateFollowTokens(-1, FOLLOW_joinExpression_in_joinOnCondition18259, PHRASE_FOLLOW_joinExpression_in_joinOnCondition18259);
@@ -686,7 +687,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -705,7 +706,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		Do(
 			131075
 			,
-			(CodeContexts)Whitespace,
+			(object)Whitespace,
 			TE(-1));
 		        Do(
 		        	131078
@@ -744,7 +745,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -761,7 +762,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		Do(
 			131075
 			,
-			(CodeContexts)WhereClause,
+			(object)CodeContexts.WhereClause,
 			TE(1));
 		StartWhereFormatting(false);
 		
@@ -771,7 +772,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
     	    // RedShiftPlParser.g:7422:5: WHERE whereCondition
     	    {
-    	    	Match(input,WHERE,FOLLOW_2388_in_whereClause18305, PHRASE_FOLLOW_2388_in_whereClause18305); if (failed) return ;
+    	    	Match(input,2388,FOLLOW_2388_in_whereClause18305, PHRASE_FOLLOW_2388_in_whereClause18305); if (failed) return ;
     	    	PushFollow(FOLLOW_whereCondition_in_whereClause18307);
     	    	whereCondition();
             		EmanateFollowTokens(-1, FOLLOW_whereCondition_in_whereClause18307, PHRASE_FOLLOW_whereCondition_in_whereClause18307);
@@ -793,7 +794,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -832,7 +833,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		    // The formatting end call sits in the finally block, so it runs on every exit path,
@@ -860,8 +861,8 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	{
     	    // RedShiftPlParser.g:7592:5: GROUP BY ( groupingElements )
     	    {
-    	    	Match(input,GROUP,FOLLOW_1154_in_groupByClause18352, PHRASE_FOLLOW_1154_in_groupByClause18352); if (failed) return ;
-    	    	Match(input,BY,FOLLOW_465_in_groupByClause18354, PHRASE_FOLLOW_465_in_groupByClause18354); if (failed) return ;
+    	    	Match(input,1154,FOLLOW_1154_in_groupByClause18352, PHRASE_FOLLOW_1154_in_groupByClause18352); if (failed) return ;
+    	    	Match(input,465,FOLLOW_465_in_groupByClause18354, PHRASE_FOLLOW_465_in_groupByClause18354); if (failed) return ;
     	    	   if ( backtracking == 0 ) {
     	    	   		FormatGroupBy();
     	    	   	}
@@ -887,7 +888,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -924,7 +925,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		} catch (SourceChangedException) {
@@ -942,7 +943,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		Do(
 			131075
 			,
-			(CodeContexts)GroupByClause,
+			(object)CodeContexts.GroupByClause,
 			TE(-1));
 		         bool needFormatGroupByColList = StartFormatGroupByColumnList();
 		
@@ -961,7 +962,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    	{
     	    	    int alt1202 = 2;
     	    	    int LA1202_0 = input.LA(1);
-    	    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? (object)null :CHECK_ARRAY_1028), true, (suppressEmanateTokens ? (string)null : PHRASE_ARRAY_EMPTY));
+    	    	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null :CHECK_ARRAY_1028), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
     	    	    
     	    	    
     	    	    // Token type 79 separates grouping elements. The loop continues while it is
@@ -970,7 +971,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	    	    {
     	    	        alt1202 = 1;
     	    	    }
-    	    	    else if ((recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis)) {
+    	    	    else if ((recoveryMode == SyntaxErrorRecoveryMode.Full)) {
     	    	        ConfirmLookAheadTokens(-1, true);
     	    	    }
     	    	    if (alt1202 != 1)
@@ -1007,7 +1008,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 	finally 
 	{
 		try {
-			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.GrammarAnalysis) {
+			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
 			    synpredHelper.Clear(backtracking);
 			}
 		    // This call runs in the finally block for the same reason: the column-list formatting
@@ -1022,4 +1023,4 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
   } 
 	
 } 
-}
+

@@ -1,12 +1,13 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
 using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.DbObjects.Postgres.ClientModel;
 
-namespace Devart.DbForge.Resources.RedShift
-{
+
+
+
 public partial class RedShiftSqlParser : PgSqlParserBase {
   public void unpivotInClause() /* throws RecognitionException [1] */ {
     try
@@ -36,7 +37,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       {
         // The synpred cache is cleared only at backtracking depth zero and in Error recovery mode,
         // so results remain available to the speculative passes that still need them.
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -73,7 +74,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	    {
       	        alt75 = 1;
       	    }
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -114,7 +115,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -131,7 +132,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
   public void unpivotInTarget() /* throws RecognitionException [1] */ {
     // The environment is opened before the identifier is matched, so completion inside the target
     // sees the operator context. It is closed only after the optional alias.
-    Do((uint)AutoCompleteHelperCommand.OpenEnvironment, CodeContexts.SqlOperator, TE(-1));
+    Do(0 /* AutoCompleteHelperCommand.OpenEnvironment */, CodeContexts.SqlOperator, TE(-1));
     try
     {
       {
@@ -147,7 +148,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	{
       	    alt76 = 1;
       	}
-            else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+            else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
             {
                 ConfirmLookAheadTokens(-1, true);
             }
@@ -167,7 +168,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
 
       	}
 
-      	Do((uint)AutoCompleteHelperCommand.CloseEnvironment);
+      	Do(0 /* AutoCompleteHelperCommand.CloseEnvironment */);
 
       }
     }
@@ -181,7 +182,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -213,7 +214,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -287,7 +288,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -413,7 +414,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -468,7 +469,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -487,7 +488,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
     	// The Subquery scope is opened only outside backtracking, so speculative passes leave the
     	// declaration repository unchanged.
-    	Do<DeclarationRepository.IScope>((uint)AutoCompleteHelperCommand.OpenScope, TE(-1), DeclarationRepository.ScriptScopeType.Subquery);
+    	Do<Devart.DbForge.DeclarationRepository.IScope>(0 /* AutoCompleteHelperCommand.OpenScope */, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.Subquery);
     }
     try
     {
@@ -506,7 +507,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	   // anonymous sources, which keeps names unique within one FROM list. The alias is
       	   // declared with an empty span because it does not appear in the text. It is then
       	   // registered as a table source of the scope returned by ExtendEnvironment.
-      	   var scope = Do<DeclarationRepository.IScope>((uint)AutoCompleteHelperCommand.ExtendEnvironment, TS(1), true); var mainTableSubqueryAlias = string.Format("unpivot{0}", ++((RedShiftSqlParser.FromListItemsScope_scope)FromListItemsScope_stack.Peek()).anonymousSubqueryCount); var mainTableSubqueryAliasSpan = Devart.Shell.TextSpan.Empty; Do((uint)AutoCompleteHelperCommand.CreateDeclaration, mainTableSubqueryAlias, DeclarationRepository.DeclarationType.Alias, scope, mainTableSubqueryAliasSpan); Do((uint)AutoCompleteHelperCommand.CreateScopeDeclaration, mainTableSubqueryAlias, DeclarationRepository.DeclarationType.TableSource, mainTableSubqueryAliasSpan, scope);
+      	   var scope = Do<Devart.DbForge.DeclarationRepository.IScope>(0 /* AutoCompleteHelperCommand.ExtendEnvironment */, TS(1), true); var mainTableSubqueryAlias = string.Format("unpivot{0}", ++((RedShiftSqlParser.FromListItemsScope_scope)FromListItemsScope_stack.Peek()).anonymousSubqueryCount); var mainTableSubqueryAliasSpan = Devart.Shell.TextSpan.Empty; Do(0 /* AutoCompleteHelperCommand.CreateDeclaration */, mainTableSubqueryAlias, Devart.DbForge.DeclarationRepository.DeclarationType.Alias, scope, mainTableSubqueryAliasSpan); Do(0 /* AutoCompleteHelperCommand.CreateScopeDeclaration */, mainTableSubqueryAlias, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, mainTableSubqueryAliasSpan, scope);
       	}
 
       }
@@ -521,7 +522,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -539,7 +540,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     IToken i_KW_FOR = null;
     IToken alias17 = null;
 
-    Do((uint)AutoCompleteHelperCommand.OpenEnvironment, CodeContexts.From, TE(-1));
+    Do(0 /* AutoCompleteHelperCommand.OpenEnvironment */, CodeContexts.From, TE(-1));
     try
     {
       {
@@ -575,7 +576,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	{
       	    alt79 = 1;
       	}
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -598,12 +599,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	// The optional alias after token 245 is declared as a column alias whose source is the
       	// tracked expression text. GetTrackedSpan() is called here without the flag that the next
       	// line passes, so the tracked span is still available for the FOR declaration below.
-      	if (alias17 != null) Do((uint)AutoCompleteHelperCommand.CreateDeclaration, alias17.Text, DeclarationRepository.DeclarationType.ColumnAlias, GetTrackedText(), DeclarationRepository.DeclarationType.Column, GetTrackedSpan()); 
+      	if (alias17 != null) Do(0 /* AutoCompleteHelperCommand.CreateDeclaration */, alias17.Text, Devart.DbForge.DeclarationRepository.DeclarationType.ColumnAlias, GetTrackedText(), Devart.DbForge.DeclarationRepository.DeclarationType.Column, GetTrackedSpan()); 
       	// The identifier after token 236 is always declared, even when no alias was given. It
       	// reuses the same tracked expression text. GetTrackedSpan(true) is the last read of the
       	// tracked tokens in this rule.
-      	Do((uint)AutoCompleteHelperCommand.CreateDeclaration, i_KW_FOR.Text, DeclarationRepository.DeclarationType.ColumnAlias, GetTrackedText(), DeclarationRepository.DeclarationType.Column, GetTrackedSpan(true));
-      	Do((uint)AutoCompleteHelperCommand.CloseEnvironment);
+      	Do(0 /* AutoCompleteHelperCommand.CreateDeclaration */, i_KW_FOR.Text, Devart.DbForge.DeclarationRepository.DeclarationType.ColumnAlias, GetTrackedText(), Devart.DbForge.DeclarationRepository.DeclarationType.Column, GetTrackedSpan(true));
+      	Do(0 /* AutoCompleteHelperCommand.CloseEnvironment */);
 
       }
     }
@@ -617,7 +618,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -657,7 +658,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	{
       	    alt80 = 1;
       	}
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -688,7 +689,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	{
       	   // The alias is registered with the UNNEST keyword text as its source. The null checks
       	   // on alias18 fall back to a null name and a default span.
-      	   Do((uint)AutoCompleteHelperCommand.CreateSourceDeclaration, (alias18 != null ? ((RedShiftSqlParser.alias_return)alias18).name : default(System.String)), DeclarationRepository.DeclarationType.Alias, i_KW_UNNEST.Text, DeclarationRepository.DeclarationType.TableSource, (alias18 != null ? ((RedShiftSqlParser.alias_return)alias18).span : default(Devart.Shell.TextSpan)));
+      	   Do(0 /* AutoCompleteHelperCommand.CreateSourceDeclaration */, (alias18 != null ? ((RedShiftSqlParser.alias_return)alias18).name : default(System.String)), Devart.DbForge.DeclarationRepository.DeclarationType.Alias, i_KW_UNNEST.Text, Devart.DbForge.DeclarationRepository.DeclarationType.TableSource, (alias18 != null ? ((RedShiftSqlParser.alias_return)alias18).span : default(Devart.Shell.TextSpan)));
       	}
       	int alt81 = 2;
       	int LA81_1 = ((Antlr.Runtime.IIntStream)((Antlr.Runtime.Parser)this).input).LA(1);
@@ -701,7 +702,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	{
       	    alt81 = 1;
       	}
-                else if ( (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+                else if ( (recoveryMode == SyntaxErrorRecoveryMode.Full) )
                 {
                     ConfirmLookAheadTokens(-1, true);
                 }
@@ -733,13 +734,13 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
       	// This runs in finally, so CloseScope is issued on every exit path, including a failed
       	// match and a recovered error.
-      	Do((uint)AutoCompleteHelperCommand.CloseScope);
+      	Do(0 /* AutoCompleteHelperCommand.CloseScope */);
       }
       catch (Devart.Shell.SourceChangedException)
       {
@@ -751,7 +752,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
   public void unnestOperatorArgs() /* throws RecognitionException [1] */ {
     // The environment is anchored at TE(1), the token ahead, not at TE(-1) as in the other rules,
     // so the From context starts at the argument list.
-    Do((uint)AutoCompleteHelperCommand.OpenEnvironment, CodeContexts.From, TE(1));
+    Do(0 /* AutoCompleteHelperCommand.OpenEnvironment */, CodeContexts.From, TE(1));
     try
     {
       {
@@ -763,7 +764,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
       	followingStackPointer_--;
       	if (failed) return ;
       	Match((Antlr.Runtime.IIntStream)input,76,FOLLOW_76_in_unnestOperatorArgs2108,PHRASE_FOLLOW_76_in_unnestOperatorArgs2108); if (failed) return ;
-      	Do((uint)AutoCompleteHelperCommand.CloseEnvironment);
+      	Do(0 /* AutoCompleteHelperCommand.CloseEnvironment */);
 
       }
     }
@@ -777,7 +778,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     {
       try
       {
-        if ( backtracking == 0 && (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Error) )
+        if ( backtracking == 0 && (recoveryMode == SyntaxErrorRecoveryMode.Full) )
         {
           synpredHelper.Clear(backtracking);
         }
@@ -789,4 +790,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     return ;
   }
 }
-}
+

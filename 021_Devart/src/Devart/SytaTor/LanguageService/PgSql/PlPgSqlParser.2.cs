@@ -1,11 +1,12 @@
-namespace Devart.SytaTor.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using System;
     using Antlr.Runtime;
 
-    using Devart.SytaTor;
-    using Devart.SytaTor.DeclarationRepository;
-    using Devart.SytaTor.SqlComplete;
+    
+    using Devart.DbForge.DeclarationRepository;
+    using Devart.DbForge.SqlComplete;
     using Devart.Shell;
 
     public partial class PlPgSqlParser
@@ -41,7 +42,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         {
                             alt30 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
                         if (alt30 != 1) break;
 
@@ -72,7 +73,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 // would throw away results the enclosing predicate still needs. A
                 // SourceChangedException here is swallowed so cleanup never masks the rule's own
                 // outcome.
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -103,7 +104,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     {
                         alt31 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     // The optional AS column list is taken only when token 236 comes next. Without
                     // it the function contributes no column aliases.
                     switch (alt31)
@@ -125,7 +126,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -138,7 +139,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             // The region start value is cast to a code context, marking the argument list as its
             // own region. It is closed by Do(131077u) only when the arguments parse without
             // failure.
-            Do(131075u, (CodeContexts)RegionStart, TE(1));
+            Do(131075u, (object)RegionStart, TE(1));
             try
             {
                 {
@@ -157,7 +158,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -199,7 +200,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         // In recovery mode, the actions of the predicates that got furthest are
                         // replayed before the error is reported, so completion still sees the
                         // context of the most promising alternative.
-                        if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
+                        if (recoveryMode == SyntaxErrorRecoveryMode.Full) ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
                         ProcessSyntaxError(nvae);
                         return;
                     }
@@ -255,7 +256,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -297,7 +298,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                                 }
                                 break;
                             default:
-                                if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                                if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                                 break;
                         }
 
@@ -324,7 +325,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -335,18 +336,18 @@ namespace Devart.SytaTor.LanguageService.PgSql
         {
             // Unlike the call in checkEnclosedTableReferences, this passes true as the third
             // argument, while both hand over a full rule and its synpred form.
-            EnclosedTableSourcePredicate(new Action(fromItemSubquery), new Action(fromItemSubquerySynpred), true);
+            EnclosedTableSourcePredicate(new Action(fromItemSubquery), new Action(enclosedTableReferences), true);
 
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
 
         // $ANTLR start "checkEnclosedTableReferences"
         public void checkEnclosedTableReferences()
         {
-            EnclosedTableSourcePredicate(new Action(enclosedTableReferences), new Action(enclosedTableReferencesSynpred), false);
+            EnclosedTableSourcePredicate(new Action(enclosedTableReferences), new Action(fromItemSubquery), false);
 
-            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+            try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
             catch (SourceChangedException) { }
         }
 
@@ -382,7 +383,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     {
                         alt34 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     switch (alt34)
                     {
                         case 1:
@@ -436,7 +437,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     {
                         alt35 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     switch (alt35)
                     {
                         case 1:
@@ -460,7 +461,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 // Closes the alias scope opened by the two declarations above only when one was
                 // actually declared and the parse is not speculative. Placing it in finally keeps
                 // it balanced even when an alternative fails or a recognition error is recovered.
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); if( backtracking == 0 && alias2 != null ) Do(262155u); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); if( backtracking == 0 && alias2 != null ) Do(262155u); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -491,7 +492,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                     {
                         alt36 = 1;
                     }
-                    else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                    else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
                     switch (alt36)
                     {
                         case 1:
@@ -518,7 +519,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return retval;
@@ -548,7 +549,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -580,7 +581,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         {
                             alt37 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
                         if (alt37 != 1) break;
 
@@ -605,7 +606,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
                 // EndFormatViewColumns runs even while backtracking and after a failure. It gets
                 // the rule itself as a delegate.
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); EndFormatViewColumns(StartFormatViewColumns_state, new Action(columnAliasesList)); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); EndFormatViewColumns(StartFormatViewColumns_state, new Action(columnAliasesList)); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -630,7 +631,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
@@ -663,7 +664,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                         {
                             alt38 = 1;
                         }
-                        else if (recoveryMode == SyntaxErrorRecoveryMode.Recovery) ConfirmLookAheadTokens(-1, true);
+                        else if (recoveryMode == SyntaxErrorRecoveryMode.Full) ConfirmLookAheadTokens(-1, true);
 
                         if (alt38 != 1) break;
 
@@ -686,10 +687,10 @@ namespace Devart.SytaTor.LanguageService.PgSql
             catch (RecognitionException ex) { ReportError(ex); Recover(input, ex); }
             finally
             {
-                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Recovery) synpredHelper.Clear(backtracking); }
+                try { if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
                 catch (SourceChangedException) { }
             }
             return;
         }
     }
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
-using CodeContexts = Devart.SytaTor.SqlComplete.CodeContexts;
-
-namespace  Devart.SytaTor.LanguageService.PgSql {
+using CodeContexts = Devart.DbForge.SqlComplete.CodeContexts;
 
 
-using SyntaxErrorRecoveryMode = Devart.SytaTor.SyntaxErrorRecoveryMode;
+
+
+using SyntaxErrorRecoveryMode = Devart.DbForge.SyntaxErrorRecoveryMode;
 using SourceChangedException = Devart.Shell.SourceChangedException;
 /// <summary>
 /// Parser for PL/pgSql.
@@ -96,7 +97,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
         	// Synpred results are kept per backtracking level and cleared only at the top level in
         	// breadth-first mode, so cached speculative results do not carry over into the next
         	// rule.
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -152,7 +153,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -274,7 +275,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
 				{
 				    alt245 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 				    // In breadth-first recovery, confirms that only the current token was examined
 				    // when the optional prefix is skipped.
@@ -327,7 +328,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -398,7 +399,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     			        	{
     			        	    alt247 = 1;
     			        	}
-    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	{
     			        	    ConfirmLookAheadTokens(-1, true);
     			        	}
@@ -440,7 +441,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -487,7 +488,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -600,7 +601,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -628,7 +629,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     				  	// Reports that trigger names are expected at the current position, so
     				  	// completion after 'TRIGGER' offers triggers; skipped while backtracking
     				  	// because no text is being edited during a speculative pass.
-    				  	Do(ActionCalls.TraceExpectedElements, new object[] {CodeContexts.Triggers, TE(-1)});
+    				  	Do(0 /* ActionCalls.TraceExpectedElements */, new object[] {CodeContexts.Triggers, TE(-1)});
     				}
     				
     				// Read before Match consumes the token, because after Match the position has
@@ -640,7 +641,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     				{
     				  	// Records the trigger as a Declare activity only outside backtracking, so
     				  	// speculative passes over the same input never add duplicate entries.
-    				  	Do(ActionCalls.AddActivity, new object[] {((triggerName!=null)?triggerName.Text:null), Devart.SytaTor.DeclarationRepository.DeclarationType.Trigger, Devart.SytaTor.LanguageService.DdlAction.Declare});
+    				  	Do(0 /* ActionCalls.AddActivity */, new object[] {((triggerName!=null)?triggerName.Text:null), Devart.DbForge.DeclarationRepository.DeclarationType.Trigger, Devart.DbForge.LanguageService.DdlAction.Declare});
     				}
     				
     				Match(input,1833,FOLLOW_1833_in_alterTriggerStatement8380,PHRASE_FOLLOW_1833_in_alterTriggerStatement8380); if (failed) return ;
@@ -648,7 +649,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     				{
     				  	// After 'ON', the expected elements switch to tables, so completion offers
     				  	// table names for the schema-qualified name that follows.
-    				  	Do(ActionCalls.TraceExpectedElements, new object[] {CodeContexts.Tables, TE(-1)});
+    				  	Do(0 /* ActionCalls.TraceExpectedElements */, new object[] {CodeContexts.Tables, TE(-1)});
     				}
     				
     				PushFollow(FOLLOW_schemaObjectName_in_alterTriggerStatement8384);
@@ -730,7 +731,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -764,7 +765,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     				  	// The type name comes back as a string from schemaObjectName and is
     				  	// recorded only after that rule succeeds; if it fails, the method returns
     				  	// before any activity is added.
-    				  	Do(ActionCalls.AddActivity, new object[] {typeName, Devart.SytaTor.DeclarationRepository.DeclarationType.UserDataType, Devart.SytaTor.LanguageService.DdlAction.Declare});
+    				  	Do(0 /* ActionCalls.AddActivity */, new object[] {typeName, Devart.DbForge.DeclarationRepository.DeclarationType.UserDataType, Devart.DbForge.LanguageService.DdlAction.Declare});
     				}
     				
     				PushFollow(FOLLOW_alterTypeAction_in_alterTypeStatement8417);
@@ -788,7 +789,7 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     {
         try 
         {
-        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BreadthFirstSearch)
+        	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
         	{
         		synpredHelper.Clear(backtracking);
         	}
@@ -799,4 +800,4 @@ using SourceChangedException = Devart.Shell.SourceChangedException;
     }
 
 } // parser
-} //namespace
+ //namespace

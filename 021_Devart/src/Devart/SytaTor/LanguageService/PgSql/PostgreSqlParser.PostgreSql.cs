@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Hashtable;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.SqlComplete;
+using Devart.DbForge.LanguageService;
+using Devart.DbForge.SqlComplete;
 
-namespace Devart.SytaTor.LanguageService.PgSql
-{
+
+
 	public partial class PgSqlParser : PgSqlParserBase
 	{
 	// $ANTLR start "transitionRelations"
@@ -43,7 +44,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	    {
     	    	        alt245 = 1;
     	    	    }
-    	    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    	    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     	    		{
     	    			ConfirmLookAheadTokens(-1, true);
     	    		}
@@ -84,7 +85,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    		// the enclosing prediction still needs.
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -141,7 +142,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	{
     	    	    alt246 = 1;
     	    	}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		{
     			ConfirmLookAheadTokens(-1, true);
     		}
@@ -172,7 +173,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -209,7 +210,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	{
     	    	    alt247 = 1;
     	    	}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		{
     			ConfirmLookAheadTokens(-1, true);
     		}
@@ -258,7 +259,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -316,7 +317,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -362,7 +363,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -444,7 +445,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -489,7 +490,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	        {
     	            alt250 = 1;
     	        }
-    			else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -528,7 +529,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -570,7 +571,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	    {
     	    	        alt252 = 1;
     	    	    }
-    	    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    	    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     	    		{
     	    			ConfirmLookAheadTokens(-1, true);
     	    		}
@@ -603,7 +604,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -698,7 +699,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -735,7 +736,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	if (failed) return ;
 							if (backtracking == 0)
     	    	{
-    	    		Do(458761u, new object[] { as_name, Devart.SytaTor.DeclarationRepository.DeclarationType.UserDataType });
+    	    		Do(458761u, new object[] { as_name, Devart.DbForge.DeclarationRepository.DeclarationType.UserDataType });
     	    	}
     	    	int alt254 = 2;
     	    	int LA254_1 = input.LA(1);
@@ -748,7 +749,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	{
     	    	    alt254 = 1;
     	    	}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		{
     			ConfirmLookAheadTokens(-1, true);
     		}
@@ -782,7 +783,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -912,7 +913,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -949,7 +950,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
     	    	{
     	    	    alt256 = 1;
     	    	}
-    		else if (recoveryMode == SyntaxErrorRecoveryMode.InPlace) 
+    		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
     		{
     			ConfirmLookAheadTokens(-1, true);
     		}
@@ -985,7 +986,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
 	    	{
 	    		if (backtracking == 0)
 	    		{
-	    			if (recoveryMode == SyntaxErrorRecoveryMode.InPlace)
+	    			if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -1003,4 +1004,4 @@ namespace Devart.SytaTor.LanguageService.PgSql
     // $ANTLR end "compositeTypeDefinition"
 
 	}
-}
+

@@ -1,7 +1,8 @@
-namespace  Devart.SytaTor.LanguageService.PgSql {
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
-using Devart.SytaTor.DeclarationRepository;
+using Devart.DbForge.DeclarationRepository;
 using Devart.Shell;
     public partial class RedShiftPlParser : PgSqlParserBase 
     {
@@ -27,11 +28,11 @@ using Devart.Shell;
                 	    
                 	    // MINUS is accepted here as a set-operation keyword, although
                 	    // unionType_PgSqlBase itself only matches INTERSECT, UNION and EXCEPT.
-                	    if ( (LA145_0 == INTERSECT || LA145_0 == UNION || LA145_0 == EXCEPT || LA145_0 == MINUS) ) 
+                	    if ( (LA145_0 == 1518 || LA145_0 == 2339 || LA145_0 == 922 || LA145_0 == 80) ) 
                 	    {
                 	        alt145 = 1;
                 	    }
-                	    else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	    {
                 		    ConfirmLookAheadTokens(-1, true);
                 	    }
@@ -79,11 +80,11 @@ using Devart.Shell;
                 	int LA146_0 = input.LA(1);
                 	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_962), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_375));
                 	
-                	if ( (LA146_0 == ORDER) ) 
+                	if ( (LA146_0 == 1843) ) 
                 	{
                 	    alt146 = 1;
                 	}
-                	else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -109,11 +110,11 @@ using Devart.Shell;
                 	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_963), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_376));
                 	
                 	// LIMIT, OFFSET and FETCH all start the optional limit clause.
-                	if ( (LA147_0 == LIMIT || LA147_0 == OFFSET || LA147_0 == FETCH) ) 
+                	if ( (LA147_0 == 1669 || LA147_0 == 1828 || LA147_0 == 974) ) 
                 	{
                 	    alt147 = 1;
                 	}
-                	else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -149,7 +150,7 @@ using Devart.Shell;
                     // The synpred helper is cleared only at top level in STRONG mode, so state
                     // saved for backtracking predicates survives while a predicate is still being
                     // evaluated.
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -212,7 +213,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -236,7 +237,7 @@ using Devart.Shell;
                 
                 // RedShiftPl.g:110:9: ( INTERSECT | UNION | EXCEPT ) ( ALL | DISTINCT )?
                 {
-                	if ((input.LA(1) == INTERSECT || input.LA(1) == UNION || input.LA(1) == EXCEPT))
+                	if ((input.LA(1) == 1518 || input.LA(1) == 2339 || input.LA(1) == 922))
                 	{
                 	    EmanateFollowTokens(1, (object)FOLLOW_set_in_unionType_PgSqlBase16933, PHRASE_FOLLOW_set_in_unionType_PgSqlBase16933);
                 		// NextToken consumes the matched keyword; errorRecovery and failed are
@@ -255,11 +256,11 @@ using Devart.Shell;
                 	int LA148_0 = input.LA(1);
                 	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_965), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
                 	
-                	if ( (LA148_0 == ALL || LA148_0 == DISTINCT) ) 
+                	if ( (LA148_0 == 146 || LA148_0 == 827) ) 
                 	{
                 	    alt148 = 1;
                 	}
-                	else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -271,7 +272,7 @@ using Devart.Shell;
                 	    {
                 	    	// This re-test repeats the look-ahead check above, so the mismatch
                 	    	// branch below is not reached when alt148 is 1.
-                	    	if ( (input.LA(1) == ALL || input.LA(1) == DISTINCT) ) 
+                	    	if ( (input.LA(1) == 146 || input.LA(1) == 827) ) 
                 	    	{
                 	    	    EmanateFollowTokens(1, (object)FOLLOW_set_in_unionType_PgSqlBase16945, PHRASE_FOLLOW_set_in_unionType_PgSqlBase16945);
                 	    		NextToken(CHECK_ARRAY_966);
@@ -300,7 +301,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -335,11 +336,11 @@ using Devart.Shell;
                 
                 // WITH leads to the CTE form; LPAREN, SELECT, TABLE and VALUES lead to the simple
                 // select statement, and anything else is a syntax error.
-                if ( (LA149_0 == WITH) ) 
+                if ( (LA149_0 == 2395) ) 
                 {
                     alt149 = 1;
                 }
-                else if ( (LA149_0 == LPAREN || LA149_0 == SELECT || LA149_0 == TABLE || LA149_0 == VALUES) ) 
+                else if ( (LA149_0 == 75 || LA149_0 == 2127 || LA149_0 == 2225 || LA149_0 == 2368) ) 
                 {
                     alt149 = 2;
                 }
@@ -394,7 +395,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                     // CloseSelectNode runs in finally so the node opened by
@@ -428,11 +429,11 @@ using Devart.Shell;
                 	
                 	// TOP is included in the look-ahead set for the options part, but
                 	// selectListDuplicateOption only handles ALL and DISTINCT.
-                	if ( (LA150_0 == ALL || LA150_0 == DISTINCT || LA150_0 == TOP) ) 
+                	if ( (LA150_0 == 146 || LA150_0 == 827 || LA150_0 == 2277) ) 
                 	{
                 	    alt150 = 1;
                 	}
-                	else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -471,7 +472,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                     if ( backtracking==0 ) Do( 262151, Identifier);
@@ -512,7 +513,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -540,11 +541,11 @@ using Devart.Shell;
                 int LA151_0 = input.LA(1);
                 EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_969), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
                 
-                if ( (LA151_0 == ALL) ) 
+                if ( (LA151_0 == 146) ) 
                 {
                     alt151 = 1;
                 }
-                else if ( (LA151_0 == DISTINCT) ) 
+                else if ( (LA151_0 == 827) ) 
                 {
                     alt151 = 2;
                 }
@@ -561,7 +562,7 @@ using Devart.Shell;
                 	case 1 :
                 	    // RedShiftPl.g:127:13: ALL
                 	    {
-                	    	Match(input, ALL, FOLLOW_146_in_selectListDuplicateOption17030, PHRASE_FOLLOW_146_in_selectListDuplicateOption17030); 
+                	    	Match(input, 146, FOLLOW_146_in_selectListDuplicateOption17030, PHRASE_FOLLOW_146_in_selectListDuplicateOption17030); 
                 	    	if (failed) return ;
                 	    
                 	    }
@@ -591,7 +592,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -616,17 +617,17 @@ using Devart.Shell;
                 
                 // RedShiftPl.g:131:9: DISTINCT ( ON LPAREN selectListItems RPAREN )?
                 {
-                	Match(input, DISTINCT, FOLLOW_827_in_distinctClause17046, PHRASE_FOLLOW_827_in_distinctClause17046); 
+                	Match(input, 827, FOLLOW_827_in_distinctClause17046, PHRASE_FOLLOW_827_in_distinctClause17046); 
                 	if (failed) return ;
                 	int alt152 = 2;
                 	int LA152_0 = input.LA(1);
                 	EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_970), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
                 	
-                	if ( (LA152_0 == ON) ) 
+                	if ( (LA152_0 == 1833) ) 
                 	{
                 	    alt152 = 1;
                 	}
-                	else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                  	{
                 		ConfirmLookAheadTokens(-1, true);
                 	}
@@ -636,9 +637,9 @@ using Devart.Shell;
                 	{
                 	    // RedShiftPl.g:131:18: ON LPAREN selectListItems RPAREN
                 	    {
-                	    	Match(input, ON, FOLLOW_1833_in_distinctClause17049, PHRASE_FOLLOW_1833_in_distinctClause17049); 
+                	    	Match(input, 1833, FOLLOW_1833_in_distinctClause17049, PHRASE_FOLLOW_1833_in_distinctClause17049); 
                 	    	if (failed) return ;
-                	    	Match(input, LPAREN, FOLLOW_75_in_distinctClause17051, PHRASE_FOLLOW_75_in_distinctClause17051); 
+                	    	Match(input, 75, FOLLOW_75_in_distinctClause17051, PHRASE_FOLLOW_75_in_distinctClause17051); 
                 	    	if (failed) return ;
                 	    	PushFollow(FOLLOW_selectListItems_in_distinctClause17053);
                 	    	selectListItems();
@@ -646,7 +647,7 @@ using Devart.Shell;
                 
                 	    	followingStackPointer_--;
                 	    	if (failed) return ;
-                	    	Match(input, RPAREN, FOLLOW_76_in_distinctClause17055, PHRASE_FOLLOW_76_in_distinctClause17055); 
+                	    	Match(input, 76, FOLLOW_76_in_distinctClause17055, PHRASE_FOLLOW_76_in_distinctClause17055); 
                 	    	if (failed) return ;
                 	    
                 	    }
@@ -665,7 +666,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -707,11 +708,11 @@ using Devart.Shell;
                 	    int LA153_0 = input.LA(1);
                 	    EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_971), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
                 	    
-                	    if ( (LA153_0 == COMMA) ) 
+                	    if ( (LA153_0 == 79) ) 
                 	    {
                 	        alt153 = 1;
                 	    }
-                	    else if (recoveryMode == SyntaxErrorRecoveryMode.STRONG)
+                	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                      	{
                     		ConfirmLookAheadTokens(-1, true);
                     	}
@@ -724,7 +725,7 @@ using Devart.Shell;
                 			    	// The stack item is added before the comma is matched, so it
                 			    	// exists even if the following item fails.
                 			    	if ( backtracking==0 ) AddStackItem();
-                			    	Match(input, COMMA, FOLLOW_79_in_selectListItems17085, PHRASE_FOLLOW_79_in_selectListItems17085); 
+                			    	Match(input, 79, FOLLOW_79_in_selectListItems17085, PHRASE_FOLLOW_79_in_selectListItems17085); 
                 			    	if (failed) return ;
                 			    	PushFollow(FOLLOW_selectListItem_in_selectListItems17087);
                 			    	selectListItem();
@@ -757,7 +758,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
         		    EndFormatSelectList( autoList, this.selectListItems );
@@ -779,7 +780,7 @@ using Devart.Shell;
             SelectListScope_stack.Push(new SelectListScope_scope());
             // The recovery range set here is closed by EndRecoveryRange in finally; the two calls
             // must stay paired on every exit path, including the early returns below.
-            StartRecoveryRange(true, new int[]{1080, COMMA});
+            StartRecoveryRange(true, new int[]{1080, 79});
             // The item's start token is recorded here and its end token (TE(-1)) after a
             // successful parse, letting the item span be known.
             Do( 720899, TS(1) );
@@ -794,11 +795,11 @@ using Devart.Shell;
                 
                 // An asterisk selects the all-columns form; the long token list below holds every
                 // other token that can start an expression item.
-                if ( (LA154_0 == ASTERISK) ) 
+                if ( (LA154_0 == 77) ) 
                 {
                     alt154 = 1;
                 }
-                else if ( ((LA154_0 >= 6 && LA154_0 <= 9) || LA154_0 == MetaIdentifier(1, CHECK_ARRAY_973) || LA154_0 == SingleQuotedString || LA154_0 == CustomQuotedString || LA154_0 == Parameter || LA154_0 == PostgreCustomOperator || LA154_0 == 59 || LA154_0 == 63 || LA154_0 == LPAREN || LA154_0 == 78 || LA154_0 == 80 || LA154_0 == 86 || LA154_0 == 107 || LA154_0 == 109 || (LA154_0 >= 111 && LA154_0 <= 112) || LA154_0 == 114 || LA154_0 == 190 || (LA154_0 >= 194 && LA154_0 <= 195) || LA154_0 == 269 || LA154_0 == 283 || LA154_0 == 299 || LA154_0 == 302 || LA154_0 == 326 || LA154_0 == 328 || LA154_0 == 330 || LA154_0 == 498 || LA154_0 == 527 || LA154_0 == 536 || LA154_0 == 538 || LA154_0 == 612 || LA154_0 == 616 || LA154_0 == 657 || (LA154_0 >= 665 && LA154_0 <= 667) || LA154_0 == 680 || LA154_0 == 683 || LA154_0 == 685 || (LA154_0 >= 687 && LA154_0 <= 688) || (LA154_0 >= 691 && LA154_0 <= 693) || LA154_0 == 772 || LA154_0 == 786 || LA154_0 == 840 || LA154_0 == 921 || LA154_0 == 928 || LA154_0 == 937 || LA154_0 == 939 || (LA154_0 >= 979 && LA154_0 <= 980) || LA154_0 == 1153 || LA154_0 == 1322 || LA154_0 == 1506 || LA154_0 == 1519 || LA154_0 == 1651 || LA154_0 == 1656 || LA154_0 == 1661 || (LA154_0 >= 1664 && LA154_0 <= 1665) || LA154_0 == 1680 || (LA154_0 >= 1683 && LA154_0 <= 1684) || LA154_0 == 1709 || LA154_0 == 1713 || LA154_0 == 1726 || LA154_0 == 1735 || LA154_0 == 1775 || LA154_0 == 1799 || (LA154_0 >= 1809 && LA154_0 <= 1811) || LA154_0 == 1815 || LA154_0 == 1817 || LA154_0 == 1821 || LA154_0 == 1838 || LA154_0 == 1853 || (LA154_0 >= 1869 && LA154_0 <= 1870) || LA154_0 == 1990 || LA154_0 == 2030 || LA154_0 == 2035 || (LA154_0 >= 2056 && LA154_0 <= 2064) || LA154_0 == 2094 || LA154_0 == 2101 || LA154_0 == 2103 || LA154_0 == 2138 || LA154_0 == 2160 || (LA154_0 >= 2191 && LA154_0 <= 2193) || LA154_0 == 2197 || LA154_0 == 2206 || LA154_0 == 2212 || LA154_0 == 2224 || LA154_0 == 2245 || LA154_0 == 2247 || LA154_0 == 2295 || LA154_0 == 2297 || LA154_0 == 2360 || (LA154_0 >= 2369 && LA154_0 <= 2370) || LA154_0 == 2374 || LA154_0 == 2377 || LA154_0 == 2409 || (LA154_0 >= 2412 && LA154_0 <= 2419) || LA154_0 == 2432 || (LA154_0 >= 2435 && LA154_0 <= 2436)) ) 
+                else if ( ((LA154_0 >= 6 && LA154_0 <= 9) || LA154_0 == MetaIdentifier(1, CHECK_ARRAY_973) || LA154_0 == SingleQuotedString || LA154_0 == CustomQuotedString || LA154_0 == Parameter || LA154_0 == PostgreCustomOperator || LA154_0 == 59 || LA154_0 == 63 || LA154_0 == 75 || LA154_0 == 78 || LA154_0 == 80 || LA154_0 == 86 || LA154_0 == 107 || LA154_0 == 109 || (LA154_0 >= 111 && LA154_0 <= 112) || LA154_0 == 114 || LA154_0 == 190 || (LA154_0 >= 194 && LA154_0 <= 195) || LA154_0 == 269 || LA154_0 == 283 || LA154_0 == 299 || LA154_0 == 302 || LA154_0 == 326 || LA154_0 == 328 || LA154_0 == 330 || LA154_0 == 498 || LA154_0 == 527 || LA154_0 == 536 || LA154_0 == 538 || LA154_0 == 612 || LA154_0 == 616 || LA154_0 == 657 || (LA154_0 >= 665 && LA154_0 <= 667) || LA154_0 == 680 || LA154_0 == 683 || LA154_0 == 685 || (LA154_0 >= 687 && LA154_0 <= 688) || (LA154_0 >= 691 && LA154_0 <= 693) || LA154_0 == 772 || LA154_0 == 786 || LA154_0 == 840 || LA154_0 == 921 || LA154_0 == 928 || LA154_0 == 937 || LA154_0 == 939 || (LA154_0 >= 979 && LA154_0 <= 980) || LA154_0 == 1153 || LA154_0 == 1322 || LA154_0 == 1506 || LA154_0 == 1519 || LA154_0 == 1651 || LA154_0 == 1656 || LA154_0 == 1661 || (LA154_0 >= 1664 && LA154_0 <= 1665) || LA154_0 == 1680 || (LA154_0 >= 1683 && LA154_0 <= 1684) || LA154_0 == 1709 || LA154_0 == 1713 || LA154_0 == 1726 || LA154_0 == 1735 || LA154_0 == 1775 || LA154_0 == 1799 || (LA154_0 >= 1809 && LA154_0 <= 1811) || LA154_0 == 1815 || LA154_0 == 1817 || LA154_0 == 1821 || LA154_0 == 1838 || LA154_0 == 1853 || (LA154_0 >= 1869 && LA154_0 <= 1870) || LA154_0 == 1990 || LA154_0 == 2030 || LA154_0 == 2035 || (LA154_0 >= 2056 && LA154_0 <= 2064) || LA154_0 == 2094 || LA154_0 == 2101 || LA154_0 == 2103 || LA154_0 == 2138 || LA154_0 == 2160 || (LA154_0 >= 2191 && LA154_0 <= 2193) || LA154_0 == 2197 || LA154_0 == 2206 || LA154_0 == 2212 || LA154_0 == 2224 || LA154_0 == 2245 || LA154_0 == 2247 || LA154_0 == 2295 || LA154_0 == 2297 || LA154_0 == 2360 || (LA154_0 >= 2369 && LA154_0 <= 2370) || LA154_0 == 2374 || LA154_0 == 2377 || LA154_0 == 2409 || (LA154_0 >= 2412 && LA154_0 <= 2419) || LA154_0 == 2432 || (LA154_0 >= 2435 && LA154_0 <= 2436)) ) 
                 {
                     alt154 = 2;
                 }
@@ -852,7 +853,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
         		    // The pop and EndRecoveryRange sit in finally so that every early return
@@ -899,7 +900,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -939,7 +940,7 @@ using Devart.Shell;
             {
                 try
                 {
-                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.STRONG){
+                    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full){
                         synpredHelper.Clear(backtracking);
                     }
                 }
@@ -951,4 +952,4 @@ using Devart.Shell;
             return ;
         }
     }
-}
+

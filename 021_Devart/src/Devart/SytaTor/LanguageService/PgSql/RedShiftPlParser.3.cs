@@ -1,7 +1,8 @@
-namespace Devart.SytaTor.LanguageService.PgSql
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
   using Antlr.Runtime;
-  using Devart.SytaTor;
+  
 
   public partial class RedShiftPlParser : PgSqlParserBase
   {
@@ -78,7 +79,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 // If nothing in the set matches, the operand is treated as absent, which is not an
                 // error. In the Decides recovery mode, the lookahead is confirmed before the rule
                 // moves on.
-                if (recoveryMode == SyntaxErrorRecoveryMode.Decides) { ConfirmLookAheadTokens(-1, true); }
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
                 break;
             }
           }
@@ -109,7 +110,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
               alt377 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Decides)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -149,7 +150,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
           {
             alt378 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.Decides)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens(-1, true);
           }
@@ -195,7 +196,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
           // The synpred helper state is cleared on every exit, whether the rule succeeded, failed
           // or recovered, but only at the outermost level in Decides mode. A source change during
           // the clear is swallowed so that the finally block cannot throw.
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -241,7 +242,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -283,7 +284,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -325,7 +326,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -377,7 +378,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -446,7 +447,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
                 }
                 break;
               default:
-                if (recoveryMode == SyntaxErrorRecoveryMode.Decides) { ConfirmLookAheadTokens(-1, true); }
+                if (recoveryMode == SyntaxErrorRecoveryMode.Full) { ConfirmLookAheadTokens(-1, true); }
                 break;
             }
           }
@@ -483,7 +484,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -518,7 +519,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
             {
               alt391 = 1;
             }
-            else if (recoveryMode == SyntaxErrorRecoveryMode.Decides)
+            else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             {
               ConfirmLookAheadTokens(-1, true);
             }
@@ -548,7 +549,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -659,7 +660,7 @@ namespace Devart.SytaTor.LanguageService.PgSql
       {
         try
         {
-          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Decides) { synpredHelper.Clear(backtracking); }
+          if(backtracking == 0) if(recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
         }
         catch (Devart.Shell.SourceChangedException)
         {
@@ -671,4 +672,4 @@ namespace Devart.SytaTor.LanguageService.PgSql
 
     #endregion Rules
   }
-}
+

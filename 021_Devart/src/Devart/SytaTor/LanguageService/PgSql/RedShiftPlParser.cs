@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-namespace Devart.SytaTor.LanguageService.PgSql
-{
+
+
 	using System;
 	using Antlr.Runtime;
 	using Convert = System.Convert;
 	using System.Text.RegularExpressions;
-	using Devart.SytaTor.Interfaces;
-	using Devart.SytaTor.LanguageService;
+	
+	using Devart.DbForge.LanguageService;
 
-public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgSqlParserBase
+public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgSqlParserBase
 {
 
 		// $ANTLR start "revokeGrantOption"
@@ -41,11 +42,11 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
     			    // If K_ON directly follows 146, this is alternative 1. If T__75 follows, a
     			    // column list comes next, which is alternative 2.
-    			    if ((LA646_1 == K_ON))
+    			    if ((LA646_1 == 1833))
     			    {
     			        alt646 = 1;
     			    }
-    			    else if ((LA646_1 == T__75))
+    			    else if ((LA646_1 == 75))
     			    {
     			        alt646 = 2;
     			    }
@@ -56,11 +57,11 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        int LA646_5 = input.LA(3);
     			        EmanateFollowTokens(2, suppressEmanateTokens? null: CHECK_ARRAY_915, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			        if ((LA646_5 == T__75))
+    			        if ((LA646_5 == 75))
     			        {
     			            alt646 = 2;
     			        }
-    			        else if ((LA646_5 == K_ON))
+    			        else if ((LA646_5 == 1833))
     			        {
     			            alt646 = 1;
     			        }
@@ -95,11 +96,11 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    int LA646_2 = input.LA(2);
     			    EmanateFollowTokens(1, suppressEmanateTokens? null: CHECK_ARRAY_916, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			    if ((LA646_2 == T__79 || LA646_2 == K_ON))
+    			    if ((LA646_2 == 79 || LA646_2 == 1833))
     			    {
     			        alt646 = 4;
     			    }
-    			    else if ((LA646_2 == T__75))
+    			    else if ((LA646_2 == 75))
     			    {
     			        alt646 = 3;
     			    }
@@ -152,7 +153,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	{
     			        	    alt639 = 1;
     			        	}
-    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	{
     			        	    ConfirmLookAheadTokens(-1, true);
     			        	}
@@ -167,7 +168,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
     			        	}
 
-    			        	Match(input,K_ON,FOLLOW_1833_in_revokeGrantOption16290, PHRASE_FOLLOW_1833_in_revokeGrantOption16290); if (failed) return ;
+    			        	Match(input,1833,FOLLOW_1833_in_revokeGrantOption16290, PHRASE_FOLLOW_1833_in_revokeGrantOption16290); if (failed) return ;
     			        	int alt640 = 2;
     			        	EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_918, true, suppressEmanateTokens? null: PHRASE_ARRAY_356 );
     			        	// CheckIdentifier is used instead of a plain LA so that an identifier
@@ -176,7 +177,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	int LA640_0 = CheckIdentifier(1, CHECK_ARRAY_919, CHECK_ARRAY_920);
 
     			        	// These tokens start a table-like target and go to grantTarget.
-    			        	if ((LA640_0 == 16 || LA640_0 == T__75 || LA640_0 == 708 || LA640_0 == 837 || LA640_0 == 1073 || LA640_0 == 1652 || LA640_0 == 1654 || LA640_0 == 2114 || LA640_0 == 2129 || LA640_0 == 2225 || LA640_0 == 2232 || LA640_0 == 2324))
+    			        	if ((LA640_0 == 16 || LA640_0 == 75 || LA640_0 == 708 || LA640_0 == 837 || LA640_0 == 1073 || LA640_0 == 1652 || LA640_0 == 1654 || LA640_0 == 2114 || LA640_0 == 2129 || LA640_0 == 2225 || LA640_0 == 2232 || LA640_0 == 2324))
     			        	{
     			        	    alt640 = 1;
     			        	}
@@ -272,7 +273,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	{
     			        	    alt641 = 1;
     			        	}
-    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	{
     			        	    ConfirmLookAheadTokens(-1, true);
     			        	}
@@ -293,7 +294,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	followingStackPointer_--;
 
     			        	if (failed) return ;
-    			        	Match(input,K_ON,FOLLOW_1833_in_revokeGrantOption16310, PHRASE_FOLLOW_1833_in_revokeGrantOption16310); if (failed) return ;
+    			        	Match(input,1833,FOLLOW_1833_in_revokeGrantOption16310, PHRASE_FOLLOW_1833_in_revokeGrantOption16310); if (failed) return ;
     			        	int alt642 = 2;
     			        	int LA642_0 = input.LA(1);
     			        	EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_923, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
@@ -304,7 +305,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	{
     			        	    alt642 = 1;
     			        	}
-    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	{
     			        	    ConfirmLookAheadTokens(-1, true);
     			        	}
@@ -343,11 +344,11 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	    int LA643_0 = input.LA(1);
     			        	    EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_924, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			        	    if ((LA643_0 == T__79))
+    			        	    if ((LA643_0 == 79))
     			        	    {
     			        	        alt643 = 1;
     			        	    }
-    			        	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	    {
     			        	        ConfirmLookAheadTokens(-1, true);
     			        	    }
@@ -357,7 +358,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	    // missing K_ON.
     			        	    if (alt643 != 1) break;
 
-    			        	    Match(input,T__79,FOLLOW_79_in_revokeGrantOption16323, PHRASE_FOLLOW_79_in_revokeGrantOption16323); if (failed) return ;
+    			        	    Match(input,79,FOLLOW_79_in_revokeGrantOption16323, PHRASE_FOLLOW_79_in_revokeGrantOption16323); if (failed) return ;
     			        	    PushFollow(FOLLOW_columnPrivilege_in_revokeGrantOption16325);
     			        	    columnPrivilege();
     			        	    EmanateFollowTokens(-1, FOLLOW_columnPrivilege_in_revokeGrantOption16325, PHRASE_FOLLOW_columnPrivilege_in_revokeGrantOption16325);
@@ -366,7 +367,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	    if (failed) return ;
     			        	} while (true);
 
-    			        	Match(input,K_ON,FOLLOW_1833_in_revokeGrantOption16329, PHRASE_FOLLOW_1833_in_revokeGrantOption16329); if (failed) return ;
+    			        	Match(input,1833,FOLLOW_1833_in_revokeGrantOption16329, PHRASE_FOLLOW_1833_in_revokeGrantOption16329); if (failed) return ;
     			        	int alt644 = 2;
     			        	int LA644_0 = input.LA(1);
     			        	EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_925, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
@@ -375,7 +376,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	{
     			        	    alt644 = 1;
     			        	}
-    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	{
     			        	    ConfirmLookAheadTokens(-1, true);
     			        	}
@@ -414,18 +415,18 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	    int LA645_0 = input.LA(1);
     			        	    EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_926, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			        	    if ((LA645_0 == T__79))
+    			        	    if ((LA645_0 == 79))
     			        	    {
     			        	        alt645 = 1;
     			        	    }
-    			        	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			        	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			        	    {
     			        	        ConfirmLookAheadTokens(-1, true);
     			        	    }
 
     			        	    if (alt645 != 1) break;
 
-    			        	    Match(input,T__79,FOLLOW_79_in_revokeGrantOption16342, PHRASE_FOLLOW_79_in_revokeGrantOption16342); if (failed) return ;
+    			        	    Match(input,79,FOLLOW_79_in_revokeGrantOption16342, PHRASE_FOLLOW_79_in_revokeGrantOption16342); if (failed) return ;
     			        	    PushFollow(FOLLOW_privilege_in_revokeGrantOption16344);
     			        	    privilege();
     			        	    EmanateFollowTokens(-1, FOLLOW_privilege_in_revokeGrantOption16344, PHRASE_FOLLOW_privilege_in_revokeGrantOption16344);
@@ -434,7 +435,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			        	    if (failed) return ;
     			        	} while (true);
 
-    			        	Match(input,K_ON,FOLLOW_1833_in_revokeGrantOption16348, PHRASE_FOLLOW_1833_in_revokeGrantOption16348); if (failed) return ;
+    			        	Match(input,1833,FOLLOW_1833_in_revokeGrantOption16348, PHRASE_FOLLOW_1833_in_revokeGrantOption16348); if (failed) return ;
     			        	PushFollow(FOLLOW_grantTarget_in_revokeGrantOption16350);
     			        	grantTarget();
     			        	EmanateFollowTokens(-1, FOLLOW_grantTarget_in_revokeGrantOption16350, PHRASE_FOLLOW_grantTarget_in_revokeGrantOption16350);
@@ -447,7 +448,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    case 5 :
     			        {
     			        	Match(input,927,FOLLOW_927_in_revokeGrantOption16355, PHRASE_FOLLOW_927_in_revokeGrantOption16355); if (failed) return ;
-    			        	Match(input,K_ON,FOLLOW_1833_in_revokeGrantOption16357, PHRASE_FOLLOW_1833_in_revokeGrantOption16357); if (failed) return ;
+    			        	Match(input,1833,FOLLOW_1833_in_revokeGrantOption16357, PHRASE_FOLLOW_1833_in_revokeGrantOption16357); if (failed) return ;
     			        	PushFollow(FOLLOW_grantTargetFunction_in_revokeGrantOption16359);
     			        	grantTargetFunction();
     			        	EmanateFollowTokens(-1, FOLLOW_grantTargetFunction_in_revokeGrantOption16359, PHRASE_FOLLOW_grantTargetFunction_in_revokeGrantOption16359);
@@ -477,7 +478,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
                 			// Cached syntactic-predicate results are cleared only at the outermost
                 			// level, outside backtracking. Clearing them during a speculative
                 			// parse would drop results still in use.
-                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                     			synpredHelper.Clear(backtracking);
                 			}
@@ -501,7 +502,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	// revokeFromClause requires K_FROM and at least one grantee. Further
     			    	// grantees need a leading comma, so a trailing comma leads into
     			    	// granteeBase and gives an error there.
-    			    	Match(input,K_FROM,FOLLOW_1080_in_revokeFromClause16370, PHRASE_FOLLOW_1080_in_revokeFromClause16370); if (failed) return ;
+    			    	Match(input,1080,FOLLOW_1080_in_revokeFromClause16370, PHRASE_FOLLOW_1080_in_revokeFromClause16370); if (failed) return ;
     			    	PushFollow(FOLLOW_granteeBase_in_revokeFromClause16372);
     			    	granteeBase();
     			    	EmanateFollowTokens(-1, FOLLOW_granteeBase_in_revokeFromClause16372, PHRASE_FOLLOW_granteeBase_in_revokeFromClause16372);
@@ -515,18 +516,18 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	    int LA647_0 = input.LA(1);
     			    	    EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_927, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			    	    if ((LA647_0 == T__79))
+    			    	    if ((LA647_0 == 79))
     			    	    {
     			    	        alt647 = 1;
     			    	    }
-    			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    	    {
     			    	        ConfirmLookAheadTokens(-1, true);
     			    	    }
 
     			    	    if (alt647 != 1) break;
 
-    			    	    Match(input,T__79,FOLLOW_79_in_revokeFromClause16375, PHRASE_FOLLOW_79_in_revokeFromClause16375); if (failed) return ;
+    			    	    Match(input,79,FOLLOW_79_in_revokeFromClause16375, PHRASE_FOLLOW_79_in_revokeFromClause16375); if (failed) return ;
     			    	    PushFollow(FOLLOW_granteeBase_in_revokeFromClause16377);
     			    	    granteeBase();
     			    	    EmanateFollowTokens(-1, FOLLOW_granteeBase_in_revokeFromClause16377, PHRASE_FOLLOW_granteeBase_in_revokeFromClause16377);
@@ -542,11 +543,11 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
     			    	// Only K_CASCADE or K_RESTRICT start the optional dropOption. Any other
     			    	// token ends the clause without an error.
-    			    	if ((LA648_0 == K_CASCADE || LA648_0 == K_RESTRICT))
+    			    	if ((LA648_0 == 496 || LA648_0 == 2084))
     			    	{
     			    	    alt648 = 1;
     			    	}
-    			    	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    	{
     			    	    // In SkipBadStatement mode the token that follows is confirmed, so a
     			    	    // missing option is not reported as a syntax error.
@@ -583,7 +584,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
             			try
             			{
-                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                     			synpredHelper.Clear(backtracking);
                 			}
@@ -607,17 +608,17 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	// An option list appears only when the next token is T__75. Otherwise
     			    	// parsing goes straight to reindexTargetType, which must always be
     			    	// present.
-    			    	Match(input,K_REINDEX,FOLLOW_2068_in_reindexStatement16393, PHRASE_FOLLOW_2068_in_reindexStatement16393); if (failed) return ;
+    			    	Match(input,2068,FOLLOW_2068_in_reindexStatement16393, PHRASE_FOLLOW_2068_in_reindexStatement16393); if (failed) return ;
     			    	// ( reindexOptions )?
     			    	int alt649 = 2;
     			    	int LA649_0 = input.LA(1);
     			    	EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_929, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			    	if ((LA649_0 == T__75))
+    			    	if ((LA649_0 == 75))
     			    	{
     			    	    alt649 = 1;
     			    	}
-    			    	else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    	{
     			    	    ConfirmLookAheadTokens(-1, true);
     			    	}
@@ -658,7 +659,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
             			try
             			{
-                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                     			synpredHelper.Clear(backtracking);
                 			}
@@ -682,7 +683,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	// The option list must hold at least one option. Empty parentheses fail
     			    	// inside reindexOption, and the closing T__76 is required after the last
     			    	// option.
-    			    	Match(input,T__75,FOLLOW_75_in_reindexOptions16409, PHRASE_FOLLOW_75_in_reindexOptions16409); if (failed) return ;
+    			    	Match(input,75,FOLLOW_75_in_reindexOptions16409, PHRASE_FOLLOW_75_in_reindexOptions16409); if (failed) return ;
     			    	PushFollow(FOLLOW_reindexOption_in_reindexOptions16411);
     			    	reindexOption();
     			    	EmanateFollowTokens(-1, FOLLOW_reindexOption_in_reindexOptions16411, PHRASE_FOLLOW_reindexOption_in_reindexOptions16411);
@@ -696,18 +697,18 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	    int LA650_0 = input.LA(1);
     			    	    EmanateFollowTokens(-1, suppressEmanateTokens? null: CHECK_ARRAY_930, true, suppressEmanateTokens? null: PHRASE_ARRAY_EMPTY );
 
-    			    	    if ((LA650_0 == T__79))
+    			    	    if ((LA650_0 == 79))
     			    	    {
     			    	        alt650 = 1;
     			    	    }
-    			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+    			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
     			    	    {
     			    	        ConfirmLookAheadTokens(-1, true);
     			    	    }
 
     			    	    if (alt650 != 1) break;
 
-    			    	    Match(input,T__79,FOLLOW_79_in_reindexOptions16414, PHRASE_FOLLOW_79_in_reindexOptions16414); if (failed) return ;
+    			    	    Match(input,79,FOLLOW_79_in_reindexOptions16414, PHRASE_FOLLOW_79_in_reindexOptions16414); if (failed) return ;
     			    	    PushFollow(FOLLOW_reindexOption_in_reindexOptions16416);
     			    	    reindexOption();
     			    	    EmanateFollowTokens(-1, FOLLOW_reindexOption_in_reindexOptions16416, PHRASE_FOLLOW_reindexOption_in_reindexOptions16416);
@@ -716,7 +717,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    	    if (failed) return ;
     			    	} while (true);
 
-    			    	Match(input,T__76,FOLLOW_76_in_reindexOptions16420, PHRASE_FOLLOW_76_in_reindexOptions16420); if (failed) return ;
+    			    	Match(input,76,FOLLOW_76_in_reindexOptions16420, PHRASE_FOLLOW_76_in_reindexOptions16420); if (failed) return ;
 
     			    }
 
@@ -732,7 +733,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
             			try
             			{
-                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                     			synpredHelper.Clear(backtracking);
                 			}
@@ -755,7 +756,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
     			    {
     			    	// K_VERBOSE is the only option the grammar accepts. Any other word inside
     			    	// the parentheses is reported as an error.
-    			    	Match(input,K_VERBOSE,FOLLOW_2379_in_reindexOption16431, PHRASE_FOLLOW_2379_in_reindexOption16431); if (failed) return ;
+    			    	Match(input,2379,FOLLOW_2379_in_reindexOption16431, PHRASE_FOLLOW_2379_in_reindexOption16431); if (failed) return ;
 
     			    }
 
@@ -771,7 +772,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 
             			try
             			{
-                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipBadStatement)
+                			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
                 			{
                     			synpredHelper.Clear(backtracking);
                 			}
@@ -783,7 +784,7 @@ public partial class RedShiftPlParser : Devart.SytaTor.LanguageService.PgSql.PgS
 		}
 		#endregion
 }
-}
+
 
 #pragma warning restore 168, 219
 #pragma warning restore 162

@@ -1,23 +1,24 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
-using CoreLS = Devart.SytaTor.LanguageService.Core;
-using CommonLS = Devart.SytaTor.LanguageService.Common;
-using PgLS = Devart.SytaTor.LanguageService.PgSql;
-using Devart.Common;
-using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.LanguageService.Common;
-using Devart.SytaTor.LanguageService.Antlr;
-using Devart.SytaTor.LanguageService.Core;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.Sql.Model;
-using Devart.SytaTor.DbObjects;
-using Devart.SytaTor.SqlComplete.Templates;
+
+
+using PgLS = Devart.DbForge.LanguageService.PgSql;
+
+using Devart.DbForge.SqlComplete;
+
+
+
+using Devart.DbForge.LanguageService.PgSql;
+using Devart.DbForge.DeclarationRepository;
+
+
+
 using Antlr.Runtime;
-using Devart.SytaTor.CommonServices.Logger;
-using Devart.SytaTor.Sql.Parsing;
-using Cycle = Devart.SytaTor.Sql.Parsing.Cycle;
+
+
+
 using Devart.Shell;
-namespace Devart.SytaTor.LanguageService.PgSql {
+
 public partial class RedShiftSqlParser: PgSqlParserBase {
 	/// <summary>
 	/// Parses one data type attribute: one of eighteen keyword tokens, always followed by token 98,
@@ -372,7 +373,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 					// Cached syntactic predicate results are cleared only at the outermost level
 					// and only in the backtracking recovery mode. Clearing them during nested
 					// speculation would discard results that enclosing decisions still depend on.
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// A SourceChangedException during cleanup is swallowed, so an edit made
 						// mid-parse does not escape from the finally block.
@@ -410,7 +411,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	        // the clause is absent. This lets recovery treat the skip as a committed decision.
 	        if ( (LA567_0==1842) )
 	            alt567 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt567) 
 	        {
@@ -428,7 +429,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	                    {
 	                       // Records the OR REPLACE context hint for view creation, tied to the
 	                       // replace token that was just parsed.
-	                       Do( Modes.T_ORREPLACE,CodeContexts.VIEW_Create,TE(1));
+	                       Do( 0 /* Modes.T_ORREPLACE */,CodeContexts.VIEW_Create,TE(1));
 	                    }
 	
 	                }
@@ -444,7 +445,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	        // temporaryObject.
 	        if ( (LA568_0==2235||LA568_0==2237) )
 	            alt568 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt568) 
 	        {
@@ -467,7 +468,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	
 	        if ( (LA569_0==2038) )
 	            alt569 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt569) 
 	        {
@@ -491,7 +492,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	        {
 	           // The view is declared right after its name and before the aliases and the query
 	           // are parsed, so later parts of the statement can resolve it.
-	           Do(Modes.T_NAME, name, DeclarationType.View);
+	           Do(0 /* Modes.T_NAME */, name, DeclarationType.View);
 	        }
 	        int alt570 = 2;
 	        int LA570_0 = input.LA(1);
@@ -500,7 +501,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	        // Token 75 opens the column alias list.
 	        if ( (LA570_0==75) )
 	            alt570 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt570) 
 	        {
@@ -526,7 +527,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	        // relative to the definition.
 	        if ( (LA571_0==2395) )
 	            alt571 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt571) 
 	        {
@@ -557,7 +558,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	
 	        if ( (LA572_0==2395) )
 	            alt572 = 1;
-	        else if (recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 	        	ConfirmLookAheadTokens(-1, true);
 	        switch (alt572) 
 	        {
@@ -587,7 +588,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	    	{
 	    		try
 	    		{
-	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -641,7 +642,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	    	{
 	    		try
 	    		{
-	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -683,7 +684,7 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	    	{
 	    		try
 	    		{
-	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.BacktrackingOnSyntaxError)
+	    			if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	    			{
 	    				synpredHelper.Clear(backtracking);
 	    			}
@@ -698,4 +699,4 @@ public partial class RedShiftSqlParser: PgSqlParserBase {
 	    return ;
 	}
 }
-}
+

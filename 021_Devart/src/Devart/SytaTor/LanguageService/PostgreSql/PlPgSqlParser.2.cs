@@ -1,17 +1,18 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Devart.Shell;
 using Antlr.Runtime;
-using Devart.SytaTor;
-using Devart.SytaTor.Utils;
-using Devart.SytaTor.Interfaces;
-using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.SqlComplete;
-using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
-{
-	[System.Runtime.InteropServices.Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
+
+
+using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.LanguageService;
+using Devart.DbForge.SqlComplete;
+using Devart.DbForge.LanguageService.PgSql;
+
+
+
+	
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
 		// $ANTLR start columnAliasFunction
@@ -60,7 +61,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					{
 						// When the optional type is skipped in SkipAndConfirm mode, the lookahead
 						// is confirmed before parsing continues.
-						if ( recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm ) { ConfirmLookAheadTokens(-1, true); }
+						if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 					}
 					switch (alt41) 
 					{
@@ -101,7 +102,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				// SourceChangedException is swallowed so that the finally block never throws out
 				// of the rule.
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -223,7 +224,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				        	}
 				        	else
 				        	{
-				        		if ( recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm ) { ConfirmLookAheadTokens(-1, true); }
+				        		if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 				        	}
 				        	switch (alt47) 
 				        	{
@@ -280,7 +281,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -325,7 +326,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -364,7 +365,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -417,7 +418,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					        	}
 					        	else
 					        	{
-					        		if ( recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm ) { ConfirmLookAheadTokens(-1, true); }
+					        		if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 					        	}
 					        	switch (alt49) 
 					        	{
@@ -465,7 +466,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					        	}
 					        	else
 					        	{
-					        		if ( recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm ) { ConfirmLookAheadTokens(-1, true); }
+					        		if ( recoveryMode == SyntaxErrorRecoveryMode.Full ) { ConfirmLookAheadTokens(-1, true); }
 					        	}
 					        	switch (alt51) 
 					        	{
@@ -506,7 +507,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -578,7 +579,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -625,7 +626,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -666,7 +667,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -715,7 +716,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -758,7 +759,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -794,7 +795,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			{
 				try
 				{
-					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); }
+					if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); }
 					// This shares a try with the synpred clear. If that clear throws
 					// SourceChangedException, the end call is skipped and the exception is
 					// swallowed.
@@ -856,7 +857,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
@@ -888,11 +889,11 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			finally
 			{
 				try
-				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.SkipAndConfirm) { synpredHelper.Clear(backtracking); } }
+				{ if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) { synpredHelper.Clear(backtracking); } }
 				catch (SourceChangedException) {}
 			}
 			return ;
 		}
 		// $ANTLR end
 	}
-}
+

@@ -1,14 +1,15 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 
 using Antlr.Runtime;
 
-using Devart.SytaTor.DbObjects;
-using Devart.SytaTor.DeclarationRepository;
-using Devart.SytaTor.LanguageService;
-using Devart.SytaTor.LanguageService.PgSql;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
-{
+using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.LanguageService;
+using Devart.DbForge.LanguageService.PgSql;
+
+
+
 	#region PlPgSqlParser
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
@@ -57,7 +58,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 						// Lookahead is confirmed only when the optional repeat is not taken and
 						// lookahead recovery is active. This lets the recovery logic validate the
 						// token that ends the list.
-						if (alt59 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (alt59 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							// Check input match for special cases
 							base.ConfirmLookAheadTokens(-1, true);
@@ -117,7 +118,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					// state that the enclosing decision still needs.
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 
@@ -152,7 +153,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 						// Records the just-matched token (TT(-1), the token before the cursor) as
 						// an alias declaration. Each CTE column name then becomes a View-type
 						// alias for completion.
-						base.Do((uint)FunctionDo.AddIdOccurrenceAliasDeclaration, new object[]{TT(-1), GetTokenSpan(-1)});
+						base.Do((uint)0 /* FunctionDo.AddIdOccurrenceAliasDeclaration */, new object[]{TT(-1), GetTokenSpan(-1)});
 						base.AddAlias(AliasType.View);
 					}
 	
@@ -171,7 +172,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -193,7 +194,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			// popped here.
 			if (this.backtracking == 0)
 			{
-				base.Do((uint)FunctionDo.PushScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
+				base.Do((uint)0 /* FunctionDo.PushScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
 			}
 
 			try
@@ -260,7 +261,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				}
 				if (this.backtracking == 0)
 				{
-					base.Do((uint)FunctionDo.PopScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
+					base.Do((uint)0 /* FunctionDo.PopScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
 				}
 			}
 			catch (RecognitionException re)
@@ -275,7 +276,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -316,7 +317,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					}
 					
 					base.EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_166), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-					if (alt68 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+					if (alt68 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Check input match for special cases
 						base.ConfirmLookAheadTokens(-1, true);
@@ -349,7 +350,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					{
 						if(RECURSIVE50 != null)
 						{
-							base.Do((uint)FunctionDo.PushScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.PSqRecursiveWith});
+							base.Do((uint)0 /* FunctionDo.PushScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.PSqRecursiveWith});
 						}
 					}
 					this.PushFollow(FOLLOW_namedQueriesReadonly_in_ctePrefixReadonly5403);
@@ -383,7 +384,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 	
@@ -392,7 +393,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					// on the token being captured only in that case.
 					if(RECURSIVE50 != null)
 					{
-						base.Do((uint)FunctionDo.PopScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.PSqRecursiveWith});
+						base.Do((uint)0 /* FunctionDo.PopScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.PSqRecursiveWith});
 					}
 				}
 				catch (Devart.Shell.SourceChangedException e)
@@ -441,7 +442,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 						}
 						
 						base.EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_167), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-						if (alt70 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (alt70 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							// Check input match for special cases
 							base.ConfirmLookAheadTokens(-1, true);
@@ -501,7 +502,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -525,7 +526,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				// Looks ahead at TT(1), the CTE name token that is about to be matched, and
 				// records it as an occurrence before Declaration is consumed.
 				// EndIdOccurrenceDeclaration in the finally block closes this record.
-				base.Do((uint)FunctionDo.AddIdOccurrenceWithoutAliasDeclaration, new object[]{TT(1), GetTokenSpan(1)});
+				base.Do((uint)0 /* FunctionDo.AddIdOccurrenceWithoutAliasDeclaration */, new object[]{TT(1), GetTokenSpan(1)});
 			}
 			// Unlike the id occurrence, formatting starts regardless of the backtracking level.
 			// EndFormatCommonTableExpression runs only on success outside backtracking.
@@ -552,7 +553,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					}
 					
 					base.EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_168), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-					if (alt71 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+					if (alt71 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Check input match for special cases
 						base.ConfirmLookAheadTokens(-1, true);
@@ -610,7 +611,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 						// Registers the shape of the enclosed subquery against the CTE just
 						// declared. This must happen after the body is parsed, because only then
 						// does the scope exist.
-						base.Do((uint)FunctionDo.AddQueryShape, new object[]{enclosed});
+						base.Do((uint)0 /* FunctionDo.AddQueryShape */, new object[]{enclosed});
 					}
 	
 				}
@@ -628,7 +629,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 	
@@ -636,7 +637,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					{
 						// Ends the id occurrence opened on entry. It runs in finally so a failed
 						// CTE body does not leave the declaration open for the next CTE.
-						base.Do((uint)FunctionDo.EndIdOccurrenceDeclaration, new object[]{});
+						base.Do((uint)0 /* FunctionDo.EndIdOccurrenceDeclaration */, new object[]{});
 					}
 				}
 				catch (Devart.Shell.SourceChangedException e)
@@ -696,7 +697,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -751,7 +752,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 						return ;
 					if (this.backtracking == 0)
 					{
-						base.Do((uint)FunctionDo.AddQueryShape, new object[]{subQueryFullScope});
+						base.Do((uint)0 /* FunctionDo.AddQueryShape */, new object[]{subQueryFullScope});
 					}
 	
 				}
@@ -769,7 +770,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 
@@ -795,7 +796,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 
 			if (this.backtracking == 0)
 			{
-				base.Do((uint)FunctionDo.PushScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
+				base.Do((uint)0 /* FunctionDo.PushScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
 			}
 
 			try
@@ -857,7 +858,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				}
 				if (this.backtracking == 0)
 				{
-					base.Do((uint)FunctionDo.PopScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
+					base.Do((uint)0 /* FunctionDo.PopScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
 					// The scope is set only after the identifier scope has been popped at
 					// backtracking 0. A failed or speculative parse returns null.
 					scope = statementScope;
@@ -878,7 +879,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -932,7 +933,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -1010,7 +1011,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 					}
 					
 					base.EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_170), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_56));
-					if (alt73 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+					if (alt73 != 1 && base.recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						// Check input match for special cases
 						base.ConfirmLookAheadTokens(-1, true);
@@ -1051,7 +1052,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 	
@@ -1073,7 +1074,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			// Unlike the other rules, this push and the node creation are not guarded by
 			// backtracking. The matching pop and close in finally are unguarded as well, so the
 			// stack stays balanced at every backtracking level.
-			base.Do((uint)FunctionDo.PushScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
+			base.Do((uint)0 /* FunctionDo.PushScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, (Boolean)(true)});
 			this.EditionLimits = false;
 			base.CreateSelectNode(false);
 
@@ -1111,11 +1112,11 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 	
-					base.Do((uint)FunctionDo.PopScriptScope, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
+					base.Do((uint)0 /* FunctionDo.PopScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.Identifier, true});
 					base.CloseSelectNode();
 				}
 				catch (Devart.Shell.SourceChangedException e)
@@ -1204,7 +1205,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -1246,7 +1247,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 				{
 					if (this.backtracking == 0)
 					{
-						if (this.recoveryMode == SyntaxErrorRecoveryMode.WithLookAhead)
+						if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 							synpredHelper.Clear(backtracking);
 					}
 				}
@@ -1260,4 +1261,4 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 	}
 
 	#endregion PlPgSqlParser
-}
+

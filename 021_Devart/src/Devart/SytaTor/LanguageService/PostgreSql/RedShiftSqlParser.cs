@@ -1,36 +1,37 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 219
 using System;
 using Antlr.Runtime;
-using Devart.Parsers;
-using Devart.SytaTor.LanguageService.PgSql;
-using Devart.SytaTor.LanguageService.Common.Constants;
-using Devart.SytaTor.LanguageService.PostgreSql;
-using Index=Devart.Parsers.IndexInfo;
-using Parameter=Devart.SytaTor.LanguageService.Parameter;
-using Devart.SytaTor.LanguageService.BaseConstructions;
-using Devart.SytaTor.LanguageService.BaseConstructions.DQLConstructions;
-using Devart.SytaTor.LanguageService.BaseConstructions.DQLConstructions.Expressions;
-using Devart.SytaTor.LanguageService.BaseConstructions.Declarations;
-using Devart.SytaTor.LanguageService.Constructions;
-using Devart.SytaTor.LanguageService.Constructions.DQLConstructions;
-using Devart.SytaTor.LanguageService.Constructions.DQLConstructions.Expressions;
-using Devart.SytaTor.LanguageService.Constructions.Declarations;
-using Devart.SytaTor.LanguageService.Common;
-using Devart.SytaTor.LanguageService.PgSql.Constructions;
-using Devart.SytaTor.LanguageService.PostgreSql.Constructions;
-using Devart.SytaTor.LanguageService.PostgreSql.Constructions.DQLConstructions;
-using Devart.SytaTor.LanguageService.PostgreSql.Constructions.Declarations;
-using Devart.SytaTor.LanguageService.PostgreSql.Constructions.Enums;
-using Devart.SytaTor.LanguageService.PostgreSql.Constructions.Expressions;
-using Devart.Parsers.Constructions.DmlDdl;
-using Devart.Parsers.LanguageElements;
-using Devart.Parsers.Lexers;
-using Devart.Parsers.Objects;
-using Devart.Parsers.Structure;
+
+using Devart.DbForge.LanguageService.PgSql;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 using Exception = System.Exception;
 
-namespace Devart.SytaTor.LanguageService.PostgreSql
-{
+
+
 	#region Lexers and Parsers
 
 	/// <summary>
@@ -136,7 +137,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			            	{
 			            	    alt269 = 1;
 			            	}
-			            	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1,true);
 			            	}	
@@ -179,7 +180,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			            	{
 			            	    alt270 = 1;
 			            	}
-			            	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1,true);
 			            	}	
@@ -216,7 +217,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			            	{
 			            	    alt271 = 1;
 			            	}
-			            	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1,true);
 			            	}	
@@ -251,7 +252,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			            	{
 			            	    alt272 = 1;
 			            	}
-			            	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1,true);
 			            	}	
@@ -282,7 +283,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 							{
 							    alt273 = 1;
 							}
-							else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+							else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 							{
 							    ConfirmLookAheadTokens(-1,true);
 							}	
@@ -348,7 +349,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -390,7 +391,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	        alt274 = 1;
 			    	    
 			    	    }
-			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	    {
 			    	        ConfirmLookAheadTokens(-1,true);
 			    	    }
@@ -438,7 +439,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -494,7 +495,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -564,7 +565,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			            	{
 			            	    alt275 = 1;
 			            	}
-			            	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			            	{
 			            	    ConfirmLookAheadTokens(-1,true);
 			            	}	
@@ -606,7 +607,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -733,7 +734,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -768,7 +769,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	{
 			    	    alt278 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1,true);
 			    	}	
@@ -799,7 +800,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	{
 			    	    alt279 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1,true);
 			    	}	
@@ -829,7 +830,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	{
 			    	    alt280 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1,true);
 			    	}	
@@ -857,7 +858,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	{
 			    	    alt281 = 1;
 			    	}
-			    	else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	{
 			    	    ConfirmLookAheadTokens(-1,true);
 			    	}	
@@ -891,7 +892,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -942,7 +943,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 			    	        alt282 = 1;
 			    	    
 			    	    }
-			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+			    	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			    	    {
 			    	        ConfirmLookAheadTokens(-1,true);
 			    	    }	
@@ -983,7 +984,7 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		        try
 		        {
 		            if (backtracking == 0) 
-		                if (recoveryMode == SyntaxErrorRecoveryMode.QuickHint)
+		                if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		                    synpredHelper.Clear(backtracking);
 		        }
 		        catch (Devart.Shell.SourceChangedException)
@@ -995,4 +996,4 @@ namespace Devart.SytaTor.LanguageService.PostgreSql
 		#endregion Descendant Methods
 	}
 	#endregion Lexers and Parsers
-}
+

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Devart.DbForge.QueryProfiler.Diagram;
 using Devart.Shell;
 using DevExpress.XtraEditors.Repository;
 
@@ -62,7 +61,7 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql
         protected override DataTable GetPropertyTable(IQueryProfilerElement element)
         {
             DataTable table = CreateTable();
-            PgSqlProfiling.PgSqlPlanNode diagramNode = (PgSqlProfiling.PgSqlPlanNode)element.Data;
+            hZPO.PlanNode diagramNode = (hZPO.PlanNode)element.Data;
             AddNodeRows(table, diagramNode);
 
             return table;
@@ -73,13 +72,13 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql
         /// tree with the root first. Recursion depth equals plan depth. Every child must be a
         /// PgSqlPlanNode, or the cast throws.
         /// </summary>
-        private void AddNodeRows(DataTable table, PgSqlProfiling.PgSqlPlanNode diagramNode)
+        private void AddNodeRows(DataTable table, hZPO.PlanNode diagramNode)
         {
             table.Rows.Add(GetRowValues(diagramNode));
-            IEnumerable<IPlanViewModel> list = diagramNode.GetChildNodes();
+            IEnumerable<hZPO.PlanNode> list = diagramNode.GetChildren();
             if (list != null)
             {
-                foreach (PgSqlProfiling.PgSqlPlanNode node in list)
+                foreach (hZPO.PlanNode node in list)
                 {
                     AddNodeRows(table, node);
                 }
@@ -96,7 +95,7 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql
             DataTable table = new DataTable();
             table.Columns.Add(new DataColumn("Node-Type", typeof(string))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Node-Type")
+                Caption = hZPO.PlanNode.GetCaption("Node-Type")
             });
             table.Columns.Add(new DataColumn("ObjectInfoColumn", typeof(string))
             {
@@ -108,39 +107,39 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql
             });
             table.Columns.Add(new DataColumn("Startup-Cost", typeof(double))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Startup-Cost")
+                Caption = hZPO.PlanNode.GetCaption("Startup-Cost")
             });
             table.Columns.Add(new DataColumn("Total-Cost", typeof(double))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Total-Cost")
+                Caption = hZPO.PlanNode.GetCaption("Total-Cost")
             });
             table.Columns.Add(new DataColumn("Actual-Rows", typeof(int))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Actual-Rows")
+                Caption = hZPO.PlanNode.GetCaption("Actual-Rows")
             });
             table.Columns.Add(new DataColumn("Plan-Rows", typeof(int))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Plan-Rows")
+                Caption = hZPO.PlanNode.GetCaption("Plan-Rows")
             });
             table.Columns.Add(new DataColumn("Plan-Width", typeof(int))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Plan-Width")
+                Caption = hZPO.PlanNode.GetCaption("Plan-Width")
             });
             table.Columns.Add(new DataColumn("Actual-Startup-Time", typeof(double))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Actual-Startup-Time")
+                Caption = hZPO.PlanNode.GetCaption("Actual-Startup-Time")
             });
             table.Columns.Add(new DataColumn("Actual-Total-Time", typeof(double))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Actual-Total-Time")
+                Caption = hZPO.PlanNode.GetCaption("Actual-Total-Time")
             });
             table.Columns.Add(new DataColumn("Actual-Loops", typeof(int))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Actual-Loops")
+                Caption = hZPO.PlanNode.GetCaption("Actual-Loops")
             });
             table.Columns.Add(new DataColumn("Parallel-Aware", typeof(bool))
             {
-                Caption = PgSqlProfiling.PgSqlPlanNode.GetPropertyCaption("Parallel-Aware")
+                Caption = hZPO.PlanNode.GetCaption("Parallel-Aware")
             });
             return table;
         }
@@ -149,21 +148,21 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql
         /// Values follow the CreateTable column order. PercentCost comes from the node itself
         /// rather than from a property.
         /// </summary>
-        private object[] GetRowValues(PgSqlProfiling.PgSqlPlanNode node)
+        private object[] GetRowValues(hZPO.PlanNode node)
         {
             return new object[] {
-                node.GetProperty<string>("Node-Type"),
-                node.GetProperty<string>("ObjectInfoColumn"),
+                node.GetValue<string>("Node-Type"),
+                node.GetValue<string>("ObjectInfoColumn"),
                 node.PercentCost,
-                node.GetProperty<double>("Startup-Cost"),
-                node.GetProperty<double>("Total-Cost"),
-                node.GetProperty<int>("Actual-Rows"),
-                node.GetProperty<int>("Plan-Rows"),
-                node.GetProperty<int>("Plan-Width"),
-                node.GetProperty<double>("Actual-Startup-Time"),
-                node.GetProperty<double>("Actual-Total-Time"),
-                node.GetProperty<int>("Actual-Loops"),
-                node.GetProperty<bool>("Parallel-Aware") };
+                node.GetValue<double>("Startup-Cost"),
+                node.GetValue<double>("Total-Cost"),
+                node.GetValue<int>("Actual-Rows"),
+                node.GetValue<int>("Plan-Rows"),
+                node.GetValue<int>("Plan-Width"),
+                node.GetValue<double>("Actual-Startup-Time"),
+                node.GetValue<double>("Actual-Total-Time"),
+                node.GetValue<int>("Actual-Loops"),
+                node.GetValue<bool>("Parallel-Aware") };
         }
 
         /// <summary>

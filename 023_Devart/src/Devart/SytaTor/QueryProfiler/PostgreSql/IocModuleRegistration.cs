@@ -1,8 +1,7 @@
-using PqUs;
-using Devart.SytaTor.QueryProfiler;
+using Devart.DbForge.QueryProfiler;
 using Devart.Shell;
 
-namespace Devart.SytaTor.QueryProfiler.PostgreSql
+namespace Devart.DbForge.QueryProfiler.PostgreSql
 {
 	/// <summary>
 	/// Registration is tied to the QueryProfilerModule feature.
@@ -14,9 +13,9 @@ namespace Devart.SytaTor.QueryProfiler.PostgreSql
 		{
 			// Each line maps an implementation to the shell service it provides: profiler, control
 			// and history serializer.
-			builder.Register<PqUs.iqz9, IQueryProfiler>();
-			builder.Register<JqzV, IQueryProfilerControl>();
-			builder.Register<iqzA, SqlProfilerHistorySerializer>();
+			builder.Register<hZPO.PgSqlProfiler, IQueryProfiler>();
+			builder.Register<hZPO.PgSqlProfilerControl, IQueryProfilerControl>();
+			builder.Register<hZPO.PgSqlProfilerHistorySerializer, SqlProfilerHistorySerializer>();
 		}
 	}
 }

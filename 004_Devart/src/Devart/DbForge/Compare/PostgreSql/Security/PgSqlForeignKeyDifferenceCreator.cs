@@ -96,31 +96,31 @@ var nameComparer = new NameComparer(this.NameConverter, this.options);
 // set; the delete check combines the rule text with the delete-rule column list.
 var properties = this.CreatePropertyResolver<PgSqlForeignKey>(source, target, 12)
 
-.ResolveProperty(0, (x, y) => this.NameComparer.AreNamesEqual(x.Name, y.Name), null)
+.CompareWith(0, (x, y) => this.NameComparer.AreNamesEqual(x.Name, y.Name), null)
 
-.ResolveProperty(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, (x as IDbColumnsContainer).Columns, (y as IDbColumnsContainer).Columns, details, this.NameConverter, this.options), null)
+.CompareWith(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, (x as IDbColumnsContainer).Columns, (y as IDbColumnsContainer).Columns, details, this.NameConverter, this.options), null)
 
-.ResolveProperty(1, (x, y) => this.AreNameListsEqual(x.ReferencedColumns, y.ReferencedColumns, this.NameConverter), null)
+.CompareWith(1, (x, y) => this.AreNameListsEqual(x.ReferencedColumns, y.ReferencedColumns, this.NameConverter), null)
 
-.ResolveText(4, x => x.MatchType, null)
+.CompareText(4, x => x.MatchType, null)
 
-.ResolveValue<bool>(7, x => x.Deferrable, null)
+.CompareValue<bool>(7, x => x.Deferrable, null)
 
-.ResolveValue<bool>(8, x => x.Deferred, null)
+.CompareValue<bool>(8, x => x.Deferred, null)
 
-.ResolveText(10, x => x.Comment, null)
+.CompareText(10, x => x.Comment, null)
 
-.ResolveName(2, x => x.ReferencedTableName, this.NameConverter, null)
+.CompareName(2, x => x.ReferencedTableName, this.NameConverter, null)
 
-.ResolveName(11, x => x.ReferencedTableSchema, this.NameConverter, null)
+.CompareName(11, x => x.ReferencedTableSchema, this.NameConverter, null)
 
-.ResolveName(3, x => x.ReferencedConstraint, this.NameConverter, null)
+.CompareName(3, x => x.ReferencedConstraint, this.NameConverter, null)
 
-.ResolveProperty(5, (x, y) => string.Equals(x.DeleteRule, y.DeleteRule) && this.AreNameListsEqual(GetDeleteRuleColumnsIfExists(x), GetDeleteRuleColumnsIfExists(y), this.NameConverter), () => ignoreFKActions)
+.CompareWith(5, (x, y) => string.Equals(x.DeleteRule, y.DeleteRule) && this.AreNameListsEqual(GetDeleteRuleColumnsIfExists(x), GetDeleteRuleColumnsIfExists(y), this.NameConverter), () => ignoreFKActions)
 
-.ResolveText(6, x => x.UpdateRule, () => ignoreFKActions);
+.CompareText(6, x => x.UpdateRule, () => ignoreFKActions);
 
-return properties.CreateDifference<PgSqlForeignKeyDifference>(
+return properties.Build<PgSqlForeignKeyDifference>(
 
 (x, y, props) => new PgSqlForeignKeyDifference(x, y, props, this.options, this.NameConverter));
 

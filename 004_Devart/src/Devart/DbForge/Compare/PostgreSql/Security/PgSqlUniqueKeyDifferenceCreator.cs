@@ -55,19 +55,19 @@ var nameComparer = new NameComparer(this.NameConverter, this.options);
 
 var properties = this.CreatePropertyResolver<PgSqlUniqueKey>(source, target, 6)
 
-.ResolveProperty(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), () => uniqueKey.IsPrimary)
+.CompareWith(0, (x, y) => nameComparer.AreNamesEqual(x.Name, y.Name), () => uniqueKey.IsPrimary)
 
-.ResolveProperty(1, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, (x as IDbColumnsContainer).Columns, (y as IDbColumnsContainer).Columns, details, this.NameConverter, this.options), null)
+.CompareWith(1, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, (x as IDbColumnsContainer).Columns, (y as IDbColumnsContainer).Columns, details, this.NameConverter, this.options), null)
 
-.ResolveProperty(4, RefEqKeyLengths, null)
+.CompareWith(4, RefEqKeyLengths, null)
 
-.ResolveValue<bool>(2, x => x.Deferrable, null)
+.CompareValue<bool>(2, x => x.Deferrable, null)
 
-.ResolveValue<bool>(3, x => x.Deferred, null)
+.CompareValue<bool>(3, x => x.Deferred, null)
 
-.ResolveText(5, x => x.Comment, () => uniqueKey.IsPrimary);
+.CompareText(5, x => x.Comment, () => uniqueKey.IsPrimary);
 
-return properties.CreateDifference<PgSqlUniqueKeyDifference>(
+return properties.Build<PgSqlUniqueKeyDifference>(
 
 (x, y, states) => new PgSqlUniqueKeyDifference(x, y, states, this.options, this.NameConverter));
 

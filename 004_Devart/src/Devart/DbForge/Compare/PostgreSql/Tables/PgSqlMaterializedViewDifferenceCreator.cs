@@ -2,6 +2,7 @@ using Devart.DbForge;
 using Devart.DbForge.Compare;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
 using System;

@@ -1,11 +1,12 @@
 using System;
-using Devart.SytaTor.DataGeneration.Enums;
-using Devart.SytaTor.DataGeneration.Generators;
-using Devart.SytaTor.DataGeneration.Options;
-using Devart.SytaTor.DataGeneration.PostgreSql.Generators;
+using Devart.DbForge.DataGeneration.Enums;
+using Devart.DbForge.DataGeneration.Generators;
+using Devart.DbForge.DataGeneration.Options;
+using Devart.DbForge.DataGeneration.PostgreSql.Formatters;
+using Devart.DbForge.DataGeneration.PostgreSql.Generators.Common;
 using Devart.Shell;
 
-namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
+namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 {
     [Serializable]
     public class PgGeometricGeneratorOptions : GeometricGeneratorOptions
@@ -83,31 +84,31 @@ namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
             {
                 case Shapes.Points:
                 {
-                    return new PgPointFormatter();
+                    return new PointFormatter();
                 }
                 case Shapes.OpenPaths:
                 {
-                    return new PgOpenPathsFormatter(CreateRandom(), GetAverageNodesCount());
+                    return new PathFormatter(CreateRandom(), GetAverageNodesCount());
                 }
                 case Shapes.ClosedPaths:
                 {
-                    return new PgClosedPathsFormatter(GetAverageNodesCount());
+                    return new PointListFormatter(GetAverageNodesCount());
                 }
                 case Shapes.Lines:
                 {
-                    return new PgLinesFormatter();
+                    return new LineFormatter();
                 }
                 case Shapes.Segments:
                 {
-                    return new PgSegmentsFormatter();
+                    return new LSegFormatter();
                 }
                 case Shapes.Boxes:
                 {
-                    return new PgBoxesFormatter();
+                    return new BoxFormatter();
                 }
                 case Shapes.Circles:
                 {
-                    return new PgCirclesFormatter();
+                    return new CircleFormatter();
                 }
             }
 

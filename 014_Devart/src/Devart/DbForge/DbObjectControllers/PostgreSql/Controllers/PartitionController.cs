@@ -10,7 +10,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
     /// <summary>
     /// Represents table partition object controller.
     /// </summary>
-    internal class PartitionController : PgSqlModelControllerBase
+    internal class PartitionController : PgSqlObjectReader
     {
         /// <summary>
         /// Rows arrive grouped by partitioned table oid; one partition model is built per oid and
@@ -36,7 +36,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
 
             // unnest expands the key arrays in parallel, giving one row per partition key column
             // with its operator class and collation.
-            return QueryTemplate.Format(@"
+            return TemplateFormatter.Format(@"
 WITH
   partitions AS (
     SELECT
@@ -166,12 +166,12 @@ ORDER BY p.oid;", parameters, '{', '}');
 
             var name = new ObjectModelName(Context.NameConverter);
 
-            partition = new PgSqlPartitionModel(name, CreateRepositoryReader())
+            partition = new PgSqlPartitionModel(name, GetModelContext())
             {
                 Parent = parentReference,
                 Strategy = GetPartitionStrategyName(reader.GetChar(3))
             };
-            Store(partition);
+            AddObject(partition);
 
             partitionObjectId = objectId;
             expressionColumnIndex = 0;

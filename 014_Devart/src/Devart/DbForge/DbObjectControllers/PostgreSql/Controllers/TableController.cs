@@ -10,7 +10,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
     /// <summary>
     /// Represents <see cref="DbObjectType.Table"/> object controller.
     /// </summary>
-    internal class TableController : PgSqlModelControllerBase
+    internal class TableController : PgSqlObjectReader
     {
         private const byte DescriptionProperty = 3;
         private const byte TableLocatorKindProperty = 10;
@@ -37,7 +37,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
             // Tables are read both from the filter and from the parents they inherit from, so
             // inheritance references can be resolved. Redshift-only columns come from pg_conf and
             // reldiststyle.
-            return QueryTemplate.Format(@"
+            return TemplateFormatter.Format(@"
 SELECT
   pc.oid,
   pc.relname,
@@ -113,7 +113,7 @@ ORDER BY pc.oid;", parameters, '{', '}');
             parts.Parts.Add("Schema", schemaName);
             parts.Parts.Add("Table", reader.GetString(1));
 
-            PgSqlTableModel model = new PgSqlTableModel(parts, CreateRepositoryReader())
+            PgSqlTableModel model = new PgSqlTableModel(parts, GetModelContext())
             {
                 ObjectId = objectId,
                 Parent = CreateReference(schema.Name, DbObjectType.Schema),
@@ -148,9 +148,9 @@ ORDER BY pc.oid;", parameters, '{', '}');
                 model.Properties.SetProperty(TableDistributionStyleProperty, GetDistributionStyle(distributionStyle));
             }
             SetTableInheritance(reader, model);
-            CreateOptions(GetTableOptions(reader.GetString(4), reader.GetString(10)), model, TableOptionsProperty);
+            SetOptions(GetTableOptions(reader.GetString(4), reader.GetString(10)), model, TableOptionsProperty);
 
-            Store(model);
+            AddObject(model);
             
             return model;
         }

@@ -12,7 +12,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
     /// <summary>
     /// Represents <see cref="DbObjectType.Index"/> object controller.
     /// </summary>
-    internal class TableIndexController : PgSqlModelControllerBase
+    internal class TableIndexController : PgSqlObjectReader
     {
         /// <summary>
         /// Property keys are single-byte slots in the model property bag; they must match the slots
@@ -57,7 +57,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
             // Version switches fill placeholders: reloptions exists from 9.2 (9020000), and
             // partitioned indexes (relkind 'I') exist from 11 (11000000), so older servers always
             // report isrecurse as TRUE.
-            return QueryTemplate.Format(@"
+            return TemplateFormatter.Format(@"
 SELECT
   pi.indrelid,
   pc.relname,
@@ -85,12 +85,12 @@ ORDER BY pi.indrelid, pi.indexrelid;", parameters, '{', '}');
             // Column 0 is the owning table oid; the index inherits that table's schema parent and
             // root UID.
             var parentId = reader.GetInt64(0);
-            var parentModel = CreateModel(tables, parentId, ref tablePosition);
+            var parentModel = GetObject(tables, parentId, ref tablePosition);
             var parentReference = CreateReference(parentModel.Name, DbObjectType.Table);
             parentReference.Parent = parentModel.Parent;
 
             var model = new PgSqlIndexModel(new ObjectModelName(Context.NameConverter) { Parts = { { "Index", reader.GetString(1) } } },
-                                            CreateRepositoryReader())
+                                            GetModelContext())
             {
                 IsUnique = reader.GetBoolean(8),
                 ObjectId = reader.GetInt64(6),
@@ -109,7 +109,7 @@ ORDER BY pi.indrelid, pi.indexrelid;", parameters, '{', '}');
             // Expression columns are added as references marked IsExpression, one per column name
             // found in the expression text.
             WriteIndexExpression(model, reader.GetString(2));
-            CreateOptions(ParseOptions(reader.GetString(4)), model, IndexOptionsProperty);
+            SetOptions(ParseOptions(reader.GetString(4)), model, IndexOptionsProperty);
 
             var amName = reader.GetString(3);
             if (!string.IsNullOrEmpty(amName))
@@ -123,7 +123,7 @@ ORDER BY pi.indrelid, pi.indexrelid;", parameters, '{', '}');
                 model.AddReference(CreateReference(tablespace, DbObjectType.Tablespace, DbObjectReferenceType.Index));
             }
 
-            Store(model);
+            AddObject(model);
         }
 
         protected override void FillParameters(SortedList<string, object> parameters)

@@ -62,18 +62,18 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Dependencies
             {
                 string objectType;
 
-                // The first column holds a one-character relation kind. Only kinds r, v and m
+                // The first column holds a one-character relation kind. Only kinds r, v and m (OrdinaryTable, View, MaterializedView)
                 // become Table, View and MaterializedView; any other kind is labelled Unknown and
                 // left out of the result.
                 switch (reader.GetChar(0).ToRelationKind())
                 {
-                    case RelationKind.r:
+                    case RelationKind.OrdinaryTable:
                         objectType = "Table";
                         break;
-                    case RelationKind.v:
+                    case RelationKind.View:
                         objectType = "View";
                         break;
-                    case RelationKind.m:
+                    case RelationKind.MaterializedView:
                         objectType = "MaterializedView";
                         break;
                     default:

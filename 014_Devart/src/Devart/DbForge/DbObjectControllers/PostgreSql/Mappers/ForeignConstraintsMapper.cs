@@ -45,7 +45,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Mappers
 				pgSqlForeignKeyModel = (PgSqlForeignKeyModel)(object)models.Get(++index);
 			}
 			foreach (IDbObjectReference reference in from r in pgSqlForeignKeyModel.References
-			where r.ReferenceType == DbObjectReferenceType.Attribute
+			where r.ReferenceType == DbObjectReferenceType.ForeignKeyColumn
 			select r)
 			{
 				object data = reference.Data;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Devart.Shell.Common;
+using Devart.DbForge.DeclarationRepository.PostgreSql;
 
 namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 {
@@ -22,7 +23,7 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 		public override string GetQuery(string p)
 		{
-			return Queries.ForeignKeyColumns;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetFKsQueryBase;
 		}
 
 		public override void AfterFetch()
@@ -42,8 +43,8 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 			int id = row.GetInt32(0);
 
-			ColumnForeignKeyDeclaration foreignKey = AddForeignKey(row, id);
-			foreignKey.SetColumnPairs(Columns(row));
+			PostgreSqlForeignKeyDeclaration foreignKey = AddForeignKey(row, id);
+			foreignKey.SetColumnIds(Columns(row));
 
 			_indexedCollection.Add(foreignKey);
 		}
@@ -70,14 +71,14 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 			}
 		}
 
-		private ColumnForeignKeyDeclaration AddForeignKey(IDataRecord row, int id)
+		private PostgreSqlForeignKeyDeclaration AddForeignKey(IDataRecord row, int id)
 		{
 			string constraintName = row.GetString(1);
 			int parentId = row.GetInt32(2);
 			// The description order is database, table, schema, taken from row columns 4 and 3.
 			string[] desc = new[] { Context.GetDatabaseName(), row.GetString(4), row.GetString(3) };
 
-			var fk = new ColumnForeignKeyDeclaration(id, constraintName, Location, desc);
+			var fk = new PostgreSqlForeignKeyDeclaration(id, constraintName, Location, desc);
 			_cursor.Next(parentId, () => string.Format("table: {0}.{1}", desc[1], desc[2]))?.Members.Add(fk);
 
 			return fk;

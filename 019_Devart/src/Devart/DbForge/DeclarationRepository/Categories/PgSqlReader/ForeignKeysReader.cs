@@ -29,8 +29,8 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 			// The threshold (9 * 1000 + 0) * 1000 equals 9000000, so servers at or above that
 			// version number use the newer query and older ones use the obsolete form.
 			return Context.ServerInfo.ServerVersionNumber >= (9 * 1000 + 0) * 1000 ?
-				Queries.ForeignKeys :
-				Queries.ForeignKeysObsolete;
+				Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetForeignKeysQueryBase :
+				Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetOldForeignKeysQueryBase;
 		}
 
 		public override void Read(IDataReader row)

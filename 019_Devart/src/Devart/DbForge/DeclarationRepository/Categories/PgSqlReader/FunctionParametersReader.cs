@@ -4,6 +4,7 @@ using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.DeclarationRepository.Categories.PgSqlReader;
 using Devart.DbForge.ScriptSupport;
 using Devart.Shell.Common;
+using t5H3;
 
 namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 {
@@ -37,7 +38,7 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 		public override string GetQuery(string p)
 		{
-			return Queries.RoutineParameters;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetBuiltinDataTypesQuery;
 		}
 
 		public override void Read(IDataReader row)
@@ -53,7 +54,7 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 				return;
 			}
 
-			PgDataTypeInfo typeInfo = PgDataTypeInfo.Parse(row.GetString(1), Context);
+			PgSqlDataTypeInfo typeInfo = PgSqlDataTypeInfo.Parse(row.GetString(1), Context);
 
 			foreach (var item in parameters)
 			{

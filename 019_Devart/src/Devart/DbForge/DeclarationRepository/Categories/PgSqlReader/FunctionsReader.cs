@@ -9,6 +9,7 @@ using Devart.DbForge.ScriptSupport;
 using Devart.Shell;
 using Devart.Shell.Common;
 using Devart.Shell.Drawing;
+using t5H3;
 
 namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 {
@@ -66,18 +67,18 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 			if ((bool)((IPropertyProvider)Context.ServerInfo).GetProperty("IsAmazonRedshift"))
 			{
-				return Queries.Functions_AmazonRedshift;
+				return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetUpgradedAbapgQuery;
 			}
 
 			// The version numbers work out to 8040000 for 8.4 and 11000000 for 11.
 			if (serverVersionNumber >= (8 * 1000 + 40) * 1000)
 			{
 				return serverVersionNumber >= (11 * 1000 + 0) * 1000 ?
-					Queries.FunctionsPg11 :
-					Queries.FunctionsPg84;
+					Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetNormalRoutinesQuery :
+					Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetOldNormalRoutinesQuery;
 			}
 
-			return Queries.Functions;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetVeryOldNormalRoutinesQuery;
 		}
 
 		public override void Read(IDataReader row)
@@ -315,7 +316,7 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 		{
 			try
 			{
-				return PgDataTypeInfo.Parse(typeName, Context);
+				return PgSqlDataTypeInfo.Parse(typeName, Context);
 			}
 			catch (ScriptObjectBuilderException e)
 			{

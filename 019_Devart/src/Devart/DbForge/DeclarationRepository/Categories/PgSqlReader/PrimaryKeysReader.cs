@@ -2,6 +2,7 @@ using System.Data;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.DeclarationRepository.Categories.PgSqlReader;
 using Devart.Shell.Common;
+using t5H3;
 
 namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 {
@@ -38,14 +39,14 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 			var dataTypeParent = _parent as IDataTypeInfoParent;
 
-			return string.Format(Queries.PrimaryKeys, (dataTypeParent != null ? (object)dataTypeParent.GetParentTypeId() : ((IDeclaration)_parent).Id));
+			return string.Format(Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetTypeColumnsQuery, (dataTypeParent != null ? (object)dataTypeParent.GetParentTypeId() : ((IDeclaration)_parent).Id));
 		}
 
 		public override void Read(IDataReader row)
 		{
 			int columnId = row.GetInt32(0);
 			var constraintName = row.GetString(1);
-			PgDataTypeInfo info = PgDataTypeInfo.Parse(row.GetString(2), Context);
+			PgSqlDataTypeInfo info = PgSqlDataTypeInfo.Parse(row.GetString(2), Context);
 
 			if (info != null)
 			{

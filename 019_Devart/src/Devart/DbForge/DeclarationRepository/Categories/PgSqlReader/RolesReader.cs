@@ -21,7 +21,7 @@ namespace Devart.DbForge.DeclarationRepository.Categories.PgSqlReader
 
 		public override string GetQuery(string p)
 		{
-			return Queries.Roles;
+			return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetRolesQuery;
 		}
 
 		public override void Read(IDataReader row)

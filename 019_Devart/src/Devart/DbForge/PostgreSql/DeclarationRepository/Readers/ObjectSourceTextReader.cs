@@ -48,13 +48,13 @@ namespace Devart.DbForge.PostgreSql.DeclarationRepository.Readers
         private string GetFormat()
         {
 	        if (_declarationType==DeclarationType.View)
-		        return Queries.ViewDefinition;
+		        return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetViewsDefinitionQuery;
 	        if (_routine.Contains(_declarationType))
-		        return Queries.RoutineDefinition;
+		        return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetRoutinesDefinitionQuery;
 	        if (_declarationType == DeclarationType.Rule)
-		        return Queries.RuleDefinition;
+		        return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetRulesDefinitionQuery;
 	        if (_declarationType == DeclarationType.Trigger)
-		        return Queries.TriggerDefinition;
+		        return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetTriggersDefinitionQuery;
 	        throw new NotSupportedException($"Object type '{DeclarationType.ToDbObjectConstant(_declarationType)}' is not supported");
         }
 	}

@@ -7,7 +7,7 @@ namespace Devart.DbForge.PostgreSql.DeclarationRepository.Readers
 {
 	/// <summary>
 	/// Turns each catalog row into a schema declaration under the database root. The public schema
-	/// is the default, and extension schemas rank below ordinary ones in completion.
+	/// is the default, and system (pg_*) schemas rank below ordinary ones in completion.
 	/// </summary>
 	internal class SchemaReader : ServerScopeReader
     {
@@ -18,21 +18,21 @@ namespace Devart.DbForge.PostgreSql.DeclarationRepository.Readers
 
         public override string GetQuery(string p)
         {
-            return Queries.Schemas;
+            return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetSchemasQuery;
         }
 
         public override void Read(IDataReader r)
         {
             // Columns are read by position, so the schema query must return id, name and the
-            // extension flag in that order.
+            // system flag (is_system) in that order.
             var schemaId = r.GetInt32(0);
             var name = r.GetString(1);
-            var isExtension = r.GetBoolean(2);
+            var isSystem = r.GetBoolean(2);
             var type = DeclarationType.Schema;
             var isDefault = name =="public";
             var declaration = new CompositeDeclaration(schemaId, name, type, new ImageDescriptor(Renderer.GetImageIndex(type)), Location);
             declaration.Properties.SetProperty("IsDefault", isDefault);
-            // The name test comes first, so a public schema that is also flagged as an extension
+            // The name test comes first, so a public schema that is also flagged as a system schema
             // still gets the default priority.
             if (isDefault)
             {
@@ -41,7 +41,7 @@ namespace Devart.DbForge.PostgreSql.DeclarationRepository.Readers
                 // qualifier land there.
                 Context.SetRootDeclaration(DeclarationType.Schema, declaration);
             }
-            else if (isExtension)
+            else if (isSystem)
             {
                 declaration.Priority = DeclarationPriority.NotPreferredImplicit;
             }

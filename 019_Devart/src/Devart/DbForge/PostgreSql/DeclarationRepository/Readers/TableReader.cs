@@ -11,7 +11,7 @@ namespace Devart.DbForge.PostgreSql.DeclarationRepository.Readers
         
         public override string GetQuery(string p)
         {
-            return Queries.Tables;
+            return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetRelationsQuery;
         }
 
         public override void AfterFetch()

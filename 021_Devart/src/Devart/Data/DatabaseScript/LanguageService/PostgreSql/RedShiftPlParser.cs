@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using Antlr.Runtime;
@@ -7,11 +8,11 @@ using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.DbForge.SqlComplete;
-using Devart.DbForge.Utils;
+
 using Devart.Shell;
 
-namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
-{
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
     public void baseTypeAttribute()
@@ -392,7 +393,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                 // Lookahead helper state is cleared only at the outermost level and only in
                 // Experimental recovery mode. Nested backtracking keeps its state for the
                 // enclosing attempt.
-                if( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                 synpredHelper.Clear(backtracking); 
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -446,7 +447,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
             // or not.
             try
             {
-                if( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                 synpredHelper.Clear(backtracking); 
             }
             catch ( Devart.Shell.SourceChangedException )
@@ -481,7 +482,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt35 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -515,7 +516,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt36 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -541,7 +542,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt37 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -583,7 +584,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt38 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -613,7 +614,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt39 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -648,7 +649,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
                     {
                         alt40 = (int)1;
                     }
-                    else if ( base.recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                    else if ( base.recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                     {
                         ConfirmLookAheadTokens(-1, true);
                     }
@@ -683,7 +684,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
             // or not.
             try
             {
-                if( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                 synpredHelper.Clear(backtracking); 
 
                 // Placed after the backtracking cleanup and inside the same try, so a
@@ -737,7 +738,7 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
             // or not.
             try
             {
-                if( backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Experimental ) 
+                if( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) 
                 synpredHelper.Clear(backtracking); 
 
                 EndFormatPoint();
@@ -752,4 +753,4 @@ namespace Devart.Data.DatabaseScript.LanguageService.PostgreSql
         return ;
     }
   }
-}
+

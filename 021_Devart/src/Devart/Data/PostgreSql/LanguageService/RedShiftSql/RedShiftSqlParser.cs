@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 162
 
 using Antlr.Runtime;
@@ -6,8 +7,8 @@ using ArrayList = System.Collections.ArrayList;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Devart.Data.PostgreSql.LanguageService.RedShiftSql
-{
+
+
 public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.PgSql.PgSqlParserBase {
 
 
@@ -322,7 +323,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		               {
 		                   alt239 = 1;
 		               }
-		               else if ( (this.recoveryMode == SyntaxErrorRecoveryMode.SuggestionAndCompletionContext))
+		               else if ( (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 		               {
 		                   this.ConfirmLookAheadTokens(-1, true);
 		               }
@@ -470,7 +471,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		    // at 0, and only in completion mode, so speculative parses keep their cached state.
 		    try
 		    {
-		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.SuggestionAndCompletionContext)
+		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            this.synpredHelper.Clear(backtracking);
 		        }
@@ -615,7 +616,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		            	    {
 		            	        alt241 = 1;
 		            	    }
-		            	    else if ( (this.recoveryMode == SyntaxErrorRecoveryMode.SuggestionAndCompletionContext))
+		            	    else if ( (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
 		            	    {
 		            	        this.ConfirmLookAheadTokens(-1, true);
 		            	    }
@@ -649,7 +650,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 		    try
 		    {
-		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.SuggestionAndCompletionContext)
+		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            this.synpredHelper.Clear(backtracking);
 		        }
@@ -816,7 +817,7 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 		{
 		    try
 		    {
-		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.SuggestionAndCompletionContext)
+		        if (backtracking == 0 && this.recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        {
 		            this.synpredHelper.Clear(backtracking);
 		        }
@@ -828,4 +829,4 @@ public partial class RedShiftSqlParser : global::Devart.DbForge.LanguageService.
 
 
 }
-}
+

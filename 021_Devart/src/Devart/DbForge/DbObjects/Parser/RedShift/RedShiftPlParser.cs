@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable 168, 219  // variable is declared but never used
 #pragma warning disable 1591      // missing XML comment
 
@@ -13,41 +14,41 @@ using SharedLanguageServices = Devart.DbForge.LanguageService;
 
 using Antlr.Runtime;
 using StringBuilder = System.Text.StringBuilder;
-using DataBuilder = Devart.DbForge.DataBuilder;
+
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
-using Stack = Devart.DbForge.Utils.UniqueStack;
+
 using List = System.Collections.Generic.List<object>;
 using IDictionary = System.Collections.IDictionary;
 using Hashtable = System.Collections.Generic.Dictionary<object, object>;
-using RedShiftSqlContextInfo = Devart.DbForge.LanguageService.RedShift.RedShiftSqlContextInfo;
-using RedShiftSqlErrorInfo = Devart.DbForge.LanguageService.RedShift.RedShiftSqlErrorInfo;
+
+
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Diagnostics;
+
 using Devart.Shell;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Tasks;
-using Devart.DbForge.LanguageService.History;
-using Devart.DbForge.LanguageService.Statements;
-using Devart.DbForge.LanguageService.Expressions;
-using Devart.DbForge.LanguageService.MiscStatements;
-using Devart.DbForge.RedShiftSyntax.MiscStatements;
+
+
+
+
+
+
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PgSql.Expressions;
-using Devart.DbForge.LanguageService.PgSql.MiscStatements;
-using Devart.DbForge.RedShiftSyntax.Expressions;
-using Devart.DbForge.RedShiftSyntax.Expressions.TableFuncs;
-using Devart.DbForge.LanguageService.Statements.CallStatements;
+
+
+
+
+
 
 #endregion
 
 /// <summary>
 /// The namespace holds the classes related to the parser
 /// </summary>
-namespace Devart.DbForge.DbObjects.Parser.RedShift
-{
+
+
 	/// <summary>
 	/// The grammar's component. This partial class is derived from a parser base.
 	/// It covers the <b>plPgSQL</b> related code.
@@ -97,7 +98,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				// Speculative-parse state is cleared only at the outermost level and only in
 				// Advanced recovery. A SourceChangedException raised here is swallowed so that
 				// cleanup never masks the rule's own result.
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 
@@ -133,7 +134,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 					{
 						alt170 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -149,7 +150,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 					{
 						alt168 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -184,7 +185,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -217,7 +218,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -269,7 +270,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -400,7 +401,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -432,7 +433,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 				// EndVariable sits in finally, so every StartVariable above is closed, even on
 				// failure, an early return or a RecognitionException.
 				EndVariable( 0x00040014u );
@@ -468,7 +469,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 				EndVariable( 0x00040014u );
 			} catch(SourceChangedException) {}
 			 }
@@ -498,7 +499,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				{
 					alt174 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -518,7 +519,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				{
 					alt175 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -538,7 +539,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				{
 					alt176 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -561,7 +562,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -604,7 +605,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -674,7 +675,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -702,7 +703,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				{
 					alt179 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -725,7 +726,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 				{
 					alt180 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -760,7 +761,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 				// Only a cursor that was opened as a variable is closed here. An unconditional
 				// EndVariable would unbalance the variable stack when backtracking or when the
 				// handler refused.
@@ -795,7 +796,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 					{
 						alt181 = 1;
 					}
-					else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -825,7 +826,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -857,7 +858,7 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 			finally 
 			{ try {
 
-				if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Advanced)  synpredHelper.Clear(backtracking);
+				if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)  synpredHelper.Clear(backtracking);
 			} catch(SourceChangedException) {}
 			 }
 			   	return ;
@@ -865,4 +866,4 @@ namespace Devart.DbForge.DbObjects.Parser.RedShift
 		// $ANTLR end "cursorArgumentDeclaration"
 
 	}
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 #pragma warning disable MEF028
 #pragma warning disable S3427
 using System.Runtime.InteropServices;
@@ -7,8 +8,8 @@ using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
 
-namespace Devart.DbForge.LanguageService.PgSql.Parser
-{
+
+
 	[Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8")]
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
@@ -311,7 +312,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			              		            // predicates that got furthest are replayed before the
 			              		            // error is reported, so completion still sees the
 			              		            // partial parse.
-			              		            if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+			              		            if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 			              		                ExecuteSynpredActions(synpredHelper.GetMostSuccessfulPredicates(backtracking + 1));
 			              		            ProcessSyntaxError(nvae_d583s3);
 			              		            return ;
@@ -364,7 +365,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 		              		        			{
 		              		        			    alt585 = 1;
 		              		        			}
-		              		        			else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit) 
+		              		        			else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 		              		        			{
 		              		        			    ConfirmLookAheadTokens(-1,true);
 		              		        			}
@@ -445,7 +446,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 				    // Predicate bookkeeping is cleared only at the outermost level, so results
 				    // cached for an enclosing predicate trial survive nested rules. A source
 				    // change during cleanup is ignored.
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -502,11 +503,11 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				    // Restores Comment to the format point given by the caller after the subquery,
 				    // because nested rules may change it along the way.
-				    EndFormatEnclosedSubquery(format, ()=>Comment=formatPoint, this.Comment);
+				    EndFormatEnclosedSubquery(format, () => { }, Comment);
 				}
 				catch (Devart.Shell.SourceChangedException)
 				{
@@ -571,7 +572,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -632,7 +633,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -679,7 +680,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 				{
 				    alt599 = 1;
 				}
-				else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit) 
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 				{
 				    ConfirmLookAheadTokens(-1,true);
 				}
@@ -741,7 +742,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				    // Closes the scope opened on entry. It runs in finally, so it is reached even
 				    // when a match fails or a recognition error is recovered.
@@ -829,7 +830,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -908,7 +909,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			            		{
 			            		    alt600 = 1;
 			            		}
-			            		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit) 
+			            		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			            		{
 			            		    ConfirmLookAheadTokens(-1,true);
 			            		}
@@ -976,7 +977,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			            		{
 			            		    alt601 = 1;
 			            		}
-			            		else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit) 
+			            		else if (recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			            		{
 			            		    ConfirmLookAheadTokens(-1,true);
 			            		}
@@ -1038,7 +1039,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			{
 				try
 				{
-				    if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.Implicit)
+				    if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        synpredHelper.Clear(backtracking);
 				}
 				catch (Devart.Shell.SourceChangedException)
@@ -1050,6 +1051,6 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 
 		// $ANTLR end "returningWithOutputAlias"
 	}
-}
+
 #pragma warning restore S3427
 #pragma warning restore MEF028

@@ -1,30 +1,31 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
 using System.Collections;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.DeclarationRepository;
-using Devart.DbForge.Expressions;
-using Devart.DbForge.LanguageService.EditingOptions.Formatting;
+
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.Shell.Analysers;
+
 using Hashtable = System.Collections.Hashtable;
 using Debug = System.Diagnostics.Debug;
 
-using Devart.DbForge.LanguageService.Expressions;
-using Devart.Shell.LanguageService;
-using Devart.Shell.LanguageService.Completion;
-using Devart.Shell.LanguageService.Helpers;
 
-using Devart.DbForge.LanguageService.PgSql.Analysers;
-using Devart.DbForge.LanguageService.PgSql.Services;
 
-using Devart.DbForge.LanguageService.PgSql.Completion;
-using Devart.DbForge.LanguageService.PgSql.Navigation;
-using Devart.DbForge.LanguageService.PgSql.Formatting;
 
-namespace Devart.DbForge.LanguageService.PgSql.Parser
-{
+
+
+
+
+
+
+
+
+
+
+
 	/// <summary>
 	/// Declarations and simple statements
 	/// </summary>
@@ -1020,4 +1021,4 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
 			return ;
 		}
 	}
-}
+

@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 using Devart.Shell;
-namespace Devart.DbForge.LanguageService.PgSql.Parser
-{
+
+
   public partial class RedShiftSqlParser : PgSqlParserBase
   {
     #region createTableAsAttribute
@@ -86,7 +87,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -184,7 +185,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -256,7 +257,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -299,7 +300,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -333,7 +334,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -360,7 +361,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
           // When the optional prefix is absent, the lookahead is confirmed only in
           // element-skipping recovery mode. This lets that mode treat the missing prefix as
           // intended rather than as an error.
-          if ( recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping )
+          if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
             ConfirmLookAheadTokens( -1, true );
         }
         if ( alt20 == 1 )
@@ -404,7 +405,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -509,7 +510,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -556,7 +557,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
           {
             // The role options are optional. If none follow, the lookahead is confirmed only in
             // element-skipping mode, and the statement ends without an error.
-            if ( recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping )
+            if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
               ConfirmLookAheadTokens( -1, true );
           }
           if ( alt22 == 1 )
@@ -583,7 +584,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -673,7 +674,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
@@ -938,9 +939,9 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser
         Recover( input, ex );
       }
       finally
-      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.ElementSkipping ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
+      { try { if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) synpredHelper.Clear( backtracking ); } catch ( SourceChangedException ) {} }
       return ;
     }
     #endregion
   } // class RedShiftSqlParser
-} // namespace
+ // namespace

@@ -1,11 +1,12 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 
-namespace Devart.DbForge.LanguageService.PgSql.RedShift
-{
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
 		/// <summary>
@@ -47,7 +48,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    			// speculative parse would discard results still in use. A
 		    			// SourceChangedException raised here is swallowed, so cleanup never masks
 		    			// the rule's result.
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -93,7 +94,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -138,7 +139,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -463,7 +464,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -488,7 +489,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -537,7 +538,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		        					// confirmed as not an error only in ReparseWithAntlrRecovery
 		        					// mode, so recovery does not treat the skipped optional
 		        					// element as a mismatch.
-		        					if (recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery)
+		        					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        						ConfirmLookAheadTokens(-1, true);
 		        	            }
 		        	    }
@@ -577,7 +578,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		        	            }
 		        	            else 
 		        	            {
-		        					if (recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery)
+		        					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        						ConfirmLookAheadTokens(-1, true);
 		        	            }
 		        	    }
@@ -621,7 +622,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -664,7 +665,7 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -712,7 +713,7 @@ Do(131075u, CodeContexts.ColumnName, TE(2));
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -821,7 +822,7 @@ Do(131075u, CodeContexts.ColumnName, TE(2));
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -867,7 +868,7 @@ Do(131075u, CodeContexts.ColumnName, TE(2));
 		        	            }
 		        	            else 
 		        	            {
-		        					if (recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery)
+		        					if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 		        						ConfirmLookAheadTokens(-1, true);
 		        	            }
 		        	    }
@@ -918,7 +919,7 @@ Do(131075u, CodeContexts.ColumnName, TE(2));
 		    		// do for sure before leaving
 		    		try 
 		    		{
-		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.ReparseWithAntlrRecovery )
+		    			if ( 0 == backtracking && recoveryMode == SyntaxErrorRecoveryMode.Full )
 		    				synpredHelper.Clear(backtracking);
 		    		}
 		    		catch (SourceChangedException sce)
@@ -928,4 +929,4 @@ Do(131075u, CodeContexts.ColumnName, TE(2));
 		    return ;
 		}
 	}
-}
+

@@ -1,28 +1,28 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using Devart.Shell;
-using System.Windows.Forms;
 using Devart.DbForge.DeclarationRepository;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using tokenConsts = Devart.DbForge.LanguageService.PgSql.TokenConsts;
-using Devart.DbForge.LanguageService.PgSql;
-using LanguageServiceColors = Devart.DbForge.LanguageService.ClassifiedColors;
-using COLORS = Devart.DbForge.LanguageService.ClassifiedColors;
-using LanguageServiceKeywordColors = Devart.DbForge.LanguageService.KeywordColors;
-using PARAM = Devart.DbForge.LanguageService.PgSql.TokenConsts;
-using ERR = Devart.DbForge.LanguageService.PgSql.ErrorMessages;
-using Devart.DbForge.Localization;
-using CASE_SENSITIVE = Devart.DbForge.Localization.NamingStyleProperties.CaseSensitiveForms;
-using SYS_TYPES = Devart.Data.PostgreSql.Metadata.SystemTypes;
-using Devart.DbForge.SqlParsing;
-using CIVAR = Devart.DbForge.LanguageService.CommentsInfoVariety;
-using Devart.DbForge.SqlParsing.ASTImport;
-using Devart.DbForge.Common.PostgreSql;
-using Devart.DbForge.Common.Database;
-using RS_TYPES = Devart.Data.PostgreSql.Metadata.RedShiftTypes;
 
-namespace Devart.DbForge.LanguageService.PgSql.RedShift
-{
+using Devart.DbForge.LanguageService.PgSql;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{
 		#region Class Scopes
@@ -152,4 +152,4 @@ namespace Devart.DbForge.LanguageService.PgSql.RedShift
 			alias();
 		}
 	}
-}
+

@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Devart.DbForge.Common.PostgreSql.Objects;
-using Devart.DbForge.Common.PostgreSql.Interfaces;
-using Devart.DbForge.DbObjects;
-using Devart.DbForge.Resources;
-using Devart.DbForge.Resources.PostgreSql;
+
+
+
+
+
 using Devart.DbForge.LanguageService;
 
 
-namespace Devart.DbForge.LanguageService.PgSql.Redshift
-{
+
+
 public partial class RedShiftPlParser : PgSqlParserBase
 {
 public  void reservedWords()
@@ -41,7 +42,7 @@ public  void reservedWords()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	// Speculative-prediction state is only cleared at the outermost level (backtracking == 0);
 	// clearing it during a backtracking attempt would lose results still being used.
@@ -63,7 +64,7 @@ public  void parseScript_PlPgSql()
 		try {
 			int alt1 = 2;
 		int LA1_0 = ((IIntStream)input).LA(1);
-		List<String> validator1 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1474;
+		int[] validator1 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1474;
 		// Puts the tokens that may open a script into the completion list before the optional
 		// conflict directive is tried, so they are offered even on an empty script.
 		EmanateFollowTokens(-1, validator1, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
@@ -73,7 +74,7 @@ public  void parseScript_PlPgSql()
 		{
 				alt1 = 1;
 			}
-		else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		// In CheckTokenSet recovery the lookahead is confirmed even when the optional part is
 		// skipped, so the token stays in the expected set.
@@ -97,7 +98,7 @@ public  void parseScript_PlPgSql()
 		}
 		int alt2 = 2;
 		int LA2_0 = ((IIntStream)input).LA(1);
-		List<String> validator2 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1475;
+		int[] validator2 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1475;
 		EmanateFollowTokens(-1, validator2, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 		// Token 91 starts a label, so a labelled block; 277 or 773 start a block without a label.
 		// Anything else stops the script with a syntax error.
@@ -147,14 +148,14 @@ public  void parseScript_PlPgSql()
 
 		int alt4 = 2;
 		int LA4_0 = ((IIntStream)input).LA(1);
-		List<String> validator4 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1476;
+		int[] validator4 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1476;
 		EmanateFollowTokens(-1, validator4, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 		// The closing delimiter after the block is optional.
 		if (LA4_0 == StatementDelimiter) 
 		{
 				alt4 = 1;
 			}
-		else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		ConfirmLookAheadTokens(-1, true);
 		}
@@ -183,7 +184,7 @@ public  void parseScript_PlPgSql()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -203,7 +204,7 @@ public void variableConflictDirective()
 	{
 		// The node and its action are only made when CreateNode says so; the node is closed
 		// further down only when not backtracking.
-		if(CreateNode(2, false, Devart.DbForge.VisibilityState.Normal)) {
+		if(CreateNode(2, false, VisibilityState.Visible)) {
 			Do(458775u);
 		}
 		PlaceOnSeparateLine();
@@ -238,7 +239,7 @@ public void variableConflictDirective()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -255,7 +256,7 @@ public  void namedRootBlock()
 {
 	// The node is opened without a condition but closed only when not backtracking, and is left
 	// open if a sub-rule fails.
-	CreateNode(3, false, Devart.DbForge.VisibilityState.Normal);
+	CreateNode(3, false, VisibilityState.Visible);
 
 	try {
 		PushFollow(FOLLOW_programLabel_in_namedRootBlock33729);
@@ -290,7 +291,7 @@ public  void namedRootBlock()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -327,7 +328,7 @@ public  void programLabel()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -373,7 +374,7 @@ public  void scriptItem()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -394,10 +395,10 @@ public void scriptStatements_PlPgSql()
 	{
 		// Remembers where the statement begins so the statement rules can refer back to it; the
 		// finally block resets it to null so a later statement never sees a stale start.
-		statementStartPosition = ((IIntStream) input).Index();
+		statementStartPosition = ((IIntStream) input).Index;
 	try {
 		int alt36=NationalString;
-		List<String> validator36 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1478;
+		int[] validator36 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1478;
 		EmanateFollowTokens(-1, validator36, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_507));
 		// Not a plain LA(1): the first token goes through the identifier check with the two
 		// arrays, so keywords used as identifiers are classified before the switch.
@@ -410,7 +411,7 @@ public void scriptStatements_PlPgSql()
 			// token: one set goes to the base statement rule, a second set to the same branch as
 			// tokens 773, 1070 and others, and anything else is a syntax error.
 			int LA36_1 = ((IIntStream)input).LA(2);
-			List<String> validator36_1 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1481;
+			int[] validator36_1 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1481;
 			// Offset 1 makes completion suggestions for the second token, since the first is
 			// already fixed.
 			EmanateFollowTokens(1, validator36_1, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_508));
@@ -731,7 +732,7 @@ public void scriptStatements_PlPgSql()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -748,11 +749,11 @@ finally
 
 public void assertStatement()
 	{
-		CreateNode(2, false, Devart.DbForge.VisibilityState.Normal);
+		CreateNode(2, false, VisibilityState.Visible);
 
 		// Opens a region with a start marker for the assert statement; the action after the
 		// optional message closes it.
-		Do(131075u, (Devart.DbForge.SqlComplete.CodeContexts)RegionStart, TE(1));
+		Do(131075u, (object)RegionStart, TE(1));
 	try {
 		Match(input,242,FOLLOW_242_in_assertStatement33904, PHRASE_FOLLOW_242_in_assertStatement33904); if (failed) return ;
 		PushFollow(FOLLOW_expression_in_assertStatement33906);
@@ -766,14 +767,14 @@ public void assertStatement()
 
 		int alt125 = 2;
 		int LA125_0 = ((IIntStream)input).LA(1);
-		List<String> validator125 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1483;
+		int[] validator125 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1483;
 		EmanateFollowTokens(-1, validator125, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
 		// Token 79 brings in an optional second scalar expression after the condition.
 		if (LA125_0 == 79) 
 		{
 				alt125 = 1;
 			}
-		else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		ConfirmLookAheadTokens(-1, true);
 		}
@@ -807,7 +808,7 @@ public void assertStatement()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -821,7 +822,7 @@ finally
 
 public void caseBlock()
 	{
-		CreateNode(3, false, Devart.DbForge.VisibilityState.Normal);
+		CreateNode(3, false, VisibilityState.Visible);
 
 	// Paired with EndFormatPoint near the end, which only runs when the whole case block matched
 	// without backtracking.
@@ -841,7 +842,7 @@ public void caseBlock()
 
 		int alt131 = 2;
 		int LA131_0 = ((IIntStream)input).LA(1);
-		List<String> validator131 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1484;
+		int[] validator131 = base.suppressEmanateTokens ? null : CHECK_ARRAY_1484;
 		EmanateFollowTokens(-1, validator131, true, (base.suppressEmanateTokens ? null : PHRASE_ARRAY_509));
 		// Token 869 starts the optional else block; without it the case goes straight to the
 		// closing tokens.
@@ -849,7 +850,7 @@ public void caseBlock()
 		{
 				alt131 = 1;
 			}
-		else if(recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+		else if(recoveryMode == SyntaxErrorRecoveryMode.Full)
 		{
 		ConfirmLookAheadTokens(-1, true);
 		}
@@ -895,7 +896,7 @@ public void caseBlock()
 finally
     {
         try{
-	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.CheckTokenSet)
+	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	{
 	synpredHelper.Clear(backtracking);
 	}
@@ -909,4 +910,4 @@ finally
 // $ANTLR end "caseBlock"
 
 }
-}
+

@@ -1,5 +1,6 @@
-namespace Devart.DbForge.LanguageService.PgSql.RedShift
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
 	using Antlr.Runtime;
 	using Devart.Shell;
 
@@ -44,7 +45,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	    if ( (LA582_0 == 79) ) {
             	        alt582 = 1;
             	    }
-            	    else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+            	    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	    {
             	        // In report-all-errors mode the lookahead is confirmed so a stray token
             	        // here is still recorded as an expected-token position.
@@ -89,7 +90,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                 {
             	// Predicate results cached for this level are dropped only outside backtracking,
             	// so an enclosing speculative parse keeps its cache.
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                   // Runs after the cache is cleared; a SourceChangedException thrown here or above
@@ -237,7 +238,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA584_0 == 98) ) {
                     	    alt584 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -278,7 +279,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA585_0 == 98) ) {
                     	    alt585 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -321,7 +322,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA586_0 == 98) ) {
                     	    alt586 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -372,7 +373,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -467,7 +468,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA587_0 == 2272) ) {
                     	    alt587 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -509,7 +510,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -549,7 +550,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -606,7 +607,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA589_0 == 2272) ) {
                     	    alt589 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -658,7 +659,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -711,7 +712,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
                     	if ( (LA590_0 == 2272) ) {
                     	    alt590 = 1;
                     	}
-                    	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+                    	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
                     	{
                     	    ConfirmLookAheadTokens(-1, true);
                     	}
@@ -748,7 +749,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -781,7 +782,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -886,7 +887,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -922,7 +923,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	if ( (LA606_0 == 75) ) {
             	    alt606 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -951,7 +952,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
             	if ( (LA607_0 == 271 || LA607_0 == 626 || (LA607_0 >= 828 && LA607_0 <= 829) || LA607_0 == 873 || LA607_0 == 1512 || LA607_0 == 2166) ) {
             	    alt607 = 1;
             	}
-            	else if (recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors)
+            	else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
             	{
             	    ConfirmLookAheadTokens(-1, true);
             	}
@@ -985,7 +986,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
               finally {
                 try
                 {
-            	if (backtracking == 0 && recoveryMode == Devart.DbForge.SyntaxErrorRecoveryMode.ReportAllErrors) {
+            	if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) {
                 		synpredHelper.Clear(backtracking);
                 	}
                 }
@@ -995,4 +996,4 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     }
 }
 
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
@@ -7,15 +8,15 @@ using Antlr.Runtime;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.PostgreSql.CodeParser.Unload;
-using Devart.DbForge.PostgreSql.Sql;
-using Devart.DbForge.PostgreSql.Sql.Ddl;
+
+
+
 using Devart.DbForge.SqlComplete;
 using Devart.Shell;
-using Devart.DbForge.LanguageService.PostgreSql.CodeParser.RedShift;
 
-namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
-{
+
+
+
   public partial class RedShiftPlParser : PgSqlParserBase
   {
     // $ANTLR start "forEachClause"
@@ -25,18 +26,18 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       StartFormatForEachClause();
       try
       {
-        Match(input, KW_For, FOLLOW_KW_For_in_forEachClause12652, PHRASE_FOLLOW_KW_For_in_forEachClause12652);
+        Match(input, 1070, FOLLOW_KW_For_in_forEachClause12652, PHRASE_FOLLOW_KW_For_in_forEachClause12652);
         if (failed) return ;
         int alt185 = 2;
         int LA185_0 = input.LA(1);
         // Offers completion candidates for the optional EACH before the lookahead decision is
         // made. When suppressEmanateTokens is set, nulls are passed so that nothing is offered.
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_717, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_297);
-        if ((LA185_0 == KW_Each))
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_717, true, suppressEmanateTokens ? null : PHRASE_ARRAY_297);
+        if ((LA185_0 == 866))
         {
           alt185 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens();
         }
@@ -45,7 +46,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
           case 1 :
             // G:\\Dev\\DBHub\\LanguageService\PostgreSql\Parsers\RedShiftPl.g:1727:15: KW_Each
             {
-              Match(input, KW_Each, FOLLOW_KW_Each_in_forEachClause12654, PHRASE_FOLLOW_KW_Each_in_forEachClause12654);
+              Match(input, 866, FOLLOW_KW_Each_in_forEachClause12654, PHRASE_FOLLOW_KW_Each_in_forEachClause12654);
               if (failed) return ;
 
             }
@@ -55,7 +56,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
 
         // ROW or STATEMENT is required. Anything else is reported as a mismatched set and the rule
         // returns without closing the FOR EACH indent.
-        if ((input.LA(1) == KW_Row || input.LA(1) == KW_Statement))
+        if ((input.LA(1) == 2101 || input.LA(1) == 2186))
         {
           EmanateFollowTokens(1, FOLLOW_set_in_forEachClause12657, PHRASE_FOLLOW_set_in_forEachClause12657);
           NextToken(CHECK_ARRAY_718);
@@ -92,7 +93,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         // Clears the helper only when not backtracking and only in AlternativesConversion recovery
         // mode. A SourceChangedException raised here is swallowed so that an edit made while
         // parsing cannot escape from cleanup. Every rule below repeats this pattern.
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -106,9 +107,9 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       StartFormatTriggerWhen(false);
       try
       {
-        Match(input, KW_When, FOLLOW_KW_When_in_whenCondition12686, PHRASE_FOLLOW_KW_When_in_whenCondition12686);
+        Match(input, 2387, FOLLOW_KW_When_in_whenCondition12686, PHRASE_FOLLOW_KW_When_in_whenCondition12686);
         if (failed) return ;
-        Match(input, LBRACE, FOLLOW_LBRACE_in_whenCondition12688, PHRASE_FOLLOW_LBRACE_in_whenCondition12688);
+        Match(input, -2200, FOLLOW_LBRACE_in_whenCondition12688, PHRASE_FOLLOW_LBRACE_in_whenCondition12688);
         if (failed) return ;
         PushFollow(FOLLOW_whenExpression_in_whenCondition12690);
         whenExpression();
@@ -118,7 +119,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         // failed check.
         followingStackPointer_--;
         if (failed) return ;
-        Match(input, RBRACE, FOLLOW_RBRACE_in_whenCondition12692, PHRASE_FOLLOW_RBRACE_in_whenCondition12692);
+        Match(input, -2201, FOLLOW_RBRACE_in_whenCondition12692, PHRASE_FOLLOW_RBRACE_in_whenCondition12692);
         if (failed) return ;
         if (backtracking == 0)
         {
@@ -137,7 +138,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -165,7 +166,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         // EndFormatTriggerWhen runs in the finally block, so it is paired with the
         // StartFormatTriggerWhen(true) call above on every exit path: early return on failure, a
         // caught RecognitionException, or normal completion. The preStatus returned by the start
@@ -187,10 +188,10 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       StartFormatTriggerRoutine(false);
       try
       {
-        Match(input, KW_Execute, FOLLOW_KW_Execute_in_triggerProcedure12737, PHRASE_FOLLOW_KW_Execute_in_triggerProcedure12737);
+        Match(input, 927, FOLLOW_KW_Execute_in_triggerProcedure12737, PHRASE_FOLLOW_KW_Execute_in_triggerProcedure12737);
         if (failed) return ;
         // FUNCTION and PROCEDURE are accepted in the same way here.
-        if ((input.LA(1) == KW_Function || input.LA(1) == KW_Procedure))
+        if ((input.LA(1) == 1084 || input.LA(1) == 2005))
         {
           EmanateFollowTokens(1, FOLLOW_set_in_triggerProcedure12739, PHRASE_FOLLOW_set_in_triggerProcedure12739);
           NextToken(CHECK_ARRAY_719);
@@ -238,7 +239,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -254,7 +255,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       InsertSpaceBeforeArgumentList();
       try
       {
-        Match(input, LBRACE, FOLLOW_LBRACE_in_triggerProcedureArguments12772, PHRASE_FOLLOW_LBRACE_in_triggerProcedureArguments12772);
+        Match(input, -2200, FOLLOW_LBRACE_in_triggerProcedureArguments12772, PHRASE_FOLLOW_LBRACE_in_triggerProcedureArguments12772);
         if (failed) return ;
         if (backtracking == 0)
         {
@@ -264,7 +265,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
 
         int alt186 = 2;
         int LA186_0 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_720, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_720, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         // The list is entered only if the first token can start an argument. Otherwise the braces
         // are treated as empty. MetaIdentifier compares against the token kind for an identifier
         // in this position, and it must agree with the switch in triggerProcedureArgument.
@@ -272,7 +273,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         {
           alt186 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens();
         }
@@ -300,7 +301,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
 
         }
 
-        Match(input, RBRACE, FOLLOW_RBRACE_in_triggerProcedureArguments12783, PHRASE_FOLLOW_RBRACE_in_triggerProcedureArguments12783);
+        Match(input, -2201, FOLLOW_RBRACE_in_triggerProcedureArguments12783, PHRASE_FOLLOW_RBRACE_in_triggerProcedureArguments12783);
         if (failed) return ;
 
       }
@@ -312,7 +313,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -336,12 +337,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         {
           int alt187 = 2;
           int LA187_0 = input.LA(1);
-          EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_722, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
-          if ((LA187_0 == Comma))
+          EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_722, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+          if ((LA187_0 == 79))
           {
             alt187 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens();
           }
@@ -350,7 +351,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
             case 1 :
               // G:\\Dev\\DBHub\\LanguageService\PostgreSql\Parsers\RedShiftPl.g:1754:30: Comma triggerProcedureArgument
               {
-                Match(input, Comma, FOLLOW_Comma_in_triggerProcedureArgumentList12797, PHRASE_FOLLOW_Comma_in_triggerProcedureArgumentList12797);
+                Match(input, 79, FOLLOW_Comma_in_triggerProcedureArgumentList12797, PHRASE_FOLLOW_Comma_in_triggerProcedureArgumentList12797);
                 if (failed) return ;
                 PushFollow(FOLLOW_triggerProcedureArgument_in_triggerProcedureArgumentList12799);
                 triggerProcedureArgument();
@@ -376,7 +377,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -389,7 +390,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       try
       {
         int alt188 = 3;
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_723, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_723, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         // CheckIdentifier classifies the next token. Kinds 18 and 20 select stringConstant, 16
         // selects Identifier, and 6 through 9 select numberConstant. These kinds must stay aligned
         // with the entry test in triggerProcedureArguments.
@@ -472,7 +473,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -485,7 +486,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       string s = null;
       try
       {
-        Match(input, KW_Type, FOLLOW_KW_Type_in_createTypeStatement12833, PHRASE_FOLLOW_KW_Type_in_createTypeStatement12833);
+        Match(input, 2324, FOLLOW_KW_Type_in_createTypeStatement12833, PHRASE_FOLLOW_KW_Type_in_createTypeStatement12833);
         if (failed) return ;
         PushFollow(FOLLOW_schemaObjectName_in_createTypeStatement12839);
         // The name is kept so that it can be recorded as a user data type. This happens even when
@@ -502,13 +503,13 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         }
         int alt191 = 2;
         int LA191_0 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_726, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_726, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         // LBRACE and AS start a definition. Any other token ends the statement after the name.
-        if ((LA191_0 == LBRACE || LA191_0 == KW_As))
+        if ((LA191_0 == -2200 || LA191_0 == 236))
         {
           alt191 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens();
         }
@@ -537,7 +538,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -551,25 +552,25 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       {
         int alt193 = 4;
         int LA193_0 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_727, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_727, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         // After AS, the second token picks the form: ENUM gives an enum type, RANGE gives a range
         // type, and LBRACE gives a composite type. Any other token after AS is a syntax error.
-        if ((LA193_0 == KW_As))
+        if ((LA193_0 == 236))
         {
-          EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_728, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+          EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_728, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
           switch (input.LA(2))
           {
-            case KW_Enum :
+            case 877 :
               {
                 alt193 = 2;
               }
               break;
-            case KW_Range :
+            case 2029 :
               {
                 alt193 = 3;
               }
               break;
-            case LBRACE :
+            case -2200 :
               {
                 alt193 = 1;
               }
@@ -589,7 +590,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
           }
 
         }
-        else if ((LA193_0 == LBRACE))
+        else if ((LA193_0 == -2200))
         {
           alt193 = 4;
         }
@@ -661,7 +662,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -673,20 +674,20 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
     {
       try
       {
-        Match(input, KW_As, FOLLOW_KW_As_in_compositeTypeDefinition12885, PHRASE_FOLLOW_KW_As_in_compositeTypeDefinition12885);
+        Match(input, 236, FOLLOW_KW_As_in_compositeTypeDefinition12885, PHRASE_FOLLOW_KW_As_in_compositeTypeDefinition12885);
         if (failed) return ;
-        Match(input, LBRACE, FOLLOW_LBRACE_in_compositeTypeDefinition12887, PHRASE_FOLLOW_LBRACE_in_compositeTypeDefinition12887);
+        Match(input, -2200, FOLLOW_LBRACE_in_compositeTypeDefinition12887, PHRASE_FOLLOW_LBRACE_in_compositeTypeDefinition12887);
         if (failed) return ;
         int alt195 = 2;
         int LA195_0 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_729, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_729, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
         // The attribute list is optional. "AS ()" is accepted as a composite type with no
         // attributes.
         if ((LA195_0 == MetaIdentifier(1, CHECK_ARRAY_730)))
         {
           alt195 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens();
         }
@@ -707,7 +708,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
 
         }
 
-        Match(input, RBRACE, FOLLOW_RBRACE_in_compositeTypeDefinition12892, PHRASE_FOLLOW_RBRACE_in_compositeTypeDefinition12892);
+        Match(input, -2201, FOLLOW_RBRACE_in_compositeTypeDefinition12892, PHRASE_FOLLOW_RBRACE_in_compositeTypeDefinition12892);
         if (failed) return ;
 
       }
@@ -719,7 +720,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -743,12 +744,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         {
           int alt196 = 2;
           int LA196_0 = input.LA(1);
-          EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_731, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
-          if ((LA196_0 == Comma))
+          EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_731, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+          if ((LA196_0 == 79))
           {
             alt196 = 1;
           }
-          else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+          else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
           {
             ConfirmLookAheadTokens();
           }
@@ -757,7 +758,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
             case 1 :
               // G:\\Dev\\DBHub\\LanguageService\PostgreSql\Parsers\RedShiftPl.g:1769:26: Comma compositeTypeAttribute
               {
-                Match(input, Comma, FOLLOW_Comma_in_compositeTypeAttributes12906, PHRASE_FOLLOW_Comma_in_compositeTypeAttributes12906);
+                Match(input, 79, FOLLOW_Comma_in_compositeTypeAttributes12906, PHRASE_FOLLOW_Comma_in_compositeTypeAttributes12906);
                 if (failed) return ;
                 PushFollow(FOLLOW_compositeTypeAttribute_in_compositeTypeAttributes12908);
                 compositeTypeAttribute();
@@ -783,7 +784,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
@@ -806,12 +807,12 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
         if (failed) return ;
         int alt197 = 2;
         int LA197_0 = input.LA(1);
-        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_732, true, suppressEmanateTokens ? (System.Collections.Generic.IEnumerable<string>)null : PHRASE_ARRAY_EMPTY);
-        if ((LA197_0 == KW_Collate))
+        EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_732, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
+        if ((LA197_0 == 615))
         {
           alt197 = 1;
         }
-        else if (recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion)
+        else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
         {
           ConfirmLookAheadTokens();
         }
@@ -840,11 +841,11 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeParser
       finally 
       {
         try { 
-        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AlternativesConversion) synpredHelper.Clear(backtracking); 
+        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); 
         } catch (Devart.Shell.SourceChangedException) {} 
       }
       return ;
     }
 
   }
-}
+

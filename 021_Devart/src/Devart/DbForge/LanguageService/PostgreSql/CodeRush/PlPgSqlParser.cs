@@ -1,17 +1,18 @@
-namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
-{
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
     using Antlr.Runtime;
     using Devart.DbForge;
     using Devart.DbForge.LanguageService;
-    using Devart.DbForge.LanguageService.Collections;
-    using Devart.DbForge.LanguageService.Collections.Specialized;
-    using Devart.DbForge.LanguageService.CompletionArgs;
-    using Devart.DbForge.LanguageService.Model;
-    using Devart.DbForge.LanguageService.Model.SchemaModel;
+    
+    
+    
+    
+    
     using Devart.DbForge.LanguageService.PgSql;
-    using Devart.DbForge.LanguageService.PostgreSql;
-    using Devart.DbForge.LanguageService.Scopes;
-    using Devart.DbForge.Navigation.Common;
+    
+    
+    
     using Devart.Shell;
 
     public partial class PlPgSqlParser : PgSqlParserBase
@@ -96,7 +97,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                             {
                                 ifLive = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 base.ConfirmLookAheadTokens(-1, true);
                             }
@@ -127,7 +128,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                             {
                                 num4 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 base.ConfirmLookAheadTokens(-1, true);
                             }
@@ -158,7 +159,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                     // Speculative state is cleared only at the outermost, non-backtracking level
                     // in experimental recovery mode. Clearing it inside a backtracking attempt
                     // would discard state the outer decision still needs.
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -213,7 +214,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                             {
                                 num3 = 1;
                             }
-                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 base.ConfirmLookAheadTokens(-1, true);
                             }
@@ -237,7 +238,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                         {
                             num5 = 1;
                         }
-                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                        else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                         {
                             base.ConfirmLookAheadTokens(-1, true);
                         }
@@ -276,7 +277,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -320,7 +321,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -363,7 +364,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -410,7 +411,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                             break;
 
                         default:
-                            if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                            if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                             {
                                 base.ConfirmLookAheadTokens(-1, true);
                             }
@@ -452,7 +453,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -643,7 +644,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -682,7 +683,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
                 {
                     LA = 1;
                 }
-                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental)
+                else if (this.recoveryMode == SyntaxErrorRecoveryMode.Full)
                 {
                     base.ConfirmLookAheadTokens(-1, true);
                 }
@@ -724,7 +725,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -769,7 +770,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -812,7 +813,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             {
                 try
                 {
-                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Experimental))
+                    if ((this.backtracking == 0) && (this.recoveryMode == SyntaxErrorRecoveryMode.Full))
                     {
                         this.synpredHelper.Clear(this.backtracking);
                     }
@@ -823,4 +824,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql.CodeRush
             }
         }
     }
-}
+

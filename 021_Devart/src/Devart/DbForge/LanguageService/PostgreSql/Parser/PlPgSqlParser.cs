@@ -1,13 +1,14 @@
-namespace Devart.DbForge.LanguageService.PostgreSql.Parser
-{
-	using Devart.DbForge.Data.Lexers;
-	using Devart.DbForge.Language;
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
+
+
+	
+	
 	using Devart.DbForge.LanguageService;
-	using Devart.DbForge.LanguageService.PostgreSql;
-	using Devart.DbForge.Data.SqlProcessor.Binding;
-	using Devart.DbForge.SchemaInternalStructures;
-	using Devart.DbForge.DeclarationRepository.Specocs;
-	using Devart.DbForge.Data.Lexers.PostgreSqlLexer;
+	
+	
+	
+	
+	
 
 	using System.Collections.Generic;
 	
@@ -17,20 +18,20 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 
 	using Devart.DbForge;
 	using Devart.DbForge.LanguageService.PgSql;
-	using Devart.DbForge.SchemaInternalStructures.Constraints;
-	using Devart.DbForge.SchemaInternalStructures.Signatures;
-	using Devart.DbForge.SchemaInternalStructures.Mapping;
-	using Devart.DbForge.SchemaInternalStructures.Tables;
-	using Devart.DbForge.SchemaInternalStructures.Columns;
-	using Devart.DbForge.DeclarePlaceholders;
-	using Devart.DbForge.Utils.Delegates;
-	using Devart.DbForge.Sql;
+	
+	
+	
+	
+	
+	
+	
+	
 
-	using ColumnConstants = Devart.DbForge.SchemaInternalStructures.Columns.ColumnConstants;
-	using IdentifierDescriptor = Devart.DbForge.Common.PostgreSql.IdentifierDescriptor;
-	using ErrorPhrase = Devart.DbForge.ErrorPhrase;
-	using ObjectScopes = Devart.DbForge.SchemaInternalStructures.ObjectScopes;
-	using TableType = Devart.DbForge.SchemaInternalStructures.Tables.TableType;
+	
+	
+	
+	
+	
 
 	partial class PlPgSqlParser
 	{
@@ -66,7 +67,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				// cached predicate results are still needed while backtracking.
 				// SourceChangedException is swallowed so cleanup can never replace the original
 				// outcome.
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -99,7 +100,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				    {
 				        alt23 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        ConfirmLookAheadTokens(-1, true);
 
 				    if (alt23 != 1) break;
@@ -113,7 +114,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				    {
 				        alt22 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				        ConfirmLookAheadTokens(-1, true);
 
 				    if (alt22 == 1)
@@ -146,7 +147,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -178,7 +179,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -229,7 +230,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -436,7 +437,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -468,7 +469,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				// EndVariable sits in finally so the variable opened above is closed on success,
 				// failure, early return and recovery alike. Moving it into the try body would
 				// leave it open whenever matching stops early.
@@ -503,7 +504,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				// This is the same close as in variableDeclaration. It must stay in finally
 				// because the Match on 643 or the type can return early.
 				EndVariable(262164u);} catch (Devart.Shell.SourceChangedException ex) { }
@@ -533,7 +534,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				{
 					alt25 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt25) 
 				{
@@ -559,7 +560,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				{
 					alt26 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt26) 
 				{
@@ -583,7 +584,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				{
 					alt27 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt27) 
 				{
@@ -611,7 +612,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -654,7 +655,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -727,7 +728,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -756,7 +757,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				{
 					alt29 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt29) 
 				{
@@ -783,7 +784,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				{
 					alt30 = 1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					ConfirmLookAheadTokens(-1, true);
 				switch (alt30) 
 				{
@@ -822,7 +823,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				// EndVariable runs only when registration above succeeded, so every registration
 				// gets exactly one close even on an early return. A speculative pass never opens
 				// one.
@@ -854,7 +855,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 				    {
 				        alt31 = 1;
 				    }
-				    else if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords)
+				    else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				    	ConfirmLookAheadTokens(-1, true);
 
 				    // The loop stops on the first token that is not 79, and the closing 76 must
@@ -881,7 +882,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -913,7 +914,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 			finally
 			{
 				try {
-				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.FastNoKeywords) synpredHelper.Clear(backtracking); }
+				if (backtracking == 0) { if (recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking); }
 				} catch (Devart.Shell.SourceChangedException ex) { }
 			}
 			return ;
@@ -921,4 +922,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
 	}
 	
 	// End of PlPgSql.g3
-}
+

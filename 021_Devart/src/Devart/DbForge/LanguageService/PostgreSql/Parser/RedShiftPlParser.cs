@@ -1,10 +1,11 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
 
-namespace Devart.DbForge.LanguageService.PostgreSql.Parser
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase {
 
         // $ANTLR start enclosedTypeBasedTableMembers
@@ -877,4 +878,4 @@ namespace Devart.DbForge.LanguageService.PostgreSql.Parser
         return ;
     }
 }
-}
+

@@ -1,3 +1,4 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using Antlr.Runtime;
 
 using Devart.Shell;
@@ -5,8 +6,8 @@ using Devart.DbForge.SqlComplete;
 using Devart.DbForge.LanguageService;
 using Devart.DbForge.LanguageService.PgSql;
 
-namespace Devart.DbForge.LanguageService.RedShift.Pl
-{
+
+
 	public partial class RedShiftPlParser : PgSqlParserBase
 	{	
 		// $ANTLR start "alterColumnAction"
@@ -19,7 +20,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    // used unchecked.
 			    int alt227 = 5;
 			    
-			    EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_318, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_141);
+			    EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_318, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_141);
 			    int LA227_1 = input.LA(1);
 
 			    // Token 2139 opens four different clauses, so one token of lookahead is not
@@ -28,7 +29,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    {
 			        // Offer completions for the token after 2139 before peeking at it, so the
 			        // editor gets suggestions even when the second token is missing or wrong.
-			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_319, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_142);
+			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : CHECK_ARRAY_319, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_142);
 			        int LA227_17 = input.LA(2);
 
 			        if ( (LA227_17 == 1799) )
@@ -75,7 +76,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			        // tokens are emitted; both orders feed the same decision.
 			        int LA227_7 = input.LA(2);
 
-			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_320, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_143);
+			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : CHECK_ARRAY_320, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_143);
 			        if ( (LA227_7 == 776) )
 			        {
 			            alt227 = 3;
@@ -120,13 +121,13 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			            int LA219_1 = input.LA(1);
 			            // The optional 2139 705 prefix is tested again here, because the decision
 			            // above only chose the alternative and did not consume any tokens.
-			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_321, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_144);
+			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_321, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_144);
 
 			            if ( (LA219_1 == 2139) )
 			            {
 			                alt219 = 1;
 			            }
-			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			            	ConfirmLookAheadTokens(-1, true);
 
 			            switch (alt219) 
@@ -158,13 +159,13 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			            // After the data type, 615 (collation) and 2362 (expression clause) are
 			            // both optional and must come in that order; each gets its own completion
 			            // set.
-			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_322, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_322, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			            if ( (LA220_1 == 615) )
 			            {
 			                alt220 = 1;
 			            }
-			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			            	ConfirmLookAheadTokens(-1, true);
 
 			            switch (alt220) 
@@ -185,13 +186,13 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			            int alt221 = 2;
 			            
 			            int LA221_1 = input.LA(1);
-			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_323, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			            EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_323, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			            if ( (LA221_1 == 2362) )
 			            {
 			                alt221 = 1;
 			            }
-			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			            else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			            	ConfirmLookAheadTokens(-1, true);
 
 			            switch (alt221) 
@@ -285,7 +286,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			        // The synpred cache is cleared only at backtracking depth zero in slow
 			        // recovery, so results memoised during speculation survive while speculation
 			        // is still running.
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Slow) 
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			    	{
 
 			    	    synpredHelper.Clear(backtracking);
@@ -308,12 +309,12 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    
 			    int LA224_1 = input.LA(1);
 
-			    EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_325, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			    EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_325, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 			    // 2139 selects one of three branches by its second token: 75 for options, 2190 for
 			    // a number and 2194 for a storage keyword.
 			    if ( (LA224_1 == 2139) )
 			    {
-			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_326, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_145);
+			        EmanateFollowTokens(1, suppressEmanateTokens == true ? null : CHECK_ARRAY_326, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_145);
 			        int LA224_8 = input.LA(2);
 			        switch ( LA224_8 )
 			        {
@@ -388,13 +389,13 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			                int alt222 = 2;
 			                
 			                int LA222_1 = input.LA(1);
-			                EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_327, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			                EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_327, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			                if ( (LA222_1 == 79) )
 			                {
 			                    alt222 = 1;
 			                }
-			                else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			                	ConfirmLookAheadTokens(-1, true);
 
 			                // Exit as soon as no separator follows; the closing token is checked
@@ -433,13 +434,13 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			                int alt223 = 2;
 			                
 			                int LA223_1 = input.LA(1);
-			                EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_328, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			                EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_328, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			                if ( (LA223_1 == 79) )
 			                {
 			                    alt223 = 1;
 			                }
-			                else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			                else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			                	ConfirmLookAheadTokens(-1, true);
 
 			                if (alt223 != 1)
@@ -493,7 +494,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Slow) 
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			    	{
 
 			    	    synpredHelper.Clear(backtracking);
@@ -522,7 +523,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	int alt231 = 2;
 			    	
 			    	int LA231_1 = input.LA(1);
-			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_330, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_330, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			    	// The sign is optional and is recognised only by token 80; after it, the value
 			    	// must be token 6 or 9.
@@ -530,7 +531,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	{
 			    	    alt231 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		ConfirmLookAheadTokens(-1, true);
 
 			    	switch (alt231) 
@@ -576,7 +577,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Slow) 
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			    	{
 
 			    	    synpredHelper.Clear(backtracking);
@@ -624,7 +625,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Slow) 
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			    	{
 
 			    	    synpredHelper.Clear(backtracking);
@@ -654,7 +655,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	int alt233 = 2;
 			    	
 			    	int LA233_1 = input.LA(1);
-			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_333, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_146);
+			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_333, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_146);
 
 			    	// The leading 618 or 644 keyword is optional; the identifier after it is
 			    	// required.
@@ -662,7 +663,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	{
 			    	    alt233 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		ConfirmLookAheadTokens(-1, true);
 
 			    	switch (alt233) 
@@ -691,7 +692,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	int alt234 = 2;
 			    	
 			    	int LA234_1 = input.LA(1);
-			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_335, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_147);
+			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_335, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_147);
 
 			    	// 1254 starts the optional ifExists clause, which must come before the dropped
 			    	// name.
@@ -699,7 +700,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	{
 			    	    alt234 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		ConfirmLookAheadTokens(-1, true);
 
 			    	switch (alt234) 
@@ -723,7 +724,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	int alt235 = 2;
 			    	
 			    	int LA235_1 = input.LA(1);
-			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : this.CHECK_ARRAY_336, true, suppressEmanateTokens == true ? null : this.PHRASE_ARRAY_EMPTY);
+			    	EmanateFollowTokens(-1, suppressEmanateTokens == true ? null : CHECK_ARRAY_336, true, suppressEmanateTokens == true ? null : PHRASE_ARRAY_EMPTY);
 
 			    	// 496 or 2084 after the name starts the optional dropOption; any other token
 			    	// ends the rule without an error.
@@ -731,7 +732,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			    	{
 			    	    alt235 = 1;
 			    	}
-			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Slow )
+			    	else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
 			    		ConfirmLookAheadTokens(-1, true);
 
 			    	switch (alt235) 
@@ -762,7 +763,7 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			{
 			    try
 			    {
-			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Slow) 
+			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) 
 			    	{
 
 			    	    synpredHelper.Clear(backtracking);
@@ -776,4 +777,4 @@ namespace Devart.DbForge.LanguageService.RedShift.Pl
 			return ;
 		}
 	}
-}
+

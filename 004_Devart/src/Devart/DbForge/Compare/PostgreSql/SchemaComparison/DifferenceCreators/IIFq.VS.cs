@@ -15,23 +15,23 @@ namespace Devart.DbForge.Compare.PostgreSql.SchemaComparison.DifferenceCreators
       // there affects all three.
       RegisterDifferenceCreator("CheckConstraint", options => new PgSqlCheckConstraintDifferenceCreator(options));
       RegisterDifferenceCreator("Column", options => new PgSqlColumnDifferenceCreator(options));
-      RegisterDifferenceCreator("Constraint", options => new PgSqlConstraintDifferenceCreator(options));
+      RegisterDifferenceCreator("Constraint", options => new Security.PgSqlConstraintDifferenceCreator(options));
       RegisterDifferenceCreator("Database", options => new PgSqlDatabaseDifferenceCreator(options));
-      RegisterDifferenceCreator("ForeignKey", options => new PgSqlForeignKeyDifferenceCreator(options));
-      RegisterDifferenceCreator("Function", options => new PgSqlFunctionDifferenceCreator(options));
-      RegisterDifferenceCreator("Procedure", options => new PgSqlFunctionDifferenceCreator(options));
-      RegisterDifferenceCreator("TableValuedFunction", options => new PgSqlFunctionDifferenceCreator(options));
-      RegisterDifferenceCreator("Index", options => new PgSqlIndexDifferenceCreator(options));
-      RegisterDifferenceCreator("MaterializedView", options => new PgSqlMaterializedViewDifferenceCreator(options));
-      RegisterDifferenceCreator("Schema", options => new PgSqlSchemaDifferenceCreator(options));
-      RegisterDifferenceCreator("Sequence", options => new PgSqlSequenceDifferenceCreator(options));
-      RegisterDifferenceCreator("Statistics", options => new PgSqlStatisticsDifferenceCreator(options));
-      RegisterDifferenceCreator("Table", options => new PgSqlTableDifferenceCreator(options));
-      RegisterDifferenceCreator("UniqueKey", options => new PgSqlUniqueKeyDifferenceCreator(options));
-      RegisterDifferenceCreator("View", options => new PgSqlViewDifferenceCreator(options));
+      RegisterDifferenceCreator("ForeignKey", options => new Security.PgSqlForeignKeyDifferenceCreator(options));
+      RegisterDifferenceCreator("Function", options => new Devart.DbForge.PostgreSql.Compare.FunctionDifferenceCreator(options));
+      RegisterDifferenceCreator("Procedure", options => new Devart.DbForge.PostgreSql.Compare.FunctionDifferenceCreator(options));
+      RegisterDifferenceCreator("TableValuedFunction", options => new Devart.DbForge.PostgreSql.Compare.FunctionDifferenceCreator(options));
+      RegisterDifferenceCreator("Index", options => new Devart.DbForge.PostgreSql.Compare.UniqueKeyDifferenceCreator(options));
+      RegisterDifferenceCreator("MaterializedView", options => new Tables.PgSqlMaterializedViewDifferenceCreator(options));
+      RegisterDifferenceCreator("Schema", options => new Devart.DbForge.PostgreSql.Compare.SchemaDifferenceCreator(options));
+      RegisterDifferenceCreator("Sequence", options => new Storage.PgSqlSequenceDifferenceCreator(options));
+      RegisterDifferenceCreator("Statistics", options => new Storage.PgSqlStatisticsDifferenceCreator(options));
+      RegisterDifferenceCreator("Table", options => new IIFq.PostgreSqlTableMetadataComparator(options));
+      RegisterDifferenceCreator("UniqueKey", options => new Security.PgSqlUniqueKeyDifferenceCreator(options));
+      RegisterDifferenceCreator("View", options => new Devart.DbForge.PostgreSql.Compare.ViewDifferenceCreator(options));
       // Trigger creators are the only ones that also receive the container.
-      RegisterDifferenceCreator("DmlTrigger", options => new PgSqlDmlTriggerDifferenceCreator(Container, options));
-      RegisterDifferenceCreator("DdlTrigger", options => new PgSqlDdlTriggerDifferenceCreator(Container, options));
+      RegisterDifferenceCreator("DmlTrigger", options => new PgSqlDmlTriggerDifferenceFactory(Container, options));
+      RegisterDifferenceCreator("DdlTrigger", options => new PgSqlDdlTriggerDifferenceFactory(Container, options));
     }
   }
 }

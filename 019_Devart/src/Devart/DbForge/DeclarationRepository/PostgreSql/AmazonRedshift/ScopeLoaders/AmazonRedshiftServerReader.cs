@@ -36,8 +36,8 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql.AmazonRedshift.ScopeLo
       // Only a boxed true selects the Redshift query; null, a missing property or a non-bool value
       // falls back to the plain PostgreSQL users query.
       if (!(isRedshift is bool) || !(bool)isRedshift)
-        return Queries.SelectUsers;
-      return Queries.SelectRedshiftUsers;
+        return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetSystemUsersQuery;
+      return Devart.DbForge.DeclarationRepository.PostgreSql.DummyQueries.GetOldSystemUsersQuery;
     }
   }
 }

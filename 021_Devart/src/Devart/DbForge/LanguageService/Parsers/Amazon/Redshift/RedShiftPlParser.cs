@@ -1,20 +1,21 @@
 #define CALL_REFERENCES
 #define CALL_EXIT_SEARCH_PATHS
 #define CALL_CHECK_CONDITION
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 
 using Antlr.Runtime;
 using Devart.DbForge.LanguageService;
-using Devart.DbForge.LanguageService.Errors;
-using Devart.DbForge.LanguageService.Parsers.Amazon.Redshift.Contexts;
-using Devart.DbForge.LanguageService.PgSql;
-using Devart.DbForge.LanguageService.ReferenceGroups;
-using Devart.DbForge.LanguageService.ReferenceInfo;
-using Devart.DbForge.LanguageService.ReferenceInfo.Resolvers;
-using Devart.DbForge.LanguageService.SourceStatements;
-using Devart.Shell.SyntaxMetaDefinition;
 
-namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
-{
+
+using Devart.DbForge.LanguageService.PgSql;
+
+
+
+
+
+
+
+
 	// $ANTLR 3.5.3 Services\\Parsers\\Amazon\\Redshift\\RedShiftPlParser.g3 2025-01-29 10:08:51
 
 	#pragma warning disable 168, 219
@@ -143,14 +144,8 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 		};
 		public static readonly int[][] PHRASE_ARRAY_EMPTY = new int[][] { }
 ;
-		public static readonly int[][] PHRASE_ARRAY_590 = new int[][] { new int[] {
-			-5081
-		}
-, PHRASE_ARRAY_EMPTY };
-		public static readonly int[][] PHRASE_ARRAY_591 = new int[][] { new int[] {
-			-5339
-		}
-, PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_ARRAY_590 = null;
+		public static readonly int[][] PHRASE_ARRAY_591 = null;
 		public static readonly int[][] PHRASE_ARRAY_592 = new int[][] { new int[] {
 			-65171,
 			3,
@@ -1044,13 +1039,13 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 		}
  };
 		public static readonly BitSet FOLLOW_fetchOnlyExpression_in_fetchExpression_PgSqlBase38934 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_fetchOnlyExpression_in_fetchExpression_PgSqlBase38934 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_fetchOnlyExpression_in_fetchExpression_PgSqlBase38934 = null;
 		public static readonly BitSet FOLLOW_queryLock_in_lockingClause_PgSqlBase38945 = new BitSet(new ulong[]{ 66562, 196608});
-		public static readonly int[][] PHRASE_FOLLOW_queryLock_in_lockingClause_PgSqlBase38945 = new int[][] { PHRASE_ARRAY_591 };
+		public static readonly int[][] PHRASE_FOLLOW_queryLock_in_lockingClause_PgSqlBase38945 = null;
 		public static readonly BitSet FOLLOW_numberConstant_in_constant_PgSqlBase38957 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_numberConstant_in_constant_PgSqlBase38957 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_numberConstant_in_constant_PgSqlBase38957 = null;
 		public static readonly BitSet FOLLOW_stringConstant_in_constant_PgSqlBase38962 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constant_PgSqlBase38962 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constant_PgSqlBase38962 = null;
 		public static readonly BitSet FOLLOW_constantTypes_in_constant_PgSqlBase38967 = new BitSet(new ulong[]{ 67108864, 2048});
 		public static readonly int[][] PHRASE_FOLLOW_constantTypes_in_constant_PgSqlBase38967 = new int[][] { new int[] {
 			-65171,
@@ -1060,17 +1055,17 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 		}
  };
 		public static readonly BitSet FOLLOW_stringConstant_in_constant_PgSqlBase38969 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constant_PgSqlBase38969 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constant_PgSqlBase38969 = null;
 		public static readonly BitSet FOLLOW_boolConstant_in_constant_PgSqlBase38974 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_boolConstant_in_constant_PgSqlBase38974 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_boolConstant_in_constant_PgSqlBase38974 = null;
 		public static readonly BitSet FOLLOW_1811_in_constant_PgSqlBase38979 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_1811_in_constant_PgSqlBase38979 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_1811_in_constant_PgSqlBase38979 = null;
 		public static readonly BitSet FOLLOW_dynamicParameter_in_constant_PgSqlBase38984 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_dynamicParameter_in_constant_PgSqlBase38984 = new int[][] { PHRASE_ARRAY_592 };
+		public static readonly int[][] PHRASE_FOLLOW_dynamicParameter_in_constant_PgSqlBase38984 = null;
 		public static readonly BitSet FOLLOW_builtInTypes_in_dataType_PgSqlBase39001 = new BitSet(new ulong[]{ 4539436672L});
-		public static readonly int[][] PHRASE_FOLLOW_builtInTypes_in_dataType_PgSqlBase39001 = new int[][] { PHRASE_ARRAY_593 };
+		public static readonly int[][] PHRASE_FOLLOW_builtInTypes_in_dataType_PgSqlBase39001 = null;
 		public static readonly BitSet FOLLOW_arrayDefinition_in_dataType_PgSqlBase39003 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_dataType_PgSqlBase39003 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_dataType_PgSqlBase39003 = null;
 		public static readonly BitSet FOLLOW_Identifier_in_dataType_PgSqlBase39009 = new BitSet(new ulong[]{ 134217728, 2048});
 		public static readonly int[][] PHRASE_FOLLOW_Identifier_in_dataType_PgSqlBase39009 = new int[][] { new int[] {
 			-65171,
@@ -1088,17 +1083,17 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 		}
  };
 		public static readonly BitSet FOLLOW_postGisTypes_in_dataType_PgSqlBase39013 = new BitSet(new ulong[]{ 4539436672L});
-		public static readonly int[][] PHRASE_FOLLOW_postGisTypes_in_dataType_PgSqlBase39013 = new int[][] { PHRASE_ARRAY_593 };
+		public static readonly int[][] PHRASE_FOLLOW_postGisTypes_in_dataType_PgSqlBase39013 = null;
 		public static readonly BitSet FOLLOW_arrayDefinition_in_dataType_PgSqlBase39015 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_dataType_PgSqlBase39015 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_dataType_PgSqlBase39015 = null;
 		public static readonly BitSet FOLLOW_userTypeName_in_dataType_PgSqlBase39021 = new BitSet(new ulong[]{ 4, 1});
-		public static readonly int[][] PHRASE_FOLLOW_userTypeName_in_dataType_PgSqlBase39021 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_userTypeName_in_dataType_PgSqlBase39021 = null;
 		public static readonly BitSet FOLLOW_userTypeOption_in_dataType_PgSqlBase39023 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_userTypeOption_in_dataType_PgSqlBase39023 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_userTypeOption_in_dataType_PgSqlBase39023 = null;
 		public static readonly BitSet FOLLOW_arrayDefinition_in_userTypeOption_PgSqlBase39040 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_userTypeOption_PgSqlBase39040 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_arrayDefinition_in_userTypeOption_PgSqlBase39040 = null;
 		public static readonly BitSet FOLLOW_typeLength_in_userTypeOption_PgSqlBase39045 = new BitSet(new ulong[]{ 2});
-		public static readonly int[][] PHRASE_FOLLOW_typeLength_in_userTypeOption_PgSqlBase39045 = new int[][] { PHRASE_ARRAY_EMPTY };
+		public static readonly int[][] PHRASE_FOLLOW_typeLength_in_userTypeOption_PgSqlBase39045 = null;
 		// $ANTLR start "fetchExpression_PgSqlBase"
 		// Services/Parsers/Amazon/Redshift/RedShiftPlParser.g3:16017:1: fetchExpression_PgSqlBase : 'FETCH' {...}? ( 'FIRST' | 'NEXT' ) ( IntegerDecimalNumber )? ( 'ROW' | 'ROWS' ) fetchOnlyExpression ;
 		public void fetchExpression_PgSqlBase()
@@ -1139,7 +1134,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 				{
 					alt1782=1;
 				}
-				else if (recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+				else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 				{
 					ConfirmLookAheadTokens(-1, true);
 				}
@@ -1202,7 +1197,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 	                // The synpred helper is cleared only at the outermost level (backtracking 0)
 	                // in strict phrase-path mode, so nested speculative parses keep their state
 	                // until the top-level rule finishes.
-	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	                {
 	                    synpredHelper.Clear(backtracking);
 	                }
@@ -1237,7 +1232,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 					{
 						alt1805=1;
 					}
-					else if (recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+					else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 					{
 						ConfirmLookAheadTokens(-1, true);
 					}
@@ -1282,7 +1277,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 	        {
 	            try
 	            {
-	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	                {
 	                    synpredHelper.Clear(backtracking);
 	                }
@@ -1444,7 +1439,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 	        {
 	            try
 	            {
-	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	                {
 	                    synpredHelper.Clear(backtracking);
 	                }
@@ -1557,7 +1552,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 						{
 							alt2214=1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -1599,7 +1594,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 						{
 							alt2215=1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -1639,7 +1634,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 						{
 							alt2217=1;
 						}
-						else if (recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+						else if (recoveryMode == SyntaxErrorRecoveryMode.Full)
 						{
 							ConfirmLookAheadTokens(-1, true);
 						}
@@ -1673,7 +1668,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 	        {
 	            try
 	            {
-	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	                {
 	                    synpredHelper.Clear(backtracking);
 	                }
@@ -1757,7 +1752,7 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 	        {
 	            try
 	            {
-	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.StrictPhrasePath)
+	                if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
 	                {
 	                    synpredHelper.Clear(backtracking);
 	                }
@@ -1770,4 +1765,4 @@ namespace Devart.DbForge.LanguageService.Parsers.Amazon.Redshift
 		}
 		// $ANTLR end "userTypeOption_PgSqlBase"
 	}
-}
+

@@ -1,16 +1,17 @@
+using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService; using Devart.DbForge; using Devart.DbForge.SqlComplete; using Devart.DbForge.DeclarationRepository; using Devart.Shell; using Antlr.Runtime; using Antlr.Runtime.Collections; using System; using System.Collections.Generic;
 using System;
 using Antlr.Runtime;
-using Devart.Common;
-using Devart.DbForge.LanguageService.PgSql.Ast;
-using Devart.DbForge.LanguageService.PgSql.Ast.Nodes;
-using Devart.DbForge.LanguageService.PgSql.Ast.Nodes.DML;
-using Devart.DbForge.LanguageService.PgSql.Ast.Nodes.DML.QueryExpression;
-using Devart.DbForge.LanguageService.PgSql.Services;
+
+
+
+
+
+
 using Devart.DbForge.SqlComplete;
 using Exception = System.Exception;
 
-namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
-{
+
+
 	public partial class PlPgSqlParser : PgSqlParserBase
 	{
     // $ANTLR start "forEachClause"
@@ -36,7 +37,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			{
     				alt155 = 1;
     			}
-    			else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     			{
     				// In this recovery mode the lookahead is confirmed even when the optional
     				// token is absent, so error recovery keeps the token it has already peeked at.
@@ -94,7 +95,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -150,7 +151,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -193,7 +194,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     				// Reset SetWhenExpression even if parsing stoped with errors
     				EndFormatTriggerWhen(isSet, whenExpression);
     			}
@@ -237,7 +238,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			// Marks the token just consumed by the keyword pair (TE(-1)) so completion treats
     			// the next position as a trigger function name; skipped while backtracking so
     			// speculative parses leave no marks.
-    			if ( (backtracking==0) ) PlPgSqlStatements.SetIsFunctionName(this, CodeContexts.TriggerProcedure, TE(-1));
+    			if ( (backtracking==0) ) Do(0 /* PlPgSqlStatements.SetIsFunctionName */, CodeContexts.TriggerProcedure, TE(-1));
 
     			// Must come after SetIsFunctionName and before schemaObjectName, so formatting of
     			// the name sees the routine state as already started.
@@ -277,7 +278,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -315,7 +316,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			{
     				alt156 = 1;
     			}
-    			else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -361,7 +362,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -398,7 +399,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     				{
     					alt157 = 1;
     				}
-    				else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     				{
     					ConfirmLookAheadTokens(-1, true);
     				}
@@ -446,7 +447,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -545,7 +546,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -576,7 +577,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
 
     			// The type name is recorded as a user data type before its body is parsed, so it
     			// stays defined even if the definition after it fails; skipped while backtracking.
-    			if ( (backtracking==0) ) Define(name, DeclarationRepository.DeclarationType.UserDataType);
+    			if ( (backtracking==0) ) Define(name, Devart.DbForge.DeclarationRepository.DeclarationType.UserDataType);
 
     			int alt160 = 2;
     			int LA160_0 = input.LA(1);
@@ -588,7 +589,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			{
     				alt160 = 1;
     			}
-    			else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -629,7 +630,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -763,7 +764,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -796,7 +797,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			{
     				alt164 = 1;
     			}
-    			else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -839,7 +840,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -876,7 +877,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     				{
     					alt165 = 1;
     				}
-    				else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    				else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     				{
     					ConfirmLookAheadTokens(-1, true);
     				}
@@ -924,7 +925,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -960,7 +961,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			{
     				alt166 = 1;
     			}
-    			else if ( recoveryMode == SyntaxErrorRecoveryMode.AumGuju )
+    			else if ( recoveryMode == SyntaxErrorRecoveryMode.Full )
     			{
     				ConfirmLookAheadTokens(-1, true);
     			}
@@ -1001,7 +1002,7 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     			try
     			{
     				// only clear cache once we do not backtrack any more
-    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.AumGuju ) { synpredHelper.Clear(backtracking); }
+    				if ( backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full ) { synpredHelper.Clear(backtracking); }
     			}
     			catch (Devart.Shell.SourceChangedException)
     			{
@@ -1011,4 +1012,4 @@ namespace Devart.DbForge.LanguageService.PgSql.Parser.PlPgSql
     }
     // $ANTLR end "compositeTypeAttribute"
 	}
-}
+

@@ -1,0 +1,9 @@
+namespace Devart.DbForge.Compare.PostgreSql.Internal
+{
+	/// <summary>
+	/// Marks this module's components for the host's export scan; it registers nothing itself.
+	/// </summary>
+	internal sealed class ExportedComponent
+	{
+	}
+}

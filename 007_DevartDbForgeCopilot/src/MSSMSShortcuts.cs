@@ -1,0 +1,7 @@
+namespace Devart.DbForge.Copilot
+{
+    public sealed class MSSMSShortcuts : AiAssistantShortcuts
+    {
+        public override string Scheme => "MSSMS";
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace BinaryValueDecoders
+{
+    /// <summary>
+    /// The server ended the connection.
+    /// </summary>
+    internal class ConnectionAbortException : Exception
+    {
+        public ConnectionAbortException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace BinaryValueDecoders
+{
+    internal enum MonitorTracePoint
+    {
+        Before,
+        After,
+        BeforeEvent,
+        AfterEvent,
+        CommandPrepare,
+        CommandExecute
+    }
+}

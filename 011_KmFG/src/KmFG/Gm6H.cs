@@ -1,0 +1,13 @@
+#nullable disable
+namespace KmFG
+{
+    /// <summary>
+    /// Editor control of date cells (registered as "PgSqlDateEdit").
+    /// </summary>
+    internal class Gm6H : lm6b
+    {
+        public override string EditorTypeName => "PgSqlDateEdit";
+
+        public new RepositoryItemPgSqlDateEdit Properties => (RepositoryItemPgSqlDateEdit)base.Properties;
+    }
+}

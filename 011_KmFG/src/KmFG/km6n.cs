@@ -1,0 +1,13 @@
+#nullable disable
+namespace KmFG
+{
+    /// <summary>
+    /// Editor control of time cells (registered as "PgSqlTimeEdit").
+    /// </summary>
+    internal class km6n : lm6b
+    {
+        public override string EditorTypeName => "PgSqlTimeEdit";
+
+        public new RepositoryItemPgSqlTimeEdit Properties => (RepositoryItemPgSqlTimeEdit)base.Properties;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Devart.DbForge.DbObjects.PostgreSql
+{
+	/// <summary>A function's volatility (pg_proc.provolatile: v, s, i).</summary>
+	public enum VolatileType
+	{
+		Volatile,
+		Stable,
+		Immutable
+	}
+}

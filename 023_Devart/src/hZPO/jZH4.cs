@@ -1,0 +1,127 @@
+using System.Text.RegularExpressions;
+
+namespace hZPO
+{
+	/// <summary>
+	/// Words of the server's text EXPLAIN output: property names (RZA6), the keys of a cost block
+	/// (uZAq) and of a trigger line (bZAS). A node that ends a name carries the XML element name and
+	/// the kind of value that follows.
+	/// </summary>
+	internal sealed class jZH4 : KeywordNode<jZH4>
+	{
+		private enum ValueKind
+		{
+			None,
+			Text,
+			Boolean,
+			Double,
+			Int32,
+			Int64
+		}
+
+		private ValueKind kind;
+
+		public static readonly jZH4 RZA6 = CreatePropertyNames();
+
+		public static readonly jZH4 uZAq = CreateCostKeys();
+
+		public static readonly jZH4 bZAS = CreateTriggerKeys();
+
+		protected override jZH4 CreateNode()
+		{
+			return new jZH4();
+		}
+
+		public bool MZHe() => kind == ValueKind.Text;
+
+		public bool CZHc() => kind == ValueKind.Boolean;
+
+		public bool BZHC() => kind == ValueKind.Double;
+
+		public bool OZHW() => kind == ValueKind.Int32;
+
+		public bool XZHB() => kind == ValueKind.Int64;
+
+		/// <summary>
+		/// Adds the words of a label as the lexer splits them ("One-Time Filter" is One, -, Time,
+		/// Filter); the last one ends the name, by default the label with '-' for spaces.
+		/// </summary>
+		private jZH4 Add(string label, ValueKind valueKind, string name = null)
+		{
+			jZH4 node = this;
+			foreach (Match word in Regex.Matches(label, @"\w+|\.\.|\?+|\S"))
+				node = node.Append(word.Value);
+			node.Name = name ?? label.Replace(' ', '-');
+			node.kind = valueKind;
+			return node.MarkTerminal();
+		}
+
+		private static jZH4 CreatePropertyNames()
+		{
+			jZH4 root = new jZH4();
+			foreach (string label in new[]
+			{
+				"Output", "Group Key", "Sort Key", "Presorted Key", "Hash Key", "Hash Cond", "Merge Cond", "Join Filter",
+				"Filter", "Index Cond", "Recheck Cond", "Order By", "TID Cond", "One-Time Filter", "Run Condition",
+				"Cache Key", "Cache Mode", "Remote SQL", "Relations", "Conflict Resolution", "Conflict Arbiter Indexes",
+				"Conflict Filter", "Settings", "Function Call", "Table Function Call", "Params Evaluated", "Repeatable Seed",
+				"Pre-sorted Groups", "Strategy", "Partial Mode", "Join Type", "Command", "Scan Direction", "Index Name",
+				"Relation Name", "Schema", "Alias", "Subplan Name", "Parent Relationship", "Operation", "Sampling Method"
+			})
+			{
+				root.Add(label, ValueKind.Text);
+			}
+			foreach (string label in new[]
+			{
+				"Rows Removed by Filter", "Rows Removed by Join Filter", "Rows Removed by Index Recheck",
+				"Rows Removed by Conflict Filter", "Heap Fetches", "Tuples Inserted", "Conflicting Tuples", "Query Identifier"
+			})
+			{
+				root.Add(label, ValueKind.Int64);
+			}
+			root.Add("Workers Planned", ValueKind.Int32);
+			root.Add("Workers Launched", ValueKind.Int32);
+			root.Add("Subplans Removed", ValueKind.Int32);
+			root.Add("Single Copy", ValueKind.Boolean);
+			root.Add("Inner Unique", ValueKind.Boolean);
+			root.Add("Planning Time", ValueKind.Double);
+			root.Add("Execution Time", ValueKind.Double);
+			root.Add("Total runtime", ValueKind.Double, "Total-Runtime");
+			// Names read by their own handlers in MZAA.
+			foreach (string label in new[]
+			{
+				"Planning", "Sort Method", "Buckets", "Batches", "JIT", "Functions", "Options", "Timing", "Tuples", "Hits",
+				"Full-sort Groups", "WAL", "Sampling", "Heap Blocks", "Buffers", "I/O Timings", "Trigger", "Insert", "Update",
+				"Delete", "Merge", "???"
+			})
+			{
+				root.Add(label, ValueKind.None);
+			}
+			root.Add("Worker", ValueKind.None, "Worker-Number");
+			return root;
+		}
+
+		private static jZH4 CreateCostKeys()
+		{
+			jZH4 root = new jZH4();
+			root.Add("cost", ValueKind.Double, "Startup-Cost")
+				.Add("..", ValueKind.Double, "Total-Cost")
+				.Add("rows", ValueKind.Int64, "Plan-Rows")
+				.Add("width", ValueKind.Int32, "Plan-Width");
+			jZH4 rows = root.Add("time", ValueKind.Double, "Actual-Startup-Time")
+				.Add("..", ValueKind.Double, "Actual-Total-Time")
+				.Add("rows", ValueKind.Int64, "Actual-Rows");
+			rows.Add("loops", ValueKind.Int64, "Actual-Loops");
+			// Without timing the actual block starts at rows.
+			root.Add("rows", ValueKind.Int64, "Actual-Rows").Add("loops", ValueKind.Int64, "Actual-Loops");
+			return root;
+		}
+
+		private static jZH4 CreateTriggerKeys()
+		{
+			jZH4 root = new jZH4();
+			root.Add("time", ValueKind.Double, "Time").Add("calls", ValueKind.Int64, "Calls");
+			return root;
+		}
+	}
+}

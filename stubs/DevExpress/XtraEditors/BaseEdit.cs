@@ -1,0 +1,42 @@
+// Stand-in for DevExpress.XtraEditors.BaseEdit and TextEdit: an editor control over a Windows Forms text box that
+// shows its value through its repository item and parses typed text back through it.
+namespace DevExpress.XtraEditors
+{
+	using System.Windows.Forms;
+	using DevExpress.XtraEditors.Registrator;
+	using DevExpress.XtraEditors.Repository;
+
+	public class BaseEdit : Control
+	{
+		private readonly TextBox box = new TextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None };
+		private object editValue;
+
+		public BaseEdit()
+		{
+			Controls.Add(box);
+		}
+
+		public RepositoryItem Properties { get; set; }
+
+		public virtual string EditorTypeName => Properties?.EditorTypeName ?? "BaseEdit";
+
+		protected virtual EditorClassInfo EditorClassInfo => EditorRegistrationInfo.Default.Editors[EditorTypeName];
+
+		public object EditValue
+		{
+			get => editValue;
+			set
+			{
+				editValue = value;
+				box.Text = Properties?.GetDisplayText(value) ?? value?.ToString();
+			}
+		}
+
+		/// <summary>Parses the typed text through the repository item into <see cref="EditValue"/>.</summary>
+		public object ParseText() => editValue = Properties != null ? Properties.DoParseEditValue(box.Text).Value : box.Text;
+	}
+
+	public class TextEdit : BaseEdit
+	{
+	}
+}

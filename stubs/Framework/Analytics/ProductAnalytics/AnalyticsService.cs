@@ -1,0 +1,42 @@
+// Stand-in for the product analytics client library: it sends nothing over the network, it records what it is sent.
+namespace Devart.DbForge.ProductAnalytics.Client
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Linq;
+
+	public interface IAnalyticsStartupDataSource
+	{
+		object GetData();
+	}
+
+	public sealed class AnalyticsService : IDisposable
+	{
+		public AnalyticsService(string endpoint, string product)
+		{
+		}
+
+		/// <summary>What every instance was sent, in order: the call, the event name, the data.</summary>
+		public static List<(string Call, string Name, object Data)> Sent { get; } = new List<(string, string, object)>();
+
+		public void Load()
+		{
+		}
+
+		public void Track(string eventName, object data) => Record("Track", eventName, data);
+
+		public void TrackLaunch(IAnalyticsStartupDataSource[] sources) => Record("TrackLaunch", null, sources.Select(s => s.GetData()).ToArray());
+
+		public void TrackClose() => Record("TrackClose", null, null);
+
+		public void Dispose()
+		{
+		}
+
+		private static void Record(string call, string name, object data)
+		{
+			lock (Sent)
+				Sent.Add((call, name, data));
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework type Devart.Common.ConnectionLostCause (part of the DbConnectionBase family; see DbConnectionBase.cs).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+
+namespace Devart.Common
+{
+  public enum ConnectionLostCause { Open, BeginTransaction, Execute, Other }
+}

@@ -1,0 +1,50 @@
+// Stand-in for the framework's "/dataexport" command-line provider (Devart.DbForge.DataExportCommandLineProvider):
+// writes a table's or a query's rows to a CSV file, each value through the provider's registered value converter.
+namespace Devart.DbForge
+{
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Data.Common;
+	using System.IO;
+	using System.Linq;
+	using System.Text;
+	using Devart.DbForge.DataExportImport;
+	using Devart.DbForge.DataExportImport.DataExport.Interfaces;
+	using Devart.Shell;
+
+	public class DataExportCommandLineProvider : DataTransferCommandLineProvider
+	{
+		protected override string Usage =>
+			"Usage: /dataexport /connection:<connection string> (/table:<table> | /query:<select>) /outputfile:<file.csv>";
+
+		protected override int Run(IIocContainer container, IDbConnection connection, IDictionary<string, string> arguments)
+		{
+			string query = arguments.TryGetValue("table", out string table)
+				? "SELECT * FROM " + QualifiedTableName(connection, table)
+				: arguments["query"];
+			IValueConverterProvider converters = container.IsRegistered<IValueConverterProvider>() ? container.Resolve<IValueConverterProvider>() : null;
+			int rows = 0;
+			using (var writer = new StreamWriter(arguments["outputfile"], false, new UTF8Encoding(false)))
+			using (IDbCommand command = CreateCommand(connection, query))
+			using (IDataReader reader = command.ExecuteReader())
+			{
+				writer.WriteLine(ToCsv(Enumerable.Range(0, reader.FieldCount).Select(reader.GetName)));
+				while (reader.Read())
+				{
+					writer.WriteLine(ToCsv(Enumerable.Range(0, reader.FieldCount).Select(i => FormatValue(GetValue(reader, i, converters)))));
+					rows++;
+				}
+			}
+			return rows;
+		}
+
+		private static object GetValue(IDataReader reader, int ordinal, IValueConverterProvider converters)
+		{
+			if (reader.IsDBNull(ordinal) || converters == null || !(reader is DbDataReader providerReader))
+				return reader.GetValue(ordinal);
+			object value = providerReader.GetProviderSpecificValue(ordinal);
+			IValueConverter converter = converters.GetConverter(value.GetType());
+			return converter != null ? converter.Convert(value) : reader.GetValue(ordinal);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for the data generation core's options base (Devart.DbForge.DataGeneration.Options.GeneratorOptions): the
+// column a generator fills and the seed of its random values, taken from the general settings.
+namespace Devart.DbForge.DataGeneration.Options
+{
+	using System;
+	using Devart.DbForge.DataGeneration.Common;
+	using Devart.DbForge.DataGeneration.Interfaces;
+
+	[Serializable]
+	public class GeneratorOptions : IGeneratorOptions
+	{
+		public DgColumn Column { get; private set; }
+		public int Seed { get; set; }
+
+		public virtual void Assign(DgColumn column, DgSettings settings)
+		{
+			Column = column;
+			Seed = settings.Seed;
+		}
+
+		public IRandom CreateRandom() => new SeededRandom(Seed);
+	}
+}

@@ -1,0 +1,40 @@
+// Stand-in for the framework's model-to-live-object transformer (Devart.DbForge.DbObjects.DbObjectTransformer):
+// makes the live object of a model (016) and fills it from the model.
+namespace Devart.DbForge.DbObjects
+{
+	using System;
+
+	using Devart.Shell;
+
+	public interface IDbObjectTransformer
+	{
+		IDbObject ToDbObjectFromModel(IDbObject dbObject, IDbObjectModel model);
+	}
+
+	public abstract class DbObjectTransformer : IDbObjectTransformer
+	{
+		protected DbObjectTransformer(IIocContainer container)
+		{
+			Container = container;
+		}
+
+		protected IIocContainer Container { get; }
+
+		/// <summary>Fills <paramref name="dbObject"/> (or a new object for the model) with the model's name and id.</summary>
+		public virtual IDbObject ToDbObjectFromModel(IDbObject dbObject, IDbObjectModel model)
+		{
+			IDbObject result = dbObject ?? CreateDbObject(model, null);
+			if (result is DbObject live)
+			{
+				live.InitializeFromModel(model);
+				live.ObjectId = GetObjectId(model);
+			}
+			return result;
+		}
+
+		protected virtual IDbObject CreateDbObject(IDbObjectModel model, IServerInformation serverInformation)
+			=> throw new NotSupportedException("No live object for model type " + model.Type + ".");
+
+		protected virtual long GetObjectId(IDbObjectModel model) => model.ObjectId;
+	}
+}

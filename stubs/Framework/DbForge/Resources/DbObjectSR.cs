@@ -1,0 +1,87 @@
+// Stand-in for the framework's database object action resource strings (Devart.DbForge.DbObjectSR): one plain entry per key the parts read.
+namespace Devart.DbForge
+{
+	public static partial class DbObjectSR
+	{
+		public static string AlterColumn => "Alter column {0} {1}";
+		public static string AlterColumns => "Alter columns";
+		public static string AlterFunction => "Alter function";
+		public static string AlterFunctions => "Alter functions";
+		public static string AlterMaterializedView => "Alter materialized view {0}";
+		public static string AlterMaterializedViews => "Alter materialized views";
+		public static string AlterProcedure => "Alter procedure";
+		public static string AlterProcedures => "Alter procedures";
+		public static string AlterTable => "Alter table {0}";
+		public static string AlterTables => "Alter tables";
+		public static string AlterView => "Alter view {0}";
+		public static string AlterViews => "Alter views";
+		public static string CloseExistingConnections => "Close existing connections";
+		public static string CreateCheckConstraint => "Create check constraint";
+		public static string CreateCheckConstraints => "Create check constraints";
+		public static string CreateColumn => "Create column {0} {1}";
+		public static string CreateColumns => "Create columns";
+		public static string CreateForeignKey => "Create foreign key";
+		public static string CreateForeignKeys => "Create foreign keys";
+		public static string CreateFunction => "Create function";
+		public static string CreateFunctions => "Create functions";
+		public static string CreateIndex => "Create index {0} {1} {2}";
+		public static string CreateIndexes => "Create indexes";
+		public static string CreateMaterializedView => "Create materialized view {0}";
+		public static string CreateMaterializedViews => "Create materialized views";
+		public static string CreatePrimaryKey => "Create primary key";
+		public static string CreateProcedure => "Create procedure";
+		public static string CreateProcedures => "Create procedures";
+		public static string CreateStatistics => "Create statistics {0} {1}";
+		public static string CreateStatisticsGroup => "Create statistics group";
+		public static string CreateTable => "Create table {0}";
+		public static string CreateTables => "Create tables";
+		public static string CreateUniqueKey => "Create unique key";
+		public static string CreateUniqueKeys => "Create unique keys";
+		public static string CreateView => "Create view {0}";
+		public static string CreateViews => "Create views";
+		public static string DropCheckConstraint => "Drop check constraint";
+		public static string DropCheckConstraints => "Drop check constraints";
+		public static string DropColumn => "Drop column {0} {1}";
+		public static string DropColumns => "Drop columns";
+		public static string DropDomain => "Drop domain {0}";
+		public static string DropDomains => "Drop domains";
+		public static string DropForeignKey => "Drop foreign key";
+		public static string DropForeignKeys => "Drop foreign keys";
+		public static string DropFunction => "Drop function";
+		public static string DropFunctions => "Drop functions";
+		public static string DropIndex => "Drop index {0} {1} {2}";
+		public static string DropIndexes => "Drop indexes";
+		public static string DropMaterializedView => "Drop materialized view {0}";
+		public static string DropMaterializedViews => "Drop materialized views";
+		public static string DropPrimaryKey => "Drop primary key";
+		public static string DropProcedure => "Drop procedure";
+		public static string DropProcedures => "Drop procedures";
+		public static string DropRule => "Drop rule {0}";
+		public static string DropRules => "Drop rules";
+		public static string DropStatistics => "Drop statistics {0} {1}";
+		public static string DropStatisticsGroup => "Drop statistics group";
+		public static string DropTable => "Drop table {0}";
+		public static string DropTables => "Drop tables";
+		public static string DropType => "Drop type {0}";
+		public static string DropTypes => "Drop types";
+		public static string DropUniqueKey => "Drop unique key";
+		public static string DropUniqueKeys => "Drop unique keys";
+		public static string DropView => "Drop view {0}";
+		public static string DropViews => "Drop views";
+		public static string GrantObjectPermissions => "Grant object permissions {0}";
+		public static string GrantObjectsPermissions => "Grant objects permissions";
+		public static string RefreshMaterializedView => "Refresh materialized view {0}";
+		public static string RefreshMaterializedViews => "Refresh materialized views";
+		public static string RenameFunction => "Rename function";
+		public static string RenameFunctions => "Rename functions";
+		public static string RenameObject => "Rename object {0} {1} {2}";
+		public static string RenameObjects => "Rename objects";
+		public static string RenameProcedure => "Rename procedure";
+		public static string RenameProcedures => "Rename procedures";
+		public static string RenameSubobject => "Rename subobject {0} {1} {2} {3} {4}";
+		public static string RestoreData => "Restore data";
+		public static string RestoreDataDescription => "Restore data description {0}";
+		public static string SyncronizeObjectPermissions => "Syncronize object permissions {0}";
+		public static string SyncronizeObjectsPermissions => "Syncronize objects permissions";
+	}
+}

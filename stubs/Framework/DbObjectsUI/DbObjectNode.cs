@@ -1,0 +1,182 @@
+// Stand-in for the database explorer's node classes (Devart.DbForge.DbObjectsUI): a node over a live object with
+// its icon, label, clipboard text, delete confirmation and drop, and the generic node kinds of tables, views,
+// routines, triggers, columns, constraints, indexes, parameters and connections that providers derive from.
+namespace Devart.DbForge.DbObjectsUI
+{
+	using System.Windows.Forms;
+	using Devart.DbForge.DbObjects;
+	using Devart.Shell;
+
+	public class DbObjectNode : INode
+	{
+		protected int iconIndex;
+		protected bool showSummaryOnDoubleClick = true;
+		private bool canDeleteNode;
+
+		public DbObjectNode(object nodeObject)
+		{
+			NodeObject = nodeObject;
+		}
+
+		public object NodeObject { get; }
+		public DbObject DbObject => NodeObject as DbObject;
+		public int IconIndex => iconIndex;
+		public bool IsAlwaysLeaf { get; protected set; }
+		public virtual bool CanDeleteNode { get => canDeleteNode; protected set => canDeleteNode = value; }
+		public bool ShowNameOnly { get; set; }
+		public ISchemaObjectNameConverter NameConverter => DbObject.NameConverter;
+
+		public virtual string DisplayText => DbObject?.Name;
+
+		/// <summary>What Copy puts on the clipboard.</summary>
+		public string ClipboardText => GetClipboardText();
+
+		public DbObject GetDbObject() => DbObject;
+
+		protected virtual string GetClipboardText() => DbObject?.Name;
+
+		protected virtual string ConfirmDropText => DbStringsRes.ConfirmDropObject;
+
+		/// <summary>Asks before the object is dropped.</summary>
+		public virtual bool ConfirmDeleteNode()
+			=> MessageBox.Show(string.Format(ConfirmDropText, DbObject?.Name), ServiceManager.Shell.ApplicationName, MessageBoxButtons.YesNo) == DialogResult.Yes;
+
+		/// <summary>Runs the object's drop script on its connection.</summary>
+		protected virtual void DeleteObject(IOptionGroup options = null)
+		{
+			string script = DbObject.GetDropText(options, DbObject.ServerInformation);
+			using (var command = DbObject.ConnectionSupport.CreateCommand(script))
+				command.ExecuteNonQuery();
+		}
+
+		public virtual void OnDelete(bool deleteNodeObject)
+		{
+		}
+
+		public override string ToString() => DisplayText;
+	}
+
+	public class DatabaseNode : DbObjectNode
+	{
+		public DatabaseNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1000;
+			CanDeleteNode = true;
+		}
+
+		protected override string ConfirmDropText => DbStringsRes.ConfirmDropDatabase;
+	}
+
+	public class DbTableNode : DbObjectNode
+	{
+		public DbTableNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1010;
+			CanDeleteNode = true;
+		}
+
+		/// <summary>The query Retrieve Data runs for the table.</summary>
+		public string CustomQuery => GetCustomQuery(DbObject as IDbTable);
+
+		protected virtual string GetCustomQuery(IDbTable dbTable) => "SELECT * FROM " + dbTable.GetFullName(dbTable.ServerInformation);
+	}
+
+	public class DbViewNode : DbObjectNode
+	{
+		public DbViewNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1012;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbTriggerNode : DbObjectNode
+	{
+		public DbTriggerNode(object nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1050;
+			IsAlwaysLeaf = true;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbStoredProcedureNode : DbObjectNode
+	{
+		public DbStoredProcedureNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1014;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbColumnNode : DbObjectNode
+	{
+		public DbColumnNode(object nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1060;
+			IsAlwaysLeaf = true;
+		}
+
+		public DbColumn DbColumn => NodeObject as DbColumn;
+	}
+
+	public class DbCheckConstraintNode : DbObjectNode
+	{
+		public DbCheckConstraintNode(object nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1070;
+			IsAlwaysLeaf = true;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbForeignKeyNode : DbObjectNode
+	{
+		public DbForeignKeyNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1072;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbUniqueKeyNode : DbObjectNode
+	{
+		public DbUniqueKeyNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1074;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbIndexNode : DbObjectNode
+	{
+		public DbIndexNode(IContainerObject nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1076;
+			CanDeleteNode = true;
+		}
+	}
+
+	public class DbParameterNode : DbObjectNode
+	{
+		public DbParameterNode(object nodeObject) : base(nodeObject)
+		{
+			iconIndex = 1080;
+			IsAlwaysLeaf = true;
+		}
+	}
+
+	/// <summary>The root node of a connection.</summary>
+	public class ConnectionNode : INode
+	{
+		public ConnectionNode(IDataConnectionSupport connection)
+		{
+			NodeObject = connection;
+		}
+
+		public object NodeObject { get; }
+		public int IconIndex => 900;
+		public bool IsAlwaysLeaf => false;
+		public string DisplayText => (NodeObject as IDataConnectionSupport)?.ToString();
+	}
+}

@@ -1,0 +1,230 @@
+// Stand-in for the framework's SQL document (Devart.DbForge.SqlDocument): a .sql file shown as text in a plain editor
+// control, with the default owners (schemas) that name resolution uses and the query profiler view's hooks; plus the
+// document factory filter attribute and the profiler contracts (Devart.DbForge.QueryProfiler).
+namespace Devart.DbForge
+{
+	using System;
+	using System.Collections.Generic;
+	using System.IO;
+	using System.Windows.Forms;
+	using Devart.DbForge.QueryProfiler;
+	using Devart.Shell;
+	using Devart.Shell.Common;
+
+	public class DocumentViews
+	{
+		public object Find(string name) => name;
+	}
+
+	public class DocumentWindow
+	{
+		public DocumentViews Views { get; } = new DocumentViews();
+	}
+
+	public abstract class SqlDocument : IDocument
+	{
+		private readonly TextBox editor = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Name = "SqlEditor" };
+
+		protected SqlDocument(IIocContainer container, string fileName, IDocumentData docData)
+		{
+			Container = container;
+			FileName = fileName;
+			Data = docData;
+			SetDefaultOwners(DefaultOwners);
+			if (File.Exists(fileName))
+				using (var reader = new StreamReader(GetCodeStream(fileName)))
+					editor.Text = reader.ReadToEnd();
+		}
+
+		public IIocContainer Container { get; }
+		public string FileName { get; }
+		public IDocumentData Data { get; }
+		/// <summary>The profiler view when the document shows one (a .sqlplan file), else the editor.</summary>
+		public Control Control => (Control)ProfilerControl ?? editor;
+		public string Text => editor.Text;
+		public DefaultNameMap DefaultOwners { get; } = new DefaultNameMap();
+		public string Name => Path.GetFileName(FileName);
+		public string Moniker => FileName;
+		public DocumentWindow Window { get; } = new DocumentWindow();
+		IDocumentWindow IDocument.Window => null;
+		protected IQueryProfiler Profiler { get; private set; }
+		public SqlProfilerDocumentViewControl ProfilerControl { get; private set; }
+
+		protected virtual Stream GetCodeStream(string moniker) => File.OpenRead(moniker);
+
+		protected virtual void SetDefaultOwners(IDefaultNameMap defaultOwners)
+		{
+		}
+
+		protected void CreateProfiler() => Profiler = Profiler ?? Container.Resolve<IQueryProfiler>();
+
+		protected SqlProfilerDocumentViewControl CreateProfilerControl(object view)
+		{
+			var control = new SqlProfilerDocumentViewControl(Container);
+			InitProfilerControl(control);
+			return ProfilerControl = control;
+		}
+
+		protected virtual void InitProfilerControl(SqlProfilerDocumentViewControl profilerControl)
+		{
+		}
+
+		public void Dispose() => editor.Dispose();
+	}
+
+	public enum FilterUsages
+	{
+		Open = 1,
+		Save = 2,
+		OpenForBrowsing = 4,
+		DocumentFactory = 8
+	}
+
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class DocumentFactoryFilterAttribute : Attribute
+	{
+		public string Name { get; set; }
+		public Type Resource { get; set; }
+		public int Order { get; set; }
+		public FilterUsages Usage { get; set; }
+	}
+
+	public static class DisposableExtensions
+	{
+		/// <summary>Disposes the object if it is disposable; null is allowed.</summary>
+		public static void TryDispose(this object value) => (value as IDisposable)?.Dispose();
+	}
+}
+
+namespace Devart.DbForge.QueryProfiler
+{
+	using System.Collections.Generic;
+	using System.Windows.Forms;
+
+	public interface IQueryProfilerElement
+	{
+		object Data { get; }
+		ProfilerElementType ElementType { get; }
+		IQueryProfilerElement Parent { get; }
+	}
+
+	public interface IQueryProfiler
+	{
+		IEnumerable<IQueryProfilerElement> ReadPlan(string fileName);
+	}
+
+	/// <summary>The profiler view of a SQL document: the plans of the profiled queries.</summary>
+	public class SqlProfilerDocumentViewControl : UserControl
+	{
+		public SqlProfilerDocumentViewControl(Devart.Shell.IIocContainer container = null)
+		{
+			// The provider's profiler control, where one is registered, shows the items.
+			if (container != null && container.IsRegistered<IQueryProfilerControl>())
+			{
+				ProfilerView = container.Resolve<IQueryProfilerControl>();
+				var control = (Control)ProfilerView;
+				control.Dock = DockStyle.Fill;
+				Controls.Add(control);
+			}
+		}
+
+		public IQueryProfilerControl ProfilerView { get; }
+		public string OptionGroupId { get; set; }
+		public List<IQueryProfilerElement> Items { get; } = new List<IQueryProfilerElement>();
+		public void BeginUpdate() => SuspendLayout();
+		public void EndUpdate() => ResumeLayout();
+
+		public void AddItem(IQueryProfilerElement item)
+		{
+			Items.Add(item);
+			ProfilerView?.AddItem(item);
+		}
+	}
+}
+
+namespace Devart.Shell.Common.Utils
+{
+	using System.IO;
+	using System.Text;
+
+	public static class FileUtils
+	{
+		/// <summary>The encoding a file's byte order mark names (UTF-8 without one).</summary>
+		public static Encoding GetFileEncoding(string fileName)
+		{
+			using (var reader = new StreamReader(fileName, Encoding.UTF8, true))
+			{
+				reader.Peek();
+				return reader.CurrentEncoding;
+			}
+		}
+	}
+
+	public static partial class MiscUtils
+	{
+		public static bool ShowHelpFromF1Keyword(string keyword)
+		{
+			Devart.Shell.Tracer.WriteLine("Help: " + keyword);
+			return true;
+		}
+	}
+}
+
+namespace Devart.Shell
+{
+	using System;
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class OptionPageAttribute : Attribute
+	{
+		public string Id { get; set; }
+		public int Order { get; set; }
+		public string Category { get; set; }
+		public string Name { get; set; }
+		public Type Resource { get; set; }
+		public string Feature { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class EnvironmentOptionPageCategoryAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class DocumentsOptionPageCategoryAttribute : Attribute
+	{
+	}
+
+	public interface IHelpService
+	{
+		void ShowHelpFromF1Keyword(string keyword);
+	}
+
+	public static partial class ServiceManager
+	{
+		public static IHelpService Help => GetService<IHelpService>() ?? new TraceHelp();
+
+		private sealed class TraceHelp : IHelpService
+		{
+			public void ShowHelpFromF1Keyword(string keyword) => Tracer.WriteLine("Help: " + keyword);
+		}
+	}
+
+	public static class MessageServiceExtensions
+	{
+		public static void ShowError(this IMessageService messages, System.Windows.Forms.IWin32Window owner, string format, params object[] args) =>
+			messages.ShowInformation(owner, string.Format(format, args));
+	}
+}
+
+namespace Devart.DbForge.CommonServices.ConnectionCategory
+{
+	using System;
+	using System.Windows.Forms;
+
+	/// <summary>The option page that edits the connection categories of a provider.</summary>
+	public class DocumentCategoriesOptionsPage : UserControl
+	{
+		public Guid ProviderId { get; set; }
+	}
+}

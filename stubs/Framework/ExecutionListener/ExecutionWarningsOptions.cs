@@ -1,0 +1,33 @@
+// Stand-in for the framework's execution-warning option group: the largest script checked and, per connection
+// category, the rules that warn.
+namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
+{
+	using System;
+	using System.Collections.Generic;
+	using Devart.Shell.Services;
+
+	public class ExecutionWarningsOptions : OptionGroup, IExecutionWarningsOptions
+	{
+		private readonly Dictionary<Guid, HashSet<string>> rules = new Dictionary<Guid, HashSet<string>>();
+
+		public int MaxScriptSize { get; set; } = 1024;
+
+		public ICollection<string> GetCategoryRules(Guid categoryId) => rules.TryGetValue(categoryId, out HashSet<string> r) ? r : new HashSet<string>();
+
+		public void SetCategoryRules(Guid categoryId, params string[] ruleNames) => rules[categoryId] = new HashSet<string>(ruleNames);
+
+		public void AddCategory(ICategory category)
+		{
+			if (!rules.ContainsKey(category.Id))
+				rules[category.Id] = new HashSet<string>();
+		}
+
+		public void RemoveCategory(ICategory category) => rules.Remove(category.Id);
+
+		public void RemoveCategoryRule(Guid categoryId, string ruleName)
+		{
+			if (rules.TryGetValue(categoryId, out HashSet<string> r))
+				r.Remove(ruleName);
+		}
+	}
+}

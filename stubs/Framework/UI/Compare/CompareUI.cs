@@ -1,0 +1,56 @@
+// Stand-in for the compare UI framework's command plumbing (Devart.DbForge.Compare): a provider's compare UI constants,
+// the schema comparison commands, and their handlers, which open the provider's schema comparison wizard from the
+// child container of its comparison service.
+namespace Devart.DbForge.Compare
+{
+	using System;
+	using Devart.Shell;
+	using Devart.Shell.Core.Interfaces.Services.Command;
+	using Devart.Shell.Integration.Interfaces;
+
+	public abstract class CompareUIConsts
+	{
+		public abstract string CommandGroup { get; }
+		public abstract string ContextPrefix { get; }
+		public abstract Guid ProviderId { get; }
+	}
+
+	public static class CompareUI
+	{
+		public const string NewSchemaComparisonCommand = "NewSchemaComparison";
+
+		public static void AddSchemaCompareCommands(CompareUIConsts consts, bool isShell, ICommandsIntegration commands, bool addToMenu)
+		{
+			if (!commands.ContainsGroup(consts.CommandGroup))
+				commands.AddGroup(consts.CommandGroup);
+			if (!commands.Contains(NewSchemaComparisonCommand, consts.CommandGroup))
+				commands.Add(NewSchemaComparisonCommand, consts.CommandGroup, "Comparison", "New Schema Comparison...", "New Schema Comparison", -1, CommandBehaviour.None);
+		}
+	}
+
+	public interface ISchemaComparisonWizard
+	{
+		void Show();
+	}
+
+	public class SchemaCompareModuleCommandHandlers
+	{
+		public SchemaCompareModuleCommandHandlers(ICommandHandlerRegistrator registrator, CompareUIConsts consts)
+		{
+			Consts = consts;
+			registrator.RegisterHandler(consts.CommandGroup, CompareUI.NewSchemaComparisonCommand, NewSchemaComparison);
+		}
+
+		public CompareUIConsts Consts { get; }
+
+		/// <summary>The wizard last opened by the command.</summary>
+		public static ISchemaComparisonWizard LastWizard { get; private set; }
+
+		private void NewSchemaComparison()
+		{
+			IIocContainer container = ServiceManager.GetContainer(Consts.ProviderId).Resolve<IComparisonService>().Container;
+			LastWizard = container.Resolve<ISchemaComparisonWizard>();
+			LastWizard.Show();
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Devart.DbForge;
+using Devart.DbForge.Compare;
+using Devart.DbForge.Compare.PostgreSql;
+using Devart.DbForge.Compare.Wizards.PostgreSql;
+using Devart.DbForge.Controls;
+using Devart.DbForge.PostgreSql;
+using Devart.DbForge.Provider;
+using Xunit;
+
+namespace Tests.Part006
+{
+	public class SourceTargetPageTests
+	{
+		private static IDataConnectionSupport Connection(string database) => new PgSqlDataConnectionSupport(
+			new DataConnectionModel($"Host=localhost;Port=5432;User Id=u;Database={database}", 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+
+		[Fact]
+		public void SavedPageGivesPgSqlProvidersForTheChosenConnectionsAndScripts()
+		{
+			IDataConnectionSupport source = Connection("src"), target = Connection("tgt");
+			using (var page = new PgSqlSchemaComparisonSourceTargetPage(null))
+			{
+				Assert.IsType<PgSqlSourceTargetControl>(page.SourceTargetControl);
+				page.SourceTargetControl.Source = new Destination(StorageTypes.Scripts)
+					.SetProperty(DestinationProperty.Connection, source).SetProperty(DestinationProperty.OriginalText, "dbA");
+				page.SourceTargetControl.Target = new Destination(StorageTypes.Scripts)
+					.SetProperty(DestinationProperty.Connection, target).SetProperty(DestinationProperty.OriginalText, "dbB");
+
+				page.SaveState();
+
+				var sourceProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.SourceProvider);
+				var targetProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.TargetProvider);
+				Assert.Equal(("dbA", source), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
+				Assert.Equal(("dbB", target), (targetProvider.SchemaName, targetProvider.ConnectionSupport));
+			}
+		}
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Devart.ComponentModel.Runtime;
+using Devart.DbForge.Copilot;
+using Devart.DbForge.Copilot.Data;
+using Devart.DbForge.Copilot.History;
+using Devart.DbForge.Copilot.Services;
+using Devart.DbForge.Copilot.PostgreSql;
+using Devart.DbForge.Copilot.View;
+using Devart.DbForge.Copilot.View.Chat;
+using Devart.DbForge.Copilot.ViewModel.Message;
+using Devart.Shell;
+using Devart.Shell.Host;
+using Xunit;
+
+namespace Tests.Part007
+{
+	public class CopilotTests
+	{
+		[Fact]
+		public async Task SignInWithAnyLicenceNumberIsRefusedWithItsMessage()
+		{
+			using (var start = new AssistantStart())
+			{
+				SignInResult result = await start.Model.SignInAsync("ANY-LICENCE-123");
+				Assert.Equal(Severity.Error, result.Severity);
+				Assert.Equal(CopilotSR.AuthenticatorErrorInvalidLicenseNumber, result.Description);
+				Assert.Null(start.Model.User);
+			}
+		}
+
+		[Fact]
+		public async Task AQuestionIsNotSentBeforeSignIn()
+		{
+			using (var start = new AssistantStart())
+			{
+				await Assert.ThrowsAsync<UnauthorizedAccessException>(() => start.Model.SendMessageAsync("Which tables are there?"));
+			}
+		}
+
+		[Fact]
+		public async Task AFlaggedQuestionReturnsTheModerationResult()
+		{
+			using (var start = new AssistantStart())
+			{
+				start.SignIn();
+				start.Service.FlaggedWords = new[] { "forbidden" };
+				await start.Model.SendMessageAsync("Tell me something forbidden");
+				CopilotMessageModel answer = start.Model.ActiveSession.Messages.Last();
+				Assert.Equal(CopilotMessageModel.ModerationFailedStatus, answer.Data.Type);
+				Assert.Equal(CopilotSR.ModerationMessage, answer.Data.Data);
+			}
+		}
+
+		[Fact]
+		public async Task AMetadataToolWithoutADatabaseAsksForOneAndStopEndsTheLoop()
+		{
+			using (var start = new AssistantStart())
+			{
+				start.SignIn();
+				start.Service.ToolName = "Columns";
+				start.Service.ToolArguments = "{\"ObjectName\":\"orders\",\"ObjectType\":\"Table\"}";
+				await start.Model.SendMessageAsync("Which columns has the table orders?");
+				CopilotMessageModel answer = start.Model.ActiveSession.Messages.Last();
+				Assert.Equal(CopilotMessageModel.MetadataRequiredStatus, answer.Data.Type);
+				Assert.Contains("no result", answer.Message);
+				Assert.Equal(200, start.Model.User.Balance.Used);
+			}
+		}
+
+		[Fact]
+		public async Task AnAnswerNearTheQuotaWarnsWithTheShareUsed()
+		{
+			using (var start = new AssistantStart())
+			{
+				start.SignIn();
+				start.Service.TotalTokens = 120;
+				await start.Model.SendMessageAsync("Hello");
+				CopilotMessageModel answer = start.Model.ActiveSession.Messages.Last();
+				Assert.Equal(CopilotMessageModel.TokenQuotaNearLimit, answer.Data.Type);
+				Assert.Equal(string.Format(CopilotSR.TokenQuotaNearLimit, 84), answer.Data.Data);
+				Assert.Equal(2, start.Model.ActiveSession.Messages.Count);
+			}
+		}
+
+		[Fact]
+		public async Task TheSummaryKeepsTheLatestMetadataMessageAndTheLastMessagesUpToTen()
+		{
+			using (var start = new AssistantStart())
+			{
+				CopilotSessionModel session = await start.Model.CreateChatSessionAsync();
+				var work = new SessionUnitOfWork(new ChatHistory(), session.HistorySession, session.MessageList);
+				work.AddMessage("s", "tables: orders", new HistoryMessageData("Metadata", null));
+				for (int i = 0; i < 20; i++)
+					work.AddMessage(i % 2 == 0 ? "u" : "a", i == 15 ? "" : "message " + i);
+				var summary = (await new ChatSummarizer().Summarize(session)).Messages.ToList();
+				Assert.Equal("tables: orders", summary[0].Message);
+				Assert.Equal(new[] { "message 10", "message 11", "message 12", "message 13", "message 14", "message 16", "message 17", "message 18", "message 19" },
+					summary.Skip(1).Select(m => m.Message));
+			}
+		}
+
+		[Fact]
+		public void MarkdownWithASqlFenceBecomesTheChatHtmlWithTheCodeBlockTemplate()
+		{
+			using (var start = new AssistantStart())
+			{
+				var message = new CopilotMessageModel("a", "The query:\n```sql\nselect id from orders\n```\n", DateTime.Now, null);
+				string html = new AiMessageViewModel(message, new ChatMessageActionHandler(start.Container)).Content;
+				Assert.Contains("<div class=\"code-block\">", html);
+				Assert.Contains("<span class=\"code-language\">sql</span>", html);
+				Assert.Contains("<span style='color:#0000FF'>select</span>", html);
+				Assert.Contains("<span>orders</span>", html);
+				Assert.DoesNotContain("#CodeBody#", html);
+			}
+		}
+
+		[Fact]
+		public void TheModuleAndToolWindowLoadAndTheChatOpensInTheMainWindow()
+		{
+			using (var start = new AssistantStart())
+			{
+				Assert.Contains(start.Loaded.Modules, m => m is PostgreSqlCopilotModule);
+				Assert.Contains(typeof(PostgreSqlCopilotToolWindow), start.Loaded.ToolWindows);
+				using (var window = new MainWindow(start.Loaded))
+				{
+					window.Show();
+					Assert.True(ShellCommands.Execute(CopilotModule.ShowCommand));
+					Application.DoEvents();
+					Control chat = window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<ChatMessengerView>().Single();
+					Assert.True(chat.Visible);
+					window.Close();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace Tests.Part010
+{
+	public class SslTests
+	{
+		[Fact]
+		public void RequireModeOpensAnEncryptedSession()
+		{
+			using (PgSqlConnection connection = PgTest.Open(";SslMode=Require"))
+				Assert.Equal(true, PgTest.Scalar(connection, "select ssl from pg_stat_ssl where pid = pg_backend_pid()"));
+		}
+	}
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using Devart.Data.PostgreSql;
+using Devart.DbForge;
+using Devart.DbForge.PostgreSql;
+using Devart.DbForge.Wizards;
+using Devart.Shell;
+using Devart.Shell.Host;
+using Xunit;
+
+namespace Tests.Part012
+{
+	public class DataExportImportTests : IDisposable
+	{
+		private readonly string database = "t012_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+
+		public DataExportImportTests()
+		{
+			Execute("postgres", "CREATE DATABASE " + database);
+		}
+
+		public void Dispose()
+		{
+			Execute("postgres", "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
+		}
+
+		private string ConnectionString(string db) =>
+			new PgSqlConnectionStringBuilder(Environment.GetEnvironmentVariable("PGTEST_CONNECTION")) { Database = db }.ConnectionString + ";Pooling=false";
+
+		private object Execute(string db, params string[] statements)
+		{
+			object result = null;
+			using (var connection = new PgSqlConnection(ConnectionString(db)))
+			{
+				connection.Open();
+				foreach (string sql in statements)
+					using (var command = new PgSqlCommand(sql, connection))
+						result = command.ExecuteScalar();
+			}
+			return result;
+		}
+
+		private static Features Gates(params string[] names)
+		{
+			var features = new Features();
+			features.MakeAvailable("Provider");
+			foreach (string name in names)
+				features.MakeAvailable(name);
+			return features;
+		}
+
+		private static int Run(Features features, out string output, params string[] args)
+		{
+			TextWriter console = Console.Out, error = Console.Error;
+			var writer = new StringWriter();
+			Console.SetOut(writer);
+			Console.SetError(writer);
+			try
+			{
+				return Program.Run(args, features, writer);
+			}
+			finally
+			{
+				Console.SetOut(console);
+				Console.SetError(error);
+				output = writer.ToString();
+			}
+		}
+
+		[Fact]
+		public void ExportWritesTheRowsWithPostgreSqlTimestampsAndImportRestoresThem()
+		{
+			Execute(database, "CREATE TABLE t (id int, name text, at timestamp)",
+				"INSERT INTO t VALUES (1, 'plain', '2024-01-02 03:04:05.123456'), (2, 'a, \"quoted\"' || chr(10) || 'line', NULL), (3, '', '1999-12-31 23:59:59'), (4, NULL, NULL)");
+			string file = Path.Combine(Path.GetTempPath(), database + ".csv");
+			Features features = Gates("DataExportCommandLine", "DataExport", "DataImportCommandLine", "DataImport");
+			try
+			{
+				Assert.True(0 == Run(features, out string output, "/dataexport", "/connection:" + ConnectionString(database), "/table:public.t", "/outputfile:" + file), output);
+				Assert.Contains("2024-01-02 03:04:05.123456", File.ReadAllText(file));
+				Execute(database, "CREATE TABLE t2 (LIKE t)");
+				Assert.True(0 == Run(features, out output, "/dataimport", "/connection:" + ConnectionString(database), "/table:t2", "/inputfile:" + file), output);
+				Assert.Equal(4L, Execute(database, "SELECT count(*) FROM t2"));
+				Assert.Equal(0L, Execute(database, "SELECT count(*) FROM ((TABLE t EXCEPT TABLE t2) UNION ALL (TABLE t2 EXCEPT TABLE t)) d"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ExportIsRefusedBehindItsGate()
+		{
+			Assert.Equal(3, Run(Gates(), out string output, "/dataexport", "/?"));
+		}
+
+		[Fact]
+		public void ExportHelpListsThePostgreSqlSamplesOnlyWithTheExportFeature()
+		{
+			Assert.Equal(0, Run(Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/?"));
+			Assert.Contains(PgDataExportImportSR.CmdLineDataExportExamples, output);
+			Assert.Equal(0, Run(Gates("DataExportCommandLine"), out output, "/dataexport", "/?"));
+			Assert.DoesNotContain(PgDataExportImportSR.CmdLineDataExportExamples, output);
+		}
+
+		[Fact]
+		public void TheWizardsRowCountEstimateIsNullUntilTheTableIsAnalyzed()
+		{
+			ServiceManager.Reset(new ShellHost(), Gates("DataExport"));
+			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			var wizard = (DataExportWizard)container.Resolve<IWizard>("DataExportWizard");
+			Execute(database, "CREATE TABLE t (id int)", "INSERT INTO t SELECT generate_series(1, 50)");
+			var model = new DataConnectionModel(ConnectionString(database), 30, new Dictionary<string, object>(), new Dictionary<string, string>());
+			var support = container.Resolve<IDataConnectionSupport>(model);
+			var table = new Devart.DbForge.DbObjects.PostgreSql.PgSqlTable(container, "t", database, "public", support)
+			{
+				ObjectId = Convert.ToInt64(Execute(database, "SELECT 'public.t'::regclass::oid"))
+			};
+			Assert.Null(wizard.Export.GetTotalRowsCountFunction(table));
+			Execute(database, "ANALYZE t");
+			Assert.Equal(50L, wizard.Export.GetTotalRowsCountFunction(table));
+			var dataTable = new DataTable();
+			dataTable.Columns.Add("x");
+			dataTable.Rows.Add(1);
+			Assert.Equal(1L, wizard.Export.GetTotalRowsCountFunction(dataTable));
+			support.Close();
+		}
+	}
+}

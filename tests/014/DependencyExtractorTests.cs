@@ -1,0 +1,47 @@
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Devart.DbForge;
+using Devart.DbForge.DbObjectControllers;
+using Devart.Shell;
+using Devart.Shell.Host;
+using Xunit;
+
+namespace Tests.Part014
+{
+	/// <summary>J4: the registered dependency extractor lists a view as using its table (PostgreSQL 15).</summary>
+	public class DependencyExtractorTests
+	{
+		[Fact]
+		public void AViewIsListedAsUsingItsTable()
+		{
+			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			using (var database = new PgTestDatabase())
+			{
+				database.RunScript("CREATE TABLE items (id int, name text); CREATE VIEW item_names AS SELECT name FROM items; CREATE TABLE other (x int);");
+				IDataConnectionSupport support = database.Connect(container);
+				var extractor = container.Resolve<IDependencyExtractor>(support);
+
+				// The extractor takes the object's oid as its name.
+				string items, names;
+				using (var connection = PgTestDatabase.Open(database.Name))
+				using (var command = new Devart.Data.PostgreSql.PgSqlCommand("SELECT 'items'::regclass::oid::text, 'item_names'::regclass::oid::text", connection))
+				using (var reader = command.ExecuteReader())
+				{
+					Assert.True(reader.Read());
+					items = reader.GetString(0);
+					names = reader.GetString(1);
+				}
+
+				var usedBy = extractor.GetDependentObjects(CancellationToken.None, false, false, "Table", database.Name, items);
+				IDbDependencyInfo view = Assert.Single(usedBy);
+				Assert.Equal("item_names", view.Name);
+				Assert.Equal("View", view.Type);
+
+				var dependsOn = extractor.GetDependencies(CancellationToken.None, "View", names, database.Name);
+				Assert.Equal(new[] { "items" }, dependsOn.Select(d => d.Name));
+			}
+		}
+	}
+}

@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Devart.DbForge;
+using Devart.DbForge.DbObjects;
+using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.DbObjectsUI;
+using Devart.DbForge.PostgreSql;
+using Devart.Shell;
+using Devart.Shell.Common.Utils;
+using Devart.Shell.Host;
+using Xunit;
+
+namespace Tests.Part018
+{
+	/// <summary>A throwaway database with one object of each kind the explorer shows, and the started program.</summary>
+	public sealed class ExplorerFixture : IDisposable
+	{
+		public ExplorerFixture()
+		{
+			ServerConnection = Environment.GetEnvironmentVariable("PGTEST_CONNECTION");
+			Assert.False(string.IsNullOrEmpty(ServerConnection), "PGTEST_CONNECTION is not set");
+			DatabaseName = "p018_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			Execute(ServerConnection, $"CREATE DATABASE {DatabaseName}");
+			Execute(ConnectionTo(DatabaseName),
+				"CREATE SCHEMA s18",
+				"CREATE TABLE s18.t1 (id int PRIMARY KEY, n int NOT NULL CHECK (n > 0), u int UNIQUE)",
+				"CREATE TABLE s18.t2 (id int PRIMARY KEY, t1_id int REFERENCES s18.t1 (id))",
+				"CREATE INDEX t1_n_idx ON s18.t1 (n)",
+				"CREATE VIEW s18.v AS SELECT id FROM s18.t1",
+				"CREATE MATERIALIZED VIEW s18.mv AS SELECT id FROM s18.t1",
+				"CREATE FUNCTION s18.f(a int, b int, c int) RETURNS int LANGUAGE sql AS 'SELECT a + b + c'",
+				"CREATE FUNCTION s18.f(a int) RETURNS int LANGUAGE sql AS 'SELECT a'",
+				"CREATE FUNCTION s18.trg() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN RETURN NEW; END $$",
+				"CREATE TRIGGER t1_trg BEFORE UPDATE ON s18.t1 FOR EACH ROW EXECUTE FUNCTION s18.trg()",
+				"CREATE RULE t1_rule AS ON DELETE TO s18.t1 WHERE old.id < 0 DO INSTEAD NOTHING",
+				"CREATE STATISTICS s18.st (dependencies) ON id, n FROM s18.t1",
+				"CREATE SEQUENCE s18.seq",
+				"CREATE DOMAIN s18.d AS int4 NOT NULL",
+				"CREATE DOMAIN s18.dn AS int4",
+				"CREATE TYPE s18.mood AS ENUM ('sad', 'happy')");
+			Start();
+		}
+
+		public string ServerConnection { get; }
+		public string DatabaseName { get; }
+		public IIocContainer Container { get; private set; }
+		public IDataConnectionSupport Connection { get; private set; }
+		public PgSqlDatabase Database { get; private set; }
+		public LoadedParts Loaded { get; private set; }
+
+		public PgSqlSchema Schema => Database.GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == "s18");
+
+		public T Find<T>(string collection, string name) where T : DbObject
+			=> Schema.GetCollection(collection).Cast<T>().First(o => o.Name == name);
+
+		/// <summary>Starts the program with the explorer available, connected to the throwaway database.</summary>
+		public void Start()
+		{
+			Connection?.Close();
+			var gate = new Features();
+			gate.MakeAvailable("DatabaseExplorer");
+			ServiceManager.Reset(new ShellHost(), gate);
+			Loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			Container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			Connection = new PgSqlDataConnectionSupport(new DataConnectionModel(ConnectionTo(DatabaseName), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			Database = (PgSqlDatabase)Container.Resolve<IDbObjectManager>(Container, Connection, null).FindDatabase(DatabaseName, null);
+		}
+
+		public string ConnectionTo(string database)
+			=> new System.Data.Common.DbConnectionStringBuilder { ConnectionString = ServerConnection, ["Database"] = database }.ConnectionString;
+
+		public static void Execute(string connectionString, params string[] statements)
+		{
+			using (var connection = new PgSqlConnection(connectionString))
+			{
+				connection.Open();
+				foreach (string statement in statements)
+					using (var command = (PgSqlCommand)connection.CreateCommand())
+					{
+						command.UnpreparedExecute = true;
+						command.CommandText = statement;
+						command.ExecuteNonQuery();
+					}
+			}
+		}
+
+		public void Dispose()
+		{
+			Connection?.Close();
+			PgSqlConnection.ClearAllPools();
+			Execute(ServerConnection, $"DROP DATABASE IF EXISTS {DatabaseName} WITH (FORCE)");
+		}
+	}
+
+	public class ExplorerTests : IClassFixture<ExplorerFixture>
+	{
+		private const string Ui = "Devart.DbForge.DbObjectsUI.PostgreSql.";
+		private readonly ExplorerFixture db;
+
+		public ExplorerTests(ExplorerFixture fixture)
+		{
+			db = fixture;
+			db.Start();
+		}
+
+		private DbObjectNode Node(object dbObject) => (DbObjectNode)db.Container.Resolve<INodeFactory>().CreateNode(dbObject);
+
+		private static object Property(object node, string name) => node.GetType().GetProperty(name).GetValue(node);
+
+		[Fact]
+		public void TheRegisteredFactoryMakesTheNodeOfEachObjectType()
+		{
+			PgSqlTable t1 = db.Find<PgSqlTable>("Table", "t1");
+			var expected = new List<(object Object, string NodeClass, int Icon, bool NameOnly)>
+			{
+				(db.Database, Ui + "PgSqlDatabaseNode", -1, false),
+				(db.Schema, Ui + "SchemaNode", 1040, false),
+				(t1, Ui + "DbTableNode", -1, true),
+				(db.Find<PgSqlView>("View", "v"), Ui + "DbViewNode", -1, true),
+				(db.Find<PgSqlMaterializedView>("MaterializedView", "mv"), Ui + "MaterializedViewNode", 1020, true),
+				(db.Find<PgSqlFunction>("Function", "f"), Ui + "DbStoredProcedureNode", -1, true),
+				(db.Find<PgSqlSequence>("Sequence", "seq"), Ui + "SequenceNode", 1032, true),
+				(db.Find<PgSqlUserDataType>("UserDataType", "mood"), Ui + "UserDataTypeNode", 1030, true),
+				(db.Find<PgSqlDomain>("Domain", "d"), "Devart.DbForge.DbObjects.PostgreSql.DomainNode", 1030, true),
+				(t1.Columns.Cast<DbObject>().First(), "Devart.DbForge.DbObjects.PostgreSql.PgSqlColumnNode", -1, false),
+				(t1.Triggers.Cast<DbObject>().Single(), Ui + "DbTriggerNode", -1, false),
+				(t1.Rules.Cast<DbObject>().Single(), Ui + "RuleNode", 2402, false),
+				(t1.Indexes.Cast<DbObject>().Single(i => i.Name == "t1_n_idx"), "Devart.DbForge.DbObjectsUI.DbIndexNode", -1, false),
+				(t1.Constraints.Cast<DbObject>().Single(c => c.ObjectType == "CheckConstraint"), "Devart.DbForge.DbObjectsUI.DbCheckConstraintNode", -1, false),
+				(t1.Constraints.Cast<DbObject>().Single(c => c.ObjectType == "Primary"), "Devart.DbForge.DbObjectsUI.DbUniqueKeyNode", -1, false),
+				(db.Find<PgSqlTable>("Table", "t2").Constraints.Cast<DbObject>().Single(c => c.ObjectType == "ForeignKey"), "Devart.DbForge.DbObjectsUI.DbForeignKeyNode", -1, false),
+			};
+			foreach (var e in expected)
+			{
+				DbObjectNode node = Node(e.Object);
+				Assert.Equal(e.NodeClass, node.GetType().FullName);
+				Assert.Same(e.Object, node.NodeObject);
+				Assert.Equal(e.NameOnly, node.ShowNameOnly);
+				if (e.Icon >= 0)
+					Assert.Equal(e.Icon, node.IconIndex);
+			}
+
+			DbObjectNode table = Node(t1);
+			Assert.Equal("\"s18\".\"t1\"", table.ClipboardText);
+			Assert.Equal("SELECT * FROM \"s18\".\"t1\"", ((DbTableNode)table).CustomQuery);
+			Assert.Equal("\"s18\".\"v\"", Node(db.Find<PgSqlView>("View", "v")).ClipboardText);
+
+			var overloads = db.Schema.GetCollection("Function").Cast<PgSqlFunction>().Where(f => f.Name == "f").ToList();
+			Assert.Equal(new[] { "1 parameter", "3 parameters" }, overloads.Select(f => (string)Property(Node(f), "Details")).OrderBy(d => d));
+			Assert.Equal("integer, not null", ((Devart.DbForge.UI.IDetailedNode)Node(db.Find<PgSqlDomain>("Domain", "d"))).Details);
+			Assert.Equal("integer", ((Devart.DbForge.UI.IDetailedNode)Node(db.Find<PgSqlDomain>("Domain", "dn"))).Details);
+
+			// A statistics object is of a type the explorer has no node for.
+			Assert.Null(db.Container.Resolve<INodeFactory>().CreateNode(t1.Statistics.Cast<DbObject>().Single()));
+		}
+
+		[Fact]
+		public void OnlyTableColumnsCanBeDeletedAndOverloadKeysCarryTheObjectId()
+		{
+			Assert.True(Node(db.Find<PgSqlTable>("Table", "t1").Columns.Cast<DbObject>().First()).CanDeleteNode);
+			Assert.False(Node(db.Find<PgSqlView>("View", "v").Columns.Cast<DbObject>().First()).CanDeleteNode);
+
+			var keys = db.Container.Resolve<DbObjectHierarchyKeyGenerator>();
+			var overloads = db.Schema.GetCollection("Function").Cast<PgSqlFunction>().Where(f => f.Name == "f").ToList();
+			Assert.Equal(overloads.Select(f => f.FullName + ":" + f.ObjectId), overloads.Select(f => keys.GetKey(f)));
+			PgSqlTable t1 = db.Find<PgSqlTable>("Table", "t1");
+			Assert.Equal(t1.FullName, keys.GetKey(t1));
+		}
+
+		[Fact]
+		public void ThePopupModuleRegistersAProviderPerNodeTypeAndRetrieveDataJoinsQueries()
+		{
+			PgSqlTable t1 = db.Find<PgSqlTable>("Table", "t1"), t2 = db.Find<PgSqlTable>("Table", "t2");
+			var expected = new (object Object, string Provider)[]
+			{
+				(db.Database, "DatabasePopupProvider"), (db.Schema, "DatabasePopupProvider"), (t1, "DbTablePopupProvider"),
+				(db.Find<PgSqlView>("View", "v"), "DbViewPopupProvider"), (db.Find<PgSqlMaterializedView>("MaterializedView", "mv"), "MaterializedViewPopupProvider"),
+				(db.Find<PgSqlFunction>("Function", "f"), "FunctionPopupProvider"), (db.Find<PgSqlSequence>("Sequence", "seq"), "SequencePopupProvider"),
+				(t1.Triggers.Cast<DbObject>().Single(), "DbTriggerPopupProvider"), (t1.Columns.Cast<DbObject>().First(), "ColumnPopupProvider"),
+			};
+			foreach (var e in expected)
+			{
+				Assert.Equal(Ui + e.Provider, ServiceManager.CommandBars.GetPopupProvider(Node(e.Object).GetType()).GetType().FullName);
+				Assert.Equal(Ui + e.Provider, ServiceManager.CommandBars.GetPopupProvider(e.Object.GetType()).GetType().FullName);
+			}
+			Assert.Equal(Ui + "RootPopupProvider", ServiceManager.CommandBars.GetPopupProvider(db.Connection.GetType()).GetType().FullName);
+
+			var tables = (DbTablePopupProvider)ServiceManager.CommandBars.GetPopupProvider(typeof(PgSqlTable));
+			var scripts = new[] { "Create", "Drop", "DropAndCreate", "Select", "Insert", "Update", "Delete" }.Select(s => "GenerateScriptAs" + s).ToArray();
+			Assert.Equal(scripts, tables.GenerateScriptAsCommands);
+			Assert.Equal(scripts, tables.Commands.Where(c => c.ParentName == "GenerateScriptAs").Select(c => c.Name));
+			var views = (DbObjectPopupProvider)ServiceManager.CommandBars.GetPopupProvider(typeof(PgSqlMaterializedView));
+			Assert.Equal(scripts.Take(4), views.GenerateScriptAsCommands);
+
+			var opened = new List<NewSqlDocumentEventArgs>();
+			EventHandler<NewSqlDocumentEventArgs> record = (s, e) => opened.Add(e);
+			DocumentUtils.SqlDocumentOpened += record;
+			try
+			{
+				tables.RetrieveData(new object[] { Node(t1), Node(t2), Node(db.Schema) });
+			}
+			finally
+			{
+				DocumentUtils.SqlDocumentOpened -= record;
+			}
+			NewSqlDocumentEventArgs document = Assert.Single(opened);
+			Assert.Equal(db.DatabaseName, document.Database);
+			Assert.Same(db.Connection, document.Connection);
+			string nl = Environment.NewLine;
+			Assert.Equal($"SELECT * FROM \"s18\".\"t1\" LIMIT 1000;{nl}SELECT * FROM \"s18\".\"t2\" LIMIT 1000;{nl}", document.Text);
+		}
+
+		[Fact]
+		public void SeveralNodesShareTheConnectionMenuUnlessOneIsADatabase()
+		{
+			var provider = (DataConnectionHierarchyPopupProvider)ServiceManager.CommandBars.GetPopupProvider(Type.GetType(Ui + "DataConnectionHierarchy, 018_DevartDbForgeDbObjectsUIPostgreS"));
+			Assert.True(provider.CanShowFor(new INode[] { Node(db.Database) }));
+			Assert.False(provider.CanShowFor(new INode[] { Node(db.Database), Node(db.Database) }));
+			Assert.True(provider.CanShowFor(new INode[] { Node(db.Schema), Node(db.Schema) }));
+		}
+
+		[Fact]
+		public void TheMainWindowShowsTheExplorerTreeTheTableMenuAndTheDropDatabaseDialog()
+		{
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeView tree = window.ShowConnection(db.Connection);
+				Application.DoEvents();
+				TreeNode Child(TreeNode parent, string text)
+				{
+					parent.Expand();
+					return parent.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+				}
+				TreeNode database = Child(tree.Nodes[0], db.DatabaseName);
+				TreeNode table = Child(Child(Child(database, "s18"), "Tables"), "t1");
+				Assert.Equal("id", Child(Child(table, "Columns"), "id").Text);
+				List<string> menu = table.ContextMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text).ToList();
+				Assert.Equal(new[] { "Refresh", "RetrieveData", "GenerateScriptAs", "Delete" }, menu);
+				Assert.Equal(7, ((ToolStripMenuItem)table.ContextMenuStrip.Items["GenerateScriptAs"]).DropDownItems.Count);
+
+				// The drop-database dialog opens; its check box is ticked and OK confirms the drop.
+				string shown = null;
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "PgSqlDatabaseConfirmDeleteDialog");
+					if (dialog == null)
+						return;
+					timer.Stop();
+					shown = dialog.Controls.Find("lbConfirmText", true).Single().Text;
+					((CheckBox)dialog.Controls.Find("chkCloseConnections", true).Single()).Checked = true;
+					((Button)dialog.AcceptButton).PerformClick();
+				};
+				timer.Start();
+				Assert.True(((DbObjectNode)database.Tag).ConfirmDeleteNode());
+				Assert.Equal($"Are you sure you want to drop the database '{db.DatabaseName}'?", shown);
+				window.Close();
+			}
+		}
+	}
+}

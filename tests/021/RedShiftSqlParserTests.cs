@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using Devart.DbForge;
+using Devart.DbForge.LanguageService;
+using Devart.Shell;
+using Xunit;
+
+namespace Tests.Part021
+{
+	[Collection("Part021")]
+	public class RedShiftSqlParserTests
+	{
+		private static ISqlParser Parse(string script)
+		{
+			IIocContainer redShift = PgSqlParserTests.StartedContainer()[new Guid("4288E823-BF82-4E8D-A78A-B7B02CEF55E6")];
+			ISqlTokenSource tokens = redShift.Resolve<ITokenSourceProvider>().GetTokens(script, true);
+			ITokenStreamEx stream = redShift.Resolve<ITokenStreamProvider>().CreateTokenStream(tokens, null);
+			var parser = (ISqlParser)((IocContainer)redShift).Resolve(typeof(IInjectionParser), "sql", new object[] { stream });
+			Assert.Equal("RedShiftSqlParser", parser.GetType().Name);
+			parser.Parse(null, new ParseOptions(ParseRequest.Full));
+			return parser;
+		}
+
+		[Fact]
+		public void ParsesARedshiftScriptWithoutErrors()
+		{
+			ISqlParser parser = Parse(@"CREATE TABLE sales (
+  id integer NOT NULL ENCODE az64,
+  seller_id integer,
+  sold_at timestamp,
+  amount decimal(8, 2)
+) DISTSTYLE KEY DISTKEY (seller_id) COMPOUND SORTKEY (sold_at, id);
+COPY sales FROM 's3://bucket/sales/' IAM_ROLE 'arn:aws:iam::123456789012:role/r' FORMAT AS CSV IGNOREHEADER 1;
+SELECT seller_id, sum(amount) AS total FROM sales WHERE sold_at > '2024-01-01' GROUP BY seller_id ORDER BY total DESC LIMIT 10;");
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+			Assert.Equal(new[] { "CREATE", "COPY", "SELECT" }, parser.RootNode.Children.Select(n => n.Name));
+		}
+
+		[Fact]
+		public void ReportsTheErrorOfABrokenStatementAndGoesOn()
+		{
+			ISqlParser parser = Parse("SELECT a FROM sales WHERE;\nSELECT seller_id FROM sales;");
+
+			Assert.Equal(new[] { ";" }, parser.Errors.Select(e => e.Token.Text));
+			Assert.Equal(25, parser.Errors[0].Token.CharPositionInLine);
+			Assert.Equal(2, parser.RootNode.Children.Count);
+		}
+	}
+}

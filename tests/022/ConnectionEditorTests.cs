@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Devart.DbForge;
+using Devart.DbForge.PostgreSql;
+using Devart.Shell;
+using Devart.Shell.Host;
+using Xunit;
+
+namespace Tests.Part022
+{
+	public class ConnectionEditorTests
+	{
+		[Fact]
+		public void SshAndSslSettingsCopyToAndFromAConnectionString()
+		{
+			var model = new SecuritySettingsModel();
+			model.CopyFrom(new PgSqlConnectionStringBuilder("Host=db;SSH Host=gw;SSH Port=2222;SSH User=me;SSH Password=pw"));
+			Assert.Equal(SecurityProtocol.SSH, model.Protocol);
+			var ssh = new PgSqlConnectionStringBuilder("Host=db");
+			model.CopyTo(ssh);
+			Assert.Equal("gw", ssh.SshHost);
+			Assert.Equal(2222, ssh.SshPort);
+			Assert.Equal("me", ssh.SshUser);
+			Assert.Equal("pw", ssh.SshPassword);
+			Assert.NotEqual(SslMode.Require, ssh.SslMode);
+
+			model.Protocol = SecurityProtocol.SSL;
+			var ssl = new PgSqlConnectionStringBuilder("Host=db;SSL Cert=client.crt");
+			model.CopyTo(ssl);
+			Assert.Equal(SslMode.Require, ssl.SslMode);
+			Assert.Equal("1.1", ssl.SslTlsProtocol);
+			Assert.True(string.IsNullOrEmpty(ssl.SshHost));
+
+			model.CopyFrom(ssl);
+			Assert.Equal(SecurityProtocol.SSL, model.Protocol);
+			model.CopyFrom(new PgSqlConnectionStringBuilder("Host=db"));
+			Assert.Equal(SecurityProtocol.None, model.Protocol);
+		}
+
+		private static (AdvancedConnectionSettingsControl, AdditionalConnectionParamsEditor) Advanced(string connectionString)
+		{
+			var control = new AdvancedConnectionSettingsControl();
+			var editor = control.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<AdditionalConnectionParamsEditor>().Single();
+			var model = new Devart.DbForge.Provider.ConnectionModelBuilder((IIocContainer)null);
+			model.SetConnectionString(connectionString);
+			control.LoadSettings(new PgSqlConnectionStringBuilder(connectionString), new PgSqlDataConnectionSupport(model.Build()));
+			return (control, editor);
+		}
+
+		[Fact]
+		public void TheExtraParametersShowWhatTheOtherFieldsDoNotAndAreParsedBack()
+		{
+			var (control, editor) = Advanced("Host=db;Port=5433;User Id=u;Password=p;Database=d;Pooling=false;Keep Alive=30");
+			Assert.Equal("Keep Alive=30;", editor.Parameters);
+			editor.Parameters = "Keep Alive=60; Application Name=ide;";
+			var builder = new PgSqlConnectionStringBuilder("Host=db;Keep Alive=30");
+			control.SetAdditionalParameters(builder);
+			Assert.Equal(60, builder.KeepAlive);
+			Assert.Equal("ide", builder.ApplicationName);
+			Assert.Equal("db", builder.Host);
+		}
+
+		[Fact]
+		public void MalformedOrUnknownExtraParametersAreRejected()
+		{
+			var (control, editor) = Advanced("Host=db;Database=d");
+			editor.Parameters = "Keep Alive";
+			Assert.Throws<MessageException>(() => control.SetAdditionalParameters(new PgSqlConnectionStringBuilder()));
+			editor.Parameters = "No Such Keyword=1";
+			// The provider's builder refuses an unknown keyword with NotSupportedException, which the presenter lets through.
+			Assert.Contains("No Such Keyword", Assert.ThrowsAny<Exception>(() => control.SetAdditionalParameters(new PgSqlConnectionStringBuilder())).Message);
+			editor.Parameters = "Keep Alive=often";
+			Assert.Throws<MessageException>(() => control.SetAdditionalParameters(new PgSqlConnectionStringBuilder()));
+		}
+
+		[Fact]
+		public void TheMainWindowOpensTheConnectionEditorWithItsThreeTabsAndASqlDocument()
+		{
+			var features = new Features();
+			features.MakeAvailable("Provider");
+			ServiceManager.Reset(new ShellHost(), features);
+			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+			{
+				window.Show();
+				Assert.True(ShellCommands.Execute("NewConnection"));
+				Form editorForm = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ConnectionEditorForm");
+				TabControl tabs = editorForm.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<TabControl>().Single();
+				Assert.Equal(new[] { "General", "Advanced", "Security" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+				editorForm.Close();
+
+				Type sqlFactory = window.Loaded.DocumentFactories.Single(f => f.Name == "ConnectionHelpExportModule");
+				IDocument document = window.NewDocument(sqlFactory, "sql");
+				Assert.Equal("PgSqlDocument", document.GetType().Name);
+				Assert.Equal(1, window.Documents.TabCount);
+				Assert.DoesNotContain(window.Loaded.DocumentFactories, f => f.Name == "SqlPlanDocumentFactory");
+				window.Close();
+			}
+		}
+	}
+}

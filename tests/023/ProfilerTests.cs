@@ -1,0 +1,332 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using Devart.Data.PostgreSql;
+using Devart.DbForge;
+using Devart.DbForge.PostgreSql;
+using Devart.DbForge.Provider;
+using Devart.DbForge.QueryProfiler;
+using Devart.Shell;
+using Devart.Shell.Host;
+using DevExpress.XtraTreeList.Nodes;
+using hZPO;
+using Tests.Part022;
+using Xunit;
+
+namespace Tests.Part023
+{
+	/// <summary>A throwaway database with two joined tables, and the start with the profiler's gate opened.</summary>
+	public sealed class ProfilerDatabase : IDisposable
+	{
+		public const string Join = "select a.name, b.id from a join b on b.a_id = a.id";
+		private readonly string name = "p023_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+		public ProfilerDatabase()
+		{
+			Execute(Server, "create database " + name);
+			ConnectionString = Server + ";Database=" + name;
+			Execute(ConnectionString, "create table a(id int primary key, name text); create table b(id int, a_id int);" +
+				"insert into a select g, 'n' || g from generate_series(1, 10) g; insert into b select g, g % 10 + 1 from generate_series(1, 30) g");
+		}
+
+		private static string Server => Provider022.Connection + ";Pooling=false";
+
+		public string ConnectionString { get; }
+
+		public static IIocContainer Start()
+		{
+			var features = new Features();
+			features.MakeAvailable("Provider");
+			features.MakeAvailable("QueryProfilerModule");
+			ServiceManager.Reset(new ShellHost(), features);
+			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
+		}
+
+		public SqlProfiler Profiler(IIocContainer container)
+		{
+			var profiler = (SqlProfiler)container.Resolve<IQueryProfiler>();
+			var model = new ConnectionModelBuilder(container);
+			model.SetConnectionString(ConnectionString);
+			profiler.ConnectionSupport = new PgSqlDataConnectionSupport(model.Build());
+			profiler.ConnectionSupport.Open();
+			return profiler;
+		}
+
+		public static object Execute(string connectionString, string sql)
+		{
+			using (var connection = new PgSqlConnection(connectionString))
+			{
+				connection.Open();
+				object result = null;
+				foreach (string statement in sql.Split(';'))
+					using (var command = new PgSqlCommand(statement, connection))
+						result = command.ExecuteScalar();
+				return result;
+			}
+		}
+
+		/// <summary>The rows of an EXPLAIN, one line each.</summary>
+		public string Explain(string options, string query)
+		{
+			var text = new StringBuilder();
+			using (var connection = new PgSqlConnection(ConnectionString))
+			{
+				connection.Open();
+				using (var command = new PgSqlCommand("explain " + options + " " + query, connection))
+				using (var reader = command.ExecuteReader())
+					while (reader.Read())
+						text.AppendLine(reader.GetString(0));
+			}
+			return text.ToString();
+		}
+
+		public void Dispose()
+		{
+			Execute(Server, "drop database if exists " + name + " with (force)");
+		}
+	}
+
+	public class ProfilerTests : IClassFixture<ProfilerDatabase>
+	{
+		private readonly ProfilerDatabase database;
+
+		public ProfilerTests(ProfilerDatabase database)
+		{
+			this.database = database;
+		}
+
+		private static PlanNode Plan(ProfilerElement history) => (PlanNode)((ProfilerElement)history.Elements[0]).Data;
+
+		private static void AssertJoinPlan(PlanNode root)
+		{
+			PlanNode join = Assert.Single(root.GetChildren());
+			Assert.Equal("Hash Join", join.GetNodeType());
+			Assert.Equal(new[] { "Seq Scan", "Hash" }, join.GetChildren().Select(n => n.GetNodeType()));
+			Assert.Equal("Seq Scan", Assert.Single(join.GetChildren()[1].GetChildren()).GetNodeType());
+			Assert.True(join.GetTotalCost() > join.GetStartupCost());
+			Assert.Equal(30UL, join.GetActualRows());
+		}
+
+		[Fact]
+		public void TheRegisteredProfilerExplainsAJoinIntoAHashJoinOverTwoSeqScans()
+		{
+			SqlProfiler profiler = database.Profiler(ProfilerDatabase.Start());
+			ProfilerHistoryElement history = profiler.Profile(ProfilerDatabase.Join);
+
+			ProfilerElement properties = (ProfilerElement)history.Elements.Single();
+			Assert.Equal(ProfilerElementType.Properties, properties.ElementType);
+			Assert.Equal(new[] { ProfilerElementType.PlanTree, ProfilerElementType.Diagram, ProfilerElementType.TopOperations, ProfilerElementType.PlanXml },
+				properties.Elements.Select(e => e.ElementType).ToArray());
+			Assert.All(properties.Elements, e => Assert.Same(properties.Data, e.Data));
+			PlanNode root = Plan(history);
+			Assert.Equal("SELECT", root.GetNodeType());
+			Assert.Equal(ProfilerDatabase.Join, root.StatementText);
+			Assert.True(root.GetValue<double>("Planning-Time") > 0);
+			Assert.True(root.GetValue<double>("Execution-Time") > 0);
+			Assert.True(root.GetChildren()[0].Properties.cZAZ("Shared-Hit-Blocks"));
+			AssertJoinPlan(root);
+			PlanNode scanA = root.GetChildren()[0].GetChildren()[1].GetChildren()[0];
+			Assert.Equal("\"public\".\"a\" a", scanA.GetValue<string>("ObjectInfoColumn"));
+		}
+
+		[Fact]
+		public void AProfiledInsertIsRolledBackAndAServerErrorCancelsWithItsMessage()
+		{
+			SqlProfiler profiler = database.Profiler(ProfilerDatabase.Start());
+			PlanNode insert = Plan(profiler.Profile("insert into b values (100, 1)"));
+			Assert.Equal("INSERT", insert.GetNodeType());
+			Assert.Equal("ModifyTable", insert.GetChildren()[0].GetNodeType());
+			Assert.Equal(30L, Convert.ToInt64(ProfilerDatabase.Execute(database.ConnectionString, "select count(*) from b")));
+
+			Assert.Throws<OperationCanceledException>(() => profiler.Profile("select * from no_such_table"));
+			Assert.StartsWith(ProviderSR.NotProfilable + ": ", profiler.Errors.Single());
+			Assert.Contains("no_such_table", profiler.Errors.Single());
+			// The failed explain's transaction was rolled back, so the same connection profiles again.
+			AssertJoinPlan(Plan(profiler.Profile(ProfilerDatabase.Join)));
+		}
+
+		[Fact]
+		public void AProfileSavedToASqlplanFileLoadsBackWithTheSamePlanAndSql()
+		{
+			IIocContainer container = ProfilerDatabase.Start();
+			SqlProfiler profiler = database.Profiler(container);
+			ProfilerHistoryElement history = profiler.Profile(ProfilerDatabase.Join);
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			try
+			{
+				var serializer = container.Resolve<SqlProfilerHistorySerializer>();
+				serializer.Save(file, new[] { history });
+
+				var read = (ProfilerHistoryElement)Assert.Single(profiler.ReadPlan(file));
+				ProfilerHistoryElement loaded = Assert.Single(serializer.Load(file));
+				foreach (ProfilerHistoryElement item in new[] { read, loaded })
+				{
+					Assert.Equal(ProfilerDatabase.Join, item.SqlText);
+					Assert.Equal(ProfilerDatabase.Join, ((ProfilerElement)item.Elements[0]).Name);
+					Assert.Equal(4, ((ProfilerElement)item.Elements[0]).Elements.Count);
+					PlanNode plan = Plan(item);
+					Assert.Equal(ProfilerDatabase.Join, plan.StatementText);
+					Assert.Equal(Regex.Replace(Plan(history).PlanText, @">\s+<", "><"), Regex.Replace(plan.PlanText, @">\s+<", "><"));
+					Assert.Equal(Plan(history).GetValue<string>("Execution-Time"), plan.GetValue<string>("Execution-Time"));
+					AssertJoinPlan(plan);
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void TheMainWindowOpensASqlplanFileAsADocumentWithItsPlanTree()
+		{
+			IIocContainer container = ProfilerDatabase.Start();
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			try
+			{
+				container.Resolve<SqlProfilerHistorySerializer>().Save(file, new[] { database.Profiler(container).Profile(ProfilerDatabase.Join) });
+				using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+				{
+					window.Show();
+					Type factory = window.Loaded.DocumentFactories.Single(f => f.Name == "SqlPlanDocumentFactory");
+					var document = (SqlDocument)window.OpenDocument(factory, file);
+					Assert.Equal("PgSqlDocument", document.GetType().Name);
+					Assert.Equal(ProfilerDatabase.Join, document.Text);
+					SqlProfilerDocumentViewControl view = document.ProfilerControl;
+					Assert.Same(view, window.Documents.TabPages[0].Controls[0]);
+					Assert.Equal("PostgreSqlProfiler", view.OptionGroupId);
+					AssertJoinPlan(Plan((ProfilerElement)Assert.Single(view.Items)));
+
+					// The registered profiler control shows the plan: first as its diagram, then as the plan tree.
+					var profilerView = Assert.IsAssignableFrom<SqlProfilerControl>(view.ProfilerView);
+					ProfilerHistoryElement item = Assert.Single(profilerView.Items);
+					// The server gives Execution-Time in milliseconds.
+					Assert.Equal("[" + Plan(item).GetValue<string>("Execution-Time") + " ms] " + ProfilerDatabase.Join, profilerView.GetHistoryElementName(item));
+					var diagram = Assert.IsType<XZhr>(profilerView.CurrentElementView);
+					Assert.Equal(5, diagram.Nodes.Count);
+					Assert.Equal(4, diagram.Links.Count);
+					IQueryProfilerElement planTree = ((ProfilerElement)profilerView.Items[0].Elements[0]).Elements[0];
+					var tree = (ExecutionPlanControl)profilerView.ShowElement(planTree);
+					TreeListNode statement = Assert.Single(tree.TreeList.Nodes);
+					Assert.Equal("SELECT", statement.GetValue("Node-Type"));
+					TreeListNode join = Assert.Single(statement.Nodes);
+					Assert.Equal("Hash Join", join.GetValue("Node-Type"));
+					Assert.Equal(new object[] { "Seq Scan", "Hash" }, join.Nodes.Select(n => n.GetValue("Node-Type")).ToArray());
+					Assert.Equal("\"public\".\"a\" a", join.Nodes[1].Nodes[0].GetValue("ObjectInfoColumn"));
+					window.Close();
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ATextPlanIsSavedAsTextAndReadBackWithTheTextParser()
+		{
+			IIocContainer container = ProfilerDatabase.Start();
+			PlanNode text = MZAA.QZAh(database.Explain("analyze", ProfilerDatabase.Join));
+			text.StatementText = ProfilerDatabase.Join;
+			var history = new ProfilerHistoryElement(ProfilerDatabase.Join, DateTime.Now, 0f, null,
+				new[] { new ProfilerElement(ProfilerElementType.Properties, text) });
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			try
+			{
+				var serializer = container.Resolve<SqlProfilerHistorySerializer>();
+				serializer.Save(file, new[] { history });
+				Assert.Contains("TextFormat=\"True\"", File.ReadAllText(file));
+				PlanNode loaded = Plan(Assert.Single(serializer.Load(file)));
+				Assert.True(loaded.IsExecutorStart());
+				Assert.Equal(text.PlanText, loaded.PlanText);
+				AssertJoinPlan(loaded);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Theory]
+		[InlineData("analyze", ProfilerDatabase.Join)]
+		[InlineData("(analyze, verbose, buffers)", "select a.name, count(*) from a join b on b.a_id = a.id group by a.name order by 2 desc limit 3")]
+		public void TheTextParserReadsPostgreSql15TextIntoTheXmlParsersNodeTypesAndKeys(string options, string query)
+		{
+			ProfilerDatabase.Start();
+			string xmlOptions = options == "analyze" ? "(analyze, format xml)" : options.Replace(")", ", format xml)");
+			PlanNode xml = PlanParser.ParsePlan(database.Explain(xmlOptions, query));
+			string text = database.Explain(options, query);
+			PlanNode parsed = MZAA.QZAh(text);
+
+			Assert.True(parsed.IsExecutorStart());
+			Assert.Equal(text, parsed.PlanText);
+			// Below the root: the XML output puts the planning buffers in the root, the text parser under Planning.
+			Assert.True(parsed.GetValue<double>("Execution-Time") > 0);
+			Assert.True(parsed.GetValue<double>("Planning-Time") > 0);
+			AssertSameShape(Assert.Single(xml.GetChildren()), Assert.Single(parsed.GetChildren()));
+		}
+
+		[Fact]
+		public void TheTextParserSplitsNodeWordsIntoTheXmlKeysAndReadsWorkersAndTriggers()
+		{
+			ProfilerDatabase.Start();
+			PlanNode root = MZAA.QZAh(string.Join("\n",
+				"HashAggregate  (cost=20.81..22.66 rows=185 width=40) (actual time=15.918..22.383 rows=10 loops=1)",
+				"  Group Key: a.name",
+				"  Batches: 1  Memory Usage: 40kB",
+				"  ->  Gather  (cost=1.40..18.70 rows=423 width=36) (actual time=0.665..22.358 rows=30 loops=1)",
+				"        Workers Planned: 2",
+				"        ->  Parallel Hash Left Join  (cost=1.40..18.70 rows=176 width=36) (actual time=0.205..0.210 rows=10 loops=3)",
+				"              Hash Cond: (a.id = b.a_id)",
+				"              Worker 0:  actual time=0.162..0.163 rows=0 loops=1",
+				"              Worker 1:  actual time=0.174..0.175 rows=0 loops=1",
+				"              ->  Index Scan using b_a on b  (cost=0.14..8.15 rows=1 width=8) (never executed)",
+				"              ->  Insert on b  (cost=0.00..0.01 rows=0 width=0) (actual time=0.055..0.055 rows=0 loops=1)",
+				"                    One-Time Filter: false",
+				"Planning Time: 0.018 ms",
+				"Trigger for constraint b_fk: time=0.180 calls=1",
+				"Execution Time: 0.249 ms"));
+
+			PlanNode aggregate = Assert.Single(root.GetChildren());
+			Assert.Equal(new[] { "Aggregate", "Hashed", "Simple", "a.name", "40" },
+				new[] { "Node-Type", "Strategy", "Partial-Mode", "Group-Key", "Peak-Memory-Usage" }.Select(aggregate.GetValue<string>).ToArray());
+			PlanNode gather = Assert.Single(aggregate.GetChildren());
+			Assert.Equal(2, gather.GetValue<int>("Workers-Planned"));
+			PlanNode join = Assert.Single(gather.GetChildren());
+			Assert.Equal(new[] { "Hash Join", "Left", "true", "(a.id = b.a_id)", "3" },
+				new[] { "Node-Type", "Join-Type", "Parallel-Aware", "Hash-Cond", "Actual-Loops" }.Select(join.GetValue<string>).ToArray());
+			List<uZAG> workers = join.GetValue<List<uZAG>>("Workers");
+			Assert.Equal(new[] { 0, 1 }, workers.Select(w => w.KZAg<int>("Worker-Number")).ToArray());
+			Assert.Equal(0.175, workers[1].KZAg<double>("Actual-Total-Time"));
+			PlanNode index = join.GetChildren()[0];
+			Assert.Equal(new[] { "Index Scan", "b_a", "b", "8.15", null },
+				new[] { "Node-Type", "Index-Name", "Relation-Name", "Total-Cost", "Actual-Rows" }.Select(index.GetValue<string>).ToArray());
+			PlanNode insert = join.GetChildren()[1];
+			Assert.Equal(new[] { "ModifyTable", "Insert", "b", "false" },
+				new[] { "Node-Type", "Operation", "Relation-Name", "One-Time-Filter" }.Select(insert.GetValue<string>).ToArray());
+			uZAG trigger = root.GetValue<uZAG>("Triggers").KZAg<uZAG>("b_fk");
+			Assert.Equal(0.18, trigger.KZAg<double>("Time"));
+			Assert.Equal(1, trigger.KZAg<int>("Calls"));
+			Assert.False(trigger.cZAZ("Constraint-Name"));
+		}
+
+		private static void AssertSameShape(PlanNode xml, PlanNode text)
+		{
+			Assert.Equal(xml.GetNodeType(), text.GetNodeType());
+			var xmlKeys = new HashSet<string>(xml.Properties.JZAJ());
+			Assert.All(text.Properties.JZAJ(), key => Assert.Contains(key, xmlKeys));
+			foreach (string key in new[] { "Startup-Cost", "Total-Cost", "Plan-Rows", "Plan-Width", "Actual-Rows", "Actual-Loops" })
+				Assert.Equal(xml.GetValue<double>(key), text.GetValue<double>(key));
+			foreach (string key in new[] { "Strategy", "Partial-Mode", "Join-Type", "Hash-Buckets", "Hash-Batches", "Group-Key" })
+				if (xmlKeys.Contains(key))
+					Assert.Equal(xml.GetValue<object>(key) is List<string> list ? string.Join(", ", list) : xml.GetValue<string>(key), text.GetValue<string>(key));
+			Assert.Equal(xml.GetChildren()?.Count ?? 0, text.GetChildren()?.Count ?? 0);
+			for (int i = 0; i < (xml.GetChildren()?.Count ?? 0); i++)
+				AssertSameShape(xml.GetChildren()[i], text.GetChildren()[i]);
+		}
+	}
+}
