@@ -228,6 +228,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       this.indexes = new DbIndexCollection((IDbObject)this, new CreateObjectsDelegate(this.CreateIndexes));
     }
 
+    public const string ObjectTypeName = "MaterializedView";
+
     public override string ObjectType => "MaterializedView";
 
     [Browsable(true)]

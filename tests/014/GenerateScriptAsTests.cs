@@ -87,7 +87,7 @@ ORDER BY 2", connection))
 			return container.Resolve<ISqlScriptGenerator>().Generate(PickAll(database.Name, support), GenerateContentType.Create);
 		}
 
-		[Fact(Skip = "A trigger's UPDATE OF columns come back as their attribute numbers, not linked to the column models (issue 7 left open).")]
+		[Fact]
 		public void DescribingTheSchemaGivesItsModels()
 		{
 			IIocContainer container = Start();
@@ -137,7 +137,7 @@ ORDER BY 2", connection))
 			}
 		}
 
-		[Fact(Skip = "The CREATE script writes a trigger's UPDATE OF columns as attribute numbers, which the server rejects (issue 7 left open).")]
+		[Fact]
 		public void CreateScriptRunsInAnEmptyDatabaseAndDescribesTheSame()
 		{
 			IIocContainer container = Start();

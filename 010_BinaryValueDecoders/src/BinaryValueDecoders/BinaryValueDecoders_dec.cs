@@ -675,12 +675,12 @@ namespace BinaryValueDecoders {
 				return this.ProcessDataRow(b);
 			case 'E':
                 // The error is stored rather than thrown so that reading can continue to
-                // ReadyForQuery; only a fatal error, or a streaming or suspended extended-protocol
-                // fetch, stops the loop here.
+                // ReadyForQuery; only a fatal error stops the loop here. An extended-protocol fetch
+                // sent its Execute with Flush alone, so a Sync is sent for the server to answer.
                 this.pendingException = new PgSqlException(this.ParseErrorResponse(a));
                 if ((!this.UsesLegacyProtocol()) && (this.activeCommand != null) && !this.activeCommand.GetIsForwardOnly()) {
-                    if (this.activeCommand.GetIsStreaming() || this.activeCommand.ShouldPrefetch()) {
-						return false;
+                    if (this.GetState() == ProtocolState.Execution) {
+						this.ProcessFlag(false, true);
 					}
 				}
                 return !PgSqlUtils.IsFatalError(this.pendingException);

@@ -62,7 +62,7 @@ namespace BinaryValueDecoders {
             // Once the state has left fetching, nothing more will arrive for this command. The
             // statement is closed if the command is ready, or a Sync is sent to reach
             // ReadyForQuery.
-            if (GetState() != ProtocolState.WaitFetch &&
+            if (GetState() != ProtocolState.Suspended &&
                 GetState() != ProtocolState.Execution) {
                 GetActiveCommand().SetHasPendingFetch(false);
                 if (command.GetIsReady()) {

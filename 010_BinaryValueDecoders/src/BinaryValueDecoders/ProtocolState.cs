@@ -14,7 +14,6 @@ namespace BinaryValueDecoders
         Executing,
         Execution,
         Fetching,
-        WaitFetch,
         DataRow,
         DataRowPartial,
         Suspended,

@@ -15,7 +15,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Generators
 	[DgGeneratedType("bigint")]
 	[DgGeneratedType("int8")]
 	[DgOptionsType(typeof(Options.PgSqlBigIntegerGeneratorOptions))]
-	[DgOptionViewAttribute(typeof(Views.MinMaxGeneratorView))]
+	[DgOptionViewAttribute(typeof(DataGeneration.Views.MinMaxGeneratorView))]
 	[Guid("6F68A99E-5A51-492D-BFCF-AF7D7099586C")]
 	public class PgSqlBigIntegerGenerator : IntegralGeneratorBase<long>
 	{

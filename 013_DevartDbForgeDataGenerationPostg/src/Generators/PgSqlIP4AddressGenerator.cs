@@ -12,7 +12,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Generators
 	[DgMatchPattern(Column = ".*", Table = ".*", Priority = 1)]
 	[DgGeneratedType("inet")]
 	[DgGeneratedType("cidr")]
-	[DgOptionViewAttribute(typeof(Views.IP4AddressGeneratorView), ViewModelType = typeof(IP4AddressGeneratorViewModel))]
+	[DgOptionViewAttribute(typeof(DataGeneration.Views.IP4AddressGeneratorView), ViewModelType = typeof(IP4AddressGeneratorViewModel))]
 	[Guid("2DA66FFD-55E4-49F1-8943-818A065227E1")]
 	public class PgSqlIP4AddressGenerator : IP4AddressGenerator
 	{

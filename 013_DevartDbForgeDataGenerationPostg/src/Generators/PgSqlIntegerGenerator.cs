@@ -16,7 +16,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Generators
 	[DgGeneratedType("integer")]
 	[DgGeneratedType("int")]
 	[DgOptionsType(typeof(Options.PgSqlIntegerGeneratorOptions))]
-	[DgOptionViewAttribute(typeof(Views.MinMaxGeneratorView))]
+	[DgOptionViewAttribute(typeof(DataGeneration.Views.MinMaxGeneratorView))]
 	[Guid("DFDD6502-2014-4378-893C-3705BF004C51")]
 	public class PgSqlIntegerGenerator : IntegralGeneratorBase<int>
 	{

@@ -15,7 +15,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Generators
 	[DgGeneratedType("smallint")]
     [DgGeneratedType("int2")]
 	[DgOptionsType(typeof(Options.PgSqlSmallIntegerGeneratorOptions))]
-	[DgOptionViewAttribute(typeof(Views.MinMaxGeneratorView))]
+	[DgOptionViewAttribute(typeof(DataGeneration.Views.MinMaxGeneratorView))]
 	[Guid("34515EB0-93A6-4599-823B-0AB16DC6A05B")]
 	
 	public class PgSqlSmallIntegerGenerator : IntegralGeneratorBase<short>

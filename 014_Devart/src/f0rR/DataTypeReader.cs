@@ -37,7 +37,7 @@ namespace f0rR {
 		}
 
 		public override void Read(IDataReader reader) {
-			string oid = reader.GetString(0);
+			string oid = reader.GetInt64(0).ToString();
 			IDbObjectReference dtp = CreateReference(reader.GetString(1), DbObjectType.AllDataTypes, DbObjectReferenceType.Undefined);
 			// Every parameter or column with this oid shares the same type reference.
 			foreach (ITypedObjectModel p in typedObjects.GetItems(oid))

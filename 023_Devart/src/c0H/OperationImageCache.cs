@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Devart.Shell;
-using Devart.SytaTor.Diagramming;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.Diagram.Shapes;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
 
 namespace c0H
 {
@@ -25,7 +25,7 @@ namespace c0H
 			for (int i = 0; i < 85; i++)
 			{
 				string xaml = ServiceManager.Images.GetXaml(4500 + i, false);
-				this.Images.Add(new XamlImageDiagram(xaml, Devart.Shell.SkinColors.TabLabelTextDefault));
+				this.Images.Add(new XamlImageDiagram(xaml, Devart.Shell.Services.SkinColors.TabLabelTextDefault));
 			}
 		}
 

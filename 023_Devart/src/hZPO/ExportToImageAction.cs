@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Devart.Shell;
 using Devart.Diagram;
-using Devart.SytaTor;
+using Devart.DbForge.Diagramming;
 
 namespace hZPO
 {

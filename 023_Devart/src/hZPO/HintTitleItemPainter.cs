@@ -4,6 +4,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.ViewInfo;
 using Devart.Shell;
+using Devart.Shell.Services;
 namespace hZPO
 {
 	internal class HintTitleItemPainter : ToolTipItemPainter

@@ -5,13 +5,16 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
 using Devart.DbForge;
+using Devart.DbForge.Diagram.Controls;
 using Devart.DbForge.Diagram.Theme;
 using Devart.DbForge.Diagramming;
+using Devart.DbForge.QueryProfiler;
 using Devart.DbForge.Utils;
 using Devart.Diagram;
 using Devart.Diagram.Layout;
 using Devart.Shell;
 using Devart.Shell.Common;
+using Devart.Shell.Services;
 
 namespace hZPO
 {
@@ -164,15 +167,15 @@ namespace hZPO
     {
         public ProfilerDiagramBase(string l, IServiceProvider p) : base(l, p)
         {
-            TZ3o tz3o = new TZ3o(this);
+            WatermarkLabel tz3o = new WatermarkLabel(this);
             tz3o.Name = "watermark";
-            tz3o.BZ3b(true);
+            tz3o.SetActive(true);
             tz3o.BackColor = Color.Transparent;
             this.watermark = tz3o;
             this.watermark.HyperlinkClick += this.OnWatermarkHyperlinkClick;
-            base.ViewService.DrawService.DiagramControl.SetScrollBars(new eZpY(), new vZpe());
+            base.ViewService.DrawService.DiagramControl.SetScrollBars(new HScrollBar(), new VScrollBar());
             base.ViewService.RemoveService(typeof(IInlineEditorFactory));
-            base.ViewService.AddService(typeof(IInlineEditorFactory), new LZpc());
+            base.ViewService.AddService(typeof(IInlineEditorFactory), new InlineEditorFactory());
             ServiceManager.VisualStyle.StyleChanged += this.OnVisualStyleChanged;
             base.ModelService.BindModel += this.OnBindModel;
         }
@@ -313,7 +316,7 @@ namespace hZPO
 
         public event EventHandler ThemeApplied;
 
-        private readonly TZ3o watermark;
+        private readonly WatermarkLabel watermark;
 
         private bool themePending = true;
 

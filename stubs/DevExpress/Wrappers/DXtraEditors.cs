@@ -100,6 +100,10 @@ namespace Devart.Windows.Forms.XtraEditors
 			AutoSize = true;
 		}
 
+		public bool AllowHtmlString { get; set; }
+
+		public event System.EventHandler<DevExpress.Utils.HyperlinkClickEventArgs> HyperlinkClick;
+
 		/// <summary><paramref name="wordWrap"/>: the text wraps at the width of the container.</summary>
 		public DLabelControl(bool wordWrap)
 			: this()

@@ -62,6 +62,8 @@ namespace DevExpress.XtraEditors
 
 		public bool AutoHeightEnabled { get; set; }
 
+		public void SelectAll() => text.SelectAll();
+
 		public event EventHandler HeightChanged;
 	}
 }
@@ -79,12 +81,14 @@ namespace DevExpress.XtraEditors.Repository
 		public BorderStyles BorderStyle { get; set; }
 		public DefaultBoolean UseAdvancedMode { get; set; }
 		public ScrollBars ScrollBars { get; set; }
+		public bool AcceptsReturn { get; set; } = true;
+		public bool WordWrap { get; set; } = true;
 	}
 }
 
 namespace DevExpress.Utils
 {
-	public class AppearanceObject
+	public partial class AppearanceObject
 	{
 		public float FontSizeDelta { get; set; }
 	}

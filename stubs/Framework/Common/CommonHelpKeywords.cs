@@ -13,5 +13,13 @@ namespace Devart.Shell.Common
 			foreach (DictionaryEntry entry in table)
 				Keywords[entry.Key] = entry.Value;
 		}
+
+		public static System.Collections.Generic.Dictionary<string, string> WebKeywords { get; } = new System.Collections.Generic.Dictionary<string, string>();
+
+		public static void AddWebKeywordTable(System.Collections.Generic.IDictionary<string, string> table)
+		{
+			foreach (var entry in table)
+				WebKeywords[entry.Key] = entry.Value;
+		}
 	}
 }

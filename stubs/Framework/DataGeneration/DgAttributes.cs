@@ -7,6 +7,18 @@ namespace Devart.DbForge.DataGeneration
 	[AttributeUsage(AttributeTargets.Class)]
 	public sealed class DgInfoAttribute : Attribute
 	{
+		public DgInfoAttribute()
+		{
+		}
+
+		public DgInfoAttribute(string name, string description, Type resourceSource)
+		{
+			Name = name;
+			Description = description;
+			ResourceSource = resourceSource;
+		}
+
+		public bool IsBaseGenerator { get; set; }
 		public string Name { get; set; }
 		public string Description { get; set; }
 		public Type ResourceSource { get; set; }
@@ -26,6 +38,16 @@ namespace Devart.DbForge.DataGeneration
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class DgMatchPatternAttribute : Attribute
 	{
+		public DgMatchPatternAttribute()
+		{
+		}
+
+		public DgMatchPatternAttribute(string table, string column)
+		{
+			Table = table;
+			Column = column;
+		}
+
 		public string Table { get; set; } = ".*";
 		public string Column { get; set; } = ".*";
 		public int Priority { get; set; }

@@ -6,5 +6,6 @@ namespace Devart.DbForge.DataGeneration
 	{
 		public int RowCount { get; set; } = 1000;
 		public int Seed { get; set; }
+		public Devart.Shell.IIocContainer Container { get; set; }
 	}
 }

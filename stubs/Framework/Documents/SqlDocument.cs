@@ -214,6 +214,15 @@ namespace Devart.Shell
 	{
 		public static void ShowError(this IMessageService messages, System.Windows.Forms.IWin32Window owner, string format, params object[] args) =>
 			messages.ShowInformation(owner, string.Format(format, args));
+
+		public static void ShowWarning(this IMessageService messages, System.Windows.Forms.IWin32Window owner, string format, params object[] args) =>
+			messages.ShowInformation(owner, string.Format(format, args));
+
+		public static int ShowMessage(this IMessageService messages, System.Windows.Forms.IWin32Window owner, string text, string caption, string details, string[] buttons, int defaultButton, int cancelButton, MessageIcon icon)
+		{
+			bool checkBoxValue = false;
+			return messages.ShowMessage(owner, text, caption, details, buttons, defaultButton, cancelButton, icon, null, ref checkBoxValue);
+		}
 	}
 }
 

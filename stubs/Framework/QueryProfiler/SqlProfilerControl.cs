@@ -236,5 +236,10 @@ namespace Devart.Shell
 	/// <summary>The shell's visual style (skin) service; the stand-in shell has one style.</summary>
 	public interface IVisualStyleService
 	{
+		System.Drawing.Color GetColor(Devart.Shell.Services.SkinColors color);
+
+		bool IsDark { get; }
+
+		event System.EventHandler StyleChanged;
 	}
 }

@@ -13,6 +13,8 @@ namespace DevExpress.Utils.Drawing
 
 		public Graphics Graphics { get; }
 
+		public Pen GetPen(Color color) => new Pen(color);
+
 		public void Dispose() => Graphics?.Dispose();
 	}
 

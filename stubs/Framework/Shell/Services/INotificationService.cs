@@ -28,6 +28,21 @@ namespace Devart.Shell.Services
 	/// <summary>The skin colour an image is drawn for.</summary>
 	public enum SkinColors
 	{
-		Default
+		Default,
+		BoldText,
+		ControlDark,
+		SelectedForeColor,
+		SelectionBackColor,
+		ProgressBarTrackColor,
+		Pen,
+		TabBackground,
+		Control,
+		ControlBorder,
+		Empty,
+		ControlText,
+		WhenSelected,
+		HighlightText,
+		ItemHighlight,
+		TabLabelTextDefault
 	}
 }

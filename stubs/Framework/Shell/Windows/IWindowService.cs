@@ -9,6 +9,7 @@ namespace Devart.Shell
 	public interface IWindow
 	{
 		string Caption { get; }
+		void Show();
 	}
 
 	public interface IDocumentWindow : IWindow
@@ -25,6 +26,7 @@ namespace Devart.Shell
 		IDocumentWindow ActiveDocumentWindow { get; }
 		IWindow ActiveWindow { get; }
 		event WindowActivatedHandler WindowActivated;
+		IWindow FindToolWindow(string id);
 	}
 
 	public interface ICodeEditorSelection

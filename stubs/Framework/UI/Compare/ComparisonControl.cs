@@ -76,6 +76,8 @@ namespace Devart.DbForge.Compare
 	public class SchemaComparisonControl : ComparisonControl<SchemaComparisonObject>
 	{
 		public SchemaComparisonControl(IIocContainer container) : base(container) { }
+
+		public new SchemaComparison Comparison { get => (SchemaComparison)base.Comparison; set => base.Comparison = value; }
 	}
 
 	public class DataComparisonControl : ComparisonControl<DataComparisonObject>

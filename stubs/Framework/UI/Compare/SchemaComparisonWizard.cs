@@ -9,6 +9,8 @@ namespace Devart.DbForge
 		public const string DataComparisonConnectionsPage = "DataComparisonConnectionsPage";
 		public const string DataComparisonOptionsPage = "DataComparisonOptionsPage";
 		public const string DataComparisonMappingPage = "DataComparisonMappingPage";
+		public const string OptionsProfilerPage = "OptionsProfilerPage";
+		public const string OptionsProfilerPrint = "OptionsProfilerPrint";
 	}
 }
 

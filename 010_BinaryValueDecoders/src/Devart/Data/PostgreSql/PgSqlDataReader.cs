@@ -39,6 +39,7 @@ namespace Devart.Data.PostgreSql
       this.behavior = behavior;
       connection = command.Connection;
       session = connection.GetOpenConnection();
+      fetchSize = command.FetchSize;
       bbChuVeTpls();
     }
 

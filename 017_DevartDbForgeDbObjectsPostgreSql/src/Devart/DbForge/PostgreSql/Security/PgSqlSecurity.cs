@@ -14,8 +14,11 @@ namespace Devart.DbForge.PostgreSql.Security
 	/// The privileges of a database's objects by grantee, parsed from the objects' ACLs, and the GRANT / REVOKE
 	/// script actions over them.
 	/// </summary>
-	public class PgSqlSecurity : IScriptActionView
+	public class PgSqlSecurity : DbSecurity, IScriptActionView
 	{
+		/// <summary>Whether the object's kind takes GRANT / REVOKE statements (its ACL is read).</summary>
+		public static bool CanGrantObjectPrivileges(IDbObject dbObject) => dbObject is IPrivilegesContainer;
+
 		private readonly IIocContainer container;
 		private readonly IDataConnectionSupport connectionSupport;
 		private readonly IServerInformation serverInformation;

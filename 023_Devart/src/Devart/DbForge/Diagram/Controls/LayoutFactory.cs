@@ -12,7 +12,7 @@ namespace Devart.DbForge.Diagram.Controls
 	{
 		public ITextBox CreateTextBox()
 		{
-			return new InlineTextBox();
+			return new hZPO.MemoTextBoxEditor();
 		}
 	}
     /// <summary>
@@ -165,10 +165,10 @@ namespace Devart.DbForge.Diagram.Controls
 	{
 		public void UpdateVisualStyle(Devart.Shell.IVisualStyleService visualStyle)
 		{
-			OverviewDiagram.ViewService.Palette.OverviewResponsePen.Color = visualStyle.GetColor(Devart.Shell.SkinColors.Pen);
+			OverviewDiagram.ViewService.Palette.OverviewResponsePen.Color = visualStyle.GetColor(Devart.Shell.Services.SkinColors.Pen);
 			// Alpha 51 of 255, about 20% opacity, so the diagram stays visible under the
 			// highlighted area.
-			OverviewDiagram.ViewService.Palette.OverviewResponseColor = Color.FromArgb(51, visualStyle.GetColor(Devart.Shell.SkinColors.TabBackground));
+			OverviewDiagram.ViewService.Palette.OverviewResponseColor = Color.FromArgb(51, visualStyle.GetColor(Devart.Shell.Services.SkinColors.TabBackground));
 		}
 	}
 }

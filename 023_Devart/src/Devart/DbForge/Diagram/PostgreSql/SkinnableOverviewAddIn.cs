@@ -1,5 +1,5 @@
 using Devart.Diagram.Overview;
-using Devart.DbForge.Helper;
+using Devart.Shell.Services;
 using Devart.Shell;
 
 namespace Devart.DbForge.Diagram.PostgreSql

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using Devart.DbForge.Diagram.Theme;
 using Devart.Shell;
+using Devart.Shell.Services;
 
 namespace Devart.DbForge.Diagram.PostgreSql
 {

@@ -2,6 +2,7 @@ using System.Drawing;
 using Devart.Diagram;
 using Devart.Shell;
 using Devart.Shell.Common;
+using Devart.Shell.Services;
 
 namespace Devart.DbForge.Diagram.Shapes
 {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using Devart.Diagram;
 using Devart.Shell;
+using Devart.Shell.Services;
 
 namespace Devart.DbForge.Diagram.Theme
 {

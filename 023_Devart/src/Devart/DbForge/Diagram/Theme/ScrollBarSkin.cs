@@ -5,6 +5,7 @@ using DevExpress.Skins;
 using DevExpress.Utils.Drawing;
 using Devart.Diagram;
 using Devart.Shell;
+using Devart.Shell.Services;
 
 namespace Devart.DbForge.Diagram.Theme
 {

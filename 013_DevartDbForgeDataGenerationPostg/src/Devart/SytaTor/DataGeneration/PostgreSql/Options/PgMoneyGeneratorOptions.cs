@@ -1,8 +1,8 @@
 using System;
-using Devart.SytaTor.DataGeneration.Enums;
-using Devart.SytaTor.DataGeneration.Options;
+using Devart.DbForge.DataGeneration.Enums;
+using Devart.DbForge.DataGeneration.Options;
 
-namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
+namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 {
     [Serializable]
     public class PgMoneyGeneratorOptions : DecimalGeneratorOptions

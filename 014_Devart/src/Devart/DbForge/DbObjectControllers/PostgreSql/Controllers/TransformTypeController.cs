@@ -41,8 +41,8 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql.Controllers
 
         public override void Read(IDataReader reader)
         {
-            // The oid is read as a string so it matches the string keys collected in GetQuery.
-            var id = reader.GetString(0);
+            // The oid is turned into a string so it matches the string keys collected in GetQuery.
+            var id = reader.GetInt64(0).ToString();
             var name = reader.GetString(1);
 
             foreach (var reference in transformReferences.GetItems(id))

@@ -59,13 +59,13 @@ WHERE attrelid IN ({string.Join(",", columnReferences.GetKeys())});";
 
         public override void Read(IDataReader reader)
         {
-            var id = reader.GetString(0);
+            var id = reader.GetInt64(0).ToString();
 
             foreach (var colReference in columnReferences.GetItems(id))
             {
                 // Each attribute row renames only the references whose stored name equals its
                 // attnum, for example "2" becoming the name of column 2.
-                if (colReference.Name == reader.GetString(1))
+                if (colReference.Name == reader.GetInt16(1).ToString())
                 {
                     colReference.Name = reader.GetString(2);
                 }

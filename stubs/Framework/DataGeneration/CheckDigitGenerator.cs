@@ -1,0 +1,45 @@
+// Stand-in for the data generation core's check-digit code generators (Devart.DbForge.DataGeneration.Generators): a
+// fixed prefix, random digits and the code's check digit, for text columns (priority 0 alternatives).
+namespace Devart.DbForge.DataGeneration.Generators
+{
+	using System.Linq;
+	using System.Text;
+	using Devart.DbForge.DataGeneration.Interfaces;
+	using Devart.DbForge.DataGeneration.Options;
+
+	[DgGeneratedType("text")]
+	[DgGeneratedType("character varying")]
+	[DgGeneratedType("character")]
+	[DgGeneratedType("varchar")]
+	[DgMatchPattern(Priority = 0)]
+	[DgOptionsType(typeof(GeneratorOptions))]
+	public abstract class CheckDigitGenerator : Generator
+	{
+		protected CheckDigitGenerator(IGeneratorOptions options) : base(options)
+		{
+		}
+
+		protected abstract string Prefix { get; }
+
+		/// <summary>The digits before the check digit, prefix included.</summary>
+		protected abstract int Length { get; }
+
+		protected abstract int GetCheckDigit(int[] digits);
+
+		public override object GetNextValue()
+		{
+			var code = new StringBuilder(Prefix);
+			while (code.Length < Length)
+				code.Append((char)('0' + Random.Next(0, 10)));
+			return code.Append(GetCheckDigit(code.ToString().Select(c => c - '0').ToArray())).ToString();
+		}
+
+		/// <summary>GS1 (EAN, UPC, ISBN-13): weights 1 and 3 from the right end alternate, starting with 3.</summary>
+		protected static int Gs1CheckDigit(int[] digits) =>
+			(10 - digits.Reverse().Select((d, i) => i % 2 == 0 ? d * 3 : d).Sum() % 10) % 10;
+
+		/// <summary>Luhn (cards, IMEI): every second digit from the right end doubled, starting with the last.</summary>
+		protected static int LuhnCheckDigit(int[] digits) =>
+			(10 - digits.Reverse().Select((d, i) => i % 2 == 0 ? (d * 2 > 9 ? d * 2 - 9 : d * 2) : d).Sum() % 10) % 10;
+	}
+}

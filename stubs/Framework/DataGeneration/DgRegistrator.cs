@@ -1,0 +1,73 @@
+// Stand-in for the data generation core's generator registry (Devart.DbForge.DataGeneration.DgRegistrator): finds the
+// loaded generator classes by their attributes, picks for a column the one of highest priority that fills its type and
+// matches its name, creates its options ([DgOptionsType]; ctor (DgColumn, DgSettings), (IIocContainer, DgColumn) or
+// none), assigns them and creates the generator with them.
+namespace Devart.DbForge.DataGeneration
+{
+	using System;
+	using System.Linq;
+	using System.Reflection;
+	using System.Text.RegularExpressions;
+	using Devart.DbForge.DataGeneration.Generators;
+	using Devart.DbForge.DataGeneration.Interfaces;
+	using Devart.Shell;
+
+	public class DgRegistrator : IDgRegistrator
+	{
+		private readonly Type[] generators;
+
+		public DgRegistrator(IIocContainer container)
+		{
+			Container = container;
+			generators = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+				.SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+				.Where(t => typeof(Generator).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
+					&& t.GetCustomAttributes<DgGeneratedTypeAttribute>(true).Any())
+				.OrderBy(t => t.FullName, StringComparer.Ordinal).ToArray();
+		}
+
+		protected IIocContainer Container { get; }
+
+		public virtual bool HasRegisteredGenerators(DgColumnType dataType) => Candidates(dataType).Any();
+
+		public virtual Type GetDefaultGenerator(DgColumn column) =>
+			Candidates(column.DataType)
+				.Select(t => new { Type = t, Pattern = t.GetCustomAttributes<DgMatchPatternAttribute>(true)
+					.Where(p => Regex.IsMatch(column.Name ?? string.Empty, "^(" + p.Column + ")$", RegexOptions.IgnoreCase))
+					.OrderByDescending(p => p.Priority).FirstOrDefault() })
+				.Where(c => c.Pattern != null)
+				.OrderByDescending(c => c.Pattern.Priority).Select(c => c.Type).FirstOrDefault();
+
+		public virtual Generator CreateGenerator(DgColumn column, DgSettings settings)
+		{
+			Type generatorType = GetDefaultGenerator(column);
+			if (generatorType == null)
+				return null;
+			Type optionsType = generatorType.GetCustomAttribute<DgOptionsTypeAttribute>(true).OptionsType;
+			object options = optionsType.GetConstructor(new[] { typeof(DgColumn), typeof(DgSettings) }) != null
+				? Activator.CreateInstance(optionsType, column, settings)
+				: optionsType.GetConstructor(new[] { typeof(IIocContainer), typeof(DgColumn) }) != null
+					? Activator.CreateInstance(optionsType, settings.Container ?? Container, column)
+					: Activator.CreateInstance(optionsType);
+			((IGeneratorOptions)options).Assign(column, settings);
+			return (Generator)Activator.CreateInstance(generatorType, options);
+		}
+
+		private System.Collections.Generic.IEnumerable<Type> Candidates(DgColumnType dataType) =>
+			generators.Where(t => t.GetCustomAttributes<DgGeneratedTypeAttribute>(true)
+				.Any(a => string.Equals(a.TypeName, dataType.Name, StringComparison.OrdinalIgnoreCase)));
+	}
+}
+
+namespace Devart.DbForge.DataGeneration.Interfaces
+{
+	using System;
+	using Devart.DbForge.DataGeneration.Generators;
+
+	public interface IDgRegistrator
+	{
+		bool HasRegisteredGenerators(DgColumnType dataType);
+		Type GetDefaultGenerator(DgColumn column);
+		Generator CreateGenerator(DgColumn column, DgSettings settings);
+	}
+}

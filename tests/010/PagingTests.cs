@@ -1,0 +1,40 @@
+using System.Diagnostics;
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace Tests.Part010
+{
+	public class PagingTests
+	{
+		[Fact]
+		public void FetchOnDemandReadsEveryPageAndRaisesErrorsPromptly()
+		{
+			using (PgSqlConnection connection = PgTest.Open())
+			{
+				using (PgSqlCommand command = new PgSqlCommand("select g from generate_series(1, 500) g", connection))
+				{
+					command.FetchAll = false;
+					command.FetchSize = 37;
+					int count = 0;
+					using (PgSqlDataReader reader = command.ExecuteReader())
+						while (reader.Read())
+							Assert.Equal(++count, reader.GetInt32(0));
+					Assert.Equal(500, count);
+				}
+				Stopwatch watch = Stopwatch.StartNew();
+				using (PgSqlCommand command = new PgSqlCommand("select 1/0", connection))
+				{
+					command.FetchAll = false;
+					PgSqlException error = Assert.Throws<PgSqlException>(() =>
+					{
+						using (PgSqlDataReader reader = command.ExecuteReader())
+							reader.Read();
+					});
+					Assert.Equal("22012", error.ErrorCode);
+				}
+				Assert.True(watch.Elapsed.TotalSeconds < 10);
+				Assert.Equal(2, PgTest.Scalar(connection, "select 2"));
+			}
+		}
+	}
+}
