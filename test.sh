@@ -10,6 +10,7 @@ command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 [ -x /usr/lib/postgresql/15/bin/initdb ] || need+=(postgresql-15)
 command -v openssl >/dev/null || need+=(openssl)
+[ -x /usr/sbin/sshd ] || need+=(openssh-server)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
@@ -31,9 +32,26 @@ chmod 600 "$pgdir/server.key"
 [ "$(id -u)" = 0 ] && chown postgres "$pgdir/server.key" "$pgdir/server.crt"
 as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -l "$pgdir/log" -w \
   -o "-p $port -k $pgdir -c listen_addresses=127.0.0.1 -c ssl=on -c ssl_cert_file=$pgdir/server.crt -c ssl_key_file=$pgdir/server.key" start >/dev/null
-stop() { as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -m immediate stop >/dev/null 2>&1 || true; rm -rf "$pgdir"; }
+stop() {
+  [ -f "$pgdir/sshd.pid" ] && kill "$(cat "$pgdir/sshd.pid")" 2>/dev/null || true
+  as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -m immediate stop >/dev/null 2>&1 || true; rm -rf "$pgdir"; }
 trap stop EXIT
 export PGTEST_CONNECTION="Host=127.0.0.1;Port=$port;User Id=postgres;Password=postgres;Database=postgres"
+# A throwaway OpenSSH server on a local port for the SSH tunnel tests: a throwaway user signs in by password or key.
+if [ "$(id -u)" = 0 ]; then
+  sshport=${PGTEST_SSH_PORT:-55422}
+  id pgtunnel >/dev/null 2>&1 || useradd -M -s /usr/sbin/nologin pgtunnel
+  echo pgtunnel:pgtunnel | chpasswd
+  ssh-keygen -q -t ed25519 -N "" -f "$pgdir/ssh_host_key"
+  ssh-keygen -q -t ed25519 -N pgtunnel -f "$pgdir/id_ed25519"
+  chmod o+x "$pgdir"  # sshd reads the authorized key as the user
+  mkdir -p /run/sshd
+  /usr/sbin/sshd -f /dev/null -o Port="$sshport" -o ListenAddress=127.0.0.1 -o HostKey="$pgdir/ssh_host_key" \
+    -o PidFile="$pgdir/sshd.pid" -o UsePAM=no -o PasswordAuthentication=yes -o AllowUsers=pgtunnel \
+    -o AllowTcpForwarding=yes -o StrictModes=no -o AuthorizedKeysFile="$pgdir/id_ed25519.pub"
+  export PGTEST_SSH="SSH Host=127.0.0.1;SSH Port=$sshport;SSH User=pgtunnel;SSH Password=pgtunnel"
+  export PGTEST_SSH_KEY="SSH Authentication Type=PublicKey;SSH Private Key=$pgdir/id_ed25519;SSH Passphrase=pgtunnel"
+fi
 
 set +e
 xvfb-run -a dotnet test tests/Tests.csproj --no-build -nologo 2>&1 | tee "$pgdir/test.log"

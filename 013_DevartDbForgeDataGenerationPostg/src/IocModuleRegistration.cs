@@ -42,20 +42,20 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
 			builder.RegisterSingletone<PgSqlDgColumnTypeHelper, IDgColumnTypeHelper>();
 			builder.RegisterSingletone<DgFactory, IDgFactory>();
 			builder.RegisterSingletone<PgSqlDgDatabaseValueConverter, IDgDatabaseValueConverter>();
-			builder.RegisterSingletone<PgSqlDgPreviewValueConverter, IDgPreviewValueConverter>();
+			builder.RegisterSingletone<PgSqlPreviewValueConverter, IDgPreviewValueConverter>();
 			builder.RegisterSingletone<DgUiHelper, IDgUiHelper>();
 			// The types from here on are registered without the singleton call, unlike the general
 			// elements above.
 			builder.Register<DgColumnTypeSupportErrors, IDgColumnTypeSupportErrors>();
 			// Registered under a name, so consumers must resolve it by
 			// "DataGenerationReaderProvider" to get this provider.
-			builder.Register<ServerReaderProvider, IServerReaderProvider>("DataGenerationReaderProvider");
+			builder.Register<Metadata.PgSqlServerReaderProvider, IServerReaderProvider>("DataGenerationReaderProvider");
 			builder.Register<DgObjectRepositoryWrapper, IDgObjectRepositoryWrapper>();
 			// Requests for the base options type yield the PostgreSQL options, which add
 			// PostgreSQL-only switches such as DisableRules.
 			builder.Register<PgSqlDgDataSynchronizationOptions, DgDataSynchronizationOptions>();
 			builder.Register<DgHelper, IDgHelper>();
-			builder.Register<PgSqlDgDataDirectSynchronizationStrategy, IDataDirectSynchronizationStrategy>();
+			builder.Register<Internal.DgDataDirectSynchronizationStrategy, IDataDirectSynchronizationStrategy>();
 			// Registered under its own concrete type, so it is resolved directly rather than
 			// through an interface.
 			builder.Register<DataSynchronizationStrategyDecorator, DataSynchronizationStrategyDecorator>();

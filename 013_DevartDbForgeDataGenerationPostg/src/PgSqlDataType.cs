@@ -119,5 +119,30 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
 		{
 			public const string Name = "timestamp without time zone";
 		}
+
+		public static class BIT_VARYING
+		{
+			public const string Name = "bit varying";
+		}
+
+		public static class CHARACTER_VARYING
+		{
+			public const string Name = "character varying";
+		}
+
+		public static class MACADDR8
+		{
+			public const string Name = "macaddr8";
+		}
+
+		public static class TIME_WITH_TIMEZONE
+		{
+			public const string Name = "time with time zone";
+		}
+
+		public static class TIMESTAMP_WITH_TIMEZONE
+		{
+			public const string Name = "timestamp with time zone";
+		}
 	}
 }

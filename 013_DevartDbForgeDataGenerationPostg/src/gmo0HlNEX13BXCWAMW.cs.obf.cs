@@ -61,7 +61,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
             Argument.VerifyNotNull(tableObject, "table");
             // The table is built before its columns, because each column holds a reference back to
             // it.
-            DgTable table = new DgTable(((IDbObject)tableObject).Name, ((IDbObject)tableObject).Model.ValidFullName, null);
+            DgTable table = new DgTable(((IDbObject)tableObject).Name, tableObject.Model.ValidFullName, null);
             DbTable dbTable = (DbTable)tableObject;
             List<DgColumn> columns = new List<DgColumn>();
             for (int num = 0; num < ((CollectionBase)dbTable.Columns).Count; num++)
@@ -255,12 +255,12 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
         {
             Argument.VerifyNotNull(table, "table");
             // A missing or empty trigger collection means no insert triggers.
-            if (table.Triggers == null || ((ICollection)table.Triggers).Count == 0)
+            if (((DbTable)table).Triggers == null || ((ICollection)((DbTable)table).Triggers).Count == 0)
             {
                 return false;
             }
             string insertEvent = "INSERT";
-            foreach (PgSqlTrigger item in (IEnumerable)table.Triggers)
+            foreach (PgSqlTrigger item in (IEnumerable)((DbTable)table).Triggers)
             {
                 // The event text is matched by substring, so an event such as "INSERT OR UPDATE"
                 // also counts. The match is case-sensitive.

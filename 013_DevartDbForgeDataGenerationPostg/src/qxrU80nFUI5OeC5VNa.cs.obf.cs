@@ -14,14 +14,15 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
         public IEnumerable<Type> GetExports()
         {
             // The array length must match the number of entries listed.
-            return new Type[6]
+            return new Type[7]
             {
                 typeof(PgSqlDgComponent),
                 typeof(PgSqlDgService),
                 typeof(IocModuleRegistration),
                 typeof(Module),
                 typeof(PgSqlDgDataSynchronizationOptions),
-                typeof(PgSqlDgOptionGroup)
+                typeof(PgSqlDgOptionGroup),
+                typeof(ConsoleMode.PgSqlCommandLineProvider)
             };
         }
     }

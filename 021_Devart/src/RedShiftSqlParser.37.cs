@@ -74,37 +74,47 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 
 
 
-	public static readonly int[][] PHRASE_ARRAY_452 = null;
+	public static readonly int[][] PHRASE_ARRAY_452 = PgSqlParserBase.GetStaticAllArray(new int[][] { null, new int[] { 170 | 4096, 406 }, new int[] { 20 | 1024 }, 
+		null, new int[] { 75 | 2048 }, });
 
 	public static readonly BitSet FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = new BitSet(new ulong[]{0x13C008UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = null;
+	public static readonly int[][] PHRASE_FOLLOW_intervalConstantInternal_in_intervalOperandPart21381 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int
+		[] { 173 | 4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_83_in_intervalOperandPart21386 = new BitSet(new ulong[]{0x13C000UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_83_in_intervalOperandPart21386 = null;
+	public static readonly int[][] PHRASE_FOLLOW_83_in_intervalOperandPart21386 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 163 | 4096, 409, 
+		438 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, });
 
 	public static readonly BitSet FOLLOW_allColumnsItem_in_intervalOperandPart21388 = new BitSet(new ulong[]{0x44UL});
-	public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart21388 = null;
+	public static readonly int[][] PHRASE_FOLLOW_allColumnsItem_in_intervalOperandPart21388 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 2 }, });
 
 	public static readonly BitSet FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = new BitSet(new ulong[]{0x0UL,0x400UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = null;
+	public static readonly int[][] PHRASE_FOLLOW_referencePartIdentifier_in_intervalOperandPart21393 = PgSqlParserBase.GetStaticAllArray(new int[][] { 
+		new int[] { 163 | 4096 }, new int[] { 20 | 1024 }, });
 
 	public static readonly BitSet FOLLOW_referencePart_in_intervalOperandPart21396 = new BitSet(new ulong[]{0x13C002UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart21396 = null;
+	public static readonly int[][] PHRASE_FOLLOW_referencePart_in_intervalOperandPart21396 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 173 | 
+		4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = new BitSet(new ulong[]{0x13C002UL,0x400UL,0xFF00000000000000UL,0x3FFUL});
-	public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = null;
+	public static readonly int[][] PHRASE_FOLLOW_referenceFunctionPart_in_intervalOperandPart21402 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int
+		[] { 173 | 4096, 407, 437 }, new int[] { 20 | 1024 }, new int[] { 75 | 2048 }, new int[] { 29 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = null;
+	public static readonly int[][] PHRASE_FOLLOW_arrayElementAccess_in_intervalOperandPart21407 = PgSqlParserBase.GetStaticAllArray(new int[][] { new 
+		int[] { 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_referencePartBase_in_intervalOperandPart21409 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart21409 = null;
+	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_intervalOperandPart21409 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] { 
+		432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_commonArguments_in_referenceFunctionPart21428 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart21428 = null;
+	public static readonly int[][] PHRASE_FOLLOW_commonArguments_in_referenceFunctionPart21428 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] 
+		{ 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
 
 	public static readonly BitSet FOLLOW_referencePartBase_in_referenceFunctionPart21430 = new BitSet(new ulong[]{0x0UL,0x8000UL,0x100000000000000UL,0x4UL});
-	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart21430 = null;
+	public static readonly int[][] PHRASE_FOLLOW_referencePartBase_in_referenceFunctionPart21430 = PgSqlParserBase.GetStaticAllArray(new int[][] { new int[] 
+		{ 432 }, new int[] { 186 }, new int[] { 56 | 4096 }, });
 	#endregion syntax data
 	#endregion static data - token types, static sets, phrases, etc
 

@@ -136,6 +136,10 @@ namespace Devart.Shell.Host
 					var module = type.GetCustomAttribute<ModuleAttribute>();
 					if (module != null && !Gated(module.Feature))
 						modules.Add(type);
+					// an exported option group: the provider's one instance of the group its base names
+					var optionGroup = type.GetCustomAttribute<Devart.DbForge.OptionGroupAttribute>();
+					if (optionGroup != null && !Gated(optionGroup.Feature) && type.BaseType != typeof(Devart.DbForge.OptionGroup) && !provider.IsRegistered(type.BaseType))
+						typeof(IocContainer).GetMethod(nameof(IocContainer.RegisterSingletone), Type.EmptyTypes).MakeGenericMethod(type, type.BaseType).Invoke(provider, null);
 				}
 				catch (Exception e)
 				{

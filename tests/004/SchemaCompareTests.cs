@@ -65,45 +65,11 @@ namespace Tests.Part004
 
 		public SchemaComparisonTests(TwoDatabases databases) => this.databases = databases;
 
-		private static void Register(IIocContainerBuilder builder, Type implementation, Type service, string key = null, bool singleton = false)
-			=> typeof(IIocContainerBuilder).GetMethods().Single(m => m.Name == (singleton ? "RegisterSingletone" : "Register") && m.GetParameters().Length == (key == null ? 0 : 1))
-				.MakeGenericMethod(implementation, service).Invoke(builder, key == null ? new object[0] : new object[] { key });
-
-		/// <summary>
-		/// 004's IocModuleRegistration also registers the data comparison (issue 10) and is not built yet: its schema
-		/// comparison registrations are made here as it makes them (the IIFq classes are internal).
-		/// </summary>
-		private static IIocContainer RegisterSchemaComparison(IIocContainerBuilder parent)
-		{
-			Type Internal(string name) => typeof(PgSqlComparisonService).Assembly.GetType("IIFq." + name, true);
-			parent.RegisterSingletone<PgSqlComparisonService, IComparisonService>();
-			parent.Register<ComparisonServiceParameters, IComparisonServiceParameters>();
-			IIocContainerBuilder builder = parent.CreateContainer(typeof(PgSqlComparisonService).GUID);
-			builder.Register<PgSqlDatabaseMetadataProvider, DatabaseMetadataProvider>();
-			builder.Register<PgSqlDatabaseMetadataProvider, IDatabaseMetadataProvider>();
-			builder.Register<PgSqlSchemaComparison, ISchemaComparison>();
-			builder.Register<PgSqlSchemaComparisonObjectMapper, SchemaComparisonObjectMapper>();
-			builder.Register<SchemaComparisonOptions, ISchemaComparisonOptions>();
-			Register(builder, typeof(PgSqlComparisonService).Assembly.GetType("Devart.DbForge.Compare.DependencyBuilder", true), typeof(IDependencyBuilder), "Database");
-			Register(builder, Internal("PgSqlSchemaComparer"), typeof(ISchemaComparer));
-			Register(builder, Internal("PgSqlSchemaAsyncDescriber"), typeof(SchemaAsyncDescriber));
-			parent.Register<SystemObjectChecker, ISystemObjectChecker>();
-			Register(builder, Internal("PgSqlSchemaComparisonDescriber"), typeof(SchemaComparisonDescriber));
-			builder.Register<PgSqlSchemaComparisonObject, ISchemaComparisonObject>();
-			builder.Register<PgSqlSchemaComparisonOptionGroup, ISchemaComparisonOptionGroup>();
-			builder.Register<PgSqlSchemaSynchronizationOptionGroup, ISchemaSynchronizationOptionGroup>();
-			parent.RegisterSingletone<PgSqlDifferenceCreatorFactory, IDifferenceCreatorFactory>();
-			return (IIocContainer)builder;
-		}
-
 		[Fact]
 		public void TheRegisteredComparisonGivesEachObjectsState()
 		{
 			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
-			IIocContainer provider = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-			if (!provider.IsRegistered<IComparisonService>())
-				RegisterSchemaComparison(provider);
-			IIocContainer container = provider.Resolve<IComparisonService>().Container;
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
 			ISchemaComparison comparison = container.Resolve<ISchemaComparison>();
 			IDataConnectionSupport Connect(string database)
 				=> new PgSqlDataConnectionSupport(new DataConnectionModel(TwoDatabases.ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
@@ -119,8 +85,6 @@ namespace Tests.Part004
 		}
 	}
 
-// The command-line jobs: compiled once part 004 registers its classes (define PART004_JOBS); see the part's report.
-#if PART004_JOBS
 	public class SchemaCompareTests : IClassFixture<TwoDatabases>
 	{
 		private readonly TwoDatabases databases;
@@ -192,5 +156,4 @@ namespace Tests.Part004
 			Assert.Contains("Usage:", output);
 		}
 	}
-#endif
 }

@@ -1,6 +1,3 @@
-// Compiled once E2.cs (the option-group controllers) is in part 006's build (define PART006_E2): it waits for part 004's
-// data comparison report renderers.
-#if PART006_E2
 using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.Compare;
@@ -129,4 +126,3 @@ namespace Tests.Part006
 		}
 	}
 }
-#endif

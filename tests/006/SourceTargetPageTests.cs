@@ -6,6 +6,8 @@ using Devart.DbForge.Compare.Wizards.PostgreSql;
 using Devart.DbForge.Controls;
 using Devart.DbForge.PostgreSql;
 using Devart.DbForge.Provider;
+using Devart.Shell;
+using Devart.Shell.Host;
 using Xunit;
 
 namespace Tests.Part006
@@ -33,6 +35,36 @@ namespace Tests.Part006
 				var targetProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.TargetProvider);
 				Assert.Equal(("dbA", source), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
 				Assert.Equal(("dbB", target), (targetProvider.SchemaName, targetProvider.ConnectionSupport));
+			}
+		}
+
+		[Fact]
+		public void TheRegisteredDataWizardsConnectionsPageGivesDatabaseProvidersAndAMappingChangeAsksForADataCompare()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			Program.Start(Tests.Start.StartTests.BinDirectory);
+			var wizard = (PgSqlDataComparisonWizard)ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container.Resolve<IDataComparisonWizard>();
+			IDataConnectionSupport source = Connection("src"), target = Connection("tgt");
+			using (wizard)
+			using (var page = new PgSqlDataComparisonConnectionsPage(wizard))
+			{
+				Assert.IsType<PgSqlSourceTargetControl>(page.SourceTargetControl);
+				page.SourceTargetControl.Source = new Destination(StorageTypes.Database)
+					.SetProperty(DestinationProperty.Connection, source).SetProperty(DestinationProperty.Database, "dbA");
+				page.SourceTargetControl.Target = new Destination(StorageTypes.Database)
+					.SetProperty(DestinationProperty.Connection, target).SetProperty(DestinationProperty.Database, "dbB");
+				page.SaveState();
+
+				var sourceProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.SourceProvider);
+				Assert.Equal(("dbA", source), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
+				Assert.Equal("dbB", page.TargetProvider.SchemaName);
+				Assert.Equal(CompareOperationType.None, wizard.Controller.CompareOperations);
+
+				page.SourceTargetControl.MappingChanged = true;
+				page.SaveState();
+				Assert.Equal(CompareOperationType.CompareData, wizard.Controller.CompareOperations);
+				page.LoadState(false);
+				Assert.False(page.SourceTargetControl.MappingChanged);
 			}
 		}
 	}

@@ -147,5 +147,44 @@ namespace Tests.Part010
 				Assert.Equal(4, PgTest.Scalar(connection, "select 4"));
 			}
 		}
+
+		[Fact]
+		public void GetStringGivesTheTextOfBinaryNumbers()
+		{
+			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlCommand command = new PgSqlCommand("select 7::int, -2::smallint, 9000000000::bigint, 2.25::float8", connection))
+			using (PgSqlDataReader reader = command.ExecuteReader())
+			{
+				Assert.True(reader.Read());
+				Assert.Equal(new[] { "7", "-2", "9000000000", "2.25" }, new[] { reader.GetString(0), reader.GetString(1), reader.GetString(2), reader.GetString(3) });
+			}
+		}
+
+		[Fact]
+		public void ProcedureParametersAndSchemasComeFromTheCatalogCollections()
+		{
+			string name = "p010_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (PgSqlConnection connection = PgTest.Open())
+			{
+				PgTest.Scalar(connection, "create procedure " + name + "(a int, inout b text) as 'select b || a' language sql");
+				try
+				{
+					using (PgSqlCommand command = new PgSqlCommand(name, connection) { CommandType = CommandType.StoredProcedure, ParameterCheck = true })
+					{
+						command.Parameters.Add(new PgSqlParameter("a", 21));
+						command.Parameters.Add(new PgSqlParameter("b", "x"));
+						command.ExecuteNonQuery();
+						Assert.Equal(2, command.Parameters.Count);
+						Assert.Equal(ParameterDirection.InputOutput, command.Parameters[1].Direction);
+						Assert.Equal("x21", command.Parameters[1].Value);
+					}
+				}
+				finally
+				{
+					PgTest.Scalar(connection, "drop procedure " + name);
+				}
+			}
+			Assert.Contains("public", PgSqlUtils.GetSchemas(PgTest.ConnectionString));
+		}
 	}
 }

@@ -36,5 +36,45 @@ namespace Tests.Part010
 				Assert.Equal(2, PgTest.Scalar(connection, "select 2"));
 			}
 		}
+
+		[Fact]
+		public void ASecondCommandRunsWhileAPagedReaderIsOpen()
+		{
+			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlCommand command = new PgSqlCommand("select g from generate_series(1, 50) g", connection))
+			{
+				command.FetchAll = false;
+				command.FetchSize = 7;
+				int count = 0;
+				using (PgSqlDataReader reader = command.ExecuteReader())
+					while (reader.Read())
+					{
+						Assert.Equal(++count, reader.GetInt32(0));
+						if (count == 10)
+							Assert.Equal(2, PgTest.Scalar(connection, "select 2"));
+					}
+				Assert.Equal(50, count);
+				// A paged reader closed early leaves its rows unread on the server.
+				command.CommandText = "select g from generate_series(1, 3000000) g";
+				Stopwatch watch = Stopwatch.StartNew();
+				using (PgSqlDataReader reader = command.ExecuteReader())
+					reader.Read();
+				Assert.Equal(3, PgTest.Scalar(connection, "select 3"));
+				Assert.True(watch.Elapsed.TotalSeconds < 2);
+			}
+		}
+
+		[Fact]
+		public void AnEmptyQueryEndsAPagedFetch()
+		{
+			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlCommand command = new PgSqlCommand("", connection))
+			{
+				command.FetchAll = false;
+				using (PgSqlDataReader reader = command.ExecuteReader())
+					Assert.False(reader.Read());
+				Assert.Equal(4, PgTest.Scalar(connection, "select 4"));
+			}
+		}
 	}
 }

@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using Devart.DbForge.DataGeneration;
 using Devart.DbForge.DataGeneration.Interfaces;
 using Devart.DbForge.DataGeneration.PostgreSql;
+using Devart.DbForge.DataGeneration.PostgreSql.Generators;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Shell;
 using Newtonsoft.Json.Linq;
@@ -60,6 +61,67 @@ namespace Tests.Part013
 					case "json": Assert.InRange(((JArray)JToken.Parse((string)value)).Count, 2, 9); break;
 				}
 			}
+		}
+
+		[Theory]
+		[InlineData("timestamp with time zone", 0)]
+		[InlineData("timestamp with time zone", 2)]
+		[InlineData("timestamp without time zone", 6)]
+		[InlineData("time without time zone", 1)]
+		[InlineData("time with time zone", 0)]
+		public void DateTimesHaveNoMoreFractionDigitsThanThePrecisionAndZonesWithin14Hours(string type, int precision)
+		{
+			string name = type == "timestamp with time zone" ? "PgSqlTimestampTZGenerator" : type.StartsWith("timestamp") ? "PgSqlTimestampGenerator"
+				: type == "time with time zone" ? "PgSqlTimeTZGenerator" : "PgSqlTimeGenerator";
+			long unit = TimeSpan.TicksPerSecond / (long)Math.Pow(10, Math.Min(precision, 3));
+			foreach (object value in Generate(type, precision, null, 5, name))
+			{
+				long ticks = value is DateTimeOffset offset ? offset.Ticks : value is DateTime time ? time.Ticks : ((TimeSpan)value).Ticks;
+				Assert.Equal(0, ticks % unit);
+				if (value is DateTimeOffset zoned)
+					Assert.InRange(zoned.Offset.TotalHours, -14, 14);
+			}
+		}
+
+		private static string Code(Devart.DbForge.DataGeneration.Generators.Generator generator) => (string)generator.GetNextValue();
+
+		[Fact]
+		public void CheckDigitCodesPassTheirChecks()
+		{
+			var options = new Devart.DbForge.DataGeneration.Options.GeneratorOptions();
+			options.Assign(new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"text") }, new DgSettings { Seed = 11 });
+			for (int i = 0; i < 50; i++)
+			{
+				string isbn = Code(new PgSqlISBNGenerator(options));
+				Assert.Equal(0, isbn.Select((c, k) => (c == 'X' ? 10 : c - '0') * (10 - k)).Sum() % 11);
+				string issn = Code(new PgSqlISSNGenerator(options));
+				Assert.Equal(0, issn.Select((c, k) => (c == 'X' ? 10 : c - '0') * (8 - k)).Sum() % 11);
+				string iban = Code(new Devart.DbForge.DataGeneration.PostgreSql.Generators.Base.PgSqlIbanGenerator(options));
+				Assert.Equal(1, (int)(System.Numerics.BigInteger.Parse(iban.Substring(4) + "1314" + iban.Substring(2, 2)) % 97));
+				string sedol = Code(new PgSqlSEDOLGenerator(options));
+				Assert.Equal(0, sedol.Select((c, k) => (c - '0') * new[] { 1, 3, 1, 7, 3, 9, 1 }[k]).Sum() % 10);
+				string nhs = Code(new PgSqlNHSGenerator(options));
+				Assert.Equal(0, nhs.Select((c, k) => (c - '0') * (k < 9 ? 10 - k : 1)).Sum() % 11);
+			}
+		}
+
+		[Fact]
+		public void WeightedListsPickValuesByWeightAndRangesKeepTheirBounds()
+		{
+			var column = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"integer") };
+			var single = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlWeightedListGeneratorSingleValuesOptions(column, new DgSettings());
+			single.Assign(column, new DgSettings { Seed = 2 });
+			var generator = new PgSqlWeightedListGeneratorSingleValues(single);
+			var counts = Enumerable.Range(0, 1000).Select(_ => (int)generator.GetNextValue()).GroupBy(v => v).ToDictionary(g => g.Key, g => g.Count());
+			Assert.InRange(counts[11], 430, 570);
+			Assert.InRange(counts[22], 240, 360);
+			Assert.InRange(counts[33], 150, 250);
+			var decimals = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"numeric") { Precision = 2, Scale = 2 } };
+			var ranges = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlWeightedListGeneratorRangeValuesOptions(decimals, new DgSettings());
+			ranges.Assign(decimals, new DgSettings { Seed = 2 });
+			var rangeGenerator = new PgSqlWeightedListGeneratorRangeValues(ranges);
+			foreach (decimal value in Enumerable.Range(0, 200).Select(_ => rangeGenerator.GetNextValue()))
+				Assert.InRange(value, 0.1m, 0.4m);
 		}
 	}
 }

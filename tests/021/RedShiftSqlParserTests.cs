@@ -38,6 +38,20 @@ SELECT seller_id, sum(amount) AS total FROM sales WHERE sold_at > '2024-01-01' G
 		}
 
 		[Fact]
+		public void ParsesAProcedureBodyWithTheRedshiftPlParser()
+		{
+			// DISTKEY/SORTKEY inside the $$ body are Redshift's: the body goes to the Redshift "plpgsql" parser
+			ISqlParser parser = Parse(@"CREATE PROCEDURE make_copy() AS $$
+BEGIN
+  CREATE TABLE sales_copy (id integer ENCODE az64, seller_id integer) DISTKEY (seller_id) SORTKEY (id);
+END;
+$$ LANGUAGE plpgsql;");
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+			Assert.Equal("BEGIN", parser.RootNode.Children.Single().Children.Single().Name);
+		}
+
+		[Fact]
 		public void ReportsTheErrorOfABrokenStatementAndGoesOn()
 		{
 			ISqlParser parser = Parse("SELECT a FROM sales WHERE;\nSELECT seller_id FROM sales;");

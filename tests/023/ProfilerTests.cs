@@ -9,6 +9,8 @@ using Devart.DbForge;
 using Devart.DbForge.PostgreSql;
 using Devart.DbForge.Provider;
 using Devart.DbForge.QueryProfiler;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram.Hints;
 using Devart.Shell;
 using Devart.Shell.Host;
 using DevExpress.XtraTreeList.Nodes;
@@ -207,8 +209,21 @@ namespace Tests.Part023
 					// The server gives Execution-Time in milliseconds.
 					Assert.Equal("[" + Plan(item).GetValue<string>("Execution-Time") + " ms] " + ProfilerDatabase.Join, profilerView.GetHistoryElementName(item));
 					var diagram = Assert.IsType<XZhr>(profilerView.CurrentElementView);
-					Assert.Equal(5, diagram.Nodes.Count);
+					// One box per step under the bound root model, a link from each parent into its step.
+					Assert.Equal(9, diagram.Diagram.ModelService.RootModel.Children.Count);
+					PlanOperationModel hashJoin = diagram.Nodes[1];
+					Assert.Equal("(Inner Join)", hashJoin.GetComment(CommentType.Type).Text);
+					// The step's controller writes its cost range on the top label, tinted by its share of the cost.
+					Assert.IsType<c0H.PlanOperationController>(diagram.Diagram.ControllerService.GetControllerForModel(hashJoin));
+					Assert.Equal(hashJoin.BaseModel.GetStartupCost() + " .. " + hashJoin.BaseModel.GetTotalCost(), hashJoin.GetComment(CommentType.OperatorType).Text);
+					Assert.True(hashJoin.BaseModel.PercentCost > 0 && hashJoin.GetComment(CommentType.OperatorType).Color.A > 0);
+					// The label on the link into its parent: actual rows and plan width, from the label's controller.
+					Assert.Matches(@"^30 \(\d+B\)$", hashJoin.GetComment(CommentType.Link).Text);
+					Assert.Equal(new[] { "SELECT", "Hash Join", "Seq Scan", "Hash", "Seq Scan" }, diagram.Nodes.Select(n => n.GetComment(CommentType.OperationName).Text).ToArray());
+					Assert.True(diagram.Nodes[0].IsRoot && diagram.Nodes[0].PortIn == null && hashJoin.PortIn != null);
+					Assert.Equal("\"public\".\"a\" a", diagram.Nodes[4].GetComment(CommentType.OperationInfo).Text);
 					Assert.Equal(4, diagram.Links.Count);
+					Assert.Same(hashJoin, diagram.Links[1].OutModel);
 					IQueryProfilerElement planTree = ((ProfilerElement)profilerView.Items[0].Elements[0]).Elements[0];
 					var tree = (ExecutionPlanControl)profilerView.ShowElement(planTree);
 					TreeListNode statement = Assert.Single(tree.TreeList.Nodes);
@@ -224,6 +239,43 @@ namespace Tests.Part023
 			{
 				File.Delete(file);
 			}
+		}
+
+		[Fact]
+		public void HoveringAStepFillsTheHintWithItsFiguresConditionsAndOutput()
+		{
+			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start()).Profile(ProfilerDatabase.Join);
+			var diagram = new XZhr(null);
+			diagram.ShowInfo(history, ((ProfilerElement)history.Elements[0]).Elements[1], null);
+			PlanOperationModel hashJoin = diagram.Nodes[1];
+			diagram.Diagram.ControllerService.GetControllerForModel(hashJoin).Execute(new Devart.Diagram.MouseEnterCommand());
+
+			List<string> texts = diagram.Hint.Items.Cast<DevExpress.Utils.ToolTipItem>().Select(i => i.Text).ToList();
+			Assert.Equal("Hash Join", texts[0]);
+			Assert.Equal("Estimated", texts[1]);
+			var rows = diagram.Hint.Items.OfType<ToolTipPropertyItem>().ToDictionary(i => i.Text, i => i.Value);
+			Assert.Equal(hashJoin.BaseModel.GetValue<string>("Plan-Width") + " B", rows["Plan Width"]);
+			Assert.Equal("Inner", rows["Join Type"]);
+			// A condition and a list get a title line, then their values one per line.
+			Assert.Equal("(b.a_id = a.id)", texts[texts.IndexOf("Hash Cond") + 1]);
+			Assert.Equal(new[] { "a.name", "b.id" }, texts.Skip(texts.IndexOf("Output") + 1).Take(2));
+		}
+
+		[Fact]
+		public void TheDiagramsMenuOffersZoomAndSavingOnlyWithDiagramming()
+		{
+			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start()).Profile(ProfilerDatabase.Join);
+			IQueryProfilerElement diagramElement = ((ProfilerElement)history.Elements[0]).Elements[1];
+			Assert.Empty(new XZhr(null).PopupProvider.Commands);
+
+			ServiceManager.Features.MakeAvailable("Diagramming");
+			var diagram = new XZhr(null);
+			diagram.ShowInfo(history, diagramElement, null);
+			ExecutionPlanPopupProvider menu = diagram.PopupProvider;
+			Assert.Contains(menu.Commands, c => c.Name == "ZoomTo100" && c.ParentName == "ZoomMenu");
+			Assert.Equal(CommandStatus.Enabled, menu.QueryStatus(CommonCommands.ProfilerSaveExecutionPlan, null));
+			menu.Invoke("ZoomIn", null);
+			Assert.Equal(1.25f, diagram.Diagram.ControllerService.InteractionService.ViewPortService.ViewPort.Scale);
 		}
 
 		[Fact]

@@ -131,6 +131,9 @@ namespace CmdLinePostgreSql
 						optionGroup.SetValue("DropKeys", value);
 					return;
 				}
+				// After DropKeys was set true, DisableForeignKeys stays on.
+				if (option.MemberInfo.Name == "DisableForeignKeys")
+					return;
 			}
 			base.SetOptionValue(optionGroup, option, argument);
 		}

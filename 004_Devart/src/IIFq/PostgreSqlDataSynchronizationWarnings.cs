@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.Compare;
 using Devart.DbForge.Compare.Data.Synchronization;
+using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Shell;
 

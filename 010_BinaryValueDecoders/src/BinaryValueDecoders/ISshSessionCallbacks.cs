@@ -19,6 +19,6 @@ namespace BinaryValueDecoders
     /// </summary>
     void AnswerPrompts(string name, string instruction, string[] prompts, string[] responses);
     HostKeyResult VerifyHostKey(string host, int port, string keyType, int keyLength);
-    void ValidateHostKey(ITransportChannel channel, KeyExchangeData keyExchangeData);
+    void ValidateHostKey(ITransportChannel channel, ChannelDescriptor keyExchangeData);
   }
 }

@@ -231,7 +231,7 @@ namespace BinaryValueDecoders
 		/// </summary>
 		private void ReadServerKexInit(SshPacket packet)
 		{
-			this.serverKexInit = packet.GetPayload();
+			this.serverKexInit = packet.Payload;
 			SshDataReader reader = new SshDataReader(this.serverKexInit);
 			// Reads the message number plus the 16-byte cookie (1 + 16 = 17). Only the first byte
 			// is checked; the cookie is skipped.
@@ -293,7 +293,7 @@ namespace BinaryValueDecoders
 		/// </summary>
 		private void ReadGroup(SshPacket packet)
 		{
-			SshDataReader reader = new SshDataReader(packet.GetPayload());
+			SshDataReader reader = new SshDataReader(packet.Payload);
 			SshMessageType messageType = reader.ReadMessageType();
 			if (messageType != SshMessageType.KEXDH_REPLY)
 			{
@@ -418,7 +418,7 @@ namespace BinaryValueDecoders
 		{
 			bool groupExchange = this.IsGroupExchange(this.sessionInfo.OwnerValue);
 			SshMessageType expectedType = groupExchange ? SshMessageType.KEXDH_GEX_REPLY : SshMessageType.KEXDH_REPLY;
-			SshDataReader reader = new SshDataReader(packet.GetPayload());
+			SshDataReader reader = new SshDataReader(packet.Payload);
 			SshMessageType messageType = reader.ReadMessageType();
 			if (messageType != expectedType)
 			{
@@ -522,7 +522,7 @@ namespace BinaryValueDecoders
 		private bool ReadEcdhReply(SshPacket packet)
 		{
 			SshMessageType expectedType = SshMessageType.KEXDH_REPLY;
-			SshDataReader reader = new SshDataReader(packet.GetPayload());
+			SshDataReader reader = new SshDataReader(packet.Payload);
 			SshMessageType messageType = reader.ReadMessageType();
 			if (messageType != expectedType)
 			{
@@ -606,7 +606,7 @@ namespace BinaryValueDecoders
 				return;
 			}
 			SymmetricAlgorithm symmetricAlgorithm = CipherHelper.CreateAlgorithm(this.sessionInfo.EncryptionCipher, key, iv);
-			MacContext macContext = KeyMaterialFactory.CreateMac(this.sessionInfo.Input(), this.DeriveKey(this.sharedSecret, this.exchangeHash, 'E', KeyMaterialFactory.GetKeySize(this.sessionInfo.Input())));
+			MacContext macContext = KeyMaterialFactory.CreateMac(this.sessionInfo.Input, this.DeriveKey(this.sharedSecret, this.exchangeHash, 'E', KeyMaterialFactory.GetKeySize(this.sessionInfo.Input)));
 			this.connection.SetEncryptor(this.sessionId, symmetricAlgorithm.CreateEncryptor(), macContext);
 		}
 
@@ -616,7 +616,7 @@ namespace BinaryValueDecoders
 		/// </summary>
 		private void ReadNewKeys(SshPacket packet)
 		{
-			byte[] payload = packet.GetPayload();
+			byte[] payload = packet.Payload;
 			if (payload.Length != 1 || payload[0] != 21)
 			{
 				throw new ConnectionAbortException("NEWKEYS failed");
@@ -631,7 +631,7 @@ namespace BinaryValueDecoders
 			else
 			{
 				SymmetricAlgorithm symmetricAlgorithm = CipherHelper.CreateAlgorithm(this.sessionInfo.DecryptionCipher, key, iv);
-				MacContext macContext = KeyMaterialFactory.CreateMac(this.sessionInfo.Output(), this.DeriveKey(this.sharedSecret, this.exchangeHash, 'F', KeyMaterialFactory.GetKeySize(this.sessionInfo.Output())));
+				MacContext macContext = KeyMaterialFactory.CreateMac(this.sessionInfo.Output, this.DeriveKey(this.sharedSecret, this.exchangeHash, 'F', KeyMaterialFactory.GetKeySize(this.sessionInfo.Output)));
 				this.connection.SetDecryptor(symmetricAlgorithm.CreateDecryptor(), macContext);
 			}
 			// Completed is set only after the decryptor is installed.
@@ -662,7 +662,7 @@ namespace BinaryValueDecoders
 			{
 				this.VerifyRsa(keyReader, signature, hash);
 			}
-			else if (this.sessionInfo.KindValue == HostKeyAlgorithm.DSS)
+			else if (this.sessionInfo.KindValue == HostKeyAlgorithm.DSA)
 			{
 				this.VerifyDss(keyReader, signature, hash);
 			}

@@ -1173,6 +1173,16 @@ namespace BinaryValueDecoders
                 case (int)PgSqlType.TimeStamp:
                 case (int)PgSqlType.TimeStampTZ:
                     return ParseTimeStamp(buffer, offset, length, FieldType).ToString();
+				case (int)PgSqlType.SmallInt:
+				case (int)PgSqlType.Int:
+				case (int)PgSqlType.BigInt:
+				case (int)PgSqlType.Real:
+				case (int)PgSqlType.Double:
+				case (int)PgSqlType.Money:
+				case (int)PgSqlType.Uuid:
+				case 26:
+					// Binary numbers (and uuid, oid) are not text: the decoded value gives it.
+					return Convert.ToString(GetValue(buffer, offset, length), CultureInfo.InvariantCulture);
 				default:
 					return base.GetString(buffer, offset, length);
 			}

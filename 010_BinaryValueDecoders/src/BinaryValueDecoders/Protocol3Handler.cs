@@ -527,6 +527,14 @@ namespace BinaryValueDecoders {
                         return false;
                     }
                 case 'I': //EmptyQueryResponse
+                    // It stands in place of CommandComplete for an empty query, and ends a
+                    // scrollable fetch the same way.
+                    if (!UsesLegacyProtocol() && GetActiveCommand() != null && !GetActiveCommand().GetIsForwardOnly()) {
+                        GetStream().ReadInt32();
+                        ChangeState(ProtocolState.ProcessFinished, GetActiveCommand());
+                        return false;
+                    }
+                    goto case 'K';
                 case 'K': //BackendKeyData
                 case 'S': //ParameterStatus
                     // These handlers expect the 4-byte length to be consumed here, before the base
@@ -915,8 +923,9 @@ namespace BinaryValueDecoders {
                         command.GetNextColumnsForNextSet()[i].ErrorCode = (int)TypeMapper.GetTypeCode(oid, true);
                     }
 
+                    // PgSqlUtils.ParamValueToBytes writes a boolean in binary (one byte), though results read it as text.
                     if (!UsesLegacyProtocol()) {
-                        command.GetNextColumnsForNextSet()[i].Flags = (short)(TypeMapper.IsTextType(command.GetNextColumnsForNextSet()[i].ErrorCode) ? 0 : 1);
+                        command.GetNextColumnsForNextSet()[i].Flags = (short)(TypeMapper.IsTextType(command.GetNextColumnsForNextSet()[i].ErrorCode) && command.GetNextColumnsForNextSet()[i].ErrorCode != (int)PgSqlType.Boolean ? 0 : 1);
                     }
                 }
             }

@@ -20,6 +20,7 @@ namespace BinaryValueDecoders
         private const int SslRequestCode = 80877103;
 
         private Socket socket;
+        private TunnelConnection tunnel;
         private Stream stream;
         private Stream input;
         private readonly MemoryStream output = new MemoryStream();
@@ -45,8 +46,12 @@ namespace BinaryValueDecoders
             ProxyOptions proxyOptions, int keepAlive, bool forceIPv4)
         {
             this.encoding = encoding;
-            if (sshOptions != null)
-                throw new NotSupportedException("SSH tunneling is not available in this build.");
+            if (sshOptions != null) {
+                tunnel = OpenTunnel(host, port, connectionTimeout, sshOptions, keyboardPrompt, hostKeyConfirmation, keepAlive);
+                stream = new VioStreamAdapter(tunnel);
+                input = new BufferedStream(stream, 8192);
+                return;
+            }
             string connectHost = proxyOptions != null ? proxyOptions.Host : host;
             int connectPort = proxyOptions != null ? proxyOptions.Port : port;
             socket = Connect(connectHost, connectPort, connectionTimeout, forceIPv4);
@@ -65,6 +70,30 @@ namespace BinaryValueDecoders
                 Close();
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Opens an SSH session to the tunnel host (SshOptions.Host:Port) and a channel from there to host:port.
+        /// </summary>
+        private static TunnelConnection OpenTunnel(string host, int port, int connectionTimeout, SshOptions ssh,
+            ClientCertificateSettings keyboardPrompt, CredentialSettings hostKeyConfirmation, int keepAlive)
+        {
+            TunnelConnection tunnel = new TunnelConnection(host, port);
+            tunnel.SshHost = ssh.Host + ":" + ssh.Port;
+            tunnel.ConnectTimeout = connectionTimeout;
+            tunnel.UserName = ssh.User;
+            tunnel.Password = ssh.Password;
+            tunnel.CipherList = ssh.CipherList;
+            tunnel.MacList = ssh.MacAlgorithms;
+            tunnel.CompressionList = ssh.KeyExchangeAlgorithms;
+            tunnel.PrivateKeyUrl = ssh.AuthenticationType == SshAuthenticationType.PublicKey ? ssh.PrivateKey : "";
+            tunnel.PublicKeyUrl = "";
+            tunnel.Passphrase = ssh.Passphrase;
+            tunnel.Endpoint = keyboardPrompt;
+            tunnel.Proxy = hostKeyConfirmation;
+            tunnel.KeepAlive = keepAlive;
+            tunnel.Open();
+            return tunnel;
         }
 
         private static Socket Connect(string host, int port, int connectionTimeout, bool forceIPv4)
@@ -198,6 +227,8 @@ namespace BinaryValueDecoders
 
         public void SetTimeout(int milliseconds) {
             timeout = milliseconds;
+            if (tunnel != null)
+                tunnel.TimeoutMs = milliseconds;
             if (socket != null) {
                 socket.ReceiveTimeout = milliseconds;
                 socket.SendTimeout = milliseconds;
@@ -238,6 +269,8 @@ namespace BinaryValueDecoders
             }
             if (socket != null)
                 socket.Close();
+            if (tunnel != null)
+                tunnel.Close();
         }
 
         #region Reading

@@ -41,6 +41,10 @@ namespace BinaryValueDecoders
 			this.protocol = protocol;
 			this.isForwardOnly = isForwardOnly;
 			this.singleRow = singleRow;
+			// A paged reader still open on the session reads the rest of its rows first: the
+			// Sync of this command would end its suspended portal.
+			for (ResultReader open = Protocol.GetActiveCommand(); open != null && open.ShouldPrefetch(); )
+				Protocol.DescribeCommand(open);
 			Protocol.SetActiveCommand(this);
 			Protocol.SetIsExecuting(true);
 			this.commandText = commandText;

@@ -69,7 +69,7 @@ namespace BinaryValueDecoders
             ParseKeyUrl(privateKeyUrl, out privateKeySource, out privateKeyPath);
             KeySource publicKeySource; string publicKeyPath;
             ParseKeyUrl(publicKeyUrl, out publicKeySource, out publicKeyPath);
-            ConnectionOptions options = new ConnectionOptions(endpoint, proxy, sshHost, connectTimeout, userName, password, ciphers, macs, compressions, privateKeyPath, passphrase, protocolKind, privateKeySource, publicKeyPath, isSecure, publicKeySource, KeepAlive);
+            ConnectionOptions options = new ConnectionOptions(endpoint, proxy, sshHost, connectTimeout, userName, password, ciphers, macs, compressions, privateKeyPath, publicKeyPath, protocolKind, privateKeySource, passphrase, isSecure, publicKeySource, KeepAlive);
 
             // CurrentOperation names the step in progress. It is cleared only after the channel
             // connects, so after a failure it still names the step that failed.

@@ -3,6 +3,8 @@ using Devart.DbForge;
 using Devart.DbForge.Compare;
 using Devart.DbForge.Compare.Cache;
 using Devart.DbForge.Compare.Data.Synchronization.Strategies;
+using Devart.DbForge.DbObjectControllers;
+using Devart.DbForge.DbObjects;
 using Devart.Shell;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using Devart.Diagram;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram.Hints;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
 
 namespace c0H
 {
@@ -28,7 +27,7 @@ namespace c0H
 				return;
 			}
 			// Unlike EraseResponse and Execute, there is no null check on the controller found.
-			PlanOperationModel planOperationModel = (base.Controller as Vbu).obz();
+			PlanOperationModel planOperationModel = (base.Controller as hZPO.PlanOperationCommentController).GetHolderModel();
 			base.ControllerService.GetControllerForModel(planOperationModel).DisplayResponse(command);
 		}
 
@@ -39,7 +38,7 @@ namespace c0H
 				base.EraseResponse(command);
 				return;
 			}
-			PlanOperationModel planOperationModel = (base.Controller as Vbu).obz();
+			PlanOperationModel planOperationModel = (base.Controller as hZPO.PlanOperationCommentController).GetHolderModel();
 			Controller controllerForModel = base.ControllerService.GetControllerForModel(planOperationModel);
 			if (controllerForModel != null)
 			{
@@ -58,7 +57,7 @@ namespace c0H
 			{
 				return base.Execute(command);
 			}
-			PlanOperationModel planOperationModel = (base.Controller as Vbu).obz();
+			PlanOperationModel planOperationModel = (base.Controller as hZPO.PlanOperationCommentController).GetHolderModel();
 			Controller controllerForModel = base.ControllerService.GetControllerForModel(planOperationModel);
 			// Returns false when no controller exists for the step.
 			return controllerForModel != null && controllerForModel.Execute(command);

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.Utils;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram.Hints;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram.Hints;
+using hZPO;
 
 namespace c0H
 {
@@ -14,45 +14,45 @@ namespace c0H
 	/// </summary>
 	internal static class PlanHintToolTipBuilder
 	{
-		public static void Fill(WsT model, SuperToolTip tooltip)
+		public static void Fill(PlanNode model, SuperToolTip tooltip)
 		{
-			WAV hintInfo = WAV.sAW(model);
+			PlanHint hintInfo = PgSqlHintProvider.GetHint(model);
 			((CollectionBase)tooltip.Items).Clear();
 			tooltip.AllowHtmlText = DefaultBoolean.True;
 			tooltip.DistanceBetweenItems = 4;
-			// One ikO is reused for the header and every property, so its state (indent, name,
+			// One HintPropertyInfo is reused for the header and every property, so its state (indent, name,
 			// value) carries between calls.
-			ikO viewProperty = new ikO();
-			if (hintInfo.bAg() != null)
+			HintPropertyInfo viewProperty = new HintPropertyInfo();
+			if (hintInfo.Title != null)
 			{
 				PlanHintToolTipBuilder.AddHeader(hintInfo, model, viewProperty, tooltip);
 			}
-			if (hintInfo.zAH() != null)
+			if (hintInfo.Categories != null)
 			{
-				for (int i = 0; i < hintInfo.zAH().Count; i++)
+				for (int i = 0; i < hintInfo.Categories.Count; i++)
 				{
-					PlanHintToolTipBuilder.AddCategory(hintInfo.zAH()[i], model, viewProperty, tooltip);
+					PlanHintToolTipBuilder.AddCategory(hintInfo.Categories[i], model, viewProperty, tooltip);
 				}
 			}
 		}
 
-		private static void AddHeader(WAV hintTooltipInfo, WsT model, ikO hintViewProperty, SuperToolTip tooltip)
+		private static void AddHeader(PlanHint hintTooltipInfo, PlanNode model, HintPropertyInfo hintViewProperty, SuperToolTip tooltip)
 		{
-			hintViewProperty.HkL(hintTooltipInfo.bAg(), model, tooltip.Appearance.GetFont().SizeInPoints);
-			n7Z header = new n7Z((string)hintViewProperty.Value);
+			hintViewProperty.Initialize(hintTooltipInfo.Title, model, tooltip.Appearance.GetFont().SizeInPoints);
+			HintTitleItem header = new HintTitleItem((string)hintViewProperty.Value);
 			header.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
 			header.Appearance.Options.UseTextOptions = true;
 			tooltip.Items.Add(header);
 		}
 
-		private static void AddCategory(HintCategory category, WsT model, ikO hintViewProperty, SuperToolTip tooltip)
+		private static void AddCategory(HintCategory category, PlanNode model, HintPropertyInfo hintViewProperty, SuperToolTip tooltip)
 		{
 			PlanHintToolTipBuilder.AddCategoryTitle(category, tooltip);
 			for (int i = 0; i < category.Properties.Count; i++)
 			{
 				HintProperty prop = category.Properties[i];
 				// Properties for which HkL returns false are left out.
-				if (hintViewProperty.HkL(prop, model, tooltip.Appearance.GetFont().SizeInPoints))
+				if (hintViewProperty.Initialize(prop, model, tooltip.Appearance.GetFont().SizeInPoints))
 				{
 					// Conditions are checked before lists, so a name in both sets is shown as a
 					// condition.
@@ -60,7 +60,7 @@ namespace c0H
 					{
 						PlanHintToolTipBuilder.AddConditionProperty(hintViewProperty, tooltip);
 					}
-					else if (WsT.QbG(hintViewProperty.Name))
+					else if (PlanNode.IsListProperty(hintViewProperty.Name))
 					{
 						PlanHintToolTipBuilder.AddListProperty(hintViewProperty, tooltip);
 					}
@@ -83,7 +83,7 @@ namespace c0H
 			{
 				BaseToolTipItem baseToolTipItem = items[((CollectionBase)tooltip.Items).Count - 1];
 				bool isSeparated;
-				if (!(baseToolTipItem is d78) && !(baseToolTipItem is n7Z))
+				if (!(baseToolTipItem is ToolTipEmptyItem) && !(baseToolTipItem is HintTitleItem))
 				{
 					isSeparated = false;
 				}
@@ -93,38 +93,38 @@ namespace c0H
 				}
 				if (!isSeparated)
 				{
-					items.Add(new d78());
+					items.Add(new ToolTipEmptyItem());
 				}
 			}
 			// Categories with no title get no heading, only the separator.
 			if (!string.IsNullOrEmpty(category.Title))
 			{
-				items.Add(new n7Z(category.Title, category.ForeColor));
+				items.Add(new HintTitleItem(category.Title, category.ForeColor));
 			}
 		}
 
 		/// <summary>
-		/// RPr groups recurse: their title is indented, then each member is added one level deeper
+		/// Nested bags (uZAG) recurse: their title is indented, then each member is added one level deeper
 		/// and the indent restored.
 		/// </summary>
-		private static void AddProperty(ikO hintViewProperty, SuperToolTip tooltip, string name, object value)
+		private static void AddProperty(HintPropertyInfo hintViewProperty, SuperToolTip tooltip, string name, object value)
 		{
-			RPr group = value as RPr;
+			uZAG group = value as uZAG;
 			if (group != null)
 			{
-				hintViewProperty.JkB();
-				tooltip.Items.Add(new n7Z(name)
+				hintViewProperty.Indent();
+				tooltip.Items.Add(new HintTitleItem(name)
 				{
-					LeftIndent = hintViewProperty.gkd()
+					LeftIndent = hintViewProperty.GetLeftIndent()
 				});
-				foreach (string text in group.IPm())
+				foreach (string text in group.JZAJ())
 				{
-					PlanHintToolTipBuilder.AddProperty(hintViewProperty, tooltip, text, group.tPv<object>(text));
+					PlanHintToolTipBuilder.AddProperty(hintViewProperty, tooltip, text, group.KZAg<object>(text));
 				}
-				hintViewProperty.rk6();
+				hintViewProperty.Unindent();
 				return;
 			}
-			string format = hintViewProperty.RkX();
+			string format = hintViewProperty.ValueFormat;
 			string valueText;
 			if (string.IsNullOrEmpty(format))
 			{
@@ -135,23 +135,23 @@ namespace c0H
 			{
 				valueText = string.Format(format, value);
 			}
-			w7C item = new w7C(hintViewProperty.qkl(name), valueText)
+			ToolTipPropertyItem item = new ToolTipPropertyItem(hintViewProperty.GetDisplayName(name), valueText)
 			{
-				LeftIndent = hintViewProperty.gkd()
+				LeftIndent = hintViewProperty.GetLeftIndent()
 			};
-			if (hintViewProperty.ikx() != null)
+			if (hintViewProperty.Font != null)
 			{
-				item.Appearance.Font = hintViewProperty.ikx();
+				item.Appearance.Font = hintViewProperty.Font;
 				item.Appearance.Options.UseFont = true;
 			}
 			tooltip.Items.Add(item);
 		}
 
-		private static void AddConditionProperty(ikO hintViewProperty, SuperToolTip tooltip)
+		private static void AddConditionProperty(HintPropertyInfo hintViewProperty, SuperToolTip tooltip)
 		{
 			ToolTipItemCollection items = tooltip.Items;
-			items.Add(new n7Z(hintViewProperty.KkZ()));
-			items.Add(PlanHintToolTipBuilder.CreateValueItem((string)hintViewProperty.Value, hintViewProperty.RkX(), hintViewProperty.ikx()));
+			items.Add(new HintTitleItem(hintViewProperty.GetDisplayName()));
+			items.Add(PlanHintToolTipBuilder.CreateValueItem((string)hintViewProperty.Value, hintViewProperty.ValueFormat, hintViewProperty.Font));
 		}
 
 		/// <summary>
@@ -160,7 +160,7 @@ namespace c0H
 		private static ToolTipItem CreateValueItem(string value, string format, Font font)
 		{
 			value = (string.IsNullOrEmpty(format) ? value.Trim() : string.Format(format, value.Trim()));
-			ToolTipItem toolTipItem = new Y79(value);
+			ToolTipItem toolTipItem = new ToolTipCustomItem(value);
 			if (font != null)
 			{
 				toolTipItem.Appearance.Font = font;
@@ -169,7 +169,7 @@ namespace c0H
 			return toolTipItem;
 		}
 
-		private static void AddListProperty(ikO hintViewProperty, SuperToolTip tooltip)
+		private static void AddListProperty(HintPropertyInfo hintViewProperty, SuperToolTip tooltip)
 		{
 			// Values that are not string lists are ignored with no header added.
 			List<string> list = hintViewProperty.Value as List<string>;
@@ -178,10 +178,10 @@ namespace c0H
 				return;
 			}
 			ToolTipItemCollection items = tooltip.Items;
-			items.Add(new n7Z(hintViewProperty.KkZ()));
+			items.Add(new HintTitleItem(hintViewProperty.GetDisplayName()));
 			foreach (string text in list)
 			{
-				items.Add(PlanHintToolTipBuilder.CreateValueItem(text, hintViewProperty.RkX(), hintViewProperty.ikx()));
+				items.Add(PlanHintToolTipBuilder.CreateValueItem(text, hintViewProperty.ValueFormat, hintViewProperty.Font));
 			}
 		}
 

@@ -1,5 +1,8 @@
 using Devart.Diagram;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.Diagram.Shapes;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.QueryProfiler.PostgreSql.Services.Diagram;
+using hZPO;
 
 namespace c0H
 {
@@ -13,11 +16,11 @@ namespace c0H
 		{
 		}
 
-		private rkj ColorScheme
+		private IPlanDiagramColorService ColorScheme
 		{
 			get
 			{
-				return base.ControllerService.ViewService.GetService<rkj>();
+				return base.ControllerService.ViewService.GetService<IPlanDiagramColorService>();
 			}
 		}
 
@@ -86,24 +89,24 @@ namespace c0H
 		/// </summary>
 		protected override IShape CreateShape()
 		{
-			this.panel = new K7T(base.ControllerService.ViewService, this)
+			this.panel = new PanelShape(base.ControllerService.ViewService, this)
 			{
 				Size = base.Model.Size,
 				VisibilityMode = VisibilityMode.Hidden,
 				SelectionMode = ShapeSelectionMode.None
 			};
-			this.imageShape = new Etw(base.ControllerService.ViewService, this);
+			this.imageShape = new ImageProviderShape(base.ControllerService.ViewService, this);
 			this.imageShape.BeginUpdate();
 			this.panel.AddChild(this.imageShape);
-			this.imageShape.TtV(this.OperationModel.Image);
+			this.imageShape.Image = this.OperationModel.Image;
 			this.imageShape.Size = new SizeD(new Dimension(32.0), new Dimension(32.0));
 			// Centres the 32x32 icon; for a 100x60 panel it lands at (34, 14).
 			this.imageShape.Location = new PointD(base.Model.Size.Width.Value / 2.0 - this.imageShape.Size.Width.Value / 2.0, base.Model.Size.Height.Value / 2.0 - this.imageShape.Size.Height.Value / 2.0);
 			this.imageShape.EndUpdate();
 			this.UpdateCostComment();
-			WsT baseModel = this.OperationModel.BaseModel;
+			PlanNode baseModel = this.OperationModel.BaseModel;
 			// BaseModel may be null here, so the badge is skipped rather than failing.
-			if (baseModel != null && baseModel.Lbh())
+			if (baseModel != null && baseModel.GetParallelAware())
 			{
 				// The offset from the icon's corner places the 16x16 badge over its lower-right
 				// area: (24.5, 19) on a 32x32 icon.
@@ -120,17 +123,17 @@ namespace c0H
 		protected override void FillShape(IShape shape)
 		{
 			base.FillShape(shape);
-			rkj colorScheme = this.ColorScheme;
-			((PanelShape)this.panel).Color = colorScheme.Fk8();
+			IPlanDiagramColorService colorScheme = this.ColorScheme;
+			((PanelShape)this.panel).Color = colorScheme.GetOperationColor();
 			CommentModel commentModel;
 			// If no cost-percentage comment exists, commentModel is null and no comment is
 			// excluded.
-			this.OperationModel.TryGetComment(nfY.CostPercentage, out commentModel);
+			this.OperationModel.TryGetComment(CommentType.CostPercentage, out commentModel);
 			foreach (CommentModel otherComment in this.OperationModel.GetComments())
 			{
 				if (otherComment != commentModel)
 				{
-					otherComment.ForeColor = colorScheme.rkC();
+					otherComment.ForeColor = colorScheme.GetTextColor();
 				}
 			}
 		}
@@ -140,7 +143,7 @@ namespace c0H
 			TransparentImageShape transparentImageShape = new TransparentImageShape(base.ControllerService.ViewService, this);
 			transparentImageShape.BeginUpdate();
 			this.panel.AddChild(transparentImageShape);
-			transparentImageShape.Image = Devart.Shell.ServiceManager.Images.GetImage(image, 48, 48, Devart.Shell.SkinColors.TabLabelTextDefault);
+			transparentImageShape.Image = Devart.Shell.ServiceManager.Images.GetImage(image, 48, 48, Devart.Shell.Services.SkinColors.TabLabelTextDefault);
 			transparentImageShape.Size = new SizeD(new Dimension(16.0), new Dimension(16.0));
 			transparentImageShape.Location = p;
 			transparentImageShape.EndUpdate();
@@ -152,15 +155,15 @@ namespace c0H
 		/// </summary>
 		private void UpdateCostComment()
 		{
-			CommentModel comment = this.OperationModel.GetComment(nfY.Cost);
+			CommentModel comment = this.OperationModel.GetComment(CommentType.OperatorType);
 			comment.Color = p3B.P3d(this.OperationModel.BaseModel.PercentCost);
-			comment.ForeColor = this.ColorScheme.rkC();
+			comment.ForeColor = this.ColorScheme.GetTextColor();
 			((Model)comment).Location = new PointD((base.Model.Size.Width - ((Model)comment).Size.Width) / 2.0, ((Model)comment).Location.Y);
-			comment.Text = string.Format("{0} .. {1}", this.OperationModel.BaseModel.sbf(), this.OperationModel.BaseModel.kbA());
+			comment.Text = string.Format("{0} .. {1}", this.OperationModel.BaseModel.GetStartupCost(), this.OperationModel.BaseModel.GetTotalCost());
 		}
 
-		private K7T panel;
+		private PanelShape panel;
 
-		private Etw imageShape;
+		private ImageProviderShape imageShape;
 	}
 }

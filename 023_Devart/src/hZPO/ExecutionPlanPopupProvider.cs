@@ -25,7 +25,7 @@ namespace hZPO
 			set
 			{
 				diagram = value;
-				new TZOF(diagram, this);
+				new Devart.DbForge.QueryProfiler.PostgreSql.PgSqlProfilerDiagramCommandHandlers(diagram, this);
 			}
 		}
 

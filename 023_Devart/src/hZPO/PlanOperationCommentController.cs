@@ -45,16 +45,16 @@ namespace hZPO
 			CommandHandlers.RemoveAll<FocusCommand>();
 
 			// This custom handler replaces the removed ones for this controller.
-			CommandHandlers.Add(new MZvU(this, diagram.ControllerService));
+			CommandHandlers.Add(new c0H.PlanFocusCommandHandler(this, diagram.ControllerService));
 		}
 
 		private void InitializeComment()
 		{
-			JZOv ih = diagram.ViewService.
-					  GetService<JZOv>();
+			ApplicationProperties ih = diagram.ViewService.
+					  GetService<ApplicationProperties>();
 
 			commentModel = (PlanOperationCommentModel)Model;
-			commentModel.Font = ih.qZv6();
+			commentModel.Font = ih.GetCommentFont();
 
 			// The offsets are in pixels, so the model sizes are scaled by the display scale
 			// factor.

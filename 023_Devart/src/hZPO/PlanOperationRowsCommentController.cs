@@ -51,10 +51,10 @@ namespace hZPO
 
 		private void InitializeComment()
 		{
-			JZOv ih = diagram.ViewService.
-					  GetService<JZOv>();
+			ApplicationProperties ih = diagram.ViewService.
+					  GetService<ApplicationProperties>();
 
-			commentModel.Font = ih.qZv6();
+			commentModel.Font = ih.GetCommentFont();
 
 			UpdateText();
 		}

@@ -1,64 +1,124 @@
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
+using c0H;
 using Devart.DbForge.QueryProfiler;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.QueryProfiler.PostgreSql.Services.Diagram;
+using Devart.Diagram;
+using DevExpress.Utils;
 
 namespace hZPO
 {
 	/// <summary>
-	/// Diagram view: turns the plan tree into one box per step (operation, object, cost
-	/// "startup .. total", share of the root's cost) and one link from each step to the step that
-	/// consumes its rows, and lays the boxes out by depth.
+	/// Diagram view: turns the plan tree into the diagram's models, one PlanOperationModel box per
+	/// step (with its labels and image) and one PlanOperationLinkModel from each step's parent to
+	/// the step, under a PlanRootModel bound to the view's diagram. The boxes are listed by depth.
 	/// </summary>
 	internal sealed class XZhr : UserControl, IProfilerElementView
 	{
 		private readonly TreeView boxes = new TreeView { Dock = DockStyle.Fill, Name = "Diagram" };
+		private readonly OperationImageCache images = new OperationImageCache();
 
 		public XZhr(SqlProfilerControl profiler)
 		{
 			Profiler = profiler;
+			Diagram = new Diagram("PlanDiagram", null);
+			Diagram.ViewService.AddService(typeof(ApplicationProperties), new ApplicationProperties());
+			Diagram.ViewService.AddService(typeof(IPlanDiagramColorService), new PlanDiagramColorService());
+			var hover = new gfy();
+			hover.HoverChanged += OnHoverChanged;
+			Diagram.ControllerService.AddService(typeof(gfy), hover);
+			ControllerFactoryRegistry registry = Diagram.ControllerService.Registry;
+			registry.Add(typeof(PlanOperationModel), typeof(PlanOperationController));
+			registry.Add(typeof(PlanOperationCommentModel), typeof(PlanOperationCommentController));
+			registry.Add(typeof(PlanOperationLinkCommentModel), typeof(PlanOperationRowsCommentController));
+			registry.Add(typeof(PlanOperationLinkModel), typeof(QueryProfiler.PostgreSql.PlanOperationLinkController));
+			// The diagram's context menu, whose commands the diagram's command handlers serve.
+			PopupProvider = new ExecutionPlanPopupProvider(profiler) { Diagram = Diagram };
 			Controls.Add(boxes);
 		}
 
 		public SqlProfilerControl Profiler { get; }
 
-		public List<PlanNode> Nodes { get; } = new List<PlanNode>();
+		public Diagram Diagram { get; }
 
-		/// <summary>Each link runs from a child step (rows) to its parent.</summary>
-		public List<KeyValuePair<PlanNode, PlanNode>> Links { get; } = new List<KeyValuePair<PlanNode, PlanNode>>();
+		public ExecutionPlanPopupProvider PopupProvider { get; }
+
+		/// <summary>The hint of the step under the mouse.</summary>
+		public SuperToolTip Hint { get; } = new SuperToolTip();
+
+		public PlanRootModel RootModel { get; private set; }
+
+		public List<PlanOperationModel> Nodes { get; } = new List<PlanOperationModel>();
+
+		public List<PlanOperationLinkModel> Links { get; } = new List<PlanOperationLinkModel>();
 
 		public void ShowInfo(ProfilerHistoryElement profilerResult, IQueryProfilerElement element, string headerText)
 		{
 			Nodes.Clear();
 			Links.Clear();
 			boxes.Nodes.Clear();
-			var plan = (PlanNode)element.Data;
-			boxes.Nodes.Add(AddNode(plan, null));
+			RootModel = new PlanRootModel();
+			TreeNode top = AddNode((PlanNode)element.Data, null);
+			Diagram.ModelService.Bind(RootModel);
+			// Each model gets its controller: the step's box (image, cost label, colours), then its
+			// labels (font, rows text, cut to 30 characters).
+			foreach (PlanOperationModel model in Nodes)
+			{
+				Diagram.ControllerService.CreateController(model);
+				foreach (CommentModel comment in model.GetComments())
+					Diagram.ControllerService.CreateController(comment);
+			}
+			foreach (PlanOperationLinkModel link in Links)
+				Diagram.ControllerService.CreateController(link);
+			boxes.Nodes.Add(top);
+			SetCaptions(top);
 			boxes.ExpandAll();
 		}
 
-		private TreeNode AddNode(PlanNode node, PlanNode parent)
+		private TreeNode AddNode(PlanNode node, PlanOperationModel parent)
 		{
-			Nodes.Add(node);
+			// A 100x60 box: setting the size places its ports on the edges.
+			var model = new PlanOperationModel(node, parent == null)
+			{
+				Size = new SizeD(100, 60),
+				Image = images.GetImage(node.GetImageIndex())
+			};
+			Nodes.Add(model);
+			RootModel.AddChild(model);
 			if (parent != null)
-				Links.Add(new KeyValuePair<PlanNode, PlanNode>(node, parent));
-			var box = new TreeNode(GetCaption(node)) { Tag = node };
+			{
+				var link = new PlanOperationLinkModel(parent, model);
+				Links.Add(link);
+				RootModel.AddChild(link);
+			}
+			var box = new TreeNode { Tag = model };
 			if (node.HasChildren())
 				foreach (PlanNode child in node.GetChildren())
-					box.Nodes.Add(AddNode(child, node));
+					box.Nodes.Add(AddNode(child, model));
 			return box;
 		}
 
-		public static string GetCaption(PlanNode node)
+		private static void SetCaptions(TreeNode box)
 		{
-			string caption = node.GetNodeType();
-			string objectInfo = node.GetValue<string>("ObjectInfoColumn");
-			if (!string.IsNullOrEmpty(objectInfo))
-				caption += " " + objectInfo;
-			string joinType = node.GetValue<string>("Join-Type");
-			if (!string.IsNullOrEmpty(joinType))
-				caption += " (" + joinType + " Join)";
-			return string.Format(CultureInfo.CurrentCulture, "{0}  {1:0.##} .. {2:0.##}  {3}%", caption, node.GetStartupCost(), node.GetTotalCost(), node.PercentCost);
+			box.Text = GetCaption((PlanOperationModel)box.Tag);
+			foreach (TreeNode child in box.Nodes)
+				SetCaptions(child);
+		}
+
+		private void OnHoverChanged(object sender, ffo e)
+		{
+			if (e.Model is PlanOperationModel model)
+				PlanHintToolTipBuilder.Fill(model.BaseModel, Hint);
+		}
+
+		/// <summary>The box's labels in one line (cost range first), then its share of the root's cost.</summary>
+		public static string GetCaption(PlanOperationModel model)
+		{
+			string caption = string.Join("  ", model.GetComments().Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+			return string.Format(CultureInfo.CurrentCulture, "{0}  {1}%", caption, model.BaseModel.PercentCost);
 		}
 	}
 }

@@ -14,6 +14,12 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>The edit mask (DevExpress Mask.EditMask).</summary>
 		public MaskProperties Mask { get; } = new MaskProperties();
 
+		public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings { get; } = new DevExpress.XtraEditors.Mask.MaskSettings();
+		public bool ReadOnly { get; set; }
+		public bool ValidateOnEnterKey { get; set; }
+		public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+		public bool UseMaskAsDisplayFormat { get; set; }
+
 		public override string GetDisplayText(object value) =>
 			value == null || value is System.DBNull ? NullText : DisplayFormat.GetDisplayText(value);
 	}
@@ -21,5 +27,6 @@ namespace DevExpress.XtraEditors.Repository
 	public class MaskProperties
 	{
 		public string EditMask { get; set; } = string.Empty;
+		public bool UseMaskAsDisplayFormat { get; set; }
 	}
 }

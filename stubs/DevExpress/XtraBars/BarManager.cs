@@ -6,7 +6,7 @@ namespace DevExpress.XtraBars
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	public class BarManager : Component
+	public partial class BarManager : Component
 	{
 		public BarManager()
 		{
@@ -32,7 +32,7 @@ namespace DevExpress.XtraBars
 
 	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-	public class BarItem : Component
+	public partial class BarItem : Component
 	{
 		public string Caption { get; set; }
 		public int ImageIndex { get; set; } = -1;

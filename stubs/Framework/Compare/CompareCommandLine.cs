@@ -104,7 +104,12 @@ namespace Devart.DbForge.Compare
 
 		public IDictionary<string, KeyValuePair<string, bool>> Options => options;
 
-		protected void AddOption(string optionName, string switchName, bool isSyncOption = false) => options[switchName] = new KeyValuePair<string, bool>(optionName, isSyncOption);
+		/// <summary>The option is set by its short switch and by its own name.</summary>
+		protected void AddOption(string optionName, string switchName, bool isSyncOption = false)
+		{
+			options[switchName] = new KeyValuePair<string, bool>(optionName, isSyncOption);
+			options[optionName] = new KeyValuePair<string, bool>(optionName, isSyncOption);
+		}
 
 		protected void RemoveOption(string optionName)
 		{
@@ -130,6 +135,8 @@ namespace Devart.DbForge.Compare
 		{
 			AddOption("IgnoreCase", "ic");
 			AddOption("RestoreConstraintsWithCheck", "rcc", true);
+			AddOption("DisableForeignKeys", "dfk", true);
+			AddOption("DropKeys", "dk", true);
 		}
 	}
 
@@ -310,14 +317,15 @@ namespace Devart.DbForge.Compare
 			AnalyzeSynchronizationArguments(switches);
 			try
 			{
-				var schemaComparison = (ISchemaComparison)factory.Resolve<ISchemaComparison>();
-				schemaComparison.SourceProvider = source;
-				schemaComparison.TargetProvider = target;
-				comparison = schemaComparison;
+				comparison = ComparisonType == ComparisonType.Data ? (IStorageComparison)factory.Resolve<IDataComparison>() : factory.Resolve<ISchemaComparison>();
 				var databaseComparison = comparison as DatabaseComparison;
-				foreach (var known in knownOptions.Options)
-					if (switches.TryGetValue(known.Key, out ICommandLineOption given))
+				databaseComparison.SourceProvider = source;
+				databaseComparison.TargetProvider = target;
+				(databaseComparison as DataComparison)?.InitializeOptions();
+				foreach (ICommandLineOption given in switches.Values.ToList())
+					if (knownOptions.Options.TryGetValue(given.Name, out KeyValuePair<string, bool> option))
 					{
+						var known = new KeyValuePair<string, KeyValuePair<string, bool>>(given.Name, option);
 						IOptionGroup group = known.Value.Value ? databaseComparison?.SyncOptions : databaseComparison?.Options;
 						System.Reflection.MemberInfo member = group?.GetType().GetMember(known.Value.Key).FirstOrDefault();
 						if (member != null)
@@ -336,13 +344,30 @@ namespace Devart.DbForge.Compare
 					ReportBuilder.AddRecord("Objects", pair.ToString());
 				if (switches.TryGetValue("sync", out ICommandLineOption sync))
 				{
-					synchronization = factory.Resolve<ISchemaSynchronization>();
-					StartSynchronize(synchronization, comparison);
-					((ISchemaSynchronization)synchronization).Synchronize(string.IsNullOrEmpty(sync.Value) ? null : sync.Value);
+					if (ComparisonType == ComparisonType.Data)
+					{
+						synchronization = factory.Resolve<IDataSynchronization>();
+						StartSynchronize(synchronization, comparison);
+						var strategy = string.IsNullOrEmpty(sync.Value)
+							? (Devart.DbForge.Compare.Data.Synchronization.Strategies.DataSynchronizationStrategy)factory.Resolve<Devart.DbForge.Compare.Data.Synchronization.Strategies.DataDirectSynchronizationStrategy>()
+							: factory.Resolve<Devart.DbForge.Compare.Data.Synchronization.Strategies.DataFileSynchronizationStrategy>();
+						if (strategy is Devart.DbForge.Compare.Data.Synchronization.Strategies.DataFileSynchronizationStrategy file)
+							file.FileName = sync.Value;
+						((IDataSynchronization)synchronization).Synchronize(strategy);
+					}
+					else
+					{
+						synchronization = factory.Resolve<ISchemaSynchronization>();
+						StartSynchronize(synchronization, comparison);
+						((ISchemaSynchronization)synchronization).Synchronize(string.IsNullOrEmpty(sync.Value) ? null : sync.Value);
+					}
 				}
 				if (switches.TryGetValue("report", out ICommandLineOption report))
 				{
-					var reportOptions = new ComparisonReportOptionGroup { FileName = report.Value, ReportType = Devart.DbForge.Compare.ReportType.Html };
+					var reportType = Devart.DbForge.Compare.ReportType.Html;
+					if (switches.TryGetValue("reportformat", out ICommandLineOption format) && !Enum.TryParse(format.Value, true, out reportType))
+						throw new CommandLineUsageException(string.Format(CompareSR.CmdLineUnknownParameter, format.Value, "reportformat"));
+					var reportOptions = new ComparisonReportOptionGroup { FileName = report.Value, ReportType = reportType };
 					GenerateComparisonReport(reportOptions);
 				}
 				return CompareCommandLineProvider.ExitSuccess;

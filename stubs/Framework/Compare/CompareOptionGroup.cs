@@ -23,6 +23,9 @@ namespace Devart.DbForge
 		public StringResourceAttribute(Type resourceType, string name) { ResourceType = resourceType; ResourceName = name; }
 		public Type ResourceType { get; }
 		public string ResourceName { get; }
+
+		/// <summary>The text of the resource: the static string property of that name.</summary>
+		public string GetValue() => (string)ResourceType?.GetProperty(ResourceName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)?.GetValue(null) ?? ResourceName;
 	}
 
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
@@ -151,8 +154,9 @@ namespace Devart.DbForge.Compare
 		[DefaultValue(false)] public bool BackupDatabase { get; set; }
 	}
 
-	public class DataComparisonOptionGroup : CompareOptionGroup
+	public class DataComparisonOptionGroup : CompareOptionGroup, IDataComparisonOptionGroup
 	{
+		[DefaultValue(true)] public bool CompareTables { get; set; }
 		public virtual bool CompareViews { get; set; }
 		public virtual bool ExcludeObjectsByMask { get; set; }
 		public virtual bool IgnoreCase { get; set; }
@@ -171,7 +175,7 @@ namespace Devart.DbForge.Compare
 		[DefaultValue(true)] public bool HideSystemSchemas { get; set; }
 	}
 
-	public class DataSynchronizationOptionGroup : CompareOptionGroup
+	public class DataSynchronizationOptionGroup : CompareOptionGroup, IDataSynchronizationOptionGroup
 	{
 		public virtual bool BulkInsert { get; set; }
 		public virtual bool CheckConcurrencyUpdates { get; set; }

@@ -5,7 +5,7 @@ namespace Devart.DbForge.Compare
 	using Devart.DbForge.Compare.MetadataProviders;
 	using Devart.Shell;
 
-	public class DataComparisonObject : ComparisonObject<IDbObject>
+	public partial class DataComparisonObject : ComparisonObject<IDbTable>
 	{
 		public DataComparisonObject(IIocContainer container) { Container = container; }
 		protected IIocContainer Container { get; }

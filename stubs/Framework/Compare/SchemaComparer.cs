@@ -298,6 +298,9 @@ namespace Devart.DbForge.Compare
 
 	public interface ISchemaMapping
 	{
+		Devart.DbForge.ISchemaMappingData MappingData { get; }
+		event EventHandler MappingChanged;
+		event EventHandler Reset;
 	}
 
 	/// <summary>Which source schema compares with which target schema: same names map automatically.</summary>
@@ -312,8 +315,11 @@ namespace Devart.DbForge.Compare
 		public ISchemaMappingData MappingData => data ?? (data = CreateSchemaMappingData());
 		public bool DescribeInProgress { get; private set; }
 		public bool ExistCustomMappings => MappingData.SchemasMap.Values.Any(l => l.Any(o => o.IsCustom));
-		public event EventHandler DescribeSucceeded;
-		public event System.IO.ErrorEventHandler DescribeFailed;
+		public bool IsEmpty => MappingData.SchemasMap.Count == 0;
+		public event EventHandler MappingChanged;
+		public event EventHandler Reset;
+		public event EventHandler<EventArgs> DescribeSucceeded;
+		public event EventHandler<System.IO.ErrorEventArgs> DescribeFailed;
 
 		protected abstract ISchemaMappingData CreateSchemaMappingData();
 
@@ -322,6 +328,8 @@ namespace Devart.DbForge.Compare
 		public void CopyTo(SchemaMapping<T> other) => other.data = (ISchemaMappingData)MappingData.Clone();
 
 		public void AbortDescribe() => DescribeInProgress = false;
+
+		public void Clear() => MappingData.SchemasMap.Clear();
 
 		public void DescribeSchemas(bool async)
 		{
@@ -348,7 +356,7 @@ namespace Devart.DbForge.Compare
 			{
 				string target = MappingData.TargetSchemas.Keys.FirstOrDefault(t => string.Equals(t, schema, NameComparisonCaseType));
 				if (target != null)
-					MappingData.SchemasMap[schema] = new List<SchemaMappingObject> { new SchemaMappingObject(target, false) };
+					MappingData.SchemasMap[schema] = new List<SchemaMappingObject> { new SchemaMappingObject(target, false) { SourceSchema = schema } };
 			}
 		}
 

@@ -28,6 +28,8 @@ namespace Devart.DbForge
 	public class SchemaMappingObject
 	{
 		public SchemaMappingObject(string name, bool isCustom) { Name = name; IsCustom = isCustom; }
+		public SchemaMappingObject(SchemaMappingObject other) : this(other.Name, other.IsCustom) { SourceSchema = other.SourceSchema; }
+		public string SourceSchema { get; set; }
 		public string Name { get; }
 		public bool IsCustom { get; }
 	}

@@ -13,12 +13,20 @@ namespace Devart.DbForge.Compare
 	{
 		protected AsyncDescriber(IIocContainer container) { Container = container; }
 
+		protected AsyncDescriber() { }
+
 		protected IIocContainer Container { get; }
+		public IDictionary<IDbObject, IList<DependencyInfo>> Dependencies { get; protected set; }
+		public IList<IError> Warnings { get; protected set; }
+		public bool CancelRequested { get; set; }
+		public event EventHandler<DescribeProgressEventArgs> Progress;
+		protected void OnProgress(DescribeProgressEventArgs e) => Progress?.Invoke(this, e);
+		protected void SimulateProgress(DescribeProgressEventArgs e) => OnProgress(e);
 		public IDataConnectionSupport ConnectionSupport { get; set; }
 		public IMetadataProvider Provider { get; set; }
 		public IOptionGroup Options { get; set; }
 		public string[] GroupNames { get; set; } = new string[0];
-		public IDictionary<string, IList<IDbObject>> DescribedObjects { get; } = new Dictionary<string, IList<IDbObject>>();
+		public IDictionary<string, IList<IDbObject>> DescribedObjects { get; protected set; } = new Dictionary<string, IList<IDbObject>>();
 		public Exception Error { get; protected set; }
 
 		public void Describe()
@@ -35,7 +43,11 @@ namespace Devart.DbForge.Compare
 			}
 		}
 
-		protected abstract void DescribeGroups();
+		protected virtual void DescribeGroups() => DoWork();
+
+		protected virtual void DoWork()
+		{
+		}
 
 		protected virtual void OnDescribeSucceeded()
 		{
@@ -274,6 +286,9 @@ namespace Devart.DbForge
 		protected DependencyBuilder()
 		{
 		}
+
+		/// <summary>What could not be resolved while building (names the text refers to that were not found).</summary>
+		public IList<IError> Warnings { get; } = new List<IError>();
 
 		protected Devart.DbForge.Data.IDbConnectionExtension connection;
 		private ISchemaObjectNameConverter nameConverter;

@@ -31,8 +31,15 @@ namespace Devart.DbForge.DataGeneration.Generators
 			var code = new StringBuilder(Prefix);
 			while (code.Length < Length)
 				code.Append((char)('0' + Random.Next(0, 10)));
-			return code.Append(GetCheckDigit(code.ToString().Select(c => c - '0').ToArray())).ToString();
+			return code.Append(CheckCharacter(GetCheckDigit(code.ToString().Select(c => c - '0').ToArray()))).ToString();
 		}
+
+		/// <summary>The check digit as written (mod 11 codes write 10 as X).</summary>
+		protected virtual string CheckCharacter(int check) => check.ToString();
+
+		/// <summary>Mod 11 with weights falling to 2 at the last digit: 11 - (sum mod 11), 11 as 0.</summary>
+		protected static int Mod11CheckDigit(int[] digits) =>
+			(11 - digits.Select((d, i) => d * (digits.Length + 1 - i)).Sum() % 11) % 11;
 
 		/// <summary>GS1 (EAN, UPC, ISBN-13): weights 1 and 3 from the right end alternate, starting with 3.</summary>
 		protected static int Gs1CheckDigit(int[] digits) =>

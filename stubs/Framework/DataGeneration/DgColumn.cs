@@ -1,13 +1,37 @@
 // Stand-in for the data generation core's column (Devart.DbForge.DataGeneration.DgColumn): name, type, nullability,
-// uniqueness and default of a column to fill.
+// uniqueness and default of a column to fill, whether a generator fills its type, and the generator chosen for it.
 namespace Devart.DbForge.DataGeneration
 {
+	using System.Linq;
+	using Devart.DbForge.DbObjects;
+
 	public class DgColumn
 	{
+		public DgColumn()
+		{
+		}
+
+		public DgColumn(DgTable table, DbColumn column, bool supported, bool isIdentity, bool isComputed, object collation)
+		{
+			Table = table;
+			Name = column.Name;
+			DataType = new DgColumnType(column.DataType);
+			IsNullable = column.Nullable;
+			IsUnique = column.IsUnique;
+			DefaultValue = column.DefaultValue;
+			Supported = supported;
+		}
+
+		public DgTable Table { get; }
 		public string Name { get; set; }
 		public DgColumnType DataType { get; set; }
 		public bool IsNullable { get; set; }
+		public bool Nullable => IsNullable;
 		public bool IsUnique { get; set; }
 		public string DefaultValue { get; set; }
+		public bool Supported { get; set; } = true;
+		/// <summary>The column's own seed (from its name), so columns of one type get different values.</summary>
+		public long DefaultSeed => (Name ?? string.Empty).Aggregate(17L, (h, c) => (h * 31 + c) % 1000003);
+		public Generators.GeneratorInfo GeneratorInfo { get; set; }
 	}
 }

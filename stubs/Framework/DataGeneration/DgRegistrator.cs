@@ -38,6 +38,12 @@ namespace Devart.DbForge.DataGeneration
 				.Where(c => c.Pattern != null)
 				.OrderByDescending(c => c.Pattern.Priority).Select(c => c.Type).FirstOrDefault();
 
+		public virtual GeneratorInfo GetGeneratorInfo(DgColumn column, string language)
+		{
+			Type generatorType = GetDefaultGenerator(column);
+			return generatorType == null ? null : new GeneratorInfo(generatorType);
+		}
+
 		public virtual Generator CreateGenerator(DgColumn column, DgSettings settings)
 		{
 			Type generatorType = GetDefaultGenerator(column);

@@ -1,5 +1,5 @@
 // Stand-in for the data generation core's options base (Devart.DbForge.DataGeneration.Options.GeneratorOptions): the
-// column a generator fills and the seed of its random values, taken from the general settings.
+// column a generator fills and the seed of its random values, from the general settings' seed and the column's own.
 namespace Devart.DbForge.DataGeneration.Options
 {
 	using System;
@@ -15,7 +15,7 @@ namespace Devart.DbForge.DataGeneration.Options
 		public virtual void Assign(DgColumn column, DgSettings settings)
 		{
 			Column = column;
-			Seed = settings.Seed;
+			Seed = unchecked(settings.Seed + (int)column.DefaultSeed);
 		}
 
 		public IRandom CreateRandom() => new SeededRandom(Seed);

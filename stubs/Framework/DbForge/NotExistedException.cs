@@ -10,6 +10,10 @@ namespace Devart.Shell
 		{
 		}
 
+		public MessageException(string message, bool isWarning) : base(message)
+		{
+		}
+
 		public MessageException(string message, Exception innerException) : base(message, innerException)
 		{
 		}

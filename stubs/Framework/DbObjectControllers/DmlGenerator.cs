@@ -37,6 +37,10 @@ namespace Devart.DbForge
 	/// <summary>A column of a DML statement: name, type, values (the new value first, then the old one).</summary>
 	public class DmlColumnInfo
 	{
+		public DmlColumnInfo()
+		{
+		}
+
 		public DmlColumnInfo(string sourceName, string targetName)
 		{
 			SourceName = sourceName;
@@ -63,6 +67,11 @@ namespace Devart.DbForge
 		public int? ColumnScale { get; set; }
 		public IList<object> Values { get; set; } = new List<object>();
 		public Dictionary<string, object> ExtendedProperties { get; } = new Dictionary<string, object>();
+		/// <summary>For a SELECT: read the column (else it only orders), its expression instead of the name, and whether it orders.</summary>
+		public bool IsSelectable { get; set; } = true;
+		public bool IsOrderable { get; set; }
+		public string Expression { get; set; }
+		public string ColumnType { get; set; }
 
 		public object NewValue => Values.Count > 0 ? Values[0] : null;
 
@@ -155,6 +164,16 @@ namespace Devart.DbForge
 			}
 			output.Write(";");
 			return writer.ToString();
+		}
+
+		/// <summary>SELECT of the selectable columns (expression or name) FROM the target, ORDER BY the orderable ones.</summary>
+		public string GenerateSelect(DmlParameters parameters, IList<DmlColumnInfo> columns)
+		{
+			CheckParameters(parameters);
+			string text = SelectFormat + string.Join(", ", columns.Where(c => c.IsSelectable).Select(c => string.IsNullOrEmpty(c.Expression) ? c.ColumnName : c.Expression))
+				+ string.Format(FromFormat, parameters.ObjectFullName);
+			string[] order = columns.Where(c => c.IsOrderable).Select(c => c.ColumnName).ToArray();
+			return order.Length == 0 ? text : text + " ORDER BY " + string.Join(", ", order);
 		}
 
 		protected void CheckParameters(DmlParameters parameters)

@@ -48,6 +48,7 @@ namespace Devart.DbForge.DbObjectModels
 		bool IsSystemType(string typeName);
 		IEnumerable<string> GetCategories(string typeName);
 		bool IsInCategory(string typeName, string category);
+		bool IsInCategory(string typeName, string[] categories);
 		string GetDefaultValue(string typeName);
 		DataTypeModel CreateType(IList<string> fullName, DbObjectType type, IEnumerable<Tuple<DataTypeModelProperty, string>> properties, IServerInformation serverInformation);
 		IDbObjectReference CreateTypeReference(IEnumerable<Tuple<DataTypeModelProperty, string>> properties, IServerInformation serverInformation);
@@ -86,6 +87,8 @@ namespace Devart.DbForge.DbObjectModels
 			=> typeName != null && typesMap.TryGetValue(ClearName(typeName), out DataTypeAttribute a) ? a.Categories : Enumerable.Empty<string>();
 
 		public bool IsInCategory(string typeName, string category) => GetCategories(typeName).Contains(category);
+
+		public bool IsInCategory(string typeName, string[] categories) => categories.Any(c => IsInCategory(typeName, c));
 
 		public string GetDefaultValue(string typeName)
 			=> typeName != null && typesMap.TryGetValue(ClearName(typeName), out DataTypeAttribute a) ? a.DefaultValue : null;

@@ -49,14 +49,17 @@ namespace Devart.DbForge
 
 	public interface ITableModel : IDbObjectModel
 	{
-		IEnumerable<IDbObjectModel> Triggers { get; }
+		IList<IDbObjectModel> Triggers { get; }
 		IEnumerable<IColumnModel> Columns { get; }
+		IList<IDbObjectModel> Constraints { get; }
+		IEnumerable<IDbObjectModel> Indexes { get; }
 	}
 
 	public interface IIndexModel : IDbObjectModel
 	{
 		bool IsUnique { get; set; }
 		IEnumerable<IDbObjectReference> Columns { get; }
+		string FullName { get; }
 	}
 
 	public interface IDataTypeModel : IDbObjectModel
@@ -326,20 +329,24 @@ namespace Devart.DbForge.DbObjectModels
 
 		public IEnumerable<IColumnModel> Columns => Members.OfType<IColumnModel>().Where(c => c.Type == DbObjectType.Column);
 
-		public IEnumerable<IDbObjectModel> Constraints => Members.Where(m => DbObjectType.Constraints.Contains(m.Type));
+		public IList<IDbObjectModel> Constraints => Members.Where(m => DbObjectType.Constraints.Contains(m.Type)).ToList();
 
 		public IEnumerable<IDbObjectModel> Indexes => Members.GetMembers(DbObjectType.Index);
 
-		public IEnumerable<IDbObjectModel> Triggers => Members.GetMembers(DbObjectType.Trigger);
+		public IList<IDbObjectModel> Triggers => Members.GetMembers(DbObjectType.Trigger).ToList();
 	}
 
 	public class ViewModel : SourceObjectModel, ITableModel
 	{
 		public ViewModel(IObjectModelName modelName, ILocation location) : base(modelName, DbObjectType.View, location) { }
 
+		public IList<IDbObjectModel> Constraints => Members.Where(m => DbObjectType.Constraints.Contains(m.Type)).ToList();
+
+		public IEnumerable<IDbObjectModel> Indexes => Members.GetMembers(DbObjectType.Index);
+
 		public IEnumerable<IColumnModel> Columns => Members.OfType<IColumnModel>();
 
-		public IEnumerable<IDbObjectModel> Triggers => Members.GetMembers(DbObjectType.Trigger);
+		public IList<IDbObjectModel> Triggers => Members.GetMembers(DbObjectType.Trigger).ToList();
 
 		/// <summary>WITH CHECK OPTION.</summary>
 		public bool CheckOption { get; set; }
@@ -413,14 +420,24 @@ namespace Devart.DbForge.DbObjectModels
 	{
 		public IndexModel(IObjectModelName modelName, ILocation location) : base(modelName, DbObjectType.Index, location) { }
 
+		public string FullName => ValidFullName;
+
 		public bool IsUnique { get; set; }
 
 		/// <summary>The key columns (and expressions) of the index, in order.</summary>
-		public IEnumerable<IDbObjectReference> Columns => references.Where(r => r.ReferenceType == DbObjectReferenceType.IndexColumnReference || r.ReferenceType == DbObjectReferenceType.IndexColumn);
+		public IEnumerable<IDbObjectReference> Columns => references.Where(r => r.ReferenceType == DbObjectReferenceType.IndexColumnReference || r.ReferenceType == DbObjectReferenceType.IndexColumn || r.ObjectType == DbObjectType.Column);
 
 		/// <summary>The sort direction (and the like) of an index column, kept in the column reference's data.</summary>
 		public T GetIndexItemInfo<T>(string columnName) where T : IndexItemInfo, new()
-			=> Columns.FirstOrDefault(c => c.Name == columnName)?.Data as T ?? new T();
+		{
+			IDbObjectReference column = Columns.FirstOrDefault(c => c.Name == columnName);
+			return column?.Data as T ?? (column != null && itemInfos.TryGetValue(column, out IndexItemInfo info) ? info as T : null) ?? new T();
+		}
+
+		private readonly Dictionary<IDbObjectReference, IndexItemInfo> itemInfos = new Dictionary<IDbObjectReference, IndexItemInfo>();
+
+		/// <summary>Keeps the sort direction (and the like) of an index column reference.</summary>
+		public void SetIndexItemInfo(IDbObjectReference column, IndexItemInfo info) => itemInfos[column] = info;
 	}
 
 	public class UniqueKeyModel : DbObjectModel
@@ -429,7 +446,7 @@ namespace Devart.DbForge.DbObjectModels
 
 		public bool IsPrimary { get; set; }
 
-		public IEnumerable<IDbObjectReference> Columns => references.Where(r => r.ReferenceType == DbObjectReferenceType.PrimaryUnique);
+		public IEnumerable<IDbObjectReference> Columns => references.Where(r => r.ReferenceType == DbObjectReferenceType.PrimaryUnique || r.ObjectType == DbObjectType.Column);
 	}
 
 	/// <summary>Foreign key slots: 5 update action, 6 delete action.</summary>
@@ -533,6 +550,8 @@ namespace Devart.DbForge.DbObjectModels
 	public class DbCustomQueryModel : SourceObjectModel
 	{
 		public DbCustomQueryModel(IObjectModelName modelName, ILocation location) : base(modelName, DbObjectType.CustomQuery, location) { }
+
+		public IList<IColumnModel> Columns => Members.OfType<IColumnModel>().ToList();
 
 		public virtual string GetQuery() => DefinitionText;
 	}

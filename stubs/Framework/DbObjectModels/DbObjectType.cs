@@ -71,6 +71,7 @@ namespace Devart.DbForge
 		public static readonly DbObjectType CursorVariable = Bit();
 		public static readonly DbObjectType CursorParameter = Bit();
 		public static readonly DbObjectType DdlTriggerEvent = Bit();
+		public static readonly DbObjectType Sql92DataType = Bit();
 
 		public static readonly DbObjectType SystemDataTypes = SystemDataType | SystemSuperType;
 		public static readonly DbObjectType AllDataTypes = SystemDataType | UserDataType | UserTableType | SystemSuperType | CollectionType;

@@ -10,6 +10,8 @@ namespace Devart.DbForge.DbObjectModels
 
 	public class IndexItemInfo
 	{
+		public IndexItemInfo() { }
+		public IndexItemInfo(SortDirection direction) { Direction = direction; }
 		public SortDirection Direction { get; set; }
 	}
 
@@ -36,5 +38,23 @@ namespace Devart.DbForge
 				parts.Insert(0, r.Name);
 			return parts;
 		}
+	}
+}
+
+namespace Devart.DbForge.DbObjectModels
+{
+	/// <summary>Property slots every model shares (5 = the body / definition text).</summary>
+	public static class BaseProps
+	{
+		public const byte Definition = 5;
+	}
+}
+
+namespace Devart.DbForge
+{
+	public static class LocationExtensions
+	{
+		/// <summary>The connection a server location reads from (null for a script).</summary>
+		public static IDataConnectionSupport FindConnectionSupport(this ILocation location) => (location as IServerLocation)?.ConnectionSupport;
 	}
 }

@@ -27,6 +27,16 @@ namespace Devart.DbForge.DbObjectModels
 
 		public IEnumerable<string> Values => parts.Select(p => p.Value);
 
+		public string Get(string key) => parts.FirstOrDefault(p => p.Key == key).Value;
+
+		public static implicit operator System.Collections.Specialized.NameValueCollection(NameParts nameParts)
+		{
+			var collection = new System.Collections.Specialized.NameValueCollection();
+			foreach (var part in nameParts.parts)
+				collection[part.Key] = part.Value;
+			return collection;
+		}
+
 		public void Add(string key, string value)
 		{
 			int i = parts.FindIndex(p => p.Key == key);
@@ -96,6 +106,11 @@ namespace Devart.DbForge.DbObjectModels
 		public string ValidFullName => string.Join(".", FullNameParts.Where(p => !string.IsNullOrEmpty(p)).Select(Validate));
 
 		private string Validate(string part) => NameConverter == null || part == null ? part : NameConverter.Validate(part, ValidateOptions.Name, ServerInformation);
+
+		/// <summary>Drops what was derived from the parts (the parts stay).</summary>
+		public void Reset()
+		{
+		}
 
 		public IObjectModelName Clone()
 		{

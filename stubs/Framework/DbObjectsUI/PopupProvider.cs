@@ -29,6 +29,10 @@ namespace Devart.Shell
 	{
 		string Name { get; }
 		string Group { get; }
+		string Text { get; }
+		bool Enabled { get; set; }
+		bool Visible { get; set; }
+		bool Checked { get; set; }
 	}
 
 	/// <summary>A menu entry a popup provider registers.</summary>
@@ -38,6 +42,10 @@ namespace Devart.Shell
 		public string Group { get; set; }
 		public string ParentName { get; set; }
 		public string ParentGroup { get; set; }
+		public string Text { get; set; }
+		public bool Enabled { get; set; }
+		public bool Visible { get; set; }
+		public bool Checked { get; set; }
 		public int Order { get; set; }
 		public CommandBarControlType ControlType { get; set; }
 		public CommandHandler Handler { get; set; }
@@ -45,7 +53,7 @@ namespace Devart.Shell
 	}
 
 	/// <summary>A context menu: its entries, ordered, and their handlers.</summary>
-	public abstract class PopupProvider : IPopupProvider
+	public abstract class PopupProvider : IPopupProvider, ICommandHandlerRegistrator
 	{
 		private readonly List<PopupCommand> commands = new List<PopupCommand>();
 		private bool initialized;
@@ -64,8 +72,20 @@ namespace Devart.Shell
 			}
 		}
 
-		protected virtual void InitializeCommands()
+		protected virtual void InitializeCommands() => Initialize(GetType().Name, null);
+
+		protected virtual void Initialize(string name, string title)
 		{
+		}
+
+		void ICommandHandlerRegistrator.RegisterHandler(string commandGroup, string commandName, Action handler)
+			=> ((ICommandHandlerRegistrator)this).RegisterCommandHandlers(commandName, commandGroup, (ICommand c, ref CommandStatus s, object p) => handler(), null);
+
+		/// <summary>Handlers from outside (a diagram's command handlers) go to the entries once these are registered.</summary>
+		void ICommandHandlerRegistrator.RegisterCommandHandlers(string name, string group, CommandHandler handler, CommandHandler statusHandler)
+		{
+			_ = Commands;
+			RegisterCommandHandlers(name, group, handler, statusHandler);
 		}
 
 		protected void RegisterCommandInfo(string name, string group, int order, CommandBarControlType type)
@@ -124,6 +144,8 @@ namespace Devart.Shell
 	public interface ICommandService
 	{
 		void InvokeCommand(ICommand command, object param);
+		/// <summary>Asks the command bars to query the command's status again.</summary>
+		void UpdateCommand(string name, string group);
 	}
 
 	public static partial class ServiceManager
@@ -167,6 +189,10 @@ namespace Devart.Shell
 		private sealed class CommandService : ICommandService
 		{
 			public void InvokeCommand(ICommand command, object param) => ShellCommands.Execute(command.Name);
+
+			public void UpdateCommand(string name, string group)
+			{
+			}
 		}
 	}
 }

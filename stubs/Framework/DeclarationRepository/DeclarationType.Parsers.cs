@@ -14,7 +14,7 @@ namespace Devart.DbForge.DeclarationRepository
 		public static readonly BitSet MultiColumn = new BitSet(0UL);
 		public static readonly BitSet Role = new BitSet(1UL << 14);
 		public static readonly BitSet Rule = new BitSet(1UL << 15);
-		public static readonly BitSet TableSource = new BitSet(0UL);
+		public static readonly BitSet TableSource = new BitSet(1UL << 37);
 		public static readonly BitSet Trigger = new BitSet(1UL << 16);
 		public static readonly BitSet UserDataType = new BitSet(1UL << 17);
 		public static readonly BitSet BuiltInFunction = new BitSet(1UL << 50);

@@ -219,9 +219,6 @@ namespace Devart.DbForge.DeclarationRepository
 				LockConnection(database);
 			using (IDbCommand command = connectionSupport.CreateCommand(query))
 			{
-				// A describe query reads all its rows at once (the provider's FetchAll), not in pages.
-				object provided = (command as Devart.DbForge.Data.DatabaseCommand)?.InnerCommand ?? command;
-				provided.GetType().GetProperty("FetchAll")?.SetValue(provided, true);
 				using (IDataReader reader = command.ExecuteReader())
 				{
 					var row = new DescribeDataReader(reader);

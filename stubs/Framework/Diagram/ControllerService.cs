@@ -7,7 +7,7 @@ namespace Devart.Diagram
 {
 	public delegate bool BoolMethodInvoker();
 
-	public struct PointD
+	public partial struct PointD
 	{
 		public PointD(double x, double y)
 		{
@@ -27,7 +27,7 @@ namespace Devart.Diagram
 		PointD[] BendPoints { get; set; }
 	}
 
-	public class Controller
+	public partial class Controller
 	{
 		public Controller(IModel model)
 		{
@@ -50,6 +50,8 @@ namespace Devart.Diagram
 		public virtual string Name => GetType().Name;
 
 		public virtual bool Enabled => true;
+
+		public virtual bool Visible => true;
 
 		public bool Execute() => Enabled && InternalExecute();
 
@@ -103,7 +105,7 @@ namespace Devart.Diagram
 		}
 	}
 
-	public class InteractionService
+	public partial class InteractionService
 	{
 		public InteractionService(ControllerService controllerService)
 		{
@@ -116,10 +118,22 @@ namespace Devart.Diagram
 	public class WorkArea
 	{
 		public bool IsEmpty { get; set; } = true;
+
+		public double Left { get; set; }
+
+		public double Top { get; set; }
 	}
 
-	public class RootController
+	public class RootController : Controller
 	{
+		public RootController() : base(null)
+		{
+		}
+
+		public RootController(ControllerService controllerService, IModel model) : base(controllerService, model)
+		{
+		}
+
 		public WorkArea WorkArea { get; } = new WorkArea();
 	}
 
@@ -141,7 +155,7 @@ namespace Devart.Diagram
 		}
 	}
 
-	public class ControllerService
+	public partial class ControllerService
 	{
 		private readonly Dictionary<IModel, Controller> controllers = new Dictionary<IModel, Controller>();
 		private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();

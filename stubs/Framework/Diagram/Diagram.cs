@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Devart.Diagram
 {
-	public class Diagram : Component
+	public partial class Diagram : Component
 	{
 		public Diagram(string name, IServiceProvider provider)
 		{
@@ -23,7 +23,7 @@ namespace Devart.Diagram
 		public ViewService ViewService { get; }
 	}
 
-	public class ViewService
+	public partial class ViewService
 	{
 		private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
 
@@ -42,6 +42,8 @@ namespace Devart.Diagram
 
 	public class DrawService
 	{
+		public System.Windows.Forms.Cursor Cursor { get; set; } = System.Windows.Forms.Cursors.Default;
+
 		public DiagramControl DiagramControl { get; } = new DiagramControl();
 
 		public void BeginUpdate() => DiagramControl.SuspendLayout();
@@ -56,12 +58,12 @@ namespace Devart.Diagram
 		}
 	}
 
-	public class DiagramOptions
+	public partial class DiagramOptions
 	{
 		public ViewOptions ViewOptions { get; } = new ViewOptions();
 	}
 
-	public class ViewOptions
+	public partial class ViewOptions
 	{
 		public System.Drawing.Color ShadowColor { get; set; }
 	}

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace Devart.Diagram
 {
-	public class DiagramPalette
+	public partial class DiagramPalette
 	{
 		public Pen OverviewResponsePen { get; set; } = new Pen(Color.Blue);
 

@@ -39,6 +39,8 @@ namespace Devart.Diagram
 	public interface IModel
 	{
 		IList Children { get; }
+
+		SizeD Size { get; set; }
 	}
 
 	public interface IRootModel : IModel

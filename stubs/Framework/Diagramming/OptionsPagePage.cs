@@ -12,6 +12,10 @@ namespace Devart.DbForge.Diagramming
 
 		public static string ExportToImageCmdToolTip => "Export to Image";
 
+		public static string ZoomToCmdText => "{0}%";
+
+		public static string ZoomToFitCmdText => "Zoom to &Fit";
+
 		public static string CannotExportToReadOnlyFile => "Cannot export to the read-only file {0}.";
 
 		public static string ExDiagramCannotBeExported => "The diagram cannot be exported.";

@@ -75,7 +75,6 @@ namespace Devart.DbForge.LanguageService
 		protected virtual void EndIndentViewColumnList(params object[] args) { }
 		protected virtual void EndSingleLine(params object[] args) { }
 		protected virtual void EndStack(params object[] args) { }
-		protected virtual void EndTrackTokens(params object[] args) { }
 		protected virtual void EndTreatAsDataType(params object[] args) { }
 		protected virtual void EndTypeDefinition(params object[] args) { }
 		protected virtual void EndWhereFormatting(params object[] args) { }
@@ -97,8 +96,6 @@ namespace Devart.DbForge.LanguageService
 		protected virtual void FormatUnion(params object[] args) { }
 		protected virtual bool GetParameterDirection(params object[] args) => default(bool);
 		protected virtual bool GetSingleLineOptions(params object[] args) => default(bool);
-		protected virtual TextSpan GetTrackedSpan(params object[] args) => default(TextSpan);
-		protected virtual string GetTrackedText(params object[] args) => default(string);
 		protected virtual void InsertSpaceBeforeArgumentList(params object[] args) { }
 		protected virtual void InsertSpaceWithinEmptyArgumentsListBraces(params object[] args) { }
 		protected virtual void InsertSpacesWithinArgumentsListBraces(params object[] args) { }
@@ -148,7 +145,6 @@ namespace Devart.DbForge.LanguageService
 		protected virtual bool StartFormatViewColumns(params object[] args) => default(bool);
 		protected virtual bool StartHavingFormatting(params object[] args) => default(bool);
 		protected virtual void StartIndentViewColumnList(params object[] args) { }
-		protected virtual void StartTrackTokens(params object[] args) { }
 		protected virtual void StartTreatAsDataType(params object[] args) { }
 		protected virtual void StartTypeDefinition(params object[] args) { }
 		protected virtual bool StartWhereFormatting(params object[] args) => default(bool);
@@ -156,7 +152,7 @@ namespace Devart.DbForge.LanguageService
 		protected virtual void WS(params object[] args) { }
 		protected virtual void EndFormatDeleteFromClause(bool minusIndent) { }
 		protected virtual void EndFormatIntoKeyword(bool minusIndent) { }
-		protected virtual TextSpan GetTrackedSpan(bool walkBackTrivia) => default(TextSpan);
+		protected virtual TextSpan GetTrackedSpan(bool walkBackTrivia) => GetTrackedSpan(new object[] { walkBackTrivia });
 		protected virtual void InsertSpacesWithinArgumentsListBraces(bool expression) { }
 		protected virtual void EndFormatColumnList(bool preprocess, System.Action rule) { }
 		protected virtual void EndFormatEnclosedSubquery(bool formatStarted, System.Action rule, int formatPoint) { }

@@ -103,14 +103,14 @@ namespace Devart.DbForge.LanguageService
 		bool IsIdentifier(int type, bool allowKeywords, bool ansiQuotes);
 		bool IsKeyword(int type);
 		bool IsDataType(int type, object context);
-		int GetTokenNumber(string text, int version);
+		int GetTokenNumber(string text, int version = 0);
 		int CommaToken { get; }
 	}
 
 	public interface ISqlScriptState
 	{
 		bool AnsiQuotes { get; }
-		void AssignServerInformation(IServerInformation serverInformation);
+		ISqlScriptState AssignServerInformation(IServerInformation serverInformation);
 	}
 
 	[Devart.Shell.FrameworkService(typeof(ISqlScriptState))]
@@ -132,7 +132,11 @@ namespace Devart.DbForge.LanguageService
 		public string Schema { get; set; }
 		public IServerInformation ServerInformation { get; private set; }
 
-		public void AssignServerInformation(IServerInformation serverInformation) => ServerInformation = serverInformation;
+		public ISqlScriptState AssignServerInformation(IServerInformation serverInformation)
+		{
+			ServerInformation = serverInformation;
+			return this;
+		}
 	}
 
 	/// <summary>Speculative-parse bookkeeping of the generated synpreds.</summary>
@@ -300,7 +304,7 @@ namespace Devart.DbForge.LanguageService
 		{
 			OnBeforeParseInjection();
 			string language = InjectionLanguage;
-			IIocContainer container = ServiceManager.GetContainer(ProviderId);
+			IIocContainer container = DialectContainer();
 			if (string.IsNullOrEmpty(language) || !container.IsRegistered(typeof(IInjectionParser), language))
 				language = StatementLanguage() ?? "plpgsql";
 			if (container.IsRegistered(typeof(IInjectionParser), language))
@@ -310,6 +314,17 @@ namespace Devart.DbForge.LanguageService
 			}
 			OnAfterParseInjection();
 			CloseNode(true);
+		}
+
+		/// <summary>The container of this parser's dialect: the provider container's child that registers this parser
+		/// (the Redshift one for the Redshift parsers), whose "sql" and "plpgsql" are that dialect's; else the provider's.</summary>
+		private IIocContainer DialectContainer()
+		{
+			var provider = (IocContainer)ServiceManager.GetContainer(ProviderId);
+			foreach (Guid id in provider.ChildIds)
+				if (provider.GetChild(id).RegistersOwn(GetType()))
+					return provider.GetChild(id);
+			return provider;
 		}
 
 		void IInjectionParser.ParseInjection(SqlParser outer)

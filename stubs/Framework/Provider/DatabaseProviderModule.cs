@@ -174,6 +174,7 @@ namespace Devart.DbForge
 	public sealed class OptionGroupAttribute : Attribute
 	{
 		public string Name { get; set; }
+		public string Feature { get; set; }
 	}
 
 	/// <summary>The options of how server objects are described.</summary>

@@ -10,11 +10,6 @@ namespace Devart.DbForge.Repository
 	{
 	}
 
-	public interface IAsyncOperation
-	{
-		bool IsCancelled { get; }
-	}
-
 	public class ModelLoadUpInfo
 	{
 		public IDbObjectModel Model { get; set; }
@@ -39,18 +34,13 @@ namespace Devart.DbForge.Repository
 
 		public object Connection { get; }
 	}
+}
 
-	/// <summary>A server connection and the database on it that models are read from.</summary>
-	public class ServerObjectSourceConnection
+namespace Devart.Shell
+{
+	/// <summary>A running operation that may be cancelled.</summary>
+	public interface IAsyncOperation
 	{
-		public ServerObjectSourceConnection(IDataConnectionSupport connectionSupport, string databaseName)
-		{
-			ConnectionSupport = connectionSupport;
-			DatabaseName = databaseName;
-		}
-
-		public IDataConnectionSupport ConnectionSupport { get; }
-
-		public string DatabaseName { get; }
+		bool IsCancelled { get; }
 	}
 }

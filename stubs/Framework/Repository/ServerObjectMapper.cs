@@ -148,6 +148,7 @@ namespace Devart.DbForge.Repository
 	{
 		void AddMapper(IObjectMapper mapper);
 		void Fill();
+		void Fill(object filter);
 		IList<IDbObjectModel> GetRootObjects(DbObjectType type);
 		IList<IDbObjectModel> Objects { get; }
 	}
@@ -168,12 +169,45 @@ namespace Devart.DbForge.Repository
 
 		public void AddMapper(IObjectMapper mapper) => mappers.Add(mapper);
 
+		public void Fill(object filter) => Fill();
+
 		public void Fill()
 		{
 			objects.Clear();
 			foreach (IObjectMapper mapper in mappers)
 				objects.AddRange(mapper.Load(null, options) ?? new List<IDbObjectModel>());
+			LinkMembers();
 		}
+
+		/// <summary>Puts each model among the members of its owner: the model named by all its name parts but the last.</summary>
+		private void LinkMembers()
+		{
+			string Key(IEnumerable<KeyValuePair<string, string>> parts) => string.Join("\u0001", parts.Select(p => p.Key + "=" + p.Value));
+			var byName = new Dictionary<string, IDbObjectModel>();
+			foreach (IDbObjectModel model in objects)
+				if (model.NameParts != null && model.NameParts.Count > 0)
+					byName[Key(model.NameParts)] = model;
+			var owners = new Dictionary<IDbObjectModel, IDbObjectModel>();
+			foreach (IDbObjectModel model in objects)
+				if (model.NameParts != null && model.NameParts.Count > 1
+					&& byName.TryGetValue(Key(model.NameParts.Take(model.NameParts.Count - 1)), out IDbObjectModel owner) && owner != model)
+				{
+					owner.Members.Add(model);
+					owners[model] = owner;
+					if (model.Parent != null && model.Parent.Object == null && model.Parent.ObjectType == owner.Type)
+						model.Parent.Object = owner;
+				}
+			// A key's column references name the column by its position in the owner table.
+			foreach (IDbObjectModel model in objects)
+				if (owners.TryGetValue(model, out IDbObjectModel table))
+					foreach (IDbObjectReference reference in model.References)
+						if (reference.Object == null && reference.ObjectType == DbObjectType.Column && (reference.Data is short || reference.Data is int))
+							reference.Object = table.Members.GetMembers(DbObjectType.Column)
+								.FirstOrDefault(c => Convert.ToInt32(((DbObjectModel)c).Properties.GetProperty<object>(ColumnPositionProperty, null)) == Convert.ToInt32(reference.Data));
+		}
+
+		/// <summary>The property slot a column model keeps its position (attnum) in.</summary>
+		private const byte ColumnPositionProperty = 22;
 
 		/// <summary>The models of <paramref name="type"/> that sit under no other model read.</summary>
 		public IList<IDbObjectModel> GetRootObjects(DbObjectType type)
@@ -236,9 +270,6 @@ namespace Devart.DbForge.Repository
 						{
 							using (IDbCommand command = support.CreateCommand(query))
 							{
-								// A describe query reads all its rows at once (the provider's FetchAll), not in pages.
-								object provided = (command as Devart.DbForge.Data.DatabaseCommand)?.InnerCommand ?? command;
-								provided.GetType().GetProperty("FetchAll")?.SetValue(provided, true);
 								command.Connection = connection;
 								using (IDataReader data = command.ExecuteReader())
 									while (data.Read())

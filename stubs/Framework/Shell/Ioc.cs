@@ -98,6 +98,9 @@ namespace Devart.Shell
 
 		public bool TryGetChild(Guid id, out IocContainer child) => children.TryGetValue(id, out child);
 
+		/// <summary>True when this container itself (not its parent) registers <paramref name="implementation"/>.</summary>
+		public bool RegistersOwn(Type implementation) => registrations.Values.Any(r => r.Implementation == implementation);
+
 		public T Resolve<T>(params object[] args) => (T)Resolve(typeof(T), null, args ?? new object[0]);
 
 		public T Resolve<T>(string key) => (T)Resolve(typeof(T), key, new object[0]);

@@ -8,6 +8,8 @@ namespace Devart.Shell.Common.Utils
 	{
 		public static double ScaleFactor => 1.0;
 
+		public static bool SystemHasLargeFonts => false;
+
 		public static void GetInfo(out NativeMethods.SYSTEMINFO systemInfo, bool isWow64)
 		{
 			systemInfo = new NativeMethods.SYSTEMINFO

@@ -127,6 +127,7 @@ namespace Devart.DbForge
 
 		public bool IsDefaultOwner(BitSet type, string name)
 			=> string.Equals(GetCurrentOwner(type), name, System.StringComparison.Ordinal)
-				|| (defaults.TryGetValue(type, out System.Collections.Generic.List<string> names) && names.Contains(name));
+				|| (defaults.TryGetValue(type, out System.Collections.Generic.List<string> names) && names.Contains(name))
+				|| Owners.Exists(o => o.Type == type && o.Name == name);
 	}
 }

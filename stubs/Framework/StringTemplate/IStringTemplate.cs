@@ -13,6 +13,9 @@ namespace Devart.DbForge.StringTemplate
 	{
 		public string Format(string template, KeyValuePair<string, object>[] parameters, char open, char close)
 		{
+			// A template with conditional blocks is the delimited form's.
+			if (template.Contains(open + "if("))
+				return Format(template, (IEnumerable<KeyValuePair<string, object>>)parameters, open, close);
 			foreach (KeyValuePair<string, object> parameter in parameters ?? new KeyValuePair<string, object>[0])
 				template = template.Replace(open + parameter.Key + close, parameter.Value?.ToString() ?? string.Empty);
 			return template;

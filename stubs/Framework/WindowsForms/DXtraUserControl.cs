@@ -206,6 +206,10 @@ namespace Devart.Shell.UI.XtraBars
 	/// <summary>The shell's bar manager with its bitmap images.</summary>
 	public class BitmapBarManager : DBarManager
 	{
+		public BitmapBarManager()
+		{
+		}
+
 		public BitmapBarManager(IContainer container) : base(container)
 		{
 		}

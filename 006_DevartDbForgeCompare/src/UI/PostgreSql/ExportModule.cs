@@ -23,7 +23,8 @@ namespace Devart.DbForge.Compare.UI.PostgreSql
     public IEnumerable<Type> GetExports()
     {
       return new Type[] { typeof(CompareUIModule), typeof(CompareWizardsModule)
-        , typeof(IocModuleRegistration), typeof(PgSqlDataCompareModule), typeof(PgSqlSchemaCompareModule)};
+        , typeof(IocModuleRegistration), typeof(PgSqlDataCompareModule), typeof(PgSqlSchemaCompareModule)
+        , typeof(SchemaComparisonDocumentFactory), typeof(DataComparisonDocumentFactory)};
     }
 
     #endregion IIocModule Members

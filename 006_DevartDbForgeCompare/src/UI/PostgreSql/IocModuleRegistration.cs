@@ -16,8 +16,8 @@ namespace Devart.DbForge.Compare.UI.PostgreSql
             builder.Register<Devart.DbForge.Compare.Wizards.PostgreSql.PgSqlDataComparisonWizard, Devart.DbForge.Compare.IDataComparisonWizard>();
             builder.Register<Devart.DbForge.Compare.Wizards.PostgreSql.PgSqlDataSynchronizationWizard, Devart.DbForge.Compare.UI.Wizards.DatabaseSynchronization.DatabaseSynchronizationWizard<Devart.DbForge.Compare.DataComparisonObject>>();
             builder.Register<Devart.DbForge.Compare.Wizards.PostgreSql.PgSqlDataComparisonWizardController, Devart.DbForge.Compare.Wizards.DataComparisonWizardController>();
-            builder.Register<MgE2.IgEs, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController>();
-            builder.Register<MgE2.KgEa, Devart.DbForge.Compare.CompareController>();
+            builder.Register<Devart.DbForge.Compare.DataMappingController, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlCompareController, Devart.DbForge.Compare.CompareController>();
             // Concrete types registered as themselves can still be resolved through this child
             // container.
             builder.Register<Devart.DbForge.Compare.ConflictCompareController, Devart.DbForge.Compare.ConflictCompareController>();
@@ -28,29 +28,29 @@ namespace Devart.DbForge.Compare.UI.PostgreSql
             builder.Register<Devart.DbForge.Compare.Wizards.FilterForm, Devart.DbForge.Compare.Wizards.FilterForm>();
             // One implementation is bound under both the generic ComparisonControl base and
             // DataComparisonControl, so either request returns this type.
-            builder.Register<MgE2.TgEC, Devart.DbForge.Compare.ComparisonControl<Devart.DbForge.Compare.DataComparisonObject>>();
-            builder.Register<MgE2.TgEC, Devart.DbForge.Compare.DataComparisonControl>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlDataComparisonControl, Devart.DbForge.Compare.ComparisonControl<Devart.DbForge.Compare.DataComparisonObject>>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlDataComparisonControl, Devart.DbForge.Compare.DataComparisonControl>();
             builder.Register<Devart.DbForge.Compare.CustomQueryEditControl, Devart.DbForge.Compare.CustomQueryEditControl>();
-            builder.Register<MgE2.EgEq, Devart.DbForge.Compare.DataObjectsViewControl>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlDataObjectsViewControl, Devart.DbForge.Compare.DataObjectsViewControl>();
             // The string key is the lookup name; several option group controllers share
             // IOptionGroupController, so renaming a key breaks whoever resolves it by that name.
             builder.Register<Devart.DbForge.Compare.PgSqlDataComparisonOptionGroupController, IOptionGroupController>("DataComparisonOptionGroupController");
             builder.Register<Devart.DbForge.Compare.PostgreSql.PgSqlDataSynchronizationOptionGroupController, IOptionGroupController>("DataSynchronizationOptionGroupController");
 
             // Schema comparison registrations follow, mirroring the data block above.
-            builder.Register<MgE2.TgEE, Devart.DbForge.Compare.Wizards.SchemaComparisonWizardController>();
+            builder.Register<Devart.DbForge.Compare.Wizards.PgSqlSchemaComparisonWizardController, Devart.DbForge.Compare.Wizards.SchemaComparisonWizardController>();
             builder.Register<Devart.DbForge.Compare.Wizards.PgSqlSchemaComparisonWizard, Devart.DbForge.Compare.ISchemaComparisonWizard>();
-            builder.Register<MgE2.KgEj, Devart.DbForge.Compare.Wizards.SchemaSynchronizationWizard>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlSchemaSynchronizationWizard, Devart.DbForge.Compare.Wizards.SchemaSynchronizationWizard>();
             builder.Register<Devart.DbForge.Compare.Wizards.SchemaComparisonTableMappingPageController, Devart.DbForge.Compare.Wizards.SchemaComparisonTableMappingPageController>();
             // Same pairing as the data side: one implementation bound under the generic and the
             // specific schema control.
-            builder.Register<MgE2.lgEX, Devart.DbForge.Compare.ComparisonControl<Devart.DbForge.Compare.SchemaComparisonObject>>();
-            builder.Register<MgE2.lgEX, Devart.DbForge.Compare.SchemaComparisonControl>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlSchemaComparisonControl, Devart.DbForge.Compare.ComparisonControl<Devart.DbForge.Compare.SchemaComparisonObject>>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlSchemaComparisonControl, Devart.DbForge.Compare.SchemaComparisonControl>();
             // Keys must stay distinct from the data comparison keys because all four share one
             // service type.
             builder.Register<Devart.DbForge.Compare.PgSqlSchemaComparisonOptionGroupController, IOptionGroupController>("SchemaComparisonOptionGroupController");
             builder.Register<Devart.DbForge.Compare.PgSqlSchemaSynchronizationOptionGroupController, IOptionGroupController>("SchemaSynchronizationOptionGroupController");
-            builder.Register<MgE2.lgEB, Devart.DbForge.Compare.Wizards.SchemaComparisonSettingsStorage>();
+            builder.Register<Devart.DbForge.Compare.PostgreSql.Internal.PgSqlSchemaComparisonSettingsStorage, Devart.DbForge.Compare.Wizards.SchemaComparisonSettingsStorage>();
 
             // Both command-line editor builders share ComparisonCmdEditorBuilder and are told
             // apart only by the "DataCompare" and "SchemaCompare" keys.

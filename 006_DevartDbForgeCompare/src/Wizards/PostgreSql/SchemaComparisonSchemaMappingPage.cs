@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using Devart.DbForge;
 using Devart.DbForge.Compare;
-using Devart.DbForge.Compare.Model;
 using Devart.DbForge.Compare.UI;
 using Devart.Shell;
 using Devart.Shell.Common.Utils;
@@ -15,7 +14,6 @@ using Devart.DbForge.Wizards;
 using Devart.DbForge.Controls;
 using Devart.DbForge.Compare.Wizards;
 using Devart.DbForge.PostgreSql;
-using Devart.DbForge.PostgreSql.Metadata;
 
 namespace Devart.DbForge.Compare.Wizards.PostgreSql
 {

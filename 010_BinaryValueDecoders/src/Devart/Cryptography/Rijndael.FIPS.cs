@@ -1,4 +1,3 @@
-using Devart.Security;
 using BinaryValueDecoders;
 
 namespace Devart.Cryptography

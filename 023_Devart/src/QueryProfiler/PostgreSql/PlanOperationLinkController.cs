@@ -1,7 +1,8 @@
 using System;
 using System.Drawing.Drawing2D;
 using Devart.Diagram;
-using Devart.SytaTor.QueryProfiler.PostgreSql.Diagram;
+using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
+using hZPO;
 using Devart.Shell;
 
 namespace QueryProfiler.PostgreSql
@@ -21,7 +22,7 @@ namespace QueryProfiler.PostgreSql
                 return;
             }
 
-            if (InOperationModel.TryGetComment(PlanOperationCommentColumn.ExecutedProperty, out CommentModel value))
+            if (InOperationModel.TryGetComment(CommentType.Link, out CommentModel value))
             {
                 // Nothing is updated until at least one end point of the link is laid out.
                 if (linkShape.InPoint.IsEmpty)
@@ -58,7 +59,7 @@ namespace QueryProfiler.PostgreSql
         {
             // Pen width grows with the base-20 log of actual rows, at least 2. Example: 8000 rows
             // gives 3, 20 rows gives 2.
-            int val = InOperationModel != null ? Convert.ToInt32(Math.Max(Math.Round(Math.Log(InOperationModel.BaseModel.ActualRows, 20.0)), 2.0)) : 2;
+            int val = InOperationModel != null ? Convert.ToInt32(Math.Max(Math.Round(Math.Log(InOperationModel.BaseModel.GetActualRows(), 20.0)), 2.0)) : 2;
             ApplicationProperties applicationProperties = base.ControllerService.Diagram.ViewService.GetService<ApplicationProperties>();
             // The pen is recreated only when color or width differs from the required one.
             if (l.Pen.Color != applicationProperties.GetLinkColor() || l.Pen.Width != val)

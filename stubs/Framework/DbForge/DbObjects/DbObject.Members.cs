@@ -29,6 +29,9 @@ namespace Devart.DbForge.DbObjects
 
 		public IDbObjectModel Model { get; set; }
 
+		/// <summary>The indexes of a table-like object; null for the others.</summary>
+		public virtual DbIndexCollection Indexes => null;
+
 		public SchemaType SchemaType => ConnectionSupport?.SchemaType ?? Devart.DbForge.SchemaType.Database;
 
 		IDbObject IDbObject.OwnerObject => OwnerObject;

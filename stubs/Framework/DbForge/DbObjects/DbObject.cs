@@ -113,6 +113,8 @@ namespace Devart.DbForge.DbObjects
 		{
 			ModelInfo = model;
 			Name = model.Name;
+			if (string.IsNullOrEmpty(SchemaName) && model.NameParts != null && model.NameParts.ContainsKey("Schema"))
+				SchemaName = model.NameParts.Get("Schema");
 			ObjectId = model.ObjectId;
 			IsSystem = model.IsSystem;
 		}
@@ -206,7 +208,8 @@ namespace Devart.DbForge.DbObjects
 		/// <summary>Runs the catalog query and calls <paramref name="callback"/> with the reader on its first row (none when empty).</summary>
 		protected void ReadObjectsInfo(string sql, IDbCommandExtension command, Action<IDataReader> callback, CancellationToken cancellation)
 		{
-			if (string.IsNullOrEmpty(sql))
+			// An object made from a model (no connection) has nothing more to read.
+			if (string.IsNullOrEmpty(sql) || ConnectionSupport == null && command == null)
 				return;
 			ConnectionSupport.Open();
 			IDbCommandExtension own = command == null ? ConnectionSupport.CreateCommand(sql) : null;

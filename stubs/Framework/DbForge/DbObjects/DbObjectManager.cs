@@ -101,6 +101,9 @@ namespace Devart.DbForge
 	public interface IDbObjectCache
 	{
 		Devart.DbForge.DbObjects.IDbObjectManager GetManager(IDataConnectionSupport connection);
+		/// <summary>The databases a connection offers (here: its own).</summary>
+		System.Collections.Generic.IEnumerable<string> GetDatabaseNames(IDataConnectionSupport connection);
+		void ResetDatabaseNamesCache(IDataConnectionSupport connection);
 	}
 }
 
@@ -124,6 +127,12 @@ namespace Devart.DbForge.DbObjects.Cache
 		{
 			lock (managers)
 				return managers.GetValue(connection, c => container.Resolve<IDbObjectManager>(container, c, null));
+		}
+
+		public System.Collections.Generic.IEnumerable<string> GetDatabaseNames(IDataConnectionSupport connection) => new[] { connection.Database };
+
+		public void ResetDatabaseNamesCache(IDataConnectionSupport connection)
+		{
 		}
 	}
 

@@ -9,6 +9,7 @@ namespace Devart.DbForge.DbObjects
 	public interface IDbObjectTransformer
 	{
 		IDbObject ToDbObjectFromModel(IDbObject dbObject, IDbObjectModel model);
+		IDbObject ToDbObjectFromModel(IDbObjectModel model, IServerInformation serverInformation);
 	}
 
 	public abstract class DbObjectTransformer : IDbObjectTransformer
@@ -31,6 +32,10 @@ namespace Devart.DbForge.DbObjects
 			}
 			return result;
 		}
+
+		/// <summary>A new live object of the model on the server, filled from the model.</summary>
+		public virtual IDbObject ToDbObjectFromModel(IDbObjectModel model, IServerInformation serverInformation)
+			=> ToDbObjectFromModel(CreateDbObject(model, serverInformation), model);
 
 		protected virtual IDbObject CreateDbObject(IDbObjectModel model, IServerInformation serverInformation)
 			=> throw new NotSupportedException("No live object for model type " + model.Type + ".");

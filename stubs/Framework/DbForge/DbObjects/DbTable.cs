@@ -11,6 +11,7 @@ namespace Devart.DbForge
 	public interface IDbColumn : IDbObject
 	{
 		DbColumnType DataType { get; }
+		IDbObjectModel Model { get; }
 	}
 
 	public interface IDbTable : IDbObject
@@ -18,6 +19,8 @@ namespace Devart.DbForge
 		IDbColumnCollection Columns { get; }
 		IDbObjectCollection Constraints { get; }
 		IDbObjectModel Model { get; }
+		/// <summary>The indexes (null for an object that has none, e.g. a domain).</summary>
+		Devart.DbForge.DbObjects.DbIndexCollection Indexes { get; }
 	}
 }
 
@@ -35,6 +38,8 @@ namespace Devart.DbForge.DbObjects
 	public interface IDbColumnType
 	{
 		string Name { get; }
+		IDataTypeModel Model { get; }
+		string GetTypeString();
 	}
 
 	public interface IDbConstraint : IDbObject
@@ -227,6 +232,9 @@ namespace Devart.DbForge.DbObjects
 		private DbObjectCollection constraints;
 		private DbIndexCollection indexes;
 
+		/// <summary>Whether the table's rows may be removed with TRUNCATE.</summary>
+		public virtual bool CanTruncate => true;
+
 		protected DbTable(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
 			: base(container, name, owner, schema, connectionSupport, serverInformation)
 		{
@@ -400,7 +408,7 @@ namespace Devart.DbForge.DbObjects
 		}
 	}
 
-	public abstract class DbView : DbColumnsObject
+	public abstract class DbView : DbColumnsObject, IDbView
 	{
 		private DbIndexCollection indexes;
 
@@ -439,8 +447,11 @@ namespace Devart.DbForge.DbObjects
 		{
 		}
 
+		private DbColumnType dataType;
+
 		public override string ObjectType => "Column";
-		public DbColumnType DataType { get; set; }
+		/// <summary>The column's type (the provider's, made on first use when none was read).</summary>
+		public DbColumnType DataType { get => dataType ?? (dataType = CreateColumnType()); set => dataType = value; }
 		public string ComputeExpression { get; set; }
 		public bool IsVirtual { get; set; }
 		public int Length { get => DataType?.Length ?? 0; set { if (DataType != null) DataType.Length = value; } }
@@ -506,7 +517,7 @@ namespace Devart.DbForge.DbObjects
 		}
 	}
 
-	public abstract class DbIndex : DbConstraint
+	public abstract class DbIndex : DbConstraint, IDbIndex
 	{
 		protected DbIndex(IIocContainer container, string name, DbObject table) : base(container, name, table)
 		{
@@ -541,11 +552,14 @@ namespace Devart.DbForge.DbObjects
 		public bool IsPrimary { get; set; }
 	}
 
-	public abstract class DbForeignKey : DbIndex
+	public abstract class DbForeignKey : DbIndex, IDbForeignKey
 	{
 		protected DbForeignKey(IIocContainer container, string name, DbObject table) : base(container, name, table)
 		{
 		}
+
+		/// <summary>The key's model (the one it was made from when none was set).</summary>
+		IDbObjectModel IDbForeignKey.Model => Model ?? ModelInfo;
 
 		public override string ObjectType => "ForeignKey";
 		public virtual bool Enabled { get; set; } = true;

@@ -270,6 +270,11 @@ namespace Devart.DbForge.DbObjects
 	public abstract class TypesCompatibility
 	{
 		public abstract ConversionFlags IsTypesCompatible(DbColumn fromColumn, DbColumn toColumn);
+
+		public static string GetWarningName(ColumnWarningTypes type) => type.Value == 64 ? "Nullable column into NOT NULL column" : "Column warning";
+
+		public static string GetWarningDescription(ColumnWarningTypes type, DbColumn sourceColumn, DbColumn targetColumn)
+			=> string.Format("{0} may hold NULLs that {1} does not accept.", sourceColumn?.Name, targetColumn?.Name);
 	}
 
 	/// <summary>Keeps a table's data across a rebuild: copies the rows of the old table into the new one.</summary>

@@ -97,6 +97,9 @@ namespace Devart.DbForge.DbObjects
 
 	public class WarningInfo
 	{
+		/// <summary>How the warning can be resolved (e.g. a NOT NULL column given a default).</summary>
+		public object ResolveConfiguration { get; set; }
+
 		public WarningInfo(string text)
 		{
 			Text = text;

@@ -1,5 +1,5 @@
 // Stand-in for the compare UI framework's command plumbing (Devart.DbForge.Compare): a provider's compare UI constants,
-// the schema comparison commands, and their handlers, which open the provider's schema comparison wizard from the
+// the schema and data comparison commands, and their handlers, which open the provider's comparison wizards from the
 // child container of its comparison service.
 namespace Devart.DbForge.Compare
 {
@@ -26,6 +26,16 @@ namespace Devart.DbForge.Compare
 			if (!commands.Contains(NewSchemaComparisonCommand, consts.CommandGroup))
 				commands.Add(NewSchemaComparisonCommand, consts.CommandGroup, "Comparison", "New Schema Comparison...", "New Schema Comparison", -1, CommandBehaviour.None);
 		}
+
+		public const string NewDataComparisonCommand = "NewDataComparison";
+
+		public static void AddDataCompareCommands(CompareUIConsts consts, bool isShell, ICommandsIntegration commands, bool addToMenu)
+		{
+			if (!commands.ContainsGroup(consts.CommandGroup))
+				commands.AddGroup(consts.CommandGroup);
+			if (!commands.Contains(NewDataComparisonCommand, consts.CommandGroup))
+				commands.Add(NewDataComparisonCommand, consts.CommandGroup, "Comparison", "New Data Comparison...", "New Data Comparison", -1, CommandBehaviour.None);
+		}
 	}
 
 	public interface ISchemaComparisonWizard
@@ -50,6 +60,27 @@ namespace Devart.DbForge.Compare
 		{
 			IIocContainer container = ServiceManager.GetContainer(Consts.ProviderId).Resolve<IComparisonService>().Container;
 			LastWizard = container.Resolve<ISchemaComparisonWizard>();
+			LastWizard.Show();
+		}
+	}
+
+	public class DataCompareModuleCommandHandlers
+	{
+		public DataCompareModuleCommandHandlers(ICommandHandlerRegistrator registrator, CompareUIConsts consts)
+		{
+			Consts = consts;
+			registrator.RegisterHandler(consts.CommandGroup, CompareUI.NewDataComparisonCommand, NewDataComparison);
+		}
+
+		public CompareUIConsts Consts { get; }
+
+		/// <summary>The wizard last opened by the command.</summary>
+		public static IDataComparisonWizard LastWizard { get; private set; }
+
+		private void NewDataComparison()
+		{
+			IIocContainer container = ServiceManager.GetContainer(Consts.ProviderId).Resolve<IComparisonService>().Container;
+			LastWizard = container.Resolve<IDataComparisonWizard>();
 			LastWizard.Show();
 		}
 	}

@@ -3,7 +3,7 @@
 // data objects view, with the report renderer and data serializer contracts they use.
 namespace Devart.DbForge.Compare.Cache
 {
-	public interface IDataSerializer
+	public partial interface IDataSerializer
 	{
 	}
 }
@@ -51,7 +51,7 @@ namespace Devart.DbForge.Compare
 	using Devart.Shell;
 	using DevExpress.XtraGrid.Columns;
 
-	public abstract class DataComparison : DatabaseComparison
+	public abstract partial class DataComparison : DatabaseComparison
 	{
 		protected DataComparison(IIocContainer container) : base(container) { }
 	}

@@ -8,6 +8,8 @@ namespace Devart.Shell.Core.Interfaces.Services.Command
 	public interface ICommandHandlerRegistrator
 	{
 		void RegisterHandler(string commandGroup, string commandName, Action handler);
+
+		void RegisterCommandHandlers(string commandName, string commandGroup, CommandHandler invoke, CommandHandler update);
 	}
 }
 
@@ -26,6 +28,16 @@ namespace Devart.Shell
 		private sealed class ShellCommandTarget : ICommandHandlerRegistrator
 		{
 			public void RegisterHandler(string commandGroup, string commandName, Action handler) => ShellCommands.SetHandler(commandName, handler);
+
+			public void RegisterCommandHandlers(string commandName, string commandGroup, CommandHandler invoke, CommandHandler update)
+			{
+				if (invoke != null)
+					ShellCommands.SetHandler(commandName, () =>
+					{
+						var status = CommandStatus.Enabled;
+						invoke(new PopupCommand { Name = commandName, Group = commandGroup }, ref status, null);
+					});
+			}
 		}
 
 		protected IShellIntegration ShellIntegration { get; private set; }

@@ -21,12 +21,24 @@ namespace Devart.DbForge.Compare
 	{
 		None = 0,
 		CompareSchema = 1,
-		CompareData = 2
+		CompareData = 2,
+		Compare = CompareSchema | CompareData
 	}
 
 	public interface IDataComparisonWizard
 	{
 		void Show();
+	}
+}
+
+namespace Devart.Shell
+{
+	public enum WizardButtons
+	{
+		Back,
+		Next,
+		Finish,
+		Cancel
 	}
 }
 
@@ -76,6 +88,10 @@ namespace Devart.DbForge.Compare.Wizards
 
 		protected abstract void RegisterPages();
 
+		public void PrevPage() { }
+
+		public void SetButtonsState(WizardButtons buttons, bool enabled) { }
+
 		protected void RegisterPage(Type pageType, string id, string caption, string description, string helpKeyword) =>
 			pages.Add(new WizardPageInfo { Type = pageType, Id = id, Caption = caption, Description = description, HelpKeyword = helpKeyword });
 
@@ -106,6 +122,8 @@ namespace Devart.DbForge.Compare.Wizards
 	public abstract class SchemaComparisonWizard : DbForgeWizard, ISchemaComparisonWizard
 	{
 		protected SchemaComparisonWizard(IIocContainer container) : base(container) { }
+
+		public ISchemaComparison SchemaComparison { get; set; }
 	}
 
 	public class DataComparisonWizardController
@@ -114,6 +132,12 @@ namespace Devart.DbForge.Compare.Wizards
 		protected IIocContainer Container { get; }
 		public CompareOperationType CompareOperations { get; set; }
 		public bool AllowEditConnections { get; set; } = true;
+
+		/// <summary>Whether the options changed between two runs need the tables mapped again.</summary>
+		protected virtual bool HasMappingOptionsChanges(DataComparison dataComparison, IOptionGroup options1, IOptionGroup options2) => false;
+
+		protected static bool OptionIsChanged<T>(string name, IOptionGroup options1, IOptionGroup options2) =>
+			options1.IsOptionSupported(name) && options2.IsOptionSupported(name) && !Equals(options1.GetValue<T>(name), options2.GetValue<T>(name));
 	}
 
 	public abstract class DataComparisonWizard : DbForgeWizard, IDataComparisonWizard

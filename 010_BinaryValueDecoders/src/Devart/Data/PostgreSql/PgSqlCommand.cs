@@ -587,6 +587,8 @@ public class PgSqlCommand : DbCommandBase, ICloneable
             {
                 originalParams = new PgSqlParameter[pgSqlParameters.Count];
                 pgSqlParameters.CopyTo(originalParams, 0);
+                // The describe builds the list anew; the caller's parameters are merged in below.
+                ClearParameters();
             }
 
             DescribeProcedure(name);

@@ -362,6 +362,16 @@ namespace Devart.Data.PostgreSql
       return (PgSqlCommand)CreateDbCommand();
     }
 
+    public override DataTable GetSchema(string collectionName)
+    {
+      return GetSchema(collectionName, null);
+    }
+
+    public override DataTable GetSchema(string collectionName, string[] restrictionValues)
+    {
+      return PgSqlMetaData.GetSchema(this, collectionName, restrictionValues) ?? base.GetSchema(collectionName, restrictionValues);
+    }
+
     protected override DbCommand CreateDbCommand()
     {
       PgSqlCommand cmd = (PgSqlCommand)base.CreateDbCommand();

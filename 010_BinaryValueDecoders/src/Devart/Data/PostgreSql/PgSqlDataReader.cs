@@ -407,6 +407,12 @@ namespace Devart.Data.PostgreSql
       if (closed)
         return;
       closed = true;
+      // Rows of a paged reader not read stay on the server: a Sync ends the suspended portal.
+      if (result.ShouldPrefetch())
+      {
+        result.SetHasPendingFetch(false);
+        session.Protocol.ProcessFlag(true, true);
+      }
       bool prepared = command != null && command.IsPrepared;
       if (prepared)
         result.CloseReader(true);

@@ -138,11 +138,15 @@ namespace Devart.Data.PostgreSql
     {
     }
 
-    /// <summary>Copies the caller's name and value onto a described parameter.</summary>
+    /// <summary>Copies a described parameter (name, value, type, direction) onto the caller's one.</summary>
     internal void CopyTo(PgSqlParameter target)
     {
       target.parameterName = parameterName;
       target.value = value;
+      target.pgSqlType = pgSqlType;
+      target.typeSet = typeSet;
+      target.direction = direction;
+      target.RowTypeName = RowTypeName;
     }
 
     public PgSqlParameter Clone()

@@ -87,7 +87,8 @@ namespace Devart.Data.PostgreSql
     public int Millisecond { get { return Value.Milliseconds; } }
     public int Microsecond { get { return (int)(ticks % TimeSpan.TicksPerSecond / 10); } }
 
-    public long Ticks { get { return ticks; } }
+    /// <summary>Microseconds since midnight, as the binary time format counts them (like PgSqlTimeStamp.TimeTicks).</summary>
+    public long Ticks { get { return ticks / 10; } }
 
     public static PgSqlTime Parse(string s, bool withTimeZone)
     {

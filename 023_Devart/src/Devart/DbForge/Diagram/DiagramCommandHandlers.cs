@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Devart.ComponentModel;
 using Devart.DbForge.Diagram.Controls;
+using Devart.DbForge.Diagramming;
 using Devart.Diagram;
 using Devart.Shell;
 using Devart.Shell.Core.Interfaces.Services.Command;
@@ -308,7 +309,7 @@ namespace Devart.DbForge.Diagram
 			RegisterAction(typeof(AutoRouteAction), "Reroute", "Diagram");
 			RegisterAction(typeof(LayoutAction), "LayoutDiagram", "Diagram", ZoomToFit_Update);
 			RegisterAction(typeof(ClearBendPointsAction), "CrearWaypoints", "Diagram");
-			RegisterAction(typeof(ExportToImageAction), "ExportToImage", "Diagram");
+			RegisterAction(typeof(hZPO.ExportToImageAction), "ExportToImage", "Diagram");
 		}
 
 		/// <summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.LanguageService;
 using Devart.DbForge.DbObjectModels.PgSql;
 using Devart.DbForge.DbObjectModels.PgSql.Extensions;
 using Devart.DbForge.DbObjectModels.PostgreSql;
@@ -117,13 +118,13 @@ namespace Devart.DbForge.Compare.PostgreSql
 					name.Parts.Add("View", controlTable);
 					columnType = DbObjectType.View;
 					break;
-				case RelationKind.Table:
+				case RelationKind.OrdinaryTable:
 					name.Parts.Add("Table", controlTable);
 					columnType = DbObjectType.Table;
 					break;
 				case RelationKind.Index:
 					throw new System.InvalidOperationException("The column of index resolved in other way, see CreateIndex() method.");
-				case RelationKind.ReturningFunction:
+				case RelationKind.CompositeType:
 					name.Parts.Add("Name", controlTable);
 					columnType = DbObjectType.UserDataType;
 					break;

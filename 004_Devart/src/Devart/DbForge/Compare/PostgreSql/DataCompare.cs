@@ -4,6 +4,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 	using System.Collections.Generic;
 	using System.Collections.Specialized;
 	using System.Data;
+	using System.Data.Common;
 	using System.Linq;
 	using Devart.Common;
 	using Devart.Data.PostgreSql;
@@ -348,7 +349,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 
 	internal class PgSqlDescriptionProvider : Devart.DbForge.Compare.ConsoleMode.Description.DescriptionProvider
 	{
-		public CompareCommandLineProvider(Compare.CompareCommandLineProvider provider)
+		public PgSqlDescriptionProvider(Compare.CompareCommandLineProvider provider)
 			: base(provider)
 		{
 		}

@@ -8,6 +8,7 @@ using Devart.DbForge.Compare.Data.Synchronization;
 using Devart.DbForge.Compare.Data.Synchronization.Strategies;
 using Devart.DbForge.Compare.Interfaces;
 using Devart.DbForge.Compare.Cache;
+using Devart.DbForge.Compare.Cache.PostgreSql;
 using Devart.DbForge.Compare.MetadataProviders;
 using Devart.DbForge.Compare.PostgreSql.SchemaComparison.DifferenceCreators;
 using Devart.DbForge.Synchronization.Schema;

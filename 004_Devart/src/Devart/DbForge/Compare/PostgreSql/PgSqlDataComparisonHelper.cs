@@ -8,6 +8,7 @@ using Devart.DbForge.Compare;
 using Devart.DbForge.DbObjectControllers.PostgreSql;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
+using Devart.DbForge.DbObjectModels;
 using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.Shell;
 

@@ -57,7 +57,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 				}
 				queries.Add(new DescribeObjectsQuery(PgMetadataSql.GetDataTypesText(serverInformation), new ReadMetaDataDelegate(ReadDataType), "SystemDataTypes"));
 				// Redshift servers skip enum values and triggers.
-				var isAmazonRedshift = (bool)((global::Devart.Shell.IPropertyProvider)serverInformation).GetProperty("IsAmazonRedshift");
+				var isAmazonRedshift = (bool)((IPropertyProvider)serverInformation).GetProperty("IsAmazonRedshift");
 				if (!isAmazonRedshift) {
 					queries.Add(new DescribeObjectsQuery(PgMetadataSql.GetEnumValuesText(serverInformation), new ReadMetaDataDelegate(ReadEnumValue), "UserDefinedType"));
 					queries.Add(new DescribeObjectsQuery(PgMetadataSql.GetTriggersText(serverInformation), new ReadMetaDataDelegate(ReadTrigger), "Trigger"));

@@ -272,15 +272,17 @@ public void dmlCondition() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1091 = new int[]{6, 7, 8, 9, 16, SingleQuotedString, CustomQuotedString, Parameter, PostgreCustomOperator, 59, 63, 75, 78, 80, 86, 107, 109, 111, 112, 114, 194, 195, 269, 283, 299, 302, 326, 328, 330, 498, 527, 536, 538, 612, 616, 657, 665, 666, 667, 680, 682, 683, 685, 687, 688, 691, 692, 693, 772, 786, 840, 921, 928, 937, 939, 979, 980, 1153, 1322, 1506, 1519, 1607, 1618, 1626, 1637, 1651, 1656, 1661, 1664, 1665, 1683, 1684, 1709, 1726, 1735, 1773, 1775, 1799, 1809, 1810, 1811, 1815, 1817, 1838, 1853, 1869, 1870, 1871, 1990, 2030, 2035, 2056, 2057, 2058, 2059, 2060, 2061, 2062, 2063, 2064, 2094, 2101, 2103, 2138, 2160, 2191, 2192, 2193, 2197, 2206, 2212, 2224, 2245, 2247, 2295, 2297, 2360, 2369, 2370, 2374, 2377, 2409, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419, 2432, 2435, 2436};
 public static readonly int[] CHECK_ARRAY_1092 = new int[]{};
 
-public static readonly int[][] PHRASE_ARRAY_413 = null;
+// The row that ends a phrase.
+private static readonly int[] INDICATE_END = { -1 };
+public static readonly int[][] PHRASE_ARRAY_413 =  new int[][] {INDICATE_END, new int[]{5}, new int[]{74, 9}, INDICATE_END};
 public static readonly BitSet FOLLOW_expression_in_dmlCondition19162 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_expression_in_dmlCondition19162 = null;
+public static readonly int[][] PHRASE_FOLLOW_expression_in_dmlCondition19162 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_682_in_dmlCondition19167 = new BitSet(new ulong[]{0x80000UL});
 public static readonly int[][] PHRASE_FOLLOW_682_in_dmlCondition19167 = new int[][] {new int[]{93, 682}};
 public static readonly BitSet FOLLOW_1826_in_dmlCondition19169 = new BitSet(new ulong[]{0x10000UL});
 public static readonly int[][] PHRASE_FOLLOW_1826_in_dmlCondition19169 = new int[][] {new int[]{93, 1826}};
 public static readonly BitSet FOLLOW_Identifier_in_dmlCondition19173 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_Identifier_in_dmlCondition19173 = null;
+public static readonly int[][] PHRASE_FOLLOW_Identifier_in_dmlCondition19173 = new int[][] {INDICATE_END};
 
 // $ANTLR start "sqlCommandStatement"
 // PgSql.g:14496:1: sqlCommandStatement : ( vacuumStatement | analyzeStatement );
@@ -370,9 +372,9 @@ public void sqlCommandStatement() // throws RecognitionException [1]
 // $ANTLR end "sqlCommandStatement"
 public static readonly int[] CHECK_ARRAY_1093 = new int[]{75, 157, 2364, 2379};
 public static readonly BitSet FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = null;
+public static readonly int[][] PHRASE_FOLLOW_vacuumStatement_in_sqlCommandStatement19197 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = null;
+public static readonly int[][] PHRASE_FOLLOW_analyzeStatement_in_sqlCommandStatement19202 = new int[][] {INDICATE_END};
 
 // $ANTLR start "vacuumStatement"
 // PgSql.g:14509:1: vacuumStatement : LT_2364 VACUUM ( vacuumOptions )? ( sqlCommandTables )? ;
@@ -493,11 +495,11 @@ public void vacuumStatement() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1094 = new int[]{75, 157, 1079, 1083, 2379};
 public static readonly int[] CHECK_ARRAY_1095 = new int[]{};
 public static readonly BitSet FOLLOW_2364_in_vacuumStatement19218 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_2364_in_vacuumStatement19218 = null;
+public static readonly int[][] PHRASE_FOLLOW_2364_in_vacuumStatement19218 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_vacuumOptions_in_vacuumStatement19222 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_vacuumOptions_in_vacuumStatement19222 = null;
+public static readonly int[][] PHRASE_FOLLOW_vacuumOptions_in_vacuumStatement19222 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_sqlCommandTables_in_vacuumStatement19225 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_vacuumStatement19225 = null;
+public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_vacuumStatement19225 = new int[][] {INDICATE_END};
 
 // $ANTLR start "analyzeStatement"
 // PgSql.g:14516:1: analyzeStatement : ANALYZE ( analyzeOptions )? ( sqlCommandTables )? ;
@@ -610,11 +612,11 @@ public void analyzeStatement() // throws RecognitionException [1]
 public static readonly int[] CHECK_ARRAY_1096 = new int[]{75, 2379};
 public static readonly int[] CHECK_ARRAY_1097 = new int[]{};
 public static readonly BitSet FOLLOW_157_in_analyzeStatement19237 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_157_in_analyzeStatement19237 = null;
+public static readonly int[][] PHRASE_FOLLOW_157_in_analyzeStatement19237 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_analyzeOptions_in_analyzeStatement19241 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_analyzeOptions_in_analyzeStatement19241 = null;
+public static readonly int[][] PHRASE_FOLLOW_analyzeOptions_in_analyzeStatement19241 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_sqlCommandTables_in_analyzeStatement19244 = new BitSet(new ulong[]{0x2UL});
-public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_analyzeStatement19244 = null;
+public static readonly int[][] PHRASE_FOLLOW_sqlCommandTables_in_analyzeStatement19244 = new int[][] {INDICATE_END};
 
 // $ANTLR start "analyzeOptions"
 // PgSql.g:14523:1: analyzeOptions : ( LP analyzeOption ( COMMA analyzeOption )* RP | analyzeOption );
@@ -763,9 +765,9 @@ public static readonly int[][] PHRASE_FOLLOW_79_in_analyzeOptions19261 = new int
 public static readonly BitSet FOLLOW_analyzeOption_in_analyzeOptions19263 = new BitSet(new ulong[]{0x1000000UL});
 public static readonly int[][] PHRASE_FOLLOW_analyzeOption_in_analyzeOptions19263 = new int[][] {new int[]{100, (int)(SyntaxErrorRecoveryMode.Full|SyntaxErrorRecoveryMode.Full)}, new int[]{2, 12}};
 public static readonly BitSet FOLLOW_76_in_analyzeOptions19267 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_76_in_analyzeOptions19267 = null;
+public static readonly int[][] PHRASE_FOLLOW_76_in_analyzeOptions19267 = new int[][] {INDICATE_END};
 public static readonly BitSet FOLLOW_2379_in_analyzeOptions19272 = new BitSet(new ulong[]{0x1UL});
-public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOptions19272 = null;
+public static readonly int[][] PHRASE_FOLLOW_2379_in_analyzeOptions19272 = new int[][] {INDICATE_END};
 
 // $ANTLR start "analyzeOption"
 // PgSql.g:14531:1: analyzeOption : ( VERBOSE ( booleanOptionValue )? | SKIP_LOCKED ( booleanOptionValue )? );

@@ -55,15 +55,79 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		    new int[] { 1289, 1, 1, 1, 1288 },
 		    new int[] { 1290, 0, 0, 0, 1289 },
 		  };
-		public static readonly int[][] PHRASE_ARRAY_416 = null;
+		public static readonly int[][] PHRASE_ARRAY_416 = new int[][] {
+		    new int[] { Tokens.QUIETLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.INLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.WS, 0, 0, 0, -1 },
+		    new int[] { 1282, 0, 0, 0, -1 },
+		    new int[] { 1283, 0, 0, 0, 1282 },
+		    new int[] { 1284, 0, 0, 0, 1283 },
+		  };
 		public static readonly int[][] PHRASE_ARRAY_417 = new int[][] {
 		    new int[] { 1411, 0, 0, 0, -1 },
 		    new int[] { 1412, 0, 0, 0, 1411 },
 		    new int[] { 1413, 0, 0, 0, 1412 },
 		  };
-		public static readonly int[][] PHRASE_ARRAY_418 = null;
-		public static readonly int[][] PHRASE_ARRAY_419 = null;
-		public static readonly int[][] PHRASE_ARRAY_420 = null;
+		public static readonly int[][] PHRASE_ARRAY_418 = new int[][] {
+		    new int[] { Tokens.QUIETLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.INLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.WS, 0, 0, 0, -1 },
+		    new int[] { 1296, 0, 0, 0, -1 },
+		    new int[] { 1297, 0, 0, 0, 1296 },
+		    new int[] { 1298, 0, 0, 0, 1297 },
+		  };
+		public static readonly int[][] PHRASE_ARRAY_419 = new int[][] {
+		    new int[] { Tokens.QUIETLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.INLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.WS, 0, 0, 0, -1 },
+		    new int[] { 1255, 0, 0, 0, -1 },
+		    new int[] { 1256, 0, 0, 0, 1255 },
+		    new int[] { 1257, 0, 0, 0, 1256 },
+		    new int[] { 1259, 0, 0, 0, -1 },
+		    new int[] { 1260, 0, 0, 0, 1259 },
+		    new int[] { 1261, 0, 0, 0, 1260 },
+		    new int[] { 1668, 0, 0, 0, -1 },
+		    new int[] { 1669, 0, 0, 0, 1668 },
+		    new int[] { 1670, 0, 0, 0, 1669 },
+		    new int[] { 2154, 0, 0, 0, -1 },
+		    new int[] { 2155, 0, 0, 0, 2154 },
+		    new int[] { 2156, 0, 0, 0, 2155 },
+		  };
+		public static readonly int[][] PHRASE_ARRAY_420 = new int[][] {
+		    new int[] { Tokens.QUIETLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.INLINECOMMENT, 0, 0, 0, -1 },
+		    new int[] { Tokens.WS, 0, 0, 0, -1 },
+		    new int[] { 1255, 0, 0, 0, -1 },
+		    new int[] { 1256, 0, 0, 0, 1255 },
+		    new int[] { 1258, 0, 0, 0, 1256 },
+		    new int[] { 1259, 0, 0, 0, -1 },
+		    new int[] { 1260, 0, 0, 0, 1259 },
+		    new int[] { 1263, 0, 0, 0, 1260 },
+		    new int[] { 1591, 0, 0, 0, -1 },
+		    new int[] { 1592, 0, 0, 0, 1591 },
+		    new int[] { 1595, 0, 0, 0, 1592 },
+		    new int[] { 1668, 0, 0, 0, -1 },
+		    new int[] { 1669, 0, 0, 0, 1668 },
+		    new int[] { 1673, 0, 0, 0, 1669 },
+		    new int[] { 1805, 0, 0, 0, -1 },
+		    new int[] { 1806, 0, 0, 0, 1805 },
+		    new int[] { 1808, 0, 0, 0, 1806 },
+		    new int[] { 1852, 0, 0, 0, -1 },
+		    new int[] { 1853, 0, 0, 0, 1852 },
+		    new int[] { 1856, 0, 0, 0, 1853 },
+		    new int[] { 2154, 0, 0, 0, -1 },
+		    new int[] { 2155, 0, 0, 0, 2154 },
+		    new int[] { 2158, 0, 0, 0, 2155 },
+		    new int[] { 2431, 0, 0, 0, -1 },
+		    new int[] { 2432, 0, 0, 0, 2431 },
+		    new int[] { 2439, 0, 0, 0, 2432 },
+		    new int[] { 2433, 0, 0, 0, -1 },
+		    new int[] { 2434, 0, 0, 0, 2433 },
+		    new int[] { 2440, 0, 0, 0, 2434 },
+		    new int[] { 2436, 0, 0, 0, -1 },
+		    new int[] { 2437, 0, 0, 0, 2436 },
+		    new int[] { 2441, 0, 0, 0, 2437 },
+		  };
 		#endregion PHRASES
 		#region FOLLOW
 
@@ -76,43 +140,126 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_valuesColumns19622 = new Antlr.Runtime.BitSet(new ulong[]{64UL, 4096UL, 136190318484864UL, 72058752778494976UL, 1749303250936410368UL, 2914962253192418560UL, 2305883364005470208UL, 16777218UL, 549755813914UL, 1610612737UL, 824167236722UL, 8642411601920UL, 1216559116ul, 16777216ul, 100663296UL, 288299606511607808UL, 258UL, 6UL, 36ul, 2ul, 272ul, 1073741824ul, 8796093022720ul, 36061327894503424UL, 38144UL, 8UL, 68719411202ul, 68719411210ul, 536870914ul, 288230376751677440UL, 2UL, 6755399441055744UL, 1242060804ul, 2164263424ul, 1149920ul, 134475776ul, 13510081398518080UL, 4432406249472UL, 281474976710594UL, 140876193222666ul, 16384ul, 4202688ul, 317931408896ul});
-		public static readonly int[][] PHRASE_FOLLOW_79_in_valuesColumns19622 = null;
+		public static readonly int[][] PHRASE_FOLLOW_79_in_valuesColumns19622 = new int[][] {
+		    new int[] { ContextHelper.StackContext | Tokens.QUIETLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.INLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.WS, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1288, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1289, -1, -1, -1, 1288 },
+		    new int[] { ContextHelper.StackContext | 1290, -1, -1, -1, 1289 },
+		    new int[] { ContextHelper.StackContext | 1282, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1283, -1, -1, -1, 1282 },
+		    new int[] { ContextHelper.StackContext | 1284, -1, -1, -1, 1283 },
+		  };
 
 		/// <summary>
 		/// The single PopContext row closes the context opened at the preceding comma when this
 		/// column ends.
 		/// </summary>
 		public static readonly Antlr.Runtime.BitSet FOLLOW_valuesColumn_in_valuesColumns19624 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_valuesColumn_in_valuesColumns19624 = null;
+		public static readonly int[][] PHRASE_FOLLOW_valuesColumn_in_valuesColumns19624 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_expression_in_valuesColumn19654 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_expression_in_valuesColumn19654 = null;
+		public static readonly int[][] PHRASE_FOLLOW_expression_in_valuesColumn19654 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_776_in_valuesColumn19659 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_776_in_valuesColumn19659 = null;
+		public static readonly int[][] PHRASE_FOLLOW_776_in_valuesColumn19659 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_expression_in_expressionList19671 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
 		public static readonly int[][] PHRASE_FOLLOW_expression_in_expressionList19671 = new int[][] {
 		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_expressionList19674 = new Antlr.Runtime.BitSet(new ulong[]{64UL, 0UL, 136190318484864UL, 140936900062210UL, 1749303250936410368UL, 2914962253192418560UL, 2305883364005470213UL, 337658428442222594UL, 999468421388920578UL, 1610640191UL, 1538960356824899842UL, 8854980686624UL, 1447944160UL, 2752574UL, 285761534UL, 352470878711819264UL, 59340328187918UL, 6UL, 164UL, 2ul, 16372ul, 1077944320ul, 8796194844224ul, 36096997176839610UL, 38857UL, 14872ul, 1098636560330ul, 1659555443242ul, 4388433577822ul, 67122436124ul, 4518297484066270UL, 6825170937675786UL, 629204771ul, 1143102344189ul, 1234513333565948UL, 135456957ul, 1197313800194ul, 3271038987970ul, 83076761766ul, 13510081398518080UL, 135731100796248834UL, 7501594454533938UL, 281478773862658UL, 140876193222666ul, 16384ul, 8415534ul, 1075166351871ul});
-		public static readonly int[][] PHRASE_FOLLOW_79_in_expressionList19674 = null;
+		public static readonly int[][] PHRASE_FOLLOW_79_in_expressionList19674 = new int[][] {
+		    new int[] { ContextHelper.StackContext | Tokens.QUIETLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.INLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.WS, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1360, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1361, -1, -1, -1, 1360 },
+		    new int[] { ContextHelper.StackContext | 1362, -1, -1, -1, 1361 },
+		    new int[] { ContextHelper.StackContext | 1690, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1810, -1, -1, -1, 1690 },
+		    new int[] { ContextHelper.StackContext | 1884, -1, -1, -1, 1810 },
+		    new int[] { ContextHelper.StackContext | 1959, -1, -1, -1, 1884 },
+		    new int[] { ContextHelper.StackContext | 1375, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1376, -1, -1, -1, 1375 },
+		    new int[] { ContextHelper.StackContext | 1377, -1, -1, -1, 1376 },
+		    new int[] { ContextHelper.StackContext | 1688, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1865, -1, -1, -1, 1688 },
+		    new int[] { ContextHelper.StackContext | 1501, -1, -1, -1, 1865 },
+		    new int[] { ContextHelper.StackContext | 1365, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1366, -1, -1, -1, 1365 },
+		    new int[] { ContextHelper.StackContext | 1367, -1, -1, -1, 1366 },
+		    new int[] { ContextHelper.StackContext | 1540, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1541, -1, -1, -1, 1540 },
+		    new int[] { ContextHelper.StackContext | 1542, -1, -1, -1, 1541 },
+		    new int[] { ContextHelper.StackContext | 1587, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1588, -1, -1, -1, 1587 },
+		    new int[] { ContextHelper.StackContext | 1589, -1, -1, -1, 1588 },
+		    new int[] { ContextHelper.StackContext | 1806, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1807, -1, -1, -1, 1806 },
+		    new int[] { ContextHelper.StackContext | 1808, -1, -1, -1, 1807 },
+		    new int[] { ContextHelper.StackContext | 1821, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1822, -1, -1, -1, 1821 },
+		    new int[] { ContextHelper.StackContext | 1823, -1, -1, -1, 1822 },
+		    new int[] { ContextHelper.StackContext | 1860, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1861, -1, -1, -1, 1860 },
+		    new int[] { ContextHelper.StackContext | 1862, -1, -1, -1, 1861 },
+		    new int[] { ContextHelper.StackContext | 1558, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1559, -1, -1, -1, 1558 },
+		    new int[] { ContextHelper.StackContext | 1560, -1, -1, -1, 1559 },
+		    new int[] { ContextHelper.StackContext | 1290, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1291, -1, -1, -1, 1290 },
+		    new int[] { ContextHelper.StackContext | 1292, -1, -1, -1, 1291 },
+		    new int[] { ContextHelper.StackContext | 1528, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1529, -1, -1, -1, 1528 },
+		    new int[] { ContextHelper.StackContext | 1530, -1, -1, -1, 1529 },
+		    new int[] { ContextHelper.StackContext | 1799, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1800, -1, -1, -1, 1799 },
+		    new int[] { ContextHelper.StackContext | 1801, -1, -1, -1, 1800 },
+		    new int[] { ContextHelper.StackContext | 1870, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1871, -1, -1, -1, 1870 },
+		    new int[] { ContextHelper.StackContext | 1872, -1, -1, -1, 1871 },
+		    new int[] { ContextHelper.StackContext | 2013, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2014, -1, -1, -1, 2013 },
+		    new int[] { ContextHelper.StackContext | 2015, -1, -1, -1, 2014 },
+		    new int[] { ContextHelper.StackContext | 1576, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1577, -1, -1, -1, 1576 },
+		    new int[] { ContextHelper.StackContext | 1578, -1, -1, -1, 1577 },
+		    new int[] { ContextHelper.StackContext | 1282, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1283, -1, -1, -1, 1282 },
+		    new int[] { ContextHelper.StackContext | 1284, -1, -1, -1, 1283 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_expression_in_expressionList19676 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_expression_in_expressionList19676 = null;
+		public static readonly int[][] PHRASE_FOLLOW_expression_in_expressionList19676 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_constant_in_constantExpression19689 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_constant_in_constantExpression19689 = null;
+		public static readonly int[][] PHRASE_FOLLOW_constant_in_constantExpression19689 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_intervalConstant_in_constantExpression19694 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_intervalConstant_in_constantExpression19694 = null;
+		public static readonly int[][] PHRASE_FOLLOW_intervalConstant_in_constantExpression19694 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_schemaObjectName_in_constantExpression19699 = new Antlr.Runtime.BitSet(new ulong[]{258UL});
 		public static readonly int[][] PHRASE_FOLLOW_schemaObjectName_in_constantExpression19699 = new int[][] {
 		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_stringConstant_in_constantExpression19701 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constantExpression19701 = null;
+		public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_constantExpression19701 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_comparisonExpression_in_expression19718 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
 		public static readonly int[][] PHRASE_FOLLOW_comparisonExpression_in_expression19718 = new int[][] {
@@ -123,13 +270,103 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_logicalOperator_in_binaryOperationLogical19737 = new Antlr.Runtime.BitSet(new ulong[]{64UL, 0UL, 136190318484864UL, 137870732287362UL, 1749303250936410368UL, 2914962253192418560UL, 2305883364005470208UL, 16777218UL, 999468421388920578UL, 1610640191UL, 1538960356824899842UL, 8854980686624UL, 1447944160UL, 285761534UL, 352470878711819264UL, 2UL, 6UL, 4ul, 2ul, 130768809156764160UL, 56372218290225ul, 1077944320ul, 8796194844224ul, 36096997176839170UL, 13510069719459386UL, 14872ul, 1098636560330ul, 1659555443242ul, 4388433577822ul, 67122436124ul, 4518297484066270UL, 6825170937675786UL, 629204770ul, 1143102344189ul, 1234513333565948UL, 135456957ul, 1197313800194ul, 3271038987970ul, 83076761766ul, 13510081398518080UL, 135731100796248834UL, 7501594454533938UL, 140876193230850UL, 16384ul, 1075166351870ul});
-		public static readonly int[][] PHRASE_FOLLOW_logicalOperator_in_binaryOperationLogical19737 = null;
+		public static readonly int[][] PHRASE_FOLLOW_logicalOperator_in_binaryOperationLogical19737 = new int[][] {
+		    new int[] { ContextHelper.StackContext | Tokens.QUIETLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.INLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.WS, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 350, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 351, -1, -1, -1, 350 },
+		    new int[] { ContextHelper.StackContext | 352, -1, -1, -1, 351 },
+		    new int[] { ContextHelper.StackContext | 2254, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2255, -1, -1, -1, 2254 },
+		    new int[] { ContextHelper.StackContext | 2256, -1, -1, -1, 2255 },
+		    new int[] { ContextHelper.StackContext | 1360, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1361, -1, -1, -1, 1360 },
+		    new int[] { ContextHelper.StackContext | 1362, -1, -1, -1, 1361 },
+		    new int[] { ContextHelper.StackContext | 1690, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1810, -1, -1, -1, 1690 },
+		    new int[] { ContextHelper.StackContext | 1884, -1, -1, -1, 1810 },
+		    new int[] { ContextHelper.StackContext | 1364, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1365, -1, -1, -1, 1364 },
+		    new int[] { ContextHelper.StackContext | 1366, -1, -1, -1, 1365 },
+		    new int[] { ContextHelper.StackContext | 1367, -1, -1, -1, 1366 },
+		    new int[] { ContextHelper.StackContext | 1368, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1369, -1, -1, -1, 1368 },
+		    new int[] { ContextHelper.StackContext | 1370, -1, -1, -1, 1369 },
+		    new int[] { ContextHelper.StackContext | 1371, -1, -1, -1, 1370 },
+		    new int[] { ContextHelper.StackContext | 1688, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1865, -1, -1, -1, 1688 },
+		    new int[] { ContextHelper.StackContext | 1501, -1, -1, -1, 1865 },
+		    new int[] { ContextHelper.StackContext | 1396, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1397, -1, -1, -1, 1396 },
+		    new int[] { ContextHelper.StackContext | 1398, -1, -1, -1, 1397 },
+		    new int[] { ContextHelper.StackContext | 1534, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1535, -1, -1, -1, 1534 },
+		    new int[] { ContextHelper.StackContext | 1536, -1, -1, -1, 1535 },
+		    new int[] { ContextHelper.StackContext | 1850, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1851, -1, -1, -1, 1850 },
+		    new int[] { ContextHelper.StackContext | 1852, -1, -1, -1, 1851 },
+		    new int[] { ContextHelper.StackContext | 1548, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1549, -1, -1, -1, 1548 },
+		    new int[] { ContextHelper.StackContext | 1550, -1, -1, -1, 1549 },
+		    new int[] { ContextHelper.StackContext | 1582, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1583, -1, -1, -1, 1582 },
+		    new int[] { ContextHelper.StackContext | 1584, -1, -1, -1, 1583 },
+		    new int[] { ContextHelper.StackContext | 1938, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1939, -1, -1, -1, 1938 },
+		    new int[] { ContextHelper.StackContext | 1940, -1, -1, -1, 1939 },
+		    new int[] { ContextHelper.StackContext | 1290, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1291, -1, -1, -1, 1290 },
+		    new int[] { ContextHelper.StackContext | 1292, -1, -1, -1, 1291 },
+		    new int[] { ContextHelper.StackContext | 1294, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1295, -1, -1, -1, 1294 },
+		    new int[] { ContextHelper.StackContext | 1296, -1, -1, -1, 1295 },
+		    new int[] { ContextHelper.StackContext | 1522, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1523, -1, -1, -1, 1522 },
+		    new int[] { ContextHelper.StackContext | 1524, -1, -1, -1, 1523 },
+		    new int[] { ContextHelper.StackContext | 1550, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1551, -1, -1, -1, 1550 },
+		    new int[] { ContextHelper.StackContext | 1552, -1, -1, -1, 1551 },
+		    new int[] { ContextHelper.StackContext | 1594, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1595, -1, -1, -1, 1594 },
+		    new int[] { ContextHelper.StackContext | 1596, -1, -1, -1, 1595 },
+		    new int[] { ContextHelper.StackContext | 1798, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1799, -1, -1, -1, 1798 },
+		    new int[] { ContextHelper.StackContext | 1800, -1, -1, -1, 1799 },
+		    new int[] { ContextHelper.StackContext | 1536, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1537, -1, -1, -1, 1536 },
+		    new int[] { ContextHelper.StackContext | 1538, -1, -1, -1, 1537 },
+		    new int[] { ContextHelper.StackContext | 1162, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1163, -1, -1, -1, 1162 },
+		    new int[] { ContextHelper.StackContext | 1164, -1, -1, -1, 1163 },
+		    new int[] { ContextHelper.StackContext | 1874, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1875, -1, -1, -1, 1874 },
+		    new int[] { ContextHelper.StackContext | 1876, -1, -1, -1, 1875 },
+		    new int[] { ContextHelper.StackContext | 2017, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2018, -1, -1, -1, 2017 },
+		    new int[] { ContextHelper.StackContext | 2019, -1, -1, -1, 2018 },
+		    new int[] { ContextHelper.StackContext | 1576, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1577, -1, -1, -1, 1576 },
+		    new int[] { ContextHelper.StackContext | 1578, -1, -1, -1, 1577 },
+		    new int[] { ContextHelper.StackContext | 1282, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1283, -1, -1, -1, 1282 },
+		    new int[] { ContextHelper.StackContext | 1284, -1, -1, -1, 1283 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_comparisonExpression_in_binaryOperationLogical19739 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_comparisonExpression_in_binaryOperationLogical19739 = null;
+		public static readonly int[][] PHRASE_FOLLOW_comparisonExpression_in_binaryOperationLogical19739 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_1799_in_comparisonExpression19750 = new Antlr.Runtime.BitSet(new ulong[]{4UL, 6912UL, 8388608UL, 9216UL, 35203009536000UL, 35184777728ul, 2251816012382208ul, 2295353724426ul, 9264034446770180UL, 9263691878883330UL, 30UL, 11534725675ul, 7493990576231424UL, 6755661274394112UL, 351415647289472UL, 11259886555353034UL, 6755399718253824UL, 1648701610016ul, 464691182178512896UL, 108086587512812288UL, 984241144467414016UL, 11259886555353034UL, 27308534800972930UL, 1922020597151244UL, 63570342372967ul, 134251315235390ul, 8590655266ul, 23920693768564ul, 6755556307652598UL, 17800054566048256UL, 122140896260227072UL, 17169285703680UL, 62329369732075526UL, 108089837446251012UL, 7493990576232442UL, 55052672370726UL, 1746455678943264ul, 137332639314ul, 608324710486ul, 140876227129330UL});
-		public static readonly int[][] PHRASE_FOLLOW_1799_in_comparisonExpression19750 = null;
+		public static readonly int[][] PHRASE_FOLLOW_1799_in_comparisonExpression19750 = new int[][] {
+		    new int[] { ContextHelper.StackContext | Tokens.QUIETLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.INLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.WS, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1800, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1801, -1, -1, -1, 1800 },
+		    new int[] { ContextHelper.StackContext | 1802, -1, -1, -1, 1801 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_comparisonExpressions_in_comparisonExpression19753 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
 		public static readonly int[][] PHRASE_FOLLOW_comparisonExpressions_in_comparisonExpression19753 = new int[][] {
@@ -144,13 +381,104 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_comparisonOperation_in_comparisonOperations19778 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_comparisonOperation_in_comparisonOperations19778 = null;
+		public static readonly int[][] PHRASE_FOLLOW_comparisonOperation_in_comparisonOperations19778 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_comparisonOperator_in_comparisonOperations19783 = new Antlr.Runtime.BitSet(new ulong[]{64UL, 0UL, 136190318484864UL, 137870732287362UL, 1749303250936410368UL, 2914962253192418560UL, 2305883364005470208UL, 16777218UL, 999468421388920578UL, 1610640191UL, 1538960356824899842UL, 8854980686624UL, 1516432001048ul, 2752510UL, 285761534UL, 352470878711819264UL, 6UL, 164UL, 4ul, 2ul, 130768809156764160UL, 56372218290225ul, 8795788197894ul, 8796194844224ul, 36096997176839170UL, 13510069719459386UL, 999379064178688ul, 13510081398518080UL, 562949953421310UL});
-		public static readonly int[][] PHRASE_FOLLOW_comparisonOperator_in_comparisonOperations19783 = null;
+		public static readonly int[][] PHRASE_FOLLOW_comparisonOperator_in_comparisonOperations19783 = new int[][] {
+		    new int[] { ContextHelper.StackContext | Tokens.QUIETLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.INLINECOMMENT, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | Tokens.WS, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 350, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 351, -1, -1, -1, 350 },
+		    new int[] { ContextHelper.StackContext | 352, -1, -1, -1, 351 },
+		    new int[] { ContextHelper.StackContext | 2254, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2255, -1, -1, -1, 2254 },
+		    new int[] { ContextHelper.StackContext | 2256, -1, -1, -1, 2255 },
+		    new int[] { ContextHelper.StackContext | 1360, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1361, -1, -1, -1, 1360 },
+		    new int[] { ContextHelper.StackContext | 1362, -1, -1, -1, 1361 },
+		    new int[] { ContextHelper.StackContext | 1690, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1810, -1, -1, -1, 1690 },
+		    new int[] { ContextHelper.StackContext | 1884, -1, -1, -1, 1810 },
+		    new int[] { ContextHelper.StackContext | 1364, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1365, -1, -1, -1, 1364 },
+		    new int[] { ContextHelper.StackContext | 1366, -1, -1, -1, 1365 },
+		    new int[] { ContextHelper.StackContext | 1367, -1, -1, -1, 1366 },
+		    new int[] { ContextHelper.StackContext | 1368, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1369, -1, -1, -1, 1368 },
+		    new int[] { ContextHelper.StackContext | 1370, -1, -1, -1, 1369 },
+		    new int[] { ContextHelper.StackContext | 1371, -1, -1, -1, 1370 },
+		    new int[] { ContextHelper.StackContext | 1688, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1865, -1, -1, -1, 1688 },
+		    new int[] { ContextHelper.StackContext | 1501, -1, -1, -1, 1865 },
+		    new int[] { ContextHelper.StackContext | 1396, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1397, -1, -1, -1, 1396 },
+		    new int[] { ContextHelper.StackContext | 1398, -1, -1, -1, 1397 },
+		    new int[] { ContextHelper.StackContext | 1534, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1535, -1, -1, -1, 1534 },
+		    new int[] { ContextHelper.StackContext | 1536, -1, -1, -1, 1535 },
+		    new int[] { ContextHelper.StackContext | 1850, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1851, -1, -1, -1, 1850 },
+		    new int[] { ContextHelper.StackContext | 1852, -1, -1, -1, 1851 },
+		    new int[] { ContextHelper.StackContext | 1548, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1549, -1, -1, -1, 1548 },
+		    new int[] { ContextHelper.StackContext | 1550, -1, -1, -1, 1549 },
+		    new int[] { ContextHelper.StackContext | 1582, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1583, -1, -1, -1, 1582 },
+		    new int[] { ContextHelper.StackContext | 1584, -1, -1, -1, 1583 },
+		    new int[] { ContextHelper.StackContext | 1938, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1939, -1, -1, -1, 1938 },
+		    new int[] { ContextHelper.StackContext | 1940, -1, -1, -1, 1939 },
+		    new int[] { ContextHelper.StackContext | 1290, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1291, -1, -1, -1, 1290 },
+		    new int[] { ContextHelper.StackContext | 1292, -1, -1, -1, 1291 },
+		    new int[] { ContextHelper.StackContext | 1294, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1295, -1, -1, -1, 1294 },
+		    new int[] { ContextHelper.StackContext | 1296, -1, -1, -1, 1295 },
+		    new int[] { ContextHelper.StackContext | 1522, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1523, -1, -1, -1, 1522 },
+		    new int[] { ContextHelper.StackContext | 1524, -1, -1, -1, 1523 },
+		    new int[] { ContextHelper.StackContext | 1550, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1551, -1, -1, -1, 1550 },
+		    new int[] { ContextHelper.StackContext | 1552, -1, -1, -1, 1551 },
+		    new int[] { ContextHelper.StackContext | 1594, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1595, -1, -1, -1, 1594 },
+		    new int[] { ContextHelper.StackContext | 1596, -1, -1, -1, 1595 },
+		    new int[] { ContextHelper.StackContext | 1591, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1592, -1, -1, -1, 1591 },
+		    new int[] { ContextHelper.StackContext | 1593, -1, -1, -1, 1592 },
+		    new int[] { ContextHelper.StackContext | 1798, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1799, -1, -1, -1, 1798 },
+		    new int[] { ContextHelper.StackContext | 1800, -1, -1, -1, 1799 },
+		    new int[] { ContextHelper.StackContext | 1536, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1537, -1, -1, -1, 1536 },
+		    new int[] { ContextHelper.StackContext | 1538, -1, -1, -1, 1537 },
+		    new int[] { ContextHelper.StackContext | 1162, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1163, -1, -1, -1, 1162 },
+		    new int[] { ContextHelper.StackContext | 1164, -1, -1, -1, 1163 },
+		    new int[] { ContextHelper.StackContext | 1874, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1875, -1, -1, -1, 1874 },
+		    new int[] { ContextHelper.StackContext | 1876, -1, -1, -1, 1875 },
+		    new int[] { ContextHelper.StackContext | 2015, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2016, -1, -1, -1, 2015 },
+		    new int[] { ContextHelper.StackContext | 2017, -1, -1, -1, 2016 },
+		    new int[] { ContextHelper.StackContext | 2019, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 2020, -1, -1, -1, 2019 },
+		    new int[] { ContextHelper.StackContext | 2021, -1, -1, -1, 2020 },
+		    new int[] { ContextHelper.StackContext | 1576, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1577, -1, -1, -1, 1576 },
+		    new int[] { ContextHelper.StackContext | 1578, -1, -1, -1, 1577 },
+		    new int[] { ContextHelper.StackContext | 1282, -1, -1, -1, -1 },
+		    new int[] { ContextHelper.StackContext | 1283, -1, -1, -1, 1282 },
+		    new int[] { ContextHelper.StackContext | 1284, -1, -1, -1, 1283 },
+		  };
 
 		public static readonly Antlr.Runtime.BitSet FOLLOW_secondComparisonOperand_in_comparisonOperations19785 = new Antlr.Runtime.BitSet(new ulong[]{2UL});
-		public static readonly int[][] PHRASE_FOLLOW_secondComparisonOperand_in_comparisonOperations19785 = null;
+		public static readonly int[][] PHRASE_FOLLOW_secondComparisonOperand_in_comparisonOperations19785 = new int[][] {
+		    new int[] { ContextHelper.PopContext | ContextHelper.StackContext | -1, -1, -1, -1, -1 },
+		  };
 		#endregion FOLLOW
 		#endregion ANTLR 3 static data arrays
 

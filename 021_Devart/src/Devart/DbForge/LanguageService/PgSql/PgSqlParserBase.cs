@@ -47,6 +47,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		public override Guid ProviderId => Constants.PgSqlProviderId;
 
+		/// <summary>A phrase table from its rows.</summary>
+		protected static int[][] GetStaticAllArray(int[][] rows) => rows;
+
 		protected virtual bool DefaultAnchored => false;
 
 		/// <summary>

@@ -3,7 +3,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 	/// <summary>
 	/// Holds no members or state; instances carry no data beyond their type.
 	/// </summary>
-	public class PgSqlTokens
+	public partial class PgSqlTokens
 	{
 		public PgSqlTokens()
 		{

@@ -100,82 +100,242 @@ using Devart.Shell;
             new [] {-1, 2193, -2}
             };
 
-        public static readonly int[][] PHRASE_ARRAY_334 = null;
+        // The phrase rows' empty row and the marker of a row that sets the argument index.
+        private static readonly int[] EMPTY_INT_ARRAY = new int[0];
+        private const int _setArgIndex = -3;
 
-        public static readonly int[][] PHRASE_ARRAY_335 = null;
+        public static readonly int[][] PHRASE_ARRAY_334 = {
+            EMPTY_INT_ARRAY,
+            new [] {-1, 2261, -2},
+            new [] {-1, 2395, -2},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_ARRAY_336 = null;
+        public static readonly int[][] PHRASE_ARRAY_335 = {
+            EMPTY_INT_ARRAY,
+            new [] {-1, 2395, -2},
+            EMPTY_INT_ARRAY
+            };
+
+        public static readonly int[][] PHRASE_ARRAY_336 = {
+            EMPTY_INT_ARRAY,
+            new [] {-1, 2395, -2},
+            EMPTY_INT_ARRAY
+            };
 
 
-        public static readonly int[][] PHRASE_FOLLOW_1779_in_fetchDirection15382 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1779_in_fetchDirection15382 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2000_in_fetchDirection15387 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2000_in_fetchDirection15387 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_978_in_fetchDirection15392 = null;
+        public static readonly int[][] PHRASE_FOLLOW_978_in_fetchDirection15392 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1655_in_fetchDirection15397 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1655_in_fetchDirection15397 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_121_in_fetchDirection15402 = null;
+        public static readonly int[][] PHRASE_FOLLOW_121_in_fetchDirection15402 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15404 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15404 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2069_in_fetchDirection15409 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2069_in_fetchDirection15409 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15411 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15411 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15416 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15416 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15421 = null;
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15421 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1077_in_fetchDirection15426 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1077_in_fetchDirection15426 = {
+            new [] {_setArgIndex, 121, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15429 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15429 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15433 = null;
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15433 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_272_in_fetchDirection15440 = null;
+        public static readonly int[][] PHRASE_FOLLOW_272_in_fetchDirection15440 = {
+            new [] {_setArgIndex, 21, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15443 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumber_in_fetchDirection15443 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15447 = null;
+        public static readonly int[][] PHRASE_FOLLOW_146_in_fetchDirection15447 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_fetchNumberSign_in_fetchNumber15460 = null;
+        public static readonly int[][] PHRASE_FOLLOW_fetchNumberSign_in_fetchNumber15460 = {
+            new [] {_setArgIndex, 9, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_IntegerDecimalNumber_in_fetchNumber15463 = null;
+        public static readonly int[][] PHRASE_FOLLOW_IntegerDecimalNumber_in_fetchNumber15463 = {
+            new [] {_setArgIndex, 609, -4},
+            new [] {_setArgIndex, 1255, -4},
+            new [] {_setArgIndex, 1354, -4},
+            new [] {_setArgIndex, 1750, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_set_in_fetchNumberSign0 = null;
+        public static readonly int[][] PHRASE_FOLLOW_set_in_fetchNumberSign0 = {
+            new [] {_setArgIndex, 9, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatement15502 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatement15502 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_grantStatementBody_in_grantStatement15504 = null;
+        public static readonly int[][] PHRASE_FOLLOW_grantStatementBody_in_grantStatement15504 = {
+            new [] {_setArgIndex, -1, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_grantOption_in_grantStatementBody15520 = null;
+        public static readonly int[][] PHRASE_FOLLOW_grantOption_in_grantStatementBody15520 = {
+            new [] {_setArgIndex, 2261, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15522 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15522 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15524 = null;
+        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15524 = {
+            new [] {_setArgIndex, -1, -4},
+            new [] {_setArgIndex, 2395, -4},
+            new [] {_setArgIndex, 79, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_79_in_grantStatementBody15527 = null;
+        public static readonly int[][] PHRASE_FOLLOW_79_in_grantStatementBody15527 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15529 = null;
+        public static readonly int[][] PHRASE_FOLLOW_grantee_in_grantStatementBody15529 = {
+            new [] {_setArgIndex, -1, -4},
+            new [] {_setArgIndex, 2395, -4},
+            new [] {_setArgIndex, 79, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15534 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15534 = {
+            new [] {_setArgIndex, 1152, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatementBody15536 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1152_in_grantStatementBody15536 = {
+            new [] {_setArgIndex, 1840, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15538 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15538 = {
+            new [] {_setArgIndex, -1, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15545 = null;
+        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15545 = {
+            new [] {_setArgIndex, 2261, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15547 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2261_in_grantStatementBody15547 = {
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15549 = null;
+        public static readonly int[][] PHRASE_FOLLOW_identifierList_in_grantStatementBody15549 = {
+            new [] {_setArgIndex, -1, -4},
+            new [] {_setArgIndex, 2395, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15552 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2395_in_grantStatementBody15552 = {
+            new [] {_setArgIndex, 139, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_139_in_grantStatementBody15554 = null;
+        public static readonly int[][] PHRASE_FOLLOW_139_in_grantStatementBody15554 = {
+            new [] {_setArgIndex, 1840, -4},
+            EMPTY_INT_ARRAY
+            };
 
-        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15556 = null;
+        public static readonly int[][] PHRASE_FOLLOW_1840_in_grantStatementBody15556 = {
+            new [] {_setArgIndex, -1, -4},
+            EMPTY_INT_ARRAY
+            };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_1779_in_fetchDirection15382 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL});
 

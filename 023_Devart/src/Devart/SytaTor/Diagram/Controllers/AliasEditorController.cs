@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Devart.Diagram;
 
-namespace Devart.SytaTor.Diagram.Controllers
+namespace Devart.DbForge.Diagram.Controllers
 {
 	public class AliasEditorController : TextBoxController
 	{

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using Devart.Diagram;
 
-namespace Devart.SytaTor.Diagram.Shapes
+namespace Devart.DbForge.Diagram.Shapes
 {
 	/// <summary>
 	/// Shape whose whole appearance is an image rendered at the shape's current size.

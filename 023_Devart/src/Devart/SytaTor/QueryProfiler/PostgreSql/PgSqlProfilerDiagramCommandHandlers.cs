@@ -1,12 +1,13 @@
 using Devart.Diagram;
 using Devart.Shell;
-using Devart.SytaTor.QueryProfiler.Diagram;
+using Devart.DbForge.QueryProfiler.Diagram;
+using hZPO;
 
-namespace Devart.SytaTor.QueryProfiler.PostgreSql
+namespace Devart.DbForge.QueryProfiler.PostgreSql
 {
 	internal class PgSqlProfilerDiagramCommandHandlers : ProfilerDiagramCommandHandlers
 	{
-		public PgSqlProfilerDiagramCommandHandlers(Devart.Diagram.Diagram diagram, DiagramPopupProvider provider) : base(diagram, provider)
+		public PgSqlProfilerDiagramCommandHandlers(Devart.Diagram.Diagram diagram, ExecutionPlanPopupProvider provider) : base(diagram, provider)
 		{
 		}
 

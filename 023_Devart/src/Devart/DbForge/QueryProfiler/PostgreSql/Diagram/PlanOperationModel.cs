@@ -5,6 +5,8 @@ using Devart.Diagram;
 using Devart.DbForge.Diagram.Shapes;
 using Devart.DbForge.QueryProfiler.PostgreSql.Services.Diagram;
 using Devart.Shell;
+using Devart.Shell.Services;
+using hZPO;
 namespace Devart.DbForge.QueryProfiler.PostgreSql.Diagram
 {
 	/// <summary>
@@ -13,7 +15,7 @@ namespace Devart.DbForge.QueryProfiler.PostgreSql.Diagram
 	[DebuggerDisplay("{comments[CommentType.OperationName].Text}")]
 internal class PlanOperationModel : LinkableModelBase
 {
-	public PlanOperationModel(PlanOperation baseModel, bool isRoot)
+	public PlanOperationModel(PlanNode baseModel, bool isRoot)
 	{
 		this.IsRoot = isRoot;
 		this.BaseModel = baseModel;
@@ -29,7 +31,7 @@ internal class PlanOperationModel : LinkableModelBase
 				CommentType.OperationName,
 				new PlanOperationCommentModel(this, ShapeAlignStyle.BottomLeft, 2)
 				{
-					Text = baseModel.GetOperationName()
+					Text = baseModel.GetNodeType()
 				}
 			}
 		};
@@ -100,14 +102,14 @@ internal class PlanOperationModel : LinkableModelBase
 
 	public XamlImageDiagram Image { get; set; }
 
-	public PlanOperation BaseModel { get; private set; }
+	public PlanNode BaseModel { get; private set; }
 
 	private void AddExtraComments(IDictionary<CommentType, CommentModel> comments)
 	{
 		// The offsets stack upward from the bottom: the name is at 2, the object info at 17, and
 		// the next label moves to 30 when object info is present.
 		int num = 17;
-		string text = this.BaseModel.GetPropertyValue<string>("ObjectInfoColumn");
+		string text = this.BaseModel.GetValue<string>("ObjectInfoColumn");
 		if (!string.IsNullOrEmpty(text))
 		{
 			comments.Add(CommentType.OperationInfo, new PlanOperationCommentModel(this, ShapeAlignStyle.BottomLeft, num)
@@ -116,14 +118,14 @@ internal class PlanOperationModel : LinkableModelBase
 			});
 			num += 13;
 		}
-		string text2 = this.BaseModel.GetPropertyValue<string>("Join-Type");
+		string text2 = this.BaseModel.GetValue<string>("Join-Type");
 		if (!string.IsNullOrEmpty(text2))
 		{
 			text2 += " Join";
 		}
 		// The join type takes priority over the parent relationship, which is used only when the
 		// join type is null.
-		string text3 = text2 ?? this.BaseModel.GetPropertyValue<string>("Parent-Relationship");
+		string text3 = text2 ?? this.BaseModel.GetValue<string>("Parent-Relationship");
 		if (!string.IsNullOrEmpty(text3))
 		{
 			comments.Add(CommentType.Type, new PlanOperationCommentModel(this, ShapeAlignStyle.BottomLeft, num)
@@ -131,7 +133,7 @@ internal class PlanOperationModel : LinkableModelBase
 				Text = "(" + text3 + ")"
 			});
 		}
-		if (this.BaseModel.Properties.ContainsKey("Triggers"))
+		if (this.BaseModel.Properties.cZAZ("Triggers"))
 		{
 			// The triggers label uses the same offset as the type label, so both sit in the same
 			// row when both are present.

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Devart.DbForge;
 using Devart.DbForge.SqlComplete;
+using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete.Core.Features.AutoFormat;
 using Devart.DbForge.SqlComplete.Core.Features.Common;
 using Devart.DbForge.SqlComplete.Core.Features.Common.Generators;
@@ -30,7 +31,7 @@ namespace Devart.DbForge.SqlComplete.Core.PostgreSql {
             // A singleton is one shared instance for the whole container, while Register gives a
             // new instance on each resolve. Types with one or two letter names are used as they
             // stand.
-            builder.RegisterSingletone < wEpy.OEpp, ICodeContextsFactory > ();
+            builder.RegisterSingletone < Features.Common.CodeContextsFactory, ICodeContextsFactory > ();
             builder.RegisterSingletone < PgSqlServerTypesTree, IServerTypesTree > ();
             // The PostgreSQL subclasses replace the base search tree builder and smart tag
             // generator when those base types are resolved.
@@ -40,7 +41,7 @@ namespace Devart.DbForge.SqlComplete.Core.PostgreSql {
             builder.Register < DeclarationMembersSearchStrategy, DeclarationMembersSearchStrategy > ();
             builder.Register < PgSqlSmartTagTextGenerator, SmartTagTextGenerator > ();
             builder.Register < RefactoringEngine, IRefactoringEngine > ();
-            builder.Register < wEpy.eEpv, NameGenerator > ();
+            builder.Register < Features.Common.NameGenerator, NameGenerator > ();
             // Every view model provider is registered under its own name against the same
             // interface, so several implementations can sit side by side and a consumer picks one
             // by name.

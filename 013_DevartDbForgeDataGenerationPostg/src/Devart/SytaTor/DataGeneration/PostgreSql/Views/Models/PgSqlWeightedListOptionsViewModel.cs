@@ -1,10 +1,10 @@
 using System;
 
-using Devart.SytaTor.DataGeneration.Interfaces;
-using Devart.SytaTor.DataGeneration.Views;
+using Devart.DbForge.DataGeneration.Interfaces;
+using Devart.DbForge.DataGeneration.Views;
 using Devart.Shell;
 
-namespace Devart.SytaTor.DataGeneration.PostgreSql.Views.Models
+namespace Devart.DbForge.DataGeneration.PostgreSql.Views.Models
 {
     public class PgSqlWeightedListOptionsViewModel : WeightedListOptionsViewModel
     {

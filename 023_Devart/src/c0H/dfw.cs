@@ -1,0 +1,28 @@
+using System;
+using Devart.Diagram;
+
+namespace c0H
+{
+	/// <summary>
+	/// Mouse-leave handler of a plan step: tells the hover service that the mouse has left the
+	/// step, the counterpart of the step controller's mouse-enter.
+	/// </summary>
+	internal class dfw : ControllerCommandHandler
+	{
+		public dfw(Controller controller, ControllerService controllerService) : base(controller, controllerService)
+		{
+		}
+
+		public override Type CommandType => typeof(MouseLeaveCommand);
+
+		public override bool Execute(Command command)
+		{
+			if (!(command is MouseLeaveCommand))
+				return false;
+			gfy hover = ControllerService.GetService<gfy>();
+			if (hover != null && hover.Current == Controller.Model)
+				hover.sfx(new ffo(null));
+			return true;
+		}
+	}
+}

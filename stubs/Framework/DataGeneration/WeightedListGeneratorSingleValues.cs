@@ -1,0 +1,33 @@
+// Stand-in for the data generation core's weighted list generator (Devart.DbForge.DataGeneration.Generators): each
+// value one of the options' items, picked with a chance in proportion to its weight.
+namespace Devart.DbForge.DataGeneration.Generators
+{
+	using System.Linq;
+	using Devart.DbForge.DataGeneration.Interfaces;
+	using Devart.DbForge.DataGeneration.Options;
+
+	public class WeightedListGeneratorSingleValues : Generator
+	{
+		public WeightedListGeneratorSingleValues(IGeneratorOptions options) : base(options)
+		{
+		}
+
+		public override object GetNextValue()
+		{
+			var items = ((WeightedListGeneratorSingleValuesOptions)Options).Items.Where(i => i.Weight > 0).ToList();
+			int pick = Random.Next(0, items.Sum(i => i.Weight));
+			foreach (WeightedListItem item in items)
+				if ((pick -= item.Weight) < 0)
+					return item.Value;
+			return null;
+		}
+	}
+}
+
+namespace Devart.DbForge.DataGeneration.Views
+{
+	/// <summary>The weighted list editor; UI only.</summary>
+	public class WeightedListView : System.Windows.Forms.UserControl
+	{
+	}
+}

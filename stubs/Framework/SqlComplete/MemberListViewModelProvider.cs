@@ -1,0 +1,153 @@
+// Stand-in for the completion engine's member list (Devart.DbForge.SqlComplete.Core.Features.MemberList): the list for
+// a script and caret: the provider's parser names the place (code context) and declares the statement's table sources
+// in the script scope; the provider's code contexts factory says what the place offers; the columns of the table
+// sources and what the provider's search tree finds in the server's declarations are listed, ranked by the
+// provider's priorities, each with the text the provider's name generator inserts.
+namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Drawing;
+	using System.Linq;
+	using Devart.DbForge.DeclarationRepository;
+	using Devart.DbForge.LanguageService;
+	using Devart.DbForge.SqlComplete.Core.ContextDetection;
+	using Devart.DbForge.SqlComplete.Core.Contexts;
+	using Devart.DbForge.SqlComplete.Core.Features.Common.Generators;
+	using Devart.DbForge.SqlComplete.Core.Features.Common.Interfaces;
+	using Devart.DbForge.SqlComplete.Core.Search;
+	using Devart.Shell;
+	using Devart.Shell.Common;
+
+	public interface IDeclarationsPriorityManager
+	{
+		int GetPriority(CodeContexts context, BitSet type);
+	}
+
+	/// <summary>Ranks declaration kinds per context (lower first).</summary>
+	public class DeclarationsPriorityManager : IDeclarationsPriorityManager
+	{
+		protected bool areDataTypesEqual;
+		protected readonly Dictionary<CodeContexts, Dictionary<BitSet, int>> contextPriorities = new Dictionary<CodeContexts, Dictionary<BitSet, int>>();
+
+		public DeclarationsPriorityManager()
+		{
+			contextPriorities[CodeContexts.UnicodeString] = GetPrioritiesFromList(GetSelectStatementPriorities());
+		}
+
+		protected Dictionary<BitSet, int> GetPrioritiesFromList(List<BitSet> types)
+			=> types.Select((t, i) => (t, i)).ToDictionary(p => p.t, p => p.i);
+
+		/// <summary>The kinds a FROM item offers, in order.</summary>
+		protected virtual List<BitSet> GetSelectStatementPriorities() => new List<BitSet> { DeclarationType.Table, DeclarationType.View,
+			DeclarationType.MaterializedView, DeclarationType.CteTable, DeclarationType.TableValuedFunction, DeclarationType.Procedure, DeclarationType.Function,
+			DeclarationType.Schema, DeclarationType.Database };
+
+		public int GetPriority(CodeContexts context, BitSet type)
+			=> contextPriorities.TryGetValue(context, out Dictionary<BitSet, int> priorities) && type != null && priorities.TryGetValue(type, out int p) ? p : int.MaxValue;
+	}
+
+	public class MemberListItem
+	{
+		public MemberListItem(IDeclaration declaration, string text)
+		{
+			Declaration = declaration;
+			Text = text;
+		}
+
+		public IDeclaration Declaration { get; }
+		public string Text { get; }
+	}
+
+	public class MemberListViewModelProvider : ISqlCompleteViewModelProvider, ISearchStrategyParameters
+	{
+		private readonly IIocContainer container;
+
+		public MemberListViewModelProvider(IIocContainer container)
+		{
+			this.container = container;
+		}
+
+		public IDefaultNameMap DefaultOwners { get; private set; }
+
+		/// <param name="server">the server's declarations as the server scope provider describes them</param>
+		/// <param name="defaultOwners">the current database, schema and the other search_path schemas</param>
+		public IList<MemberListItem> GetMembers(string text, int caret, IEnumerable<IDeclaration> server, IDefaultNameMap defaultOwners)
+		{
+			DefaultOwners = defaultOwners;
+			ScriptScopeProvider script = container.Resolve<IScopeProviderFactory>().GetScriptScopeProvider(new ScriptScopeSettings());
+			var places = new Places(script);
+			ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(container.Resolve<ITokenSourceProvider>().GetTokens(text, true), null);
+			ISqlParser parser = container.Resolve<ISqlParser>(stream);
+			parser.AddActionTarget(places);
+			parser.Parse(null, new ParseOptions(ParseRequest.Full));
+
+			string before = text.Substring(0, caret);
+			var at = new Point(caret - before.LastIndexOf('\n') - 1, before.Count(c => c == '\n'));
+			CodeContexts place = places.Opened.LastOrDefault(p => p.Start.Y < at.Y || (p.Start.Y == at.Y && p.Start.X <= at.X)).Id;
+			var factory = container.Resolve<ICodeContextsFactory>();
+			ICodeContext context = factory.CreateContext(place);
+			(factory as CodeContextsFactory)?.ApplyAdjustments(context);
+
+			int start = caret;
+			while (start > 0 && (char.IsLetterOrDigit(text[start - 1]) || text[start - 1] == '_' || text[start - 1] == '.' || text[start - 1] == '"'))
+				start--;
+			List<CriteriaInfo> input = start == caret ? new List<CriteriaInfo>() : text.Substring(start, caret - start).Split('.').Select(p => new CriteriaInfo(p)).ToList();
+			string prefix = input.Count > 0 ? input.Last().Text : string.Empty;
+
+			var found = new List<IDeclaration>();
+			List<IDeclaration> serverDeclarations = server.ToList();
+			if (context.Types.Intersects(DeclarationType.Column))
+				found.AddRange(TableSources(script.Root).SelectMany(s => Resolve(s.Name, context.QualifierTypes, serverDeclarations)).OfType<ICompositeDeclaration>()
+					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
+			var builderContext = new BuilderContext(input, TypeMap.ToDbObjectType(context.Types), TypeMap.ToDbObjectType(context.OwnerTypes), this);
+			found.AddRange(container.Resolve<SearchTreeBuilder>().Build(builderContext).Find(serverDeclarations));
+
+			var priorities = container.IsRegistered<IDeclarationsPriorityManager>() ? container.Resolve<IDeclarationsPriorityManager>() : new DeclarationsPriorityManager();
+			var generator = container.Resolve<NameGenerator>();
+			GenerationSettings settings = new GenerationSettings().Set("DefaultOwners", defaultOwners).Set("SearchCriteria", input)
+				.Set("Qualification", QualificationType.SchemaName);
+			return found.Distinct().Where(d => d.Name != null && d.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && context.DeclarationFilterPredicate(d, this))
+				.Select(d => (context as CodeContext)?.WrapDeclaration(d) ?? d)
+				.OrderBy(d => priorities.GetPriority(place, d.Type)).ThenBy(d => d.Name, StringComparer.OrdinalIgnoreCase)
+				.Select(d => new MemberListItem(d, generator.GenerateDeclaration(d, settings))).ToList();
+		}
+
+		private static IEnumerable<IDeclaration> TableSources(IDeclaration scope)
+			=> (scope as ICompositeDeclaration)?.Members.SelectMany(m => (m.Type == DeclarationType.TableSource ? new[] { m } : new IDeclaration[0]).Concat(TableSources(m)))
+				?? Enumerable.Empty<IDeclaration>();
+
+		/// <summary>The object of the kinds a table source names: "s.t" in schema s, "t" in the default schemas.</summary>
+		private IEnumerable<IDeclaration> Resolve(string name, BitSet kinds, IEnumerable<IDeclaration> server)
+		{
+			string[] parts = (name ?? string.Empty).Split('.');
+			string database = DefaultOwners?.GetCurrentOwner(DeclarationType.Database);
+			IEnumerable<string> schemas = parts.Length > 1 ? new[] { parts[parts.Length - 2] } : DefaultOwners?.GetDefaultOwners(DeclarationType.Schema) ?? new string[0];
+			return server.Where(d => d.Type == DeclarationType.Database && (database == null || d.Name == database)).OfType<ICompositeDeclaration>()
+				.SelectMany(d => d.Members.Where(s => s.Type == DeclarationType.Schema && schemas.Contains(s.Name))).OfType<ICompositeDeclaration>()
+				.Select(s => s.Members.FirstOrDefault(o => o.Type.Intersects(kinds) && string.Equals(o.Name, parts.Last(), StringComparison.OrdinalIgnoreCase)))
+				.Where(o => o != null).Take(1);
+		}
+
+		/// <summary>The code contexts the parser opens, and its scope actions handed to the script scope.</summary>
+		private sealed class Places : ISqlParserActionTarget
+		{
+			private readonly ScriptScopeProvider script;
+
+			public Places(ScriptScopeProvider script)
+			{
+				this.script = script;
+			}
+
+			public List<(CodeContexts Id, Point Start)> Opened { get; } = new List<(CodeContexts, Point)>();
+
+			public void Do(uint code, object[] args)
+			{
+				if (code == 131075 && args.Length > 1 && args[0] is CodeContexts id && args[1] is Point start)
+					Opened.Add((id, start));
+				else if (code >= 262144)
+					script.DoAction(code, args);
+			}
+		}
+	}
+}

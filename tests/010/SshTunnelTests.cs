@@ -1,0 +1,80 @@
+using System;
+using Devart.Common;
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace Tests.Part010
+{
+	/// <summary>
+	/// Sessions through the throwaway OpenSSH server of PGTEST_SSH ("SSH Host=...;SSH Port=...;SSH User=...;SSH Password=...").
+	/// </summary>
+	public class SshTunnelTests
+	{
+		private static string Ssh
+		{
+			get
+			{
+				string ssh = Environment.GetEnvironmentVariable("PGTEST_SSH");
+				if (string.IsNullOrEmpty(ssh))
+					Console.WriteLine("PGTEST_SSH is not set (no SSH server started): the SSH tunnel test passes without running.");
+				return ssh;
+			}
+		}
+
+		[Fact]
+		public void OpensThroughTheTunnelWithAPasswordAndRunsQueries()
+		{
+			if (Ssh == null)
+				return;
+			using (PgSqlConnection connection = PgTest.Open(";" + Ssh))
+			{
+				Assert.Equal(1, PgTest.Scalar(connection, "select 1"));
+				// 3 MB outgrow the channel window, so the window is adjusted on the way.
+				Assert.Equal(3000000, ((string)PgTest.Scalar(connection, "select repeat('x', 3000000)")).Length);
+			}
+		}
+
+		[Fact]
+		public void OpensThroughTheTunnelWithAPassphraseProtectedKey()
+		{
+			// PGTEST_SSH_KEY: "SSH Authentication Type=PublicKey;SSH Private Key=...;SSH Passphrase=...".
+			string key = Environment.GetEnvironmentVariable("PGTEST_SSH_KEY");
+			if (Ssh == null || string.IsNullOrEmpty(key))
+				return;
+			using (PgSqlConnection connection = PgTest.Open(";" + Ssh + ";SSH Password=;" + key))
+				Assert.Equal(1, PgTest.Scalar(connection, "select 1"));
+		}
+
+		[Fact]
+		public void WrongSshPasswordFailsWithTheSshError()
+		{
+			if (Ssh == null)
+				return;
+			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh + ";SSH Password=not-the-password"))
+			{
+				Exception e = Assert.ThrowsAny<Exception>(() => connection.Open());
+				Assert.Contains("SSH authentication failed", e.Message);
+			}
+		}
+
+		[Fact]
+		public void RefusedHostKeyOrNoSharedCipherFailsBeforeSignIn()
+		{
+			if (Ssh == null)
+				return;
+			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh))
+			{
+				string fingerprint = null;
+				connection.SshHostKeyConfirmation += (sender, e) =>
+				{
+					fingerprint = e.KeyType + " " + e.Fingerprint;
+					e.Confirmation = SshHostKeyConfirmation.NotConfirm;
+				};
+				Assert.Contains("Host key verification failed", Assert.ThrowsAny<Exception>(() => connection.Open()).Message);
+				Assert.Matches("^ssh-(ed25519|rsa) ([0-9a-f]{2}:){15}[0-9a-f]{2}$", fingerprint);
+			}
+			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh + ";SSH Cipher List=3des-cbc"))
+				Assert.Contains("negotiation of encryption algorithm", Assert.ThrowsAny<Exception>(() => connection.Open()).Message);
+		}
+	}
+}

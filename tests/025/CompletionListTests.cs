@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Devart.DbForge;
+using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.SqlComplete;
+using Devart.DbForge.SqlComplete.Core;
+using Devart.DbForge.SqlComplete.Core.ContextDetection;
+using Devart.DbForge.SqlComplete.Core.Contexts;
+using Devart.DbForge.SqlComplete.Core.Features.Common.Interfaces;
+using Devart.DbForge.SqlComplete.Core.Features.Common.Options;
+using Devart.DbForge.SqlComplete.Core.Features.MemberList;
+using Devart.Shell;
+using Tests.Part019;
+using Tests.Part022;
+using Xunit;
+
+namespace Tests.Part025
+{
+	public class CompletionListTests
+	{
+		[Fact]
+		public void DmlTargetsDropVariablesAndSynonymsWhereConditionsOfferSchemasAndSequencesRankBeforeProcedures()
+		{
+			IIocContainer container = Provider022.Start();
+			var factory = (CodeContextsFactory)container.Resolve<ICodeContextsFactory>();
+			var target = (CodeContext)factory.ApplyAdjustments(factory.CreateContext(CodeContexts.DmlStatementStart));
+			Assert.True(target.Types.Contains(DeclarationType.Table | DeclarationType.Schema | DeclarationType.CteTable));
+			Assert.False(target.Types.Intersects(DeclarationType.Variable | DeclarationType.Parameter | DeclarationType.Synonym));
+			Assert.Equal(3, target.GetProperty<int>("AllowedSmartTag"));
+			Assert.True(factory.CreateContext(CodeContexts.WhereClause).Types.Contains(DeclarationType.Schema));
+			Assert.True(((ExpressionContext)factory.CreateContext(CodeContexts.SelectStatement)).IsDataTypesAllowed);
+
+			var priorities = container.Resolve<IDeclarationsPriorityManager>();
+			Assert.Equal(priorities.GetPriority(CodeContexts.UnicodeString, DeclarationType.Procedure) - 1, priorities.GetPriority(CodeContexts.UnicodeString, DeclarationType.Sequence));
+			Assert.Equal(0, priorities.GetPriority(CodeContexts.SelectStatement, DeclarationType.TableValuedFunction));
+		}
+
+		[Fact]
+		public void FromOffersTheSearchPathsTablesQualifiesOtherSchemasAndTheSelectListOffersTheTablesColumns()
+		{
+			using (var db = new Db019("CREATE SCHEMA sales;\nCREATE TABLE public.orders (id int, note text);\nCREATE TABLE sales.items (id int)"))
+			{
+				IIocContainer container = Provider022.Start();
+				IDataConnectionSupport support = Provider022.Connect(container, db.Connection);
+				try
+				{
+					var describer = (ServerScopeDescriber)container.Resolve<IScopeProviderFactory>().GetServerScopeProvider(new ServerScopeSettings(support));
+					IList<IDeclaration> server = describer.Describe(null);
+					var database = (ICompositeDeclaration)server.Single(d => d.Type == DeclarationType.Database && d.Name == db.Name);
+					describer.Describe(new DeclarationUpdateInfo(database, DeclarationType.Schema));
+					var pub = (ICompositeDeclaration)database.Members.Single(d => d.Name == "public" && d.Type == DeclarationType.Schema);
+					describer.Describe(new DeclarationUpdateInfo(pub.Members.Single(d => d.Name == "orders" && d.Type == DeclarationType.Table), DeclarationType.Column));
+					// the default owners as the PostgreSQL document sets them
+					var owners = new DefaultNameMap();
+					owners.SetCurrentOwner(DeclarationType.Database, db.Name);
+					owners.SetCurrentOwner(DeclarationType.Schema, "public");
+					owners.Add(DeclarationType.Schema, "pg_catalog");
+					var list = (MemberListViewModelProvider)container.Resolve<ISqlCompleteViewModelProvider>("MemberListViewModelProvider");
+					Func<string, string> q = container.Resolve<ISchemaObjectNameConverter>().Validate;
+
+					string[] from = list.GetMembers("SELECT * FROM ", 14, server, owners).Select(i => i.Text).ToArray();
+					Assert.Contains(q("orders"), from);
+					Assert.Contains(q("sales") + "." + q("items"), from);
+					Assert.Contains(q("pg_class"), from);
+					IDeclaration[] columns = list.GetMembers("SELECT  FROM orders", 7, server, owners).Select(i => i.Declaration)
+						.Where(d => d.Type == DeclarationType.Column).ToArray();
+					Assert.Subset(new HashSet<string>(columns.Select(c => c.Name)), new HashSet<string> { "id", "note" });
+					Assert.All(columns, c => Assert.Equal("orders", c.Parent.Name));
+
+					container.Resolve<SqlCompleteOptionGroup>().GetType().GetProperty("IncludeDefaultSchema").SetValue(container.Resolve<SqlCompleteOptionGroup>(), true);
+					Assert.Contains(q("public") + "." + q("orders"), list.GetMembers("SELECT * FROM o", 15, server, owners).Select(i => i.Text));
+				}
+				finally
+				{
+					support.Close();
+				}
+			}
+		}
+	}
+}
