@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.Compare;
@@ -17,9 +18,8 @@ using Xunit;
 namespace Tests.Part004
 {
 	/// <summary>
-	/// Two throwaway databases whose schemas differ; dropped afterwards. No view, function or column default: the
-	/// dependency builder parses their text with an ILanguageService, which nothing registers yet. No index either:
-	/// the table comparator compares columns, constraints, checks and triggers, not 017's separate Indexes.
+	/// Two throwaway databases whose schemas differ (a table only in one, a column added, a changed default, a view, a
+	/// function); dropped afterwards.
 	/// </summary>
 	public sealed class TwoDatabases : IDisposable
 	{
@@ -30,13 +30,17 @@ namespace Tests.Part004
 			Target = "cmp_tgt_" + suffix;
 			Execute("postgres", $"CREATE DATABASE {Source}", $"CREATE DATABASE {Target}");
 			Execute(Source,
-				"CREATE TABLE t1 (id int PRIMARY KEY, name text, extra int)",
+				"CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'a', extra int)",
 				"CREATE TABLE same (id int)",
-				"CREATE TABLE only_src (id int)");
+				"CREATE TABLE only_src (id int)",
+				"CREATE VIEW v1 AS SELECT id, name FROM t1",
+				"CREATE VIEW v2 AS SELECT id FROM same WHERE id > 1",
+				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT count(*) FROM t1'");
 			Execute(Target,
-				"CREATE TABLE t1 (id int PRIMARY KEY, name text)",
+				"CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'b')",
 				"CREATE TABLE same (id int)",
-				"CREATE TABLE only_tgt (id int)");
+				"CREATE TABLE only_tgt (id int)",
+				"CREATE VIEW v2 AS SELECT id FROM same");
 		}
 
 		public string Source { get; }
@@ -82,6 +86,9 @@ namespace Tests.Part004
 			Assert.Equal(ComparisonState.Different, StateOf("Table", "t1"));
 			Assert.Equal(ComparisonState.Equal, StateOf("Table", "same"));
 			Assert.Equal(ComparisonState.Equal, StateOf("Schema", "public"));
+			Assert.Equal(ComparisonState.Source, StateOf("View", "v1"));
+			Assert.Equal(ComparisonState.Different, StateOf("View", "v2"));
+			Assert.Equal(ComparisonState.Source, StateOf("Function", "f1"));
 		}
 	}
 
@@ -125,6 +132,7 @@ namespace Tests.Part004
 				Assert.Equal(0, Run(Arguments(own, "/sync:" + script), features, out string output));
 				string text = File.ReadAllText(script);
 				Assert.Contains("only_src", text);
+				Assert.Single(Regex.Matches(text, "SET DEFAULT 'a'").Cast<Match>());
 				TwoDatabases.Execute(own.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
 				Assert.Equal(0, Run(Arguments(own), features, out output));

@@ -123,5 +123,37 @@ namespace Tests.Part013
 			foreach (decimal value in Enumerable.Range(0, 200).Select(_ => rangeGenerator.GetNextValue()))
 				Assert.InRange(value, 0.1m, 0.4m);
 		}
+
+		[Fact]
+		public void ConstantsTextsAndWeightedPatternsFollowTheColumnType()
+		{
+			var container = new IocContainer();
+			container.RegisterSingletone<PgSqlDgColumnTypeHelper, IDgColumnTypeHelper>();
+			object Constant(string type, int length)
+			{
+				var column = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)type) { Length = length } };
+				var options = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlConstantGeneratorOptions(container, column);
+				options.Assign(column, new DgSettings { Container = container });
+				return new Devart.DbForge.DataGeneration.PostgreSql.Generators.Base.PgSqlConstantGenerator(options).GetNextValue();
+			}
+			Assert.Equal(0, Constant("integer", 0));
+			Assert.Equal("0000", Constant("bit", 4));
+			Assert.Equal("0", Constant("bit varying", 0));
+			Assert.Equal(TimeSpan.FromHours(1), ((DateTimeOffset)Constant("timestamp with time zone", 0)).Offset);
+
+			var varchar = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"character varying") };
+			Assert.Equal(65535, new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlLoremIpsumGeneratorOptions(container, varchar).MaxLength);
+			var short10 = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"character") { Length = 10 } };
+			var lorem = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlLoremIpsumGeneratorOptions(container, short10);
+			lorem.Assign(short10, new DgSettings { Seed = 3 });
+			var text = new Devart.DbForge.DataGeneration.PostgreSql.Generators.Base.PgSqlLoremIpsumGenerator(lorem);
+			Assert.All(Enumerable.Range(0, 20).Select(_ => (string)text.GetNextValue()), v => Assert.InRange(v.Length, 1, 10));
+
+			var uuid = new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"uuid") };
+			var patterns = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlWeightedListGeneratorRegexValuesOptions(uuid, new DgSettings());
+			patterns.Assign(uuid, new DgSettings { Seed = 4 });
+			var uuids = new PgSqlWeightedListGeneratorRegexValues(patterns);
+			Assert.All(Enumerable.Range(0, 20).Select(_ => (string)uuids.GetNextValue()), v => Guid.Parse(v));
+		}
 	}
 }

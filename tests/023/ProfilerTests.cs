@@ -211,6 +211,8 @@ namespace Tests.Part023
 					var diagram = Assert.IsType<XZhr>(profilerView.CurrentElementView);
 					// One box per step under the bound root model, a link from each parent into its step.
 					Assert.Equal(9, diagram.Diagram.ModelService.RootModel.Children.Count);
+					// The root model's controller is the plan root, holding the steps' and links' controllers.
+					Assert.Equal(5, Assert.IsType<Devart.DbForge.QueryProfiler.PostgreSql.Services.Diagram.DBPlanFreeFormRootController>(diagram.Diagram.ControllerService.RootController).Children.OfType<c0H.PlanOperationController>().Count());
 					PlanOperationModel hashJoin = diagram.Nodes[1];
 					Assert.Equal("(Inner Join)", hashJoin.GetComment(CommentType.Type).Text);
 					// The step's controller writes its cost range on the top label, tinted by its share of the cost.

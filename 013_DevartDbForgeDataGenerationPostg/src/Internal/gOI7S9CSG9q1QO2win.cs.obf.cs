@@ -57,6 +57,17 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Internal
             }
         }
 
+        /// <summary>
+        /// A composite item has a part of the row pattern when its column has a generator: the
+        /// generator's name, which the placeholder substitute points at that generator's values.
+        /// Text items are written quoted.
+        /// </summary>
+        public bool HasExpression => Supported && GeneratorInfo != null;
+
+        public string Expression => GeneratorInfo?.Name;
+
+        public bool IsExpressionString => IsTextAssigned;
+
         public bool IsTextAssigned
         {
             get

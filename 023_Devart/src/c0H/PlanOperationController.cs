@@ -10,7 +10,7 @@ namespace c0H
 	/// Controller for one plan step: builds a hidden panel holding the step icon centred, an
 	/// optional warning badge, and the cost-range comment.
 	/// </summary>
-	internal class PlanOperationController : TransParentController
+	internal class PlanOperationController : TransParentController, IPlanOperationController
 	{
 		public PlanOperationController(ControllerService controllerService, IModel model) : base(controllerService, model)
 		{
@@ -35,6 +35,16 @@ namespace c0H
 		public IShape GetPanel()
 		{
 			return this.panel;
+		}
+
+		/// <summary>
+		/// Writes the cost label again and refills the panel and labels from the current colour
+		/// scheme.
+		/// </summary>
+		public void Refresh()
+		{
+			this.UpdateCostComment();
+			this.FillShape(this.panel);
 		}
 
 		/// <summary>

@@ -31,6 +31,7 @@ namespace hZPO
 			hover.HoverChanged += OnHoverChanged;
 			Diagram.ControllerService.AddService(typeof(gfy), hover);
 			ControllerFactoryRegistry registry = Diagram.ControllerService.Registry;
+			registry.Add(typeof(PlanRootModel), typeof(DBPlanFreeFormRootController));
 			registry.Add(typeof(PlanOperationModel), typeof(PlanOperationController));
 			registry.Add(typeof(PlanOperationCommentModel), typeof(PlanOperationCommentController));
 			registry.Add(typeof(PlanOperationLinkCommentModel), typeof(PlanOperationRowsCommentController));
@@ -63,6 +64,8 @@ namespace hZPO
 			RootModel = new PlanRootModel();
 			TreeNode top = AddNode((PlanNode)element.Data, null);
 			Diagram.ModelService.Bind(RootModel);
+			// The root's controller first (the diagram's background), so the steps' controllers become its children.
+			Diagram.ControllerService.CreateController(RootModel);
 			// Each model gets its controller: the step's box (image, cost label, colours), then its
 			// labels (font, rows text, cut to 30 characters).
 			foreach (PlanOperationModel model in Nodes)

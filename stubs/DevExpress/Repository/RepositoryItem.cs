@@ -26,6 +26,9 @@ namespace DevExpress.XtraEditors.Repository
 			return editor;
 		}
 
+		/// <summary>Takes the settings of another item.</summary>
+		public virtual void Assign(RepositoryItem item) => NullText = item.NullText;
+
 		public virtual string GetDisplayText(object value) =>
 			value == null || value is DBNull ? NullText : value.ToString();
 

@@ -26,6 +26,7 @@ namespace DevExpress.XtraEditors.Controls
 	public class ComboBoxItemCollection : System.Collections.Generic.List<object>
 	{
 		public void AddRange(object[] items) => base.AddRange(items);
+		public void AddRange(System.Collections.ICollection items) => base.AddRange(System.Linq.Enumerable.Cast<object>(items));
 	}
 }
 
@@ -45,14 +46,16 @@ namespace DevExpress.XtraEditors.Repository
 		public DefaultBoolean AllowHtmlDraw { get; set; } = DefaultBoolean.Default;
 	}
 
-	public class RepositoryItemSpinEdit
+	public class RepositoryItemSpinEdit : RepositoryItemTextEdit
 	{
+		public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
+		public decimal Increment { get; set; } = 1;
 		public bool IsFloatValue { get; set; } = true;
 		public decimal MinValue { get; set; }
 		public decimal MaxValue { get; set; }
 	}
 
-	public class RepositoryItemComboBox
+	public class RepositoryItemComboBox : RepositoryItemTextEdit
 	{
 		public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
 		public TextEditStyles TextEditStyle { get; set; }

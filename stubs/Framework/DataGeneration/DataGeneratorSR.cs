@@ -7,6 +7,8 @@ namespace Devart.DbForge.DataGeneration
 		// Keys named by the generators' attributes; the texts are absent, so each gives its key.
 		public static string GeneratorNameMacaddr => nameof(GeneratorNameMacaddr);
 		public static string GeneratorDescriptionMacaddr => nameof(GeneratorDescriptionMacaddr);
+		public static string GeneratorNameBit => nameof(GeneratorNameBit);
+		public static string GeneratorDescriptionBit => nameof(GeneratorDescriptionBit);
 		// Wizard texts (DgHelper, DgUiHelper); the table count texts take the count as {0}.
 		public static string TableToPopulate => "{0} table to populate";
 		public static string TablesToPopulate => "{0} tables to populate";

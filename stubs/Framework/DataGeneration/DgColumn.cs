@@ -14,6 +14,7 @@ namespace Devart.DbForge.DataGeneration
 		public DgColumn(DgTable table, DbColumn column, bool supported, bool isIdentity, bool isComputed, object collation)
 		{
 			Table = table;
+			DbObject = column;
 			Name = column.Name;
 			DataType = new DgColumnType(column.DataType);
 			IsNullable = column.Nullable;
@@ -23,6 +24,7 @@ namespace Devart.DbForge.DataGeneration
 		}
 
 		public DgTable Table { get; }
+		public DbColumn DbObject { get; }
 		public string Name { get; set; }
 		public DgColumnType DataType { get; set; }
 		public bool IsNullable { get; set; }

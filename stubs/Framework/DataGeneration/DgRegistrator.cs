@@ -1,7 +1,7 @@
 // Stand-in for the data generation core's generator registry (Devart.DbForge.DataGeneration.DgRegistrator): finds the
 // loaded generator classes by their attributes, picks for a column the one of highest priority that fills its type and
-// matches its name, creates its options ([DgOptionsType]; ctor (DgColumn, DgSettings), (IIocContainer, DgColumn) or
-// none), assigns them and creates the generator with them.
+// matches its name (a base generator first among equals), creates its options ([DgOptionsType]; ctor (DgColumn,
+// DgSettings), (IIocContainer, DgColumn) or none), assigns them and creates the generator with them.
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
@@ -36,7 +36,11 @@ namespace Devart.DbForge.DataGeneration
 					.Where(p => Regex.IsMatch(column.Name ?? string.Empty, "^(" + p.Column + ")$", RegexOptions.IgnoreCase))
 					.OrderByDescending(p => p.Priority).FirstOrDefault() })
 				.Where(c => c.Pattern != null)
-				.OrderByDescending(c => c.Pattern.Priority).Select(c => c.Type).FirstOrDefault();
+				.OrderByDescending(c => c.Pattern.Priority)
+				.ThenByDescending(c => c.Type.GetCustomAttribute<DgInfoAttribute>(true)?.IsBaseGenerator == true)
+				.Select(c => c.Type).FirstOrDefault();
+
+		public System.Collections.Generic.IEnumerable<GeneratorInfo> GetRegisteredAllGenerators() => generators.Select(t => new GeneratorInfo(t));
 
 		public virtual GeneratorInfo GetGeneratorInfo(DgColumn column, string language)
 		{

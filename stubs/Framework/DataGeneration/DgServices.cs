@@ -103,6 +103,7 @@ namespace Devart.DbForge.DataGeneration.Interfaces
 
 	public interface IDgControlProvider
 	{
+		DevExpress.XtraEditors.Repository.RepositoryItem GetRepositoryItem(DgColumnType columnType);
 	}
 
 	public interface IRowIndicesCache

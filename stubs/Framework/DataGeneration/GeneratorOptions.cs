@@ -11,10 +11,13 @@ namespace Devart.DbForge.DataGeneration.Options
 	{
 		public DgColumn Column { get; private set; }
 		public int Seed { get; set; }
+		[System.Xml.Serialization.XmlIgnore]
+		public Devart.Shell.IIocContainer Container { get; protected set; }
 
 		public virtual void Assign(DgColumn column, DgSettings settings)
 		{
 			Column = column;
+			Container = settings.Container ?? Container;
 			Seed = unchecked(settings.Seed + (int)column.DefaultSeed);
 		}
 

@@ -167,7 +167,7 @@ namespace Devart.Diagram
 
 		public InteractionService InteractionService { get; }
 
-		public RootController RootController { get; } = new RootController();
+		public RootController RootController { get; private set; } = new RootController();
 
 		public ImageExportService ImageExportService { get; } = new ImageExportService();
 

@@ -43,6 +43,11 @@ namespace Devart.Diagram
 				return null;
 			var controller = (Controller)Activator.CreateInstance(type, this, model);
 			AddController(controller);
+			// A root model's controller becomes the root; the controllers of its children become the root's children.
+			if (controller is RootController root)
+				RootController = root;
+			else if (RootController.Model != null && RootController.Model.Children.Contains(model))
+				RootController.Children.Add(controller);
 			controller.Initialize();
 			return controller;
 		}

@@ -86,13 +86,13 @@ namespace Devart.DbForge.DbObjects
 
 		public bool ArePropertiesDifferent(params int[] states) => ArePropertiesDifferent(false, states);
 
-		/// <summary>Whether any of the given properties differ (with <paramref name="all"/>, whether all of them do).</summary>
+		/// <summary>Whether any of the given properties differ (with <paramref name="all"/>, whether any property other than them does).</summary>
 		public bool ArePropertiesDifferent(bool all, params int[] states)
 		{
 			if (PropertyStates == null)
 				return false;
 			Func<int, bool> differs = i => i < PropertyStates.Length && PropertyStates[i] != DifferencePropertyStates.Equal;
-			return all ? states.All(differs) : states.Any(differs);
+			return all ? ArePropertiesDifferentExcept(states) : states.Any(differs);
 		}
 
 		protected void AddWarning(string text) => Warnings.Add(new WarningInfo(text));
@@ -180,7 +180,7 @@ namespace Devart.DbForge.DbObjects
 				actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
 			else
 				AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
-			SyncDetails(actions, detachedActions, context, null);
+			// the details' actions are the difference's own to add (tables, views, materialized views do)
 			return actions;
 		}
 

@@ -2,13 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using Devart.SytaTor.DataGeneration.Extentions.RegularExp.ExternalSourceReaders;
-using Devart.SytaTor.DataGeneration.Extentions.Xeger;
-using Devart.SytaTor.DataGeneration.Interfaces;
-using Devart.SytaTor.DataGeneration.Options;
+using Devart.DbForge.DataGeneration.Extentions.RegularExp.ExternalSourceReaders;
+using Devart.DbForge.DataGeneration.Extentions.Xeger;
+using Devart.DbForge.DataGeneration.Interfaces;
+using Devart.DbForge.DataGeneration.Options;
 using Devart.Shell;
+using CompositeType = Devart.DbForge.DataGeneration.PostgreSql.Internal.CompositeGeneratorNode;
+using CompositeTypeItem = Devart.DbForge.DataGeneration.PostgreSql.Internal.GeneratorNode;
+using CompositeTypeSimpleItem = Devart.DbForge.DataGeneration.PostgreSql.Internal.ColumnGeneratorNode;
 
-namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
+namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 {
     /// <summary>
     /// Builds a regular expression that yields a PostgreSQL row literal for a composite column.
@@ -34,7 +37,7 @@ namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
             DgHelper helper = (DgHelper)Container.Resolve<IDgHelper>();
             // CompositeType is set only here. GetDefaultExpression and
             // CreateRegexPlaceholderSubstitute depend on Assign having run first.
-            CompositeType = helper.GetCompositeType(column.DataType, DgSettings);
+            CompositeType = helper.CreateCompositeTypeNode(column.DataType, DgSettings);
         }
 
         protected override string GetDefaultExpression(DgColumnType columnType)
@@ -60,13 +63,13 @@ namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
             // would form a group instead of literal text. An empty composite gives \(\).
             builder.Append('\\').Append('(');
 
-            if (compositeType.Items.Count > 0)
-                ConstructExpression(compositeType.Items[0], builder);
+            if (compositeType.Children.Count > 0)
+                ConstructExpression(compositeType.Children[0], builder);
 
-            for (int i = 1; i < compositeType.Items.Count; i++)
+            for (int i = 1; i < compositeType.Children.Count; i++)
             {
                 builder.Append(',').Append(' ');
-                ConstructExpression(compositeType.Items[i], builder);
+                ConstructExpression(compositeType.Children[i], builder);
             }
 
             builder.Append('\\').Append(')');
@@ -107,7 +110,7 @@ namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
 
             public PgSqlRegexPlaceholderSubstitute(CompositeType compositeType)
             {
-                items = new SimpleItemsEnumerator(compositeType.Items.GetEnumerator());
+                items = new SimpleItemsEnumerator(compositeType.Children.GetEnumerator());
             }
 
             public void Substitute(ExternalDataSourceMgr dataSource, IEnumerable<Transition> transitions, ColumnInformation baseColumn)
@@ -174,7 +177,7 @@ namespace Devart.SytaTor.DataGeneration.PostgreSql.Options
 
                         CompositeType compositeType = (CompositeType)enumerator.Current;
                         enumerators.Enqueue(enumerator);
-                        enumerator = compositeType.Items.GetEnumerator();
+                        enumerator = compositeType.Children.GetEnumerator();
                         // Descends into the nested composite. An empty one fails at once and
                         // reading carries on from the queue.
                         return MoveNext();
