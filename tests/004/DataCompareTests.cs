@@ -43,18 +43,7 @@ namespace Tests.Part004
 			var features = new Features();
 			if (open)
 				features.MakeAvailable("DataComparerCommandLine");
-			var writer = new StringWriter();
-			TextWriter console = Console.Out;
-			Console.SetOut(writer);
-			try
-			{
-				return Program.Run(arguments, features, writer);
-			}
-			finally
-			{
-				Console.SetOut(console);
-				output = writer.ToString();
-			}
+			return HostRun.Run(features, out output, arguments);
 		}
 
 		[Fact]

@@ -104,22 +104,6 @@ namespace Tests.Part004
 			"/target", $"connection:\"{TwoDatabases.ConnectionString(pair.Target)}\""
 		}.Concat(more).ToArray();
 
-		private static int Run(string[] arguments, Features features, out string output)
-		{
-			var writer = new StringWriter();
-			TextWriter console = Console.Out;
-			Console.SetOut(writer);
-			try
-			{
-				return Program.Run(arguments, features, writer);
-			}
-			finally
-			{
-				Console.SetOut(console);
-				output = writer.ToString();
-			}
-		}
-
 		[Fact]
 		public void TheCommandLineWritesAScriptThatMakesTheTargetEqual()
 		{
@@ -129,13 +113,13 @@ namespace Tests.Part004
 			using (var own = new TwoDatabases())
 			try
 			{
-				Assert.Equal(0, Run(Arguments(own, "/sync:" + script), features, out string output));
+				Assert.Equal(0, HostRun.Run(features, out string output, Arguments(own, "/sync:" + script)));
 				string text = File.ReadAllText(script);
 				Assert.Contains("only_src", text);
 				Assert.Single(Regex.Matches(text, "SET DEFAULT 'a'").Cast<Match>());
 				TwoDatabases.Execute(own.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
-				Assert.Equal(0, Run(Arguments(own), features, out output));
+				Assert.Equal(0, HostRun.Run(features, out output, Arguments(own)));
 				Assert.DoesNotContain("Different:", output);
 				Assert.DoesNotContain("Only in source:", output);
 				Assert.DoesNotContain("Only in target:", output);
@@ -149,7 +133,7 @@ namespace Tests.Part004
 		[Fact]
 		public void TheCommandLineStopsWhileTheEditionGateIsClosed()
 		{
-			Assert.NotEqual(0, Run(Arguments(databases), new Features(), out string output));
+			Assert.NotEqual(0, HostRun.Run(new Features(), out string output, Arguments(databases)));
 			Assert.Contains("not available", output);
 		}
 
@@ -158,7 +142,7 @@ namespace Tests.Part004
 		{
 			var features = new Features();
 			features.MakeAvailable("SchemaComparerCmd");
-			int code = Run(new[] { "/schemacompare", "/target", $"connection:\"{TwoDatabases.ConnectionString(databases.Target)}\"" }, features, out string output);
+			int code = HostRun.Run(features, out string output, "/schemacompare", "/target", $"connection:\"{TwoDatabases.ConnectionString(databases.Target)}\"");
 			Assert.Equal(CompareCommandLineProvider.ExitUsageError, code);
 			Assert.Contains("/source", output);
 			Assert.Contains("Usage:", output);

@@ -42,46 +42,19 @@ namespace Tests.Part012
 			return result;
 		}
 
-		private static Features Gates(params string[] names)
-		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			foreach (string name in names)
-				features.MakeAvailable(name);
-			return features;
-		}
-
-		private static int Run(Features features, out string output, params string[] args)
-		{
-			TextWriter console = Console.Out, error = Console.Error;
-			var writer = new StringWriter();
-			Console.SetOut(writer);
-			Console.SetError(writer);
-			try
-			{
-				return Program.Run(args, features, writer);
-			}
-			finally
-			{
-				Console.SetOut(console);
-				Console.SetError(error);
-				output = writer.ToString();
-			}
-		}
-
 		[Fact]
 		public void ExportWritesTheRowsWithPostgreSqlTimestampsAndImportRestoresThem()
 		{
 			Execute(database, "CREATE TABLE t (id int, name text, at timestamp)",
 				"INSERT INTO t VALUES (1, 'plain', '2024-01-02 03:04:05.123456'), (2, 'a, \"quoted\"' || chr(10) || 'line', NULL), (3, '', '1999-12-31 23:59:59'), (4, NULL, NULL)");
 			string file = Path.Combine(Path.GetTempPath(), database + ".csv");
-			Features features = Gates("DataExportCommandLine", "DataExport", "DataImportCommandLine", "DataImport");
+			Features features = HostRun.Gates("DataExportCommandLine", "DataExport", "DataImportCommandLine", "DataImport");
 			try
 			{
-				Assert.True(0 == Run(features, out string output, "/dataexport", "/connection:" + ConnectionString(database), "/table:public.t", "/outputfile:" + file), output);
+				Assert.True(0 == HostRun.Run(features, out string output, "/dataexport", "/connection:" + ConnectionString(database), "/table:public.t", "/outputfile:" + file), output);
 				Assert.Contains("2024-01-02 03:04:05.123456", File.ReadAllText(file));
 				Execute(database, "CREATE TABLE t2 (LIKE t)");
-				Assert.True(0 == Run(features, out output, "/dataimport", "/connection:" + ConnectionString(database), "/table:t2", "/inputfile:" + file), output);
+				Assert.True(0 == HostRun.Run(features, out output, "/dataimport", "/connection:" + ConnectionString(database), "/table:t2", "/inputfile:" + file), output);
 				Assert.Equal(4L, Execute(database, "SELECT count(*) FROM t2"));
 				Assert.Equal(0L, Execute(database, "SELECT count(*) FROM ((TABLE t EXCEPT TABLE t2) UNION ALL (TABLE t2 EXCEPT TABLE t)) d"));
 			}
@@ -94,22 +67,22 @@ namespace Tests.Part012
 		[Fact]
 		public void ExportIsRefusedBehindItsGate()
 		{
-			Assert.Equal(3, Run(Gates(), out string output, "/dataexport", "/?"));
+			Assert.Equal(3, HostRun.Run(HostRun.Gates(), out string output, "/dataexport", "/?"));
 		}
 
 		[Fact]
 		public void ExportHelpListsThePostgreSqlSamplesOnlyWithTheExportFeature()
 		{
-			Assert.Equal(0, Run(Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/?"));
+			Assert.Equal(0, HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/?"));
 			Assert.Contains(PgDataExportImportSR.CmdLineDataExportExamples, output);
-			Assert.Equal(0, Run(Gates("DataExportCommandLine"), out output, "/dataexport", "/?"));
+			Assert.Equal(0, HostRun.Run(HostRun.Gates("DataExportCommandLine"), out output, "/dataexport", "/?"));
 			Assert.DoesNotContain(PgDataExportImportSR.CmdLineDataExportExamples, output);
 		}
 
 		[Fact]
 		public void TheWizardsRowCountEstimateIsNullUntilTheTableIsAnalyzed()
 		{
-			ServiceManager.Reset(new ShellHost(), Gates("DataExport"));
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataExport"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 			var wizard = (DataExportWizard)container.Resolve<IWizard>("DataExportWizard");

@@ -45,19 +45,10 @@ namespace Tests.Part013
 			return result;
 		}
 
-		private static Features Gates(params string[] names)
-		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			foreach (string name in names)
-				features.MakeAvailable(name);
-			return features;
-		}
-
 		[Fact]
 		public void TheRegisteredServicesFillATableWithValuesThatFitAndRepeatWithTheSeed()
 		{
-			ServiceManager.Reset(new ShellHost(), Gates("DataGenerator"));
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataGenerator"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 			var support = container.Resolve<IDataConnectionSupport>(new DataConnectionModel(ConnectionString(), 30, new Dictionary<string, object>(), new Dictionary<string, string>()));
@@ -93,8 +84,8 @@ namespace Tests.Part013
 				Console.SetError(output);
 				try
 				{
-					Assert.Equal(3, Program.Run(new[] { "/generatedata", "/projectfile:" + file }, Gates("DataGenerator"), output));
-					Assert.True(0 == Program.Run(new[] { "/generatedata", "/projectfile:" + file }, Gates("DataGenerator", "SchemaComparerCmd"), output), output.ToString());
+					Assert.Equal(3, Program.Run(new[] { "/generatedata", "/projectfile:" + file }, HostRun.Gates("DataGenerator"), output));
+					Assert.True(0 == Program.Run(new[] { "/generatedata", "/projectfile:" + file }, HostRun.Gates("DataGenerator", "SchemaComparerCmd"), output), output.ToString());
 				}
 				finally
 				{

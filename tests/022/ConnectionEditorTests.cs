@@ -78,9 +78,7 @@ namespace Tests.Part022
 		[Fact]
 		public void TheMainWindowOpensTheConnectionEditorWithItsThreeTabsAndASqlDocument()
 		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			ServiceManager.Reset(new ShellHost(), features);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
 			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
 			{
 				window.Show();

@@ -18,9 +18,7 @@ namespace Tests.Part022
 
 		public static IIocContainer Start()
 		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			ServiceManager.Reset(new ShellHost(), features);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}

@@ -40,10 +40,7 @@ namespace Tests.Part023
 
 		public static IIocContainer Start()
 		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			features.MakeAvailable("QueryProfilerModule");
-			ServiceManager.Reset(new ShellHost(), features);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("QueryProfilerModule"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}

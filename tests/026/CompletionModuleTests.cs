@@ -31,10 +31,7 @@ namespace Tests.Part026
 		[Fact]
 		public void TheSnippetServerIsTheConnectionsHostAndEmptyWithoutAConnection()
 		{
-			var features = new Features();
-			features.MakeAvailable("Provider");
-			features.MakeAvailable("CodeSnippets");
-			ServiceManager.Reset(new ShellHost(), features);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("CodeSnippets"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 			var generator = container.Resolve<SnippetGenerator>();

@@ -23,12 +23,7 @@ namespace Devart.DbForge.DataExportImport
 
 		public int Execute(string command, string[] arguments)
 		{
-			var switches = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string argument in arguments.Where(a => a.StartsWith("/", StringComparison.Ordinal)))
-			{
-				int colon = argument.IndexOf(':');
-				switches[colon < 0 ? argument.Substring(1) : argument.Substring(1, colon - 1)] = colon < 0 ? "" : argument.Substring(colon + 1);
-			}
+			Dictionary<string, string> switches = CommandLineSwitches.Parse(arguments);
 			if (switches.ContainsKey("?") || !switches.TryGetValue("connection", out string connectionString))
 			{
 				Console.Out.WriteLine(GetSamples(command, null, CommandLineOutputFormatType.Text));

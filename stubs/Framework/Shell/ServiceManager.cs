@@ -192,4 +192,21 @@ namespace Devart.Shell
 		/// <summary>Runs the verb with the arguments that follow it; the result is the program's exit code.</summary>
 		int Execute(string command, string[] arguments);
 	}
+
+	/// <summary>The "/name[:value]" switches of a command line by name, in any case; a switch without a value maps to "".</summary>
+	public static class CommandLineSwitches
+	{
+		public static Dictionary<string, string> Parse(IEnumerable<string> arguments)
+		{
+			var switches = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			foreach (string argument in arguments)
+			{
+				if (!argument.StartsWith("/", StringComparison.Ordinal))
+					continue;
+				int colon = argument.IndexOf(':');
+				switches[colon < 0 ? argument.Substring(1) : argument.Substring(1, colon - 1)] = colon < 0 ? "" : argument.Substring(colon + 1);
+			}
+			return switches;
+		}
+	}
 }
