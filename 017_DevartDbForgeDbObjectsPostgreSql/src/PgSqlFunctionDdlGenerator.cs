@@ -43,9 +43,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
                 case ScriptActionType.Create:
                     if (actionView != null) {
                         function = actionView.Source;
-                        // CREATE OR REPLACE is used only when the columns property is the only
-                        // change.
-                        isArgsChanged = actionView.IsChangedOnly(PgSqlFunctionDifference.ColumnsState);
+                        // CREATE OR REPLACE is used only when the body is the only change.
+                        isArgsChanged = actionView.IsChangedOnly(PgSqlFunctionDifference.BodyState);
                     }
                     return GetCreateText(function, options, serverInformation, isArgsChanged);
                 case ScriptActionType.Drop:

@@ -35,16 +35,21 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 			var script = new StringBuilder();
 			switch (action.Type) {
 				case ScriptActionType.Create:
-					script
-						.AppendFormat("ALTER TABLE {0} ", validOwnerName).AppendLine()
-						.Append("  ");
 					// For create the source side of a difference is scripted, since the target is
 					// what currently exists.
 					target = actionView?.Source ?? (DbIndex)action.ScriptView;
+					// Keys are added through ALTER TABLE; a plain index is created on its own,
+					// CREATE [UNIQUE] INDEX name ON table (columns).
+					if (target is PgSqlUniqueKey)
+						script
+							.AppendFormat("ALTER TABLE {0} ", validOwnerName).AppendLine()
+							.Append("  ").Append("ADD ");
+					else
+						script.Append("CREATE ");
 					// Action data may carry a replacement column list, which overrides the index
 					// columns in the key definition.
 					var dataColumns = (action.Data as DbColumnCollection);
-					script.AppendFormat("ADD {0}", GetCreateScript(target, options, server, nameConverter, dataColumns));
+					script.Append(GetCreateScript(target, options, server, nameConverter, dataColumns, validOwnerName));
 					return script.Append(";").ToString();
 				case ScriptActionType.Alter:
 					target = actionView?.Source ?? (DbIndex)action.ScriptView;
@@ -136,12 +141,12 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 		/// Unique keys split into primary keys and unique constraints; any other index is scripted
 		/// as an index definition.
 		/// </summary>
-		private string GetCreateScript(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection overrideColumns) {
+		private string GetCreateScript(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection overrideColumns, string tableName) {
 			var uq = index as PgSqlUniqueKey;
 			return uq != null
 				? uq.IsPrimary ? GetPrimaryScript(index, options, server, nameConverter, overrideColumns)
 							: new PgSqlUniqueKeyDdlGenerator().GetPrimaryKeyConstraint(uq, options, server, nameConverter)
-				: GetNonClusteredKeyScript(index, options, server, nameConverter, overrideColumns);
+				: GetNonClusteredKeyScript(index, options, server, nameConverter, overrideColumns, tableName);
 		}
 
 		/// <summary>
@@ -157,16 +162,17 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 				.ToString();
 		}
 
-		internal string GetNonClusteredKeyScript(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columns = null) {
+		internal string GetNonClusteredKeyScript(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columns = null, string tableName = null) {
 			var pgIndex = (PgSqlIndex)index;
 			StringBuilder createBuilder = new StringBuilder();
 			var storageOptions = (IPgSqlIndexOptionsProvider)index;
 			// The name is emitted only when present; an unnamed index goes straight from INDEX to
-			// the column list.
+			// ON and the table.
 			createBuilder.Append("UNIQUE", index.Unique)
 						 .Append(" ", index.Unique)
 						 .Append("INDEX").Append(" ")
 						 .Append(nameConverter.Validate(index.Name), !index.Name.IsNullOrEmpty())
+						 .AppendFormat(" ON {0} ", tableName)
 						 .AppendFormat("({0})", GetColumnsListForIndex(columns ?? index.Columns, storageOptions, nameConverter));
 
 			// The comment is added only when comments are included, comment options are not
@@ -199,7 +205,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 		private string GetIndexDropText(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter) {
 			var result = new StringBuilder();
 			result.AppendFormat("DROP {0}", "INDEX")
-				.Append(" ").Append(PgSqlCheckExistence.GetIfExists(index.ObjectType, options, server)).Append(nameConverter.Validate(index.Name))
+				.Append(" ").Append(PgSqlCheckExistence.GetIfExists(index.ObjectType, options, server)).Append(nameConverter.Build(index.SchemaName, index.Name))
 				.Append(PgSqlDbObjectUtils.GetCascade(options));
 			return result.ToString();
 		}

@@ -1151,7 +1151,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context,
 			DbObjectCollection constraintList, DbUniqueKey primaryKey)
 		{
-			if (constraintList.Count == 0)
+			if (constraintList.Count == 0 && Indexes.Count == 0)
 			{
 				return;
 			}

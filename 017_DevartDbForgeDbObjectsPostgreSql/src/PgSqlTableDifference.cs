@@ -180,6 +180,16 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
         private List<DbIndex> _dropIndexes;
 
+        public List<DbIndex> DropIndexes
+        {
+            get { return _dropIndexes; }
+            set
+            {
+				RegisterAddDropList(_dropIndexes, value);
+                _dropIndexes = value;
+            }
+        }
+
         public List<PgSqlDmlTrigger> AddedTriggers
         {
             get { return _addedTriggers; }

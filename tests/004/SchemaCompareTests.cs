@@ -19,7 +19,7 @@ namespace Tests.Part004
 {
 	/// <summary>
 	/// Two throwaway databases whose schemas differ (a table only in one, a column added, a changed default, a view, a
-	/// function); dropped afterwards.
+	/// function with another body, an index only in the source); dropped afterwards.
 	/// </summary>
 	public sealed class TwoDatabases : IDisposable
 	{
@@ -35,12 +35,14 @@ namespace Tests.Part004
 				"CREATE TABLE only_src (id int)",
 				"CREATE VIEW v1 AS SELECT id, name FROM t1",
 				"CREATE VIEW v2 AS SELECT id FROM same WHERE id > 1",
-				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT count(*) FROM t1'");
+				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT count(*) FROM t1'",
+				"CREATE INDEX t1_name ON t1(name)");
 			Execute(Target,
 				"CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'b')",
 				"CREATE TABLE same (id int)",
 				"CREATE TABLE only_tgt (id int)",
-				"CREATE VIEW v2 AS SELECT id FROM same");
+				"CREATE VIEW v2 AS SELECT id FROM same",
+				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT 0'");
 		}
 
 		public string Source { get; }
@@ -88,7 +90,7 @@ namespace Tests.Part004
 			Assert.Equal(ComparisonState.Equal, StateOf("Schema", "public"));
 			Assert.Equal(ComparisonState.Source, StateOf("View", "v1"));
 			Assert.Equal(ComparisonState.Different, StateOf("View", "v2"));
-			Assert.Equal(ComparisonState.Source, StateOf("Function", "f1"));
+			Assert.Equal(ComparisonState.Different, StateOf("Function", "f1"));
 		}
 	}
 
@@ -117,6 +119,8 @@ namespace Tests.Part004
 				string text = File.ReadAllText(script);
 				Assert.Contains("only_src", text);
 				Assert.Single(Regex.Matches(text, "SET DEFAULT 'a'").Cast<Match>());
+				Assert.Contains("CREATE OR REPLACE FUNCTION", text);
+				Assert.Contains("CREATE INDEX \"t1_name\" ON", text);
 				TwoDatabases.Execute(own.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
 				Assert.Equal(0, HostRun.Run(features, out output, Arguments(own)));

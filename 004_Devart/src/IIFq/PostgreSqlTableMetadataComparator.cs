@@ -25,7 +25,7 @@ namespace IIFq
 		}
 
 		/// <summary>
-		/// Builds the table difference in a fixed order: columns, renames, keys, triggers, check
+		/// Builds the table difference in a fixed order: columns, renames, keys, indexes, triggers, check
 		/// constraints, then table-level properties. Renames must be resolved before keys and
 		/// checks are pruned against the dropped columns.
 		/// </summary>
@@ -111,6 +111,23 @@ namespace IIFq
 			// Keys that reference a dropped column are removed from the drop list, since dropping
 			// the column already takes them away.
 			RemoveColumnsFromList(dropColumns, dropKeys);
+
+			DbObjectsDifferenceAnalyzer<DbIndex> indexesAnalyzer = new DbObjectsDifferenceAnalyzer<DbIndex>
+			{
+				SourceObjects = sourceTable.Indexes,
+				TargetObjects = targetTable.Indexes,
+				Options = this.options,
+				NameConverter = NameConverter,
+				MappingAlgorithm = PgSqlMappingAlgorithm.MappingTableKeysAlgorithm,
+				Differences = details,
+				DifferenceCreator = DifferenceCreatorFactory.GetDifferenceCreator("Index", this.options)
+			};
+			indexesAnalyzer.Analyze(context);
+
+			List<DbIndex> addIndexes = indexesAnalyzer.AddedObjects;
+			List<DbIndex> dropIndexes = indexesAnalyzer.DroppedObjects;
+
+			RemoveColumnsFromList(dropColumns, dropIndexes);
 
 			bool ignoreForeignKeys = DbForgeUtils.GetOptionValue<bool>(OptionGroup, "IgnoreForeignKeys", false);
 			if (OptionGroup != null && ignoreForeignKeys)
@@ -223,6 +240,10 @@ namespace IIFq
 				excludDifferenceOptionsObjects.AddRange(addKeys);
 			if (dropKeys != null)
 				excludDifferenceOptionsObjects.AddRange(dropKeys);
+			if (addIndexes != null)
+				excludDifferenceOptionsObjects.AddRange(addIndexes);
+			if (dropIndexes != null)
+				excludDifferenceOptionsObjects.AddRange(dropIndexes);
 			if (addColumns != null)
 				excludDifferenceOptionsObjects.AddRange(addColumns);
 			if (dropColumns != null)
@@ -268,6 +289,8 @@ namespace IIFq
 			result.DropColumns = dropColumns;
 			result.AddKeys = addKeys;
 			result.DropKeys = dropKeys;
+			result.AddIndexes = addIndexes;
+			result.DropIndexes = dropIndexes;
 			result.AddCheckConstraints = addCheckConstraints;
 			result.DropCheckConstraints = dropCheckConstraints;
 

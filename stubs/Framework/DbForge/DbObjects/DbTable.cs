@@ -538,6 +538,13 @@ namespace Devart.DbForge.DbObjects
 		}
 
 		public static string GetSortOrderType(string sortOrder) => string.IsNullOrEmpty(sortOrder) ? null : sortOrder.ToUpperInvariant();
+
+		public override void CopyTo(DbObject o, bool copyOwner)
+		{
+			base.CopyTo(o, copyOwner);
+			((DbIndex)o).IsUnique = IsUnique;
+			((DbIndex)o).IsClustered = IsClustered;
+		}
 	}
 
 	public abstract class DbUniqueKey : DbIndex
