@@ -22,10 +22,7 @@ namespace Tests.Part006
 			Assert.DoesNotContain(closed.Modules, m => m.GetType().Name == "PgSqlSchemaCompareModule" || m.GetType().Name == "PgSqlDataCompareModule");
 			Assert.DoesNotContain(closed.DocumentFactories, f => f.Name.EndsWith("ComparisonDocumentFactory"));
 
-			var gate = new Features();
-			gate.MakeAvailable("SchemaComparer");
-			gate.MakeAvailable("DataComparer");
-			ServiceManager.Reset(new ShellHost(), gate);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparer", "DataComparer"));
 			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
 			{
 				window.Show();

@@ -12,43 +12,21 @@ namespace Tests.Part007
 {
 	public class MetadataToolsTests
 	{
-		private static void Run(string connectionString, string sql)
-		{
-			using (var connection = new PgSqlConnection(connectionString))
-			{
-				connection.Open();
-				using (var command = connection.CreateCommand())
-				{
-					command.CommandText = sql;
-					command.ExecuteNonQuery();
-				}
-			}
-		}
-
 		/// <summary>Runs <paramref name="test"/> on a throwaway database with tables customers and orders, attached to a new chat.</summary>
 		private static async Task WithOrdersDatabase(Func<AssistantStart, CopilotSessionModel, Task> test)
 		{
-			string server = Environment.GetEnvironmentVariable("PGTEST_CONNECTION");
-			Assert.False(string.IsNullOrEmpty(server), "PGTEST_CONNECTION is not set");
-			string database = "copilot_" + Guid.NewGuid().ToString("N");
-			Run(server, "create database " + database);
-			try
+			using (var database = new PgTestDatabase("copilot_"))
 			{
-				var builder = new PgSqlConnectionStringBuilder(server) { Database = database };
-				Run(builder.ConnectionString, "create table customers (customer_id integer primary key, name text)");
-				Run(builder.ConnectionString, "create table orders (order_id integer primary key, customer_id integer references customers, total numeric(10,2))");
+				PgTestDatabase.Execute(database.Name, "create table customers (customer_id integer primary key, name text)",
+					"create table orders (order_id integer primary key, customer_id integer references customers, total numeric(10,2))");
 				using (var start = new AssistantStart())
 				{
 					start.SignIn();
 					CopilotSessionModel session = await start.Model.CreateChatSessionAsync();
-					var connection = new PgSqlDataConnectionSupport(new DataConnectionModel(builder.ConnectionString, 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
-					session.AttachDatabase(connection, database);
+					var connection = new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(database.Name), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+					session.AttachDatabase(connection, database.Name);
 					await test(start, session);
 				}
-			}
-			finally
-			{
-				Run(server, "drop database " + database + " with (force)");
 			}
 		}
 

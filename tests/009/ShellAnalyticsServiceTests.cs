@@ -78,10 +78,7 @@ namespace Tests.Part009
 		{
 			Segment.Sent.Clear();
 			Product.Sent.Clear();
-			var gate = new Features();
-			if (open)
-				gate.MakeAvailable("Analytics");
-			ServiceManager.Reset(new ShellHost { ProductInfo = product }, gate);
+			ServiceManager.Reset(new ShellHost { ProductInfo = product }, open ? HostRun.Gates("Analytics") : HostRun.Gates());
 			var events = new EventsService();
 			ServiceManager.AddService<IEventsService>(events);
 			var options = new OptionService();

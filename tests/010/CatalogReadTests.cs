@@ -9,7 +9,7 @@ namespace Tests.Part010
 		[Fact]
 		public void OidVectorsNullsAndEmptyChars()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand(
 				"select p.proargtypes, q.proargtypes, i.indcollation, null::text, ''::\"char\", 'v'::\"char\", null::bool, p.proargnames " +
 				"from pg_proc p, pg_proc q, pg_index i where p.oid = 'substr(text,int,int)'::regprocedure " +

@@ -10,7 +10,7 @@ namespace Tests.Part010
 		[Fact]
 		public void NamedParametersNullsAndScalar()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("select :a + 1 as a, :b as b, null::int as c", connection))
 			{
 				command.Parameters.Add(new PgSqlParameter("a", 41));
@@ -34,7 +34,7 @@ namespace Tests.Part010
 		[InlineData(true)]
 		public void ParameterMarkersSkipCastsLiteralsAndComments(bool unpreparedExecute)
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
 				using (PgSqlCommand command = new PgSqlCommand("select :a::int + 1, 'x:y', :b -- :c\n", connection))
 				{
@@ -61,7 +61,7 @@ namespace Tests.Part010
 		[Fact]
 		public void ReadsTypedValues()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand(
 				"select 7::int, 12.345::numeric, 'abc'::text, true, '\\x0102ff'::bytea, " +
 				"'2024-02-03 04:05:06.5'::timestamp, '1 day 02:03:04'::interval, array[1,2,3], ''::text, 5::bigint", connection))
@@ -87,7 +87,7 @@ namespace Tests.Part010
 		[Fact]
 		public void ReadsSeveralResultSets()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("select 1 as a; select 'x' as b, 2 as c", connection))
 			{
 				command.UnpreparedExecute = true;
@@ -108,9 +108,9 @@ namespace Tests.Part010
 		[Fact]
 		public void NonQueryCountsRows()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				PgTest.Scalar(connection, "create temp table t010 (id int, name text)");
+				PgTestDatabase.Scalar(connection, "create temp table t010 (id int, name text)");
 				using (PgSqlCommand insert = new PgSqlCommand("insert into t010 values (:id, :name)", connection))
 				{
 					insert.Parameters.Add(new PgSqlParameter("id", 1));
@@ -119,39 +119,39 @@ namespace Tests.Part010
 				}
 				using (PgSqlCommand update = new PgSqlCommand("update t010 set name = 'n' where id = 1", connection))
 					Assert.Equal(1, update.ExecuteNonQuery());
-				Assert.Equal("n", PgTest.Scalar(connection, "select name from t010"));
+				Assert.Equal("n", PgTestDatabase.Scalar(connection, "select name from t010"));
 			}
 		}
 
 		[Fact]
 		public void DivisionByZeroRaisesItsSqlStateAndTheConnectionStaysUsable()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				PgSqlException e = Assert.Throws<PgSqlException>(() => PgTest.Scalar(connection, "select 1/0"));
+				PgSqlException e = Assert.Throws<PgSqlException>(() => PgTestDatabase.Scalar(connection, "select 1/0"));
 				Assert.Equal("22012", e.ErrorCode);
 				Assert.Equal(Severity.Error, e.Error.Severity);
 				Assert.Equal(ConnectionState.Open, connection.State);
-				Assert.Equal(3, PgTest.Scalar(connection, "select 3"));
+				Assert.Equal(3, PgTestDatabase.Scalar(connection, "select 3"));
 			}
 		}
 
 		[Fact]
 		public void MissingParameterIsReported()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("select :missing", connection))
 			{
 				command.UnpreparedExecute = true;
 				Assert.Throws<PgSqlException>(() => command.ExecuteScalar());
-				Assert.Equal(4, PgTest.Scalar(connection, "select 4"));
+				Assert.Equal(4, PgTestDatabase.Scalar(connection, "select 4"));
 			}
 		}
 
 		[Fact]
 		public void GetStringGivesTheTextOfBinaryNumbers()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("select 7::int, -2::smallint, 9000000000::bigint, 2.25::float8", connection))
 			using (PgSqlDataReader reader = command.ExecuteReader())
 			{
@@ -164,9 +164,9 @@ namespace Tests.Part010
 		public void ProcedureParametersAndSchemasComeFromTheCatalogCollections()
 		{
 			string name = "p010_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				PgTest.Scalar(connection, "create procedure " + name + "(a int, inout b text) as 'select b || a' language sql");
+				PgTestDatabase.Scalar(connection, "create procedure " + name + "(a int, inout b text) as 'select b || a' language sql");
 				try
 				{
 					using (PgSqlCommand command = new PgSqlCommand(name, connection) { CommandType = CommandType.StoredProcedure, ParameterCheck = true })
@@ -181,10 +181,10 @@ namespace Tests.Part010
 				}
 				finally
 				{
-					PgTest.Scalar(connection, "drop procedure " + name);
+					PgTestDatabase.Scalar(connection, "drop procedure " + name);
 				}
 			}
-			Assert.Contains("public", PgSqlUtils.GetSchemas(PgTest.ConnectionString));
+			Assert.Contains("public", PgSqlUtils.GetSchemas(PgTestDatabase.ConnectionString()));
 		}
 	}
 }

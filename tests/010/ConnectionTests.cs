@@ -11,26 +11,26 @@ namespace Tests.Part010
 		public void OpensWithScramPasswordPingsChangesDatabaseAndCloses()
 		{
 			string database = "p010_" + Guid.NewGuid().ToString("N");
-			using (PgSqlConnection admin = PgTest.Open())
+			using (PgSqlConnection admin = PgTestDatabase.Open())
 			{
 				Assert.Equal(ConnectionState.Open, admin.State);
 				Assert.StartsWith("PostgreSQL 15", admin.ServerVersion);
 				Assert.True(admin.Ping());
-				PgTest.Scalar(admin, "create database " + database);
+				PgTestDatabase.Scalar(admin, "create database " + database);
 				try
 				{
-					using (PgSqlConnection connection = PgTest.Open())
+					using (PgSqlConnection connection = PgTestDatabase.Open())
 					{
 						connection.ChangeDatabase(database);
 						Assert.Equal(ConnectionState.Open, connection.State);
-						Assert.Equal(database, PgTest.Scalar(connection, "select current_database()"));
+						Assert.Equal(database, PgTestDatabase.Scalar(connection, "select current_database()"));
 						connection.Close();
 						Assert.Equal(ConnectionState.Closed, connection.State);
 					}
 				}
 				finally
 				{
-					PgTest.Scalar(admin, "drop database " + database);
+					PgTestDatabase.Scalar(admin, "drop database " + database);
 				}
 			}
 		}
@@ -38,7 +38,7 @@ namespace Tests.Part010
 		[Fact]
 		public void WrongPasswordRaisesInvalidPassword()
 		{
-			PgSqlConnectionStringBuilder builder = new PgSqlConnectionStringBuilder(PgTest.ConnectionString);
+			PgSqlConnectionStringBuilder builder = new PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString());
 			builder.Password = "not-the-password";
 			using (PgSqlConnection connection = new PgSqlConnection(builder.ConnectionString))
 			{

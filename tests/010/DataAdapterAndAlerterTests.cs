@@ -11,7 +11,7 @@ namespace Tests.Part010
 		[Fact]
 		public void FillsADataTable()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
 				PgSqlDataAdapter adapter = new PgSqlDataAdapter("select g as id, 'n' || g as name from generate_series(1, 3) g order by g", connection);
 				DataTable table = new DataTable();
@@ -26,7 +26,7 @@ namespace Tests.Part010
 		public void AlerterReceivesANotify()
 		{
 			string channel = "ch" + Guid.NewGuid().ToString("N");
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
 				PgSqlAlerter alerter = new PgSqlAlerter(connection, channel);
 				ManualResetEvent received = new ManualResetEvent(false);
@@ -35,7 +35,7 @@ namespace Tests.Part010
 				alerter.Start();
 				try
 				{
-					PgTest.Scalar(connection, "select pg_notify('" + channel + "', 'hello')");
+					PgTestDatabase.Scalar(connection, "select pg_notify('" + channel + "', 'hello')");
 					Assert.True(received.WaitOne(TimeSpan.FromSeconds(20)));
 					Assert.Equal(channel + ":hello", message);
 				}

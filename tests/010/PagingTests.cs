@@ -9,7 +9,7 @@ namespace Tests.Part010
 		[Fact]
 		public void FetchOnDemandReadsEveryPageAndRaisesErrorsPromptly()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
 				using (PgSqlCommand command = new PgSqlCommand("select g from generate_series(1, 500) g", connection))
 				{
@@ -33,14 +33,14 @@ namespace Tests.Part010
 					Assert.Equal("22012", error.ErrorCode);
 				}
 				Assert.True(watch.Elapsed.TotalSeconds < 10);
-				Assert.Equal(2, PgTest.Scalar(connection, "select 2"));
+				Assert.Equal(2, PgTestDatabase.Scalar(connection, "select 2"));
 			}
 		}
 
 		[Fact]
 		public void ASecondCommandRunsWhileAPagedReaderIsOpen()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("select g from generate_series(1, 50) g", connection))
 			{
 				command.FetchAll = false;
@@ -51,7 +51,7 @@ namespace Tests.Part010
 					{
 						Assert.Equal(++count, reader.GetInt32(0));
 						if (count == 10)
-							Assert.Equal(2, PgTest.Scalar(connection, "select 2"));
+							Assert.Equal(2, PgTestDatabase.Scalar(connection, "select 2"));
 					}
 				Assert.Equal(50, count);
 				// A paged reader closed early leaves its rows unread on the server.
@@ -59,7 +59,7 @@ namespace Tests.Part010
 				Stopwatch watch = Stopwatch.StartNew();
 				using (PgSqlDataReader reader = command.ExecuteReader())
 					reader.Read();
-				Assert.Equal(3, PgTest.Scalar(connection, "select 3"));
+				Assert.Equal(3, PgTestDatabase.Scalar(connection, "select 3"));
 				Assert.True(watch.Elapsed.TotalSeconds < 2);
 			}
 		}
@@ -67,13 +67,13 @@ namespace Tests.Part010
 		[Fact]
 		public void AnEmptyQueryEndsAPagedFetch()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			using (PgSqlCommand command = new PgSqlCommand("", connection))
 			{
 				command.FetchAll = false;
 				using (PgSqlDataReader reader = command.ExecuteReader())
 					Assert.False(reader.Read());
-				Assert.Equal(4, PgTest.Scalar(connection, "select 4"));
+				Assert.Equal(4, PgTestDatabase.Scalar(connection, "select 4"));
 			}
 		}
 	}

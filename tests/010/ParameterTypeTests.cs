@@ -21,9 +21,9 @@ namespace Tests.Part010
 				new object[] { "text", "käse" }, new object[] { "inet", new PgSqlInet(IPAddress.Parse("10.1.2.3")) },
 				new object[] { "time", new TimeSpan(4, 5, 6) },
 			};
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				PgTest.Scalar(connection, "create temp table t010p (k text, b boolean, s smallint, i integer, l bigint, n numeric, d double precision, ts timestamp, u uuid, y bytea, t text, a inet, tm time)");
+				PgTestDatabase.Scalar(connection, "create temp table t010p (k text, b boolean, s smallint, i integer, l bigint, n numeric, d double precision, ts timestamp, u uuid, y bytea, t text, a inet, tm time)");
 				string[] columns = { "b", "b", "s", "i", "l", "n", "d", "ts", "u", "y", "t", "a", "tm" };
 				for (int c = 0; c < cases.Length; c++)
 				{

@@ -26,11 +26,11 @@ namespace Tests.Part010
 		{
 			if (Ssh == null)
 				return;
-			using (PgSqlConnection connection = PgTest.Open(";" + Ssh))
+			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh))
 			{
-				Assert.Equal(1, PgTest.Scalar(connection, "select 1"));
+				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
 				// 3 MB outgrow the channel window, so the window is adjusted on the way.
-				Assert.Equal(3000000, ((string)PgTest.Scalar(connection, "select repeat('x', 3000000)")).Length);
+				Assert.Equal(3000000, ((string)PgTestDatabase.Scalar(connection, "select repeat('x', 3000000)")).Length);
 			}
 		}
 
@@ -41,8 +41,8 @@ namespace Tests.Part010
 			string key = Environment.GetEnvironmentVariable("PGTEST_SSH_KEY");
 			if (Ssh == null || string.IsNullOrEmpty(key))
 				return;
-			using (PgSqlConnection connection = PgTest.Open(";" + Ssh + ";SSH Password=;" + key))
-				Assert.Equal(1, PgTest.Scalar(connection, "select 1"));
+			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh + ";SSH Password=;" + key))
+				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
 		}
 
 		[Fact]
@@ -50,7 +50,7 @@ namespace Tests.Part010
 		{
 			if (Ssh == null)
 				return;
-			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh + ";SSH Password=not-the-password"))
+			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh + ";SSH Password=not-the-password"))
 			{
 				Exception e = Assert.ThrowsAny<Exception>(() => connection.Open());
 				Assert.Contains("SSH authentication failed", e.Message);
@@ -62,7 +62,7 @@ namespace Tests.Part010
 		{
 			if (Ssh == null)
 				return;
-			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh))
+			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh))
 			{
 				string fingerprint = null;
 				connection.SshHostKeyConfirmation += (sender, e) =>
@@ -73,7 +73,7 @@ namespace Tests.Part010
 				Assert.Contains("Host key verification failed", Assert.ThrowsAny<Exception>(() => connection.Open()).Message);
 				Assert.Matches("^ssh-(ed25519|rsa) ([0-9a-f]{2}:){15}[0-9a-f]{2}$", fingerprint);
 			}
-			using (PgSqlConnection connection = new PgSqlConnection(PgTest.ConnectionString + ";" + Ssh + ";SSH Cipher List=3des-cbc"))
+			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh + ";SSH Cipher List=3des-cbc"))
 				Assert.Contains("negotiation of encryption algorithm", Assert.ThrowsAny<Exception>(() => connection.Open()).Message);
 		}
 	}

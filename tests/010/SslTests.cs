@@ -8,8 +8,8 @@ namespace Tests.Part010
 		[Fact]
 		public void RequireModeOpensAnEncryptedSession()
 		{
-			using (PgSqlConnection connection = PgTest.Open(";SslMode=Require"))
-				Assert.Equal(true, PgTest.Scalar(connection, "select ssl from pg_stat_ssl where pid = pg_backend_pid()"));
+			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";SslMode=Require"))
+				Assert.Equal(true, PgTestDatabase.Scalar(connection, "select ssl from pg_stat_ssl where pid = pg_backend_pid()"));
 		}
 	}
 }

@@ -8,17 +8,17 @@ namespace Tests.Part010
 		[Fact]
 		public void CommitKeepsAndRollbackDiscards()
 		{
-			using (PgSqlConnection connection = PgTest.Open())
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				PgTest.Scalar(connection, "create temp table tx010 (id int)");
+				PgTestDatabase.Scalar(connection, "create temp table tx010 (id int)");
 				PgSqlTransaction committed = connection.BeginTransaction();
-				PgTest.Scalar(connection, "insert into tx010 values (1)");
+				PgTestDatabase.Scalar(connection, "insert into tx010 values (1)");
 				committed.Commit();
 				PgSqlTransaction rolledBack = connection.BeginTransaction();
-				PgTest.Scalar(connection, "insert into tx010 values (2)");
+				PgTestDatabase.Scalar(connection, "insert into tx010 values (2)");
 				rolledBack.Rollback();
-				Assert.Equal(1L, PgTest.Scalar(connection, "select count(*) from tx010"));
-				Assert.Equal(1, PgTest.Scalar(connection, "select max(id) from tx010"));
+				Assert.Equal(1L, PgTestDatabase.Scalar(connection, "select count(*) from tx010"));
+				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select max(id) from tx010"));
 			}
 		}
 	}

@@ -9,38 +9,17 @@ using Devart.DbForge.Wizards;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
+using static Tests.PgTestDatabase;
 
 namespace Tests.Part012
 {
 	public class DataExportImportTests : IDisposable
 	{
-		private readonly string database = "t012_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+		private readonly PgTestDatabase db = new PgTestDatabase("t012_");
 
-		public DataExportImportTests()
-		{
-			Execute("postgres", "CREATE DATABASE " + database);
-		}
+		private string database => db.Name;
 
-		public void Dispose()
-		{
-			Execute("postgres", "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
-		}
-
-		private string ConnectionString(string db) =>
-			new PgSqlConnectionStringBuilder(Environment.GetEnvironmentVariable("PGTEST_CONNECTION")) { Database = db }.ConnectionString + ";Pooling=false";
-
-		private object Execute(string db, params string[] statements)
-		{
-			object result = null;
-			using (var connection = new PgSqlConnection(ConnectionString(db)))
-			{
-				connection.Open();
-				foreach (string sql in statements)
-					using (var command = new PgSqlCommand(sql, connection))
-						result = command.ExecuteScalar();
-			}
-			return result;
-		}
+		public void Dispose() => db.Dispose();
 
 		[Fact]
 		public void ExportWritesTheRowsWithPostgreSqlTimestampsAndImportRestoresThem()

@@ -10,40 +10,23 @@ using Devart.DbForge.DbObjects;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
+using static Tests.PgTestDatabase;
 
 namespace Tests.Part013
 {
 	public class DataGenerationTests : IDisposable
 	{
-		private readonly string database = "t013_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+		private readonly PgTestDatabase db = new PgTestDatabase("t013_");
+
+		private string database => db.Name;
 
 		public DataGenerationTests()
 		{
-			Execute("postgres", "CREATE DATABASE " + database);
 			Execute(database, "CREATE TABLE t (i int NOT NULL, s serial, n numeric(8,2) NOT NULL, tx text NOT NULL, v varchar(10) NOT NULL UNIQUE, " +
 				"b bool NOT NULL, d date NOT NULL, ts timestamptz NOT NULL, u uuid NOT NULL, j json NOT NULL, ip inet NOT NULL, p point NOT NULL, note int)");
 		}
 
-		public void Dispose()
-		{
-			Execute("postgres", "DROP DATABASE IF EXISTS " + database + " WITH (FORCE)");
-		}
-
-		private string ConnectionString() =>
-			new PgSqlConnectionStringBuilder(Environment.GetEnvironmentVariable("PGTEST_CONNECTION")) { Database = database }.ConnectionString + ";Pooling=false";
-
-		private object Execute(string db, params string[] statements)
-		{
-			object result = null;
-			using (var connection = new PgSqlConnection(new PgSqlConnectionStringBuilder(ConnectionString()) { Database = db }.ConnectionString))
-			{
-				connection.Open();
-				foreach (string sql in statements)
-					using (var command = new PgSqlCommand(sql, connection))
-						result = command.ExecuteScalar();
-			}
-			return result;
-		}
+		public void Dispose() => db.Dispose();
 
 		[Fact]
 		public void TheRegisteredServicesFillATableWithValuesThatFitAndRepeatWithTheSeed()
@@ -51,7 +34,7 @@ namespace Tests.Part013
 			ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataGenerator"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-			var support = container.Resolve<IDataConnectionSupport>(new DataConnectionModel(ConnectionString(), 30, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			var support = container.Resolve<IDataConnectionSupport>(new DataConnectionModel(ConnectionString(database), 30, new Dictionary<string, object>(), new Dictionary<string, string>()));
 			var factory = container.Resolve<IDgFactory>();
 			DgTable dgTable = factory.CreateTable(support, "public.t");
 			support.Close();
@@ -62,7 +45,7 @@ namespace Tests.Part013
 				.Select(r => string.Join("|", r.Where((v, i) => i != ts))).ToList();
 			Assert.Equal(rows(7), rows(7));
 			Assert.NotEqual(rows(7), rows(8));
-			using (var connection = new PgSqlConnection(ConnectionString()))
+			using (var connection = new PgSqlConnection(ConnectionString(database)))
 			{
 				connection.Open();
 				Assert.Equal(100, factory.Populate(connection, dgTable, settings));
@@ -76,7 +59,7 @@ namespace Tests.Part013
 		public void GenerateDataFromTheCommandLineInsertsTheProjectsRowsBehindItsGate()
 		{
 			string file = Path.Combine(Path.GetTempPath(), database + ".dgen");
-			File.WriteAllText(file, $"<DataGeneration Seed=\"3\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString())}</Connection><Table Name=\"public.t\" RowCount=\"25\"/></DataGeneration>");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"3\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection><Table Name=\"public.t\" RowCount=\"25\"/></DataGeneration>");
 			try
 			{
 				var output = new StringWriter();

@@ -23,9 +23,8 @@ namespace Tests.Part013
 		[Fact]
 		public void EveryGeneratedShapeIsALiteralPostgreSqlAccepts()
 		{
-			using (var connection = new PgSqlConnection(Environment.GetEnvironmentVariable("PGTEST_CONNECTION")))
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				connection.Open();
 				foreach (string type in new[] { "point", "line", "lseg", "box", "path", "polygon", "circle" })
 					foreach (string value in Generate(type, 7, 40))
 						using (var command = new PgSqlCommand("SELECT CAST(CAST(:v AS text) AS " + type + ")", connection))

@@ -17,7 +17,7 @@ namespace Tests.Part014
 		{
 			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-			using (var database = new PgTestDatabase())
+			using (var database = new PgTestDatabase("t014_"))
 			{
 				database.RunScript("CREATE TABLE items (id int, name text); CREATE VIEW item_names AS SELECT name FROM items; CREATE TABLE other (x int);");
 				IDataConnectionSupport support = database.Connect(container);

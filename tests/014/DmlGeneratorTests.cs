@@ -6,6 +6,7 @@ using Devart.DbForge;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
+using static Tests.PgTestDatabase;
 
 namespace Tests.Part014
 {
@@ -16,18 +17,6 @@ namespace Tests.Part014
 		{
 			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
-		}
-
-		private static object Scalar(PgSqlConnection connection, string sql)
-		{
-			using (var command = new PgSqlCommand(sql, connection))
-				return command.ExecuteScalar();
-		}
-
-		private static void Execute(PgSqlConnection connection, string sql)
-		{
-			using (var command = new PgSqlCommand(sql, connection))
-				command.ExecuteNonQuery();
 		}
 
 		/// <summary>The row's columns as the provider reads them, each becoming a DML column of its type.</summary>
@@ -62,9 +51,8 @@ namespace Tests.Part014
 		public void InsertUpdateAndDeleteLiteralsComeBackUnchanged()
 		{
 			IDmlGenerator generator = Start().Resolve<IDmlGenerator>();
-			using (PgSqlConnection connection = new PgSqlConnection(Environment.GetEnvironmentVariable("PGTEST_CONNECTION") + ";Pooling=false"))
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				connection.Open();
 				Execute(connection, "CREATE TEMP TABLE src (" + Columns + ")");
 				Execute(connection, "CREATE TEMP TABLE dst (" + Columns + ")");
 				Execute(connection, @"INSERT INTO src VALUES

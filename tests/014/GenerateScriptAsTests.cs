@@ -91,7 +91,7 @@ ORDER BY 2", connection))
 		public void DescribingTheSchemaGivesItsModels()
 		{
 			IIocContainer container = Start();
-			using (var database = new PgTestDatabase())
+			using (var database = new PgTestDatabase("t014_"))
 			{
 				database.RunScript(Schema);
 				IDataConnectionSupport support = database.Connect(container);
@@ -141,8 +141,8 @@ ORDER BY 2", connection))
 		public void CreateScriptRunsInAnEmptyDatabaseAndDescribesTheSame()
 		{
 			IIocContainer container = Start();
-			using (var original = new PgTestDatabase())
-			using (var copy = new PgTestDatabase())
+			using (var original = new PgTestDatabase("t014_"))
+			using (var copy = new PgTestDatabase("t014_"))
 			{
 				original.RunScript(Schema);
 				string script = ScriptAll(container, original);

@@ -55,9 +55,8 @@ namespace Tests.Part015
 			string ddl = container.Resolve<IModelScriptBuilder>(new Pg15()).GetDdlText(view, GenerateContentType.Create);
 
 			Assert.True(ddl.IndexOf("with (", StringComparison.OrdinalIgnoreCase) < ddl.IndexOf("tablespace", StringComparison.OrdinalIgnoreCase), ddl);
-			using (var connection = new PgSqlConnection(Environment.GetEnvironmentVariable("PGTEST_CONNECTION") + ";Pooling=false"))
+			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				connection.Open();
 				using (var command = new PgSqlCommand(ddl.TrimEnd(';'), connection))
 					command.ExecuteNonQuery();
 				using (var command = new PgSqlCommand("DROP MATERIALIZED VIEW " + name.Parts["MaterializedView"], connection))

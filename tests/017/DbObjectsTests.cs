@@ -24,14 +24,12 @@ namespace Tests.Part017
 	public sealed class DbObjectsFixture : IDisposable
 	{
 		public const string Schema = "s17";
+		private readonly PgTestDatabase database = new PgTestDatabase("p017_");
 
 		public DbObjectsFixture()
 		{
-			ServerConnection = Environment.GetEnvironmentVariable("PGTEST_CONNECTION");
-			Assert.False(string.IsNullOrEmpty(ServerConnection), "PGTEST_CONNECTION is not set");
-			DatabaseName = "p017_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			RoleName = DatabaseName + "_reader";
-			Execute(ServerConnection, $"CREATE DATABASE {DatabaseName}", $"CREATE ROLE {RoleName}");
+			Execute(PgTestDatabase.ConnectionString(), $"CREATE ROLE {RoleName}");
 			Execute(ConnectionTo(DatabaseName),
 				$"CREATE SCHEMA {Schema}",
 				$"CREATE TABLE {Schema}.items (id serial PRIMARY KEY, name varchar(50) NOT NULL DEFAULT 'x', price numeric(10,2) CHECK (price > 0), parent_id int REFERENCES {Schema}.items (id) ON DELETE CASCADE, UNIQUE (name))",
@@ -62,8 +60,7 @@ namespace Tests.Part017
 			Database = (PgSqlDatabase)Manager.FindDatabase(DatabaseName, null);
 		}
 
-		public string ServerConnection { get; }
-		public string DatabaseName { get; }
+		public string DatabaseName => database.Name;
 		public string RoleName { get; }
 		public IIocContainer Container { get; }
 		public IDataConnectionSupport Connection { get; }
@@ -75,8 +72,7 @@ namespace Tests.Part017
 		public T Find<T>(string collection, string name) where T : DbObject
 			=> Schema17.GetCollection(collection).Cast<T>().Single(o => o.Name == name);
 
-		public string ConnectionTo(string database)
-			=> new System.Data.Common.DbConnectionStringBuilder { ConnectionString = ServerConnection, ["Database"] = database }.ConnectionString;
+		public string ConnectionTo(string database) => PgTestDatabase.ConnectionString(database);
 
 		public IDataConnectionSupport Connect(string database)
 			=> new PgSqlDataConnectionSupport(new DataConnectionModel(ConnectionTo(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
@@ -101,7 +97,8 @@ namespace Tests.Part017
 		{
 			Connection?.Close();
 			PgSqlConnection.ClearAllPools();
-			Execute(ServerConnection, $"DROP DATABASE IF EXISTS {DatabaseName} WITH (FORCE)", $"DROP ROLE IF EXISTS {RoleName}");
+			database.Dispose();
+			Execute(PgTestDatabase.ConnectionString(), $"DROP ROLE IF EXISTS {RoleName}");
 		}
 	}
 
@@ -185,19 +182,10 @@ namespace Tests.Part017
 			Assert.Contains("CREATE TABLE", script);
 			Assert.Contains("CHECK", script);
 
-			string empty = "p017_ddl_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			DbObjectsFixture.Execute(db.ServerConnection, $"CREATE DATABASE {empty}");
-			try
-			{
+			using (var empty = new PgTestDatabase("p017_ddl_"))
 				// The view reads items and orders references it: items is made by hand, the rest by the script.
-				DbObjectsFixture.Execute(db.ConnectionTo(empty), $"CREATE SCHEMA {DbObjectsFixture.Schema}",
+				DbObjectsFixture.Execute(db.ConnectionTo(empty.Name), $"CREATE SCHEMA {DbObjectsFixture.Schema}",
 					$"CREATE TABLE {DbObjectsFixture.Schema}.items (id int PRIMARY KEY, name varchar(50), price numeric(10,2))", script);
-			}
-			finally
-			{
-				PgSqlConnection.ClearAllPools();
-				DbObjectsFixture.Execute(db.ServerConnection, $"DROP DATABASE {empty} WITH (FORCE)");
-			}
 		}
 
 		[Fact]

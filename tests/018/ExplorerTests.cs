@@ -19,13 +19,11 @@ namespace Tests.Part018
 	/// <summary>A throwaway database with one object of each kind the explorer shows, and the started program.</summary>
 	public sealed class ExplorerFixture : IDisposable
 	{
+		private readonly PgTestDatabase database = new PgTestDatabase("p018_");
+
 		public ExplorerFixture()
 		{
-			ServerConnection = Environment.GetEnvironmentVariable("PGTEST_CONNECTION");
-			Assert.False(string.IsNullOrEmpty(ServerConnection), "PGTEST_CONNECTION is not set");
-			DatabaseName = "p018_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			Execute(ServerConnection, $"CREATE DATABASE {DatabaseName}");
-			Execute(ConnectionTo(DatabaseName),
+			Execute(PgTestDatabase.ConnectionString(DatabaseName),
 				"CREATE SCHEMA s18",
 				"CREATE TABLE s18.t1 (id int PRIMARY KEY, n int NOT NULL CHECK (n > 0), u int UNIQUE)",
 				"CREATE TABLE s18.t2 (id int PRIMARY KEY, t1_id int REFERENCES s18.t1 (id))",
@@ -45,8 +43,7 @@ namespace Tests.Part018
 			Start();
 		}
 
-		public string ServerConnection { get; }
-		public string DatabaseName { get; }
+		public string DatabaseName => database.Name;
 		public IIocContainer Container { get; private set; }
 		public IDataConnectionSupport Connection { get; private set; }
 		public PgSqlDatabase Database { get; private set; }
@@ -61,17 +58,12 @@ namespace Tests.Part018
 		public void Start()
 		{
 			Connection?.Close();
-			var gate = new Features();
-			gate.MakeAvailable("DatabaseExplorer");
-			ServiceManager.Reset(new ShellHost(), gate);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
 			Loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			Container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
-			Connection = new PgSqlDataConnectionSupport(new DataConnectionModel(ConnectionTo(DatabaseName), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			Connection = new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(DatabaseName), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
 			Database = (PgSqlDatabase)Container.Resolve<IDbObjectManager>(Container, Connection, null).FindDatabase(DatabaseName, null);
 		}
-
-		public string ConnectionTo(string database)
-			=> new System.Data.Common.DbConnectionStringBuilder { ConnectionString = ServerConnection, ["Database"] = database }.ConnectionString;
 
 		public static void Execute(string connectionString, params string[] statements)
 		{
@@ -92,7 +84,7 @@ namespace Tests.Part018
 		{
 			Connection?.Close();
 			PgSqlConnection.ClearAllPools();
-			Execute(ServerConnection, $"DROP DATABASE IF EXISTS {DatabaseName} WITH (FORCE)");
+			database.Dispose();
 		}
 	}
 

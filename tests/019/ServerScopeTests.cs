@@ -13,15 +13,15 @@ namespace Tests.Part019
 	/// <summary>A throwaway database with a schema of objects, dropped afterwards.</summary>
 	public sealed class Db019 : IDisposable
 	{
+		private readonly PgTestDatabase database = new PgTestDatabase("t019_");
+
 		public Db019(string script)
 		{
-			Name = "t019_" + Guid.NewGuid().ToString("N").Substring(0, 10);
-			Exec(Provider022.Connection, "CREATE DATABASE " + Name);
-			Connection = Provider022.Connection.Replace("Database=postgres", "Database=" + Name);
+			Connection = PgTestDatabase.ConnectionString(Name);
 			Exec(Connection, script.Replace("{db}", Name));
 		}
 
-		public string Name { get; }
+		public string Name => database.Name;
 		public string Connection { get; }
 
 		public static void Exec(string connection, string sql)
@@ -38,7 +38,11 @@ namespace Tests.Part019
 			}
 		}
 
-		public void Dispose() => Exec(Provider022.Connection, "DROP DATABASE IF EXISTS " + Name + " WITH (FORCE);\nDROP ROLE IF EXISTS r" + Name);
+		public void Dispose()
+		{
+			database.Dispose();
+			Exec(PgTestDatabase.ConnectionString(), "DROP ROLE IF EXISTS r" + Name);
+		}
 	}
 
 	public class ServerScopeTests

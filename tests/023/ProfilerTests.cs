@@ -15,7 +15,6 @@ using Devart.Shell;
 using Devart.Shell.Host;
 using DevExpress.XtraTreeList.Nodes;
 using hZPO;
-using Tests.Part022;
 using Xunit;
 
 namespace Tests.Part023
@@ -24,17 +23,14 @@ namespace Tests.Part023
 	public sealed class ProfilerDatabase : IDisposable
 	{
 		public const string Join = "select a.name, b.id from a join b on b.a_id = a.id";
-		private readonly string name = "p023_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+		private readonly PgTestDatabase database = new PgTestDatabase("p023_");
 
 		public ProfilerDatabase()
 		{
-			Execute(Server, "create database " + name);
-			ConnectionString = Server + ";Database=" + name;
+			ConnectionString = PgTestDatabase.ConnectionString(database.Name);
 			Execute(ConnectionString, "create table a(id int primary key, name text); create table b(id int, a_id int);" +
 				"insert into a select g, 'n' || g from generate_series(1, 10) g; insert into b select g, g % 10 + 1 from generate_series(1, 30) g");
 		}
-
-		private static string Server => Provider022.Connection + ";Pooling=false";
 
 		public string ConnectionString { get; }
 
@@ -83,10 +79,7 @@ namespace Tests.Part023
 			return text.ToString();
 		}
 
-		public void Dispose()
-		{
-			Execute(Server, "drop database if exists " + name + " with (force)");
-		}
+		public void Dispose() => database.Dispose();
 	}
 
 	public class ProfilerTests : IClassFixture<ProfilerDatabase>

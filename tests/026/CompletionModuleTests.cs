@@ -68,9 +68,7 @@ namespace Tests.Part026
 		[Fact]
 		public void TheOptionPagesOpenFromTheMainWindowBehindTheirGates()
 		{
-			var features = new Features();
-			features.MakeAvailable("SqlCompleteStandalone");
-			ServiceManager.Reset(new ShellHost { IdeType = IdeType.Shell }, features);
+			ServiceManager.Reset(new ShellHost { IdeType = IdeType.Shell }, HostRun.Gates("SqlCompleteStandalone"));
 			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
 			{
 				window.Show();

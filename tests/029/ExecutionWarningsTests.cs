@@ -8,7 +8,6 @@ using Devart.DbForge.ExecutionListener.Interfaces;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Devart.Shell.Services;
-using Tests.Part010;
 using Xunit;
 
 namespace Tests.Part029
@@ -29,13 +28,13 @@ namespace Tests.Part029
 			{
 				messages.Answer = 1;
 				Assert.False(Run(db.Connection, "DELETE FROM t;"));
-				Assert.Equal(3L, Convert.ToInt64(PgTest.Scalar(db.Connection, "SELECT count(*) FROM t")));
+				Assert.Equal(3L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
 				Assert.True(Run(db.Connection, "DELETE FROM t WHERE id = 1;"));
-				Assert.Equal(2L, Convert.ToInt64(PgTest.Scalar(db.Connection, "SELECT count(*) FROM t")));
+				Assert.Equal(2L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
 				Assert.Single(messages.Shown);
 				messages.Answer = 0;
 				Assert.True(Run(db.Connection, "DELETE FROM t;"));
-				Assert.Equal(0L, Convert.ToInt64(PgTest.Scalar(db.Connection, "SELECT count(*) FROM t")));
+				Assert.Equal(0L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
 				Assert.Equal(2, messages.Shown.Count);
 			}
 		}
@@ -81,10 +80,7 @@ namespace Tests.Part029
 
 		private void Start(bool reminder, params string[] features)
 		{
-			var gate = new Features();
-			foreach (string feature in features)
-				gate.MakeAvailable(feature);
-			ServiceManager.Reset(new ShellHost(), gate);
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates(features));
 			rules.MaxScriptSize = 1;
 			rules.SetCategoryRules(Production, "DeleteWithoutWhere", "UpdateWithoutWhere", "Drop", "Truncate");
 			notificationOptions.SetValue("EnableNotifications", true);
@@ -136,11 +132,10 @@ namespace Tests.Part029
 
 			public ThrowawayDatabase()
 			{
-				using (PgSqlConnection admin = PgTest.Open())
-					PgTest.Scalar(admin, "CREATE DATABASE " + Name);
-				Connection = PgTest.Open(";Database=" + Name);
-				PgTest.Scalar(Connection, "CREATE TABLE t (id int, a int)");
-				PgTest.Scalar(Connection, "INSERT INTO t VALUES (1, 0), (2, 0), (3, 0)");
+				PgTestDatabase.Execute("postgres", "CREATE DATABASE " + Name);
+				Connection = PgTestDatabase.Open(Name);
+				PgTestDatabase.Scalar(Connection, "CREATE TABLE t (id int, a int)");
+				PgTestDatabase.Scalar(Connection, "INSERT INTO t VALUES (1, 0), (2, 0), (3, 0)");
 			}
 
 			public PgSqlConnection Connection { get; }
@@ -148,8 +143,7 @@ namespace Tests.Part029
 			public void Dispose()
 			{
 				Connection.Dispose();
-				using (PgSqlConnection admin = PgTest.Open())
-					PgTest.Scalar(admin, "DROP DATABASE " + Name);
+				PgTestDatabase.Execute("postgres", "DROP DATABASE " + Name);
 			}
 		}
 

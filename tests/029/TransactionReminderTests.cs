@@ -6,7 +6,6 @@ using Devart.DbForge;
 using Devart.DbForge.ExecutionListener.Interfaces;
 using Devart.DbForge.PostgreSql;
 using Devart.Shell;
-using Tests.Part010;
 using Xunit;
 
 namespace Tests.Part029
@@ -20,7 +19,7 @@ namespace Tests.Part029
 			Start(true, "ExecutionListener", "Notifications");
 			using (var db = new ThrowawayDatabase())
 			{
-				var support = new PgSqlDataConnectionSupport(new DataConnectionModel(PgTest.ConnectionString + ";Database=" + db.Name, 0,
+				var support = new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(db.Name), 0,
 					new Dictionary<string, object>(), new Dictionary<string, string>()));
 				try
 				{

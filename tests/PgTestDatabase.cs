@@ -5,29 +5,28 @@ using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.Shell;
 
-namespace Tests.Part014
+namespace Tests
 {
 	/// <summary>A throwaway database on the PGTEST_CONNECTION cluster, dropped on dispose.</summary>
 	internal sealed class PgTestDatabase : IDisposable
 	{
-		public PgTestDatabase()
+		public PgTestDatabase(string prefix)
 		{
-			Name = "t014_" + Guid.NewGuid().ToString("N").Substring(0, 12);
-			using (PgSqlConnection admin = Open("postgres"))
-				Execute(admin, "CREATE DATABASE " + Name);
+			Name = prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
+			Execute("postgres", "CREATE DATABASE " + Name);
 		}
 
 		public string Name { get; }
 
-		public static string ConnectionString(string database)
+		public static string ConnectionString(string database = "postgres")
 		{
 			var builder = new PgSqlConnectionStringBuilder(Environment.GetEnvironmentVariable("PGTEST_CONNECTION")) { Database = database };
 			return builder.ConnectionString + ";Pooling=false";
 		}
 
-		public static PgSqlConnection Open(string database)
+		public static PgSqlConnection Open(string database = "postgres", string extra = "")
 		{
-			var connection = new PgSqlConnection(ConnectionString(database));
+			var connection = new PgSqlConnection(ConnectionString(database) + extra);
 			connection.Open();
 			return connection;
 		}
@@ -36,6 +35,22 @@ namespace Tests.Part014
 		{
 			using (var command = new PgSqlCommand(sql, connection))
 				command.ExecuteNonQuery();
+		}
+
+		public static object Scalar(PgSqlConnection connection, string sql)
+		{
+			using (var command = new PgSqlCommand(sql, connection))
+				return command.ExecuteScalar();
+		}
+
+		/// <summary>Runs the statements on the database in one session; the last one's first value.</summary>
+		public static object Execute(string database, params string[] statements)
+		{
+			object result = null;
+			using (PgSqlConnection connection = Open(database))
+				foreach (string sql in statements)
+					result = Scalar(connection, sql);
+			return result;
 		}
 
 		/// <summary>Runs each statement of a script (split at semicolons outside quotes, dollar quotes and comments).</summary>
@@ -101,10 +116,6 @@ namespace Tests.Part014
 			return support;
 		}
 
-		public void Dispose()
-		{
-			using (PgSqlConnection admin = Open("postgres"))
-				Execute(admin, "DROP DATABASE IF EXISTS " + Name + " WITH (FORCE)");
-		}
+		public void Dispose() => Execute("postgres", "DROP DATABASE IF EXISTS " + Name + " WITH (FORCE)");
 	}
 }
