@@ -3,8 +3,6 @@
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
-	using System.IO;
-	using System.Windows.Forms;
 	using Devart.Shell;
 
 	public abstract class DocumentFactory : IDocumentFactory
@@ -16,24 +14,8 @@ namespace Devart.DbForge.DataGeneration
 
 		public Guid ProviderId { get; }
 
-		public Type GetDocumentType(string fileName) => typeof(DataGenerationDocument);
+		public Type GetDocumentType(string fileName) => typeof(FileDocument);
 
-		public IDocument CreateDocument(string fileName, IDocumentData data) => new DataGenerationDocument(fileName);
-
-		private sealed class DataGenerationDocument : IDocument
-		{
-			public DataGenerationDocument(string fileName)
-			{
-				FileName = fileName;
-				Control = new Panel { Name = nameof(DataPopulationWizard) };
-			}
-
-			public string FileName { get; }
-			public Control Control { get; }
-			public string Name => Path.GetFileName(FileName);
-			public string Moniker => FileName;
-			public IDocumentWindow Window => null;
-			public void Dispose() => Control.Dispose();
-		}
+		public IDocument CreateDocument(string fileName, IDocumentData data) => new FileDocument(fileName, nameof(DataPopulationWizard));
 	}
 }

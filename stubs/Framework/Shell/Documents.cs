@@ -27,6 +27,23 @@ namespace Devart.Shell
 		IDocumentWindow Window { get; }
 	}
 
+	/// <summary>A file opened as a plain document: a panel named after what the document shows.</summary>
+	public sealed class FileDocument : IDocument
+	{
+		public FileDocument(string fileName, string controlName)
+		{
+			FileName = fileName;
+			Control = new System.Windows.Forms.Panel { Name = controlName };
+		}
+
+		public string FileName { get; }
+		public System.Windows.Forms.Control Control { get; }
+		public string Name => System.IO.Path.GetFileName(FileName);
+		public string Moniker => FileName;
+		public IDocumentWindow Window => null;
+		public void Dispose() => Control.Dispose();
+	}
+
 	public interface IDocumentFactory
 	{
 		Type GetDocumentType(string fileName);

@@ -27,19 +27,31 @@ namespace Devart.DbForge.StringTemplate
 			string o = Regex.Escape(open.ToString()), c = Regex.Escape(close.ToString());
 			var directive = new Regex(o + @"(?:(if|elseif)\((!?\w+)\)|(else)|(endif)|(\w+))" + c);
 
+			return Expand(template, directive, isTrue, name =>
+				values.TryGetValue(name, out object value) && !(value is bool) ? Convert.ToString(value, CultureInfo.InvariantCulture) : null);
+		}
+
+		/// <summary>
+		/// Keeps the taken branch of each if/elseif/else/endif block that <paramref name="directive"/> finds (groups 1 to 4;
+		/// blocks nest) and puts in the text that <paramref name="fill"/> gives for a placeholder (group 5, where the
+		/// directive has one); a placeholder it gives none for stays as it is.
+		/// </summary>
+		private static string Expand(string template, Regex directive, Func<string, bool> isTrue, Func<string, string> fill)
+		{
 			var result = new StringBuilder();
+			// Each open block: whether its enclosing text is emitted, whether a branch was taken, whether the current branch is emitted.
 			var blocks = new Stack<(bool outer, bool taken, bool active)>();
 			bool emitting = true;
 			int position = 0;
 			foreach (Match m in directive.Matches(template))
 			{
-				if (m.Groups[5].Success)
+				if (m.Groups.Count > 5 && m.Groups[5].Success)
 				{
-					// A placeholder: filled when it names a parameter, kept as text otherwise.
-					if (!values.TryGetValue(m.Groups[5].Value, out object value) || value is bool)
+					string text = fill(m.Groups[5].Value);
+					if (text == null)
 						continue;
 					if (emitting)
-						result.Append(template, position, m.Index - position).Append(Convert.ToString(value, CultureInfo.InvariantCulture));
+						result.Append(template, position, m.Index - position).Append(text);
 					position = m.Index + m.Length;
 					continue;
 				}

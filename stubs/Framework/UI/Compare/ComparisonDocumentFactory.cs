@@ -3,8 +3,6 @@
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
-	using System.IO;
-	using System.Windows.Forms;
 	using Devart.Shell;
 
 	public abstract class ComparisonDocumentFactory<T> : IDocumentFactory
@@ -16,24 +14,8 @@ namespace Devart.DbForge.Compare.UI
 
 		public Guid ProviderId { get; }
 
-		public Type GetDocumentType(string fileName) => typeof(ComparisonDocument);
+		public Type GetDocumentType(string fileName) => typeof(FileDocument);
 
-		public IDocument CreateDocument(string fileName, IDocumentData data) => new ComparisonDocument(fileName);
-
-		private sealed class ComparisonDocument : IDocument
-		{
-			public ComparisonDocument(string fileName)
-			{
-				FileName = fileName;
-				Control = new Panel { Name = typeof(T).Name };
-			}
-
-			public string FileName { get; }
-			public Control Control { get; }
-			public string Name => Path.GetFileName(FileName);
-			public string Moniker => FileName;
-			public IDocumentWindow Window => null;
-			public void Dispose() => Control.Dispose();
-		}
+		public IDocument CreateDocument(string fileName, IDocumentData data) => new FileDocument(fileName, typeof(T).Name);
 	}
 }
