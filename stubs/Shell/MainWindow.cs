@@ -6,7 +6,7 @@ namespace Devart.Shell.Host
 	using System.Linq;
 	using System.Windows.Forms;
 
-	public sealed class MainWindow : Form, IToolWindowService
+	public sealed partial class MainWindow : Form, IToolWindowService
 	{
 		private readonly TabControl documents = new TabControl { Dock = DockStyle.Fill };
 

@@ -18,6 +18,8 @@ namespace Devart.Shell.Host
 			output = output ?? Console.Out;
 			bool commandLine = args.Length > 0 && args[0].StartsWith("/", StringComparison.Ordinal);
 			ServiceManager.Reset(new ShellHost { IdeType = commandLine ? IdeType.CommandLine : IdeType.Standalone }, gate ?? new Features());
+			ServiceManager.AddService<IOptionService>(new OptionService());
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(new ConnectionList());
 			LoadedParts loaded = Start(AppDomain.CurrentDomain.BaseDirectory);
 			output.WriteLine(loaded);
 			foreach (string error in loaded.Errors)
