@@ -33,7 +33,7 @@ namespace Devart.Shell.Host
 		public string Name, Group, Category, Text;
 	}
 
-	public sealed class PartLoader : IShellIntegration, ICommandsIntegration, IServicesIntegration
+	public sealed partial class PartLoader : IShellIntegration, ICommandsIntegration, IServicesIntegration
 	{
 		private static readonly Regex PartName = new Regex(@"^\d{3}_\w+\.dll$", RegexOptions.IgnoreCase);
 		private readonly LoadedParts loaded = new LoadedParts();

@@ -45,14 +45,77 @@ namespace Tests.Part013
 				.Select(r => string.Join("|", r.Where((v, i) => i != ts))).ToList();
 			Assert.Equal(rows(7), rows(7));
 			Assert.NotEqual(rows(7), rows(8));
-			using (var connection = new PgSqlConnection(ConnectionString(database)))
-			{
-				connection.Open();
-				Assert.Equal(100, factory.Populate(connection, dgTable, settings));
-			}
+			Assert.Equal(100, factory.Populate(support, dgTable, settings));
+			support.Close();
 			Assert.Equal(100L, Execute(database, "SELECT count(DISTINCT v) FROM t"));
 			Assert.Equal(100L, Execute(database, "SELECT count(*) FROM t WHERE tx ~ '^[0-9A-Z]+$' AND abs(n) < 1000000"));
 			Assert.InRange(Convert.ToInt64(Execute(database, "SELECT count(*) FROM t WHERE note IS NULL")), 10L, 60L);
+		}
+
+		/// <summary>A project over a parent and a child (foreign key) with columns of many types, as a .dgen file.</summary>
+		private string ParentChildProject()
+		{
+			Execute(database, "CREATE TABLE parent (id int PRIMARY KEY, s serial, tx text NOT NULL, v varchar(12) NOT NULL, n numeric(8,2) NOT NULL, " +
+				"d date NOT NULL, ts timestamp NOT NULL, b boolean NOT NULL, u uuid NOT NULL, bt bit(8) NOT NULL, vb varbit(10) NOT NULL, arr int[], j jsonb NOT NULL)");
+			Execute(database, "CREATE TABLE child (id serial PRIMARY KEY, parent_id int NOT NULL REFERENCES parent(id), flags bit(8) NOT NULL, j jsonb NOT NULL)");
+			string file = Path.Combine(Path.GetTempPath(), database + "_fk.dgen");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"5\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+				"<Table Name=\"public.child\" RowCount=\"40\"/><Table Name=\"public.parent\" RowCount=\"20\"/></DataGeneration>");
+			return file;
+		}
+
+		/// <summary>Both tables hold their rows: serials from 1, bits of the column's size, JSON without template text, children of existing parents.</summary>
+		private void AssertParentAndChildFilled()
+		{
+			Assert.Equal(20L, Execute(database, "SELECT count(*) FROM parent WHERE s BETWEEN 1 AND 20 AND length(bt::text) = 8 AND length(vb::text) <= 10 AND arr IS NULL AND j::text NOT LIKE '%{{%'"));
+			Assert.Equal(40L, Execute(database, "SELECT count(*) FROM child c JOIN parent p ON p.id = c.parent_id WHERE c.id BETWEEN 1 AND 40"));
+			Assert.True(Convert.ToInt64(Execute(database, "SELECT count(DISTINCT bt) FROM parent")) > 10);
+		}
+
+		[Fact]
+		public void GenerateDataFillsAParentAndItsChildByTheForeignKeyWithValuesOfEveryType()
+		{
+			string file = ParentChildProject();
+			try
+			{
+				Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
+				Assert.Contains("60 rows in 2 tables", output);
+				AssertParentAndChildFilled();
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void TheDgenDocumentInTheMainWindowListsTheProjectsTablesAndPopulatesThem()
+		{
+			string file = ParentChildProject();
+			try
+			{
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataGenerator"));
+				using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+				{
+					window.Show();
+					Type dgen = Assert.Single(window.Loaded.DocumentFactories, f => f.Name == "PgSqlDocumentFactory");
+					var wizard = Assert.IsType<DataPopulationWizard>(window.OpenDocument(dgen, file).Control);
+					System.Windows.Forms.Application.DoEvents();
+					var items = ((System.Windows.Forms.ListView)wizard.Controls["Tables"]).Items.Cast<System.Windows.Forms.ListViewItem>()
+						.Select(i => string.Join("|", i.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(c => c.Text.Trim()))).ToList();
+					Assert.Contains("\"public\".\"parent\"|20 rows|", items);
+					Assert.Contains("s|integer|PgSqlSerialGenerator", items);
+					Assert.Contains("parent_id|integer|PgSqlTableValuesGenerator", items);
+					Assert.Contains("arr|integer[]|(not generated)", items);
+					Assert.Equal(60, wizard.Populate());
+					window.Close();
+				}
+				AssertParentAndChildFilled();
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		[Fact]

@@ -1277,6 +1277,31 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 				}
 			}
 		}
+
+		public override void WriteStatement(string statement, IList<object> values)
+		{
+			TargetConnectionSupport.Open();
+			var locked = TargetConnectionSupport.LockConnection(new Devart.DbForge.Data.LockConnectionContext());
+			try
+			{
+				using (System.Data.IDbCommand command = ((System.Data.IDbConnection)(locked as Devart.DbForge.Data.IDatabaseConnection)?.InnerConnection ?? locked).CreateCommand())
+				{
+					command.CommandText = statement;
+					for (int i = 0; i < values.Count; i++)
+					{
+						System.Data.IDbDataParameter parameter = command.CreateParameter();
+						parameter.ParameterName = "p" + i;
+						parameter.Value = values[i] ?? DBNull.Value;
+						command.Parameters.Add(parameter);
+					}
+					command.ExecuteNonQuery();
+				}
+			}
+			finally
+			{
+				TargetConnectionSupport.UnlockConnection(locked);
+			}
+		}
 	}
 
 	/// <summary>The synchronization plan (actions grouped for the wizard): plain.</summary>

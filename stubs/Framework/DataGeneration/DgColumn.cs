@@ -1,5 +1,6 @@
 // Stand-in for the data generation core's column (Devart.DbForge.DataGeneration.DgColumn): name, type, nullability,
-// uniqueness and default of a column to fill, whether a generator fills its type, and the generator chosen for it.
+// uniqueness and default of a column to fill, whether a generator fills its type, the generator chosen for it, and the
+// column its foreign key references.
 namespace Devart.DbForge.DataGeneration
 {
 	using System.Linq;
@@ -35,5 +36,8 @@ namespace Devart.DbForge.DataGeneration
 		/// <summary>The column's own seed (from its name), so columns of one type get different values.</summary>
 		public long DefaultSeed => (Name ?? string.Empty).Aggregate(17L, (h, c) => (h * 31 + c) % 1000003);
 		public Generators.GeneratorInfo GeneratorInfo { get; set; }
+		/// <summary>The table ([schema.]table) and column a one-column foreign key of this column references; null when none.</summary>
+		public string ReferencedTable { get; set; }
+		public string ReferencedColumn { get; set; }
 	}
 }

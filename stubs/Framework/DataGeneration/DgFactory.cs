@@ -1,13 +1,16 @@
-// Stand-in for the data generation core's factory (Devart.DbForge.DataGeneration.DgFactory): the loop that makes the
-// rows of a table, each column's values by the generator the registered registrator picks (nulls in the settings' share
-// for nullable columns, no repeats in unique ones), converted by the registered value converter; and the insert of them
-// in one transaction with parameters.
+// Stand-in for the data generation core's factory (Devart.DbForge.DataGeneration.DgFactory): the table to fill with the
+// columns its one-column foreign keys reference; the loop that makes the rows of a table, each column's values by the
+// generator the registered registrator picks (nulls in the settings' share for nullable columns, no repeats in unique
+// ones), converted by the registered value converter; and the insert of them through the registered direct
+// synchronization strategy with the registered synchronization options (referenced tables of a project first).
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Linq;
+	using Devart.DbForge.Compare;
+	using Devart.DbForge.Compare.Cache;
 	using Devart.DbForge.DataGeneration.Common;
 	using Devart.DbForge.DataGeneration.Generators;
 	using Devart.DbForge.DataGeneration.Interfaces;
@@ -20,7 +23,8 @@ namespace Devart.DbForge.DataGeneration
 	{
 		DgTable CreateTable(IDataConnectionSupport connection, string name);
 		IEnumerable<object[]> GenerateRows(DgTable table, DgSettings settings);
-		int Populate(IDbConnection connection, DgTable table, DgSettings settings);
+		int Populate(IDataConnectionSupport connection, DgTable table, DgSettings settings);
+		int Populate(IDataConnectionSupport connection, IEnumerable<DgTable> tables, DgSettings settings);
 	}
 
 	public class DgFactory : IDgFactory
@@ -57,8 +61,29 @@ namespace Devart.DbForge.DataGeneration
 			// The helper counts the columns and triggers before reading them: read them first.
 			table.Columns.Cast<object>().ToList();
 			((DbTable)table).Triggers.Cast<object>().ToList();
-			return container.Resolve<IDgHelper>().CreateTable(table);
+			// Described column types are read from their formatted text ("integer" for a serial): each takes the readers' model of its type.
+			if (table.Model is ITableModel tableModel)
+				foreach (IColumnModel columnModel in tableModel.Columns)
+					foreach (DbColumn column in table.Columns.Cast<DbColumn>().Where(c => c.Name == columnModel.Name && columnModel.DataType?.Object is IDataTypeModel))
+						column.DataType.Model = (IDataTypeModel)columnModel.DataType.Object;
+			DgTable dgTable = container.Resolve<IDgHelper>().CreateTable(table);
+			dgTable.DbObject = table;
+			foreach (object[] reference in DgConnectionReader.Read(connection, ForeignKeysSql, schema.Name, parts.Last()))
+				foreach (DgColumn column in dgTable.Columns.Where(c => c.Name == (string)reference[0]))
+				{
+					column.ReferencedTable = $"{reference[1]}.{reference[2]}";
+					column.ReferencedColumn = (string)reference[3];
+				}
+			return dgTable;
 		}
+
+		/// <summary>The one-column foreign keys of a table (:p0 schema, :p1 table): column, referenced schema, table and column.</summary>
+		private const string ForeignKeysSql = "SELECT a.attname, rn.nspname, rc.relname, ra.attname FROM pg_constraint c "
+			+ "JOIN pg_class tc ON tc.oid = c.conrelid JOIN pg_namespace tn ON tn.oid = tc.relnamespace "
+			+ "JOIN pg_class rc ON rc.oid = c.confrelid JOIN pg_namespace rn ON rn.oid = rc.relnamespace "
+			+ "JOIN pg_attribute a ON a.attrelid = c.conrelid AND a.attnum = c.conkey[1] "
+			+ "JOIN pg_attribute ra ON ra.attrelid = c.confrelid AND ra.attnum = c.confkey[1] "
+			+ "WHERE c.contype = 'f' AND cardinality(c.conkey) = 1 AND tn.nspname = :p0 AND tc.relname = :p1";
 
 		/// <summary>The columns that get values: those a generator fills.</summary>
 		public IEnumerable<object[]> GenerateRows(DgTable table, DgSettings settings)
@@ -100,29 +125,97 @@ namespace Devart.DbForge.DataGeneration
 		private static string SqlType(string name) =>
 			name == "serial" ? "integer" : name == "bigserial" ? "bigint" : name == "smallserial" ? "smallint" : name;
 
-		public int Populate(IDbConnection connection, DgTable table, DgSettings settings)
+		/// <summary>
+		/// Writes the table's rows through the registered direct strategy, on the connection, with the registered
+		/// synchronization options (foreign keys and triggers disabled around it where they say so).
+		/// </summary>
+		public int Populate(IDataConnectionSupport connection, DgTable table, DgSettings settings)
 		{
+			settings.ConnectionSupport = connection;
 			IList<DgColumn> columns = GeneratedColumns(table);
-			string sql = $"INSERT INTO {table.FullName} ({string.Join(", ", columns.Select(c => "\"" + c.Name.Replace("\"", "\"\"") + "\""))}) VALUES ("
-				+ string.Join(", ", columns.Select((c, i) => $"CAST(:p{i} AS {SqlType(c.DataType.Name)})")) + ")";
+			var helper = container.Resolve<IDgColumnTypeHelper>();
+			var cache = new RecordsCache(table.FullName, columns.Select(c => "\"" + c.Name.Replace("\"", "\"\"") + "\"").ToList(),
+				columns.Select(c => SqlType(helper.GetTypeString(c.DataType))).ToList());
 			int rows = 0;
-			using (IDbTransaction transaction = connection.BeginTransaction())
+			var storage = new SyncRecordsStorage(GenerateRows(table, settings).Select(r => { rows++; return r; }));
+			var strategy = container.Resolve<IDataDirectSynchronizationStrategy>();
+			strategy.TargetConnectionSupport = connection;
+			strategy.Options = container.Resolve<DgDataSynchronizationOptions>();
+			var tables = new Dictionary<IDbTable, IList<IDbColumn>> { [table.DbObject] = new List<IDbColumn>() };
+			strategy.Initialize(null);
+			try
 			{
-				foreach (object[] values in GenerateRows(table, settings))
-					using (IDbCommand command = connection.CreateCommand())
+				foreach (string objects in new[] { "DisableDmlTriggers", "DisableForeignKeys" })
+					if (strategy.Options.GetValue<bool>(objects))
+						strategy.DisableObjects(objects == "DisableDmlTriggers" ? "Trigger" : "ForeignKey", tables);
+				strategy.ProcessInserts(table.DbObject.Owner, new ComparisonObject<IDbTable> { Source = table.DbObject, Target = table.DbObject, State = ComparisonState.Source },
+					cache, storage, null);
+				foreach (string objects in new[] { "DisableForeignKeys", "DisableDmlTriggers" })
+					if (strategy.Options.GetValue<bool>(objects))
+						strategy.EnableObjects(objects == "DisableDmlTriggers" ? "Trigger" : "ForeignKey", tables);
+			}
+			finally
+			{
+				strategy.Deinitialize();
+			}
+			return rows;
+		}
+
+		/// <summary>Populates the tables, each after the tables of the list its foreign keys reference.</summary>
+		public int Populate(IDataConnectionSupport connection, IEnumerable<DgTable> tables, DgSettings settings)
+		{
+			var left = tables.ToList();
+			int rows = 0;
+			while (left.Count > 0)
+			{
+				DgTable next = left.FirstOrDefault(t => !t.Columns.Any(c => c.ReferencedTable != null
+					&& left.Any(p => p != t && p.FullName.Replace("\"", string.Empty) == c.ReferencedTable))) ?? left[0];
+				left.Remove(next);
+				rows += Populate(connection, next, settings);
+			}
+			return rows;
+		}
+	}
+}
+
+namespace Devart.DbForge.DataGeneration
+{
+	using System.Collections.Generic;
+	using System.Data;
+
+	/// <summary>Reads rows through a connection, with the values as parameters p0, p1, ...</summary>
+	internal static class DgConnectionReader
+	{
+		public static List<object[]> Read(IDataConnectionSupport connection, string sql, params object[] values)
+		{
+			if (!connection.IsOpen)
+				connection.Open();
+			var rows = new List<object[]>();
+			var locked = connection.LockConnection(new Devart.DbForge.Data.LockConnectionContext());
+			try
+			{
+				using (IDbCommand command = ((IDbConnection)(locked as Devart.DbForge.Data.IDatabaseConnection)?.InnerConnection ?? locked).CreateCommand())
+				{
+					command.CommandText = sql;
+					for (int i = 0; i < values.Length; i++)
 					{
-						command.Transaction = transaction;
-						command.CommandText = sql;
-						for (int i = 0; i < values.Length; i++)
-						{
-							IDbDataParameter parameter = command.CreateParameter();
-							parameter.ParameterName = "p" + i;
-							parameter.Value = values[i] ?? DBNull.Value;
-							command.Parameters.Add(parameter);
-						}
-						rows += command.ExecuteNonQuery();
+						IDbDataParameter parameter = command.CreateParameter();
+						parameter.ParameterName = "p" + i;
+						parameter.Value = values[i];
+						command.Parameters.Add(parameter);
 					}
-				transaction.Commit();
+					using (IDataReader reader = command.ExecuteReader())
+						while (reader.Read())
+						{
+							var row = new object[reader.FieldCount];
+							reader.GetValues(row);
+							rows.Add(row);
+						}
+				}
+			}
+			finally
+			{
+				connection.UnlockConnection(locked);
 			}
 			return rows;
 		}

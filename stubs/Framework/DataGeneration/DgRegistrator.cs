@@ -1,7 +1,9 @@
 // Stand-in for the data generation core's generator registry (Devart.DbForge.DataGeneration.DgRegistrator): finds the
-// loaded generator classes by their attributes, picks for a column the one of highest priority that fills its type and
-// matches its name (a base generator first among equals), creates its options ([DgOptionsType]; ctor (DgColumn,
-// DgSettings), (IIocContainer, DgColumn) or none), assigns them and creates the generator with them.
+// loaded generator classes by their attributes, picks for a column whose type has generators (HasRegisteredGenerators) the
+// one of highest priority that fills its type (a serial column's by its serial type name) and matches its name (a base
+// generator first among equals; for a foreign-key column the one that takes another table's values), creates its
+// options ([DgOptionsType]; ctor (DgColumn, DgSettings), (IIocContainer, DgColumn) or none), assigns them and creates
+// the generator with them.
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
@@ -31,7 +33,9 @@ namespace Devart.DbForge.DataGeneration
 		public virtual bool HasRegisteredGenerators(DgColumnType dataType) => Candidates(dataType).Any();
 
 		public virtual Type GetDefaultGenerator(DgColumn column) =>
-			Candidates(column.DataType)
+			!HasRegisteredGenerators(column.DataType) ? null
+			: column.ReferencedColumn != null && Candidates(column.DataType).FirstOrDefault(typeof(TableValuesGenerator).IsAssignableFrom) is Type tableValues ? tableValues
+			: Candidates(column.DataType)
 				.Select(t => new { Type = t, Pattern = t.GetCustomAttributes<DgMatchPatternAttribute>(true)
 					.Where(p => Regex.IsMatch(column.Name ?? string.Empty, "^(" + p.Column + ")$", RegexOptions.IgnoreCase))
 					.OrderByDescending(p => p.Priority).FirstOrDefault() })
@@ -63,9 +67,14 @@ namespace Devart.DbForge.DataGeneration
 			return (Generator)Activator.CreateInstance(generatorType, options);
 		}
 
-		private System.Collections.Generic.IEnumerable<Type> Candidates(DgColumnType dataType) =>
-			generators.Where(t => t.GetCustomAttributes<DgGeneratedTypeAttribute>(true)
-				.Any(a => string.Equals(a.TypeName, dataType.Name, StringComparison.OrdinalIgnoreCase)));
+		private System.Collections.Generic.IEnumerable<Type> Candidates(DgColumnType dataType)
+		{
+			string name = dataType.Name;
+			if (Container.IsRegistered<IDgColumnTypeHelper>() && Container.Resolve<IDgColumnTypeHelper>().IsSerial(dataType))
+				name = name == "bigint" ? "bigserial" : name == "smallint" ? "smallserial" : "serial";
+			return generators.Where(t => t.GetCustomAttributes<DgGeneratedTypeAttribute>(true)
+				.Any(a => string.Equals(a.TypeName, name, StringComparison.OrdinalIgnoreCase)));
+		}
 	}
 }
 

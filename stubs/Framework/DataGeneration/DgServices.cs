@@ -1,6 +1,6 @@
 // Stand-ins for the data generation core's services that the PostgreSQL registration names and that no job here runs
 // through (Devart.DbForge.DataGeneration): document upgrade, preview text, column support errors, repository, helpers,
-// option groups, grid editors, the population wizard. Hosting only, except the preview text of a value.
+// option groups, grid editors. Hosting only, except the preview text of a value.
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
@@ -72,10 +72,6 @@ namespace Devart.DbForge.DataGeneration
 		protected void SetDefaults()
 		{
 		}
-	}
-
-	public class DataPopulationWizard
-	{
 	}
 
 	public class RowIndicesCache : Interfaces.IRowIndicesCache

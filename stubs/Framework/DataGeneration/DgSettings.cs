@@ -9,6 +9,8 @@ namespace Devart.DbForge.DataGeneration
 		public int RowCount { get; set; } = 1000;
 		public int Seed { get; set; }
 		public Devart.Shell.IIocContainer Container { get; set; }
+		/// <summary>The connection the rows go to (and referenced values come from).</summary>
+		public Devart.DbForge.IDataConnectionSupport ConnectionSupport { get; set; }
 		public bool AllowNulls { get; set; }
 		public int IncludeNullsPercent { get; set; } = 10;
 		public bool AllowEmptyString { get; set; }

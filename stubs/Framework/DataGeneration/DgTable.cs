@@ -1,5 +1,6 @@
 // Stand-in for the data generation core's table (Devart.DbForge.DataGeneration.DgTable): the name, full name and
-// columns of a table to fill, its unique column sets, whether it has insert triggers and can be truncated.
+// columns of a table to fill, its unique column sets, whether it has insert triggers and can be truncated, the database
+// table it stands for.
 namespace Devart.DbForge.DataGeneration
 {
 	using System.Collections.Generic;
@@ -21,6 +22,8 @@ namespace Devart.DbForge.DataGeneration
 		public bool CanTruncate { get; set; }
 		public bool IsSupported { get; set; }
 		public int RowCount { get; set; } = 1000;
+		/// <summary>The database's table the DgTable was made from.</summary>
+		public IDbTable DbObject { get; set; }
 
 		/// <summary>Takes the columns; a column alone in a unique index is unique.</summary>
 		public void Initialize(IEnumerable<DgColumn> columns, bool hasInsertTriggers, IEnumerable<IDbColumnCollection> uniqueColumns)

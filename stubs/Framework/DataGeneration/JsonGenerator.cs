@@ -44,7 +44,7 @@ namespace Devart.DbForge.DataGeneration.Generators
 	[DgOptionsType(typeof(JSonGeneratorOptions))]
 	public class JsonGenerator : Generator
 	{
-		private static readonly Regex Call = new Regex(@"^\{\{\s*([^(]*?)\s*\(([^)]*)\)\s*\}\}$");
+		private static readonly Regex Call = new Regex(@"^\{\{\s*(.*?)\s*\(([^()]*)\)\s*\}\}$");
 		private JToken template;
 
 		public JsonGenerator(IGeneratorOptions options) : base(options)

@@ -1,6 +1,7 @@
 // Stand-ins for the data generation core's Python-script generator and options (Devart.DbForge.DataGeneration): the
-// options hold the script (per-type default from the provider); running it needs a Python engine, which this stand-in
-// does not have, so the generator refuses to make values.
+// options hold the script (per-type default from the provider); the generator runs it on IronPython: the script's
+// main(config) is a Python generator whose values it takes one by one (config also a global of the script). Python's
+// standard library is not here: its `random` is the stand-in of PythonRandomModule.cs, seeded from the generator's seed.
 namespace Devart.DbForge.DataGeneration.Options
 {
 	using System;
@@ -39,10 +40,37 @@ namespace Devart.DbForge.DataGeneration.Generators
 
 	public class PythonGenerator : Generator
 	{
+		private System.Collections.IEnumerator values;
+
 		public PythonGenerator(IGeneratorOptions options) : base(options)
 		{
 		}
 
-		public override object GetNextValue() => throw new NotSupportedException("Python scripts need a Python engine, which is not part of this build.");
+		public override object GetNextValue()
+		{
+			if (values == null)
+			{
+				var options = (Options.PythonGeneratorOptions)Options;
+				Microsoft.Scripting.Hosting.ScriptEngine engine = IronPython.Hosting.Python.CreateEngine();
+				PythonRandomModule.Publish(engine, Random);
+				var config = new IronPython.Runtime.PythonDictionary
+				{
+					["column_name"] = options.Column.Name,
+					["column_type"] = options.Column.DataType.Name,
+					["column_size"] = options.Column.DataType.Length,
+					["n_rows"] = options.Column.Table?.RowCount ?? 0,
+					["seed"] = options.Seed,
+					["is_unique"] = options.Column.IsUnique,
+					["config_path"] = string.Empty
+				};
+				Microsoft.Scripting.Hosting.ScriptScope scope = engine.CreateScope();
+				scope.SetVariable("config", config);
+				engine.Execute(options.Expression, scope);
+				values = ((System.Collections.IEnumerable)engine.Operations.Invoke(scope.GetVariable("main"), config)).GetEnumerator();
+			}
+			if (!values.MoveNext())
+				throw new InvalidOperationException("The script gave no more values.");
+			return values.Current;
+		}
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-ins for the data generation core's generators that take the values of a query or of another table's column
-// (Devart.DbForge.DataGeneration): reading them needs the core's external data source, which is not part of this
-// build, so these generators refuse to make values.
+// (Devart.DbForge.DataGeneration): the query's need the core's external data source, which is not part of this build,
+// so that generator refuses; the table's take the referenced column's values, read through the connection, at random.
 namespace Devart.DbForge.DataGeneration.Options
 {
 	using System;
@@ -28,10 +28,18 @@ namespace Devart.DbForge.DataGeneration.Generators
 
 	public class TableValuesGenerator : Generator
 	{
+		private System.Collections.Generic.IList<object> values;
+
 		public TableValuesGenerator(DatabaseTableValuesGeneratorOptions options) : base(options)
 		{
 		}
 
-		public override object GetNextValue() => throw new NotSupportedException("Table values need the external data source, which is not part of this build.");
+		public override object GetNextValue()
+		{
+			values = values ?? ((DatabaseTableValuesGeneratorOptions)Options).ReadValues();
+			if (values.Count == 0)
+				throw new InvalidOperationException($"{((DatabaseTableValuesGeneratorOptions)Options).TableName} has no values to take.");
+			return values[Random.Next(0, values.Count)];
+		}
 	}
 }

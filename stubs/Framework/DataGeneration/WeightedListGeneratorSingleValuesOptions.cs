@@ -68,6 +68,28 @@ namespace Devart.DbForge.DataGeneration.Options
 
 		protected abstract string GetTableExistsScript();
 		protected abstract string GetColumnExistsScript();
+
+		/// <summary>The column the assigned column's foreign key references, on the settings' connection.</summary>
+		public override void Assign(DgColumn column, DgSettings settings)
+		{
+			base.Assign(column, settings);
+			TableName = column.ReferencedTable ?? TableName;
+			ColumnName = column.ReferencedColumn ?? ColumnName;
+			ConnectionSupport = settings.ConnectionSupport ?? ConnectionSupport;
+		}
+
+		/// <summary>The distinct non-null values of the column, read through the connection once the table and column are found there.</summary>
+		public System.Collections.Generic.IList<object> ReadValues()
+		{
+			if (System.Convert.ToInt64(DgConnectionReader.Read(ConnectionSupport, GetTableExistsScript())[0][0]) == 0
+				|| System.Convert.ToInt64(DgConnectionReader.Read(ConnectionSupport, GetColumnExistsScript())[0][0]) == 0)
+				throw new InvalidOperationException($"The database has no column {ColumnName} in {TableName}.");
+			var names = Devart.Shell.ServiceManager.GetContainer(ConnectionSupport.Provider).Resolve<ISchemaObjectNameConverter>();
+			string column = names.Validate(ColumnName, true, null);
+			string[] table = names.Split(TableName);
+			return DgConnectionReader.Read(ConnectionSupport, $"SELECT DISTINCT {column} FROM {string.Join(".", System.Linq.Enumerable.Select(table, n => names.Validate(n, true, null)))} WHERE {column} IS NOT NULL ORDER BY 1")
+				.ConvertAll(r => r[0]);
+		}
 	}
 }
 

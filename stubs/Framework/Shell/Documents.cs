@@ -51,6 +51,12 @@ namespace Devart.Shell
 		IDocument CreateDocument(string fileName, IDocumentData data);
 	}
 
+	/// <summary>The shell's side that takes the document factories a module brings (gated by their own feature).</summary>
+	public interface IDocumentFactoriesIntegration
+	{
+		void AddDocumentFactory(Type factoryType);
+	}
+
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
 	public sealed class DocumentFactoryAttribute : Attribute
 	{

@@ -1,6 +1,7 @@
 // Stand-ins for the compare engine's data synchronization strategies (Devart.DbForge.Compare.Data.Synchronization.
-// Strategies) and their contracts, which the data generator's strategy forwards to; the engine that runs them is absent,
-// so they keep their settings and run nothing.
+// Strategies) and their contracts, which the data generator's strategy forwards to: they keep their settings; inserts
+// of a records storage's rows (one parameterised INSERT per row, over the cache's columns) go to the strategy's writer,
+// the other steps run nothing.
 namespace Devart.DbForge.Compare
 {
 	using System;
@@ -15,6 +16,12 @@ namespace Devart.DbForge.Compare
 
 	public partial interface IDataSynchronizationStrategy : ISynchronizationStrategy
 	{
+		Devart.Shell.IOptionGroup Options { get; set; }
+		void Initialize(Cache.IDataSerializer serializer);
+		void Deinitialize();
+		void DisableObjects(string schema, System.Collections.Generic.IDictionary<IDbTable, System.Collections.Generic.IList<IDbColumn>> tableColumns);
+		void EnableObjects(string schema, System.Collections.Generic.IDictionary<IDbTable, System.Collections.Generic.IList<IDbColumn>> tableColumns);
+		void ProcessInserts(string schema, IComparisonObject comparisonObject, Cache.IRecordsCache cache, Cache.ISyncRecordsStorage storage, Cache.ISyncRecordsStorage secondStorage);
 	}
 
 	public interface IDataDirectSynchronizationStrategy : IDataSynchronizationStrategy
@@ -54,12 +61,42 @@ namespace Devart.DbForge.Compare
 
 namespace Devart.DbForge.Compare.Cache
 {
+	/// <summary>The records' table (its full name, quoted) and columns (quoted names and SQL types).</summary>
 	public interface IRecordsCache
 	{
+		string TableName { get; }
+		System.Collections.Generic.IList<string> ColumnNames { get; }
+		System.Collections.Generic.IList<string> ColumnTypes { get; }
 	}
 
+	/// <summary>The records to write, one value per column of the cache.</summary>
 	public interface ISyncRecordsStorage
 	{
+		System.Collections.Generic.IEnumerable<object[]> Records { get; }
+	}
+
+	public class RecordsCache : IRecordsCache
+	{
+		public RecordsCache(string tableName, System.Collections.Generic.IList<string> columnNames, System.Collections.Generic.IList<string> columnTypes)
+		{
+			TableName = tableName;
+			ColumnNames = columnNames;
+			ColumnTypes = columnTypes;
+		}
+
+		public string TableName { get; }
+		public System.Collections.Generic.IList<string> ColumnNames { get; }
+		public System.Collections.Generic.IList<string> ColumnTypes { get; }
+	}
+
+	public class SyncRecordsStorage : ISyncRecordsStorage
+	{
+		public SyncRecordsStorage(System.Collections.Generic.IEnumerable<object[]> records)
+		{
+			Records = records;
+		}
+
+		public System.Collections.Generic.IEnumerable<object[]> Records { get; }
 	}
 }
 
@@ -67,6 +104,7 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	using Devart.DbForge.Compare.Cache;
 	using Devart.DbForge.DbObjectControllers;
 	using Devart.DbForge.DbObjects;
@@ -117,7 +155,20 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 		public virtual void PreProcessObjects(ICollection<IDbTable> tables) { }
 		public virtual void ProcessDdlTriggers(string schema, bool enable, IList<string> triggers, int count) { }
 		public virtual void ProcessDeletes(string schema, IComparisonObject comparisonObject, IRecordsCache cache, ISyncRecordsStorage storage, ISyncRecordsStorage secondStorage, ISyncRecordsStorage thirdStorage) { }
-		public virtual void ProcessInserts(string schema, IComparisonObject comparisonObject, IRecordsCache cache, ISyncRecordsStorage storage, ISyncRecordsStorage secondStorage) { }
+		public virtual void ProcessInserts(string schema, IComparisonObject comparisonObject, IRecordsCache cache, ISyncRecordsStorage storage, ISyncRecordsStorage secondStorage)
+		{
+			string statement = $"INSERT INTO {cache.TableName} ({string.Join(", ", cache.ColumnNames)}) VALUES ("
+				+ string.Join(", ", cache.ColumnTypes.Select((type, i) => $"CAST(:p{i} AS {type})")) + ")";
+			foreach (object[] record in storage.Records)
+			{
+				if (CancelRequested)
+					break;
+				WriteStatement(statement, record);
+			}
+		}
+
+		/// <summary>Writes (or runs) one statement with its values as parameters p0, p1, ...</summary>
+		public virtual void WriteStatement(string statement, IList<object> values) => throw new NotSupportedException("This strategy writes no parameters.");
 		public virtual void ProcessUpdates(string schema, IComparisonObject comparisonObject, IRecordsCache cache, ISyncRecordsStorage storage) { }
 		public virtual void ProcessObjectsAfterTransaction(ICollection<IDbTable> tables) { }
 		public virtual void ProcessObjectsBeforeTransaction(ICollection<IDbTable> tables) { }

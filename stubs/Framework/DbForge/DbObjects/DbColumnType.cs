@@ -68,7 +68,7 @@ namespace Devart.DbForge.DbObjects
 
 		protected virtual bool IsSystemType(string dataType) => true;
 
-		public string GetTypeString() => GetTypeString(null);
+		public string GetTypeString() => GetTypeString(Column?.ServerInformation);
 
 		public virtual string GetTypeString(IServerInformation serverInformation, IOptionGroup options = null) => ToString();
 
