@@ -467,6 +467,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             }
 			else
 			{
+				// A user type is qualified by its schema, so it is found outside the search_path.
+				if (!string.IsNullOrEmpty(SchemaName) && SchemaName != "pg_catalog")
+					text.Append('"').Append(SchemaName.Replace("\"", "\"\"")).Append("\".");
 				text.Append(Name);
 			}
 

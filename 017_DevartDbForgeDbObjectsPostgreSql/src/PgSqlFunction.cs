@@ -171,7 +171,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			set { language = value; }
 		}
 
-		public string Body
+		public override string Body
 		{
 			get { return body; }
 			set { body = value; }

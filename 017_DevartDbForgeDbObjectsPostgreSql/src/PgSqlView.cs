@@ -74,6 +74,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             // other servers it is kept as read. The result is trimmed either way, so Sql never has
             // leading or trailing whitespace from the server.
             this.Sql = ((bool)ServerInformation.GetProperty("IsAmazonRedshift") ? CleanViewSql(definition) : definition).Trim();
+            // The snapshot writes the definition text; the server's definition is both.
+            DefinitionText = Sql;
             IsSystem = (bool)ServerInformation.GetProperty("IsSystemDatabase", SchemaName);
             Privileges = reader.GetString(reader.GetOrdinal("relacl"));
         }

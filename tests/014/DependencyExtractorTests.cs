@@ -1,8 +1,11 @@
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using Devart.DbForge;
 using Devart.DbForge.DbObjectControllers;
+using Devart.DbForge.DbObjects;
+using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -41,6 +44,32 @@ namespace Tests.Part014
 
 				var dependsOn = extractor.GetDependencies(CancellationToken.None, "View", names, database.Name);
 				Assert.Equal(new[] { "items" }, dependsOn.Select(d => d.Name));
+			}
+		}
+	
+
+		[Fact]
+		public void AViewsDependsOnAndATablesUsedByListThemInTheExplorer()
+		{
+			Assert.Equal(0, Program.Run(new[] { "/?" }, HostRun.Gates("Dependencies"), new StringWriter()));
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			using (var database = new PgTestDatabase("t014_"))
+			{
+				database.RunScript("CREATE TABLE items (id int, name text); CREATE TABLE prices (id int, price numeric); "
+					+ "CREATE VIEW item_prices AS SELECT i.name, p.price FROM items i JOIN prices p ON p.id = i.id;");
+				IDataConnectionSupport support = database.Connect(container);
+				var manager = container.Resolve<IDbObjectManager>(container, support, null);
+				var schema = (PgSqlSchema)((PgSqlDatabase)manager.FindDatabase(database.Name, null)).GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == "public");
+
+				// The explorer's children of the view: with the gate open, its "Depends On" and "Used By" nodes.
+				DbObject view = schema.GetCollection("View").Cast<DbObject>().Single(v => v.Name == "item_prices");
+				var children = new ArrayList();
+				view.CreateChildren(children, null, false, SchemaType.DatabaseSchema, CancellationToken.None);
+				var dependsOn = children.OfType<DbObjectCollection>().Single(c => c.Title == "Depends On");
+				Assert.Equal(new[] { "items", "prices" }, dependsOn.Cast<IDbObject>().Select(d => d.Name).OrderBy(n => n));
+
+				DbObject items = schema.GetCollection("Table").Cast<DbObject>().Single(t => t.Name == "items");
+				Assert.Equal(new[] { "item_prices" }, items.DependencyObject.Dependents.Cast<IDbObject>().Select(d => d.Name));
 			}
 		}
 	}

@@ -152,5 +152,58 @@ ORDER BY 2", connection))
 				Assert.Equal(script, ScriptAll(container, copy));
 			}
 		}
+	
+
+		/// <summary>Columns, keys, indexes, views, routines and sequences of schema s32, as the server describes them.</summary>
+		private const string Catalog = @"
+SELECT string_agg(d, E'\n' ORDER BY d) FROM (
+SELECT format('%s.%s %s %s %s %s', c.relname, a.attname, format_type(a.atttypid, a.atttypmod), a.attnotnull, a.attidentity, pg_get_expr(ad.adbin, ad.adrelid)) AS d
+FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid LEFT JOIN pg_attrdef ad ON ad.adrelid = a.attrelid AND ad.adnum = a.attnum
+WHERE c.relnamespace = 's32'::regnamespace AND a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r', 'v', 'm')
+UNION ALL SELECT pg_get_indexdef(indexrelid) FROM pg_index WHERE indrelid IN (SELECT oid FROM pg_class WHERE relnamespace = 's32'::regnamespace)
+UNION ALL SELECT conname || ' ' || pg_get_constraintdef(oid) FROM pg_constraint WHERE connamespace = 's32'::regnamespace
+UNION ALL SELECT relname || ' ' || pg_get_viewdef(oid) FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('v', 'm')
+UNION ALL SELECT pg_get_functiondef(oid) FROM pg_proc WHERE pronamespace = 's32'::regnamespace
+UNION ALL SELECT format('%s %s %s', sequencename, start_value, increment_by) FROM pg_sequences WHERE schemaname = 's32') x";
+
+		[Fact]
+		public void TheScriptOfASchemasObjectsRebuildsItInAnEmptyDatabase()
+		{
+			IIocContainer container = Start();
+			using (var original = new PgTestDatabase("t014_"))
+			using (var copy = new PgTestDatabase("t014_"))
+			{
+				// The enum is outside the search_path; a sql function reads a table made before it.
+				const string types = "CREATE SCHEMA s32; CREATE TYPE s32.grade AS ENUM ('low', 'high');";
+				original.RunScript(types + @"
+CREATE SEQUENCE s32.stock_seq START 100;
+CREATE TABLE s32.product (id int GENERATED ALWAYS AS IDENTITY PRIMARY KEY, title text NOT NULL UNIQUE, grade s32.grade, tags text[]);
+CREATE TABLE s32.stock (id int DEFAULT nextval('s32.stock_seq') PRIMARY KEY, product_id int REFERENCES s32.product (id) ON DELETE CASCADE, qty int CHECK (qty >= 0));
+CREATE INDEX stock_qty_idx ON s32.stock (qty DESC) WHERE qty > 0;
+CREATE INDEX product_lower_idx ON s32.product (lower(title));
+CREATE INDEX product_tags_idx ON s32.product USING gin (tags);
+CREATE VIEW s32.product_view AS SELECT p.id, p.title, s.qty FROM s32.product p JOIN s32.stock s ON s.product_id = p.id;
+CREATE MATERIALIZED VIEW s32.stock_mv AS SELECT product_id, sum(qty) AS qty FROM s32.stock GROUP BY product_id;
+CREATE FUNCTION s32.total() RETURNS bigint LANGUAGE sql AS $$ SELECT sum(qty) FROM s32.stock $$;
+CREATE PROCEDURE s32.restock(n int) LANGUAGE plpgsql AS $$ BEGIN UPDATE s32.stock SET qty = qty + n; END $$;");
+
+				// Picked newest first: the generator puts them in dependency order.
+				IDataConnectionSupport support = original.Connect(container);
+				var picked = new List<IDbObject>();
+				using (PgSqlConnection connection = PgTestDatabase.Open(original.Name))
+				using (var command = new PgSqlCommand(@"
+SELECT CASE relkind WHEN 'r' THEN 'Table' WHEN 'v' THEN 'View' WHEN 'm' THEN 'MaterializedView' ELSE 'Sequence' END, oid::bigint
+FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('r', 'v', 'm') OR oid = 's32.stock_seq'::regclass
+UNION ALL SELECT CASE prokind WHEN 'p' THEN 'Procedure' ELSE 'Function' END, oid::bigint FROM pg_proc WHERE pronamespace = 's32'::regnamespace
+ORDER BY 2 DESC", connection))
+				using (var reader = command.ExecuteReader())
+					while (reader.Read())
+						picked.Add(new Picked(reader.GetString(0), reader.GetInt64(1), original.Name, support));
+				string script = container.Resolve<ISqlScriptGenerator>().Generate(picked, GenerateContentType.Create);
+
+				copy.RunScript(types + script);
+				Assert.Equal(PgTestDatabase.Execute(original.Name, Catalog), PgTestDatabase.Execute(copy.Name, Catalog));
+			}
+		}
 	}
 }

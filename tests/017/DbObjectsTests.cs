@@ -208,6 +208,13 @@ namespace Tests.Part017
 				Assert.Equal(Names(db.Schema17.GetCollection("View")), Names(schema.GetCollection("View")));
 				PgSqlTable read = schema.GetCollection("Table").Cast<PgSqlTable>().Single(t => t.Name == "items");
 				Assert.Equal(tableDdl, read.GetDdlText(new OptionGroup(), read.ServerInformation));
+
+				// The view's SQL and the function's body come back with them.
+				PgSqlView view = schema.GetCollection("View").Cast<PgSqlView>().Single(v => v.Name == "cheap_items");
+				Assert.Equal(db.Find<PgSqlView>("View", "cheap_items").Sql, view.Sql);
+				Assert.Contains("price < ", view.Sql);
+				PgSqlFunction function = schema.GetCollection("Function").Cast<PgSqlFunction>().Single(f => f.Name == "add_one");
+				Assert.Equal("SELECT a + 1", function.Body);
 			}
 			finally
 			{

@@ -205,6 +205,10 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql {
                     }
                 }
                 else {
+                    // A user type is qualified by its schema, so it is found outside the search_path.
+                    if (Type == DbObjectType.UserDataType && Parent != null && !string.IsNullOrEmpty(Parent.Name)) {
+                        sb.Append('"').Append(Parent.Name.Replace("\"", "\"\"")).Append("\".");
+                    }
                     sb.Append(Name);
                 }
             }

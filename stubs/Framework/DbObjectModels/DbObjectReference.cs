@@ -25,7 +25,8 @@ namespace Devart.DbForge
 		TableColumn,
 		IncludedColumn,
 		IndexColumn,
-		IndexColumnReference,
+		// One kind under two names: 016 marks index columns IndexColumnReference, 014 looks them up as IndexColumn.
+		IndexColumnReference = IndexColumn,
 		IndexInclude,
 		IndexTablespace,
 		Index,

@@ -22,7 +22,8 @@ namespace Devart.DbForge.LanguageService
 
 		public ISourceHelper SourceHelper => Container.Resolve<ISourceHelper>();
 
-		public IDbDeclarationRepository CreateRepository() => Container.Resolve<IDbDeclarationRepository>();
+		/// <summary>The provider's declaration repository; null where no part registers one (callers go on without it).</summary>
+		public IDbDeclarationRepository CreateRepository() => Container.IsRegistered<IDbDeclarationRepository>() ? Container.Resolve<IDbDeclarationRepository>() : null;
 
 		public IDictionary<T, IList<TextSpan>> FindDbObjectsReferences<T>(string text, object context, Func<object, T> resolve)
 			=> FindDbObjectsReferences<T>(text, context, args => resolve(args) is T found ? new[] { found } : Enumerable.Empty<T>());

@@ -25,10 +25,13 @@ namespace Devart.DbForge.DbObjectModels.Controllers
 		}
 
 		/// <summary>
-		/// Create returns the stored definition unchanged; the options and serverInfo are not used.
+		/// Create returns the stored definition, made by the script builder for serverInfo when none is stored.
 		/// </summary>
 		private string GenerateCreateDdl(PgSqlIndexModel indexMode, IOptionGroup options, IServerInformation serverInfo)
 		{
+			// A model read from the server has no stored definition: the script builder makes it.
+			if (indexMode.DefinitionText == null)
+				indexMode.DefinitionText = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IModelScriptBuilder>(new object[] { serverInfo }).GetDdlText(indexMode, GenerateContentType.Create);
 			return indexMode.DefinitionText;
 		}
 

@@ -88,6 +88,7 @@ namespace Devart.DbForge.Snapshot
 		{
 			var view = (DbView)obj;
 			base.Serialize(writer, snapshotContext, obj);
+			writer.WriteElementString("Sql", view.Sql);
 			SnapshotUtils.SerializeList(writer, snapshotContext, view.Columns, "Columns", SerializationType.Object, GetObjectSerializer("Column"));
 			SnapshotUtils.SerializeList(writer, snapshotContext, view.Triggers, "Triggers", SerializationType.Object, GetObjectSerializer("DmlTrigger"));
 		}
@@ -104,6 +105,9 @@ namespace Devart.DbForge.Snapshot
 			var view = (DbView)obj;
 			switch (reader.Name)
 			{
+				case "Sql":
+					view.Sql = SnapshotUtils.ReadField(reader);
+					break;
 				case "Columns":
 					SnapshotUtils.DeserializeSubObjectsList(reader, snapshotContext, view, view.Columns, GetSubObjectDeserializer("Column"));
 					break;

@@ -36,7 +36,13 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
                 var scriptBuilder = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IModelScriptBuilder>(dbObjects.First().ServerInformation);
 
                 StringBuilder result = new StringBuilder();
-                foreach (var m in this.LoadModels(dbObjects)) {
+                var models = this.LoadModels(dbObjects);
+                // In dependency order: the order the server made the objects in (by oid), so a
+                // function comes after the table it reads and a table after its sequence.
+                if (tryOrderObjects) {
+                    models = models.OrderBy(m => m.ObjectId).ToList();
+                }
+                foreach (var m in models) {
                     var script = scriptBuilder.GetDdlText(m, contentType);
 
                     if (!string.IsNullOrEmpty(script)) {

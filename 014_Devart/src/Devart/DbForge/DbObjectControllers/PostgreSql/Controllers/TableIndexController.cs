@@ -89,7 +89,7 @@ ORDER BY pi.indrelid, pi.indexrelid;", parameters, '{', '}');
             var parentReference = CreateReference(parentModel.Name, DbObjectType.Table);
             parentReference.Parent = parentModel.Parent;
 
-            var model = new PgSqlIndexModel(new ObjectModelName(Context.NameConverter) { Parts = { { "Index", reader.GetString(1) } } },
+            var model = new PgSqlIndexModel(new ObjectModelName(Context.NameConverter) { Parts = { { "Schema", parentModel.Parent.Name }, { "Index", reader.GetString(1) } } },
                                             GetModelContext())
             {
                 IsUnique = reader.GetBoolean(8),
