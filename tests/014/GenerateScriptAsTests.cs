@@ -121,7 +121,15 @@ ORDER BY 2", connection))
 				Assert.Equal("dept_id", key.GetOwnColumns().Single().Name);
 				Assert.Equal("id", key.GetReferencedColumns().Single().Name);
 				Assert.Equal("CASCADE", key.DeleteAction);
-				Assert.Contains(emp.Members, m => m.Type == DbObjectType.Index && m.Name == "emp_hired_idx");
+				IDbObjectModel index = emp.Members.Single(m => m.Type == DbObjectType.Index && m.Name == "emp_hired_idx");
+
+				// The registered DDL provider drops the index by its schema-qualified name and creates it again.
+				var ddl = container.Resolve<IDdlProvider>();
+				string drop = ddl.GenerateDdl(new ModelScriptAction(2, index), new OptionGroup(), support.ServerInformation);
+				Assert.Matches("^DROP INDEX \"?public\"?\\.\"?emp_hired_idx\"?$", drop);
+				database.RunScript(drop + ";\n" + ddl.GenerateDdl(new ModelScriptAction(1, index), new OptionGroup(), support.ServerInformation));
+				Assert.Equal("CREATE INDEX emp_hired_idx ON public.emp USING btree (hired DESC)",
+					PgTestDatabase.Execute(database.Name, "SELECT pg_get_indexdef('emp_hired_idx'::regclass)"));
 				Assert.Equal("text[]", emp.Columns.Single(c => c.Name == "tags").DataType.Object.ToString());
 
 				Assert.Contains(schema.Members, m => m is PgSqlViewModel v && v.Name == "emp_view" && v.DefinitionText.Contains("FROM emp"));
