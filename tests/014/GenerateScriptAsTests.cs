@@ -167,7 +167,8 @@ ORDER BY 2", connection))
 SELECT string_agg(d, E'\n' ORDER BY d) FROM (
 SELECT format('%s.%s %s %s %s %s', c.relname, a.attname, format_type(a.atttypid, a.atttypmod), a.attnotnull, a.attidentity, pg_get_expr(ad.adbin, ad.adrelid)) AS d
 FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid LEFT JOIN pg_attrdef ad ON ad.adrelid = a.attrelid AND ad.adnum = a.attnum
-WHERE c.relnamespace = 's32'::regnamespace AND a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r', 'v', 'm')
+WHERE c.relnamespace = 's32'::regnamespace AND a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r', 'p', 'v', 'm')
+UNION ALL SELECT relname || ' ' || pg_get_partkeydef(oid) FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind = 'p'
 UNION ALL SELECT pg_get_indexdef(indexrelid) FROM pg_index WHERE indrelid IN (SELECT oid FROM pg_class WHERE relnamespace = 's32'::regnamespace)
 UNION ALL SELECT conname || ' ' || pg_get_constraintdef(oid) FROM pg_constraint WHERE connamespace = 's32'::regnamespace
 UNION ALL SELECT relname || ' ' || pg_get_viewdef(oid) FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('v', 'm')
@@ -190,6 +191,7 @@ CREATE TABLE s32.stock (id int DEFAULT nextval('s32.stock_seq') PRIMARY KEY, pro
 CREATE INDEX stock_qty_idx ON s32.stock (qty DESC) WHERE qty > 0;
 CREATE INDEX product_lower_idx ON s32.product (lower(title));
 CREATE INDEX product_tags_idx ON s32.product USING gin (tags);
+CREATE TABLE s32.sales (id int, at date) PARTITION BY RANGE (at);
 CREATE VIEW s32.product_view AS SELECT p.id, p.title, s.qty FROM s32.product p JOIN s32.stock s ON s.product_id = p.id;
 CREATE MATERIALIZED VIEW s32.stock_mv AS SELECT product_id, sum(qty) AS qty FROM s32.stock GROUP BY product_id;
 CREATE FUNCTION s32.total() RETURNS bigint LANGUAGE sql AS $$ SELECT sum(qty) FROM s32.stock $$;
@@ -200,8 +202,8 @@ CREATE PROCEDURE s32.restock(n int) LANGUAGE plpgsql AS $$ BEGIN UPDATE s32.stoc
 				var picked = new List<IDbObject>();
 				using (PgSqlConnection connection = PgTestDatabase.Open(original.Name))
 				using (var command = new PgSqlCommand(@"
-SELECT CASE relkind WHEN 'r' THEN 'Table' WHEN 'v' THEN 'View' WHEN 'm' THEN 'MaterializedView' ELSE 'Sequence' END, oid::bigint
-FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('r', 'v', 'm') OR oid = 's32.stock_seq'::regclass
+SELECT CASE relkind WHEN 'v' THEN 'View' WHEN 'm' THEN 'MaterializedView' WHEN 'S' THEN 'Sequence' ELSE 'Table' END, oid::bigint
+FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('r', 'p', 'v', 'm') OR oid = 's32.stock_seq'::regclass
 UNION ALL SELECT CASE prokind WHEN 'p' THEN 'Procedure' ELSE 'Function' END, oid::bigint FROM pg_proc WHERE pronamespace = 's32'::regnamespace
 ORDER BY 2 DESC", connection))
 				using (var reader = command.ExecuteReader())

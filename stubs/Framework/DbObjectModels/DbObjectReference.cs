@@ -13,7 +13,8 @@ namespace Devart.DbForge
 		OwnObject,
 		OwnerSchema,
 		Ancestor,
-		TableInheritance,
+		// One kind under two names: 014 marks a table's parents TableInheritance, 016 reads them as Ancestor.
+		TableInheritance = Ancestor,
 		TypeBasedTable,
 		OfType,
 		AnsiType,

@@ -330,6 +330,10 @@ namespace Devart.DbForge.Repository
 			{
 				if (m.Parent != null)
 					Resolve(m.Parent, m, byName);
+				// A sub-object read without a ParentUID (a table's partition key) goes under the model its Parent names.
+				if (m.ParentUID == null && m.Parent?.Object is IDbObjectModel owner && owner != m && owner.Type != DbObjectType.Schema
+					&& owner.Type != DbObjectType.Database && !owner.Members.GetMembers().Contains(m))
+					owner.Members.Add(m);
 				foreach (IDbObjectReference r in m.References.ToList())
 				{
 					IDbObjectModel target = Resolve(r, m, byName);
