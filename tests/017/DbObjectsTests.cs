@@ -39,7 +39,8 @@ namespace Tests.Part017
 				$"CREATE TRIGGER items_touch BEFORE UPDATE ON {Schema}.items FOR EACH ROW EXECUTE FUNCTION {Schema}.touch()",
 				$"CREATE RULE items_no_delete AS ON DELETE TO {Schema}.items WHERE old.id < 0 DO INSTEAD NOTHING",
 				$"CREATE STATISTICS items_stats (dependencies) ON id, name FROM {Schema}.items",
-				$"CREATE TABLE {Schema}.orders (id int PRIMARY KEY, item_id int NOT NULL REFERENCES {Schema}.items (id), qty int CHECK (qty > 0), note text DEFAULT 'n', UNIQUE (item_id, qty))",
+				$"CREATE TYPE {Schema}.mood AS ENUM ('sad', 'happy')",
+				$"CREATE TABLE {Schema}.orders (id int PRIMARY KEY, item_id int NOT NULL REFERENCES {Schema}.items (id), qty int CHECK (qty > 0), note text DEFAULT 'n', mood {Schema}.mood, UNIQUE (item_id, qty))",
 				$"COMMENT ON TABLE {Schema}.orders IS 'the orders'",
 				$"COMMENT ON COLUMN {Schema}.orders.qty IS 'how many'",
 				$"CREATE TABLE {Schema}.events (id int, at date) PARTITION BY RANGE (at)",
@@ -48,7 +49,6 @@ namespace Tests.Part017
 				$"CREATE VIEW {Schema}.cheap_items AS SELECT id, name FROM {Schema}.items WHERE price < 10",
 				$"CREATE FUNCTION {Schema}.add_one(a integer, b text DEFAULT 'q') RETURNS integer LANGUAGE sql AS 'SELECT a + 1'",
 				$"CREATE SEQUENCE {Schema}.counter START 5",
-				$"CREATE TYPE {Schema}.mood AS ENUM ('sad', 'happy')",
 				$"CREATE FUNCTION {Schema}.on_ddl() RETURNS event_trigger LANGUAGE plpgsql AS $$ BEGIN END $$",
 				$"CREATE EVENT TRIGGER {DatabaseName}_ddl ON ddl_command_start EXECUTE FUNCTION {Schema}.on_ddl()",
 				$"GRANT SELECT, INSERT ON {Schema}.items TO {RoleName}");
@@ -183,8 +183,10 @@ namespace Tests.Part017
 			Assert.Contains("CHECK", script);
 
 			using (var empty = new PgTestDatabase("p017_ddl_"))
-				// The view reads items and orders references it: items is made by hand, the rest by the script.
+				// The view reads items and orders references it: items (and the type of orders.mood, outside the
+				// search_path) are made by hand, the rest by the script.
 				DbObjectsFixture.Execute(db.ConnectionTo(empty.Name), $"CREATE SCHEMA {DbObjectsFixture.Schema}",
+					$"CREATE TYPE {DbObjectsFixture.Schema}.mood AS ENUM ('sad', 'happy')",
 					$"CREATE TABLE {DbObjectsFixture.Schema}.items (id int PRIMARY KEY, name varchar(50), price numeric(10,2))", script);
 		}
 
