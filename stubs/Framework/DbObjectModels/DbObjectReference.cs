@@ -13,7 +13,8 @@ namespace Devart.DbForge
 		OwnObject,
 		OwnerSchema,
 		Ancestor,
-		TableInheritance,
+		// One kind under two names: 014 marks a table's parents TableInheritance, 016 reads them as Ancestor.
+		TableInheritance = Ancestor,
 		TypeBasedTable,
 		OfType,
 		AnsiType,
@@ -25,7 +26,8 @@ namespace Devart.DbForge
 		TableColumn,
 		IncludedColumn,
 		IndexColumn,
-		IndexColumnReference,
+		// One kind under two names: 016 marks index columns IndexColumnReference, 014 looks them up as IndexColumn.
+		IndexColumnReference = IndexColumn,
 		IndexInclude,
 		IndexTablespace,
 		Index,
