@@ -21,7 +21,7 @@ public partial class PgSqlParser : PgSqlParserBase
     /// Identifier-like token kinds that MetaIdentifier tests against when grantStatementBody picks
     /// its second alternative.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_812 = null;
+    public static readonly int[] CHECK_ARRAY_812 = new int[] {IDENTIFIER,QUOTED_IDENTIFIER,REGULAR_IDENTIFIER};
     /// <summary>
     /// The single separator token that continues the grantee list.
     /// </summary>
@@ -34,7 +34,7 @@ public partial class PgSqlParser : PgSqlParserBase
     public static readonly int[] CHECK_ARRAY_815 = new int[] {2395};
 
 
-	public static readonly int[][] PHRASE_ARRAY_314 = null;
+	public static readonly int[][] PHRASE_ARRAY_314 = new int[][] {new int[] {IDENTIFIER,QUOTED_IDENTIFIER,REGULAR_IDENTIFIER}, new int[] {-1}};
 	public static readonly int[][] PHRASE_ARRAY_315 = new int[][] {new int[] {1293,1296}};
 	public static readonly int[][] PHRASE_ARRAY_316 = new int[][] {new int[] {-1}, new int[] {1293,1296}};
 	public static readonly int[][] PHRASE_ARRAY_317 = new int[][] {new int[] {767,770,771,1024,1275,1422,1759,1812,1897,1998}};

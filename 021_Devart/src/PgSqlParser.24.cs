@@ -41,90 +41,90 @@ using Devart.DbForge.LanguageService.PgSql;
 	/// MetaIdentifier. Each is used at exactly one decision point below, so editing one changes
 	/// only that point.
 	/// </summary>
-	public static readonly int[] CHECK_ARRAY_988 = null;
-	public static readonly int[] CHECK_ARRAY_989 = null;
-	public static readonly int[] CHECK_ARRAY_990 = { 2285, 75, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, 743, 2315, 2285, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, 56, 253, 254, 255, 1606, 1607, 1608, 1609, 1610, 1829, 1969, 1970, 1971, 1972, 1973, 2043, 2176, 2288, 2289, 2290, 2291, 2292, 2304, 2305 };
-	public static readonly int[] CHECK_ARRAY_991 = null;
-	public static readonly int[] CHECK_ARRAY_992 = null;
-	public static readonly int[] CHECK_ARRAY_993 = null;
-	public static readonly int[] CHECK_ARRAY_994 = null;
+	public static readonly int[] CHECK_ARRAY_988 = { CustomQuotedString, PostgreCustomOperator, SingleQuotedString, Parameter, EXCLAMATION_S, 56, 253, 254, 255, 1606, 1607, 1608, 1609, 1610, 1829, 1969, 1970, 1971, 1972, 1973, 2043, 2176, 2288, 2289, 2290, 2291, 2292, 2304, 2305 };
+	public static readonly int[] CHECK_ARRAY_989 = { Identifier, Identifier, Identifier, Identifier, 2304, 2305, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, 248, 249, 250, 251, 252, Identifier, Identifier, Identifier, Identifier, Identifier, LPAREN, 743, Identifier, LPAREN, 2315, EXCLAMATION_S };
+	public static readonly int[] CHECK_ARRAY_990 = { 2285, LPAREN, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, 743, 2315, 2285, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, Identifier, 56, 253, 254, 255, 1606, 1607, 1608, 1609, 1610, 1829, 1969, 1970, 1971, 1972, 1973, 2043, 2176, 2288, 2289, 2290, 2291, 2292, 2304, 2305 };
+	public static readonly int[] CHECK_ARRAY_991 = { Identifier, Identifier, 2285, LPAREN, EXCLAMATION_S, EXCLAMATION_S, 2213, 2285, 2304, 2305 };
+	public static readonly int[] CHECK_ARRAY_992 = { Identifier, Identifier, 701, 702, 703, 833, 873, 874, 875, 914, 1015, 1018, 1021, 1022, 1087, 1229, 1452, 1457, 1472, 1536, 1653, 1680, 1681, 1682, 1804, 1809, 1895, 1934, 1989, 1994, 2033, 2110, 2112, 2123, 2124, 2125, 2213, 2214, 2228, 2284, 2300, 2301, 2302, 2324, 2350, 2351, 2352, 2353, 2356, 2375, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, 1183, 1604, 1688, 1724, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S };
+	public static readonly int[] CHECK_ARRAY_993 = { Identifier, Identifier, 502, 585, 586, 588, 599, 605, 609, 615, 616, 619, 646, 650, 660, 661, 663, 665, 677, 685, 688, 691, 695, 696, 707, 711, 712, 761, 768, 773, 818, 820, 822, 824, 828, 829, 830, 831, 837, 873, 893, 930, 975, 998, 1045, 1076, 1128, 1166, 1183, 1185, 1187, 1196, 1198, 1200, 1204, 1205, 1209, 1229, 1230, 1233, 1234, 1243, 1244, 1245, 1249, 1255, 1257, 1273, 1276, 1277, 1323, 1341, 1357, 1375, 1383, 1385, 1424, 1431, 1433, 1458, 1472, 1493, 1539, 1580, 1630, 1632, 1634, 1636, 1640, 1642, 1644, 1646, 1647, 1676, 1678, 1688, 1716, 1722, 1724, 1725, 1751, 1760, 1773, 1777, 1786, 1805, 1812, 1813, 1845, 1873, 1884, 1886, 1937, 1959, 1960, 1963, 1974, 1979, 1981, 1983, 1984, 1990, 1993, 1994, 2001, 2012, 2018, 2020, 2034, 2038, 2044, 2045, 2061, 2078, 2080, 2081, 2082, 2098, 2111, 2133, 2144, 2146, 2159, 2176, 2183, 2214, 2218, 2220, 2227, 2237, 2241, 2246, 2252, 2283, 2288, 2290, 2325, 2327, 2351, 2352, 2371, 2372, 2373, 2374, 2396, 2398, 2400, 2401, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, EXCLAMATION_S, 56, 1652, 1700, 1701, 1702, 1703, 1712, 2213, 2291 };
+	public static readonly int[] CHECK_ARRAY_994 = { 79, Identifier, Declaration, EXCLAMATION_S, 248, 249, 250, 251, 252, EXCLAMATION_S, 56, 253, 254, 255, 326, 1606, 1607, 1608, 1609, 1610, 1758, 1829, 1946, 1969, 1970, 1971, 1972, 1973, 2043, 2176, 2288, 2289, 2290, 2291, 2292, 2304, 2305 };
 	/// <summary>
 	/// Both slots are null, so the loop decisions offer candidate tokens with no phrase data
 	/// attached.
 	/// </summary>
 
-	public static readonly int[][] PHRASE_ARRAY_373 = null;
-	public static readonly int[][] PHRASE_ARRAY_374 = null;
+	public static readonly int[][] PHRASE_ARRAY_373 = { null, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList } };
+	public static readonly int[][] PHRASE_ARRAY_374 = { null, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList }, new int[]{ FS_GROUP_BY_GROUPING_ELEMENT, FS_MODE_EXPRESSION, (int) NodeType.GroupingElementList } };
 	/// <summary>
 	/// Each FOLLOW_ BitSet is paired with the PHRASE_FOLLOW_ array of the same suffix, and both are
 	/// passed together to Match or EmanateFollowTokens at one site.
 	/// </summary>
 	public static readonly BitSet FOLLOW_groupingElement_in_groupingElementsBase17228 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x60000UL});
-	public static readonly int[][] PHRASE_FOLLOW_groupingElement_in_groupingElementsBase17228 = null;
+	public static readonly int[][] PHRASE_FOLLOW_groupingElement_in_groupingElementsBase17228 = { null, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElementList, (int)NodeType.GroupingElement, FS_UNSET_CONTEXT, FS_END }, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElementList, FS_FINALIZE_CONTEXT, (int)NodeType.GroupingElement, FS_UNSET_CONTEXT, FS_END }, new int[]{ FS_NEW_LINE, FS_UNINDENTABLE, FS_TRAILING_COMMENTS } };
 	public static readonly BitSet FOLLOW_79_in_groupingElementsBase17233 = new BitSet(new ulong[]{0x1C0UL, 0x1052000000UL, 0x68A020238UL, 0x0UL, 0x0UL, 0x0UL, 0x1UL, 0x0UL, 0x0UL, 0x8000404004000000UL, 0xACC4800000000000UL, 0x4700UL, 0x0UL, 0x2000000UL, 0x1000001800008000UL, 0x0UL, 0x20000000UL, 0xC0000UL, 0x82000800008UL, 0x0UL, 0x10U});
-	public static readonly int[][] PHRASE_FOLLOW_79_in_groupingElementsBase17233 = null;
+	public static readonly int[][] PHRASE_FOLLOW_79_in_groupingElementsBase17233 = { null, new int[]{ FS_HIDDEN_UNINDENT_GUARD }, new int[]{ FS_NEW_LINE } };
 	public static readonly BitSet FOLLOW_groupingElement_in_groupingElementsBase17235 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x60000UL});
-	public static readonly int[][] PHRASE_FOLLOW_groupingElement_in_groupingElementsBase17235 = null;
+	public static readonly int[][] PHRASE_FOLLOW_groupingElement_in_groupingElementsBase17235 = { null, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElementList, (int)NodeType.GroupingElement, FS_UNSET_CONTEXT, FS_END }, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElementList, FS_FINALIZE_CONTEXT, (int)NodeType.GroupingElement, FS_UNSET_CONTEXT, FS_END }, new int[]{ FS_NEW_LINE, FS_UNINDENTABLE, FS_TRAILING_COMMENTS } };
 	public static readonly BitSet FOLLOW_75_in_groupingElement17253 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x0UL, 0x10000UL});
-	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17253 = null;
+	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17253 = { null, new int[]{ FS_OPENING_PARENTHESIS }, new int[]{ FS_WS } };
 	public static readonly BitSet FOLLOW_76_in_groupingElement17257 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17257 = null;
+	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17257 = { null, new int[]{ FS_CLOSING_PARENTHESIS } };
 	public static readonly BitSet FOLLOW_expression_in_groupingElement17262 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_expression_in_groupingElement17262 = null;
+	public static readonly int[][] PHRASE_FOLLOW_expression_in_groupingElement17262 = { null, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.Expression, (int)NodeType.ExpressionList, (int)NodeType.GroupExpression, FS_UNSET_CONTEXT, FS_END } };
 	public static readonly BitSet FOLLOW_2097_in_groupingElement17267 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x0UL, 0x10000UL});
-	public static readonly int[][] PHRASE_FOLLOW_2097_in_groupingElement17267 = null;
+	public static readonly int[][] PHRASE_FOLLOW_2097_in_groupingElement17267 = { null, new int[]{ FS_GROUP_CUBE_KEYWORD } };
 	/// <summary>
 	/// This follow set appears unchanged for the CUBE and ROLLUP parentheses and after the HAVING
 	/// keyword. Each copy is a separate array, so changing one affects only its own site.
 	/// </summary>
 	public static readonly BitSet FOLLOW_75_in_groupingElement17269 = new BitSet(new ulong[]{0x4000190600000UL, 0x104400000000UL, 0x4020000000000UL, 0xC000000000UL, 0x0UL, 0x0200000000000000UL, 0x0UL, 0x0UL, 0x100000000000000UL, 0x8915500040000000UL, 0x28D77FC00C550000UL, 0x804000C70000000UL, 0x4000800000202000UL, 0x10000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL, 0x80000000009025UL, 0x500000000000007UL, 0x101140UL, 0x80000090000UL, 0xA0000000UL, 0xC000000000UL, 0x0UL, 0x202000000000000UL, 0x8891C00001500000UL, 0xB8D14C000B100000UL, 0x103BC00070000UL, 0x24000000UL, 0x0UL, 0x200000000000000UL, 0x0UL, 0x0UL, 0x200000UL, 0x100000000080UL, 0x20000000000000UL, 0x0UL, 0x4000000UL, 0x1UL, 0x0UL, 0x140UL, 0x0UL, 0x0UL, 0x0UL, 0x800CUL, 0x0UL, 0x0UL, 0x400000000000UL, 0x0UL, 0x0UL, 0x2010UL, 0x0UL, 0x1000000UL, 0x6084001c3020000UL, 0x1UL, 0x0UL, 0x400UL, 0x0UL, 0x800000000000000UL, 0x9000000120080UL, 0x0UL, 0x4000UL, 0x0UL, 0x0UL, 0x0UL, 0x40000000010000UL, 0x0UL, 0x800UL, 0xD0UL });
-	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17269 = null;
+	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17269 = { new int[]{ FS_NEW_LINE }, null, new int[]{ FS_OPENING_PARENTHESIS }, null, new int[]{ FS_NEW_LINE }, new int[]{ FS_INTEGER }, new int[]{ FS_START_QUERY, FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupingList, (int)NodeType.GroupExpression, (int)NodeType.ExpressionList, (int)NodeType.Expression } };
 	public static readonly BitSet FOLLOW_expressionList_in_groupingElement17271 = new BitSet(new ulong[]{0x10000000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_expressionList_in_groupingElement17271 = null;
+	public static readonly int[][] PHRASE_FOLLOW_expressionList_in_groupingElement17271 = { null, new int[]{ FS_END }, new int[]{ FS_END }, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupExpression } };
 	public static readonly BitSet FOLLOW_76_in_groupingElement17273 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17273 = null;
+	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17273 = { null, new int[]{ FS_CLOSING_PARENTHESIS } };
 	public static readonly BitSet FOLLOW_679_in_groupingElement17278 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x0UL, 0x10000UL});
-	public static readonly int[][] PHRASE_FOLLOW_679_in_groupingElement17278 = null;
+	public static readonly int[][] PHRASE_FOLLOW_679_in_groupingElement17278 = { null, new int[]{ FS_GROUP_ROLLUP_KEYWORD } };
 	public static readonly BitSet FOLLOW_75_in_groupingElement17280 = new BitSet(new ulong[]{0x4000190600000UL, 0x104400000000UL, 0x4020000000000UL, 0xC000000000UL, 0x0UL, 0x0200000000000000UL, 0x0UL, 0x0UL, 0x100000000000000UL, 0x8915500040000000UL, 0x28D77FC00C550000UL, 0x804000C70000000UL, 0x4000800000202000UL, 0x10000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL, 0x80000000009025UL, 0x500000000000007UL, 0x101140UL, 0x80000090000UL, 0xA0000000UL, 0xC000000000UL, 0x0UL, 0x202000000000000UL, 0x8891C00001500000UL, 0xB8D14C000B100000UL, 0x103BC00070000UL, 0x24000000UL, 0x0UL, 0x200000000000000UL, 0x0UL, 0x0UL, 0x200000UL, 0x100000000080UL, 0x20000000000000UL, 0x0UL, 0x4000000UL, 0x1UL, 0x0UL, 0x140UL, 0x0UL, 0x0UL, 0x0UL, 0x800CUL, 0x0UL, 0x0UL, 0x400000000000UL, 0x0UL, 0x0UL, 0x2010UL, 0x0UL, 0x1000000UL, 0x6084001c3020000UL, 0x1UL, 0x0UL, 0x400UL, 0x0UL, 0x800000000000000UL, 0x9000000120080UL, 0x0UL, 0x4000UL, 0x0UL, 0x0UL, 0x0UL, 0x40000000010000UL, 0x0UL, 0x800UL, 0xD0UL });
-	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17280 = null;
+	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17280 = { new int[]{ FS_NEW_LINE }, null, new int[]{ FS_OPENING_PARENTHESIS }, null, new int[]{ FS_NEW_LINE }, new int[]{ FS_INTEGER }, new int[]{ FS_START_QUERY, FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupingList, (int)NodeType.GroupExpression, (int)NodeType.ExpressionList, (int)NodeType.Expression } };
 	public static readonly BitSet FOLLOW_expressionList_in_groupingElement17282 = new BitSet(new ulong[]{0x10000000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_expressionList_in_groupingElement17282 = null;
+	public static readonly int[][] PHRASE_FOLLOW_expressionList_in_groupingElement17282 = { null, new int[]{ FS_END }, new int[]{ FS_END }, new int[]{ FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupExpression } };
 	public static readonly BitSet FOLLOW_76_in_groupingElement17284 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17284 = null;
+	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17284 = { null, new int[]{ FS_CLOSING_PARENTHESIS } };
 	public static readonly BitSet FOLLOW_1155_in_groupingElement17289 = new BitSet(new ulong[]{0x0UL, 0x0UL, 0x80000000UL, 0x10000UL});
-	public static readonly int[][] PHRASE_FOLLOW_1155_in_groupingElement17289 = null;
+	public static readonly int[][] PHRASE_FOLLOW_1155_in_groupingElement17289 = { null, new int[]{ FS_GROUP_GROUPING_SETS_KEYWORD }, new int[]{ FS_INTEGER } };
 	public static readonly BitSet FOLLOW_2145_in_groupingElement17291 = new BitSet(new ulong[]{0x8UL, 0x0UL, 0x0UL, 0x10000UL});
-	public static readonly int[][] PHRASE_FOLLOW_2145_in_groupingElement17291 = null;
+	public static readonly int[][] PHRASE_FOLLOW_2145_in_groupingElement17291 = { null, new int[]{ FS_GROUP_SETS_KEYWORD } };
 	public static readonly BitSet FOLLOW_75_in_groupingElement17293 = new BitSet(new ulong[]{0x8000090400000UL, 0x145002000001UL, 0x68A020010UL, 0x8000000000000000UL, 0x0UL, 0x8001000000000000UL, 0x0UL, 0x0UL, 0x100000000000000UL, 0xC814401015404000UL, 0xECD77FE01CC58800UL, 0x3905044027C0000UL, 0x2480800000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x10008000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1200000000000000UL, 0x1000000000000400UL, 0x860000000000000UL, 0x800004000000000UL, 0x4000000000UL, 0x800000000000000UL, 0x8000001000000UL, 0x211000000000000UL, 0x9D314001D3404C0UL, 0xB8DC0001C001C000UL, 0x30000000UL, 0x1000000UL, 0x0UL, 0x200000000000000UL, 0x4000000UL, 0x2000000000UL, 0x0UL, 0x0UL, 0x48000000000000UL, 0x2000000UL, 0x0UL, 0x0UL, 0x0UL, 0x10000UL, 0x0UL, 0x2000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x800000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x40000000UL, 0x100010100000UL, 0x80000000000000UL, 0x80UL, 0x0UL, 0x2UL, 0x0UL, 0x210000000000000UL, 0x1000001120080UL, 0x0UL, 0x0UL, 0x4000000000000000UL, 0x0UL, 0x0UL, 0x80000000000UL, 0x0UL, 0x1400UL, 0x80000UL });
-	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17293 = null;
+	public static readonly int[][] PHRASE_FOLLOW_75_in_groupingElement17293 = { new int[]{ FS_NEW_LINE }, null, new int[]{ FS_OPENING_PARENTHESIS }, null, new int[]{ FS_NEW_LINE }, null, null, null, new int[]{ FS_INTEGER }, new int[]{ FS_START_QUERY, FS_SET_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupingList, (int)NodeType.GroupExpression } };
 	public static readonly BitSet FOLLOW_groupingElementsBase_in_groupingElement17295 = new BitSet(new ulong[]{0x10000000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_groupingElementsBase_in_groupingElement17295 = null;
+	public static readonly int[][] PHRASE_FOLLOW_groupingElementsBase_in_groupingElement17295 = { null, new int[]{ FS_END }, new int[]{ FS_END } };
 	public static readonly BitSet FOLLOW_76_in_groupingElement17297 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17297 = null;
+	public static readonly int[][] PHRASE_FOLLOW_76_in_groupingElement17297 = { null, new int[]{ FS_CLOSING_PARENTHESIS } };
 	public static readonly BitSet FOLLOW_1230_in_havingClause17320 = new BitSet(new ulong[]{0x4000190600000UL, 0x104400000000UL, 0x4020000000000UL, 0xC000000000UL, 0x0UL, 0x0200000000000000UL, 0x0UL, 0x0UL, 0x100000000000000UL, 0x8915500040000000UL, 0x28D77FC00C550000UL, 0x804000C70000000UL, 0x4000800000202000UL, 0x10000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL, 0x80000000009025UL, 0x500000000000007UL, 0x101140UL, 0x80000090000UL, 0xA0000000UL, 0xC000000000UL, 0x0UL, 0x202000000000000UL, 0x8891C00001500000UL, 0xB8D14C000B100000UL, 0x103BC00070000UL, 0x24000000UL, 0x0UL, 0x200000000000000UL, 0x0UL, 0x0UL, 0x200000UL, 0x100000000080UL, 0x20000000000000UL, 0x0UL, 0x4000000UL, 0x1UL, 0x0UL, 0x140UL, 0x0UL, 0x0UL, 0x0UL, 0x800CUL, 0x0UL, 0x0UL, 0x400000000000UL, 0x0UL, 0x0UL, 0x2010UL, 0x0UL, 0x1000000UL, 0x6084001c3020000UL, 0x1UL, 0x0UL, 0x400UL, 0x0UL, 0x800000000000000UL, 0x9000000120080UL, 0x0UL, 0x4000UL, 0x0UL, 0x0UL, 0x0UL, 0x40000000010000UL, 0x0UL, 0x800UL, 0xD0UL });
-	public static readonly int[][] PHRASE_FOLLOW_1230_in_havingClause17320 = null;
+	public static readonly int[][] PHRASE_FOLLOW_1230_in_havingClause17320 = { new int[]{ FS_NEW_LINE }, null, new int[]{ FS_OPENING_PARENTHESIS }, null, new int[]{ FS_NEW_LINE }, new int[]{ FS_INTEGER }, new int[]{ FS_START_QUERY, FS_SET_CONTEXT, (int)NodeType.HavingCondition, (int)NodeType.Expression, FS_UNSET_CONTEXT, FS_END } };
 	public static readonly BitSet FOLLOW_havingCondition_in_havingClause17324 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_havingCondition_in_havingClause17324 = null;
+	public static readonly int[][] PHRASE_FOLLOW_havingCondition_in_havingClause17324 = { null, new int[]{ FS_END } };
 	public static readonly BitSet FOLLOW_expression_in_havingCondition17341 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_expression_in_havingCondition17341 = null;
+	public static readonly int[][] PHRASE_FOLLOW_expression_in_havingCondition17341 = { null, new int[]{ FS_END } };
 	public static readonly BitSet FOLLOW_2392_in_windowClause17369 = new BitSet(new ulong[]{0x0UL, 0x0UL, 0x200000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_2392_in_windowClause17369 = null;
+	public static readonly int[][] PHRASE_FOLLOW_2392_in_windowClause17369 = { null, new int[]{ FS_SELECT_WINDOW_KEYWORD } };
 	public static readonly BitSet FOLLOW_window_in_windowClause17371 = new BitSet(new ulong[]{0x10000000000UL, 0x40000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_window_in_windowClause17371 = null;
+	public static readonly int[][] PHRASE_FOLLOW_window_in_windowClause17371 = { null, new int[]{ FS_END }, new int[]{ FS_NEW_LINE } };
 	public static readonly BitSet FOLLOW_79_in_windowClause17374 = new BitSet(new ulong[]{0x80001000000000UL, 0x0UL, 0x0UL, 0x0UL, 0x106216000UL});
-	public static readonly int[][] PHRASE_FOLLOW_79_in_windowClause17374 = null;
+	public static readonly int[][] PHRASE_FOLLOW_79_in_windowClause17374 = { null, null, null, null, null, null, null, null, new int[]{ FS_HIDDEN_UNINDENT_GUARD } };
 	public static readonly BitSet FOLLOW_window_in_windowClause17376 = new BitSet(new ulong[]{0x10000000000UL, 0x40000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_window_in_windowClause17376 = null;
+	public static readonly int[][] PHRASE_FOLLOW_window_in_windowClause17376 = { null, new int[]{ FS_END }, new int[]{ FS_NEW_LINE } };
 	public static readonly BitSet FOLLOW_Declaration_in_window17389 = new BitSet(new ulong[]{0x0UL, 0x1UL});
-	public static readonly int[][] PHRASE_FOLLOW_Declaration_in_window17389 = null;
+	public static readonly int[][] PHRASE_FOLLOW_Declaration_in_window17389 = { null, new int[]{ FS_AS_KEYWORD } };
 	public static readonly BitSet FOLLOW_236_in_window17391 = new BitSet(new ulong[]{0x8UL});
-	public static readonly int[][] PHRASE_FOLLOW_236_in_window17391 = null;
+	public static readonly int[][] PHRASE_FOLLOW_236_in_window17391 = { null, new int[]{ FS_OPENING_PARENTHESIS } };
 	public static readonly BitSet FOLLOW_75_in_window17393 = new BitSet(new ulong[]{0x8000090000000UL, 0x144000000001UL, 0x20000000000000UL, 0x0UL, 0x106206000UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x2000000UL, 0x0UL, 0x0UL, 0x0UL});
-	public static readonly int[][] PHRASE_FOLLOW_75_in_window17393 = null;
+	public static readonly int[][] PHRASE_FOLLOW_75_in_window17393 = { new int[]{ FS_NEW_LINE }, new int[]{ FS_OPENING_PARENTHESIS }, null, null, new int[]{ FS_NEW_LINE }, null, null, null, null, null, null, null, new int[]{ FS_NEW_LINE }, null, null, null };
 	public static readonly BitSet FOLLOW_windowDefinition_in_window17395 = new BitSet(new ulong[]{0x10000000000UL});
-	public static readonly int[][] PHRASE_FOLLOW_windowDefinition_in_window17395 = null;
+	public static readonly int[][] PHRASE_FOLLOW_windowDefinition_in_window17395 = { null, new int[]{ FS_END }, new int[]{ FS_END }, new int[]{ FS_SET_CONTEXT, FS_FINALIZE_CONTEXT, (int)NodeType.GroupingElement, (int)NodeType.GroupingList, (int)NodeType.GroupExpression } };
 	public static readonly BitSet FOLLOW_76_in_window17397 = new BitSet(new ulong[]{0x2UL});
-	public static readonly int[][] PHRASE_FOLLOW_76_in_window17397 = null;
+	public static readonly int[][] PHRASE_FOLLOW_76_in_window17397 = { null, new int[]{ FS_CLOSING_PARENTHESIS } };
 
 		/// <summary>
 		/// Parses one or more grouping elements separated by token 79. groupingElement re-enters it

@@ -790,33 +790,33 @@ public partial class PgSqlParser : PgSqlParserBase
     /// reads its lookahead. Passing null instead, when suppressEmanateTokens is set, skips that
     /// reporting without changing which alternative is chosen.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_756 = null;
+    public static readonly int[] CHECK_ARRAY_756 = new int[]{-1, MetaRule(2)};
 
-    public static readonly int[] CHECK_ARRAY_757 = null;
+    public static readonly int[] CHECK_ARRAY_757 = new int[]{-1, MetaRule(3)};
 
-    public static readonly int[] CHECK_ARRAY_758 = null;
+    public static readonly int[] CHECK_ARRAY_758 = new int[]{-1, MetaRule(-30)};
 
     /// <summary>
     /// The two optional WHERE decisions, after the conflict target and after DO UPDATE, both use
     /// this CodeContexts.WhereCondition entry. Keep them in step with each other.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_759 = null;
+    public static readonly int[] CHECK_ARRAY_759 = new int[]{-1, (int)CodeContexts.WhereCondition};
 
-    public static readonly int[] CHECK_ARRAY_760 = null;
+    public static readonly int[] CHECK_ARRAY_760 = new int[]{-1, MetaRule(216)};
 
     /// <summary>
     /// CHECK_ARRAY_EMPTY must stay declared above this field. C# runs static initializers in text
     /// order, so moving it below would pass null to MetaIdentifier here.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_761 = null;
+    public static readonly int[] CHECK_ARRAY_761 = new int[]{-1, MetaIdentifier(1, CHECK_ARRAY_EMPTY)};
 
-    public static readonly int[] CHECK_ARRAY_762 = null;
+    public static readonly int[] CHECK_ARRAY_762 = new int[]{-1, MetaRule(4)};
 
-    public static readonly int[] CHECK_ARRAY_763 = null;
+    public static readonly int[] CHECK_ARRAY_763 = new int[]{-1, 1818, MetaRule(5)};
 
-    public static readonly int[] CHECK_ARRAY_764 = null;
+    public static readonly int[] CHECK_ARRAY_764 = new int[]{-1, (int)CodeContexts.WhereCondition};
 
-    public static readonly int[] CHECK_ARRAY_765 = null;
+    public static readonly int[] CHECK_ARRAY_765 = new int[]{-1, MetaRule(-49)};
 
 
     /// <summary>
@@ -825,113 +825,113 @@ public partial class PgSqlParser : PgSqlParserBase
     /// </summary>
 
 
-    public static readonly int[][] PHRASE_ARRAY_301 = null;
+    public static readonly int[][] PHRASE_ARRAY_301 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[7], RuleIndices.ruleIndices[6], RuleIndices.ruleIndices[5], RuleIndices.ruleIndices[4], RuleIndices.ruleIndices[3], RuleIndices.ruleIndices[2], RuleIndices.ruleIndices[1]}, new int[]{-1}, new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[7], RuleIndices.ruleIndices[6], RuleIndices.ruleIndices[5], RuleIndices.ruleIndices[4], RuleIndices.ruleIndices[3], RuleIndices.ruleIndices[2], RuleIndices.ruleIndices[1]}, new int[]{-1, TCodeUnknown.Instance.Index}};
 
-    public static readonly int[][] PHRASE_ARRAY_302 = null;
+    public static readonly int[][] PHRASE_ARRAY_302 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[2]}, new int[]{-1, RuleIndices.ruleIndices[3]}, new int[]{-1}, new int[]{-1, TCodeUnknown.Instance.Index}};
 
-    public static readonly int[][] PHRASE_ARRAY_303 = null;
+    public static readonly int[][] PHRASE_ARRAY_303 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[4]}, new int[]{-1, RuleIndices.ruleIndices[5]}, new int[]{-1}, new int[]{-1, TCodeUnknown.Instance.Index}};
 
-    public static readonly int[][] PHRASE_ARRAY_304 = null;
+    public static readonly int[][] PHRASE_ARRAY_304 = new int[][]{new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[5]}, new int[]{-1, RuleIndices.ruleIndices[2]}, new int[]{-1, RuleIndices.ruleIndices[0]}, new int[]{-1}, new int[]{-1, RuleIndices.ruleIndices[1]}, new int[]{-1, TCodeUnknown.Instance.Index}};
 
     /// <summary>
     /// The follow sets and phrase arrays below are paired by name with the Match and PushFollow
     /// calls above. Renaming or reordering a call means updating its pair as well.
     /// </summary>
     public static readonly Antlr.Runtime.BitSet FOLLOW_776_in_insertDefaultValues13230 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues13230 = null;
+    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues13230 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2368_in_insertDefaultValues13232 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues13232 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues13232 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1833_in_conflictClause13255 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause13255 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause13255 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_637_in_conflictClause13257 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500018L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause13257 = null;
+    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause13257 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTarget_in_conflictClause13259 = new Antlr.Runtime.BitSet(new ulong[]{0x14L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause13259 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause13259 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictAction_in_conflictClause13262 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause13262 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause13262 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_75_in_conflictTarget13273 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500010L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget13273 = null;
+    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget13273 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetItem_in_conflictTarget13275 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
     /// <summary>
     /// Items followed by a list separator carry an empty first phrase entry, unlike the other
     /// follow phrases. The same pattern appears for the SET list items.
     /// </summary>
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13275 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13275 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_conflictTarget13278 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500010L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget13278 = null;
+    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget13278 = new int[][]{new int[]{5}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetItem_in_conflictTarget13280 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13280 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget13280 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_76_in_conflictTarget13284 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget13284 = null;
+    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget13284 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_conflictTargetCondition_in_conflictTarget13286 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget13286 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget13286 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1833_in_conflictTarget13292 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget13292 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget13292 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_644_in_conflictTarget13294 = new Antlr.Runtime.BitSet(new ulong[]{0x24UL});
-    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget13294 = null;
+    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget13294 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_Identifier_in_conflictTarget13298 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget13298 = null;
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget13298 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2388_in_conflictTargetCondition13317 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500000L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition13317 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition13317 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_expression_in_conflictTargetCondition13321 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition13321 = null;
+    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition13321 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = new Antlr.Runtime.BitSet(new ulong[]{0xAC200012L});
-    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = null;
+    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem13338 = new int[][]{new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_collation_in_conflictTargetItem13342 = new Antlr.Runtime.BitSet(new ulong[]{0x8010L});
-    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem13342 = null;
+    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem13342 = new int[][]{new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_Identifier_in_conflictTargetItem13345 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem13345 = null;
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem13345 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_835_in_conflictAction13357 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x8000000004000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13357 = null;
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13357 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_1802_in_conflictAction13359 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction13359 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction13359 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_835_in_conflictAction13364 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x400L});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13364 = null;
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction13364 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2352_in_conflictAction13366 = new Antlr.Runtime.BitSet(new ulong[]{0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x200000000000UL, 0x0UL, 0x80000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction13366 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction13366 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignments_in_conflictAction13368 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction13368 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction13368 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_whereClause_in_conflictAction13370 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction13370 = null;
+    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction13370 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_2139_in_columnAssignments13394 = new Antlr.Runtime.BitSet(new ulong[]{0x20UL});
-    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments13394 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments13394 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignmentsList_in_columnAssignments13398 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments13398 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments13398 = new int[][]{new int[]{2}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignment_in_columnAssignmentsList13415 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13415 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13415 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_79_in_columnAssignmentsList13420 = new Antlr.Runtime.BitSet(new ulong[]{0xAD500000L, 0x0UL, 0x0UL, 0x0UL, 0x21200000000000UL, 0x0UL, 0x0UL, 0x40000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList13420 = null;
+    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList13420 = new int[][]{new int[]{4}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
     public static readonly Antlr.Runtime.BitSet FOLLOW_columnAssignment_in_columnAssignmentsList13422 = new Antlr.Runtime.BitSet(new ulong[]{0x4000000000000L, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x1000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13422 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList13422 = new int[][]{new int[]{}, new int[]{-1, TCodeDmlQueryValues.Instance.Index}};
 
 }

@@ -73,6 +73,37 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ReportsAnUnknownFirstWordAndALaterErrorAndKeepsTheGoodStatements()
+		{
+			ISqlParser parser = Parse("SELEC 1; SELECT 2; SELECT 3 FROM; SELECT 4;");
+
+			Assert.Equal(new[] { "SELEC", ";" }, parser.Errors.Select(e => e.Token.Text));
+			Assert.Equal(new[] { 0, 32 }, parser.Errors.Select(e => e.Token.CharPositionInLine));
+			Assert.Equal(new[] { "SELECT", "SELECT", "SELECT" }, parser.RootNode.Children.Select(n => n.Name));
+		}
+
+		[Fact]
+		public void ParsesAPlPgSqlFunctionWithReturnQueryAndNextACursorAConstantAndAnAlias()
+		{
+			ISqlParser parser = Parse(@"CREATE FUNCTION f(integer) RETURNS SETOF integer AS $$
+DECLARE
+  x CONSTANT int := 1;
+  a ALIAS FOR $1;
+  c CURSOR FOR SELECT 1;
+BEGIN
+  RETURN NEXT x;
+  RETURN QUERY SELECT a;
+  RETURN;
+END;
+$$ LANGUAGE plpgsql;");
+
+			Assert.Empty(parser.Errors.Select(e => e.ToString()));
+			SqlSyntaxNode body = parser.RootNode.Children.Single().Children.Single();
+			Assert.Equal(new[] { "X", "A", "C" }, body.Children[0].Children.Select(n => n.Name));
+			Assert.Equal(new[] { "RETURN", "RETURN", "RETURN" }, body.Children[1].Children.Select(n => n.Name));
+		}
+
+		[Fact]
 		public void DollarQuotedTextIsAConstantOrABodyInTheLanguageTheStatementNames()
 		{
 			ISqlParser parser = Parse("SELECT $$a b$$, $q$it's$q$;\nCREATE FUNCTION one() RETURNS int AS $$ SELECT 1 $$ LANGUAGE sql;\n" +

@@ -52,6 +52,22 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ParsesAProcedureWithRecordAndRefcursorVariables()
+		{
+			ISqlParser parser = Parse(@"CREATE PROCEDURE cursors() AS $$
+DECLARE
+  r RECORD;
+  c refcursor;
+BEGIN
+  OPEN c FOR SELECT seller_id FROM sales;
+END;
+$$ LANGUAGE plpgsql;");
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+			Assert.Equal(new[] { "R", "C" }, parser.RootNode.Children.Single().Children.Single().Children[0].Children.Select(n => n.Name));
+		}
+
+		[Fact]
 		public void ReportsTheErrorOfABrokenStatementAndGoesOn()
 		{
 			ISqlParser parser = Parse("SELECT a FROM sales WHERE;\nSELECT seller_id FROM sales;");

@@ -5,7 +5,7 @@ namespace Devart.DbForge.LanguageService
 {
 	using System.Collections.Generic;
 	using System.Linq;
-	using Antlr.Runtime;
+	using global::Antlr.Runtime;
 	using Devart.Shell;
 
 	public abstract partial class SqlParser

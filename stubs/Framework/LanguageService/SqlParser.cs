@@ -32,7 +32,7 @@ namespace Devart.DbForge.LanguageService
 	using System.Collections.Generic;
 	using System.Drawing;
 	using System.Linq;
-	using Antlr.Runtime;
+	using global::Antlr.Runtime;
 	using Devart.DbForge.DeclarationRepository;
 	using Devart.Shell;
 
@@ -373,18 +373,29 @@ namespace Devart.DbForge.LanguageService
 		}
 
 		/// <summary>LA(k) when that token may stand as an identifier here (an identifier, a quoted one, or a keyword
-		/// that is not reserved and not one of <paramref name="excluded"/>); otherwise a value no token has.</summary>
-		protected int MetaIdentifier(int k, int[] excluded)
+		/// that the check array lets stand as a name); otherwise a value no token has. An array that holds Identifier
+		/// (16) lists the tokens allowed there; any other array lists the keywords that may not stand as names.</summary>
+		protected int MetaIdentifier(int k, int[] checkArray)
 		{
 			int type = input.LA(k);
 			if (type == 16 || type == 19 || type == 53)
 				return type;
-			if (type < 58 || excluded != null && Array.IndexOf(excluded, type) >= 0 || IsExpectedKeyword(type))
+			if (type < 58 || IsExpectedKeyword(type))
+				return int.MinValue;
+			if (checkArray != null && Array.IndexOf(checkArray, 16) >= 0)
+				return Array.IndexOf(checkArray, type) >= 0 ? type : int.MinValue;
+			if (checkArray != null && Array.IndexOf(checkArray, type) >= 0)
 				return int.MinValue;
 			return IsIdentifierLike(type) ? type : int.MinValue;
 		}
 
 		protected int MetaIdentifier(int k, ICheckTable excluded) => MetaIdentifier(k, excluded?.Tokens);
+
+		/// <summary>A check-table entry that stands for any identifier: above every token kind.</summary>
+		public const int MetaIdentifierEntry = 0x100000;
+
+		/// <summary>The form that static check tables call at type initialisation: the identifier entry.</summary>
+		protected static int MetaIdentifier(int k, int[] checkArray, bool entry = true) => MetaIdentifierEntry;
 
 		private bool IsIdentifierLike(int type) =>
 			type == 16 || type == 19 || type == 53 || type >= 58 && (syntaxSchema == null || syntaxSchema.IsIdentifier(type, true, ScriptState.AnsiQuotes));
@@ -408,9 +419,15 @@ namespace Devart.DbForge.LanguageService
 		public override object Match(IIntStream input, int ttype, BitSet follow)
 		{
 			int type = input.LA(1);
-			if (ttype == Token.EOF && type == 26 && backtracking == 0 && outerParser == null)
+			if (ttype == Token.EOF && type != Token.EOF && backtracking == 0 && outerParser == null)
 			{
-				// a statement left off at its delimiter by error recovery: the parse goes on after it
+				// the script stops short of the end: at a statement left off at its delimiter by error recovery, or at
+				// one that no statement starts with (reported here); the parse goes on after the next delimiter
+				if (type != 26)
+				{
+					AddError(((ITokenStream)input).LT(1), "Unexpected '" + ((ITokenStream)input).LT(1).Text + "'");
+					ConsumeUntil(input, 26);
+				}
 				while (input.LA(1) == 26)
 					input.Consume();
 				errorRecovery = false;

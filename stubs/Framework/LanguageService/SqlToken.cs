@@ -5,7 +5,7 @@ namespace Devart.DbForge.LanguageService
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
-	using Antlr.Runtime;
+	using global::Antlr.Runtime;
 
 	public interface ICodeToken
 	{

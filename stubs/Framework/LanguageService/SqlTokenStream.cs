@@ -4,7 +4,7 @@ namespace Devart.DbForge.LanguageService
 {
 	using System.Collections.Generic;
 	using System.Drawing;
-	using Antlr.Runtime;
+	using global::Antlr.Runtime;
 
 	public interface ITokenStreamEx : ITokenStream
 	{

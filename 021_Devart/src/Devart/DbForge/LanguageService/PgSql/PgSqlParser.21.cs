@@ -491,7 +491,17 @@ using Antlr.Runtime;
 	    /// </summary>
 
 
-        public static readonly int[][] PHRASE_ARRAY_283 = null;
+        public static readonly int[][] PHRASE_ARRAY_283 = {
+
+	        new [] {8327, 0, 
+	            (int)Phrase.RightStackItem, 0
+	        },
+
+	        new [] {0, 1, 
+	            (int)Phrase.RightStackItem, 0,
+	            (int)Phrase.CloseGroup, 0
+	        }
+	    };
 	    public static readonly int[] CHECK_ARRAY_711 = {
                                    
             0, 0, 512, 0, 0, 0, 0, 0,
@@ -509,31 +519,89 @@ using Antlr.Runtime;
 	    /// The third group opens the options-clause indent that
 	    /// PHRASE_FOLLOW_76_in_viewOptions12228 closes; the two must stay paired.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_2395_in_viewOptions12220 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_2395_in_viewOptions12220 = {
+	        new [] {
+	            (int)Phrase.AddBreak, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.Keyword, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.IndentInfoOpen, (int)Id.IndentSchemaObjectOptionsClause, 
+
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_2395_in_viewOptions12220
 
 	    // $ANTLR start FOLLOW_75_in_viewOptions12224
 	    public static readonly BitSet FOLLOW_75_in_viewOptions12224 = new BitSet(
 	        new ulong[] { 0x80400000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_75_in_viewOptions12224 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_75_in_viewOptions12224 = {
+	        new [] {
+	            (int)Phrase.AddBreak, 0,
+	            
+	            (int)Phrase.AddSpace, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.SchemaObjectOptionsListOpen, (int)SqlFormattingOptions.GroupId.Options,
+
+	            (int)Phrase.PostponeListDelimiting, 1
+	        },
+
+	        new [] {
+	            (int)Phrase.NameListOpen, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_75_in_viewOptions12224
 
 	    // $ANTLR start FOLLOW_viewOptionList_in_viewOptions12226
 	    public static readonly BitSet FOLLOW_viewOptionList_in_viewOptions12226 = new BitSet(
 	        new ulong[] { 0x1000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOptionList_in_viewOptions12226 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_viewOptionList_in_viewOptions12226 = {
+	        new [] {
+	            (int)Phrase.NameListNoBreak, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.SchemaObjectOptionsList, (int)SqlFormattingOptions.GroupId.Options
+	        }
+	    };
 	    // $ANTLR end FOLLOW_viewOptionList_in_viewOptions12226
 
 	    // $ANTLR start FOLLOW_76_in_viewOptions12228
 	    public static readonly BitSet FOLLOW_76_in_viewOptions12228 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_76_in_viewOptions12228 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_76_in_viewOptions12228 = {
+	        new [] {
+	            (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options,
+	            
+	            (int)Phrase.NameListClose, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.IndentEnd, (int)Id.IndentSchemaObjectOptionsClause
+	        }
+	    };
 	    // $ANTLR end FOLLOW_76_in_viewOptions12228
 
 	    // $ANTLR start FOLLOW_viewOption_in_viewOptionList12245
 	    public static readonly BitSet FOLLOW_viewOption_in_viewOptionList12245 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12245 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12245 = {
+	        new [] {
+	            (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options,
+	            
+	            (int)Phrase.NameListClose, 0
+	        },
+
+	        new [] {
+	            (int)Phrase.IndentEnd, (int)Id.IndentSchemaObjectOptionsClause
+	        }
+	    };
 	    // $ANTLR end FOLLOW_viewOption_in_viewOptionList12245
 
 	    // $ANTLR start FOLLOW_79_in_viewOptionList12250
@@ -543,61 +611,125 @@ using Antlr.Runtime;
 	    /// List delimiting is postponed at each separator and the gap between options is taken from
 	    /// the option-distance setting.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_79_in_viewOptionList12250 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_79_in_viewOptionList12250 = {
+	        new [] {
+	            (int)Phrase.PostponeListDelimiting, 1,
+	            
+	            (int)Phrase.DistBetween, (int)Id.IndenDistanceBetweenOptions
+	        }
+	    };
 	    // $ANTLR end FOLLOW_79_in_viewOptionList12250
 
 	    // $ANTLR start FOLLOW_viewOption_in_viewOptionList12252
 	    public static readonly BitSet FOLLOW_viewOption_in_viewOptionList12252 = new BitSet(
 	        new ulong[] { 0x400000UL, 0x80000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12252 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_viewOption_in_viewOptionList12252 = {
+	        new [] {
+	            (int)Phrase.SchemaObjectOptionsList, (int)SqlFormattingOptions.GroupId.Options,
+
+	            (int)Phrase.PostponeListDelimiting, 1
+	        },
+
+	        new [] {
+	            (int)Phrase.NameList, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_viewOption_in_viewOptionList12252
 
 	    // $ANTLR start FOLLOW_553_in_viewOption12270
 	    public static readonly BitSet FOLLOW_553_in_viewOption12270 = new BitSet(
 	        new ulong[] { 0x200000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_553_in_viewOption12270 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_553_in_viewOption12270 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_553_in_viewOption12270
 
 	    // $ANTLR start FOLLOW_98_in_viewOption12275
 	    public static readonly BitSet FOLLOW_98_in_viewOption12275 = new BitSet(
 	        new ulong[] { 0x140000UL, 0x4UL});
-	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12275 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12275 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+	            (int)Phrase.OpAssign, 0,
+	            
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_98_in_viewOption12275
 
 	    // $ANTLR start FOLLOW_stringConstant_in_viewOption12278
 	    public static readonly BitSet FOLLOW_stringConstant_in_viewOption12278 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_viewOption12278 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_stringConstant_in_viewOption12278 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
+	        }
+	    };
 	    // $ANTLR end FOLLOW_stringConstant_in_viewOption12278
 
 	    // $ANTLR start FOLLOW_497_in_viewOption12282
 	    public static readonly BitSet FOLLOW_497_in_viewOption12282 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_497_in_viewOption12282 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_497_in_viewOption12282 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
+	        }
+	    };
 	    // $ANTLR end FOLLOW_497_in_viewOption12282
 
 	    // $ANTLR start FOLLOW_1682_in_viewOption12286
 	    public static readonly BitSet FOLLOW_1682_in_viewOption12286 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_1682_in_viewOption12286 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_1682_in_viewOption12286 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
+	        }
+	    };
 	    // $ANTLR end FOLLOW_1682_in_viewOption12286
 
 	    // $ANTLR start FOLLOW_2126_in_viewOption12294
 	    public static readonly BitSet FOLLOW_2126_in_viewOption12294 = new BitSet(
 	        new ulong[] { 0x200000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_2126_in_viewOption12294 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_2126_in_viewOption12294 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_2126_in_viewOption12294
 
 	    // $ANTLR start FOLLOW_98_in_viewOption12299
 	    public static readonly BitSet FOLLOW_98_in_viewOption12299 = new BitSet(
 	        new ulong[] { 0x100000UL, 0x4UL});
-	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12299 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_98_in_viewOption12299 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+	            (int)Phrase.OpAssign, 0,
+	            
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_98_in_viewOption12299
 
 	    // $ANTLR start FOLLOW_boolValue_in_viewOption12301
 	    public static readonly BitSet FOLLOW_boolValue_in_viewOption12301 = new BitSet(
 	        new ulong[] { 0x2UL});
-	    public static readonly int[][] PHRASE_FOLLOW_boolValue_in_viewOption12301 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_boolValue_in_viewOption12301 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0,
+	            
+                (int)Phrase.SchemaObjectOptionsListNoBreak, (int)SqlFormattingOptions.GroupId.Options
+	        }
+	    };
 	    // $ANTLR end FOLLOW_boolValue_in_viewOption12301
 
 	    // $ANTLR start FOLLOW_2395_in_checkOption12326
@@ -607,7 +739,13 @@ using Antlr.Runtime;
 	    /// The newline and indent IDs here match the names passed to NL and BeginIndent in
 	    /// checkOption; renaming one side breaks the link.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_2395_in_checkOption12326 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_2395_in_checkOption12326 = {
+	        new [] {
+                (int)Phrase.NewLineOrNothing, (int)Id.View_CheckOption_LineBreakBefore,
+	            
+	            (int)Phrase.IndentBegin, (int)Id.View_CheckOption_IndentClause
+	        }
+	    };
 	    // $ANTLR end FOLLOW_2395_in_checkOption12326
 
 	    // $ANTLR start set
@@ -624,7 +762,11 @@ using Antlr.Runtime;
 	    // $ANTLR start FOLLOW_552_in_checkOption12337
 	    public static readonly BitSet FOLLOW_552_in_checkOption12337 = new BitSet(
 	        new ulong[] { 0x40000000UL});
-	    public static readonly int[][] PHRASE_FOLLOW_552_in_checkOption12337 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_552_in_checkOption12337 = {
+	        new [] {
+	            (int)Phrase.AddSpace, 0
+	        }
+	    };
 	    // $ANTLR end FOLLOW_552_in_checkOption12337
 
 	    // $ANTLR start FOLLOW_1840_in_checkOption12339
@@ -633,7 +775,11 @@ using Antlr.Runtime;
 	    /// <summary>
 	    /// Closes the indent opened after WITH in the check-option clause.
 	    /// </summary>
-	    public static readonly int[][] PHRASE_FOLLOW_1840_in_checkOption12339 = null;
+	    public static readonly int[][] PHRASE_FOLLOW_1840_in_checkOption12339 = {
+	        new [] {
+	            (int)Phrase.IndentEnd, (int)Id.View_CheckOption_IndentClause
+	        }
+	    };
 	    // $ANTLR end FOLLOW_1840_in_checkOption12339
 
 	    #endregion Follow sets

@@ -21,30 +21,49 @@ using Devart.DbForge.LanguageService;
         /// Precomputed token-hint sets for the expression rules. Each is used by one
         /// EmanateFollowTokens call at a decision point.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1182 = null;
+        public static readonly int[] CHECK_ARRAY_1182 = CreateCheckArray(
+            @"(A{1}-{A}{24}-{}{4}{}{}{}{}{}{}{}{2}{d}{4}{i}{g}{}{}{}{d}{}{}{}{d}{}{})"
+            );
 
         /// <summary>
         /// Placeholder letters in the pattern are replaced with the DataType and Identifier token
         /// codes before parsing. The codes are read at type initialisation, so those constants must
         /// already be set.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1183 = null;
+        public static readonly int[] CHECK_ARRAY_1183 = CreateCheckArray(
+            @"(A{1}){116}{}{h1A7080}{}{}{}{}{}{}{}{d}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{-}{}{}{}{}{}{}{}{}{}{}{-}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            .Replace('e', (char)DataType)
+            .Replace('f', (char)Identifier)
+            );
 
-        public static readonly int[] CHECK_ARRAY_1184 = null;
+        public static readonly int[] CHECK_ARRAY_1184 = CreateCheckArray(
+            @"(-{A}{26}{c0}{c}{}{}{}{-}{}{}{}{}{}{}{1}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            );
 
-        public static readonly int[] CHECK_ARRAY_1185 = null;
+        public static readonly int[] CHECK_ARRAY_1185 = CreateCheckArray(
+            @"(A{1}-{}{120f0}{}{p}{}{}{}{}{}{}{}{0}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            );
 
-        public static readonly int[] CHECK_ARRAY_1186 = null;
+        public static readonly int[] CHECK_ARRAY_1186 = CreateCheckArray(
+            @"(A{1}-{}{120f0}{}{q}{}{}{}{}{}{}{}{0}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            );
 
         /// <summary>
         /// The placeholder is replaced with the StringConstant token code, as in the set for the
         /// 194 lookahead.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1187 = null;
+        public static readonly int[] CHECK_ARRAY_1187 = CreateCheckArray(
+            @"(-{A}{21}{c0}{}{}{}{-}{}{}{d}{}{0}{}{2000000}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            .Replace('d', (char)StringConstant)
+            );
 
-        public static readonly int[] CHECK_ARRAY_1188 = null;
+        public static readonly int[] CHECK_ARRAY_1188 = CreateCheckArray(
+            @"(A{1}-{}{120f0}{}{8000000}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{}{})"
+            );
 
-        public static readonly int[] CHECK_ARRAY_1189 = null;
+        public static readonly int[] CHECK_ARRAY_1189 = CreateCheckArray(
+            @"(-{}{8000080}{})"
+            );
 
 
         /// <summary>

@@ -12,6 +12,61 @@ public partial class PgSqlParser
 	/// <summary>A phrase-table entry for a token matched in any case.</summary>
 	private static int low(int token) { return token; }
 
+	// Names that the first commit's phrase and check tables use and no piece defines: pseudo tokens stand for their
+	// token kinds; the formatter's phrase codes and node kinds are numbered in order (nothing here reads them).
+	private const int IDENTIFIER = Identifier;
+	private const int QUOTED_IDENTIFIER = DoubleQuotedString;
+	private const int REGULAR_IDENTIFIER = Identifier;
+	private const int EXCLAMATION_S = 58;
+	private const int LPAREN = 75;
+	private const int StringConstant = SingleQuotedString;
+
+	private const int FS_END = 1, FS_NEW_LINE = 2, FS_WS = 3, FS_SET_CONTEXT = 4, FS_UNSET_CONTEXT = 5, FS_FINALIZE_CONTEXT = 6,
+		FS_MODE_EXPRESSION = 7, FS_START_QUERY = 8, FS_INTEGER = 9, FS_OPENING_PARENTHESIS = 10, FS_CLOSING_PARENTHESIS = 11,
+		FS_HIDDEN_UNINDENT_GUARD = 12, FS_UNINDENTABLE = 13, FS_TRAILING_COMMENTS = 14, FS_AS_KEYWORD = 15, FS_GROUP_BY_GROUPING_ELEMENT = 16,
+		FS_GROUP_CUBE_KEYWORD = 17, FS_GROUP_ROLLUP_KEYWORD = 18, FS_GROUP_GROUPING_SETS_KEYWORD = 19, FS_GROUP_SETS_KEYWORD = 20,
+		FS_SELECT_WINDOW_KEYWORD = 21;
+
+	private enum NodeType { Expression, ExpressionList, GroupExpression, GroupingElement, GroupingElementList, GroupingList, HavingCondition }
+
+	private enum Phrase { AddBreak, AddSpace, CloseGroup, DistBetween, IndentBegin, IndentEnd, IndentInfoOpen, Keyword, NameList, NameListClose,
+		NameListNoBreak, NameListOpen, NewLineOrNothing, OpAssign, PostponeListDelimiting, RightStackItem, SchemaObjectOptionsList,
+		SchemaObjectOptionsListNoBreak, SchemaObjectOptionsListOpen }
+
+	private enum Id { IndenDistanceBetweenOptions, IndentSchemaObjectOptionsClause, View_CheckOption_IndentClause, View_CheckOption_LineBreakBefore }
+
+	private static class SqlFormattingOptions
+	{
+		public enum GroupId { Options }
+	}
+
+	/// <summary>A check-table entry that names a rule (by its index) rather than a token.</summary>
+	private static int MetaRule(int ruleIndex) { return MetaRuleBase + ruleIndex; }
+
+	private const int MetaRuleBase = 0x100000;
+
+	private static class RuleIndices
+	{
+		public static readonly int[] ruleIndices = { 0, 1, 2, 3, 4, 5, 6, 7 };
+	}
+
+	/// <summary>The phrase-table code of a completion class: its index.</summary>
+	private sealed class TCodeDmlQueryValues
+	{
+		public static readonly TCodeDmlQueryValues Instance = new TCodeDmlQueryValues();
+		public int Index { get { return 1; } }
+	}
+
+	private sealed class TCodeUnknown
+	{
+		public static readonly TCodeUnknown Instance = new TCodeUnknown();
+		public int Index { get { return 0; } }
+	}
+
+	/// <summary>Check sets written in the packed pattern form; the pattern is not unpacked here, so the set is empty
+	/// (the sets only feed completion).</summary>
+	private static int[] CreateCheckArray(string pattern) { return EMPTY; }
+
 	public static readonly int[] CHECK_ARRAY_1 = null;
 	public static readonly int[] CHECK_ARRAY_10 = null;
 	public static readonly int[] CHECK_ARRAY_100 = null;
@@ -1138,7 +1193,7 @@ public partial class PgSqlParser
 	public static readonly int[] CHECK_ARRAY_873 = null;
 	public static readonly int[] CHECK_ARRAY_874 = null;
 	public static readonly int[] CHECK_ARRAY_875 = null;
-	public static readonly int[] CHECK_ARRAY_876 = null;
+	public static readonly int[] CHECK_ARRAY_876 = new int[] { 146, 1084, 2005, 2099 };
 	public static readonly int[] CHECK_ARRAY_877 = null;
 	public static readonly int[] CHECK_ARRAY_878 = null;
 	public static readonly int[] CHECK_ARRAY_879 = null;

@@ -42,8 +42,8 @@ public partial class PlPgSqlParser: PgSqlParserBase
 	public static readonly int[] CHECK_ARRAY_884 = new int[] {9,78,80,146,615};
 	public static readonly int[] CHECK_ARRAY_885 = new int[] {78,80,9,615};
 	public static readonly int[] CHECK_ARRAY_886 = new int[] {615,78,80,9};
-	public static readonly int[] CHECK_ARRAY_887 = null;
-	public static readonly int[] CHECK_ARRAY_888 = null;
+	public static readonly int[] CHECK_ARRAY_887 = new int[] {(int)EnumMetaKeyId.Column_Patterns};
+	public static readonly int[] CHECK_ARRAY_888 = new int[] {(int)EnumMetaKeyId.Column_Patterns};
 	public static readonly int[] CHECK_ARRAY_889 = new int[] {9,78,79,80,615,2128,2235};
 	public static readonly int[] CHECK_ARRAY_890 = new int[] {9,78,80,146,615,1047,1077,1126,1805,2395};
 	public static readonly int[] CHECK_ARRAY_891 = new int[] {9,78,80,146,615,1047,1077,1126,1805,2395};
@@ -53,7 +53,11 @@ public partial class PlPgSqlParser: PgSqlParserBase
 	#region Phrase sets constants
 
 
-	public static readonly int[][] PHRASE_ARRAY_332 = null;
+	public static readonly int[][] PHRASE_ARRAY_332 = new int[][]
+	{
+		new int[] {(int)EnumMetaKeyId.Parameter,1},
+		new int[] {(int)EnumMetaKeyId.Function,1}
+	};
 	public static readonly int[][] PHRASE_ARRAY_333 = new int[][]
 	{
 		new int[] {2235,1},

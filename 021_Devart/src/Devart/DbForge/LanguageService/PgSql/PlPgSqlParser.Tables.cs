@@ -12,6 +12,40 @@ public partial class PlPgSqlParser
 	/// <summary>A phrase-table entry for a token matched in any case.</summary>
 	private static int low(int token) { return token; }
 
+	// Names that the first commit's phrase and check tables use and no piece defines: the meta entries of a check
+	// table (any identifier, a keyword group, a completion key) lie above every token kind.
+	public new const int MetaIdentifier = MetaIdentifierEntry;
+	public const int MetaKeyword = 0x110000;
+
+	private enum EnumMetaKeyId { Column_Patterns = 0x120000, Function, Parameter }
+
+	private static class ICForgeTokens
+	{
+		public static class BestMatch
+		{
+			public const int Value = 1;
+		}
+	}
+
+	/// <summary>Rows of the phrase resource that a phrase table names: <paramref name="count"/> lines from
+	/// <paramref name="start"/>, each a row of integers; an absent resource gives empty rows.</summary>
+	private static class PhraseParser
+	{
+		public static int[][] GetRows(string resource, int start, int count, int[] tokens)
+		{
+			var rows = new int[count][];
+			string[] lines = new string[0];
+			using (var stream = typeof(PlPgSqlParser).Assembly.GetManifestResourceStream(resource))
+				if (stream != null)
+					lines = new System.IO.StreamReader(stream).ReadToEnd().Split('\n');
+			for (int i = 0; i < count; i++)
+				rows[i] = start + i < lines.Length
+					? System.Array.ConvertAll(lines[start + i].Split(new[] { ' ', ',', '\t', '\r' }, System.StringSplitOptions.RemoveEmptyEntries), int.Parse)
+					: new int[0];
+			return rows;
+		}
+	}
+
 	public static readonly int[] CHECK_ARRAY_1 = null;
 	public static readonly int[] CHECK_ARRAY_10 = null;
 	public static readonly int[] CHECK_ARRAY_100 = null;
@@ -646,8 +680,8 @@ public partial class PlPgSqlParser
 	public static readonly int[] CHECK_ARRAY_323 = null;
 	public static readonly int[] CHECK_ARRAY_324 = null;
 	public static readonly int[] CHECK_ARRAY_325 = null;
-	public static readonly int[] CHECK_ARRAY_326 = null;
-	public static readonly int[] CHECK_ARRAY_327 = null;
+	public static readonly int[] CHECK_ARRAY_326 = new int[] { 552, 644, 924, 1073, 1999, 2340 };
+	public static readonly int[] CHECK_ARRAY_327 = new int[] { 552, 644, 924, 1073, 1999, 2340 };
 	public static readonly int[] CHECK_ARRAY_328 = null;
 	public static readonly int[] CHECK_ARRAY_329 = null;
 	public static readonly int[] CHECK_ARRAY_33 = null;
@@ -1078,7 +1112,7 @@ public partial class PlPgSqlParser
 	public static readonly int[] CHECK_ARRAY_757 = new int[] { 6, 7, 8, 9, 16, 18, 20 };
 	public static readonly int[] CHECK_ARRAY_758 = new int[] {  };
 	public static readonly int[] CHECK_ARRAY_759 = null;
-	public static readonly int[] CHECK_ARRAY_76 = null;
+	public static readonly int[] CHECK_ARRAY_76 = new int[] { 1779, 2015, 2291 };
 	public static readonly int[] CHECK_ARRAY_760 = null;
 	public static readonly int[] CHECK_ARRAY_761 = null;
 	public static readonly int[] CHECK_ARRAY_762 = null;
@@ -1167,7 +1201,7 @@ public partial class PlPgSqlParser
 	public static readonly int[] CHECK_ARRAY_857 = null;
 	public static readonly int[] CHECK_ARRAY_858 = null;
 	public static readonly int[] CHECK_ARRAY_859 = null;
-	public static readonly int[] CHECK_ARRAY_86 = null;
+	public static readonly int[] CHECK_ARRAY_86 = new int[] { 144, 643, 697, 1781, 2120 };
 	public static readonly int[] CHECK_ARRAY_860 = null;
 	public static readonly int[] CHECK_ARRAY_861 = null;
 	public static readonly int[] CHECK_ARRAY_862 = null;
@@ -9236,7 +9270,7 @@ public partial class PlPgSqlParser
 	protected override bool IsDeclarationCheck(int[] checkArray)
 	{
 		if (declarationChecks == null)
-			declarationChecks = new System.Collections.Generic.HashSet<int[]> { CHECK_ARRAY_1136, CHECK_ARRAY_410, CHECK_ARRAY_624 };
+			declarationChecks = new System.Collections.Generic.HashSet<int[]> { CHECK_ARRAY_1136, CHECK_ARRAY_410, CHECK_ARRAY_624, CHECK_ARRAY_327 };
 		return checkArray != null && declarationChecks.Contains(checkArray);
 	}
 }

@@ -72,9 +72,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end insertDefaultValues
 
     public static readonly BitSet FOLLOW_776_in_insertDefaultValues14394 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues14394 = null;
+    public static readonly int[][] PHRASE_FOLLOW_776_in_insertDefaultValues14394 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_2368_in_insertDefaultValues14396 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues14396 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2368_in_insertDefaultValues14396 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start conflictClause
     // RedShiftPlParser.g:2069:1: conflictClause : ON CONFLICT ( conflictTarget )? conflictAction ;
@@ -170,16 +170,16 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictClause
 
-    public static readonly int[] CHECK_ARRAY_799 = null;
-    public static readonly int[][] PHRASE_ARRAY_320 = null;
+    public static readonly int[] CHECK_ARRAY_799 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(LBRACKET), TokenProvider.ConvertTokenTypeToIndex(DO), TokenProvider.ConvertTokenTypeToIndex(ON) } ;
+    public static readonly int[][] PHRASE_ARRAY_320 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_1833_in_conflictClause14419 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause14419 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictClause14419 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_637_in_conflictClause14421 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause14421 = null;
+    public static readonly int[][] PHRASE_FOLLOW_637_in_conflictClause14421 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_conflictTarget_in_conflictClause14423 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000008UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause14423 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTarget_in_conflictClause14423 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_conflictAction_in_conflictClause14426 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause14426 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictAction_in_conflictClause14426 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start conflictTarget
     // RedShiftPlParser.g:2082:1: conflictTarget : ( LBRACKET conflictTargetItem ( COMMA conflictTargetItem )* RBRACKET ( conflictTargetCondition )? | ON CONSTRAINT Identifier );
@@ -343,32 +343,32 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictTarget
 
-    public static readonly int[] CHECK_ARRAY_800 = null;
-    public static readonly int[][] PHRASE_ARRAY_321 = null;
+    public static readonly int[] CHECK_ARRAY_800 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(LBRACKET), TokenProvider.ConvertTokenTypeToIndex(ON) } ;
+    public static readonly int[][] PHRASE_ARRAY_321 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_75_in_conflictTarget14437 = new BitSet(new ulong[]{0x0000000000000000UL,0x2000000000000000UL,0x0000000000000000UL,0x0082000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget14437 = null;
+    public static readonly int[][] PHRASE_FOLLOW_75_in_conflictTarget14437 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_conflictTargetItem_in_conflictTarget14439 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14439 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14439 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
     /// <summary>
     /// These candidates cover the comma, the closing bracket and WHERE, matching the tokens that
     /// may follow a target item.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_801 = null;
+    public static readonly int[] CHECK_ARRAY_801 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COMMA), TokenProvider.ConvertTokenTypeToIndex(RBRACKET), TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
     public static readonly BitSet FOLLOW_79_in_conflictTarget14442 = new BitSet(new ulong[]{0x0000000000000000UL,0x2000000000000000UL,0x0000000000000000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget14442 = null;
+    public static readonly int[][] PHRASE_FOLLOW_79_in_conflictTarget14442 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.OriginalParentId), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_conflictTargetItem_in_conflictTarget14444 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000000UL,0x0000000000000100UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14444 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetItem_in_conflictTarget14444 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_76_in_conflictTarget14448 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget14448 = null;
-    public static readonly int[] CHECK_ARRAY_802 = null;
+    public static readonly int[][] PHRASE_FOLLOW_76_in_conflictTarget14448 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetadataInfo, (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Name) }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.TableMetadata }};
+    public static readonly int[] CHECK_ARRAY_802 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
     public static readonly BitSet FOLLOW_conflictTargetCondition_in_conflictTarget14450 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget14450 = null;
+    public static readonly int[][] PHRASE_FOLLOW_conflictTargetCondition_in_conflictTarget14450 = new int[][] {new int[]{ TokenProvider.Subrule, SubruleLabel.PartialClause }};
     public static readonly BitSet FOLLOW_1833_in_conflictTarget14456 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000000004UL});
-    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget14456 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1833_in_conflictTarget14456 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_644_in_conflictTarget14458 = new BitSet(new ulong[]{0x0000000000010000UL});
-    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget14458 = null;
+    public static readonly int[][] PHRASE_FOLLOW_644_in_conflictTarget14458 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_Identifier_in_conflictTarget14462 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget14462 = null;
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTarget14462 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start conflictTargetCondition
     // RedShiftPlParser.g:2090:1: conflictTargetCondition : WHERE expression ;
@@ -426,9 +426,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end conflictTargetCondition
 
     public static readonly BitSet FOLLOW_2388_in_conflictTargetCondition14481 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000000000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x008501C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000002000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition14481 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2388_in_conflictTargetCondition14481 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_expression_in_conflictTargetCondition14485 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition14485 = null;
+    public static readonly int[][] PHRASE_FOLLOW_expression_in_conflictTargetCondition14485 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start conflictTargetItem
     // RedShiftPlParser.g:2096:1: conflictTargetItem : indexColumnExpression ( collation )? ( Identifier )? ;
@@ -542,14 +542,14 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictTargetItem
 
-    public static readonly int[] CHECK_ARRAY_803 = null;
-    public static readonly int[] CHECK_ARRAY_804 = null;
+    public static readonly int[] CHECK_ARRAY_803 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COLLATE) } ;
+    public static readonly int[] CHECK_ARRAY_804 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(Identifier) } ;
     public static readonly BitSet FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = new BitSet(new ulong[]{0x0000000000000C14UL,0x5000000000000002UL,0x0000000000000000UL,0x0000000A00000046UL,0x0000000000004000UL,0x008501C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000002000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = null;
+    public static readonly int[][] PHRASE_FOLLOW_indexColumnExpression_in_conflictTargetItem14502 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.Identifier), (int) SaveStack.CommonMetaIdentifierInfo }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.QualifiedIdentifier), (int) SaveStack.CommonMetaIdentifierInfo }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.Identifier, (int) SaveStack.TableResult }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.QualifiedIdentifier, (int) SaveStack.TableResult }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.Word | (ulong) SaveStack.Quoted_Id | (ulong) SaveStack.EmptyStack), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.TableAlias | (ulong) CommonResult.FieldAlias | (ulong) CommonResult.Identifier | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.QIdentifierCommaList | (ulong) SaveStack.CommaIdentifiersList), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }};
     public static readonly BitSet FOLLOW_collation_in_conflictTargetItem14506 = new BitSet(new ulong[]{0x0000000000000800UL,0x0000000000000002UL,0x0000000000000000UL,0x0000000000000000UL,0x0000000000004000UL,0x008001C003000000UL,0x0000046000000000UL,0x0000100000000000UL,0x0100148000801800UL,0x0000002000000001UL,0x0000200000000000UL,0x0000000000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem14506 = null;
+    public static readonly int[][] PHRASE_FOLLOW_collation_in_conflictTargetItem14506 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.Word | (ulong) SaveStack.Quoted_Id | (ulong) SaveStack.EmptyStack), (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.TableAlias | (ulong) CommonResult.FieldAlias | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.Subrule, SubruleLabel.OptLastDummySubrule }};
     public static readonly BitSet FOLLOW_Identifier_in_conflictTargetItem14509 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem14509 = null;
+    public static readonly int[][] PHRASE_FOLLOW_Identifier_in_conflictTargetItem14509 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.MetaIdentifierInfo | (ulong) SaveStack.Word), (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetaIdentifierInfo, (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Identifier) }, new int[]{ TokenProvider.SaveStack, (int) SaveStack.CommonMetaIdentifierInfo, (int) ((ulong) CommonResult.Alias | (ulong) CommonResult.Identifier) }};
 
     // $ANTLR start conflictAction
     // RedShiftPlParser.g:2110:1: conflictAction : ( DO NOTHING | DO UPDATE columnAssignments ( whereClause )? );
@@ -684,26 +684,26 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end conflictAction
 
-    public static readonly int[] CHECK_ARRAY_805 = null;
-    public static readonly int[][] PHRASE_ARRAY_322 = null;
+    public static readonly int[] CHECK_ARRAY_805 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(DO) } ;
+    public static readonly int[][] PHRASE_ARRAY_322 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     /// <summary>
     /// Candidates for the token after DO: only NOTHING and UPDATE are valid.
     /// </summary>
-    public static readonly int[] CHECK_ARRAY_806 = null;
-    public static readonly int[][] PHRASE_ARRAY_323 = null;
-    public static readonly int[] CHECK_ARRAY_807 = null;
+    public static readonly int[] CHECK_ARRAY_806 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(NOTHING), TokenProvider.ConvertTokenTypeToIndex(UPDATE) } ;
+    public static readonly int[][] PHRASE_ARRAY_323 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
+    public static readonly int[] CHECK_ARRAY_807 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(WHERE) } ;
     public static readonly BitSet FOLLOW_835_in_conflictAction14521 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14521 = null;
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14521 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_1802_in_conflictAction14523 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000080000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction14523 = null;
+    public static readonly int[][] PHRASE_FOLLOW_1802_in_conflictAction14523 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_835_in_conflictAction14528 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000008000000UL,0x0000000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14528 = null;
+    public static readonly int[][] PHRASE_FOLLOW_835_in_conflictAction14528 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_2352_in_conflictAction14530 = new BitSet(new ulong[]{0x0000000000000000UL,0x0000000000000000UL,0x0000000000000000UL,0x0000040000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction14530 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2352_in_conflictAction14530 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_columnAssignments_in_conflictAction14532 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction14532 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignments_in_conflictAction14532 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_whereClause_in_conflictAction14534 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction14534 = null;
+    public static readonly int[][] PHRASE_FOLLOW_whereClause_in_conflictAction14534 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start columnAssignments
     // RedShiftPlParser.g:2122:1: columnAssignments : SET columnAssignmentsList ;
@@ -764,9 +764,9 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     // $ANTLR end columnAssignments
 
     public static readonly BitSet FOLLOW_2139_in_columnAssignments14558 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000100000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x8C85018007000300UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000003000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments14558 = null;
+    public static readonly int[][] PHRASE_FOLLOW_2139_in_columnAssignments14558 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_columnAssignmentsList_in_columnAssignments14562 = new BitSet(new ulong[]{0x0000000000000002UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments14562 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignmentsList_in_columnAssignments14562 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }};
 
     // $ANTLR start columnAssignmentsList
     // RedShiftPlParser.g:2129:1: columnAssignmentsList : columnAssignment ( COMMA columnAssignment )* ;
@@ -853,13 +853,13 @@ public partial class RedShiftPlParser : global::Devart.DbForge.LanguageService.P
     }
     // $ANTLR end columnAssignmentsList
 
-    public static readonly int[] CHECK_ARRAY_808 = null;
+    public static readonly int[] CHECK_ARRAY_808 = new int[]{ TokenProvider.ConvertTokenTypeToIndex(COMMA) } ;
     public static readonly BitSet FOLLOW_columnAssignment_in_columnAssignmentsList14579 = new BitSet(new ulong[]{0x0000000000000802UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14579 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14579 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_79_in_columnAssignmentsList14584 = new BitSet(new ulong[]{0x0000000000000C04UL,0x5000100000000002UL,0x0000000000000000UL,0x0000000A00000000UL,0x0000000000004000UL,0x8C85018007000300UL,0x0000046000000000UL,0x0000100000000000UL,0x0120148000801800UL,0x0000003000000081UL,0x0000200000000000UL,0x0000044000000000UL,0x0180000000040008UL,0x0000000808200000UL,0x0406000024800000UL,0x0080000000000000UL});
-    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList14584 = null;
+    public static readonly int[][] PHRASE_FOLLOW_79_in_columnAssignmentsList14584 = new int[][] {new int[]{ TokenProvider.SaveStack, (int) ((ulong) SaveStack.CommonMetadataInfo | (ulong) SaveStack.OriginalParentId), (int) ((ulong) CommonResult.DbObject | (ulong) CommonResult.Alias | (ulong) CommonResult.CorrelationName | (ulong) CommonResult.Name | (ulong) CommonResult.QualifiedName2) }, new int[]{ TokenProvider.RAW_TOKEN }};
     public static readonly BitSet FOLLOW_columnAssignment_in_columnAssignmentsList14586 = new BitSet(new ulong[]{0x0000000000000802UL});
-    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14586 = null;
+    public static readonly int[][] PHRASE_FOLLOW_columnAssignment_in_columnAssignmentsList14586 = new int[][] {new int[]{ TokenProvider.RAW_TOKEN }, new int[]{ TokenProvider.Subrule, SubruleLabel.LoopSubrule }, new int[]{ TokenProvider.RAW_TOKEN }};
 }
  // namespace Devart.DbForge.LanguageService.PgSql
 #pragma warning restore 1591

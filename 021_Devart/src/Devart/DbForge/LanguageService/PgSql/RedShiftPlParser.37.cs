@@ -15,7 +15,14 @@ using Devart.Shell;
         /// Unpacked once at type load and handed to NextToken when the name token is consumed; the
         /// 1472 in its name matches the first value in PHRASE_FOLLOW_set_in_biltinFunctionNames0.
         /// </summary>
-        public static readonly int[] CHECK_ARRAY_1472= null;
+        public static readonly int[] CHECK_ARRAY_1472=
+        unpack(
+            "\u0001\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\uffff\u0001\u0001\u0001\uffff\uffff"+
+            "\u0001\uffff\u0001\uffff\u0001\uffff\u0001\u0001\u0088\uffff\u0001\u0001\u0045\uffff\u0001\u0001"+
+            "\u0001\uffff\u0001\u0001\u0008\uffff\u0001\u0001\u0012\uffff\u0001\u0001\u002f\uffff\u0001\u0001"+
+            "\u0051\uffff\u0001\u0001\u0002\uffff\u0001\u0001\u00a1\uffff\u0001\u0001\u0052\uffff\u0001\u0001"+
+            "\u004f\uffff\u0001\u0001\u0039\uffff\u0001\u0001\u00da\uffff"
+            );
         /// <summary>
         /// Bit set over token types, 64 per ulong: token type t sits in element t / 64 at bit t %
         /// 64, so type 119 is bit 55 of element 1.

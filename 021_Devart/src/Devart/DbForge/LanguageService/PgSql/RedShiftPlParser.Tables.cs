@@ -12,6 +12,43 @@ public partial class RedShiftPlParser
 	/// <summary>A phrase-table entry for a token matched in any case.</summary>
 	private static int low(int token) { return token; }
 
+	// Names that the first commit's phrase and check tables use and no piece defines: pseudo tokens stand for their
+	// token kinds; the completion engine's phrase codes and stack flags are numbered in order (nothing here reads them).
+	private const int LBRACKET = 116, RBRACKET = 117, COMMA = 79, WHERE = 2388, ON = 1833, DO = 835, COLLATE = 615, NOTHING = 1802,
+		UPDATE = 2352;
+
+	private static class TokenProvider
+	{
+		public const int RAW_TOKEN = -1;
+		public const int SaveStack = -2;
+		public const int Subrule = -3;
+
+		/// <summary>The check-table entry of a token kind: the kind itself.</summary>
+		public static int ConvertTokenTypeToIndex(int tokenType) { return tokenType; }
+	}
+
+	private static class SubruleLabel
+	{
+		public const int LoopSubrule = 1, OptLastDummySubrule = 2, PartialClause = 3;
+	}
+
+	[System.Flags]
+	private enum SaveStack : ulong
+	{
+		CommaIdentifiersList = 1, CommonMetaIdentifierInfo = 2, CommonMetadataInfo = 4, EmptyStack = 8, Identifier = 0x10, MetaIdentifierInfo = 0x20,
+		OriginalParentId = 0x40, QIdentifierCommaList = 0x80, QualifiedIdentifier = 0x100, Quoted_Id = 0x200, TableMetadata = 0x400,
+		TableResult = 0x800, Word = 0x1000
+	}
+
+	[System.Flags]
+	private enum CommonResult : ulong
+	{
+		Alias = 1, CorrelationName = 2, DbObject = 4, FieldAlias = 8, Identifier = 0x10, Name = 0x20, QualifiedName = 0x40, TableAlias = 0x80, QualifiedName2 = 0x100
+	}
+
+	/// <summary>A table in ANTLR's packed form (runs of count, value).</summary>
+	private static int[] unpack(string packed) { return System.Array.ConvertAll(DFA.UnpackEncodedString(packed), v => (int)v); }
+
 	public static readonly int[] CHECK_ARRAY_1 = null;
 	public static readonly int[] CHECK_ARRAY_10 = null;
 	public static readonly int[] CHECK_ARRAY_1000 = null;
@@ -93,7 +130,7 @@ public partial class RedShiftPlParser
 	public static readonly int[] CHECK_ARRAY_109 = null;
 	public static readonly int[] CHECK_ARRAY_1090 = new int[] { 541, 2122, 2245, 2279 };
 	public static readonly int[] CHECK_ARRAY_1091 = null;
-	public static readonly int[] CHECK_ARRAY_1092 = null;
+	public static readonly int[] CHECK_ARRAY_1092 = new int[] { 2122, 2245 };
 	public static readonly int[] CHECK_ARRAY_1093 = null;
 	public static readonly int[] CHECK_ARRAY_1094 = null;
 	public static readonly int[] CHECK_ARRAY_1095 = null;
@@ -1363,7 +1400,7 @@ public partial class RedShiftPlParser
 	public static readonly int[] CHECK_ARRAY_916 = null;
 	public static readonly int[] CHECK_ARRAY_917 = null;
 	public static readonly int[] CHECK_ARRAY_918 = null;
-	public static readonly int[] CHECK_ARRAY_919 = null;
+	public static readonly int[] CHECK_ARRAY_919 = new int[] { 146, 1084, 2005, 2099 };
 	public static readonly int[] CHECK_ARRAY_92 = null;
 	public static readonly int[] CHECK_ARRAY_920 = null;
 	public static readonly int[] CHECK_ARRAY_921 = null;

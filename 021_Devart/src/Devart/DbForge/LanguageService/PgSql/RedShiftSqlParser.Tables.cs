@@ -220,7 +220,7 @@ public partial class RedShiftSqlParser
 	public static readonly int[] CHECK_ARRAY_129 = new int[] { 283, 285, 298, 322, 330, 376, 536, 538, 715, 772, 840, 980, 981, 1012, 1097, 1098, 1237, 1322, 1323, 1382, 1440, 1506, 1519, 1775, 1793, 1817, 1821, 2035, 2160, 2214, 2239, 2245, 2247, 2248, 2249, 2371, 2373, 2374 };
 	public static readonly int[] CHECK_ARRAY_1290 = null;
 	public static readonly int[] CHECK_ARRAY_1291 = null;
-	public static readonly int[] CHECK_ARRAY_1292 = null;
+	public static readonly int[] CHECK_ARRAY_1292 = new int[] { 2127, 2225, 2368, 2395 };
 	public static readonly int[] CHECK_ARRAY_1293 = null;
 	public static readonly int[] CHECK_ARRAY_13 = null;
 	public static readonly int[] CHECK_ARRAY_130 = null;
@@ -1104,7 +1104,7 @@ public partial class RedShiftSqlParser
 	public static readonly int[] CHECK_ARRAY_865 = null;
 	public static readonly int[] CHECK_ARRAY_866 = null;
 	public static readonly int[] CHECK_ARRAY_867 = null;
-	public static readonly int[] CHECK_ARRAY_868 = null;
+	public static readonly int[] CHECK_ARRAY_868 = new int[] { 146, 1084, 2005, 2099 };
 	public static readonly int[] CHECK_ARRAY_869 = null;
 	public static readonly int[] CHECK_ARRAY_87 = null;
 	public static readonly int[] CHECK_ARRAY_870 = null;

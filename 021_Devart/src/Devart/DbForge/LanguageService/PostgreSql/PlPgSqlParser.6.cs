@@ -102,11 +102,40 @@ using D = Devart.DbForge.LanguageService.PgSql;
             new int[] {-2, 10}, 
             };
 
-        public static readonly int[][] PHRASE_ARRAY_225 = null;
+        public static readonly int[][] PHRASE_ARRAY_225 = new int[][] {
+                        new int[] {1151, 13, ICForgeTokens.BestMatch.Value}, 
+            new int[] {1682, 13}, 
+            new int[] {2235, 13, ICForgeTokens.BestMatch.Value}, 
+            new int[] {2237, 13}, 
+            new int[] {2344, 13, ICForgeTokens.BestMatch.Value}, 
+            new int[] {-2, 18}, 
+            };
 
-        public static readonly int[][] PHRASE_ARRAY_226 = null;
+        public static readonly int[][] PHRASE_ARRAY_226 = new int[][] {
+                        new int[] {1151, 9}, 
+            new int[] {1682, 9, ICForgeTokens.BestMatch.Value}, 
+            new int[] {-2, 13}, 
+            };
 
-        public static readonly int[][] PHRASE_ARRAY_227 = null;
+        public static readonly int[][] PHRASE_ARRAY_227 = new int[][] {
+                        new int[] {75, 4}, 
+            new int[] {236, 10, ICForgeTokens.BestMatch.Value}, 
+            new int[] {552, 5}, 
+            new int[] {644, 5}, 
+            new int[] {924, 5}, 
+            new int[] {1073, 5}, 
+            new int[] {1668, 5}, 
+            new int[] {1826, 13, ICForgeTokens.BestMatch.Value}, 
+            new int[] {1833, 10}, 
+            new int[] {1863, 12, ICForgeTokens.BestMatch.Value}, 
+            new int[] {1999, 5}, 
+            new int[] {2232, 10, ICForgeTokens.BestMatch.Value}, 
+            new int[] {2340, 5}, 
+            new int[] {2362, 10}, 
+            new int[] {2395, 10, ICForgeTokens.BestMatch.Value}, 
+            new int[] {2398, 10}, 
+            new int[] {-2, 13}, 
+            };
 
         public static readonly int[][] PHRASE_ARRAY_228 = new int[][] {
                         new int[] {76, 0}, 
@@ -260,7 +289,10 @@ using D = Devart.DbForge.LanguageService.PgSql;
         /// name.
         /// </summary>
         public static readonly Antlr.Runtime.BitSet FOLLOW_2225_in_createTableStatement12071 = new Antlr.Runtime.BitSet(new ulong[]{0x40010UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x0UL, 0x100UL, 0xA0000000UL, 0x40000030UL, 0x1340000000000000UL, 0x4600000000000000UL, 0x80000000UL});
-        public static readonly int[][] PHRASE_FOLLOW_2225_in_createTableStatement12071 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2225_in_createTableStatement12071 = new int[][] {
+                        new int[] {64, 6, ICForgeTokens.BestMatch.Value}, 
+                        new int[] {67, 6}, 
+            };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_ifNotExists_in_createTableStatement12073 = new Antlr.Runtime.BitSet(new ulong[]{0x10UL});
         public static readonly int[][] PHRASE_FOLLOW_ifNotExists_in_createTableStatement12073 = new int[][] {
@@ -286,7 +318,9 @@ using D = Devart.DbForge.LanguageService.PgSql;
             };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_2344_in_creatingTableType12118 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-        public static readonly int[][] PHRASE_FOLLOW_2344_in_creatingTableType12118 = null;
+        public static readonly int[][] PHRASE_FOLLOW_2344_in_creatingTableType12118 = new int[][] {
+                        new int[] {-1, 2, ICForgeTokens.BestMatch.Value}, 
+            };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_ordinaryTable_in_tableDefinitionOptions12134 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
         public static readonly int[][] PHRASE_FOLLOW_ordinaryTable_in_tableDefinitionOptions12134 = new int[][] {
@@ -299,7 +333,9 @@ using D = Devart.DbForge.LanguageService.PgSql;
             };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_partitionTable_in_tableDefinitionOptions12144 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
-        public static readonly int[][] PHRASE_FOLLOW_partitionTable_in_tableDefinitionOptions12144 = null;
+        public static readonly int[][] PHRASE_FOLLOW_partitionTable_in_tableDefinitionOptions12144 = new int[][] {
+                        new int[] {-1, 2, ICForgeTokens.BestMatch.Value}, 
+            };
 
         public static readonly Antlr.Runtime.BitSet FOLLOW_createTableAs_in_tableDefinitionOptions12149 = new Antlr.Runtime.BitSet(new ulong[]{0x2UL});
         public static readonly int[][] PHRASE_FOLLOW_createTableAs_in_tableDefinitionOptions12149 = new int[][] {
