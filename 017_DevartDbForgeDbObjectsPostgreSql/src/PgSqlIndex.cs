@@ -152,11 +152,11 @@ ORDER BY
 			try
 			{
 				var move = (IDbTable)OwnerObject;
-				// indkey holds 1-based table column numbers, and 0 marks an expression entry,
-				// which is skipped. For example, indkey {2,0,1} maps to table columns 1 and 0.
+				// indkey holds table column numbers (attnum), and 0 marks an expression entry,
+				// which is skipped. A dropped column leaves a gap, so each is matched by its attnum.
 				foreach (var column in ((short[])reader.GetValue(reader.GetOrdinal("indkey")))
 								   .Where(i => i > 0)
-								   .Select(i => move.Columns[i - 1]))
+								   .Select(i => move.Columns.OfType<PgSqlColumn>().First(c => c.OrdinalPosition == i)))
 				{
 					list.Add(column);
 					// Every column of a unique index is marked unique on the table column itself.

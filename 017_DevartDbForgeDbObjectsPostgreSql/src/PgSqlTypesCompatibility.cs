@@ -4,7 +4,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 {
 	/// <summary>
 	/// Whether a column's data converts to another column's type: the same type (a longer or shorter length
-	/// differs only in length), types of one family (integers, exact and floating numbers, strings, date/time),
+	/// differs only in length), types of one family (integers, exact and floating numbers, character types, date/time),
 	/// or a type mismatch.
 	/// </summary>
 	public class PgSqlTypesCompatibility : TypesCompatibility
@@ -23,7 +23,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					? ConversionFlags.LengthMismatch
 					: ConversionFlags.DifferentLength;
 			}
-			if (from.IsNumeric && to.IsNumeric || from.IsString && to.IsString || from.IsDateTime && to.IsDateTime)
+			if (from.IsNumeric && to.IsNumeric || from is PgSqlColumnType fromType && to is PgSqlColumnType toType && fromType.IsCharacterBased && toType.IsCharacterBased || from.IsDateTime && to.IsDateTime)
 				return ConversionFlags.TypeMismatch;
 			return ConversionFlags.Incompatible;
 		}

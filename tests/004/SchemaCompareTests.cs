@@ -19,7 +19,9 @@ namespace Tests.Part004
 {
 	/// <summary>
 	/// Two throwaway databases whose schemas differ (a table only in one, a column added, a changed default, a view, a
-	/// function with another body, an index only in the source); dropped afterwards.
+	/// function with another body, an index only in the source; a new table with a serial column, a key to another
+	/// table and a trigger whose function is new, a target-only trigger and its function, a column comment, a
+	/// varchar column made text under a view, a column dropped before a uniquely indexed one); dropped afterwards.
 	/// </summary>
 	public sealed class TwoDatabases : IDisposable
 	{
@@ -36,13 +38,28 @@ namespace Tests.Part004
 				"CREATE VIEW v1 AS SELECT id, name FROM t1",
 				"CREATE VIEW v2 AS SELECT id FROM same WHERE id > 1",
 				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT count(*) FROM t1'",
-				"CREATE INDEX t1_name ON t1(name)");
+				"CREATE INDEX t1_name ON t1(name)",
+				"CREATE TABLE customers (id int PRIMARY KEY, old_col int, email varchar(50), name text, note text)",
+				"ALTER TABLE customers DROP COLUMN old_col",
+				"CREATE UNIQUE INDEX customers_email_uq ON customers(email)",
+				"COMMENT ON COLUMN customers.note IS 'new comment'",
+				"CREATE VIEW customer_names AS SELECT id, name FROM customers",
+				"CREATE TABLE orders (id serial PRIMARY KEY, customer_id int REFERENCES customers(id), total numeric(10,2))",
+				"CREATE FUNCTION orders_touch() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN NEW.total := coalesce(NEW.total, 0); RETURN NEW; END'",
+				"CREATE TRIGGER orders_touch_trg BEFORE INSERT ON orders FOR EACH ROW EXECUTE FUNCTION orders_touch()");
 			Execute(Target,
 				"CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'b')",
 				"CREATE TABLE same (id int)",
 				"CREATE TABLE only_tgt (id int)",
 				"CREATE VIEW v2 AS SELECT id FROM same",
-				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT 0'");
+				"CREATE FUNCTION f1() RETURNS bigint LANGUAGE sql AS 'SELECT 0'",
+				"CREATE TABLE customers (id int PRIMARY KEY, old_col int, email varchar(50), name varchar(20), note text)",
+				"ALTER TABLE customers DROP COLUMN old_col",
+				"CREATE UNIQUE INDEX customers_email_uq ON customers(email)",
+				"COMMENT ON COLUMN customers.note IS 'old comment'",
+				"CREATE VIEW customer_names AS SELECT id, name FROM customers",
+				"CREATE FUNCTION customers_audit() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'",
+				"CREATE TRIGGER customers_audit_trg AFTER UPDATE ON customers FOR EACH ROW EXECUTE FUNCTION customers_audit()");
 		}
 
 		public string Source { get; }
@@ -116,12 +133,18 @@ namespace Tests.Part004
 			try
 			{
 				Assert.Equal(0, HostRun.Run(features, out string output, Arguments(own, "/sync:" + script)));
+				Assert.Matches("Target Cmd line server version = \\d", output);
 				string text = File.ReadAllText(script);
 				Assert.Contains("only_src", text);
 				Assert.Single(Regex.Matches(text, "SET DEFAULT 'a'").Cast<Match>());
 				Assert.Contains("CREATE OR REPLACE FUNCTION", text);
-				Assert.Contains("CREATE INDEX \"t1_name\" ON", text);
-				TwoDatabases.Execute(own.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+				Assert.Contains("CREATE INDEX t1_name ON", text);
+				Assert.Contains("id serial", text);
+				Assert.Contains("ALTER COLUMN name TYPE text", text);
+				Assert.DoesNotContain("customers_email_uq", text);
+				Assert.True(text.IndexOf("DROP TRIGGER customers_audit_trg") < text.IndexOf("DROP FUNCTION IF EXISTS public.customers_audit"));
+				Assert.True(text.IndexOf("CREATE FUNCTION public.orders_touch") < text.IndexOf("CREATE TRIGGER orders_touch_trg"));
+				TwoDatabases.Execute(own.Target, PgTestDatabase.Split(text).ToArray());
 
 				Assert.Equal(0, HostRun.Run(features, out output, Arguments(own)));
 				Assert.DoesNotContain("Different:", output);
@@ -130,6 +153,35 @@ namespace Tests.Part004
 			}
 			finally
 			{
+				File.Delete(script);
+			}
+		}
+
+		[Fact]
+		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
+		{
+			var features = new Features();
+			features.MakeAvailable("SchemaComparerCmd");
+			string report = Path.GetTempFileName(), script = Path.GetTempFileName();
+			try
+			{
+				foreach (string format in new[] { "Html", "Xml", "Excel", "XmlForExcel" })
+					foreach (string[] sync in new[] { new string[0], new[] { "/sync:" + script } })
+					{
+						File.Delete(report);
+						Assert.Equal(0, HostRun.Run(features, out string output, Arguments(databases, sync.Concat(new[] { "/report:" + report, "/reportformat:" + format }).ToArray())));
+						byte[] bytes = File.ReadAllBytes(report);
+						if (format == "Excel")
+							Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(bytes, 0, 2));
+						else if (format == "Html")
+							Assert.Contains("<td>public.only_src</td>", File.ReadAllText(report));
+						else
+							Assert.Contains("only_tgt", System.Xml.Linq.XDocument.Load(report).ToString());
+					}
+			}
+			finally
+			{
+				File.Delete(report);
 				File.Delete(script);
 			}
 		}

@@ -333,11 +333,11 @@ namespace Devart.DbForge.Compare
 						else
 							group?.SetValue(known.Value.Key, GetOptionValueByArgument(given));
 					}
+				comparison.Compare();
 				if (source is DatabaseMetadataProvider sourceDatabase)
 					AddDatabaseProviderInfoToHeader(sourceDatabase, "Source", true);
 				if (target is DatabaseMetadataProvider targetDatabase)
 					AddDatabaseProviderInfoToHeader(targetDatabase, "Target", false);
-				comparison.Compare();
 				foreach (var group in comparison.ComparisonObjects.GroupBy(o => o.State))
 					ReportBuilder.AddRecord("Objects", FormatState(group.Key, group.Count()));
 				foreach (var pair in comparison.ComparisonObjects)
@@ -368,6 +368,12 @@ namespace Devart.DbForge.Compare
 					if (switches.TryGetValue("reportformat", out ICommandLineOption format) && !Enum.TryParse(format.Value, true, out reportType))
 						throw new CommandLineUsageException(string.Format(CompareSR.CmdLineUnknownParameter, format.Value, "reportformat"));
 					var reportOptions = new ComparisonReportOptionGroup { FileName = report.Value, ReportType = reportType };
+					if (synchronization == null && ComparisonType == ComparisonType.Schema)
+					{
+						// A report alone: the synchronization the renderers read, initialized and not run.
+						synchronization = factory.Resolve<ISchemaSynchronization>();
+						StartSynchronize(synchronization, comparison);
+					}
 					GenerateComparisonReport(reportOptions);
 				}
 				return CompareCommandLineProvider.ExitSuccess;

@@ -228,7 +228,9 @@ namespace Devart.DbForge.Compare
 		/// <summary>Adds a pair: Equal when its difference has no differing property, else Different.</summary>
 		protected IComparisonObject AddDifferentEqual(IDbObject source, IDbObject target, string groupName, IOptionGroup options, bool isEqual, IComparisonObject comparisonObject)
 		{
-			var pair = comparisonObject as SchemaComparisonObject ?? new SchemaComparisonObject(Container) { Source = source, Target = target };
+			var pair = comparisonObject as SchemaComparisonObject ?? NewComparisonObject();
+			pair.Source = source;
+			pair.Target = target;
 			IDbDifference difference = isEqual ? null : GetDifference(source, target, options, pair);
 			pair.Difference = difference;
 			pair.State = difference == null || !IsDifferent(difference) ? ComparisonState.Equal : ComparisonState.Different;
@@ -256,7 +258,7 @@ namespace Devart.DbForge.Compare
 		/// <summary>Adds an object found on one side only.</summary>
 		protected IComparisonObject AddSourceTarget(IDbObject dbObject, string groupName, bool isSource, IOptionGroup options, bool isEqual)
 		{
-			var pair = new SchemaComparisonObject(Container);
+			var pair = NewComparisonObject();
 			if (isSource)
 				pair.Source = dbObject;
 			else
@@ -265,6 +267,10 @@ namespace Devart.DbForge.Compare
 			result.ComparisonObjects.Add(pair);
 			return pair;
 		}
+
+		/// <summary>The provider's registered comparison object.</summary>
+		private SchemaComparisonObject NewComparisonObject()
+			=> Container.Resolve<ISchemaComparisonObject>() as SchemaComparisonObject ?? new SchemaComparisonObject(Container);
 
 		protected virtual void CompareDone(SchemaComparisonResult result)
 		{

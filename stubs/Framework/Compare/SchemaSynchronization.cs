@@ -1,7 +1,7 @@
 // Stand-in for the framework's schema synchronization (Devart.DbForge.Compare / .Synchronization.Schema): the script
-// actions of the objects included in the script (drops of target-only objects, then the changes of differing ones,
-// then creation of source-only ones, each kind ordered schemas - sequences - tables - the rest), written by the
-// stream strategy to a file or executed on the target by the direct strategy.
+// actions of the objects included in the script (drops of target-only objects, changes of differing ones with the
+// removal and restoring of the objects that depend on them, creation of source-only ones), ordered by the objects'
+// dependencies, written by the stream strategy to a file or executed on the target by the direct strategy.
 namespace Devart.DbForge.Security
 {
 	/// <summary>A database's principals and privileges (the provider's security derives from it).</summary>
@@ -153,24 +153,106 @@ namespace Devart.DbForge.Compare
 			public void SetValue(string name, object value) => (sync ?? compare).SetValue(name, value);
 		}
 
-		/// <summary>The script actions with the view that writes each.</summary>
+		/// <summary>One comparison object's part of the script and the parts that must come before it.</summary>
+		private sealed class Part
+		{
+			public SchemaComparisonObject Pair;
+			public List<Part> After = new List<Part>();
+			public bool IsDrop => Pair.State == ComparisonState.Target;
+			public IDbObject Object => IsDrop ? Pair.Target : Pair.Source;
+		}
+
+		/// <summary>
+		/// The script actions with the view that writes each: each included object's drop, change or creation (a change
+		/// between the removal and the restoring of the target objects it affects), ordered by the objects' dependencies
+		/// (a drop after what depends on it in the target, a change or creation after what it depends on in the source;
+		/// in a cycle, drops, changes, then creations, by kind). A dependency that the order breaks is detached: the
+		/// object leaves what needs it for the end of the script.
+		/// </summary>
 		public IList<ScriptAction> GetScriptActions()
 		{
 			var comparison = (DatabaseComparison)Comparison;
 			IOptionGroup options = new SyncOptionGroup(comparison.SyncOptions, comparison.Options, false);
+			IOptionGroup targetOptions = new SyncOptionGroup(comparison.SyncOptions, comparison.Options, true);
 			var context = new SchemaSyncContext(this, comparison);
-			var actions = new List<ScriptAction>();
 			var included = ComparisonObjects.OfType<SchemaComparisonObject>().Where(p => p.IncludeInScript).ToList();
-			foreach (SchemaComparisonObject pair in included.Where(p => p.State == ComparisonState.Target).OrderByDescending(Rank))
-				actions.AddRange(((DbObject)pair.Target).GetDropActions(new SyncOptionGroup(comparison.SyncOptions, comparison.Options, true), actions, null, context)
-					?? new List<ScriptAction>());
-			foreach (SchemaComparisonObject pair in included.Where(p => p.State == ComparisonState.Different && p.Difference != null).OrderBy(Rank))
-				actions.AddRange(pair.Difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), new Dictionary<DependencyInfo, IList<ScriptAction>>(), context)
-					?? new List<ScriptAction>());
-			foreach (SchemaComparisonObject pair in included.Where(p => p.State == ComparisonState.Source).OrderBy(Rank))
-				actions.AddRange(((DbObject)pair.Source).GetCreateActions(actions, new List<DependencyInfo>(), new Dictionary<DependencyInfo, IList<ScriptAction>>(), options,
-					comparison.TargetProvider.ServerInformation, context) ?? new List<ScriptAction>());
+			var parts = included.Where(p => p.State == ComparisonState.Target).OrderByDescending(Rank)
+				.Concat(included.Where(p => p.State == ComparisonState.Different && p.Difference != null).OrderBy(Rank))
+				.Concat(included.Where(p => p.State == ComparisonState.Source).OrderBy(Rank))
+				.Select(p => new Part { Pair = p }).ToList();
+			Part PartOf(IDbObject dbObject, bool drop) => parts.FirstOrDefault(p => p.IsDrop == drop && p.Object == dbObject);
+			foreach (Part part in parts)
+			{
+				if (part.IsDrop)
+					part.After.AddRange(parts.Where(p => p.Pair.Target != null && Dependencies(TargetDependencies, p.Pair.Target).Any(d => d.DependsOn == part.Pair.Target)));
+				else
+					part.After.AddRange(Dependencies(SourceDependencies, part.Pair.Source).Select(d => PartOf(d.DependsOn, false)).Where(p => p != null));
+				part.After.Remove(part);
+			}
+			var actions = new List<ScriptAction>();
+			var detached = new List<IDictionary<DependencyInfo, IList<ScriptAction>>>();
+			var done = new List<Part>();
+			while (done.Count < parts.Count)
+			{
+				var remaining = parts.Except(done).ToList();
+				Part part = remaining.FirstOrDefault(p => p.After.All(done.Contains)) ?? remaining[0];
+				var map = new Dictionary<DependencyInfo, IList<ScriptAction>>();
+				foreach (DependencyInfo dependency in Dependencies(part.IsDrop ? TargetDependencies : SourceDependencies, part.Object))
+				{
+					Part other = PartOf(dependency.DependsOn, part.IsDrop);
+					if (other != null && done.Contains(other) == part.IsDrop)
+						map[dependency] = new List<ScriptAction>();
+				}
+				detached.Add(map);
+				done.Add(part);
+				SchemaComparisonObject pair = part.Pair;
+				IList<ScriptAction> partActions = pair.State == ComparisonState.Target
+					? ((DbObject)pair.Target).GetDropActions(targetOptions, null, map, context)
+					: pair.State == ComparisonState.Different
+						? WithDependents(pair, pair.Difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), map, context), options, context)
+						: ((DbObject)pair.Source).GetCreateActions(null, new List<DependencyInfo>(), map, options, comparison.TargetProvider.ServerInformation, context);
+				actions.AddRange(partActions ?? new List<ScriptAction>());
+			}
+			actions.AddRange(detached.SelectMany(m => m.Values).SelectMany(l => l).Where(a => !actions.Contains(a)).Distinct().ToList());
 			return actions;
+		}
+
+		private static IEnumerable<DependencyInfo> Dependencies(IDictionary<IDbObject, IList<DependencyInfo>> dependencies, IDbObject dbObject)
+			=> dependencies != null && dbObject != null && dependencies.TryGetValue(dbObject, out IList<DependencyInfo> list) ? list : Enumerable.Empty<DependencyInfo>();
+
+		/// <summary>
+		/// A change's actions between the removal and the restoring of the target objects that depend on the changed one
+		/// and that its actions affect (a view over an altered or dropped column).
+		/// </summary>
+		private List<ScriptAction> WithDependents(SchemaComparisonObject pair, IList<ScriptAction> actions, IOptionGroup options, ISchemaSyncContext context)
+		{
+			var own = actions?.ToList() ?? new List<ScriptAction>();
+			if (!(pair.Target is ISynchronizableDbObject changed) || TargetDependencies == null)
+				return own;
+			var before = new List<ScriptAction>();
+			var after = new List<ScriptAction>();
+			var affected = TargetDependencies.Values.SelectMany(l => l).Where(d => d.DependsOn == pair.Target
+				&& own.Any(a => changed.ActionAffectsDependency(a, d, out bool removeToPerform) && removeToPerform));
+			foreach (IGrouping<IDbObject, DependencyInfo> dependent in affected.GroupBy(d => d.DbObject))
+			{
+				IComparisonObject dependentPair = context.Target.GetSyncPair(dependent.Key);
+				if (!(dependent.Key is ISynchronizableDbObject synchronizable) || dependentPair?.State == ComparisonState.Target)
+					continue;
+				// a bound object (a view over the table, a trigger on its function) is dropped and created again
+				foreach (DbObject bound in dependent.Where(d => d.Type == DependencyType.Bind).Select(d => d.SubObject ?? d.DbObject).Distinct().OfType<DbObject>())
+				{
+					before.AddRange(bound.GetDropActions(options, null, null, context) ?? new List<ScriptAction>());
+					after.AddRange(bound.GetCreateActions(null, null, null, options, bound.ServerInformation, context) ?? new List<ScriptAction>());
+				}
+				if (dependent.All(d => d.Type == DependencyType.Bind))
+					continue;
+				var removeMap = dependent.Where(d => d.Type != DependencyType.Bind).ToDictionary(d => d, d => (IList<ScriptAction>)new List<ScriptAction>());
+				var restoreMap = removeMap.Keys.ToDictionary(d => d, d => (IList<ScriptAction>)new List<ScriptAction>());
+				synchronizable.RemoveDependencies(removeMap, restoreMap, new List<DependencyInfo>(), dependentPair == null ? null : context.GetDifference(dependentPair), options, context);
+				before.AddRange(removeMap.Values.SelectMany(l => l).Where(a => !before.Contains(a)));
+				after.AddRange(restoreMap.Values.SelectMany(l => l).Where(a => !after.Contains(a)));
+			}
+			return before.Concat(own).Concat(after).ToList();
 		}
 
 		/// <summary>The statement of each action, in order.</summary>

@@ -16,7 +16,7 @@ namespace Devart.DbForge
 		private static readonly Regex Regular = new Regex("^[a-z_][a-z0-9_$]*$", RegexOptions.Compiled);
 
 		/// <summary>PostgreSQL's reserved key words (including those allowed only as function or type names).</summary>
-		protected static readonly HashSet<string> Reserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+		public static readonly HashSet<string> Reserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
 			"all", "analyse", "analyze", "and", "any", "array", "as", "asc", "asymmetric", "authorization", "binary", "both", "case", "cast",
 			"check", "collate", "collation", "column", "concurrently", "constraint", "create", "cross", "current_catalog", "current_date",

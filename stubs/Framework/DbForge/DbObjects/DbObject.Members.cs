@@ -172,8 +172,8 @@ namespace Devart.DbForge.DbObjects
 		public const int AlterComment = ScriptActionType.Comment;
 		public const int Add = ScriptActionType.Create;
 		public const int Modify = ScriptActionType.Alter;
-		public const int Validate = 22;
-		public const int CreateIfNotExists = 23;
-		public const int CreateOrModifyIfExists = 24;
+		public const int Validate = ScriptActionType.AlterNotValidConstraint;
+		public const int CreateIfNotExists = ScriptActionType.RestoreSequenceDependentId;
+		public const int CreateOrModifyIfExists = ScriptActionType.RelinkSequenceDependentId;
 	}
 }

@@ -625,6 +625,30 @@ namespace Devart.DbForge.DbObjects
 		public string TableObjectType { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public virtual string Body { get; set; }
+
+		/// <summary>The script generator registered for the trigger's kind ("DmlTrigger", "DdlTrigger") writes its actions.</summary>
+		private IScriptActionView ScriptGenerator => (IScriptActionView)Container.Resolve<IDbObjectScriptGenerator>(ObjectType);
+
+		public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
+			=> ScriptGenerator.GetActionScript(action, options, serverInformation);
+
+		public override string GetActionSynopsis(ScriptAction action) => ScriptGenerator.GetActionSynopsis(action);
+
+		public override string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
+			=> ScriptGenerator.GetActionDescription(action, options, serverInformation);
+
+		public override void CopyTo(DbObject o, bool copyOwner)
+		{
+			base.CopyTo(o, copyOwner);
+			var trigger = (DbTrigger)o;
+			trigger.Event = Event;
+			trigger.Type = Type;
+			trigger.OwnerObjectName = OwnerObjectName;
+			trigger.TableName = TableName;
+			trigger.TableOwner = TableOwner;
+			trigger.TableObjectType = TableObjectType;
+			trigger.Enabled = Enabled;
+		}
 	}
 
 	public abstract class DbStoredProcedure : DbObject, IDbProcedure

@@ -19,33 +19,34 @@ namespace Devart.DbForge.DbObjects
 		Restore, RestoreDependencies, RestoreDependentId, Reverse, RowConstraintRebuildDepended, Update
 	}
 
+	/// <summary>The action types, with the values the object generators switch on (a synonym shares its generator's value).</summary>
 	public static class ScriptActionType
 	{
 		public const int Create = 1;
 		public const int Drop = 2;
 		public const int Alter = 3;
 		public const int Rename = 4;
-		public const int DropObject = 5;
-		public const int Migration = 6;
-		public const int CopyData = 7;
-		public const int Remove = 8;
-		public const int UpdateProperties = 9;
+		public const int DropObject = Drop;
+		public const int Migration = Rename;
+		public const int CopyData = 202;
+		public const int Remove = Drop;
+		public const int UpdateProperties = Comment;
 		public const int AlterColumn = 3;
-		public const int DropConstraint = 201;
-		public const int AddConstraint = 203;
-		public const int RenameConstraint = 204;
+		public const int DropConstraint = Drop;
+		public const int AddConstraint = Create;
+		public const int RenameConstraint = Rename;
 		public const int DropDefault = 206;
 		public const int SetDefault = 205;
 		public const int SetColumnNotNull = 208;
 		public const int RemoveColumnNotNull = 207;
 		public const int RenameColumn = 209;
-		public const int AlterNotValidConstraint = 211;
-		public const int RestoreSequenceDependentId = 212;
-		public const int RelinkSequenceDependentId = 213;
+		public const int AlterNotValidConstraint = 22;
+		public const int RestoreSequenceDependentId = 23;
+		public const int RelinkSequenceDependentId = 24;
 		public const int Ownership = 310;
 		public const int Comment = 400;
-		public const int AddComment = 401;
-		public const int CommentOnObject = 402;
+		public const int AddComment = Comment;
+		public const int CommentOnObject = Comment;
 		public const int DisableTrigger = 501;
 		public const int EnableTrigger = 502;
 		public const int DisableAllTriggers = 503;
@@ -191,18 +192,23 @@ namespace Devart.DbForge.DbObjects
 			return list;
 		}
 
-		/// <summary>Sorts the restore actions and files each under the dependencies whose remove actions it follows.</summary>
+		/// <summary>Sorts the actions and files each under every dependency: drops as its removal, the rest as its restoring (when restored).</summary>
 		public static void SortAndDistributeActions(IList<ScriptAction> actions, IDictionary<DependencyInfo, IList<ScriptAction>> removeActionsMap,
 			IDictionary<DependencyInfo, IList<ScriptAction>> restoreActionsMap)
 		{
 			List<ScriptAction> sorted = SortActions(actions);
-			foreach (DependencyInfo key in removeActionsMap.Keys)
+			foreach (DependencyInfo key in removeActionsMap.Keys.ToList())
 			{
-				if (!restoreActionsMap.TryGetValue(key, out IList<ScriptAction> list))
-					restoreActionsMap[key] = list = new List<ScriptAction>();
+				IList<ScriptAction> remove = removeActionsMap[key] ?? (removeActionsMap[key] = new List<ScriptAction>());
+				IList<ScriptAction> restore = null;
+				if (restoreActionsMap != null && !restoreActionsMap.TryGetValue(key, out restore))
+					restoreActionsMap[key] = restore = new List<ScriptAction>();
 				foreach (ScriptAction action in sorted)
-					if (!list.Contains(action))
+				{
+					IList<ScriptAction> list = action.Type == ScriptActionType.Drop ? remove : restore;
+					if (list != null && !list.Contains(action))
 						list.Add(action);
+				}
 			}
 		}
 

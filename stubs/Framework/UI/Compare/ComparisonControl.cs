@@ -27,18 +27,33 @@ namespace Devart.DbForge.Compare.Report
 {
 	using Devart.Shell;
 
-	/// <summary>The framework's HTML schema comparison report.</summary>
+	/// <summary>The framework's HTML schema comparison report: the header records, then a table of the objects and their states.</summary>
 	public class SchemaComparisonHtmlReportRenderer : IReportRenderer
 	{
+		private readonly IStorageComparison comparison;
+
 		public SchemaComparisonHtmlReportRenderer(ComparisonReportOptionGroup options, IStorageComparison comparison, SchemaSynchronization synchronization, IIocContainer container)
 		{
 			Options = options;
+			this.comparison = comparison;
 		}
 
 		public ComparisonReportOptionGroup Options { get; }
 
 		public void Render(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> records)
 		{
+			string Encode(object value) => System.Net.WebUtility.HtmlEncode(System.Convert.ToString(value));
+			string NameOf(IDbObject o) => o == null ? string.Empty : string.IsNullOrEmpty(o.SchemaName) ? o.Name : o.SchemaName + "." + o.Name;
+			var html = new System.Text.StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>Schema Comparison</title></head><body>\n");
+			foreach (var record in records)
+				if (record.Key == "MainHeader")
+					html.Append("<p>").Append(Encode(record.Value)).Append("</p>\n");
+			html.Append("<table border=\"1\">\n<tr><th>Type</th><th>Source</th><th>State</th><th>Target</th></tr>\n");
+			foreach (IComparisonObject o in comparison.ComparisonObjects)
+				html.Append("<tr><td>").Append(Encode((o.Source ?? o.Target).ObjectType)).Append("</td><td>").Append(Encode(NameOf(o.Source)))
+					.Append("</td><td>").Append(Encode(o.State)).Append("</td><td>").Append(Encode(NameOf(o.Target))).Append("</td></tr>\n");
+			html.Append("</table>\n</body></html>\n");
+			System.IO.File.WriteAllText(Options.FileName, html.ToString(), new System.Text.UTF8Encoding(false));
 		}
 	}
 }

@@ -358,13 +358,11 @@ namespace Devart.DbForge.Compare
                         var resultRow = TableSequenceDependency.Create(reader);
                         if (tablesDic.TryGetValue(resultRow.TableOid, out var table)
                             && sequencesDic.TryGetValue(resultRow.SequenceOid, out var sequence)
-                            && table.Columns.Count >= resultRow.ColumnOrdinal)
+                            && table.Columns.OfType<PgSqlColumn>().FirstOrDefault(c => c.OrdinalPosition == resultRow.ColumnOrdinal) is PgSqlColumn column)
                         {
-                            // ColumnOrdinal comes from pg_attrdef.adnum, which starts at 1, while
-                            // Columns is indexed from 0. So ordinal 3 maps to Columns[2]. The
-                            // check above keeps the index in range, but it assumes Columns holds
-                            // the table's columns in attnum order, with no gaps.
-                            AddDependency(dependencies, table, sequence, table.Columns[resultRow.ColumnOrdinal - 1], null, DependencyType.Set);
+                            // ColumnOrdinal comes from pg_attrdef.adnum, the column's attnum; a
+                            // dropped column leaves a gap, so the column is matched by its attnum.
+                            AddDependency(dependencies, table, sequence, column, null, DependencyType.Set);
                         }
 
                         // Progress here advances once per row returned, while the simulation pass

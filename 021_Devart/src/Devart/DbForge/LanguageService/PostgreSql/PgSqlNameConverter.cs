@@ -6,7 +6,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 {
 	/// <summary>
 	/// PostgreSQL object names: a name is quoted with double quotes (inner quotes doubled) unless it is a plain
-	/// lower-case identifier; unquoted names compare folded to lower case, quoted ones exactly.
+	/// lower-case identifier that is no reserved word (or a qualified name built of such parts); unquoted names compare folded to lower case, quoted ones exactly.
 	/// </summary>
 	internal class PgSqlNameConverter : ISchemaObjectNameConverter
 	{
@@ -25,7 +25,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				return name;
 			if ((options & ValidateOptions.Unquote) != 0)
 				return Unquote(name);
-			if (IsQuoted(name) || (options & ValidateOptions.NoQuoteIfPossible) != 0 && IsPlain(name))
+			if (IsQuoted(name) || IsValidPart(name) || IsQualified(name))
 				return name;
 			return "\"" + name.Replace("\"", "\"\"") + "\"";
 		}
@@ -68,6 +68,15 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 		public string GetQuotedString(string value) => "'" + DoubleStringQuote(value) + "'";
 
 		public string ValidateString(string value) => GetQuotedString(value);
+
+		private static bool IsValidPart(string name) => IsPlain(name) && !NameConverter.Reserved.Contains(name);
+
+		/// <summary>An already built qualified name: parts that are valid as they stand, joined by dots.</summary>
+		private static bool IsQualified(string name)
+		{
+			string[] parts = System.Text.RegularExpressions.Regex.Split(name, "\\.(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+			return parts.Length > 1 && Array.TrueForAll(parts, p => IsQuoted(p) || p.Length > 0 && IsValidPart(p));
+		}
 
 		private static bool IsQuoted(string name) => name.Length > 1 && name[0] == '"' && name[name.Length - 1] == '"';
 
