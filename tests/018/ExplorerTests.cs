@@ -137,9 +137,9 @@ namespace Tests.Part018
 			}
 
 			DbObjectNode table = Node(t1);
-			Assert.Equal("\"s18\".\"t1\"", table.ClipboardText);
-			Assert.Equal("SELECT * FROM \"s18\".\"t1\"", ((DbTableNode)table).CustomQuery);
-			Assert.Equal("\"s18\".\"v\"", Node(db.Find<PgSqlView>("View", "v")).ClipboardText);
+			Assert.Equal("s18.t1", table.ClipboardText);
+			Assert.Equal("SELECT * FROM s18.t1", ((DbTableNode)table).CustomQuery);
+			Assert.Equal("s18.v", Node(db.Find<PgSqlView>("View", "v")).ClipboardText);
 
 			var overloads = db.Schema.GetCollection("Function").Cast<PgSqlFunction>().Where(f => f.Name == "f").ToList();
 			Assert.Equal(new[] { "1 parameter", "3 parameters" }, overloads.Select(f => (string)Property(Node(f), "Details")).OrderBy(d => d));
@@ -203,7 +203,7 @@ namespace Tests.Part018
 			Assert.Equal(db.DatabaseName, document.Database);
 			Assert.Same(db.Connection, document.Connection);
 			string nl = Environment.NewLine;
-			Assert.Equal($"SELECT * FROM \"s18\".\"t1\" LIMIT 1000;{nl}SELECT * FROM \"s18\".\"t2\" LIMIT 1000;{nl}", document.Text);
+			Assert.Equal($"SELECT * FROM s18.t1 LIMIT 1000;{nl}SELECT * FROM s18.t2 LIMIT 1000;{nl}", document.Text);
 		}
 
 		[Fact]

@@ -122,7 +122,7 @@ namespace Tests.Part023
 			Assert.True(root.GetChildren()[0].Properties.cZAZ("Shared-Hit-Blocks"));
 			AssertJoinPlan(root);
 			PlanNode scanA = root.GetChildren()[0].GetChildren()[1].GetChildren()[0];
-			Assert.Equal("\"public\".\"a\" a", scanA.GetValue<string>("ObjectInfoColumn"));
+			Assert.Equal("public.a a", scanA.GetValue<string>("ObjectInfoColumn"));
 		}
 
 		[Fact]
@@ -213,7 +213,7 @@ namespace Tests.Part023
 					Assert.Matches(@"^30 \(\d+B\)$", hashJoin.GetComment(CommentType.Link).Text);
 					Assert.Equal(new[] { "SELECT", "Hash Join", "Seq Scan", "Hash", "Seq Scan" }, diagram.Nodes.Select(n => n.GetComment(CommentType.OperationName).Text).ToArray());
 					Assert.True(diagram.Nodes[0].IsRoot && diagram.Nodes[0].PortIn == null && hashJoin.PortIn != null);
-					Assert.Equal("\"public\".\"a\" a", diagram.Nodes[4].GetComment(CommentType.OperationInfo).Text);
+					Assert.Equal("public.a a", diagram.Nodes[4].GetComment(CommentType.OperationInfo).Text);
 					Assert.Equal(4, diagram.Links.Count);
 					Assert.Same(hashJoin, diagram.Links[1].OutModel);
 					IQueryProfilerElement planTree = ((ProfilerElement)profilerView.Items[0].Elements[0]).Elements[0];
@@ -223,7 +223,7 @@ namespace Tests.Part023
 					TreeListNode join = Assert.Single(statement.Nodes);
 					Assert.Equal("Hash Join", join.GetValue("Node-Type"));
 					Assert.Equal(new object[] { "Seq Scan", "Hash" }, join.Nodes.Select(n => n.GetValue("Node-Type")).ToArray());
-					Assert.Equal("\"public\".\"a\" a", join.Nodes[1].Nodes[0].GetValue("ObjectInfoColumn"));
+					Assert.Equal("public.a a", join.Nodes[1].Nodes[0].GetValue("ObjectInfoColumn"));
 					window.Close();
 				}
 			}

@@ -165,8 +165,9 @@ namespace Devart.DbForge.Compare
 		/// <summary>
 		/// The script actions with the view that writes each: each included object's drop, change or creation (a change
 		/// between the removal and the restoring of the target objects it affects), ordered by the objects' dependencies
-		/// (a drop after what depends on it in the target, a change or creation after what it depends on in the source;
-		/// in a cycle, drops, changes, then creations, by kind). A dependency that the order breaks is detached: the
+		/// (a drop after the drops and changes of what depends on it in the target, a change after the drops of what
+		/// depends on it in the target, a change or creation after what it depends on in the source; in a cycle, drops,
+		/// changes, then creations, by kind). A dependency that the order breaks is detached: the
 		/// object leaves what needs it for the end of the script.
 		/// </summary>
 		public IList<ScriptAction> GetScriptActions()
@@ -183,9 +184,12 @@ namespace Devart.DbForge.Compare
 			Part PartOf(IDbObject dbObject, bool drop) => parts.FirstOrDefault(p => p.IsDrop == drop && p.Object == dbObject);
 			foreach (Part part in parts)
 			{
-				if (part.IsDrop)
-					part.After.AddRange(parts.Where(p => p.Pair.Target != null && Dependencies(TargetDependencies, p.Pair.Target).Any(d => d.DependsOn == part.Pair.Target)));
-				else
+				// after the drops (a drop also after the changes) of what depends on it in the target
+				if (part.Pair.Target != null)
+					part.After.AddRange(parts.Where(p => (part.IsDrop || p.IsDrop) && p.Pair.Target != null
+						&& Dependencies(TargetDependencies, p.Pair.Target).Any(d => d.DependsOn == part.Pair.Target)));
+				// a change or creation after the changes and creations of what it depends on in the source
+				if (!part.IsDrop)
 					part.After.AddRange(Dependencies(SourceDependencies, part.Pair.Source).Select(d => PartOf(d.DependsOn, false)).Where(p => p != null));
 				part.After.Remove(part);
 			}

@@ -400,6 +400,8 @@ namespace Devart.DbForge.Snapshot
 			var trigger = (DbTrigger)obj;
 			base.Serialize(writer, snapshotContext, obj);
 			writer.WriteElementString("OwnerObjectName", trigger.OwnerObjectName);
+			writer.WriteElementString("Event", trigger.Event);
+			writer.WriteElementString("Type", trigger.Type);
 			writer.WriteElementString("TableName", trigger.TableName);
 			writer.WriteElementString("TableOwner", trigger.TableOwner);
 			writer.WriteElementString("TableObjectType", trigger.TableObjectType);
@@ -420,6 +422,12 @@ namespace Devart.DbForge.Snapshot
 			{
 				case "OwnerObjectName":
 					trigger.OwnerObjectName = SnapshotUtils.ReadField(reader);
+					break;
+				case "Event":
+					trigger.Event = SnapshotUtils.ReadField(reader);
+					break;
+				case "Type":
+					trigger.Type = SnapshotUtils.ReadField(reader);
 					break;
 				case "TableName":
 					trigger.TableName = SnapshotUtils.ReadField(reader);
