@@ -228,9 +228,13 @@ namespace Devart.DbForge.Compare
 		/// <summary>Adds a pair: Equal when its difference has no differing property, else Different.</summary>
 		protected IComparisonObject AddDifferentEqual(IDbObject source, IDbObject target, string groupName, IOptionGroup options, bool isEqual, IComparisonObject comparisonObject)
 		{
-			var pair = comparisonObject as SchemaComparisonObject ?? NewComparisonObject();
-			pair.Source = source;
-			pair.Target = target;
+			var pair = comparisonObject as SchemaComparisonObject;
+			if (pair == null)
+			{
+				pair = NewComparisonObject();
+				pair.Source = source;
+				pair.Target = target;
+			}
 			IDbDifference difference = isEqual ? null : GetDifference(source, target, options, pair);
 			pair.Difference = difference;
 			pair.State = difference == null || !IsDifferent(difference) ? ComparisonState.Equal : ComparisonState.Different;
