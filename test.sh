@@ -44,13 +44,15 @@ if [ "$(id -u)" = 0 ]; then
   echo pgtunnel:pgtunnel | chpasswd
   ssh-keygen -q -t ed25519 -N "" -f "$pgdir/ssh_host_key"
   ssh-keygen -q -t ed25519 -N pgtunnel -f "$pgdir/id_ed25519"
+  ssh-keygen -q -t rsa -b 2048 -m PEM -N "" -f "$pgdir/id_rsa"  # an RSA key in PEM form (BEGIN RSA PRIVATE KEY)
   chmod o+x "$pgdir"  # sshd reads the authorized key as the user
   mkdir -p /run/sshd
   /usr/sbin/sshd -f /dev/null -o Port="$sshport" -o ListenAddress=127.0.0.1 -o HostKey="$pgdir/ssh_host_key" \
     -o PidFile="$pgdir/sshd.pid" -o UsePAM=no -o PasswordAuthentication=yes -o AllowUsers=pgtunnel \
-    -o AllowTcpForwarding=yes -o StrictModes=no -o AuthorizedKeysFile="$pgdir/id_ed25519.pub"
+    -o AllowTcpForwarding=yes -o StrictModes=no -o AuthorizedKeysFile="$pgdir/id_ed25519.pub $pgdir/id_rsa.pub"
   export PGTEST_SSH="SSH Host=127.0.0.1;SSH Port=$sshport;SSH User=pgtunnel;SSH Password=pgtunnel"
   export PGTEST_SSH_KEY="SSH Authentication Type=PublicKey;SSH Private Key=$pgdir/id_ed25519;SSH Passphrase=pgtunnel"
+  export PGTEST_SSH_RSA_KEY="SSH Authentication Type=PublicKey;SSH Private Key=$pgdir/id_rsa"
 fi
 
 set +e

@@ -46,6 +46,20 @@ namespace Tests.Part010
 		}
 
 		[Fact]
+		public void OpensThroughTheTunnelWithAPemRsaKeyAndNamesAMissingKeyFile()
+		{
+			// PGTEST_SSH_RSA_KEY: "SSH Authentication Type=PublicKey;SSH Private Key=..." (a "BEGIN RSA PRIVATE KEY" file).
+			string key = Environment.GetEnvironmentVariable("PGTEST_SSH_RSA_KEY");
+			if (Ssh == null || string.IsNullOrEmpty(key))
+				return;
+			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh + ";SSH Password=;" + key))
+				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
+			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh
+				+ ";SSH Password=;SSH Authentication Type=PublicKey;SSH Private Key=/nonexistent/id_rsa"))
+				Assert.Contains("'/nonexistent/id_rsa' does not exist", Assert.ThrowsAny<Exception>(() => connection.Open()).Message);
+		}
+
+		[Fact]
 		public void WrongSshPasswordFailsWithTheSshError()
 		{
 			if (Ssh == null)

@@ -96,5 +96,70 @@ namespace Tests.Part022
 				window.Close();
 			}
 		}
+
+		private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).First();
+
+		/// <summary>Types into an editor as a user would: into its inner text box.</summary>
+		private static void TypeInto(Form form, string name, string text)
+		{
+			Control editor = Find(form, name);
+			(editor.Controls.OfType<TextBox>().FirstOrDefault() ?? editor).Text = text;
+		}
+
+		[Fact]
+		public void NewConnectionTakesTypedValuesTestsThemAndOkAddsTheConnectionToTheList()
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			var target = new PgSqlConnectionStringBuilder(Provider022.Connection);
+			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+			{
+				window.Show();
+				Assert.True(ShellCommands.Execute("NewConnection"));
+				Form form = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ConnectionEditorForm");
+				Control host = Find(form, "cbHost");
+				Assert.True(host.Width > 50 && host.Height > 10, "the host box is " + host.Size);
+				TypeInto(form, "cbHost", target.Host);
+				TypeInto(form, "edPort", target.Port.ToString());
+				TypeInto(form, "cbUser", target.UserId);
+				TypeInto(form, "edPassword", target.Password);
+				TypeInto(form, "cbDatabase", target.Database);
+				((Button)Find(form, "btnTest")).PerformClick();
+				Assert.StartsWith("Successfully connected", Find(form, "lbTestResult").Text);
+				((Button)Find(form, "btnOK")).PerformClick();
+				IDataConnectionSupport added = Assert.Single(connections.Connections);
+				var saved = new PgSqlConnectionStringBuilder(added.ConnectionString);
+				Assert.Equal((target.Host, target.Port, target.UserId, target.Password, target.Database), (saved.Host, saved.Port, saved.UserId, saved.Password, saved.Database));
+				Assert.False(form.Visible);
+				window.Close();
+			}
+		}
+
+		[Fact]
+		public void WithCategoriesTheEditorOffersTheProvidersCategoriesAndKeepsAConnectionStringsPassword()
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("ConnectionCategoryModule", "DocumentsCategories"));
+			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			IIocContainer container = ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId);
+			var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
+			model.SetConnectionString("Host=db;Port=5433;User Id=u;Password=secret;Database=d");
+			var connection = new DataConnection(container.Resolve<IDataConnectionSupport>(model.Build()));
+			var editor = (Control)container.Resolve<IDataConnectionEditor>();
+			((IDataConnectionEditor)editor).LoadProperties(connection);
+			Assert.Equal("secret", ((DevExpress.XtraEditors.BaseEdit)Find(editor, "edPassword")).EditValue);
+
+			var selector = (Devart.DbForge.CommonServices.Connections.CategorySelectorControl)Find(editor, "categorySelectorControl");
+			Assert.Equal(new[] { "(no category)", "Development", "Production", "Sandbox", "Test", "Edit Categories..." }, selector.Items.Cast<string>());
+			selector.SelectedIndex = 2;
+			((IDataConnectionEditor)editor).SaveProperties(connection);
+			var helper = Devart.DbForge.CommonServices.Connections.CategoryHelper.Instances[Devart.DbForge.Constants.PgSqlProviderId];
+			Assert.Equal(new Guid("02F94B89-0B27-4FEF-8284-E4C5DD9AF3B2"), helper.GetCategoryId(connection.ConnectionSupport.ServerIdentity, "d", true));
+
+			Form options = selector.ShowOptionPage();
+			ListView list = options.Controls.Find("lvCategories", true).OfType<ListView>().Single();
+			Assert.Equal(new[] { "Development", "Production", "Sandbox", "Test" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+			options.Close();
+		}
 	}
 }

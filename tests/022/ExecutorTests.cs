@@ -91,5 +91,27 @@ namespace Tests.Part022
 			var provider = container.Resolve<IDbCommandParametersProvider>();
 			Assert.Equal("select 7, ':b', 7 + x", provider.PrepareToExecute("select :b, ':b', :b + x", Parameters(":b", "7", 7, 17)));
 		}
+
+		[Fact]
+		public void ParametersTheParserFindsInAScriptAreFilledInStatementByStatement()
+		{
+			IIocContainer container = Provider022.Start();
+			ISqlExecutor executor = Executor(container);
+			// Inlined, the first statement returns its row and the second divides by zero; any other text fails otherwise.
+			const string script = "select :name || 'x' where :id = 5;\nselect 1/(:id - 5) where :name = 'abc';";
+			var command = new Devart.Data.PostgreSql.PgSqlCommand(script);
+			Run(executor, () =>
+			{
+				executor.ConnectionSupport.Open();
+				container.Resolve<IDbCommandParametersProvider>().Build(command, executor.ConnectionSupport.ServerInformation);
+				Assert.Equal(new[] { ":name", ":id" }, command.Parameters.Cast<IDataParameter>().Select(p => p.ParameterName));
+				((IDataParameter)command.Parameters[0]).Value = "'abc'";
+				((IDataParameter)command.Parameters[1]).Value = "5";
+				Assert.False(executor.Execute(script, command.Parameters));
+			});
+			Error error = Assert.Single(executor.Errors);
+			Assert.Contains("22012", error.Text);
+			Assert.Equal(1, error.Span.Start.Y);
+		}
 	}
 }

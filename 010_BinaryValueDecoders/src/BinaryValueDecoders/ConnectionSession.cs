@@ -167,8 +167,10 @@ namespace BinaryValueDecoders
         /// <summary>Signs in with the private key: an OpenSSH "ssh-ed25519" or "ssh-rsa" key (sent as rsa-sha2-256).</summary>
         private bool SendPublicKeyRequest(out string methods)
         {
+            if (options.KeySource == KeySource.File && !File.Exists(options.PrivateKeyUrl))
+                throw new ConnectionAbortException(string.Format("The SSH private key file '{0}' does not exist.", options.PrivateKeyUrl));
             string text = options.KeySource == KeySource.File ? File.ReadAllText(options.PrivateKeyUrl) : options.PrivateKeyUrl;
-            SshDataReader key = ReadOpenSshKey(text, options.Passphrase);
+            SshDataReader key = text.Contains("-----BEGIN RSA PRIVATE KEY-----") ? ReadPemRsaKey(text) : ReadOpenSshKey(text, options.Passphrase);
             string type = key.ReadString();
             ChannelRequest publicKey = new ChannelRequest();
             publicKey.WriteString(type);
@@ -270,6 +272,44 @@ namespace BinaryValueDecoders
             if (keyReader.ReadUInt32() != keyReader.ReadUInt32())
                 throw new ConnectionAbortException(cipherName != "none" ? "The SSH private key passphrase is wrong." : "The SSH private key is damaged.");
             return keyReader;
+        }
+
+        /// <summary>
+        /// A PKCS#1 "RSA PRIVATE KEY" (PEM) in the layout of an OpenSSH private part ("ssh-rsa", n, e, d, iqmp, p, q):
+        /// a DER INTEGER holds the same bytes as an SSH mpint.
+        /// </summary>
+        private static SshDataReader ReadPemRsaKey(string text)
+        {
+            const string begin = "-----BEGIN RSA PRIVATE KEY-----", end = "-----END RSA PRIVATE KEY-----";
+            int start = text.IndexOf(begin) + begin.Length, stop = text.IndexOf(end);
+            if (text.IndexOf("ENCRYPTED", start) >= 0 && text.IndexOf("ENCRYPTED", start) < stop)
+                throw new ConnectionAbortException("The SSH private key is an encrypted PEM key, which is not supported; use an OpenSSH key for a passphrase.");
+            byte[] der = Convert.FromBase64String(text.Substring(start, stop - start));
+            int position = 0;
+            Func<int> length = () =>
+            {
+                int value = der[position++];
+                if (value > 0x80)
+                    for (int count = value - 0x80, i = value = 0; i < count; i++)
+                        value = (value << 8) | der[position++];
+                return value;
+            };
+            position++;
+            length();
+            // version, n, e, d, p, q, dp, dq, qinv: each a tag, a length and the bytes
+            byte[][] integers = new byte[9][];
+            for (int i = 0; i < integers.Length; i++)
+            {
+                position++;
+                integers[i] = new byte[length()];
+                Buffer.BlockCopy(der, position, integers[i], 0, integers[i].Length);
+                position += integers[i].Length;
+            }
+            ChannelRequest key = new ChannelRequest();
+            key.WriteString("ssh-rsa");
+            foreach (int i in new[] { 1, 2, 3, 8, 4, 5 })
+                key.WriteBlob(integers[i]);
+            return new SshDataReader(key.ToArray());
         }
 
         /// <summary>Keyboard-interactive sign-in (RFC 4256), answered by the connection's prompt handler.</summary>

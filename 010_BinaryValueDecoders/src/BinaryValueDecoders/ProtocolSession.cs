@@ -32,6 +32,7 @@ namespace BinaryValueDecoders
         private bool closed;
         private bool authenticated;
         private bool fetching;
+        private string sslRefusal;
 
         public ProtocolSession(string host, int port, int connectionTimeout, SslOptions sslOptions, SshOptions sshOptions,
             ClientCertificateSettings keyboardPrompt, CredentialSettings hostKeyConfirmation, ProxyOptions proxyOptions,
@@ -154,7 +155,7 @@ namespace BinaryValueDecoders
 
         /// <summary>
         /// Sends SSLRequest; on 'S' the stream is wrapped in TLS. A server that answers 'N' fails the attempt with a
-        /// PgSqlException, which the sign-in fallbacks of the SSL mode handle.
+        /// PgSqlException at the first read (sign-in), where the fallbacks of the SSL mode handle it; nothing is sent.
         /// </summary>
         private void StartSsl(string host, SslOptions options)
         {
@@ -164,8 +165,10 @@ namespace BinaryValueDecoders
             stream.Write(request, 0, 8);
             stream.Flush();
             int answer = stream.ReadByte();
-            if (answer != 'S')
-                throw new PgSqlException("The server does not support SSL connections.");
+            if (answer != 'S') {
+                sslRefusal = "The server does not support SSL connections.";
+                return;
+            }
             X509Certificate2 caCert = string.IsNullOrEmpty(options.CACert) ? null : new X509Certificate2(options.CACert);
             SslStream ssl = new SslStream(stream, false, (sender, certificate, chain, errors) => ValidateServerCertificate(certificate, errors, caCert));
             X509CertificateCollection clientCerts = new X509CertificateCollection();
@@ -276,6 +279,10 @@ namespace BinaryValueDecoders
         #region Reading
 
         public void Read(byte[] buffer, int offset, int count) {
+            if (sslRefusal != null) {
+                Close();
+                throw new PgSqlException(sslRefusal);
+            }
             while (count > 0) {
                 int read;
                 try {
@@ -393,6 +400,8 @@ namespace BinaryValueDecoders
         }
 
         public void Flush() {
+            if (sslRefusal != null)
+                output.SetLength(0);
             if (output.Length == 0)
                 return;
             try {

@@ -142,6 +142,13 @@ namespace Devart.Windows.Forms.XtraEditors
 
 	public class DPasswordEdit : DevExpress.XtraEditors.TextEdit
 	{
+		public DPasswordEdit()
+		{
+			TextBox.UseSystemPasswordChar = true;
+		}
+
+		protected override void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
+
 		public new object EditValue
 		{
 			get { return base.EditValue; }
@@ -175,6 +182,16 @@ namespace Devart.Windows.Forms.XtraEditors
 		}
 
 		public event EventHandler EditValueChanged;
+
+		/// <summary>Typed digits become the value.</summary>
+		protected override void OnEditValueChanged()
+		{
+			if (decimal.TryParse(Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal typed) && typed != value)
+			{
+				value = typed;
+				EditValueChanged?.Invoke(this, EventArgs.Empty);
+			}
+		}
 	}
 
 	public class DPortEdit : DSpinEdit

@@ -10,10 +10,36 @@ namespace DevExpress.XtraEditors
 	{
 		private readonly TextBox box = new TextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None };
 		private object editValue;
+		private bool showing;
 
 		public BaseEdit()
 		{
 			Controls.Add(box);
+			// typed text (or Text set in code) becomes the value; a value shown through EditValue stays as it is
+			box.TextChanged += (sender, e) =>
+			{
+				if (!showing)
+				{
+					ParseText();
+					OnEditValueChanged();
+				}
+				OnTextChanged(e);
+			};
+		}
+
+		protected override System.Drawing.Size DefaultSize => new System.Drawing.Size(150, box.PreferredHeight + 2);
+
+		public override string Text
+		{
+			get => box.Text;
+			set => box.Text = value;
+		}
+
+		/// <summary>The inner text box (a password editor masks it).</summary>
+		protected TextBox TextBox => box;
+
+		protected virtual void OnEditValueChanged()
+		{
 		}
 
 		public RepositoryItem Properties { get; set; }
@@ -28,7 +54,9 @@ namespace DevExpress.XtraEditors
 			set
 			{
 				editValue = value;
+				showing = true;
 				box.Text = Properties?.GetDisplayText(value) ?? value?.ToString();
+				showing = false;
 			}
 		}
 

@@ -56,6 +56,7 @@ namespace Devart.DbForge.CommonServices.Connections
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	using System.Windows.Forms;
 
 	/// <summary>Maps servers and databases to connection categories, per provider.</summary>
@@ -63,7 +64,7 @@ namespace Devart.DbForge.CommonServices.Connections
 	{
 		private readonly Dictionary<string, Guid> map = new Dictionary<string, Guid>();
 
-		public static Dictionary<Guid, CategoryHelper> Instances { get; } = new DefaultDictionary();
+		public static DefaultDictionary Instances { get; } = new DefaultDictionary();
 
 		public event EventHandler Changed;
 
@@ -76,7 +77,7 @@ namespace Devart.DbForge.CommonServices.Connections
 			Changed?.Invoke(this, EventArgs.Empty);
 		}
 
-		private sealed class DefaultDictionary : Dictionary<Guid, CategoryHelper>
+		public sealed class DefaultDictionary : Dictionary<Guid, CategoryHelper>
 		{
 			public new CategoryHelper this[Guid id]
 			{
@@ -90,14 +91,77 @@ namespace Devart.DbForge.CommonServices.Connections
 		}
 	}
 
+	/// <summary>
+	/// Picks a connection's category among the provider's (its registered default configuration); the last item opens
+	/// the option page at <see cref="EditOptionsPath"/> (Category\Id of the page).
+	/// </summary>
 	public class CategorySelectorControl : ComboBox
 	{
+		private readonly List<Devart.DbForge.ConnectionCategory.CategoryConfiguration> categories;
+		private readonly Guid providerId;
+		private int selected;
+
 		public CategorySelectorControl(Guid providerId)
 		{
+			this.providerId = providerId;
+			DropDownStyle = ComboBoxStyle.DropDownList;
+			categories = Categories(providerId);
+			Items.Add("(no category)");
+			foreach (var category in categories)
+				Items.Add(category.Name);
+			Items.Add("Edit Categories...");
+			SelectedIndex = 0;
 		}
 
-		public Guid CategoryId { get; set; }
+		/// <summary>The categories of the provider: what its registered default configuration gives.</summary>
+		public static List<Devart.DbForge.ConnectionCategory.CategoryConfiguration> Categories(Guid providerId)
+		{
+			Devart.Shell.IIocContainer container = Devart.Shell.ServiceManager.GetContainer(providerId);
+			return container != null && container.IsRegistered<Devart.DbForge.ConnectionCategory.ICategoriesDefaultConfiguration>()
+				? new List<Devart.DbForge.ConnectionCategory.CategoryConfiguration>(container.Resolve<Devart.DbForge.ConnectionCategory.ICategoriesDefaultConfiguration>().GetDefaultCategories().Values)
+				: new List<Devart.DbForge.ConnectionCategory.CategoryConfiguration>();
+		}
+
+		public Guid CategoryId
+		{
+			get => SelectedIndex > 0 && SelectedIndex <= categories.Count ? categories[SelectedIndex - 1].Id : Guid.Empty;
+			set => SelectedIndex = categories.FindIndex(c => c.Id == value) + 1;
+		}
+
 		public string EditOptionsPath { get; set; }
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			if (SelectedIndex == Items.Count - 1)
+			{
+				SelectedIndex = selected;
+				ShowOptionPage();
+				return;
+			}
+			selected = SelectedIndex;
+			base.OnSelectedIndexChanged(e);
+		}
+
+		/// <summary>Opens the loaded option page at <see cref="EditOptionsPath"/> for the provider, when its feature is available.</summary>
+		public Form ShowOptionPage()
+		{
+			Type page = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+			{
+				try { return a.GetTypes(); }
+				catch (System.Reflection.ReflectionTypeLoadException ex) { return ex.Types.Where(t => t != null).ToArray(); }
+			}).FirstOrDefault(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract
+				&& Attribute.GetCustomAttribute(t, typeof(Devart.Shell.OptionPageAttribute)) is Devart.Shell.OptionPageAttribute a
+				&& System.IO.Path.Combine(a.Category ?? "", a.Id ?? "") == EditOptionsPath
+				&& (a.Feature == null || Devart.Shell.ServiceManager.Features.IsAvailable(a.Feature)));
+			if (page == null)
+				return null;
+			var control = (Control)Activator.CreateInstance(page, true);
+			control.Dock = DockStyle.Fill;
+			var form = new Form { Name = "OptionsForm", Text = "Options - " + EditOptionsPath, Width = 520, Height = 360 };
+			form.Controls.Add(control);
+			form.Show(FindForm());
+			return form;
+		}
 	}
 }
 

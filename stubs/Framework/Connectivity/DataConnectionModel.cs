@@ -114,7 +114,15 @@ namespace Devart.DbForge.Provider
 		public IDictionary<string, object> Parameters { get; } = new Dictionary<string, object>();
 		public IDictionary<string, string> SecuredParameters { get; } = new Dictionary<string, string>();
 
-		public void SetConnectionString(string value) => connectionString = value ?? string.Empty;
+		/// <summary>The credentials the provider names (<see cref="GetCredentialsKeys"/>) that the string holds become secured parameters.</summary>
+		public void SetConnectionString(string value)
+		{
+			connectionString = value ?? string.Empty;
+			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connectionString };
+			foreach (string key in GetCredentialsKeys(connectionString))
+				if (builder.TryGetValue(key, out object secret))
+					SecuredParameters[key] = secret?.ToString();
+		}
 
 		public string ConnectionString { get => connectionString; set => SetConnectionString(value); }
 

@@ -231,9 +231,33 @@ namespace Devart.DbForge.CommonServices.ConnectionCategory
 	using System;
 	using System.Windows.Forms;
 
-	/// <summary>The option page that edits the connection categories of a provider.</summary>
+	/// <summary>The option page of the connection categories of a provider: each category with its colour, shape and safety.</summary>
 	public class DocumentCategoriesOptionsPage : UserControl
 	{
-		public Guid ProviderId { get; set; }
+		private readonly ListView list = new ListView { Name = "lvCategories", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true };
+		private Guid providerId;
+
+		public DocumentCategoriesOptionsPage()
+		{
+			list.Columns.Add("Category", 160);
+			list.Columns.Add("Color", 100);
+			list.Columns.Add("Shape", 90);
+			list.Columns.Add("Safe", 60);
+			Controls.Add(list);
+		}
+
+		public ListView Categories => list;
+
+		public Guid ProviderId
+		{
+			get { return providerId; }
+			set
+			{
+				providerId = value;
+				list.Items.Clear();
+				foreach (var category in Devart.DbForge.CommonServices.Connections.CategorySelectorControl.Categories(value))
+					list.Items.Add(new ListViewItem(new[] { category.Name, category.Color.Name, category.Shape.ToString(), category.IsSafe ? "yes" : "no" }) { ForeColor = category.Color });
+			}
+		}
 	}
 }

@@ -150,6 +150,15 @@ namespace Devart.DbForge
 					StatementInfo = statement;
 					try
 					{
+						if (ParameterCheck)
+						{
+							// the statement's own parameters (offsets within it, as the provider finds them) with the script's values
+							paramCommand.CommandText = statement.StatementText;
+							paramCommand.Parameters.Clear();
+							Container.Resolve<IDbCommandParametersProvider>().Build(paramCommand, connectionSupport.ServerInformation);
+							RestoreParametersValues(new ArrayList((ICollection)parameters));
+							executeParameters = paramCommand.Parameters;
+						}
 						command = connection.CreateCommand();
 						command.CommandText = GetQueryToExecute(statement.StatementText);
 						command.CommandTimeout = connectionSupport is DataConnectionSupport support ? support.ExecutionTimeout : 0;

@@ -18,7 +18,14 @@ namespace Devart.DbForge.LanguageService
 		private static IIocContainer Container => ServiceManager.RootContainer.ChildIds.Select(id => (IIocContainer)ServiceManager.RootContainer.GetChild(id))
 			.FirstOrDefault(c => c.IsRegistered<ITokenSourceProvider>()) ?? ServiceManager.Container;
 
-		public T Resolve<T>(params object[] args) => Container.Resolve<T>(args);
+		/// <summary>A server information first picks its dialect's container (by its ParserID); the other arguments go to the constructor.</summary>
+		public T Resolve<T>(params object[] args)
+		{
+			if (args.Length > 0 && args[0] is IServerInformation information && information.GetProperty("ParserID") is string parserId
+				&& ((IocContainer)Container).TryGetChild(new Guid(parserId), out IocContainer dialect))
+				return dialect.Resolve<T>(args.Skip(1).ToArray());
+			return Container.Resolve<T>(args);
+		}
 
 		public ISourceHelper SourceHelper => Container.Resolve<ISourceHelper>();
 

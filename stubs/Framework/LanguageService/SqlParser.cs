@@ -584,7 +584,12 @@ namespace Devart.DbForge.LanguageService
 			if (backtracking > 0)
 				return;
 			foreach (object target in actionTargets)
+			{
 				(target as ISqlParserActionTarget)?.Do(code, args);
+				// a syntax action target takes the codes under its prefix (0xA0001-0xA0003 under 0xA0000)
+				if (target is LanguageService.ISyntaxActionTarget syntaxTarget && (code & ~0xFFFFu) == syntaxTarget.Prefix)
+					syntaxTarget.DoAction(code, args);
+			}
 		}
 
 		protected void Do(params object[] args) { }

@@ -63,17 +63,59 @@ namespace Devart.DbForge
 			ShellCommands.SetHandler(NewConnectionCommand, () => ShowConnectionEditor());
 		}
 
-		/// <summary>Opens the provider's connection editor on a new connection in a dialog window.</summary>
+		/// <summary>
+		/// Opens the provider's connection editor on a new connection in a dialog window: Test Connection opens the
+		/// typed connection and shows the answer, OK saves it and adds it to the shell's connection list.
+		/// </summary>
 		public Form ShowConnectionEditor()
 		{
 			IIocContainer container = ServiceManager.GetContainer(ProviderId);
 			var connection = new DataConnection(container.Resolve<IDataConnectionSupport>());
 			var editor = container.Resolve<IDataConnectionEditor>();
 			editor.LoadProperties(connection);
-			var form = new Form { Text = "Database Connection Properties", Width = 420, Height = 480, Name = "ConnectionEditorForm" };
+			var form = new Form { Text = "Database Connection Properties", Width = 440, Height = 560, Name = "ConnectionEditorForm" };
 			var control = (Control)editor;
 			control.Dock = DockStyle.Fill;
+			var answer = new Label { Name = "lbTestResult", Dock = DockStyle.Bottom, Height = 36, AutoEllipsis = true };
+			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
+			var cancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
+			var ok = new Button { Name = "btnOK", Text = "OK" };
+			var test = new Button { Name = "btnTest", Text = "Test Connection", AutoSize = true };
+			test.Click += (s, e) =>
+			{
+				try
+				{
+					IDataConnectionSupport testConnection = editor.CreateTestConnection();
+					testConnection.Open();
+					answer.Text = "Successfully connected (server version " + testConnection.ServerInformation.ServerVersion + ").";
+					testConnection.Close();
+				}
+				catch (Exception ex)
+				{
+					answer.Text = ex.Message;
+				}
+			};
+			ok.Click += (s, e) =>
+			{
+				try
+				{
+					editor.SaveProperties(connection);
+				}
+				catch (Exception ex)
+				{
+					answer.Text = ex.Message;
+					return;
+				}
+				ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(connection.ConnectionSupport);
+				form.DialogResult = DialogResult.OK;
+				form.Close();
+			};
+			buttons.Controls.AddRange(new Control[] { cancel, ok, test });
+			form.AcceptButton = ok;
+			form.CancelButton = cancel;
 			form.Controls.Add(control);
+			form.Controls.Add(answer);
+			form.Controls.Add(buttons);
 			form.Show();
 			return form;
 		}

@@ -34,6 +34,12 @@ namespace Devart.Windows.Forms
 
 	public partial class DTableLayoutPanel : TableLayoutPanel
 	{
+		/// <summary>Fills its page or cell unless docked otherwise.</summary>
+		public DTableLayoutPanel()
+		{
+			Dock = DockStyle.Fill;
+		}
+
 		public LayoutFiller BeginLayout()
 		{
 			SuspendLayout();

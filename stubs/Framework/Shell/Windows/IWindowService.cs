@@ -151,5 +151,6 @@ namespace Devart.Data.Storage
 	public interface IConnectionList
 	{
 		System.Collections.Generic.IEnumerable<Devart.DbForge.IDataConnectionSupport> Connections { get; }
+		void Add(Devart.DbForge.IDataConnectionSupport connection);
 	}
 }
