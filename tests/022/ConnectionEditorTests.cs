@@ -120,6 +120,7 @@ namespace Tests.Part022
 				Form form = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ConnectionEditorForm");
 				Control host = Find(form, "cbHost");
 				Assert.True(host.Width > 50 && host.Height > 10, "the host box is " + host.Size);
+				Assert.True(Find(form, "securitySettingsControl").Height > 200, "the security page's content is clipped");
 				TypeInto(form, "cbHost", target.Host);
 				TypeInto(form, "edPort", target.Port.ToString());
 				TypeInto(form, "cbUser", target.UserId);

@@ -234,6 +234,14 @@ namespace Devart.Windows.Forms.XtraTab
 		{
 		}
 
+		/// <summary>A page's content covers the page unless docked otherwise.</summary>
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			if (e.Control.Dock == DockStyle.None)
+				e.Control.Dock = DockStyle.Fill;
+			base.OnControlAdded(e);
+		}
+
 		public string Tooltip
 		{
 			get { return ToolTipText; }

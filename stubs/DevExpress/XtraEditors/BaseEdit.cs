@@ -27,7 +27,7 @@ namespace DevExpress.XtraEditors
 			};
 		}
 
-		protected override System.Drawing.Size DefaultSize => new System.Drawing.Size(150, box.PreferredHeight + 2);
+		protected override System.Drawing.Size DefaultSize => new System.Drawing.Size(150, box.PreferredHeight + 4);
 
 		public override string Text
 		{

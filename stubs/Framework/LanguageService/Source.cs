@@ -1,6 +1,6 @@
 // Stand-in for the language service's source parser (Devart.DbForge.LanguageService.Source): a text buffer parsed
-// for its statement tree and tokens. Plain: the text is lexed through the registered token source and the tree has
-// no statement nodes (no SQL parser runs behind it).
+// for its statement tree and tokens: the text is lexed through the registered token source and parsed by the parser of
+// the container it is made in (the dialect's, through the language service).
 namespace Devart.DbForge.LanguageService
 {
 	using System;
@@ -23,29 +23,44 @@ namespace Devart.DbForge.LanguageService
 
 	public class SourceTree
 	{
-		public SqlSyntaxNode RootNode { get; } = new SqlSyntaxNode(0, null, null);
+		public SourceTree(SqlSyntaxNode rootNode = null)
+		{
+			RootNode = rootNode ?? new SqlSyntaxNode(0, null, null);
+		}
+
+		public SqlSyntaxNode RootNode { get; }
 	}
 
+	[FrameworkService(typeof(ISourceParser))]
 	public class Source : ISourceParser
 	{
 		private readonly StringTextBuffer buffer;
 		private readonly ITokenSourceProvider tokenSourceProvider;
+		private readonly IIocContainer container;
+		private ISqlTokenSource tokens;
 
-		public Source(StringTextBuffer buffer, ITokenSourceProvider tokenSourceProvider)
+		public Source(StringTextBuffer buffer, ITokenSourceProvider tokenSourceProvider, IIocContainer container)
 		{
 			this.buffer = buffer;
 			this.tokenSourceProvider = tokenSourceProvider;
+			this.container = container;
 		}
 
 		public ISqlScriptState ScriptState { get; set; }
 
 		public SourceTree Tree { get; private set; } = new SourceTree();
 
+		/// <summary>Parses the text with the container's parser under the script state (its server information and quoting).</summary>
 		public void Parse(ParseOptions options)
 		{
-			Tree = new SourceTree();
+			tokens = tokenSourceProvider.GetTokens(buffer.Text, true);
+			var parser = container.Resolve<Devart.DbForge.ISqlParser>(container.Resolve<ITokenStreamProvider>().CreateTokenStream(tokens, (ScriptState as SqlScriptState)?.ServerInformation));
+			if (ScriptState != null)
+				((SqlParser)parser).ScriptState = ScriptState;
+			parser.Parse(null, options);
+			Tree = new SourceTree(parser.RootNode);
 		}
 
-		public ISqlTokenSource GetTokenSource() => tokenSourceProvider.GetTokens(buffer.Text, true);
+		public ISqlTokenSource GetTokenSource() => tokens ?? tokenSourceProvider.GetTokens(buffer.Text, true);
 	}
 }

@@ -34,10 +34,12 @@ namespace Devart.Windows.Forms
 
 	public partial class DTableLayoutPanel : TableLayoutPanel
 	{
-		/// <summary>Fills its page or cell unless docked otherwise.</summary>
+		/// <summary>Fills its page or cell unless docked otherwise; docked at a side it is as high (wide) as its rows (columns).</summary>
 		public DTableLayoutPanel()
 		{
 			Dock = DockStyle.Fill;
+			AutoSize = true;
+			AutoSizeMode = AutoSizeMode.GrowAndShrink;
 		}
 
 		public LayoutFiller BeginLayout()
