@@ -186,8 +186,9 @@ namespace BinaryValueDecoders
 				else if (daysCount == Int32.MaxValue)
 					return PgSqlTimeStamp.PositiveInfinity;
 
-				PgSqlTimeStamp returnValue = new PgSqlTimeStamp(2000, 1, 1);
-				return returnValue.AddDays(daysCount);
+				PgSqlTimeStamp returnValue = new PgSqlTimeStamp(2000, 1, 1).AddDays(daysCount);
+				returnValue.Date = true;
+				return returnValue;
 			}
 				
 			byte[] dt = new byte[8];
@@ -227,14 +228,14 @@ namespace BinaryValueDecoders
 					TimeSpan dateDelta = PgSqlLocalization.GetCurrentTimeZoneUtcOffset(date);
 					TimeSpan localDelta = PgSqlLocalization.GetCurrentTimeZoneUtcOffset(new DateTime(date.Ticks, DateTimeKind.Local));
 					TimeSpan delta = dateDelta - localDelta;
-					pgsqlDate = pgsqlDate.AddSeconds(dateDelta.TotalSeconds);
+					pgsqlDate = pgsqlDate.ToOffset(dateDelta);
 					pgsqlDate.daylightSavingTimeDelta = (delta.Hours * 60 + delta.Minutes) * 60;
 				}
 				else
 				{
 					// With a time zone configured, the offset for the current moment is applied
 					// instead of the offset at the value's own date.
-					pgsqlDate = pgsqlDate.AddSeconds(PgSqlLocalization.GetCurrentTimeZoneUtcOffset(DateTime.Now).TotalSeconds);
+					pgsqlDate = pgsqlDate.ToOffset(PgSqlLocalization.GetCurrentTimeZoneUtcOffset(DateTime.Now));
 				}
 				
 				pgsqlDate.WithTimeZone = true;

@@ -309,8 +309,9 @@ namespace Devart.DbForge.Compare
 
 		protected virtual bool IsLobType(CacheColumnInfo column) => false;
 
+		/// <summary>A date/time value is read as the provider's own value, which keeps its zone (and dates a DateTime cannot hold).</summary>
 		protected virtual object ReadValue(DbDataReader reader, Record record, int compareColumnIndex, int readerColumnIndex, int cacheColumnIndex, int infoColumnOrdinal)
-			=> reader.GetValue(readerColumnIndex);
+			=> reader.GetFieldType(readerColumnIndex) == typeof(DateTime) ? reader.GetProviderSpecificValue(readerColumnIndex) : reader.GetValue(readerColumnIndex);
 
 		protected virtual int ReadLobBytes(DbDataReader reader, int readerColumnIndex, long offset, byte[] buffer, int length)
 			=> (int)reader.GetBytes(readerColumnIndex, offset, buffer, 0, length);
@@ -1111,18 +1112,42 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 			strategy.BeginScript();
 			if (NeedDisableOrDropObject)
 				DisableObjects(tables);
-			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects.Where(p => p.Rows.Count > 0 && p.IncludeInScript))
-			{
-				string table = ((DataComparisonHelper)helper).FullName(pair.Target);
-				foreach (RowDifference row in pair.Rows.OrderBy(r => r.State == ComparisonState.Target ? 0 : r.State == ComparisonState.Different ? 1 : 2))
-					strategy.WriteStatement(generator.Generate(row.State == ComparisonState.Target ? DmlType.Delete : row.State == ComparisonState.Source ? DmlType.Insert : DmlType.Update,
-						new DmlParameters { ObjectFullName = table, ObjectColumnsCount = pair.CompareColumns.Count, EnforceColumnList = true, ServerInformation = pair.Target.ServerInformation },
-						RowColumns(pair, row)));
-			}
+			// Deletes first, a referencing (child) table before the tables it references; then updates and inserts, parents first.
+			List<DataComparisonObject> parentsFirst = ParentsFirst(Comparison.Result.ComparisonObjects.Where(p => p.Rows.Count > 0 && p.IncludeInScript).ToList());
+			foreach (bool deletes in new[] { true, false })
+				foreach (DataComparisonObject pair in deletes ? Enumerable.Reverse(parentsFirst) : parentsFirst)
+				{
+					string table = ((DataComparisonHelper)helper).FullName(pair.Target);
+					foreach (RowDifference row in pair.Rows.Where(r => (r.State == ComparisonState.Target) == deletes).OrderBy(r => r.State == ComparisonState.Different ? 0 : 1))
+						strategy.WriteStatement(generator.Generate(row.State == ComparisonState.Target ? DmlType.Delete : row.State == ComparisonState.Source ? DmlType.Insert : DmlType.Update,
+							new DmlParameters { ObjectFullName = table, ObjectColumnsCount = pair.CompareColumns.Count, EnforceColumnList = true, ServerInformation = pair.Target.ServerInformation },
+							RowColumns(pair, row)));
+				}
 			if (NeedDisableOrDropObject)
 				EnableObjects(tables);
 			strategy.EndScript();
 		}
+
+		/// <summary>The tables ordered so that a table comes after the tables its foreign keys reference.</summary>
+		private static List<DataComparisonObject> ParentsFirst(List<DataComparisonObject> pairs)
+		{
+			var ordered = new List<DataComparisonObject>();
+			var visiting = new HashSet<DataComparisonObject>();
+			void Visit(DataComparisonObject pair)
+			{
+				if (!visiting.Add(pair))
+					return;
+				foreach (DataComparisonObject parent in pairs.Where(p => p != pair && References(pair.Target, p.Target)))
+					Visit(parent);
+				ordered.Add(pair);
+			}
+			pairs.ForEach(Visit);
+			return ordered;
+		}
+
+		private static bool References(IDbTable child, IDbTable parent)
+			=> child.Constraints.OfType<IDbForeignKey>().Select(k => k.Model as Devart.DbForge.DbObjectModels.ForeignKeyModel).Any(k => k?.TargetTable != null
+				&& k.TargetTable.Name == parent.Name && (k.TargetTable.Parent?.Name == null || k.TargetTable.Parent.Name == parent.SchemaName));
 
 		/// <summary>The statement's columns: the key columns are its condition (old values); the others carry the new values.</summary>
 		private static IList<DmlColumnInfo> RowColumns(DataComparisonObject pair, RowDifference row)

@@ -475,9 +475,12 @@ namespace Devart.DbForge.DbObjectModels
 			set => Properties.SetProperty(DeleteActionProperty, value);
 		}
 
-		public override IEnumerable<IDbObjectReference> GetOwnColumns() => references.Where(r => r.ReferenceType == DbObjectReferenceType.ForeignKey);
+		/// <summary>The key's own columns: ForeignKey references, or the column references a catalog reader marks as taking part in the referential action.</summary>
+		public override IEnumerable<IDbObjectReference> GetOwnColumns() => references.Where(r => r.ReferenceType == DbObjectReferenceType.ForeignKey
+			|| r.ObjectType == DbObjectType.Column && r.ReferenceType == (DbObjectReferenceType.ResolvedReference | DbObjectReferenceType.ReferentialAction));
 
-		public IEnumerable<IDbObjectReference> GetReferencedColumns() => references.Where(r => r.ReferenceType == DbObjectReferenceType.ForeignKeyColumn);
+		/// <summary>The referenced table's columns, in key order (ForeignKeyColumn or ReferencedColumn references).</summary>
+		public IEnumerable<IDbObjectReference> GetReferencedColumns() => references.Where(r => r.ReferenceType == DbObjectReferenceType.ForeignKeyColumn || r.ReferenceType == DbObjectReferenceType.ReferencedColumn);
 	}
 
 	public class CheckConstraintModel : SourceObjectModel

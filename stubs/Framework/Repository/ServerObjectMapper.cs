@@ -197,13 +197,21 @@ namespace Devart.DbForge.Repository
 					if (model.Parent != null && model.Parent.Object == null && model.Parent.ObjectType == owner.Type)
 						model.Parent.Object = owner;
 				}
-			// A key's column references name the column by its position in the owner table.
+			// A key's column references name the column by its position in the owner table, or in the table their
+			// owner reference names (a foreign key's referenced columns); the reference takes the column's name.
 			foreach (IDbObjectModel model in objects)
 				if (owners.TryGetValue(model, out IDbObjectModel table))
 					foreach (IDbObjectReference reference in model.References)
 						if (reference.Object == null && reference.ObjectType == DbObjectType.Column && (reference.Data is short || reference.Data is int))
-							reference.Object = table.Members.GetMembers(DbObjectType.Column)
+						{
+							IDbObjectReference named = reference.Parent?.Name != null ? reference.Parent : null;
+							IDbObjectModel columns = named == null ? table : objects.FirstOrDefault(o => o.Type == named.ObjectType && o.Name == named.Name
+								&& (named.Parent?.Name == null || o.NameParts == null || !o.NameParts.ContainsKey("Schema") || o.NameParts.Get("Schema") == named.Parent.Name));
+							reference.Object = columns?.Members.GetMembers(DbObjectType.Column)
 								.FirstOrDefault(c => Convert.ToInt32(((DbObjectModel)c).Properties.GetProperty<object>(ColumnPositionProperty, null)) == Convert.ToInt32(reference.Data));
+							if (reference.Object != null && reference.Name == null)
+								reference.Name = reference.Object.Name;
+						}
 		}
 
 		/// <summary>The property slot a column model keeps its position (attnum) in.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlTypes;
 using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
@@ -7,7 +8,7 @@ using System.Text;
 namespace Devart.Data.PostgreSql
 {
   /// <summary>A PostgreSQL inet or cidr value: an address and its netmask length.</summary>
-  public struct PgSqlInet
+  public struct PgSqlInet : INullable
   {
     public static readonly PgSqlInet Null = new PgSqlInet();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlTypes;
 using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
@@ -7,7 +8,7 @@ using System.Text;
 namespace Devart.Data.PostgreSql
 {
   /// <summary>A PostgreSQL macaddr (6 bytes) or macaddr8 (8 bytes) value.</summary>
-  public struct PgSqlMacAddr
+  public struct PgSqlMacAddr : INullable
   {
     public static readonly PgSqlMacAddr Null = new PgSqlMacAddr();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlTypes;
 using System.Globalization;
 using System.ComponentModel;
 
@@ -7,7 +8,7 @@ namespace Devart.Data.PostgreSql
   /// <summary>
   /// A PostgreSQL range: two bounds, each inclusive or exclusive or infinite (absent), or the empty range.
   /// </summary>
-  public abstract class PgSqlRangeType<T>
+  public abstract class PgSqlRangeType<T> : INullable
   {
     protected PgSqlRangeType()
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlTypes;
 using System.Globalization;
 
 namespace Devart.Data.PostgreSql
@@ -6,7 +7,7 @@ namespace Devart.Data.PostgreSql
   /// <summary>
   /// A PostgreSQL time or timetz value: a time of day with microsecond precision and an optional UTC offset.
   /// </summary>
-  public struct PgSqlTime : IComparable
+  public struct PgSqlTime : IComparable, INullable
   {
     private readonly long ticks;
     private readonly bool notNull;
@@ -161,7 +162,7 @@ namespace Devart.Data.PostgreSql
 
     public static explicit operator PgSqlTime(TimeSpan value) { return new PgSqlTime(value); }
 
-    /// <summary>Formats with a PostgreSQL pattern: HH24, MI, SS, US (microseconds), TZH and TZM (zone).</summary>
+    /// <summary>Formats with a PostgreSQL pattern: HH24, MI, SS, MS (milliseconds), US (microseconds), TZH and TZM, TZ (zone as +hh:mm).</summary>
     public string ToString(string format)
     {
       if (IsNull)
@@ -172,8 +173,10 @@ namespace Devart.Data.PostgreSql
         .Replace("MI", v.Minutes.ToString("00", CultureInfo.InvariantCulture))
         .Replace("SS", v.Seconds.ToString("00", CultureInfo.InvariantCulture))
         .Replace("US", Microsecond.ToString("000000", CultureInfo.InvariantCulture))
+        .Replace("MS", Millisecond.ToString("000", CultureInfo.InvariantCulture))
         .Replace("TZH", (timeZone < TimeSpan.Zero ? "-" : "+") + zone.Hours.ToString("00", CultureInfo.InvariantCulture))
-        .Replace("TZM", zone.Minutes.ToString("00", CultureInfo.InvariantCulture));
+        .Replace("TZM", zone.Minutes.ToString("00", CultureInfo.InvariantCulture))
+        .Replace("TZ", withTimeZone ? (timeZone < TimeSpan.Zero ? "-" : "+") + zone.ToString(@"hh\:mm", CultureInfo.InvariantCulture) : string.Empty);
     }
   }
 }
