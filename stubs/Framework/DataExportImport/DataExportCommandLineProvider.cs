@@ -17,6 +17,9 @@ namespace Devart.DbForge
 		protected override string Usage =>
 			"Usage: /dataexport /connection:<connection string> (/table:<table> | /query:<select>) /outputfile:<file.csv>";
 
+		protected override bool HasRequiredSwitches(IDictionary<string, string> switches)
+			=> switches.ContainsKey("outputfile") && (switches.ContainsKey("table") || switches.ContainsKey("query"));
+
 		protected override int Run(IIocContainer container, IDbConnection connection, IDictionary<string, string> arguments)
 		{
 			string query = arguments.TryGetValue("table", out string table)
@@ -44,7 +47,7 @@ namespace Devart.DbForge
 				return reader.GetValue(ordinal);
 			object value = providerReader.GetProviderSpecificValue(ordinal);
 			IValueConverter converter = converters.GetConverter(value.GetType());
-			return converter != null ? converter.Convert(value) : reader.GetValue(ordinal);
+			return converter != null ? converter.Convert(value) : value;
 		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the framework's "/dataimport" command-line provider (Devart.DbForge.DataImport.DataImportCommandLineProvider):
-// reads a CSV file (a header line of column names) into a table, each value cast to its column's type.
+// reads a CSV file (a header line of column names) into a table, each value's text cast by the server to its column's type.
 namespace Devart.DbForge.DataImport
 {
 	using System.Collections.Generic;
@@ -14,6 +14,9 @@ namespace Devart.DbForge.DataImport
 		protected override string Usage =>
 			"Usage: /dataimport /connection:<connection string> /table:<table> /inputfile:<file.csv>";
 
+		protected override bool HasRequiredSwitches(IDictionary<string, string> switches)
+			=> switches.ContainsKey("table") && switches.ContainsKey("inputfile");
+
 		protected override int Run(IIocContainer container, IDbConnection connection, IDictionary<string, string> arguments)
 		{
 			string table = QualifiedTableName(connection, arguments["table"]);
@@ -27,7 +30,7 @@ namespace Devart.DbForge.DataImport
 			List<List<string>> records = ReadCsv(File.ReadAllText(arguments["inputfile"])).ToList();
 			List<string> columns = records[0];
 			string insert = "INSERT INTO " + table + " (" + string.Join(", ", columns.Select(QuoteIdentifier)) + ") VALUES (" +
-				string.Join(", ", columns.Select((c, i) => "CAST(:p" + i + " AS " + types[c] + ")")) + ")";
+				string.Join(", ", columns.Select((c, i) => "CAST(CAST(:p" + i + " AS text) AS " + types[c] + ")")) + ")";
 			foreach (List<string> record in records.Skip(1))
 				using (IDbCommand command = CreateCommand(connection, insert, record.Cast<object>().ToArray()))
 					command.ExecuteNonQuery();

@@ -21,10 +21,13 @@ namespace Devart.DbForge.DataExportImport
 		/// <summary>Transfers the rows; the result is the number of rows.</summary>
 		protected abstract int Run(IIocContainer container, IDbConnection connection, IDictionary<string, string> arguments);
 
+		/// <summary>Whether the switches the command needs besides /connection are given (else the usage is printed).</summary>
+		protected virtual bool HasRequiredSwitches(IDictionary<string, string> switches) => true;
+
 		public int Execute(string command, string[] arguments)
 		{
 			Dictionary<string, string> switches = CommandLineSwitches.Parse(arguments);
-			if (switches.ContainsKey("?") || !switches.TryGetValue("connection", out string connectionString))
+			if (switches.ContainsKey("?") || !switches.TryGetValue("connection", out string connectionString) || !HasRequiredSwitches(switches))
 			{
 				Console.Out.WriteLine(GetSamples(command, null, CommandLineOutputFormatType.Text));
 				return switches.ContainsKey("?") ? 0 : 1;
@@ -91,6 +94,8 @@ namespace Devart.DbForge.DataExportImport
 				return null;
 			if (value is byte[] bytes)
 				return "\\x" + string.Concat(bytes.Select(b => b.ToString("x2")));
+			if (value is double || value is float)
+				return ((IFormattable)value).ToString("R", CultureInfo.InvariantCulture);
 			return value is IFormattable formattable ? formattable.ToString(null, CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
 
