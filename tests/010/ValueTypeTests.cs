@@ -1,0 +1,50 @@
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace Tests.Part010
+{
+	public class ValueTypeTests
+	{
+		/// <summary>
+		/// Dates and timestamps of the server's whole range (BC, years past 9999) read in binary as PgSqlTimeStamp: a date
+		/// writes as the server's date text, every value's text reads back on the server as the same value, and the server's
+		/// own text parses to the value read.
+		/// </summary>
+		[Fact]
+		public void TimestampsOfTheServersWholeRangeReadWriteAndParseBothWays()
+		{
+			string[][] cases = {
+				new[] { "date", "2024-02-29" }, new[] { "date", "0044-03-15 BC" }, new[] { "date", "20000-01-01" },
+				new[] { "date", "4713-01-01 BC" }, new[] { "timestamp", "0100-02-29 12:00:00.25 BC" },
+				new[] { "timestamp", "294276-12-31 23:59:59.999999" }, new[] { "timestamp", "1999-12-31 23:59:59.000001" },
+				new[] { "timestamptz", "0001-01-01 00:00:00+00 BC" },
+			};
+			using (PgSqlConnection connection = PgTestDatabase.Open())
+			{
+				PgTestDatabase.Scalar(connection, "SET TimeZone = 'UTC'");
+				foreach (string[] c in cases)
+					using (var command = new PgSqlCommand($"SELECT CAST(:s AS {c[0]}), CAST(CAST(:s AS {c[0]}) AS text)", connection))
+					{
+						command.Parameters.Add(new PgSqlParameter("s", c[1]));
+						PgSqlTimeStamp value;
+						string serverText;
+						using (PgSqlDataReader reader = command.ExecuteReader())
+						{
+							Assert.True(reader.Read());
+							value = (PgSqlTimeStamp)reader.GetProviderSpecificValue(0);
+							serverText = reader.GetString(1);
+						}
+						if (c[0] == "date")
+							Assert.Equal(serverText, value.ToString());
+						Assert.Equal(value, PgSqlTimeStamp.Parse(serverText));
+						using (var back = new PgSqlCommand($"SELECT CAST(:t AS {c[0]}) = CAST(:s AS {c[0]})", connection))
+						{
+							back.Parameters.Add(new PgSqlParameter("t", value.ToString()));
+							back.Parameters.Add(new PgSqlParameter("s", c[1]));
+							Assert.True((bool)back.ExecuteScalar(), c[1] + " written as " + value);
+						}
+					}
+			}
+		}
+	}
+}
