@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.PostgreSql;
@@ -67,6 +69,53 @@ namespace Tests.Part012
 			Assert.DoesNotContain(PgDataExportImportSR.CmdLineDataExportExamples, output);
 			Assert.Equal(1, HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out output, "/dataexport", "/connection:" + ConnectionString(database), "/table:t"));
 			Assert.Contains(PgDataExportImportSR.CmdLineDataExportExamples, output);
+		}
+
+		/// <summary>The table's explorer menu in the main window opens the export wizard, which writes the CSV /dataexport writes.</summary>
+		[Fact]
+		public void TheExportWizardFromTheTablesMenuWritesTheSameCsvAsTheCommandLine()
+		{
+			Execute(database, "CREATE TABLE t (id int, name text, dt date, iv interval)",
+				"INSERT INTO t VALUES (1, 'a, \"b\"', '0044-03-15 BC', '1 mon 2 days'), (2, NULL, '20000-01-01', NULL)");
+			string expected = Path.Combine(Path.GetTempPath(), database + ".cli.csv"), file = Path.Combine(Path.GetTempPath(), database + ".csv");
+			try
+			{
+				Assert.True(0 == HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/connection:" + ConnectionString(database), "/table:public.t", "/outputfile:" + expected), output);
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataExport", "DatabaseExplorer"));
+				LoadedParts loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+				var connection = new PgSqlDataConnectionSupport(new DataConnectionModel(ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				using (var window = new MainWindow(loaded))
+				{
+					window.Show();
+					TreeView tree = window.ShowConnection(connection);
+					TreeNode Child(TreeNode parent, string text)
+					{
+						parent.Expand();
+						return parent.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+					}
+					TreeNode table = Child(Child(Child(Child(tree.Nodes[0], database), "public"), "Tables"), "t");
+					var timer = new Timer { Interval = 200 };
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Export Data");
+						if (dialog == null)
+							return;
+						timer.Stop();
+						dialog.Controls.Find("OutputFile", true).Single().Text = file;
+						((Button)dialog.AcceptButton).PerformClick();
+					};
+					timer.Start();
+					table.ContextMenuStrip.Items["ExportData"].PerformClick();
+					window.Close();
+				}
+				connection.Close();
+				Assert.Equal(File.ReadAllText(expected), File.ReadAllText(file));
+			}
+			finally
+			{
+				File.Delete(expected);
+				File.Delete(file);
+			}
 		}
 
 		[Fact]

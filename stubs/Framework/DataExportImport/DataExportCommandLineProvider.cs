@@ -25,9 +25,15 @@ namespace Devart.DbForge
 			string query = arguments.TryGetValue("table", out string table)
 				? "SELECT * FROM " + QualifiedTableName(connection, table)
 				: arguments["query"];
+			return WriteCsv(container, connection, query, arguments["outputfile"]);
+		}
+
+		/// <summary>Writes the query's rows to the CSV file (the export wizard writes the same); the result is the number of rows.</summary>
+		public static int WriteCsv(IIocContainer container, IDbConnection connection, string query, string outputFile)
+		{
 			IValueConverterProvider converters = container.IsRegistered<IValueConverterProvider>() ? container.Resolve<IValueConverterProvider>() : null;
 			int rows = 0;
-			using (var writer = new StreamWriter(arguments["outputfile"], false, new UTF8Encoding(false)))
+			using (var writer = new StreamWriter(outputFile, false, new UTF8Encoding(false)))
 			using (IDbCommand command = CreateCommand(connection, query))
 			using (IDataReader reader = command.ExecuteReader())
 			{

@@ -1,5 +1,6 @@
 // Stand-in for the framework's data export wizard (Devart.DbForge.Wizards.DataExportWizard), without its pages: the
-// export settings (source, row-count estimate) and the connection the export runs on.
+// export settings (source, row-count estimate), the connection the export runs on, and the plainest export: a table's
+// rows to a CSV file, as /dataexport writes them (its one dialog is in DataExportWizardForm.cs).
 namespace Devart.DbForge.Wizards
 {
 	using System;
@@ -14,7 +15,7 @@ namespace Devart.DbForge.Wizards
 		public Func<object, long?> GetTotalRowsCountFunction { get; set; }
 	}
 
-	public class DataExportWizard : IWizard
+	public partial class DataExportWizard : IWizard
 	{
 		public DataExportWizard(IIocContainer container)
 		{
@@ -31,5 +32,22 @@ namespace Devart.DbForge.Wizards
 		public string ConnectionString => GetConnectionString();
 
 		protected virtual string GetConnectionString() => ConnectionSupport.ConnectionString;
+
+		/// <summary>Writes the source table's rows to the CSV file on the wizard's connection; the result is the number of rows.</summary>
+		public int ExportTo(string outputFile)
+		{
+			var table = (IDbTable)Export.DataSource;
+			string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+			string query = "SELECT * FROM " + (string.IsNullOrEmpty(table.SchemaName) ? "" : Quote(table.SchemaName) + ".") + Quote(table.Name);
+			Devart.DbForge.Data.IDbConnectionExtension locked = ConnectionSupport.LockConnection(new Devart.DbForge.Data.LockConnectionContext());
+			try
+			{
+				return DataExportCommandLineProvider.WriteCsv(Container, (System.Data.IDbConnection)(locked as Devart.DbForge.Data.IDatabaseConnection)?.InnerConnection ?? locked, query, outputFile);
+			}
+			finally
+			{
+				ConnectionSupport.UnlockConnection(locked);
+			}
+		}
 	}
 }

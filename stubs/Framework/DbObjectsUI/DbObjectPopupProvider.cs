@@ -69,6 +69,23 @@ namespace Devart.DbForge.DbObjectsUI
 			base.Initialize(providerId, providerName);
 			RegisterCommandInfo(CommandPrefix + "RetrieveData", CommandGroup, 20, CommandBarControlType.Button);
 			RegisterCommandHandlers(CommandPrefix + "RetrieveData", CommandGroup, (ICommand command, ref CommandStatus status, object param) => RetrieveData(param), null);
+			if (ServiceManager.Features.IsAvailable("DataExport") && Container.IsRegistered(typeof(IWizard), "DataExportWizard"))
+			{
+				RegisterCommandInfo(CommandPrefix + "ExportData", CommandGroup, 30, CommandBarControlType.Button);
+				RegisterCommandHandlers(CommandPrefix + "ExportData", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ExportData(param), null);
+			}
+		}
+
+		/// <summary>Opens the export wizard (the provider's "DataExportWizard") on the first selected table.</summary>
+		public virtual void ExportData(object selectedObject)
+		{
+			DbObject table = PopupProviderUtils.GetDbObjects(selectedObject).FirstOrDefault(o => o is IDbTable);
+			if (table == null)
+				return;
+			var wizard = (Devart.DbForge.Wizards.DataExportWizard)Container.Resolve<IWizard>("DataExportWizard");
+			wizard.Export.DataSource = table;
+			wizard.ConnectionSupport = table.ConnectionSupport;
+			wizard.ShowDialog();
 		}
 
 		protected virtual string GetTableName(IDbObject table) => table.FullName;
