@@ -15,7 +15,7 @@ namespace Tests.Part010
 		{
 			string[][] cases = {
 				new[] { "date", "2024-02-29" }, new[] { "date", "0044-03-15 BC" }, new[] { "date", "20000-01-01" },
-				new[] { "date", "4713-01-01 BC" }, new[] { "timestamp", "0100-02-29 12:00:00.25 BC" },
+				new[] { "date", "4713-01-01 BC" }, new[] { "timestamp", "0005-02-29 12:00:00.25 BC" },
 				new[] { "timestamp", "294276-12-31 23:59:59.999999" }, new[] { "timestamp", "1999-12-31 23:59:59.000001" },
 				new[] { "timestamptz", "0001-01-01 00:00:00+00 BC" },
 			};

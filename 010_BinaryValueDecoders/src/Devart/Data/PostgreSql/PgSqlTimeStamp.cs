@@ -93,9 +93,12 @@ namespace Devart.Data.PostgreSql
     /// <summary>Microseconds from 2000-01-01; a negative year is a BC year.</summary>
     private static long ToMicroseconds(int year, int month, int day, int hour, int minute, int second, int microsecond)
     {
-      if (month < 1 || month > 12 || day < 1 || day > 31 || year == 0)
-        throw new ArgumentOutOfRangeException(year == 0 ? "year" : month < 1 || month > 12 ? "month" : "day");
-      return (DaysFromCivil(year < 0 ? year + 1 : year, month, day) - EpochDays) * MicrosecondsPerDay +
+      long astronomicalYear = year < 0 ? year + 1 : year;
+      if (year == 0 || month < 1 || month > 12)
+        throw new ArgumentOutOfRangeException(year == 0 ? "year" : "month");
+      if (day < 1 || day > DaysFromCivil(month == 12 ? astronomicalYear + 1 : astronomicalYear, month == 12 ? 1 : month + 1, 1) - DaysFromCivil(astronomicalYear, month, 1))
+        throw new ArgumentOutOfRangeException("day");
+      return (DaysFromCivil(astronomicalYear, month, day) - EpochDays) * MicrosecondsPerDay +
         ((hour * 60L + minute) * 60 + second) * 1000000 + microsecond;
     }
 
