@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.PostgreSql;
@@ -21,11 +23,20 @@ namespace Tests.Part012
 
 		public void Dispose() => db.Dispose();
 
+		/// <summary>Every common type comes back equal: text with commas, quotes, CR/LF, empty and NULL; BC dates and years past
+		/// 9999; interval, real/double digits, bytea and int[].</summary>
 		[Fact]
 		public void ExportWritesTheRowsWithPostgreSqlTimestampsAndImportRestoresThem()
 		{
-			Execute(database, "CREATE TABLE t (id int, name text, at timestamp)",
-				"INSERT INTO t VALUES (1, 'plain', '2024-01-02 03:04:05.123456'), (2, 'a, \"quoted\"' || chr(10) || 'line', NULL), (3, '', '1999-12-31 23:59:59'), (4, NULL, NULL)");
+			Execute(database, "CREATE TABLE t (id int, name text, at timestamp, b bigint, n numeric, r real, d double precision, bo bool, dt date, " +
+				"tz timestamptz, tm time, iv interval, u uuid, j jsonb, ip inet, by bytea, arr int[])",
+				"INSERT INTO t VALUES (1, 'plain', '2024-01-02 03:04:05.123456', 9000000000, 12345.6789, 0.3, 0.1::float8 + 0.2::float8, true, '2024-02-29', " +
+				"'2024-01-02 03:04:05.123456+05:30', '12:34:56.789', '1 year 2 mons 3 days 04:05:06.5', 'a0eebc99-9c0b-4ef8-bb6d-6bb9bd380a11', '{\"a\": [1, \"x,y\"]}', " +
+				"'10.0.0.1/24', '\\x00ff10', '{1,2,NULL}'), " +
+				"(2, 'a, \"quoted\"' || chr(13) || chr(10) || 'line', NULL, -1, -0.5, 1.17549435e-38, 1e308, false, '0044-03-15 BC', '2000-01-01 00:00:00+00', " +
+				"'00:00:00', '-1 days -00:00:01', NULL, 'null', '::1', '\\x', '{}'), " +
+				"(3, '', '1999-12-31 23:59:59', 0, 0, 'NaN', '-Infinity', NULL, '20000-01-01', 'infinity', NULL, '-178000000 years', NULL, '[]', NULL, '\\x5c', '{{1,2},{3,4}}'), " +
+				"(4, NULL, '0100-01-01 00:00:00 BC', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL)");
 			string file = Path.Combine(Path.GetTempPath(), database + ".csv");
 			Features features = HostRun.Gates("DataExportCommandLine", "DataExport", "DataImportCommandLine", "DataImport");
 			try
@@ -56,6 +67,55 @@ namespace Tests.Part012
 			Assert.Contains(PgDataExportImportSR.CmdLineDataExportExamples, output);
 			Assert.Equal(0, HostRun.Run(HostRun.Gates("DataExportCommandLine"), out output, "/dataexport", "/?"));
 			Assert.DoesNotContain(PgDataExportImportSR.CmdLineDataExportExamples, output);
+			Assert.Equal(1, HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out output, "/dataexport", "/connection:" + ConnectionString(database), "/table:t"));
+			Assert.Contains(PgDataExportImportSR.CmdLineDataExportExamples, output);
+		}
+
+		/// <summary>The table's explorer menu in the main window opens the export wizard, which writes the CSV /dataexport writes.</summary>
+		[Fact]
+		public void TheExportWizardFromTheTablesMenuWritesTheSameCsvAsTheCommandLine()
+		{
+			Execute(database, "CREATE TABLE t (id int, name text, dt date, iv interval)",
+				"INSERT INTO t VALUES (1, 'a, \"b\"', '0044-03-15 BC', '1 mon 2 days'), (2, NULL, '20000-01-01', NULL)");
+			string expected = Path.Combine(Path.GetTempPath(), database + ".cli.csv"), file = Path.Combine(Path.GetTempPath(), database + ".csv");
+			try
+			{
+				Assert.True(0 == HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/connection:" + ConnectionString(database), "/table:public.t", "/outputfile:" + expected), output);
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DataExport", "DatabaseExplorer"));
+				LoadedParts loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+				var connection = new PgSqlDataConnectionSupport(new DataConnectionModel(ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				using (var window = new MainWindow(loaded))
+				{
+					window.Show();
+					TreeView tree = window.ShowConnection(connection);
+					TreeNode Child(TreeNode parent, string text)
+					{
+						parent.Expand();
+						return parent.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+					}
+					TreeNode table = Child(Child(Child(Child(tree.Nodes[0], database), "public"), "Tables"), "t");
+					var timer = new Timer { Interval = 200 };
+					timer.Tick += (s, e) =>
+					{
+						Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Export Data");
+						if (dialog == null)
+							return;
+						timer.Stop();
+						dialog.Controls.Find("OutputFile", true).Single().Text = file;
+						((Button)dialog.AcceptButton).PerformClick();
+					};
+					timer.Start();
+					table.ContextMenuStrip.Items["ExportData"].PerformClick();
+					window.Close();
+				}
+				connection.Close();
+				Assert.Equal(File.ReadAllText(expected), File.ReadAllText(file));
+			}
+			finally
+			{
+				File.Delete(expected);
+				File.Delete(file);
+			}
 		}
 
 		[Fact]

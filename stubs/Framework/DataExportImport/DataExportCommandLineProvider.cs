@@ -17,14 +17,23 @@ namespace Devart.DbForge
 		protected override string Usage =>
 			"Usage: /dataexport /connection:<connection string> (/table:<table> | /query:<select>) /outputfile:<file.csv>";
 
+		protected override bool HasRequiredSwitches(IDictionary<string, string> switches)
+			=> switches.ContainsKey("outputfile") && (switches.ContainsKey("table") || switches.ContainsKey("query"));
+
 		protected override int Run(IIocContainer container, IDbConnection connection, IDictionary<string, string> arguments)
 		{
 			string query = arguments.TryGetValue("table", out string table)
 				? "SELECT * FROM " + QualifiedTableName(connection, table)
 				: arguments["query"];
+			return WriteCsv(container, connection, query, arguments["outputfile"]);
+		}
+
+		/// <summary>Writes the query's rows to the CSV file (the export wizard writes the same); the result is the number of rows.</summary>
+		public static int WriteCsv(IIocContainer container, IDbConnection connection, string query, string outputFile)
+		{
 			IValueConverterProvider converters = container.IsRegistered<IValueConverterProvider>() ? container.Resolve<IValueConverterProvider>() : null;
 			int rows = 0;
-			using (var writer = new StreamWriter(arguments["outputfile"], false, new UTF8Encoding(false)))
+			using (var writer = new StreamWriter(outputFile, false, new UTF8Encoding(false)))
 			using (IDbCommand command = CreateCommand(connection, query))
 			using (IDataReader reader = command.ExecuteReader())
 			{
@@ -44,7 +53,7 @@ namespace Devart.DbForge
 				return reader.GetValue(ordinal);
 			object value = providerReader.GetProviderSpecificValue(ordinal);
 			IValueConverter converter = converters.GetConverter(value.GetType());
-			return converter != null ? converter.Convert(value) : reader.GetValue(ordinal);
+			return converter != null ? converter.Convert(value) : value;
 		}
 	}
 }
