@@ -103,7 +103,7 @@ namespace Tests.Part013
 					System.Windows.Forms.Application.DoEvents();
 					var items = ((System.Windows.Forms.ListView)wizard.Controls["Tables"]).Items.Cast<System.Windows.Forms.ListViewItem>()
 						.Select(i => string.Join("|", i.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(c => c.Text.Trim()))).ToList();
-					Assert.Contains("\"public\".\"parent\"|20 rows|", items);
+					Assert.Contains("public.parent|20 rows|", items);
 					Assert.Contains("s|integer|PgSqlSerialGenerator", items);
 					Assert.Contains("parent_id|integer|PgSqlTableValuesGenerator", items);
 					Assert.Contains("arr|integer[]|(not generated)", items);
