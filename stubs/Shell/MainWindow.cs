@@ -44,6 +44,8 @@ namespace Devart.Shell.Host
 			MainMenuStrip = menu;
 			Loaded = loaded;
 			ServiceManager.AddService<IToolWindowService>(this);
+			ShowConnections();
+			OpenSqlDocuments();
 		}
 
 		public LoadedParts Loaded { get; }
@@ -68,45 +70,6 @@ namespace Devart.Shell.Host
 			return toolWindow;
 		}
 
-		/// <summary>Shows a connection's Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>
-		public TreeView ShowConnection(Devart.DbForge.IDataConnectionSupport connection)
-		{
-			var hierarchy = ServiceManager.Container.Resolve<Devart.DbForge.DbObjectsUI.IConnectionsHierarchy>();
-			var tree = new TreeView { Dock = DockStyle.Left, Width = 300, Name = "DatabaseExplorer" };
-			tree.BeforeExpand += (s, e) =>
-			{
-				if (e.Node.Nodes.Count == 1 && e.Node.Nodes[0].Tag == null)
-				{
-					e.Node.Nodes.Clear();
-					foreach (INode child in hierarchy.GetChildren((INode)e.Node.Tag))
-						e.Node.Nodes.Add(TreeNodeOf(child));
-				}
-			};
-			tree.Nodes.Add(TreeNodeOf((INode)ServiceManager.RootContainer.Resolve(typeof(INode), "DataConnectionSupport", new object[] { connection })));
-			Controls.Add(tree);
-			documents.BringToFront();
-			return tree;
-		}
-
-		private static TreeNode TreeNodeOf(INode node)
-		{
-			var item = new TreeNode(node.DisplayText) { Tag = node };
-			if (!node.IsAlwaysLeaf)
-				item.Nodes.Add(new TreeNode());
-			if ((ServiceManager.CommandBars.GetPopupProvider(node.GetType()) ?? ServiceManager.CommandBars.GetPopupProvider(node.NodeObject.GetType())) is PopupProvider popup)
-			{
-				var menu = new ContextMenuStrip();
-				foreach (PopupCommand command in popup.Commands)
-				{
-					string name = command.Name;
-					var items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
-					items.Add(new ToolStripMenuItem(name, null, (s, e) => popup.Invoke(name, node), name));
-				}
-				item.ContextMenuStrip = menu;
-			}
-			return item;
-		}
-
 		/// <summary>Opens a new document of the factory's kind in a tab.</summary>
 		public IDocument NewDocument(Type factoryType, string extension)
 		{
@@ -125,6 +88,7 @@ namespace Devart.Shell.Host
 				document.Control.Dock = DockStyle.Fill;
 				page.Controls.Add(document.Control);
 			}
+			AttachSqlDocument(document, page);
 			documents.TabPages.Add(page);
 			return document;
 		}

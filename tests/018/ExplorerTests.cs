@@ -215,6 +215,56 @@ namespace Tests.Part018
 			Assert.True(provider.CanShowFor(new INode[] { Node(db.Schema), Node(db.Schema) }));
 		}
 
+		private static TreeNode Child(TreeNode parent, string text)
+		{
+			parent.Expand();
+			return parent.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+		}
+
+		private static void Click(TreeNode node, params string[] path)
+		{
+			ToolStripItemCollection items = node.ContextMenuStrip.Items;
+			foreach (string name in path.Take(path.Length - 1))
+				items = ((ToolStripMenuItem)items[name]).DropDownItems;
+			items[path.Last()].PerformClick();
+		}
+
+		[Fact]
+		public void TheProgramsConnectionsShowInTheMainWindowWithParametersAndTheTableMenuScriptsAndRefreshes()
+		{
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				connections.Add(db.Connection);
+				var tree = (TreeView)window.Controls.Find("DatabaseExplorer", false).Single();
+				TreeNode root = tree.Nodes.Cast<TreeNode>().Single();
+				Assert.StartsWith(db.DatabaseName + ".", root.Text);
+				TreeNode schema = Child(Child(root, db.DatabaseName), "s18");
+				TreeNode functions = Child(schema, "Functions");
+				functions.Expand();
+				TreeNode parameters = functions.Nodes.Cast<TreeNode>().Select(f => Child(f, "Parameters")).Single(p =>
+				{
+					p.Expand();
+					return p.Nodes.Count == 3;
+				});
+				Assert.Equal(new[] { "a", "b", "c" }, parameters.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+				TreeNode table = Child(Child(schema, "Tables"), "t1");
+				Click(table, "GenerateScriptAs", "GenerateScriptAsCreate");
+				string script = window.SqlDocuments.Keys.Single().Text;
+				Assert.StartsWith("CREATE TABLE if not exists \"s18\".\"t1\"", script);
+				Assert.Contains("CHECK (n > 0)", script);
+
+				Assert.Equal("id", Child(Child(table, "Columns"), "id").Text);
+				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "ALTER TABLE s18.t1 ADD COLUMN added18 int");
+				Click(table, "Refresh");
+				Assert.Equal("added18", Child(Child(table, "Columns"), "added18").Text);
+				window.Close();
+			}
+		}
+
 		[Fact]
 		public void TheMainWindowShowsTheExplorerTreeTheTableMenuAndTheDropDatabaseDialog()
 		{
@@ -223,11 +273,6 @@ namespace Tests.Part018
 				window.Show();
 				TreeView tree = window.ShowConnection(db.Connection);
 				Application.DoEvents();
-				TreeNode Child(TreeNode parent, string text)
-				{
-					parent.Expand();
-					return parent.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
-				}
 				TreeNode database = Child(tree.Nodes[0], db.DatabaseName);
 				TreeNode table = Child(Child(Child(database, "s18"), "Tables"), "t1");
 				Assert.Equal("id", Child(Child(table, "Columns"), "id").Text);

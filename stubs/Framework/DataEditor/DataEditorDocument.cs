@@ -1,5 +1,5 @@
 // Stand-in for the data editor's table document (grid over Windows Forms in place of the DevExpress grid): a table's
-// rows, read with the provider's own values, in a grid whose cells show and parse values through the cell editors
+// or a query's rows, read with the provider's own values, in a grid whose cells show and parse values through the cell editors
 // that the provider's DataEditorTableAdapter picks for each column type.
 namespace Devart.DbForge.DataEditor
 {
@@ -22,21 +22,37 @@ namespace Devart.DbForge.DataEditor
 			{
 				command.CommandText = "SELECT * FROM " + tableName;
 				using (DbDataReader reader = command.ExecuteReader())
-				{
-					for (int i = 0; i < reader.FieldCount; i++)
-					{
-						Table.Columns.Add(reader.GetName(i), typeof(object));
-						ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
-					}
-					while (reader.Read())
-					{
-						var values = new object[reader.FieldCount];
-						for (int i = 0; i < values.Length; i++)
-							values[i] = reader.GetProviderSpecificValue(i);
-						Table.Rows.Add(values);
-					}
-				}
+					Load(adapter, reader);
 			}
+			Bind();
+		}
+
+		/// <summary>Reads the rows of a query's open reader; <paramref name="title"/> names the result.</summary>
+		public DataEditorDocument(DataEditorTableAdapter adapter, DbDataReader reader, string title)
+		{
+			TableName = title;
+			Load(adapter, reader);
+			Bind();
+		}
+
+		private void Load(DataEditorTableAdapter adapter, DbDataReader reader)
+		{
+			for (int i = 0; i < reader.FieldCount; i++)
+			{
+				Table.Columns.Add(reader.GetName(i), typeof(object));
+				ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
+			}
+			while (reader.Read())
+			{
+				var values = new object[reader.FieldCount];
+				for (int i = 0; i < values.Length; i++)
+					values[i] = reader.GetProviderSpecificValue(i);
+				Table.Rows.Add(values);
+			}
+		}
+
+		private void Bind()
+		{
 			grid.DataSource = Table;
 			grid.CellFormatting += (sender, e) =>
 			{

@@ -49,6 +49,7 @@ namespace Devart.DbForge.DbObjectsUI
 				command.ExecuteNonQuery();
 		}
 
+		/// <summary>The node's object is deleted (or only its node, when false); the generic object nodes drop their object.</summary>
 		public virtual void OnDelete(bool deleteNodeObject)
 		{
 		}
@@ -64,6 +65,12 @@ namespace Devart.DbForge.DbObjectsUI
 			CanDeleteNode = true;
 		}
 
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
+
 		protected override string ConfirmDropText => DbStringsRes.ConfirmDropDatabase;
 	}
 
@@ -73,6 +80,12 @@ namespace Devart.DbForge.DbObjectsUI
 		{
 			iconIndex = 1010;
 			CanDeleteNode = true;
+		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
 		}
 
 		/// <summary>The query Retrieve Data runs for the table.</summary>
@@ -88,6 +101,12 @@ namespace Devart.DbForge.DbObjectsUI
 			iconIndex = 1012;
 			CanDeleteNode = true;
 		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
 	}
 
 	public class DbTriggerNode : DbObjectNode
@@ -98,6 +117,12 @@ namespace Devart.DbForge.DbObjectsUI
 			IsAlwaysLeaf = true;
 			CanDeleteNode = true;
 		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
 	}
 
 	public class DbStoredProcedureNode : DbObjectNode
@@ -107,6 +132,12 @@ namespace Devart.DbForge.DbObjectsUI
 			iconIndex = 1014;
 			CanDeleteNode = true;
 		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
 	}
 
 	public class DbColumnNode : DbObjectNode
@@ -115,6 +146,12 @@ namespace Devart.DbForge.DbObjectsUI
 		{
 			iconIndex = 1060;
 			IsAlwaysLeaf = true;
+		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
 		}
 
 		public DbColumn DbColumn => NodeObject as DbColumn;
@@ -128,6 +165,12 @@ namespace Devart.DbForge.DbObjectsUI
 			IsAlwaysLeaf = true;
 			CanDeleteNode = true;
 		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
 	}
 
 	public class DbForeignKeyNode : DbObjectNode
@@ -136,6 +179,12 @@ namespace Devart.DbForge.DbObjectsUI
 		{
 			iconIndex = 1072;
 			CanDeleteNode = true;
+		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
 		}
 	}
 
@@ -146,6 +195,12 @@ namespace Devart.DbForge.DbObjectsUI
 			iconIndex = 1074;
 			CanDeleteNode = true;
 		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
+		}
 	}
 
 	public class DbIndexNode : DbObjectNode
@@ -154,6 +209,12 @@ namespace Devart.DbForge.DbObjectsUI
 		{
 			iconIndex = 1076;
 			CanDeleteNode = true;
+		}
+
+		public override void OnDelete(bool deleteNodeObject)
+		{
+			if (deleteNodeObject)
+				DeleteObject();
 		}
 	}
 
@@ -177,6 +238,7 @@ namespace Devart.DbForge.DbObjectsUI
 		public object NodeObject { get; }
 		public int IconIndex => 900;
 		public bool IsAlwaysLeaf => false;
-		public string DisplayText => (NodeObject as IDataConnectionSupport)?.ToString();
+		/// <summary>The connection's name; an unnamed connection shows the name made from its settings.</summary>
+		public string DisplayText => string.IsNullOrEmpty((NodeObject as IDataConnectionSupport)?.Name) ? (NodeObject as DataConnectionSupport)?.GetDefaultName() : ((IDataConnectionSupport)NodeObject).Name;
 	}
 }

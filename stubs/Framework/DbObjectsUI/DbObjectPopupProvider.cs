@@ -8,6 +8,8 @@ namespace Devart.DbForge.DbObjectsUI
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
+	using Devart.DbForge.DbObjectControllers;
+	using Devart.DbForge.DbObjectModels;
 	using Devart.DbForge.DbObjects;
 	using Devart.Shell;
 	using Devart.Shell.Common.Utils;
@@ -46,8 +48,39 @@ namespace Devart.DbForge.DbObjectsUI
 			if (scripts.Length > 0)
 				RegisterCommandInfo(CommandPrefix + "GenerateScriptAs", CommandGroup, 100, CommandBarControlType.Popup);
 			for (int i = 0; i < scripts.Length; i++)
+			{
 				RegisterCommandInfo(CommandPrefix + scripts[i], CommandGroup, CommandPrefix + "GenerateScriptAs", CommandGroup, 10 * (i + 1), CommandBarControlType.Button);
+				var contentType = (GenerateContentType)Enum.Parse(typeof(GenerateContentType), scripts[i].Substring("GenerateScriptAs".Length).Replace("DropAndCreate", "DropCreate"));
+				RegisterCommandHandlers(CommandPrefix + scripts[i], CommandGroup, (ICommand command, ref CommandStatus status, object param) => GenerateScriptAs(param, contentType), null);
+			}
 			RegisterCommandInfo(CommandPrefix + "Delete", CommandGroup, 900, CommandBarControlType.Button);
+			RegisterCommandHandlers(CommandPrefix + "Refresh", CommandGroup, (ICommand command, ref CommandStatus status, object param) => Refresh(param), null);
+			RegisterCommandHandlers(CommandPrefix + "Delete", CommandGroup, (ICommand command, ref CommandStatus status, object param) => Delete(param), null);
+		}
+
+		/// <summary>Forgets what was read below the selected objects, so that their nodes read it again.</summary>
+		protected virtual void Refresh(object selectedObject)
+		{
+			foreach (DbObject dbObject in PopupProviderUtils.GetDbObjects(selectedObject))
+				dbObject.ClearChildren();
+		}
+
+		/// <summary>Drops each selected object whose node may be deleted, once its drop is confirmed.</summary>
+		protected virtual void Delete(object selectedObject)
+		{
+			foreach (DbObjectNode node in PopupProviderUtils.GetNodes(selectedObject).Where(n => n.CanDeleteNode))
+				if (node.ConfirmDeleteNode())
+					node.OnDelete(true);
+		}
+
+		/// <summary>The script of the selected objects from the provider's script generator, in a new SQL document.</summary>
+		protected virtual void GenerateScriptAs(object selectedObject, GenerateContentType contentType)
+		{
+			List<IDbObject> objects = PopupProviderUtils.GetDbObjects(selectedObject).Cast<IDbObject>().ToList();
+			if (objects.Count == 0)
+				return;
+			string script = Container.Resolve<ISqlScriptGenerator>().Generate(objects, contentType);
+			DocumentUtils.OpenNewSqlDocument(script, objects[0].ConnectionSupport, ((DbObject)objects[0]).GetDatabaseName());
 		}
 	}
 
@@ -86,7 +119,7 @@ namespace Devart.DbForge.DbObjectsUI
 		}
 
 		protected virtual void RetrieveData(IDataConnectionSupport connection, string databaseName, string queryText)
-			=> DocumentUtils.OpenNewSqlDocument(queryText, connection, databaseName);
+			=> DocumentUtils.OpenNewSqlDocument(queryText, connection, databaseName, true);
 	}
 
 	public class DbViewPopupProvider : DbTablePopupProvider
@@ -171,6 +204,11 @@ namespace Devart.DbForge.DbObjectsUI
 
 	public static class PopupProviderUtils
 	{
+		/// <summary>The object nodes of a selection: a node or a list of them.</summary>
+		public static IEnumerable<DbObjectNode> GetNodes(object selectedObject)
+			=> selectedObject is DbObjectNode node ? new[] { node }
+				: selectedObject is IEnumerable items && !(selectedObject is string) ? items.OfType<DbObjectNode>() : new DbObjectNode[0];
+
 		/// <summary>The live objects of a selection: nodes, objects, or a list of them.</summary>
 		public static IEnumerable<DbObject> GetDbObjects(object selectedObject)
 		{
@@ -202,6 +240,8 @@ namespace Devart.Shell.Common.Utils
 		public string Text { get; set; }
 		public IDataConnectionSupport Connection { get; set; }
 		public string Database { get; set; }
+		/// <summary>Whether the document runs its text once opened (Retrieve Data).</summary>
+		public bool Execute { get; set; }
 	}
 
 	public static class DocumentUtils
@@ -209,7 +249,7 @@ namespace Devart.Shell.Common.Utils
 		/// <summary>Raised for each new SQL document; the window that shows documents opens it.</summary>
 		public static event EventHandler<NewSqlDocumentEventArgs> SqlDocumentOpened;
 
-		public static void OpenNewSqlDocument(string text, IDataConnectionSupport connection, string database)
-			=> SqlDocumentOpened?.Invoke(null, new NewSqlDocumentEventArgs { Text = text, Connection = connection, Database = database });
+		public static void OpenNewSqlDocument(string text, IDataConnectionSupport connection, string database, bool execute = false)
+			=> SqlDocumentOpened?.Invoke(null, new NewSqlDocumentEventArgs { Text = text, Connection = connection, Database = database, Execute = execute });
 	}
 }

@@ -41,7 +41,9 @@ namespace Devart.DbForge
 		public IDocumentData Data { get; }
 		/// <summary>The profiler view when the document shows one (a .sqlplan file), else the editor.</summary>
 		public Control Control => (Control)ProfilerControl ?? editor;
-		public string Text => editor.Text;
+		public string Text { get => editor.Text; set => editor.Text = value; }
+		/// <summary>The connection the document's script runs on and completes names from.</summary>
+		public IDataConnectionSupport Connection { get; set; }
 		public DefaultNameMap DefaultOwners { get; } = new DefaultNameMap();
 		public string Name => Path.GetFileName(FileName);
 		public string Moniker => FileName;

@@ -117,6 +117,9 @@ namespace Devart.DbForge
 
 		public bool NavigateToError { get; set; }
 
+		/// <summary>Raised with each statement's open reader before the run reads past its rows (a document shows them).</summary>
+		public event Action<IDataReader> ReaderOpened;
+
 		protected bool ParameterCheck { get; set; }
 
 		protected string Moniker { get; set; } = "SQL1.sql";
@@ -155,6 +158,7 @@ namespace Devart.DbForge
 						command.CommandTimeout = connectionSupport is DataConnectionSupport support ? support.ExecutionTimeout : 0;
 						using (IDataReader reader = command.ExecuteReader())
 						{
+							ReaderOpened?.Invoke(reader);
 							do
 							{
 								while (reader.Read())

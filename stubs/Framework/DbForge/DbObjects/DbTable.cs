@@ -646,6 +646,10 @@ namespace Devart.DbForge.DbObjects
 		{
 		}
 
+		/// <summary>The routine's children in the explorer: its parameters.</summary>
+		public override void CreateChildren(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, CancellationToken cancellation)
+			=> list.Add(Parameters);
+
 		/// <summary>Whether two routines have equal parameter lists.</summary>
 		public static bool AreParametersEqual(IEnumerable x, IEnumerable y, IOptionGroup options) => AreParametersEqual(x, y);
 

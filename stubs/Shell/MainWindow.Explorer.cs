@@ -1,0 +1,103 @@
+// Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
+// of the program's connection list (and of those added later), each node with its popup menu.
+namespace Devart.Shell.Host
+{
+	using System;
+	using System.Linq;
+	using System.Windows.Forms;
+	using Devart.ComponentModel;
+	using Devart.DbForge;
+	using Devart.DbForge.DbObjects;
+	using Devart.DbForge.DbObjectsUI;
+
+	public sealed partial class MainWindow
+	{
+		private TreeView explorer;
+
+		/// <summary>Shows every connection of the program's list, and each one added to it while the window is open.</summary>
+		private void ShowConnections()
+		{
+			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
+				return;
+			foreach (IDataConnectionSupport connection in list.Connections.ToList())
+				ShowConnection(connection);
+			if (!(list is ConnectionList host))
+				return;
+			EventHandler<EventArgs<IDataConnectionSupport>> added = (s, e) => ShowConnection(e.Value);
+			host.ConnectionAdded += added;
+			FormClosed += (s, e) => host.ConnectionAdded -= added;
+		}
+
+		/// <summary>Adds a connection's root node to the Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>
+		public TreeView ShowConnection(IDataConnectionSupport connection)
+		{
+			if (explorer == null)
+			{
+				var hierarchy = ServiceManager.Container.Resolve<IConnectionsHierarchy>();
+				explorer = new TreeView { Dock = DockStyle.Left, Width = 300, Name = "DatabaseExplorer" };
+				explorer.BeforeExpand += (s, e) =>
+				{
+					if (e.Node.Nodes.Count == 1 && e.Node.Nodes[0].Tag == null)
+					{
+						e.Node.Nodes.Clear();
+						foreach (INode child in hierarchy.GetChildren((INode)e.Node.Tag))
+							e.Node.Nodes.Add(TreeNodeOf(child));
+					}
+				};
+				// A right click selects the node whose menu opens.
+				explorer.NodeMouseClick += (s, e) => explorer.SelectedNode = e.Node;
+				Controls.Add(explorer);
+				documents.BringToFront();
+			}
+			explorer.Nodes.Add(TreeNodeOf((INode)ServiceManager.RootContainer.Resolve(typeof(INode), "DataConnectionSupport", new object[] { connection })));
+			return explorer;
+		}
+
+		private TreeNode TreeNodeOf(INode node)
+		{
+			var item = new TreeNode(node.DisplayText) { Tag = node };
+			if (!node.IsAlwaysLeaf)
+				item.Nodes.Add(new TreeNode());
+			if ((ServiceManager.CommandBars.GetPopupProvider(node.GetType()) ?? ServiceManager.CommandBars.GetPopupProvider(node.NodeObject.GetType())) is PopupProvider popup)
+			{
+				var menu = new ContextMenuStrip();
+				foreach (PopupCommand command in popup.Commands)
+				{
+					string name = command.Name;
+					var items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
+					items.Add(new ToolStripMenuItem(name, null, (s, e) => Invoke(popup, name, item), name));
+				}
+				item.ContextMenuStrip = menu;
+			}
+			return item;
+		}
+
+		/// <summary>Runs a menu entry on the node; after Refresh the node, after Delete its parent, reads its children again.</summary>
+		private static void Invoke(PopupProvider popup, string name, TreeNode item)
+		{
+			popup.Invoke(name, item.Tag);
+			if (name.EndsWith("Refresh", StringComparison.Ordinal))
+				Reload(item);
+			else if (name.EndsWith("Delete", StringComparison.Ordinal) && item.Parent != null)
+			{
+				object owner = ((INode)item.Parent.Tag).NodeObject;
+				if (owner is DbObjectCollection collection)
+					collection.Clear(true);
+				else
+					(owner as DbObject)?.ClearChildren();
+				Reload(item.Parent);
+			}
+		}
+
+		private static void Reload(TreeNode item)
+		{
+			bool expanded = item.IsExpanded;
+			item.Collapse();
+			item.Nodes.Clear();
+			item.Nodes.Add(new TreeNode());
+			if (expanded)
+				item.Expand();
+		}
+	}
+}
