@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.DbForge.DataEditor;
+using Devart.Shell;
 using Devart.Shell.Host;
 using KmFG;
 using Xunit;
@@ -45,6 +47,43 @@ namespace Tests.Part011
 					document.Grid.EditingControl.Text = "10.0.0.1/8";
 					document.Grid.EndEdit();
 					Assert.IsType<PgSqlInet>(row.Cells[3].Value);
+					window.Close();
+				}
+			}
+		}
+
+		[Fact]
+		public void RetrieveDataFromTheExplorerOpensTheRowsInTheGridWithAnEditorPerTypeArraysIncluded()
+		{
+			using (var database = new PgTestDatabase("test011_"))
+			{
+				database.RunScript("CREATE TABLE cells (d date, a int[], t text[]);\nINSERT INTO cells VALUES ('2024-01-02', '{1,2}', '{x,y}')");
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
+				var connections = new ConnectionList();
+				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+				LoadedParts loaded = Program.Start(Tests.Start.StartTests.BinDirectory);
+				connections.Add(database.Connect(ServiceManager.GetContainer(PartLoader.ProviderId(loaded.Parts))));
+				using (var window = new MainWindow(loaded))
+				{
+					window.Show();
+					TreeNode node = ((TreeView)window.Controls.Find("DatabaseExplorer", false).Single()).Nodes[0];
+					foreach (string text in new[] { database.Name, "public", "Tables", "cells" })
+					{
+						node.Expand();
+						node = node.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+					}
+					node.ContextMenuStrip.Items["RetrieveData"].PerformClick();
+					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Single();
+					Assert.Equal("SELECT * FROM \"public\".\"cells\" LIMIT 1000;" + Environment.NewLine, view.Document.Text);
+					DataEditorDocument grid = view.Grids.Single();
+					Assert.IsType<RepositoryItemPgSqlDateEdit>(grid.ColumnEditors[0]);
+					Assert.IsType<RepositoryItemPgSqlTextEdit>(grid.ColumnEditors[1]);
+					Assert.IsType<RepositoryItemPgSqlTextEdit>(grid.ColumnEditors[2]);
+					Assert.Same(grid.Control, view.Results.TabPages[0].Controls[0]);
+					Application.DoEvents();
+					DataGridViewRow row = grid.Grid.Rows[0];
+					Assert.Equal(new DateTime(2024, 1, 2).ToString("d"), row.Cells[0].FormattedValue);
+					Assert.Equal("{1,2}", row.Cells[1].FormattedValue);
 					window.Close();
 				}
 			}

@@ -40,13 +40,14 @@ namespace Devart.DbForge.DataEditor.Editors
 
 		protected abstract IMaskPatch CreateMaskPatcher();
 
-		/// <summary>Reads the format letter (default "G") and sets the patched mask on the item.</summary>
+		/// <summary>Reads the format letter (default "G") and sets the patched mask on the item, and its display format.</summary>
 		public void ApplyFormatOptions(Devart.Shell.IOptionGroup options)
 		{
 			string format = options?.GetValue(OptionsFormatName ?? string.Empty) as string;
 			string mask = MaskPatcher.Apply(string.IsNullOrEmpty(format) ? "G" : format, false);
 			RepositoryItem.Mask.EditMask = mask;
-			RepositoryItem.DisplayFormat.FormatString = mask;
+			// The edit mask widens the year for the server's range; values show the year at its own width.
+			RepositoryItem.DisplayFormat.FormatString = System.Text.RegularExpressions.Regex.Replace(mask, "y{4,}", "yyyy");
 			RepositoryItem.EditFormat.FormatString = mask;
 			RepositoryItem.DisplayFormat.FormatType = RepositoryItem.EditFormat.FormatType = FormatType.DateTime;
 		}

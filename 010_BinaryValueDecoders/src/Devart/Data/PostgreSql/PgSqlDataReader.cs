@@ -181,9 +181,13 @@ namespace Devart.Data.PostgreSql
       throw new IndexOutOfRangeException(name);
     }
 
+    /// <summary>The column's type name; an array column's is its element type's followed by "[]" ("integer[]").</summary>
     public override string GetDataTypeName(int ordinal)
     {
-      return PgSqlUtils.PgSqlTypeToString(GetFieldPgSqlType(ordinal));
+      PgSqlType type = GetFieldPgSqlType(ordinal);
+      if (type == PgSqlType.Array)
+        return PgSqlUtils.PgSqlTypeToString(TypeMapper.GetElementType(Column(ordinal).Position, false)) + "[]";
+      return PgSqlUtils.PgSqlTypeToString(type);
     }
 
     public override Type GetFieldType(int ordinal)
