@@ -43,7 +43,7 @@ namespace Devart.Shell.Host
 				.Cast<DocumentFactoryExtensionAttribute>().Any(a => a.Extension == "sql"));
 			if (factory == null || !(NewDocument(factory, "sql") is SqlDocument document) || !sqlDocuments.TryGetValue(document, out SqlDocumentView view))
 				return null;
-			document.Connection = connection;
+			document.Connection = connection ?? document.Connection;
 			document.Text = text;
 			documents.SelectedIndex = documents.TabCount - 1;
 			if (execute)

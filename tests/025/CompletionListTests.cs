@@ -11,6 +11,7 @@ using Devart.DbForge.SqlComplete.Core.Features.Common.Interfaces;
 using Devart.DbForge.SqlComplete.Core.Features.Common.Options;
 using Devart.DbForge.SqlComplete.Core.Features.MemberList;
 using Devart.Shell;
+using Devart.Shell.Host;
 using Tests.Part019;
 using Tests.Part022;
 using Xunit;
@@ -74,6 +75,43 @@ namespace Tests.Part025
 				finally
 				{
 					support.Close();
+				}
+			}
+		}
+
+		[Fact]
+		public void TheWindowsSqlDocumentCompletesAliasColumnsTypedSchemaTablesAndTheScriptsCte()
+		{
+			using (var database = new PgTestDatabase("t025_"))
+			{
+				database.RunScript("CREATE SCHEMA inventory;\nCREATE TABLE inventory.stock (k int);\nCREATE TABLE mytable (id int, note text);\nCREATE TABLE suppliers (sid int, sname text)");
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("SqlCompleteStandalone"));
+				var connections = new ConnectionList();
+				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+				LoadedParts loaded = Program.Start(Tests.Start.StartTests.BinDirectory);
+				IIocContainer container = ServiceManager.GetContainer(PartLoader.ProviderId(loaded.Parts));
+				connections.Add(database.Connect(container));
+				Func<string, string> q = container.Resolve<ISchemaObjectNameConverter>().Validate;
+				using (var window = new MainWindow(loaded))
+				{
+					window.Show();
+					MainWindow.SqlDocumentView view = window.OpenSqlDocument("", null, false);
+					string[] At(string text)
+					{
+						view.Editor.Text = text.Replace("|", "");
+						view.Editor.SelectionStart = text.IndexOf('|');
+						view.ShowMembers();
+						return view.MemberList.Visible ? view.MemberList.Items.Cast<string>().ToArray() : new string[0];
+					}
+					string[] columns = At("SELECT t.| FROM mytable t JOIN suppliers s ON true");
+					Assert.Contains(q("note"), columns);
+					Assert.DoesNotContain(q("sid"), columns);
+					Assert.Equal(new[] { q("sid"), q("sname") }, At("SELECT s.s| FROM mytable t JOIN suppliers s ON true"));
+					Assert.Equal(new[] { q("inventory") + "." + q("stock") }, At("SELECT * FROM inventory.st|"));
+					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
+					view.InsertMember();
+					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
+					window.Close();
 				}
 			}
 		}

@@ -20,6 +20,8 @@ namespace Devart.DbForge.DeclarationRepository
 		protected const uint StartVariableBaseAction = 262153;
 		protected const uint StartParameterAction = 262185;
 		protected const uint CreateVirtualDeclarationAction = 262192;
+		protected const uint ColumnDeclarationAction = 262169;
+		protected const uint CteDeclarationAction = 262208;
 
 		private readonly Stack<CompositeDeclaration> scopes = new Stack<CompositeDeclaration>();
 
@@ -65,6 +67,10 @@ namespace Devart.DbForge.DeclarationRepository
 					return CreateVirtualDeclaration(parameters);
 				case StartParameterAction:
 					return StartParameter(parameters) != null;
+				case ColumnDeclarationAction:
+					return DeclareColumn(parameters);
+				case CteDeclarationAction:
+					return DeclareCte(parameters);
 			}
 			return null;
 		}
@@ -108,6 +114,22 @@ namespace Devart.DbForge.DeclarationRepository
 				declaration.Properties.SetProperty("Owner", parameters[2]);
 			CurrentScope.Members.Add(declaration);
 			return declaration;
+		}
+
+		/// <summary>(name, span): a column the script declares (CREATE TABLE) in the current scope.</summary>
+		private IDeclaration DeclareColumn(params object[] parameters)
+		{
+			ColumnDeclaration column = CreateColumnDeclaration(Convert.ToString(parameters[0]), null, null);
+			CurrentScope.Members.Add(column);
+			return column;
+		}
+
+		/// <summary>(name, span): a common table expression (WITH name AS ...) of the current scope.</summary>
+		private IDeclaration DeclareCte(params object[] parameters)
+		{
+			var cte = new CompositeDeclaration(Convert.ToString(parameters[0]), DeclarationType.CteTable, null, null);
+			CurrentScope.Members.Add(cte);
+			return cte;
 		}
 
 		/// <summary>(name, declaration type, span): a declaration standing for an object the script names.</summary>

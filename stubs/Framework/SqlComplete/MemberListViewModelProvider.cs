@@ -77,7 +77,9 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			DefaultOwners = defaultOwners;
 			ScriptScopeProvider script = container.Resolve<IScopeProviderFactory>().GetScriptScopeProvider(new ScriptScopeSettings());
 			var places = new Places(script);
-			ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(container.Resolve<ITokenSourceProvider>().GetTokens(text, true), null);
+			// A qualifier with no name after its dot yet is parsed with a name in its place, so the statement's parse goes on.
+			string parsed = caret > 0 && text[caret - 1] == '.' ? text.Insert(caret, "x") : text;
+			ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(container.Resolve<ITokenSourceProvider>().GetTokens(parsed, true), null);
 			ISqlParser parser = container.Resolve<ISqlParser>(stream);
 			parser.AddActionTarget(places);
 			parser.Parse(null, new ParseOptions(ParseRequest.Full));
@@ -97,9 +99,15 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 
 			var found = new List<IDeclaration>();
 			List<IDeclaration> serverDeclarations = server.ToList();
+			string qualifier = input.Count > 1 ? input[input.Count - 2].Text : null;
 			if (context.Types.Intersects(DeclarationType.Column))
-				found.AddRange(TableSources(script.Root).SelectMany(s => Resolve(s.Name, context.QualifierTypes, serverDeclarations)).OfType<ICompositeDeclaration>()
+				found.AddRange(TableSources(script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, serverDeclarations)).OfType<ICompositeDeclaration>()
 					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
+			// The script's own declarations of the kinds the place offers (its common table expressions, aliases ...); columns
+			// come only through the table sources.
+			if (qualifier == null)
+				found.AddRange(Declarations(script.Root).Where(d => d.Type != null && d.Type.Intersects(context.Types) && d.Type != DeclarationType.TableSource
+					&& d.Type != DeclarationType.Column && !d.Properties.GetProperty<bool>("IsVirtual")));
 			var builderContext = new BuilderContext(input, TypeMap.ToDbObjectType(context.Types), TypeMap.ToDbObjectType(context.OwnerTypes), this);
 			found.AddRange(container.Resolve<SearchTreeBuilder>().Build(builderContext).Find(serverDeclarations));
 
@@ -113,9 +121,21 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				.Select(d => new MemberListItem(d, generator.GenerateDeclaration(d, settings))).ToList();
 		}
 
-		private static IEnumerable<IDeclaration> TableSources(IDeclaration scope)
-			=> (scope as ICompositeDeclaration)?.Members.SelectMany(m => (m.Type == DeclarationType.TableSource ? new[] { m } : new IDeclaration[0]).Concat(TableSources(m)))
-				?? Enumerable.Empty<IDeclaration>();
+		private static IEnumerable<IDeclaration> Declarations(IDeclaration scope)
+			=> (scope as ICompositeDeclaration)?.Members.SelectMany(m => new[] { m }.Concat(Declarations(m))) ?? Enumerable.Empty<IDeclaration>();
+
+		/// <summary>The names of the statement's table sources; with a qualifier, of the one it names (by alias or by name).</summary>
+		private static IEnumerable<string> TableSources(IDeclaration scope, string qualifier)
+		{
+			List<IDeclaration> declarations = Declarations(scope).ToList();
+			IEnumerable<string> sources = declarations.Where(d => d.Type == DeclarationType.TableSource).Select(d => d.Name);
+			if (qualifier == null)
+				return sources;
+			qualifier = qualifier.Trim('"');
+			return declarations.Where(d => d.Type == DeclarationType.Alias && string.Equals(d.Name, qualifier, StringComparison.OrdinalIgnoreCase))
+				.Select(d => Convert.ToString(d.Properties.GetProperty("Owner")))
+				.Concat(sources.Where(s => string.Equals(s?.Split('.').Last(), qualifier, StringComparison.OrdinalIgnoreCase))).Distinct();
+		}
 
 		/// <summary>The object of the kinds a table source names: "s.t" in schema s, "t" in the default schemas.</summary>
 		private IEnumerable<IDeclaration> Resolve(string name, BitSet kinds, IEnumerable<IDeclaration> server)

@@ -110,8 +110,10 @@ namespace Devart.DbForge.SqlComplete.Core.Search
 			bool result = false;
 			foreach (TypesTreeNode owner in candidate.Where(c => c.Type == DbObjectType.Database || c.Type == DbObjectType.Schema))
 			{
-				result |= BuildDefaultOwnerSearchSubTree(context.SearchParameters.DefaultOwners?.GetCurrentOwner(TypeMap.ToDeclarationType(owner.Type)),
-					context, parent, owner, depth);
+				// The typed qualifiers fill the innermost owner levels: a level they fill is not looked for in its default owner.
+				if (context.InputName.Count - 1 - depth < OwnerLevels(owner))
+					result |= BuildDefaultOwnerSearchSubTree(context.SearchParameters.DefaultOwners?.GetCurrentOwner(TypeMap.ToDeclarationType(owner.Type)),
+						context, parent, owner, depth);
 				if (VerifyInputName(context, parent, owner, depth))
 				{
 					DbObjectType childrenMask = owner.ChildrenMask & context.AllowedResultTypes;
@@ -123,6 +125,10 @@ namespace Devart.DbForge.SqlComplete.Core.Search
 			}
 			return result;
 		}
+
+		/// <summary>The owner levels from the candidate down (a schema 1, a database holding schemas 2).</summary>
+		private static int OwnerLevels(TypesTreeNode owner)
+			=> 1 + owner.Where(c => c.Type == DbObjectType.Database || c.Type == DbObjectType.Schema).Select(OwnerLevels).DefaultIfEmpty(0).Max();
 
 		/// <summary>Looks in the default owner of the candidate's kind (the current database, the current schema).</summary>
 		protected virtual bool BuildDefaultOwnerSearchSubTree(string defaultOwnerName, BuilderContext context, SearchTreeNode resultSubTree, TypesTreeNode currentCandidate, int currentCandidateDepth)
