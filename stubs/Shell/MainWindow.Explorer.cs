@@ -26,7 +26,7 @@ namespace Devart.Shell.Host
 				return;
 			EventHandler<EventArgs<IDataConnectionSupport>> added = (s, e) => ShowConnection(e.Value);
 			host.ConnectionAdded += added;
-			FormClosed += (s, e) => host.ConnectionAdded -= added;
+			Disposed += (s, e) => host.ConnectionAdded -= added;
 		}
 
 		/// <summary>Adds a connection's root node to the Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>

@@ -33,7 +33,7 @@ namespace Devart.Shell.Host
 		{
 			EventHandler<NewSqlDocumentEventArgs> opened = (s, e) => OpenSqlDocument(e.Text, e.Connection, e.Execute);
 			DocumentUtils.SqlDocumentOpened += opened;
-			FormClosed += (s, e) => DocumentUtils.SqlDocumentOpened -= opened;
+			Disposed += (s, e) => DocumentUtils.SqlDocumentOpened -= opened;
 		}
 
 		/// <summary>A new SQL document with the text on the connection; run at once when <paramref name="execute"/>.</summary>
@@ -58,7 +58,7 @@ namespace Devart.Shell.Host
 			{
 				sql.Connection = sql.Connection ?? ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Connections.FirstOrDefault();
 				sqlDocuments[sql] = new SqlDocumentView(sql, page);
-				FormClosed += (s, e) => sqlDocuments.Remove(sql);
+				page.Disposed += (s, e) => sqlDocuments.Remove(sql);
 			}
 		}
 
