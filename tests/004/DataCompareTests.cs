@@ -97,7 +97,7 @@ namespace Tests.Part004
 				int code = Run(pair.Arguments("/DisableForeignKeys:" + disableForeignKeys.ToString().ToLowerInvariant(), "/sync:" + script), true, out string output);
 				Assert.True(code == 0, output);
 				string text = File.ReadAllText(script);
-				Assert.Equal(disableForeignKeys, text.Contains("FOREIGN KEY (\"owner\") REFERENCES"));
+				Assert.Equal(disableForeignKeys, System.Text.RegularExpressions.Regex.IsMatch(text, "FOREIGN KEY \\(\"?owner\"?\\) REFERENCES \"?owners\"? \\(\"?id\"?\\)"));
 				TwoDatabases.Execute(pair.Target, new[] { "SET TimeZone = 'Asia/Kolkata'" }.Concat(text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)).ToArray());
 
 				Assert.Equal(0, Run(pair.Arguments(), true, out output));

@@ -74,7 +74,7 @@ namespace Tests.Part011
 					}
 					node.ContextMenuStrip.Items["RetrieveData"].PerformClick();
 					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Single();
-					Assert.Equal("SELECT * FROM \"public\".\"cells\" LIMIT 1000;" + Environment.NewLine, view.Document.Text);
+					Assert.Equal("SELECT * FROM public.cells LIMIT 1000;" + Environment.NewLine, view.Document.Text);
 					DataEditorDocument grid = view.Grids.Single();
 					Assert.IsType<RepositoryItemPgSqlDateEdit>(grid.ColumnEditors[0]);
 					Assert.IsType<RepositoryItemPgSqlTextEdit>(grid.ColumnEditors[1]);

@@ -254,7 +254,7 @@ namespace Tests.Part018
 				TreeNode table = Child(Child(schema, "Tables"), "t1");
 				Click(table, "GenerateScriptAs", "GenerateScriptAsCreate");
 				string script = window.SqlDocuments.Keys.Single().Text;
-				Assert.StartsWith("CREATE TABLE if not exists \"s18\".\"t1\"", script);
+				Assert.StartsWith("CREATE TABLE if not exists s18.t1", script);
 				Assert.Contains("CHECK (n > 0)", script);
 
 				Assert.Equal("id", Child(Child(table, "Columns"), "id").Text);
