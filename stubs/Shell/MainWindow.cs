@@ -39,6 +39,7 @@ namespace Devart.Shell.Host
 			files.DropDownItems.Add("E&xit", null, (s, e) => Close());
 			menu.Items.Add(files);
 			menu.Items.Add(commands);
+			AddOptionsMenu(menu);
 			Controls.Add(documents);
 			Controls.Add(menu);
 			MainMenuStrip = menu;

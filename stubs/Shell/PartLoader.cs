@@ -10,7 +10,7 @@ namespace Devart.Shell.Host
 	using Devart.Shell.Integration.Interfaces;
 
 	/// <summary>What the start found in the parts.</summary>
-	public sealed class LoadedParts
+	public sealed partial class LoadedParts
 	{
 		public List<Assembly> Parts { get; } = new List<Assembly>();
 		public List<Type> Exports { get; } = new List<Type>();
@@ -81,6 +81,7 @@ namespace Devart.Shell.Host
 					loaded.Errors.Add($"{type.FullName}: {(e is TargetInvocationException ? e.InnerException : e).Message}");
 				}
 			}
+			AddOptions(provider);
 			return loaded;
 		}
 

@@ -139,6 +139,8 @@ namespace Tests.Part023
 			Assert.Contains("no_such_table", profiler.Errors.Single());
 			// The failed explain's transaction was rolled back, so the same connection profiles again.
 			AssertJoinPlan(Plan(profiler.Profile(ProfilerDatabase.Join)));
+			// Each run has its own errors.
+			Assert.Empty(profiler.Errors);
 		}
 
 		[Fact]
@@ -234,6 +236,66 @@ namespace Tests.Part023
 		}
 
 		[Fact]
+		public void TheProfilerDocumentProfilesQueriesOnAProgramConnectionShowsEveryViewAndSavesTheSession()
+		{
+			IIocContainer container = ProfilerDatabase.Start();
+			ServiceManager.Features.MakeAvailable("Diagramming");
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			var model = new ConnectionModelBuilder(container);
+			model.SetConnectionString(database.ConnectionString);
+			connections.Add(new PgSqlDataConnectionSupport(model.Build()));
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			string raw = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			try
+			{
+				using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+				{
+					window.Show();
+					Type factory = window.Loaded.DocumentFactories.Single(f => f.Name == "SqlPlanDocumentFactory");
+					SqlProfilerDocumentViewControl view = ((SqlDocument)window.NewDocument(factory, "sqlplan")).ProfilerControl;
+					var profile = (System.Windows.Forms.Button)view.Controls.Find("Profile", true).Single();
+					foreach (string query in new[] { ProfilerDatabase.Join, "select name from a where id < 5" })
+					{
+						view.Query.Text = query;
+						profile.PerformClick();
+					}
+					Assert.Equal(string.Empty, view.Message);
+					var profilerView = (SqlProfilerControl)view.ProfilerView;
+					Assert.Equal(2, profilerView.Items.Count);
+					AssertJoinPlan(Plan(profilerView.Items[0]));
+
+					// A history item shows its plan's properties; the top operations list every step; both grids show their rows.
+					var properties = (ProfilerPropertiesControl)profilerView.ShowElement(profilerView.Items[1]);
+					Assert.Contains(properties.Table.Rows.Cast<System.Data.DataRow>(), r => (string)r[0] == PlanNode.GetCaption("Execution-Time"));
+					var top = (ProfilerPropertiesControl)profilerView.ShowElement(((ProfilerElement)profilerView.Items[1].Elements[0]).Elements[2]);
+					double[] costs = top.Table.DefaultView.Cast<System.Data.DataRowView>().Select(r => (double)r["PercentCost"]).ToArray();
+					Assert.True(costs.Length > 1);
+					Assert.Equal(costs.OrderByDescending(c => c), costs);
+					foreach (ProfilerPropertiesControl grid in new[] { properties, top })
+						Assert.Equal(grid.Table.Rows.Count, ((System.Windows.Forms.DataGridView)grid.Controls.Find("Rows", true).Single()).Rows.Count);
+					// The diagram's popup menu opens on right-click.
+					var diagram = (XZhr)profilerView.ShowElement(((ProfilerElement)profilerView.Items[1].Elements[0]).Elements[1]);
+					Assert.Contains("ZoomMenu", diagram.Controls.Find("Diagram", true).Single().ContextMenuStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Select(i => i.Name));
+
+					view.Save(file);
+					Assert.Equal(2, ((SqlDocument)window.OpenDocument(factory, file)).ProfilerControl.Items.Count);
+					// A server's own EXPLAIN XML is no saved session: the document says so.
+					File.WriteAllText(raw, database.Explain("(format xml)", ProfilerDatabase.Join));
+					SqlProfilerDocumentViewControl rawView = ((SqlDocument)window.OpenDocument(factory, raw)).ProfilerControl;
+					Assert.Empty(rawView.Items);
+					Assert.NotEmpty(rawView.Message);
+					window.Close();
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+				File.Delete(raw);
+			}
+		}
+
+		[Fact]
 		public void HoveringAStepFillsTheHintWithItsFiguresConditionsAndOutput()
 		{
 			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start()).Profile(ProfilerDatabase.Join);
@@ -274,9 +336,12 @@ namespace Tests.Part023
 		public void ATextPlanIsSavedAsTextAndReadBackWithTheTextParser()
 		{
 			IIocContainer container = ProfilerDatabase.Start();
-			PlanNode text = MZAA.QZAh(database.Explain("analyze", ProfilerDatabase.Join));
-			text.StatementText = ProfilerDatabase.Join;
-			var history = new ProfilerHistoryElement(ProfilerDatabase.Join, DateTime.Now, 0f, null,
+			// The filter's "<" is text, not markup.
+			const string query = ProfilerDatabase.Join + " where b.id < 100";
+			PlanNode text = MZAA.QZAh(database.Explain("analyze", query));
+			text.StatementText = query;
+			Assert.Contains("(id < 100)", text.PlanText);
+			var history = new ProfilerHistoryElement(query, DateTime.Now, 0f, null,
 				new[] { new ProfilerElement(ProfilerElementType.Properties, text) });
 			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
 			try
@@ -284,10 +349,16 @@ namespace Tests.Part023
 				var serializer = container.Resolve<SqlProfilerHistorySerializer>();
 				serializer.Save(file, new[] { history });
 				Assert.Contains("TextFormat=\"True\"", File.ReadAllText(file));
-				PlanNode loaded = Plan(Assert.Single(serializer.Load(file)));
-				Assert.True(loaded.IsExecutorStart());
-				Assert.Equal(text.PlanText, loaded.PlanText);
-				AssertJoinPlan(loaded);
+				// Read back as the serializer loads a session and as the profiler opens a .sqlplan file.
+				List<ProfilerHistoryElement> items = serializer.Load(file).Concat(container.Resolve<IQueryProfiler>().ReadPlan(file).Cast<ProfilerHistoryElement>()).ToList();
+				Assert.Equal(2, items.Count);
+				foreach (ProfilerHistoryElement item in items)
+				{
+					PlanNode loaded = Plan(item);
+					Assert.True(loaded.IsExecutorStart());
+					Assert.Equal(text.PlanText, loaded.PlanText);
+					AssertJoinPlan(loaded);
+				}
 			}
 			finally
 			{

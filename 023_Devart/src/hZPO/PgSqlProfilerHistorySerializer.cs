@@ -50,8 +50,11 @@ namespace hZPO
 			{
 				PlanNode plan = (PlanNode)profilerElement.Data;
 				writer.WriteAttributeString("TextFormat", plan.IsExecutorStart().ToString());
-				// The plan is written raw, so it must already be well-formed XML or escaped text.
-				writer.WriteRaw(plan.PlanText);
+				// An XML plan is written raw (it is well-formed XML); a text plan is written as text.
+				if (plan.IsExecutorStart())
+					writer.WriteString(plan.PlanText);
+				else
+					writer.WriteRaw(plan.PlanText);
 			}
 		}
 	}

@@ -7,6 +7,7 @@ using Devart.DbForge.QueryProfiler;
 using Devart.DbForge.QueryProfiler.PostgreSql.Diagram;
 using Devart.DbForge.QueryProfiler.PostgreSql.Services.Diagram;
 using Devart.Diagram;
+using Devart.Shell;
 using DevExpress.Utils;
 
 namespace hZPO
@@ -38,7 +39,21 @@ namespace hZPO
 			registry.Add(typeof(PlanOperationLinkModel), typeof(QueryProfiler.PostgreSql.PlanOperationLinkController));
 			// The diagram's context menu, whose commands the diagram's command handlers serve.
 			PopupProvider = new ExecutionPlanPopupProvider(profiler) { Diagram = Diagram };
+			boxes.ContextMenuStrip = CreatePopupMenu();
 			Controls.Add(boxes);
+		}
+
+		/// <summary>The popup menu's entries (sub-entries under their parent), shown on right-click.</summary>
+		private ContextMenuStrip CreatePopupMenu()
+		{
+			var menu = new ContextMenuStrip { Name = "DiagramMenu" };
+			foreach (PopupCommand command in PopupProvider.Commands)
+			{
+				string name = command.Name;
+				ToolStripItemCollection items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
+				items.Add(new ToolStripMenuItem(name, null, (s, e) => PopupProvider.Invoke(name, null), name));
+			}
+			return menu;
 		}
 
 		public SqlProfilerControl Profiler { get; }

@@ -1,5 +1,5 @@
 // Stand-in for the diagramming framework's page and print option pages (Devart.DbForge.Diagramming): plain user
-// controls bound to an option group.
+// controls showing their option group's settings.
 using System.Windows.Forms;
 
 namespace Devart.DbForge.Diagramming
@@ -26,6 +26,7 @@ namespace Devart.DbForge.Diagramming
 		public OptionsPagePage(string optionGroupId)
 		{
 			OptionGroupId = optionGroupId;
+			Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId));
 		}
 
 		public string OptionGroupId { get; }
@@ -40,6 +41,8 @@ namespace Devart.DbForge.Diagramming
 		public OptionsPagePrint(string optionGroupId)
 		{
 			OptionGroupId = optionGroupId;
+			optionsControl.Dock = DockStyle.Fill;
+			optionsControl.Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId));
 			Controls.Add(optionsControl);
 		}
 

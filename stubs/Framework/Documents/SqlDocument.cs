@@ -32,8 +32,15 @@ namespace Devart.DbForge
 			Data = docData;
 			SetDefaultOwners(DefaultOwners);
 			if (File.Exists(fileName))
+			{
 				using (var reader = new StreamReader(GetCodeStream(fileName)))
 					editor.Text = reader.ReadToEnd();
+				if (ProfilerControl != null && ProfilerControl.Items.Count == 0)
+					ProfilerControl.Message = "No profiled query was read from " + Name + ": a .sqlplan file holds saved profiling sessions, not a server's EXPLAIN output.";
+			}
+			// A new document of the profiler's view profiles queries with the registered profiler.
+			else if (docData?.View == "Profiler" && container.IsRegistered<IQueryProfiler>())
+				CreateProfilerControl(Window.Views.Find("Profiler"));
 		}
 
 		public IIocContainer Container { get; }
@@ -60,7 +67,8 @@ namespace Devart.DbForge
 
 		protected SqlProfilerDocumentViewControl CreateProfilerControl(object view)
 		{
-			var control = new SqlProfilerDocumentViewControl(Container);
+			CreateProfiler();
+			var control = new SqlProfilerDocumentViewControl(Container) { Profiler = Profiler as SqlProfiler };
 			InitProfilerControl(control);
 			return ProfilerControl = control;
 		}
@@ -113,11 +121,18 @@ namespace Devart.DbForge.QueryProfiler
 		IEnumerable<IQueryProfilerElement> ReadPlan(string fileName);
 	}
 
-	/// <summary>The profiler view of a SQL document: the plans of the profiled queries.</summary>
+	/// <summary>
+	/// The profiler view of a SQL document: the plans of the profiled queries; above them the query to profile, the
+	/// program's connection it runs on (the host's connection list), Profile and Save Session, and the last message.
+	/// </summary>
 	public class SqlProfilerDocumentViewControl : UserControl
 	{
+		private readonly Label message = new Label { Dock = DockStyle.Top, Name = "Message", AutoSize = false, Height = 20 };
+		private string optionGroupId;
+
 		public SqlProfilerDocumentViewControl(Devart.Shell.IIocContainer container = null)
 		{
+			Container = container;
 			// The provider's profiler control, where one is registered, shows the items.
 			if (container != null && container.IsRegistered<IQueryProfilerControl>())
 			{
@@ -126,11 +141,36 @@ namespace Devart.DbForge.QueryProfiler
 				control.Dock = DockStyle.Fill;
 				Controls.Add(control);
 			}
+			Controls.Add(message);
+			Controls.Add(CreateQueryBar());
 		}
 
+		public Devart.Shell.IIocContainer Container { get; }
 		public IQueryProfilerControl ProfilerView { get; }
-		public string OptionGroupId { get; set; }
+		public string OptionGroupId
+		{
+			get => optionGroupId;
+			set
+			{
+				optionGroupId = value;
+				if (ProfilerView is SqlProfilerControl control)
+					control.OptionGroupId = value;
+			}
+		}
+
 		public List<IQueryProfilerElement> Items { get; } = new List<IQueryProfilerElement>();
+		/// <summary>The profiler the document's queries run through.</summary>
+		public SqlProfiler Profiler { get; set; }
+		public TextBox Query { get; } = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical, Name = "Query" };
+		/// <summary>The program's connections (the host's connection list).</summary>
+		public ComboBox Connections { get; } = new ComboBox { Dock = DockStyle.Right, Width = 260, DropDownStyle = ComboBoxStyle.DropDownList, Name = "Connections" };
+
+		public string Message
+		{
+			get => message.Text;
+			set => message.Text = value;
+		}
+
 		public void BeginUpdate() => SuspendLayout();
 		public void EndUpdate() => ResumeLayout();
 
@@ -138,6 +178,88 @@ namespace Devart.DbForge.QueryProfiler
 		{
 			Items.Add(item);
 			ProfilerView?.AddItem(item);
+		}
+
+		private Control CreateQueryBar()
+		{
+			var bar = new Panel { Dock = DockStyle.Top, Height = 64, Name = "QueryBar" };
+			var buttons = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 200, FlowDirection = FlowDirection.TopDown };
+			var profile = new Button { Text = "Profile", Name = "Profile", Width = 180 };
+			profile.Click += (s, e) => Profile(Query.Text, Connections.SelectedItem as ConnectionItem == null ? null : ((ConnectionItem)Connections.SelectedItem).Connection);
+			var save = new Button { Text = "Save Session...", Name = "SaveSession", Width = 180 };
+			save.Click += (s, e) =>
+			{
+				using (var dialog = new SaveFileDialog { Filter = "*.sqlplan|*.sqlplan", DefaultExt = "sqlplan" })
+					if (dialog.ShowDialog(this) == DialogResult.OK)
+						Save(dialog.FileName);
+			};
+			buttons.Controls.Add(profile);
+			buttons.Controls.Add(save);
+			bar.Controls.Add(Query);
+			bar.Controls.Add(Connections);
+			bar.Controls.Add(buttons);
+			var list = Devart.Shell.ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+			if (list != null)
+			{
+				Connections.DropDown += (s, e) =>
+				{
+					object selected = Connections.SelectedItem;
+					Connections.Items.Clear();
+					foreach (Devart.DbForge.IDataConnectionSupport connection in list.Connections)
+						Connections.Items.Add(new ConnectionItem(connection));
+					Connections.SelectedItem = selected;
+				};
+				foreach (Devart.DbForge.IDataConnectionSupport connection in list.Connections)
+					Connections.Items.Add(new ConnectionItem(connection));
+				if (Connections.Items.Count > 0)
+					Connections.SelectedIndex = 0;
+			}
+			return bar;
+		}
+
+		/// <summary>Profiles the query on the connection and adds it to the history; null (and the profiler's errors shown) when it fails.</summary>
+		public ProfilerHistoryElement Profile(string query, Devart.DbForge.IDataConnectionSupport connection)
+		{
+			if (Profiler == null || connection == null || string.IsNullOrWhiteSpace(query))
+			{
+				Message = Profiler == null ? "No query profiler is registered." : connection == null ? "Choose a connection." : "Enter a query.";
+				return null;
+			}
+			try
+			{
+				if (!connection.IsOpen)
+					connection.Open();
+				Profiler.ConnectionSupport = connection;
+				ProfilerHistoryElement item = Profiler.Profile(query.Trim());
+				AddItem(item);
+				Message = string.Empty;
+				return item;
+			}
+			catch (System.Exception e)
+			{
+				Message = Profiler.Errors.Count > 0 ? string.Join(" ", Profiler.Errors) : e.Message;
+				return null;
+			}
+		}
+
+		/// <summary>Saves the profiled queries with the provider's history serializer.</summary>
+		public void Save(string fileName) =>
+			Container.Resolve<SqlProfilerHistorySerializer>().Save(fileName, System.Linq.Enumerable.OfType<ProfilerHistoryElement>(Items));
+
+		private sealed class ConnectionItem
+		{
+			public ConnectionItem(Devart.DbForge.IDataConnectionSupport connection)
+			{
+				Connection = connection;
+			}
+
+			public Devart.DbForge.IDataConnectionSupport Connection { get; }
+
+			public override bool Equals(object obj) => obj is ConnectionItem other && other.Connection == Connection;
+
+			public override int GetHashCode() => Connection.GetHashCode();
+
+			public override string ToString() => string.IsNullOrEmpty(Connection.Name) ? Connection.Database : Connection.Name;
 		}
 	}
 }

@@ -212,12 +212,14 @@ namespace Devart.DbForge.LanguageService.OptionsProfileDialog
 {
 	using Devart.Shell;
 
-	/// <summary>The formatting profiles option page: its container is the provider's.</summary>
-	public class FormattingProfileOptionPage
+	/// <summary>The formatting profiles option page: its container is the provider's; it shows the container's formatting profile.</summary>
+	public class FormattingProfileOptionPage : System.Windows.Forms.UserControl
 	{
 		public FormattingProfileOptionPage(IIocContainer container)
 		{
 			Container = container;
+			Dock = System.Windows.Forms.DockStyle.Fill;
+			Controls.Add(new OptionGroupGrid(null, container.IsRegistered<Devart.DbForge.LanguageService.FormatProfile>() ? container.Resolve<Devart.DbForge.LanguageService.FormatProfile>() : null));
 		}
 
 		public IIocContainer Container { get; }

@@ -22,11 +22,12 @@ namespace Devart.DbForge.QueryProfiler
 
 		public abstract IEnumerable<IQueryProfilerElement> ReadPlan(string filename);
 
-		/// <summary>Profiles one statement on <see cref="ConnectionSupport"/>; null when the statement is not profiled.</summary>
+		/// <summary>Profiles one statement on <see cref="ConnectionSupport"/>; null when the statement is not profiled. <see cref="Errors"/> holds this run's.</summary>
 		public ProfilerHistoryElement Profile(string query, ISqlStatement statement = null)
 		{
 			if (statement != null && !CheckStatementForProfiling(statement))
 				return null;
+			Errors.Clear();
 			queryText = query;
 			return GetProfilerInfo();
 		}

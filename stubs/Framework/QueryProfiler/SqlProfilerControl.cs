@@ -57,7 +57,10 @@ namespace Devart.DbForge.QueryProfiler
 
 		protected string SqlProfilerComparePropertiesHeader => "Comparison (delta {0})";
 
-		protected double Delta => 0;
+		/// <summary>The profiler's option group (the provider names it).</summary>
+		public string OptionGroupId { get; set; }
+
+		protected double Delta => OptionGroupId == null ? 0 : SqlProfilerOptionGroup.Of(OptionGroupId).ProfilerDifferenceDelta;
 
 		/// <summary>Adds a profiled query with its elements and shows its element of the default kind.</summary>
 		public void AddItem(IQueryProfilerElement item)
@@ -86,9 +89,11 @@ namespace Devart.DbForge.QueryProfiler
 		private static IEnumerable<IQueryProfilerElement> Flatten(IEnumerable<IQueryProfilerElement> elements) =>
 			elements.SelectMany(e => new[] { e }.Concat(Flatten(((ProfilerElement)e).Elements)));
 
-		/// <summary>Shows the element in the view its kind has.</summary>
+		/// <summary>Shows the element in the view its kind has; a history item shows its plan (its first element).</summary>
 		public IProfilerElementView ShowElement(IQueryProfilerElement element)
 		{
+			if (element is ProfilerHistoryElement history && history.Elements.Count > 0)
+				element = history.Elements[0];
 			IProfilerElementView view = GetResultControl(element.ElementType);
 			if (view == null)
 				return null;

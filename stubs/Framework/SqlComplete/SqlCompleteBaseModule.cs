@@ -60,13 +60,14 @@ namespace Devart.DbForge.SqlComplete
 		}
 	}
 
-	/// <summary>An option page: a control over the options of its group.</summary>
+	/// <summary>An option page: a control over the options of its group (a grid of the group's settings).</summary>
 	public class OptionPage : UserControl
 	{
 		public OptionPage(string optionGroupId)
 		{
 			OptionGroupId = optionGroupId;
 			Dock = DockStyle.Fill;
+			Controls.Add(new OptionGroupGrid(optionGroupId));
 		}
 
 		public string OptionGroupId { get; }
@@ -76,7 +77,7 @@ namespace Devart.DbForge.SqlComplete
 	{
 		public AdvancedOptionPage(string optionGroupId) : base(optionGroupId)
 		{
-			IncludeSchema = new CheckBox { AutoSize = true, Top = 8, Left = 8 };
+			IncludeSchema = new CheckBox { AutoSize = true, Top = 8, Left = 8, Dock = DockStyle.Top };
 			Controls.Add(IncludeSchema);
 		}
 

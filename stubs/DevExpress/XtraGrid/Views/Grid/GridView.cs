@@ -60,13 +60,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 		}
 
+		private string Sort => string.Join(", ", SortInfo.Select(s => "[" + s.Key.FieldName + "]" + (s.Value == ColumnSortOrder.Descending ? " DESC" : "")).Distinct());
+
 		/// <summary>The rows in the order the sort settings give.</summary>
 		public DataRow[] GetRows()
 		{
 			if (Table == null)
 				return new DataRow[0];
-			string sort = string.Join(", ", SortInfo.Select(s => "[" + s.Key.FieldName + "]" + (s.Value == ColumnSortOrder.Descending ? " DESC" : "")));
-			return Table.Select(null, sort);
+			return Table.Select(null, Sort);
+		}
+
+		/// <summary>The grid shows the rows in the order the sort settings give.</summary>
+		public override void RefreshData()
+		{
+			if (Table != null)
+				Table.DefaultView.Sort = Sort;
 		}
 	}
 }
