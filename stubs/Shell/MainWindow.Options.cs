@@ -1,4 +1,4 @@
-// Stand-in for the standalone shell's Options dialog: Tools > Options… lists the loaded option pages grouped by their
+// Stand-in for the standalone shell's Options dialog: Commands > Options… lists the loaded option pages grouped by their
 // category (in their order) and shows the chosen page.
 namespace Devart.Shell.Host
 {
@@ -9,12 +9,8 @@ namespace Devart.Shell.Host
 
 	public sealed partial class MainWindow
 	{
-		private void AddOptionsMenu(MenuStrip menu)
-		{
-			var tools = new ToolStripMenuItem("&Tools");
-			tools.DropDownItems.Add("&Options...", null, (s, e) => ShowOptions());
-			menu.Items.Add(tools);
-		}
+		private void AddOptionsMenu(ToolStripMenuItem commands) =>
+			commands.DropDownItems.Add(new ToolStripMenuItem("&Options...", null, (s, e) => ShowOptions(), "Options"));
 
 		/// <summary>Opens the Options dialog: a tree of categories and their pages, the chosen page beside it.</summary>
 		public Form ShowOptions()

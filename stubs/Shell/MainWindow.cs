@@ -39,7 +39,7 @@ namespace Devart.Shell.Host
 			files.DropDownItems.Add("E&xit", null, (s, e) => Close());
 			menu.Items.Add(files);
 			menu.Items.Add(commands);
-			AddOptionsMenu(menu);
+			AddOptionsMenu(commands);
 			Controls.Add(documents);
 			Controls.Add(menu);
 			MainMenuStrip = menu;

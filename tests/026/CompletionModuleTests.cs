@@ -85,6 +85,54 @@ namespace Tests.Part026
 			}
 		}
 
+		[Fact]
+		public void TheStartListsThePartsOptionPagesBehindTheirGates()
+		{
+			Func<string[], List<string>> pages = gates =>
+			{
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates(gates));
+				return Program.Start(AppDomain.CurrentDomain.BaseDirectory).OptionPages.Select(t => t.Name).ToList();
+			};
+			List<string> open = pages(new[] { "SqlCompleteStandalone", "QueryProfilerModule", "DocumentsCategories" });
+			Assert.Subset(new HashSet<string>(open), new HashSet<string> { "PgSqlGeneralOptionPage", "PgSqlAliasOptionsPage", "ProfilerGeneralOptionsPage",
+				"ProfilerPageOptionsPage", "ProfilerPrintOptionsPage", "PgSqlFormattingProfileOptionPage", "DocumentCategoriesOptionPage" });
+			// The completion part exports its advanced page only inside a host IDE.
+			Assert.DoesNotContain("PgSqlAdvancedOptionPage", open);
+			Assert.Equal(new[] { "PgSqlFormattingProfileOptionPage" }, pages(new string[0]));
+		}
+
+		[Fact]
+		public void AnOptionChangedOnTheCompletionPageChangesTheNameCompletionInserts()
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SqlCompleteStandalone"));
+			ServiceManager.AddService<IOptionService>(new OptionService());
+			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+			{
+				window.Show();
+				((System.Windows.Forms.ToolStripMenuItem)window.MainMenuStrip.Items[1]).DropDownItems["Options"].PerformClick();
+				System.Windows.Forms.Form options = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single(f => f.Name == "OptionsForm");
+				var pages = (System.Windows.Forms.TreeView)options.Controls.Find("Pages", true).Single();
+				pages.SelectedNode = pages.Nodes["Completion"].Nodes["General"];
+				var grid = (System.Windows.Forms.PropertyGrid)options.Controls.Find("OptionGroup", true).Single();
+				IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+				var generator = container.Resolve<Devart.DbForge.SqlComplete.Core.Features.Common.Generators.NameGenerator>();
+				var schema = new CompositeDeclaration("public", DeclarationType.Schema, null, null);
+				var orders = new Declaration("orders", DeclarationType.Table);
+				schema.Members.Add(orders);
+				var owners = new DefaultNameMap();
+				owners.AddDefaultOwner(DeclarationType.Schema, "public");
+				var settings = new Devart.DbForge.SqlComplete.Core.Features.Common.Generators.GenerationSettings().Set("DefaultOwners", owners)
+					.Set("Qualification", Devart.DbForge.SqlComplete.Core.Features.Common.Generators.QualificationType.SchemaName);
+				Func<string, string> q = container.Resolve<ISchemaObjectNameConverter>().Validate;
+				Assert.Equal(q("orders"), generator.GenerateDeclaration(orders, settings));
+
+				System.ComponentModel.TypeDescriptor.GetProperties(grid.SelectedObject)["IncludeDefaultSchema"].SetValue(grid.SelectedObject, true);
+				Assert.Equal(q("public") + "." + q("orders"), generator.GenerateDeclaration(orders, settings));
+				options.Close();
+				window.Close();
+			}
+		}
+
 		private static IEnumerable<object> LoadedModules()
 		{
 			ServiceManager.Reset(new ShellHost(), new Features());
