@@ -44,6 +44,7 @@ namespace Devart.Shell.Host
 			MainMenuStrip = menu;
 			Loaded = loaded;
 			ServiceManager.AddService<IToolWindowService>(this);
+			ServiceManager.AddService<Devart.DbForge.Compare.UI.IComparisonDocumentService>(this);
 		}
 
 		public LoadedParts Loaded { get; }

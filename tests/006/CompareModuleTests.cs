@@ -33,19 +33,20 @@ namespace Tests.Part006
 				Type dcomp = window.Loaded.DocumentFactories.Single(f => f.Name == "DataComparisonDocumentFactory");
 				Assert.Equal("Document1.dcomp", window.NewDocument(dcomp, "dcomp").Name);
 
+				Control page = null;
+				OnDialog<PgSqlSchemaComparisonWizard>(wizard => { page = wizard.CurrentPage; wizard.Close(); });
 				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
 				using (var wizard = Assert.IsType<PgSqlSchemaComparisonWizard>(SchemaCompareModuleCommandHandlers.LastWizard))
 				{
-					Application.DoEvents();
-					Assert.IsType<PgSqlSchemaComparisonSourceTargetPage>(wizard.CurrentPage);
+					Assert.IsType<PgSqlSchemaComparisonSourceTargetPage>(page);
 					Assert.Equal("PageSchemaComparisonSourceTarget", Assert.Single(wizard.Pages).Id);
 				}
 
+				OnDialog<PgSqlDataComparisonWizard>(wizard => { page = wizard.CurrentPage; wizard.Close(); });
 				Assert.True(ShellCommands.Execute(CompareUI.NewDataComparisonCommand));
 				using (var wizard = Assert.IsType<PgSqlDataComparisonWizard>(DataCompareModuleCommandHandlers.LastWizard))
 				{
-					Application.DoEvents();
-					Assert.IsType<PgSqlDataComparisonConnectionsPage>(wizard.CurrentPage);
+					Assert.IsType<PgSqlDataComparisonConnectionsPage>(page);
 					Assert.IsType<PgSqlDataComparisonWizardController>(wizard.Controller);
 					Assert.Equal(new[] { "PageDataComparisonConnections", "PageDataComparisonOptions", "PageComparisonMapping" }, wizard.Pages.Select(p => p.Id));
 				}
@@ -57,6 +58,131 @@ namespace Tests.Part006
 					Assert.IsType<PgSqlDataSynchronizationOutputPage>(wizard.CurrentPage);
 					Assert.Equal(new[] { "PgSqlDataSynchronizationOutputPage", "DataSynchronizationOptionsPage", "DataSynchronizationIssuesPage" }, wizard.Pages.Select(p => p.Type.Name));
 				}
+				window.Close();
+			}
+		}
+
+		/// <summary>Runs <paramref name="drive"/> on the dialog of the type once it shows (the command that opens it waits for it).</summary>
+		internal static void OnDialog<T>(Action<T> drive) where T : Form
+		{
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				if (form == null)
+					return;
+				timer.Stop();
+				timer.Dispose();
+				try
+				{
+					drive(form);
+				}
+				finally
+				{
+					if (form.Visible)
+						form.Close();
+				}
+			};
+			timer.Start();
+		}
+
+		/// <summary>The main window with the compare gates open and the source's connection in the program's list.</summary>
+		private static MainWindow Window(PgTestDatabase source)
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparer", "DataComparer"));
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory));
+			connections.Add(source.Connect(ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)));
+			window.Show();
+			return window;
+		}
+
+		/// <summary>Picks the source from the program's connections and types the target's connection string and database, then finishes.</summary>
+		private static void ChooseAndFinish(DbForgeWizard wizard, PgTestDatabase target)
+		{
+			var control = ((SchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl;
+			control.SourceConnection.SelectedIndex = 0;
+			control.TargetConnection.Text = PgTestDatabase.ConnectionString("postgres");
+			control.TargetDatabase.Text = target.Name;
+			while (wizard.CurrentPage != wizard.GetPage(wizard.Pages.Last().Id))
+				wizard.NextPage();
+			wizard.Finish();
+			Assert.Null(wizard.LastError);
+		}
+
+		private static string[] Row(ComparisonControl<SchemaComparisonObject> control, string name)
+			=> control.ObjectsView.Items.Cast<ListViewItem>().Where(i => i.SubItems[2].Text == name || i.SubItems[3].Text == name)
+				.Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
+
+		[Fact]
+		public void TheSchemaWizardsFinishShowsTheObjectsWhoseSavedDocumentReopensAndWhoseScriptMakesTheTargetEqual()
+		{
+			using (var source = new PgTestDatabase("scw_src_"))
+			using (var target = new PgTestDatabase("scw_tgt_"))
+			using (MainWindow window = Window(source))
+			{
+				PgTestDatabase.Execute(source.Name, "CREATE TABLE t1 (id int PRIMARY KEY, name text)", "CREATE TABLE only_src (id int)");
+				PgTestDatabase.Execute(target.Name, "CREATE TABLE t1 (id int PRIMARY KEY)", "CREATE TABLE only_tgt (id int)");
+				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target));
+				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
+
+				var control = Assert.IsAssignableFrom<ComparisonControl<SchemaComparisonObject>>(window.Documents.SelectedTab.Controls[0]);
+				Assert.Equal("PgSqlSchemaComparisonControl", control.GetType().Name);
+				Assert.Equal(new[] { "Different|Table|public.t1|public.t1" }, Row(control, "public.t1"));
+				Assert.Equal(new[] { "Only in source|Table|public.only_src|" }, Row(control, "public.only_src"));
+				Assert.Equal(new[] { "Only in target|Table||public.only_tgt" }, Row(control, "public.only_tgt"));
+
+				control.Document.Save();
+				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, control.Document.FileName).Control;
+				Assert.Equal(Row(control, "public.t1").Concat(Row(control, "public.only_src")), Row(reopened, "public.t1").Concat(Row(reopened, "public.only_src")));
+				Assert.Equal(target.Name, ((DatabaseComparison)reopened.Comparison).TargetProvider.SchemaName);
+
+				string script = System.IO.Path.GetTempFileName();
+				OnDialog<SchemaSynchronizationWizard>(wizard =>
+				{
+					var output = wizard.GetPage<DatabaseSynchronizationOutputPage>();
+					output.SaveToFile = true;
+					output.FileName = script;
+					wizard.Finish();
+				});
+				reopened.Synchronize();
+				target.RunScript(System.IO.File.ReadAllText(script));
+				System.IO.File.Delete(script);
+				reopened.ShowObjects(true);
+				Assert.All(reopened.ObjectsView.Items.Cast<ListViewItem>(), i => Assert.Equal("Equal", i.Text));
+				window.Close();
+			}
+		}
+
+		[Fact]
+		public void TheDataWizardsFinishShowsTheRowCountsAndItsSynchronizationOnTheTargetMakesItEqual()
+		{
+			using (var source = new PgTestDatabase("dcw_src_"))
+			using (var target = new PgTestDatabase("dcw_tgt_"))
+			using (MainWindow window = Window(source))
+			{
+				PgTestDatabase.Execute(source.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'source'), (3, 'only source')");
+				PgTestDatabase.Execute(target.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'target'), (4, 'only target')");
+				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target));
+				Assert.True(ShellCommands.Execute(CompareUI.NewDataComparisonCommand));
+
+				var control = Assert.IsAssignableFrom<ComparisonControl<DataComparisonObject>>(window.Documents.SelectedTab.Controls[0]);
+				Assert.Equal("PgSqlDataComparisonControl", control.GetType().Name);
+				ListViewItem items = Assert.Single(control.ObjectsView.Items.Cast<ListViewItem>());
+				Assert.Equal("Different|Table|public.items|public.items|1|1|1|1", string.Join("|", items.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)));
+
+				control.Document.Save();
+				Assert.Contains(target.Name, System.IO.File.ReadAllText(control.Document.FileName));
+
+				OnDialog<PgSqlDataSynchronizationWizard>(wizard =>
+				{
+					wizard.GetPage<DatabaseSynchronizationOutputPage>().SaveToFile = false;
+					wizard.Finish();
+				});
+				control.Synchronize();
+				Assert.Equal("Equal|Table|public.items|public.items|3|0|0|0", string.Join("|", control.ObjectsView.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)));
 				window.Close();
 			}
 		}

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.ButtonEdit (text editor with buttons), its repository item, EditorButton and
-// the small DevExpress.Utils types its constructor takes: a text editor that raises ButtonClick.
+// the small DevExpress.Utils types its constructor takes: a text editor that draws its buttons and raises ButtonClick.
 namespace DevExpress.XtraEditors
 {
 	using System.Collections.Generic;
@@ -19,6 +19,25 @@ namespace DevExpress.XtraEditors
 		public event ButtonPressedEventHandler ButtonClick;
 
 		public void PerformClick() => ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
+
+		/// <summary>Draws each editor button at the right edge; a click raises ButtonClick.</summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			foreach (EditorButton button in Properties.Buttons)
+			{
+				var control = new System.Windows.Forms.Button { Dock = System.Windows.Forms.DockStyle.Right, Width = 24, AutoSize = button.Kind != ButtonPredefines.Ellipsis };
+				EditorButton shown = button;
+				control.Text = shown.Kind == ButtonPredefines.Ellipsis ? "..." : shown.Caption;
+				control.Paint += (s, e) =>
+				{
+					if (shown.Kind != ButtonPredefines.Ellipsis && control.Text != shown.Caption)
+						control.Text = shown.Caption;
+				};
+				control.Click += (s, e) => PerformClick();
+				Controls.Add(control);
+			}
+		}
 	}
 }
 

@@ -1,9 +1,10 @@
 // Stand-in for the compare UI framework's command plumbing (Devart.DbForge.Compare): a provider's compare UI constants,
 // the schema and data comparison commands, and their handlers, which open the provider's comparison wizards from the
-// child container of its comparison service.
+// child container of its comparison service, as dialogs over the active window.
 namespace Devart.DbForge.Compare
 {
 	using System;
+	using System.Windows.Forms;
 	using Devart.Shell;
 	using Devart.Shell.Core.Interfaces.Services.Command;
 	using Devart.Shell.Integration.Interfaces;
@@ -60,7 +61,7 @@ namespace Devart.DbForge.Compare
 		{
 			IIocContainer container = ServiceManager.GetContainer(Consts.ProviderId).Resolve<IComparisonService>().Container;
 			LastWizard = container.Resolve<ISchemaComparisonWizard>();
-			LastWizard.Show();
+			((Form)LastWizard).ShowDialog(Form.ActiveForm);
 		}
 	}
 
@@ -81,7 +82,7 @@ namespace Devart.DbForge.Compare
 		{
 			IIocContainer container = ServiceManager.GetContainer(Consts.ProviderId).Resolve<IComparisonService>().Container;
 			LastWizard = container.Resolve<IDataComparisonWizard>();
-			LastWizard.Show();
+			((Form)LastWizard).ShowDialog(Form.ActiveForm);
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-ins for the compare result controls (Devart.DbForge.Compare): the document control of a comparison
-// (ComparisonControl<T>, its schema and data forms with the report renderer choice), the data grid controller and the
-// data objects view, with the report renderer and data serializer contracts they use.
+// (ComparisonControl<T>: a grid of the comparison objects, save, synchronization wizard, report; its schema and data
+// forms with the report renderer choice), the data grid controller and the data objects view, with the report
+// renderer and data serializer contracts they use.
 namespace Devart.DbForge.Compare.Cache
 {
 	public partial interface IDataSerializer
@@ -46,6 +47,10 @@ namespace Devart.DbForge.Compare.Report
 namespace Devart.DbForge.Compare
 {
 	using System;
+	using System.Linq;
+	using System.Windows.Forms;
+	using Devart.DbForge.Compare.UI.Wizards.DatabaseSynchronization;
+	using Devart.DbForge.Compare.Wizards;
 	using Devart.DbForge.Compare.Report;
 	using Devart.DbForge.Compare.UI.DataComparison;
 	using Devart.Shell;
@@ -56,15 +61,103 @@ namespace Devart.DbForge.Compare
 		protected DataComparison(IIocContainer container) : base(container) { }
 	}
 
-	public abstract class ComparisonControl<T> : System.Windows.Forms.UserControl
+	/// <summary>
+	/// A comparison document's control: a plain grid of the comparison objects with their states (for data, the row
+	/// counts per table) and a toolbar that saves the document, opens the registered synchronization wizard and
+	/// writes a report with the renderer the provider offers.
+	/// </summary>
+	public abstract class ComparisonControl<T> : System.Windows.Forms.UserControl, Devart.DbForge.Compare.UI.IComparisonDocumentControl
 	{
-		protected ComparisonControl(IIocContainer container) { Container = container; }
+		private readonly ListView grid = new ListView { View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true, GridLines = true, Name = "comparisonObjects" };
+		private IStorageComparison comparison;
+
+		protected ComparisonControl(IIocContainer container)
+		{
+			Container = container;
+			var toolBar = new ToolStrip { Dock = DockStyle.Top, Name = "toolBar" };
+			toolBar.Items.Add(new ToolStripButton("&Save", null, (s, e) => Document?.Save(), "Save"));
+			toolBar.Items.Add(new ToolStripButton("S&ynchronize...", null, (s, e) => Synchronize(), "Synchronize"));
+			toolBar.Items.Add(new ToolStripButton("&Report...", null, (s, e) => Report(), "Report"));
+			toolBar.Items.Add(new ToolStripButton("Re&fresh", null, (s, e) => ShowObjects(true), "Refresh"));
+			foreach (string column in new[] { "State", "Type", "Source", "Target" })
+				grid.Columns.Add(column, 180);
+			if (typeof(DataComparisonObject).IsAssignableFrom(typeof(T)))
+				foreach (string column in new[] { "Equal", "Different", "Only in source", "Only in target" })
+					grid.Columns.Add(column, 100);
+			Controls.Add(grid);
+			Controls.Add(toolBar);
+		}
 
 		protected IIocContainer Container { get; }
 
-		public IStorageComparison Comparison { get; set; }
+		public Devart.DbForge.Compare.UI.ComparisonDocument Document { get; set; }
+
+		public ListView ObjectsView => grid;
+
+		public IStorageComparison Comparison { get => comparison; set { comparison = value; ShowObjects(false); } }
 
 		public IStorageSynchronization Synchronization { get; set; }
+
+		/// <summary>Shows the comparison objects, after comparing again when asked.</summary>
+		public void ShowObjects(bool compare)
+		{
+			if (compare)
+				comparison.Compare();
+			grid.BeginUpdate();
+			grid.Items.Clear();
+			foreach (IComparisonObject pair in comparison?.ComparisonObjects ?? new IComparisonObject[0])
+			{
+				IDbObject any = pair.Source ?? pair.Target;
+				var item = new ListViewItem(new[] { StateText(pair.State), any?.ObjectType, NameOf(pair.Source), NameOf(pair.Target) }) { Tag = pair };
+				if (pair is DataComparisonObject data)
+					item.SubItems.AddRange(new[] { data.EqualCount.ToString(), data.DifferentCount.ToString(), data.SourceOnlyCount.ToString(), data.TargetOnlyCount.ToString() });
+				grid.Items.Add(item);
+			}
+			grid.EndUpdate();
+		}
+
+		private static string StateText(ComparisonState state)
+		{
+			switch (state)
+			{
+				case ComparisonState.Equal: return "Equal";
+				case ComparisonState.Different: return "Different";
+				case ComparisonState.Source: return "Only in source";
+				case ComparisonState.Target: return "Only in target";
+				default: return state.ToString();
+			}
+		}
+
+		private static string NameOf(IDbObject dbObject) => dbObject == null ? string.Empty : string.IsNullOrEmpty(dbObject.SchemaName) ? dbObject.Name : dbObject.SchemaName + "." + dbObject.Name;
+
+		/// <summary>The provider's registered synchronization wizard for this comparison.</summary>
+		protected abstract DbForgeWizard CreateSynchronizationWizard();
+
+		/// <summary>Opens the synchronization wizard as a dialog; once it has run, compares again.</summary>
+		public void Synchronize()
+		{
+			using (DbForgeWizard wizard = CreateSynchronizationWizard())
+				if (wizard.ShowDialog(FindForm()) == DialogResult.OK)
+					ShowObjects(true);
+		}
+
+		/// <summary>Asks for the report type and file, then writes the report with the provider's renderer.</summary>
+		public void Report()
+		{
+			ComparisonReportOptionGroup options = CreateComaprisonReportOptions();
+			using (var form = new ReportForm(options))
+				if (form.ShowDialog(FindForm()) == DialogResult.OK)
+					WriteReport(options);
+		}
+
+		/// <summary>Writes the report the options describe.</summary>
+		public void WriteReport(ComparisonReportOptionGroup options)
+		{
+			IReportRenderer renderer = CreateRenderer(options);
+			if (renderer == null)
+				throw new NotSupportedException(options.ReportType.ToString());
+			renderer.Render(comparison.ComparisonObjects.Select(o => new System.Collections.Generic.KeyValuePair<string, string>("Objects", o.ToString())));
+		}
 
 		protected virtual ComparisonReportOptionGroup CreateComaprisonReportOptions() => new ComparisonReportOptionGroup();
 
@@ -73,16 +166,61 @@ namespace Devart.DbForge.Compare
 		protected virtual bool HandleException(object sender, Exception exception) => false;
 	}
 
+	/// <summary>The report dialog: the types the control offers, and the file (for CSV, the folder) to write.</summary>
+	public class ReportForm : Form
+	{
+		public ReportForm(ComparisonReportOptionGroup options)
+		{
+			Text = "Comparison Report";
+			Width = 520;
+			Height = 200;
+			var types = new ComboBox { Name = "cbReportType", DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
+			foreach (ReportType type in new[] { ReportType.Html, ReportType.Xls, ReportType.Xml, ReportType.ExcelXml, ReportType.Csv })
+				if ((options.EnabledReports & type) == type)
+					types.Items.Add(type);
+			if (types.Items.Count > 0)
+				types.SelectedIndex = 0;
+			var file = new TextBox { Name = "edFileName", Width = 450, Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "report") };
+			var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+			var layout = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(8) };
+			layout.Controls.AddRange(new Control[] { types, file, ok });
+			Controls.Add(layout);
+			AcceptButton = ok;
+			FormClosing += (s, e) =>
+			{
+				if (DialogResult == DialogResult.OK && types.SelectedItem != null)
+				{
+					options.ReportType = (ReportType)types.SelectedItem;
+					options.FileName = file.Text;
+				}
+			};
+		}
+	}
+
 	public class SchemaComparisonControl : ComparisonControl<SchemaComparisonObject>
 	{
 		public SchemaComparisonControl(IIocContainer container) : base(container) { }
 
 		public new SchemaComparison Comparison { get => (SchemaComparison)base.Comparison; set => base.Comparison = value; }
+
+		protected override DbForgeWizard CreateSynchronizationWizard()
+		{
+			var wizard = Container.Resolve<SchemaSynchronizationWizard>();
+			wizard.Comparison = base.Comparison;
+			return wizard;
+		}
 	}
 
 	public class DataComparisonControl : ComparisonControl<DataComparisonObject>
 	{
 		public DataComparisonControl(IIocContainer container) : base(container) { }
+
+		protected override DbForgeWizard CreateSynchronizationWizard()
+		{
+			var wizard = Container.Resolve<DatabaseSynchronizationWizard<DataComparisonObject>>();
+			wizard.Comparison = Comparison;
+			return wizard;
+		}
 	}
 
 	public class CompareController

@@ -1,9 +1,28 @@
 // Stand-in for the compare document factory base (Devart.DbForge.Compare.UI.ComparisonDocumentFactory<T>): opens a
-// comparison file (.scomp/.dcomp) as a document for the provider it serves.
+// comparison file (.scomp/.dcomp) as a document for the provider it serves. The document shows the provider's
+// registered ComparisonControl<T>: the comparison the wizard ran, or the one the file describes (source, target,
+// options), compared again on open; the document saves its comparison to its file.
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
+	using System.Collections.Generic;
+	using System.Linq;
+	using System.Reflection;
+	using System.Xml.Linq;
+	using Devart.DbForge.Compare.MetadataProviders;
 	using Devart.Shell;
+
+	/// <summary>The shell side that opens a comparison's document (the main window).</summary>
+	public interface IComparisonDocumentService
+	{
+		IDocument OpenComparison(IStorageComparison comparison);
+	}
+
+	/// <summary>What a new comparison document shows: the comparison the wizard ran.</summary>
+	public class ComparisonDocumentData : DocumentData
+	{
+		public IStorageComparison Comparison { get; set; }
+	}
 
 	public abstract class ComparisonDocumentFactory<T> : IDocumentFactory
 	{
@@ -14,8 +33,109 @@ namespace Devart.DbForge.Compare.UI
 
 		public Guid ProviderId { get; }
 
-		public Type GetDocumentType(string fileName) => typeof(FileDocument);
+		public Type GetDocumentType(string fileName) => typeof(ComparisonDocument);
 
-		public IDocument CreateDocument(string fileName, IDocumentData data) => new FileDocument(fileName, typeof(T).Name);
+		public IDocument CreateDocument(string fileName, IDocumentData data)
+		{
+			IIocContainer container = ServiceManager.GetContainer(ProviderId).Resolve<IComparisonService>().Container;
+			var control = container.Resolve<ComparisonControl<T>>();
+			var document = new ComparisonDocument(fileName, control);
+			if (data is ComparisonDocumentData given && given.Comparison != null)
+				control.Comparison = given.Comparison;
+			else if (System.IO.File.Exists(fileName))
+			{
+				IStorageComparison comparison = ComparisonFile.Load(fileName, container);
+				comparison.Compare();
+				control.Comparison = comparison;
+			}
+			return document;
+		}
+	}
+
+	/// <summary>A .scomp/.dcomp document: its file and the comparison control that shows it.</summary>
+	public sealed class ComparisonDocument : IDocument
+	{
+		public ComparisonDocument(string fileName, System.Windows.Forms.UserControl control)
+		{
+			FileName = fileName;
+			Control = control;
+			((IComparisonDocumentControl)control).Document = this;
+		}
+
+		public string FileName { get; }
+		public System.Windows.Forms.Control Control { get; }
+		public string Name => System.IO.Path.GetFileName(FileName);
+		public string Moniker => FileName;
+		public IDocumentWindow Window => null;
+
+		public void Save() => ComparisonFile.Save(FileName, (DatabaseComparison)((IComparisonDocumentControl)Control).Comparison);
+
+		public void Dispose() => Control.Dispose();
+	}
+
+	/// <summary>The comparison control as its document sees it.</summary>
+	public interface IComparisonDocumentControl
+	{
+		IStorageComparison Comparison { get; }
+		ComparisonDocument Document { get; set; }
+	}
+
+	/// <summary>A comparison file: its kind, both sides (connection and database) and its option groups.</summary>
+	public static class ComparisonFile
+	{
+		public static void Save(string fileName, DatabaseComparison comparison)
+		{
+			new XElement("Comparison",
+				new XAttribute("Type", comparison is ISchemaComparison ? "Schema" : "Data"),
+				SideOf("Source", comparison.SourceProvider),
+				SideOf("Target", comparison.TargetProvider),
+				OptionsOf("Options", comparison.Options),
+				OptionsOf("SyncOptions", comparison.SyncOptions)).Save(fileName);
+		}
+
+		public static IStorageComparison Load(string fileName, IIocContainer container)
+		{
+			XElement file = XElement.Load(fileName);
+			var comparison = (DatabaseComparison)((string)file.Attribute("Type") == "Schema" ? (IStorageComparison)container.Resolve<ISchemaComparison>() : container.Resolve<IDataComparison>());
+			var serializer = container.Resolve<DataCompareSerializer>();
+			comparison.SourceProvider = ProviderOf(file.Element("Source"), container, serializer);
+			comparison.TargetProvider = ProviderOf(file.Element("Target"), container, serializer);
+			(comparison as Devart.DbForge.Compare.DataComparison)?.InitializeOptions();
+			Apply(file.Element("Options"), comparison.Options);
+			Apply(file.Element("SyncOptions"), comparison.SyncOptions);
+			return comparison;
+		}
+
+		private static XElement SideOf(string name, IMetadataProvider provider)
+		{
+			var database = (IDatabaseMetadataProvider)provider;
+			return new XElement(name, new XAttribute("Database", database.SchemaName ?? string.Empty), new XAttribute("Connection", database.ConnectionSupport.ConnectionString));
+		}
+
+		private static IMetadataProvider ProviderOf(XElement side, IIocContainer container, DataCompareSerializer serializer)
+		{
+			var connection = container.Resolve<IDataConnectionSupport>(new DataConnectionModel((string)side.Attribute("Connection"), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			return serializer.CreateDatabaseProvider((string)side.Attribute("Database"), connection);
+		}
+
+		private static IEnumerable<PropertyInfo> Values(IOptionGroup group) => group == null ? Enumerable.Empty<PropertyInfo>() : group.GetType().GetProperties()
+			.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType.IsPrimitive || p.PropertyType.IsEnum || p.PropertyType == typeof(string)));
+
+		private static XElement OptionsOf(string name, IOptionGroup group)
+			=> new XElement(name, Values(group).Select(p => new XElement("Option", new XAttribute("Name", p.Name), new XAttribute("Value", Convert.ToString(p.GetValue(group), System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty))));
+
+		private static void Apply(XElement options, IOptionGroup group)
+		{
+			if (options == null || group == null)
+				return;
+			Dictionary<string, PropertyInfo> properties = Values(group).ToDictionary(p => p.Name);
+			foreach (XElement option in options.Elements("Option"))
+				if (properties.TryGetValue((string)option.Attribute("Name"), out PropertyInfo property))
+				{
+					string value = (string)option.Attribute("Value");
+					property.SetValue(group, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
+						: property.PropertyType == typeof(string) ? value : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+				}
+		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-ins for the data comparison mapping page framework (Devart.DbForge.Wizards.DatabaseComparisonMappingPage with
-// its toolbar, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController, the owners mapping form): plain.
+// its toolbar, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController, the owners mapping form): plain; and
+// the data synchronization wizard, which runs the synchronization.
 namespace Devart.DbForge.Wizards
 {
 	using System;
@@ -79,13 +80,35 @@ namespace Devart.DbForge.Compare.Wizards
 namespace Devart.DbForge.Compare.UI.Wizards.DatabaseSynchronization
 {
 	using System;
+	using Devart.DbForge.Compare.Data.Synchronization.Strategies;
 	using Devart.DbForge.Compare.Wizards;
 	using Devart.Shell;
 
-	/// <summary>The synchronization wizard: its options, output and issues pages, of the types the provider gives.</summary>
+	/// <summary>
+	/// The synchronization wizard: its options, output and issues pages, of the types the provider gives; Finish
+	/// hands the comparison's rows to the registered data synchronization, which writes the script to the output
+	/// page's file or runs it on the target.
+	/// </summary>
 	public abstract class DatabaseSynchronizationWizard<T> : DbForgeWizard
 	{
 		protected DatabaseSynchronizationWizard(IIocContainer container) : base(container) { }
+
+		public IStorageComparison Comparison { get; set; }
+
+		protected override void OnFinish()
+		{
+			var output = GetPage<DatabaseSynchronizationOutputPage>();
+			var synchronization = Container.Resolve<IDataSynchronization>();
+			synchronization.Initialize(Comparison);
+			if (output.SaveToFile)
+			{
+				var file = Container.Resolve<DataFileSynchronizationStrategy>();
+				file.FileName = output.FileName;
+				synchronization.Synchronize(file);
+			}
+			else
+				synchronization.Synchronize(Container.Resolve<DataDirectSynchronizationStrategy>());
+		}
 
 		protected abstract Type OptionsPageType { get; }
 

@@ -1,9 +1,11 @@
 // Stand-ins for the compare wizards' pages (Devart.DbForge.Compare.Wizards): the source/target page turns the
-// destinations chosen in its control into the source and target metadata providers when its state is saved; the
-// options and output pages name their option set.
+// destinations chosen in its control into the source and target metadata providers when its state is saved (a
+// database destination through the provider's registered DataCompareSerializer); the options pages name their option
+// set; the synchronization output pages choose between saving the script to a file and running it on the target.
 namespace Devart.DbForge.Compare.Wizards
 {
 	using System;
+	using System.Windows.Forms;
 	using Devart.DbForge.Controls;
 	using Devart.Shell;
 
@@ -12,6 +14,8 @@ namespace Devart.DbForge.Compare.Wizards
 		public SchemaComparisonSourceTargetPage(IWizard wizard) : base(wizard)
 		{
 			SourceTargetControl = CreateSourceTargetControl();
+			SourceTargetControl.Container = (wizard as DbForgeWizard)?.Container;
+			SourceTargetControl.Dock = DockStyle.Fill;
 			Controls.Add(SourceTargetControl);
 		}
 
@@ -25,7 +29,13 @@ namespace Devart.DbForge.Compare.Wizards
 
 		protected virtual SourceTargetControl CreateSourceTargetControl() => new SourceTargetControl(SupportedTypes, true, true);
 
-		protected virtual IMetadataProvider CreateMetadataProvider(IDestination destination) => null;
+		protected virtual IMetadataProvider CreateMetadataProvider(IDestination destination)
+		{
+			if (destination.Type != StorageTypes.Database)
+				return null;
+			var connection = (IDataConnectionSupport)destination.GetProperty(DestinationProperty.Connection);
+			return ((DbForgeWizard)Wizard).Container.Resolve<DataCompareSerializer>().CreateDatabaseProvider((string)destination.GetProperty(DestinationProperty.Database), connection);
+		}
 
 		public override void SaveState()
 		{
@@ -57,10 +67,36 @@ namespace Devart.DbForge.Compare.Wizards
 		protected abstract string OptionsId { get; }
 	}
 
-	public class DataSynchronizationOutputPage : WizardPage
+	/// <summary>Where the synchronization goes: the script saved to a file, or run on the target.</summary>
+	public class DatabaseSynchronizationOutputPage : WizardPage
+	{
+		private readonly RadioButton saveToFile = new RadioButton { Text = "&Save the script to a file", Name = "rbSaveToFile", AutoSize = true, Checked = true };
+		private readonly RadioButton execute = new RadioButton { Text = "&Execute the script directly against the target database", Name = "rbExecute", AutoSize = true };
+		private readonly TextBox fileName = new TextBox { Name = "edFileName", Width = 500 };
+
+		public DatabaseSynchronizationOutputPage(IWizard wizard) : base(wizard)
+		{
+			fileName.Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sync_script.sql");
+			var layout = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(12) };
+			layout.Controls.AddRange(new Control[] { execute, saveToFile, fileName });
+			Controls.Add(layout);
+			saveToFile.CheckedChanged += (s, e) => OnSaveToFileCheckedChanged(s, e);
+		}
+
+		public bool SaveToFile { get => saveToFile.Checked; set { saveToFile.Checked = value; execute.Checked = !value; } }
+
+		public string FileName { get => fileName.Text; set => fileName.Text = value; }
+
+		protected virtual void OnSaveToFileCheckedChanged(object sender, EventArgs e) => fileName.Enabled = saveToFile.Checked;
+	}
+
+	public class SchemaSynchronizationOutputPage : DatabaseSynchronizationOutputPage
+	{
+		public SchemaSynchronizationOutputPage(IWizard wizard) : base(wizard) { }
+	}
+
+	public class DataSynchronizationOutputPage : DatabaseSynchronizationOutputPage
 	{
 		public DataSynchronizationOutputPage(IWizard wizard) : base(wizard) { }
-
-		protected virtual void OnSaveToFileCheckedChanged(object sender, EventArgs e) { }
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-ins for the compare wizards (Devart.DbForge.Compare.Wizards): a wizard is a form that registers its pages
-// (type, id, caption, description, help keyword) and shows the first one; the controllers, settings storage and
-// destination form the registrations name.
+// (type, id, caption, description, help keyword) and walks them with Back/Next (saving each page's state); Finish
+// runs its job: the comparison wizards hand the first page's providers to the registered comparison and open its
+// document, the synchronization wizards write the script to a file or run it on the target.
 namespace Devart.DbForge
 {
 	public static class DbHelpKeywords
@@ -71,11 +72,29 @@ namespace Devart.DbForge.Compare.Wizards
 	public abstract class DbForgeWizard : Form, IWizard
 	{
 		private readonly List<WizardPageInfo> pages = new List<WizardPageInfo>();
+		private readonly Dictionary<WizardPageInfo, Control> built = new Dictionary<WizardPageInfo, Control>();
+		private readonly Panel pageHost = new Panel { Dock = DockStyle.Fill, Name = "pageHost" };
+		private readonly Button back = new Button { Text = "< &Back", Name = "btnBack" };
+		private readonly Button next = new Button { Text = "&Next >", Name = "btnNext" };
+		private readonly Button finish = new Button { Text = "&Finish", Name = "btnFinish" };
+		private readonly Button cancel = new Button { Text = "Cancel", Name = "btnCancel", DialogResult = DialogResult.Cancel };
+		private int current = -1;
 		private bool registered;
 
 		protected DbForgeWizard(IIocContainer container)
 		{
 			Container = container;
+			Width = 760;
+			Height = 520;
+			StartPosition = FormStartPosition.CenterParent;
+			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40, Padding = new Padding(4) };
+			buttons.Controls.AddRange(new Control[] { cancel, finish, next, back });
+			back.Click += (s, e) => PrevPage();
+			next.Click += (s, e) => NextPage();
+			finish.Click += (s, e) => Finish();
+			CancelButton = cancel;
+			Controls.Add(pageHost);
+			Controls.Add(buttons);
 		}
 
 		public IIocContainer Container { get; }
@@ -86,16 +105,75 @@ namespace Devart.DbForge.Compare.Wizards
 
 		public Control CurrentPage { get; private set; }
 
+		public string CurrentPageId => current < 0 ? null : Pages[current].Id;
+
 		protected abstract void RegisterPages();
 
-		public void PrevPage() { }
+		/// <summary>The page registered under the id, created on first use.</summary>
+		public Control GetPage(string id) => PageOf(Pages.First(p => p.Id == id));
 
-		public void SetButtonsState(WizardButtons buttons, bool enabled) { }
+		/// <summary>The first registered page of the type, created on first use.</summary>
+		public T GetPage<T>() where T : class => Pages.Where(p => typeof(T).IsAssignableFrom(p.Type)).Select(PageOf).Cast<T>().FirstOrDefault();
+
+		public void NextPage()
+		{
+			int index = Step(current, 1);
+			if (index < 0)
+				return;
+			(CurrentPage as WizardPage)?.SaveState();
+			ShowPage(index);
+		}
+
+		public void PrevPage()
+		{
+			int index = Step(current, -1);
+			if (index >= 0)
+				ShowPage(index);
+		}
+
+		/// <summary>Saves the shown page and runs the wizard's job; the wizard closes when the job is done.</summary>
+		public void Finish()
+		{
+			(CurrentPage as WizardPage)?.SaveState();
+			try
+			{
+				OnFinish();
+			}
+			catch (Exception e)
+			{
+				ServiceManager.HandleException(this, e);
+				LastError = e;
+				return;
+			}
+			DialogResult = DialogResult.OK;
+			Close();
+		}
+
+		/// <summary>The error that kept the last Finish from closing the wizard.</summary>
+		public Exception LastError { get; private set; }
+
+		protected virtual void OnFinish()
+		{
+		}
+
+		public void SetButtonsState(WizardButtons buttons, bool enabled)
+		{
+			switch (buttons)
+			{
+				case WizardButtons.Back: back.Enabled = enabled; break;
+				case WizardButtons.Next: next.Enabled = enabled; break;
+				case WizardButtons.Finish: finish.Enabled = enabled; break;
+				default: cancel.Enabled = enabled; break;
+			}
+		}
 
 		protected void RegisterPage(Type pageType, string id, string caption, string description, string helpKeyword) =>
 			pages.Add(new WizardPageInfo { Type = pageType, Id = id, Caption = caption, Description = description, HelpKeyword = helpKeyword });
 
 		protected virtual UISequenceSteps GetUISequenceStep(string pageId) => UISequenceSteps.None;
+
+		/// <summary>Whether the page is shown when walking from the current page.</summary>
+		protected virtual bool IsPageShown(string pageId) => true;
 
 		private void EnsurePages()
 		{
@@ -105,16 +183,45 @@ namespace Devart.DbForge.Compare.Wizards
 			RegisterPages();
 		}
 
+		private Control PageOf(WizardPageInfo info)
+		{
+			if (!built.TryGetValue(info, out Control page))
+			{
+				page = (Control)Activator.CreateInstance(info.Type, this);
+				page.Dock = DockStyle.Fill;
+				built[info] = page;
+			}
+			return page;
+		}
+
+		private int Step(int from, int step)
+		{
+			for (int i = from + step; i >= 0 && i < Pages.Count; i += step)
+				if (IsPageShown(Pages[i].Id))
+					return i;
+			return -1;
+		}
+
+		private void ShowPage(int index)
+		{
+			WizardPageInfo info = Pages[index];
+			bool reload = !built.ContainsKey(info);
+			Control page = PageOf(info);
+			if (CurrentPage != null)
+				pageHost.Controls.Remove(CurrentPage);
+			current = index;
+			CurrentPage = page;
+			Text = info.Caption;
+			pageHost.Controls.Add(page);
+			back.Enabled = Step(current, -1) >= 0;
+			next.Enabled = Step(current, 1) >= 0;
+			(page as WizardPage)?.LoadState(reload);
+		}
+
 		protected override void OnLoad(EventArgs e)
 		{
-			WizardPageInfo first = Pages.FirstOrDefault();
-			if (first != null)
-			{
-				Text = first.Caption;
-				CurrentPage = (Control)Activator.CreateInstance(first.Type, this);
-				CurrentPage.Dock = DockStyle.Fill;
-				Controls.Add(CurrentPage);
-			}
+			if (current < 0 && Step(-1, 1) >= 0)
+				ShowPage(Step(-1, 1));
 			base.OnLoad(e);
 		}
 	}
@@ -124,6 +231,8 @@ namespace Devart.DbForge.Compare.Wizards
 		protected SchemaComparisonWizard(IIocContainer container) : base(container) { }
 
 		public ISchemaComparison SchemaComparison { get; set; }
+
+		protected override void OnFinish() => Container.Resolve<SchemaComparisonWizardController>().Finish(this);
 	}
 
 	public class DataComparisonWizardController
@@ -133,11 +242,27 @@ namespace Devart.DbForge.Compare.Wizards
 		public CompareOperationType CompareOperations { get; set; }
 		public bool AllowEditConnections { get; set; } = true;
 
+		/// <summary>The comparison the wizard's Finish ran.</summary>
+		public IDataComparison DataComparison { get; set; }
+
 		/// <summary>Whether the options changed between two runs need the tables mapped again.</summary>
 		protected virtual bool HasMappingOptionsChanges(DataComparison dataComparison, IOptionGroup options1, IOptionGroup options2) => false;
 
 		protected static bool OptionIsChanged<T>(string name, IOptionGroup options1, IOptionGroup options2) =>
 			options1.IsOptionSupported(name) && options2.IsOptionSupported(name) && !Equals(options1.GetValue<T>(name), options2.GetValue<T>(name));
+
+		/// <summary>Hands the first page's providers to the registered data comparison, compares and opens its document.</summary>
+		public virtual void Finish(DataComparisonWizard wizard)
+		{
+			var page = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
+			var comparison = (DataComparison)(DataComparison ?? Container.Resolve<IDataComparison>());
+			comparison.SourceProvider = page.SourceProvider ?? throw new InvalidOperationException("Choose the source.");
+			comparison.TargetProvider = page.TargetProvider ?? throw new InvalidOperationException("Choose the target.");
+			comparison.InitializeOptions();
+			comparison.Compare();
+			DataComparison = comparison;
+			ServiceManager.GetService<Devart.DbForge.Compare.UI.IComparisonDocumentService>()?.OpenComparison(comparison);
+		}
 	}
 
 	public abstract class DataComparisonWizard : DbForgeWizard, IDataComparisonWizard
@@ -150,6 +275,8 @@ namespace Devart.DbForge.Compare.Wizards
 		protected virtual bool AllowSaveToCommandLine => false;
 
 		public DataComparisonWizardController Controller { get; }
+
+		protected override void OnFinish() => Controller.Finish(this);
 	}
 
 	public class DataComparisonConnectionsPage : SchemaComparisonSourceTargetPage
@@ -161,6 +288,18 @@ namespace Devart.DbForge.Compare.Wizards
 	{
 		public SchemaComparisonWizardController(IIocContainer container) { Container = container; }
 		protected IIocContainer Container { get; }
+
+		/// <summary>Hands the first page's providers to the registered schema comparison, compares and opens its document.</summary>
+		public virtual void Finish(SchemaComparisonWizard wizard)
+		{
+			var page = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
+			ISchemaComparison comparison = wizard.SchemaComparison ?? Container.Resolve<ISchemaComparison>();
+			comparison.SourceProvider = page.SourceProvider ?? throw new InvalidOperationException("Choose the source.");
+			comparison.TargetProvider = page.TargetProvider ?? throw new InvalidOperationException("Choose the target.");
+			comparison.Compare();
+			wizard.SchemaComparison = comparison;
+			ServiceManager.GetService<Devart.DbForge.Compare.UI.IComparisonDocumentService>()?.OpenComparison(comparison);
+		}
 	}
 
 	public class SchemaComparisonSettingsStorage
@@ -169,16 +308,32 @@ namespace Devart.DbForge.Compare.Wizards
 		protected IIocContainer Container { get; }
 	}
 
+	/// <summary>The schema synchronization wizard: where the script goes (file or target) and the options.</summary>
 	public abstract class SchemaSynchronizationWizard : DbForgeWizard
 	{
 		protected SchemaSynchronizationWizard(IIocContainer container) : base(container) { }
+
+		public IStorageComparison Comparison { get; set; }
 
 		protected virtual Type OptionsPageType => null;
 
 		protected virtual bool CanShowPage(bool value, string currentPageId, string pageId) => value;
 
+		protected override bool IsPageShown(string pageId) => CanShowPage(true, CurrentPageId, pageId);
+
 		protected override void RegisterPages()
 		{
+			RegisterPage(typeof(SchemaSynchronizationOutputPage), "PageSchemaSynchronizationOutput", "Output", null, null);
+			if (OptionsPageType != null)
+				RegisterPage(OptionsPageType, "PageSchemaSynchronizationOptions", "Options", null, null);
+		}
+
+		protected override void OnFinish()
+		{
+			var output = GetPage<DatabaseSynchronizationOutputPage>();
+			var synchronization = Container.Resolve<ISchemaSynchronization>();
+			synchronization.Initialize(Comparison);
+			synchronization.Synchronize(output.SaveToFile ? output.FileName : null);
 		}
 	}
 

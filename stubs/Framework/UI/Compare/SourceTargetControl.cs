@@ -1,9 +1,12 @@
 // Stand-in for the compare wizards' source/target control (Devart.DbForge.Controls): the two destinations chosen
-// (storage type, connection, database, script text) that a page turns into metadata providers.
+// (storage type, connection, database, script text) that a page turns into metadata providers; its inputs offer the
+// program's connections or a typed connection string, and the database.
 namespace Devart.DbForge.Controls
 {
 	using System.Collections.Generic;
+	using System.Windows.Forms;
 	using Devart.DbForge.Compare;
+	using Devart.Shell;
 
 	public interface IDestination
 	{
@@ -29,18 +32,107 @@ namespace Devart.DbForge.Controls
 		}
 	}
 
+	/// <summary>
+	/// The source and the target, each picked from the connections the program knows (the host's connection list) or
+	/// typed as a connection string, with the database; a destination set in code stands until the inputs are used.
+	/// </summary>
 	public class SourceTargetControl : System.Windows.Forms.UserControl
 	{
+		private sealed class Side : GroupBox
+		{
+			private readonly ComboBox connection = new ComboBox { Name = "cbConnection", DropDownStyle = ComboBoxStyle.DropDown, Width = 320 };
+			private readonly TextBox database = new TextBox { Name = "edDatabase", Width = 320 };
+
+			public Side(string caption)
+			{
+				Text = caption;
+				Name = caption;
+				Dock = DockStyle.Fill;
+				var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
+				layout.Controls.Add(new Label { Text = "Connection:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+				layout.Controls.Add(connection, 1, 0);
+				layout.Controls.Add(new Label { Text = "Database:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
+				layout.Controls.Add(database, 1, 1);
+				Controls.Add(layout);
+				connection.SelectedIndexChanged += (s, e) =>
+				{
+					if (connection.SelectedItem is Known known)
+						database.Text = known.Connection.Database;
+				};
+			}
+
+			public ComboBox Connection => connection;
+
+			public TextBox Database => database;
+
+			public IDestination Destination { get; set; }
+
+			public IDestination Build(IIocContainer container)
+			{
+				if (string.IsNullOrEmpty(connection.Text))
+					return Destination;
+				IDataConnectionSupport support = (connection.SelectedItem as Known)?.Connection ?? Connect(container, connection.Text);
+				string name = string.IsNullOrEmpty(database.Text) ? support.Database : database.Text;
+				if (name != support.Database)
+					support = Connect(container, new System.Data.Common.DbConnectionStringBuilder { ConnectionString = support.ConnectionString, ["Database"] = name }.ConnectionString);
+				return new Destination(StorageTypes.Database)
+					.SetProperty(DestinationProperty.Connection, support)
+					.SetProperty(DestinationProperty.Database, name);
+			}
+
+			/// <summary>A connection to the database the connection string names (another database of a server is another connection).</summary>
+			private static IDataConnectionSupport Connect(IIocContainer container, string connectionString)
+				=> container.Resolve<IDataConnectionSupport>(new DataConnectionModel(connectionString, 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+		}
+
+		/// <summary>A connection of the program's list, shown by its name.</summary>
+		private sealed class Known
+		{
+			public Known(IDataConnectionSupport connection) { Connection = connection; }
+
+			public IDataConnectionSupport Connection { get; }
+
+			public override string ToString() => string.IsNullOrEmpty(Connection.Name) ? Connection.ConnectionString : Connection.Name;
+		}
+
+		private readonly Side source = new Side("Source");
+		private readonly Side target = new Side("Target");
+
 		public SourceTargetControl(StorageTypes supportedTypes, bool allowEditConnections, bool allowChangeDatabase)
 		{
 			SupportedTypes = supportedTypes;
+			var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+			layout.Controls.Add(source, 0, 0);
+			layout.Controls.Add(target, 1, 0);
+			Controls.Add(layout);
+			source.Database.Enabled = target.Database.Enabled = allowChangeDatabase;
+			var connections = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+			if (connections != null)
+				foreach (IDataConnectionSupport connection in connections.Connections)
+				{
+					source.Connection.Items.Add(new Known(connection));
+					target.Connection.Items.Add(new Known(connection));
+				}
 		}
+
+		/// <summary>The wizard's container, which makes the connection of a typed connection string.</summary>
+		public IIocContainer Container { get; set; }
 
 		public StorageTypes SupportedTypes { get; }
 
-		public IDestination Source { get; set; }
+		public ComboBox SourceConnection => source.Connection;
 
-		public IDestination Target { get; set; }
+		public TextBox SourceDatabase => source.Database;
+
+		public ComboBox TargetConnection => target.Connection;
+
+		public TextBox TargetDatabase => target.Database;
+
+		public IDestination Source { get => source.Build(Container); set => source.Destination = value; }
+
+		public IDestination Target { get => target.Build(Container); set => target.Destination = value; }
 
 		public bool MappingChanged { get; set; }
 	}
