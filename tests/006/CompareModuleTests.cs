@@ -176,6 +176,19 @@ namespace Tests.Part006
 				control.Document.Save();
 				Assert.Contains(target.Name, System.IO.File.ReadAllText(control.Document.FileName));
 
+				string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), target.Name);
+				OnDialog<ReportForm>(form =>
+				{
+					form.ReportType = ReportType.Csv;
+					Assert.Single(form.Controls.Find("chkAppendTimestamp", true));
+					form.CsvOptions.Dirictory = folder;
+					form.DialogResult = DialogResult.OK;
+				});
+				control.Report();
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "DataComparisonReport.csv"));
+				System.IO.Directory.Delete(folder, true);
+				Assert.Contains(report.Split(new[] { Environment.NewLine }, StringSplitOptions.None), l => l.StartsWith("public.items,") && l.EndsWith(",3,only source"));
+
 				OnDialog<PgSqlDataSynchronizationWizard>(wizard =>
 				{
 					wizard.GetPage<DatabaseSynchronizationOutputPage>().SaveToFile = false;

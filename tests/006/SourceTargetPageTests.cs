@@ -39,6 +39,32 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void TheSchemaPagesInputsGiveDatabaseProvidersOnConnectionsToTheChosenDatabases()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			Program.Start(Tests.Start.StartTests.BinDirectory);
+			IDataConnectionSupport listed = Connection("src");
+			connections.Add(listed);
+			var wizard = (Devart.DbForge.Compare.Wizards.PgSqlSchemaComparisonWizard)ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container.Resolve<ISchemaComparisonWizard>();
+			using (wizard)
+			using (var page = (PgSqlSchemaComparisonSourceTargetPage)wizard.GetPage("PageSchemaComparisonSourceTarget"))
+			{
+				page.SourceTargetControl.SourceConnection.SelectedIndex = 0;
+				Assert.Equal("src", page.SourceTargetControl.SourceDatabase.Text);
+				page.SourceTargetControl.TargetConnection.Text = "Host=localhost;Port=5432;User Id=u;Database=postgres";
+				page.SourceTargetControl.TargetDatabase.Text = "dbB";
+				page.SaveState();
+
+				var sourceProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.SourceProvider);
+				var targetProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.TargetProvider);
+				Assert.Equal(("src", listed), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
+				Assert.Equal(("dbB", "dbB"), (targetProvider.SchemaName, targetProvider.ConnectionSupport.Database));
+			}
+		}
+
+		[Fact]
 		public void TheRegisteredDataWizardsConnectionsPageGivesDatabaseProvidersAndAMappingChangeAsksForADataCompare()
 		{
 			ServiceManager.Reset(new ShellHost(), new Features());

@@ -128,7 +128,8 @@ namespace Devart.DbForge.Compare
 			}
 		}
 
-		private static string NameOf(IDbObject dbObject) => dbObject == null ? string.Empty : string.IsNullOrEmpty(dbObject.SchemaName) ? dbObject.Name : dbObject.SchemaName + "." + dbObject.Name;
+		private static string NameOf(IDbObject dbObject)
+			=> dbObject == null ? string.Empty : string.IsNullOrEmpty(dbObject.SchemaName) || dbObject.ObjectType == "Schema" ? dbObject.Name : dbObject.SchemaName + "." + dbObject.Name;
 
 		/// <summary>The provider's registered synchronization wizard for this comparison.</summary>
 		protected abstract DbForgeWizard CreateSynchronizationWizard();
@@ -166,34 +167,71 @@ namespace Devart.DbForge.Compare
 		protected virtual bool HandleException(object sender, Exception exception) => false;
 	}
 
-	/// <summary>The report dialog: the types the control offers, and the file (for CSV, the folder) to write.</summary>
+	/// <summary>
+	/// The report dialog: the types the control offers and the file to write; for CSV, the compare UI's CSV report
+	/// options page (found among the loaded assemblies, as the framework's report wizard has it) gives the folder.
+	/// </summary>
 	public class ReportForm : Form
 	{
+		private const string CsvPageType = "Devart.DbForge.Compare.UI.Report.CsvReportOptionsPage";
+		private readonly ComboBox types = new ComboBox { Name = "cbReportType", DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
+		private readonly TextBox file = new TextBox { Name = "edFileName", Width = 450, Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "report") };
+		private readonly Control csvPage;
+
 		public ReportForm(ComparisonReportOptionGroup options)
 		{
 			Text = "Comparison Report";
 			Width = 520;
-			Height = 200;
-			var types = new ComboBox { Name = "cbReportType", DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
+			Height = 460;
 			foreach (ReportType type in new[] { ReportType.Html, ReportType.Xls, ReportType.Xml, ReportType.ExcelXml, ReportType.Csv })
 				if ((options.EnabledReports & type) == type)
 					types.Items.Add(type);
-			if (types.Items.Count > 0)
-				types.SelectedIndex = 0;
-			var file = new TextBox { Name = "edFileName", Width = 450, Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "report") };
 			var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
 			var layout = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(8) };
-			layout.Controls.AddRange(new Control[] { types, file, ok });
+			layout.Controls.AddRange(new Control[] { types, file });
+			Type pageType = types.Items.Contains(ReportType.Csv)
+				? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(CsvPageType)).FirstOrDefault(t => t != null) : null;
+			if (pageType != null)
+			{
+				csvPage = (Control)Activator.CreateInstance(pageType, true);
+				pageType.GetMethod("BindReportOptions").Invoke(csvPage, new object[] { CsvOptions });
+				layout.Controls.Add(csvPage);
+			}
+			layout.Controls.Add(ok);
 			Controls.Add(layout);
 			AcceptButton = ok;
+			types.SelectedIndexChanged += (s, e) =>
+			{
+				bool csv = ReportType == ReportType.Csv && csvPage != null;
+				file.Visible = !csv;
+				if (csvPage != null)
+					csvPage.Visible = csv;
+			};
+			if (types.Items.Count > 0)
+				types.SelectedIndex = 0;
 			FormClosing += (s, e) =>
 			{
 				if (DialogResult == DialogResult.OK && types.SelectedItem != null)
 				{
-					options.ReportType = (ReportType)types.SelectedItem;
-					options.FileName = file.Text;
+					options.ReportType = ReportType;
+					options.FileName = ReportType == ReportType.Csv && csvPage != null ? CsvFileName() : file.Text;
 				}
 			};
+		}
+
+		public ReportType ReportType { get => (ReportType)types.SelectedItem; set => types.SelectedItem = value; }
+
+		public string FileName { get => file.Text; set => file.Text = value; }
+
+		/// <summary>What the CSV report options page edits.</summary>
+		public DataComparisonReportCsvViewModel CsvOptions { get; } = new DataComparisonReportCsvViewModel { Dirictory = System.IO.Path.GetTempPath(), IncludeAllObjects = true };
+
+		private string CsvFileName()
+		{
+			string directory = CsvOptions.Dirictory.TrimEnd(System.IO.Path.DirectorySeparatorChar)
+				+ (CsvOptions.AppendTimeStamp ? "_" + DateTime.Now.ToString("yyyyMMddHHmm", System.Globalization.CultureInfo.InvariantCulture) : string.Empty);
+			System.IO.Directory.CreateDirectory(directory);
+			return System.IO.Path.Combine(directory, "DataComparisonReport.csv");
 		}
 	}
 

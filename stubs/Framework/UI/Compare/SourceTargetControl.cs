@@ -48,7 +48,10 @@ namespace Devart.DbForge.Controls
 				Text = caption;
 				Name = caption;
 				Dock = DockStyle.Fill;
-				var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
+				var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 3, Padding = new Padding(6) };
+				layout.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+				layout.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+				layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
 				layout.Controls.Add(new Label { Text = "Connection:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
 				layout.Controls.Add(connection, 1, 0);
 				layout.Controls.Add(new Label { Text = "Database:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
@@ -92,7 +95,14 @@ namespace Devart.DbForge.Controls
 
 			public IDataConnectionSupport Connection { get; }
 
-			public override string ToString() => string.IsNullOrEmpty(Connection.Name) ? Connection.ConnectionString : Connection.Name;
+			public override string ToString()
+			{
+				if (!string.IsNullOrEmpty(Connection.Name))
+					return Connection.Name;
+				var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Connection.ConnectionString };
+				builder.Remove("Password");
+				return builder.ConnectionString;
+			}
 		}
 
 		private readonly Side source = new Side("Source");
