@@ -65,6 +65,22 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void FinishWithoutATargetKeepsTheWizardOpenWithTheError()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			Program.Start(Tests.Start.StartTests.BinDirectory);
+			using (var wizard = (Devart.DbForge.Compare.Wizards.PgSqlSchemaComparisonWizard)ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container.Resolve<ISchemaComparisonWizard>())
+			{
+				wizard.Show();
+				System.Windows.Forms.Application.DoEvents();
+				((PgSqlSchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl.SourceConnection.Text = "Host=localhost;Port=5432;User Id=u;Database=src";
+				wizard.Finish();
+				Assert.IsType<System.InvalidOperationException>(wizard.LastError);
+				Assert.True(wizard.Visible);
+			}
+		}
+
+		[Fact]
 		public void TheRegisteredDataWizardsConnectionsPageGivesDatabaseProvidersAndAMappingChangeAsksForADataCompare()
 		{
 			ServiceManager.Reset(new ShellHost(), new Features());

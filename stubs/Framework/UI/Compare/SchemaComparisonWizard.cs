@@ -78,6 +78,7 @@ namespace Devart.DbForge.Compare.Wizards
 		private readonly Button next = new Button { Text = "&Next >", Name = "btnNext" };
 		private readonly Button finish = new Button { Text = "&Finish", Name = "btnFinish" };
 		private readonly Button cancel = new Button { Text = "Cancel", Name = "btnCancel", DialogResult = DialogResult.Cancel };
+		private readonly Label error = new Label { Name = "lbError", AutoSize = true, ForeColor = System.Drawing.Color.DarkRed };
 		private int current = -1;
 		private bool registered;
 
@@ -88,7 +89,7 @@ namespace Devart.DbForge.Compare.Wizards
 			Height = 520;
 			StartPosition = FormStartPosition.CenterParent;
 			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40, Padding = new Padding(4) };
-			buttons.Controls.AddRange(new Control[] { cancel, finish, next, back });
+			buttons.Controls.AddRange(new Control[] { cancel, finish, next, back, error });
 			back.Click += (s, e) => PrevPage();
 			next.Click += (s, e) => NextPage();
 			finish.Click += (s, e) => Finish();
@@ -143,6 +144,7 @@ namespace Devart.DbForge.Compare.Wizards
 			{
 				ServiceManager.HandleException(this, e);
 				LastError = e;
+				error.Text = e.Message;
 				return;
 			}
 			DialogResult = DialogResult.OK;
