@@ -47,6 +47,7 @@ namespace Devart.Shell.Host
 			ServiceManager.AddService<IToolWindowService>(this);
 			ShowConnections();
 			OpenSqlDocuments();
+			ServiceManager.AddService<Devart.DbForge.Compare.UI.IComparisonDocumentService>(this);
 		}
 
 		public LoadedParts Loaded { get; }
