@@ -1,7 +1,8 @@
 // Stand-in for the compare document factory base (Devart.DbForge.Compare.UI.ComparisonDocumentFactory<T>): opens a
 // comparison file (.scomp/.dcomp) as a document for the provider it serves. The document shows the provider's
 // registered ComparisonControl<T>: the comparison the wizard ran, or the one the file describes (source, target,
-// options), compared again on open; the document saves its comparison to its file.
+// options), compared again on open; the document saves its comparison to its file, without the password, which the
+// program's connection to the same server and user gives back on open.
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
@@ -109,12 +110,31 @@ namespace Devart.DbForge.Compare.UI
 		private static XElement SideOf(string name, IMetadataProvider provider)
 		{
 			var database = (IDatabaseMetadataProvider)provider;
-			return new XElement(name, new XAttribute("Database", database.SchemaName ?? string.Empty), new XAttribute("Connection", database.ConnectionSupport.ConnectionString));
+			var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = database.ConnectionSupport.ConnectionString };
+			connection.Remove("Password");
+			return new XElement(name, new XAttribute("Database", database.SchemaName ?? string.Empty), new XAttribute("Connection", connection.ConnectionString));
+		}
+
+		/// <summary>The saved connection string with the password of the program's connection to the same host, port and user.</summary>
+		private static string WithPassword(string saved)
+		{
+			var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = saved };
+			foreach (IDataConnectionSupport known in ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Connections ?? Enumerable.Empty<IDataConnectionSupport>())
+			{
+				var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known.ConnectionString };
+				if (new[] { "Host", "Port", "User Id" }.All(key => string.Equals(Convert.ToString(candidate.TryGetValue(key, out object a) ? a : null), Convert.ToString(connection.TryGetValue(key, out object b) ? b : null), StringComparison.OrdinalIgnoreCase))
+					&& candidate.TryGetValue("Password", out object password))
+				{
+					connection["Password"] = password;
+					break;
+				}
+			}
+			return connection.ConnectionString;
 		}
 
 		private static IMetadataProvider ProviderOf(XElement side, IIocContainer container, DataCompareSerializer serializer)
 		{
-			var connection = container.Resolve<IDataConnectionSupport>(new DataConnectionModel((string)side.Attribute("Connection"), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			var connection = container.Resolve<IDataConnectionSupport>(new DataConnectionModel(WithPassword((string)side.Attribute("Connection")), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
 			return serializer.CreateDatabaseProvider((string)side.Attribute("Database"), connection);
 		}
 
