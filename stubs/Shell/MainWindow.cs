@@ -126,6 +126,7 @@ namespace Devart.Shell.Host
 				page.Controls.Add(document.Control);
 			}
 			documents.TabPages.Add(page);
+			(ServiceManager.Documents as DocumentService)?.Add(document);
 			return document;
 		}
 	}

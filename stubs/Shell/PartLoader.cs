@@ -67,8 +67,12 @@ namespace Devart.Shell.Host
 			}
 			IocContainer provider = (IocContainer)ServiceManager.GetContainer(ProviderId(loaded.Parts));
 			foreach (Assembly part in loaded.Parts)
-				foreach (Type exportModule in Types(part).Where(t => typeof(IExportModule).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
+			{
+				List<Type> types = Types(part).ToList();
+				foreach (Type exportModule in types.Where(t => typeof(IExportModule).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
 					Export(exportModule, provider);
+				CreateOptionGroups(types);
+			}
 			// Modules are created once every part's registrations have run: a module may resolve what a later part registers.
 			foreach (Type type in modules)
 			{
@@ -95,6 +99,15 @@ namespace Devart.Shell.Host
 				loaded.Errors.Add($"{part.GetName().Name}: {e.LoaderExceptions.FirstOrDefault()?.Message}");
 				return e.Types.Where(t => t != null);
 			}
+		}
+
+		/// <summary>The option groups that the parts' settings providers name, for the features that are available.</summary>
+		private static void CreateOptionGroups(IEnumerable<Type> types)
+		{
+			foreach (Type type in types.Where(t => typeof(UserSettingsProvider).IsAssignableFrom(t) && !t.IsAbstract))
+				if (!Gated(type.GetCustomAttribute<UserSettingsProviderAttribute>()?.Feature))
+					foreach (UserSettingsOptionAttribute option in type.GetCustomAttributes<UserSettingsOptionAttribute>())
+						(ServiceManager.Options as OptionService)?.CreateGroup(option.OptionGroupId);
 		}
 
 		private static bool Gated(string feature) => !string.IsNullOrEmpty(feature) && !ServiceManager.Features.IsAvailable(feature);

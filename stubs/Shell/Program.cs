@@ -1,11 +1,16 @@
 // Stand-in for the host program (the start): with "/<command> ..." arguments it is the command-line shell, with
-// none the standalone shell's main window.
+// none the standalone shell's main window. It provides the host's services and runs the assistant's chat stand-in on
+// this machine (the AiAssistantServiceUrl setting points at it).
 namespace Devart.Shell.Host
 {
 	using System;
 	using System.IO;
 	using System.Linq;
+	using System.Net;
+	using System.Net.Sockets;
+	using Devart.Shell.Host.StandIns;
 	using Devart.Shell.Integration.Interfaces;
+	using Devart.Shell.Services;
 
 	public static class Program
 	{
@@ -37,16 +42,45 @@ namespace Devart.Shell.Host
 			finally
 			{
 				(ServiceManager.GetService<IAnalyticsService>() as IDisposable)?.Dispose();
+				ServiceManager.GetService<AiAssistantServiceStandIn>()?.Dispose();
 			}
 		}
 
 		public static LoadedParts Start(string directory)
 		{
+			AddHostServices();
 			var loader = new PartLoader();
 			LoadedParts loaded = loader.Load(directory);
+			(ServiceManager.GetService<ICategoryService>() as CategoryService)?.Load(ServiceManager.GetContainer(PartLoader.ProviderId(loaded.Parts)));
 			if (ServiceManager.Features.IsAvailable("Analytics"))
 				StartAnalytics(loader, loaded);
 			return loaded;
+		}
+
+		/// <summary>The host's services that the parts read, where the caller has put none of its own.</summary>
+		private static void AddHostServices()
+		{
+			AddService<IOptionService>(() => new OptionService());
+			AddService<IMessageService>(() => new MessageService());
+			AddService<INotificationService>(() => new NotificationService());
+			AddService<ICategoryService>(() => new CategoryService());
+			AddService<IDocumentService>(() => new DocumentService());
+			if (ServiceManager.Shell is ShellHost host && host.GetConfigurationSetting("AiAssistantServiceUrl") == null)
+			{
+				var listener = new TcpListener(IPAddress.Loopback, 0);
+				listener.Start();
+				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+				listener.Stop();
+				var assistant = new AiAssistantServiceStandIn(port);
+				ServiceManager.AddService<AiAssistantServiceStandIn>(assistant);
+				host.ConfigurationSettings["AiAssistantServiceUrl"] = assistant.Url;
+			}
+		}
+
+		private static void AddService<T>(Func<object> create) where T : class
+		{
+			if (ServiceManager.GetService<T>() == null)
+				ServiceManager.AddService<T>(create());
 		}
 
 		/// <summary>Creates the shell's analytics service (part 009, found by its type name) and loads it.</summary>

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
+using Devart.DbForge.CommonServices.Connections;
 using Devart.DbForge.ExecutionListener.ExecutionWarnings;
 using Devart.DbForge.ExecutionListener.Interfaces;
+using Devart.DbForge.Provider;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Devart.Shell.Services;
@@ -12,30 +15,41 @@ using Xunit;
 
 namespace Tests.Part029
 {
-	public partial class ExecutionWarningsTests
+	public partial class ExecutionWarningsTests : IDisposable
 	{
-		private static readonly Guid Production = Guid.NewGuid();
-		private readonly Messages messages = new Messages();
-		private readonly Notifications notifications = new Notifications();
-		private readonly ExecutionWarningsOptions rules = new ExecutionWarningsOptions();
-		private readonly OptionGroup notificationOptions = new OptionGroup();
+		/// <summary>The provider's default categories (022): Production warns, Development is safe.</summary>
+		private static readonly Guid Production = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B2}");
+		private static readonly Guid Development = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B1}");
+		private readonly List<string> asked = new List<string>();
+		private LoadedParts loaded;
+		private Timer answer;
+
+		private NotificationInfo[] Shown => ((NotificationService)ServiceManager.GetService<INotificationService>()).Shown;
 
 		[Fact]
-		public void ADeleteWithoutWhereInAWarnedCategoryRunsOnlyWhenTheAnswerIsExecuteAnyway()
+		public void ADeleteWithoutWhereInAProductionConnectionAsksBeforeTheExecutorRunsIt()
 		{
 			Start("ExecutionListener", "ExecutionWarnings");
 			using (var db = new ThrowawayDatabase())
 			{
-				messages.Answer = 1;
-				Assert.False(Run(db.Connection, "DELETE FROM t;"));
-				Assert.Equal(3L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
-				Assert.True(Run(db.Connection, "DELETE FROM t WHERE id = 1;"));
-				Assert.Equal(2L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
-				Assert.Single(messages.Shown);
-				messages.Answer = 0;
-				Assert.True(Run(db.Connection, "DELETE FROM t;"));
-				Assert.Equal(0L, Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, "SELECT count(*) FROM t")));
-				Assert.Equal(2, messages.Shown.Count);
+				ISqlExecutor executor = Executor(db.Name, Production);
+				try
+				{
+					Answer(1);
+					Assert.False(executor.Execute("DELETE FROM t;"));
+					Assert.Equal(3L, Count(db, "SELECT count(*) FROM t"));
+					Assert.True(executor.Execute("DELETE FROM t WHERE id = 1;"));
+					Assert.Equal(2L, Count(db, "SELECT count(*) FROM t"));
+					Assert.Equal(new[] { "The script has a DELETE statement without WHERE: it deletes every row of the table." }, asked);
+					Answer(0);
+					Assert.True(executor.Execute("DELETE FROM t;"));
+					Assert.Equal(0L, Count(db, "SELECT count(*) FROM t"));
+					Assert.Equal(2, asked.Count);
+				}
+				finally
+				{
+					executor.ConnectionSupport.Close();
+				}
 			}
 		}
 
@@ -43,15 +57,17 @@ namespace Tests.Part029
 		public void TheRulesOfTheCategoryDecideAndDontShowDropsTheRuleThatFired()
 		{
 			Start("ExecutionListener", "ExecutionWarnings");
-			messages.Answer = 1;
+			((ExecutionWarningsOptions)ServiceManager.Options.GetOptionGroup("ExecutionWarningsOptions")).MaxScriptSize = 1;
+			Answer(1);
 			Assert.True(Cancelled("UPDATE t SET a = (SELECT max(id) FROM u WHERE u.x = 1);"));
 			Assert.False(Cancelled("UPDATE t SET a = 1 WHERE id = 2; SELECT 1;"));
 			Assert.True(Cancelled("SELECT 1; DROP TABLE t;"));
 			Assert.True(Cancelled("-- DELETE FROM t;\ntruncate t"));
+			Assert.False(Cancelled("DELETE FROM t;", category: Development));
 			Assert.False(Cancelled("DELETE FROM t;", category: Guid.NewGuid()));
 			Assert.False(Cancelled("DELETE FROM t;" + new string(' ', 2 * 1024)));
 
-			messages.DontShow = true;
+			Answer(1, dontShow: true);
 			Assert.True(Cancelled("DELETE FROM t;"));
 			Assert.False(Cancelled("DELETE FROM t;"));
 			Assert.True(Cancelled("DROP TABLE t;"));
@@ -61,69 +77,81 @@ namespace Tests.Part029
 		public void ARunLongerThanTheMinimumTimeGivesTheFinishedNotification()
 		{
 			Start("Notifications");
-			Executed(ExecutionStatus.Executed, TimeSpan.FromSeconds(3));
-			NotificationInfo shown = Assert.Single(notifications.Shown);
-			Assert.Equal("Query executed successfully", shown.Caption);
-			Assert.Equal("Document: doc.sql" + Environment.NewLine + "Duration: 00:00:03", shown.Text);
-			Assert.Equal(5000, shown.AutoHideDelay);
+			using (var window = new MainWindow(loaded))
+			{
+				IDocument document = window.NewDocument(loaded.DocumentFactories.Single(f => f.Name == "ConnectionHelpExportModule"), "sql");
+				Executed(document.Moniker, ExecutionStatus.Executed, TimeSpan.FromSeconds(11));
+				NotificationInfo shown = Assert.Single(Shown);
+				Assert.Equal("Query executed successfully", shown.Caption);
+				Assert.Equal("Document: " + document.Name + Environment.NewLine + "Duration: 00:00:11", shown.Text);
+				Assert.Equal(5000, shown.AutoHideDelay);
 
-			Executed(ExecutionStatus.Executed, TimeSpan.FromSeconds(1));
-			Executed(ExecutionStatus.None, TimeSpan.FromSeconds(3));
-			Assert.Single(notifications.Shown);
-			Executed(ExecutionStatus.Faulted, TimeSpan.FromDays(1).Add(TimeSpan.FromSeconds(3)));
-			Assert.Equal("Query executed with errors", notifications.Shown[1].Caption);
-			Assert.EndsWith("Duration: 1d 00:00:03", notifications.Shown[1].Text);
+				Executed(document.Moniker, ExecutionStatus.Executed, TimeSpan.FromSeconds(9));
+				Executed(document.Moniker, ExecutionStatus.None, TimeSpan.FromSeconds(11));
+				Assert.Single(Shown);
+				Executed(document.Moniker, ExecutionStatus.Faulted, TimeSpan.FromDays(1).Add(TimeSpan.FromSeconds(11)));
+				Assert.Equal("Query executed with errors", Shown[1].Caption);
+				Assert.EndsWith("Duration: 1d 00:00:11", Shown[1].Text);
+			}
 		}
 
-		/// <summary>Runs the start behind the test's own gates, with the shell services the listeners read.</summary>
-		private void Start(params string[] features) => Start(false, features);
+		public void Dispose() => answer?.Dispose();
 
-		private void Start(bool reminder, params string[] features)
+		/// <summary>Runs the start behind the test's own gates, with the host's own services.</summary>
+		private void Start(params string[] features)
 		{
 			ServiceManager.Reset(new ShellHost(), HostRun.Gates(features));
-			rules.MaxScriptSize = 1;
-			rules.SetCategoryRules(Production, "DeleteWithoutWhere", "UpdateWithoutWhere", "Drop", "Truncate");
-			notificationOptions.SetValue("EnableNotifications", true);
-			notificationOptions.SetValue("NotificationsMinTime", 2);
-			notificationOptions.SetValue("NotificationsDuration", 5);
-			notificationOptions.SetValue("EnableTransactionReminder", reminder);
-			var options = new OptionService();
-			options.AddGroup("ExecutionWarningsOptions", rules);
-			options.AddGroup("ExecutionNotificationsOptions", notificationOptions);
-			ServiceManager.AddService<IOptionService>(options);
-			ServiceManager.AddService<IMessageService>(messages);
-			ServiceManager.AddService<ICategoryService>(new Categories());
-			ServiceManager.AddService<INotificationService>(notifications);
-			ServiceManager.AddService<IDocumentService>(new Documents());
-			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 		}
 
-		private static bool Cancelled(string script, PgSqlConnection connection = null, Guid? category = null)
+		/// <summary>The provider's executor on a connection to the database, which the connection's editor put in the category.</summary>
+		private static ISqlExecutor Executor(string database, Guid category)
+		{
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+			var builder = new ConnectionModelBuilder(container);
+			builder.SetConnectionString(PgTestDatabase.ConnectionString(database));
+			var support = container.Resolve<IDataConnectionSupport>(builder.Build());
+			CategoryHelper.Instances[Constants.PgSqlProviderId].MapCategory(category, support.ServerIdentity, support.Database);
+			ISqlExecutor executor = container.Resolve<ISqlExecutor>();
+			executor.ConnectionSupport = support;
+			executor.Moniker = "doc.sql";
+			return executor;
+		}
+
+		/// <summary>Answers the next warnings as the user would: the button and the "Don't show" box of the dialog.</summary>
+		private void Answer(int button, bool dontShow = false)
+		{
+			answer?.Dispose();
+			answer = new Timer { Interval = 50 };
+			answer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "MessageDialog");
+				if (dialog == null || !dialog.Visible)
+					return;
+				asked.Add(dialog.Controls[0].Controls[0].Text);
+				((CheckBox)dialog.Controls.Find("CheckBox", true)[0]).Checked = dontShow;
+				((Button)dialog.Controls.Find("Button" + button, true)[0]).PerformClick();
+			};
+			answer.Start();
+		}
+
+		private static long Count(ThrowawayDatabase db, string sql) => Convert.ToInt64(PgTestDatabase.Scalar(db.Connection, sql));
+
+		private static bool Cancelled(string script, Guid? category = null)
 		{
 			var e = new BeforeScriptExecuteEventArgs
 			{
 				Text = script,
 				CategoryId = category ?? Production,
 				ProviderId = Constants.PgSqlProviderId,
-				Connection = connection,
 				DocumentMoniker = "doc.sql"
 			};
 			ServiceManager.Events.GetEvent<BeforeScriptExecuteEvent>().Publish(e);
 			return e.CancelExecution;
 		}
 
-		/// <summary>Publishes the before-run event and runs the script unless a listener cancelled it.</summary>
-		private static bool Run(PgSqlConnection connection, string script)
-		{
-			if (Cancelled(script, connection))
-				return false;
-			using (var command = new PgSqlCommand(script, connection))
-				command.ExecuteNonQuery();
-			return true;
-		}
-
-		private static void Executed(ExecutionStatus status, TimeSpan duration) =>
-			ServiceManager.Events.GetEvent<QueryExecutedEvent>().Publish(new QueryExecutedEventArgs { Status = status, Duration = duration, Moniker = "doc.sql", FileName = "doc.sql" });
+		private static void Executed(string moniker, ExecutionStatus status, TimeSpan duration) =>
+			ServiceManager.Events.GetEvent<QueryExecutedEvent>().Publish(new QueryExecutedEventArgs { Status = status, Duration = duration, Moniker = moniker, FileName = moniker });
 
 		/// <summary>A database of its own with a table t of three rows.</summary>
 		private sealed class ThrowawayDatabase : IDisposable
@@ -145,42 +173,6 @@ namespace Tests.Part029
 				Connection.Dispose();
 				PgTestDatabase.Execute("postgres", "DROP DATABASE " + Name);
 			}
-		}
-
-		private sealed class Messages : IMessageService
-		{
-			public int Answer;
-			public bool DontShow;
-			public List<string> Shown { get; } = new List<string>();
-			public void ShowInformation(IWin32Window owner, string text) => Shown.Add(text);
-			public int ShowMessage(IWin32Window owner, string text, string caption, string details, string[] buttons, int defaultButton, int cancelButton, MessageIcon icon, string checkBoxText, ref bool checkBoxValue)
-			{
-				Shown.Add(text);
-				checkBoxValue = DontShow;
-				return Answer;
-			}
-		}
-
-		private sealed class Notifications : INotificationService
-		{
-			public List<NotificationInfo> Shown { get; } = new List<NotificationInfo>();
-			public void ShowNotivication(NotificationInfo notification) => Shown.Add(notification);
-		}
-
-		private sealed class Categories : ICategoryService
-		{
-			public event EventHandler<Devart.ComponentModel.EventArgs<ICategory>> CategoryAdded;
-			public event EventHandler<Devart.ComponentModel.EventArgs<ICategory>> CategoryRemoved;
-		}
-
-		private sealed class Documents : IDocumentService
-		{
-			public IDocument FindDocument(string moniker) => new Document(moniker);
-		}
-
-		private sealed class Document : SqlDocument
-		{
-			public Document(string moniker) : base(null, moniker, null) { }
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace Devart.DbForge.CommonServices.Connections
 	{
 		private readonly Dictionary<string, Guid> map = new Dictionary<string, Guid>();
 
-		public static Dictionary<Guid, CategoryHelper> Instances { get; } = new DefaultDictionary();
+		public static DefaultDictionary Instances { get; } = new DefaultDictionary();
 
 		public event EventHandler Changed;
 
@@ -76,7 +76,8 @@ namespace Devart.DbForge.CommonServices.Connections
 			Changed?.Invoke(this, EventArgs.Empty);
 		}
 
-		private sealed class DefaultDictionary : Dictionary<Guid, CategoryHelper>
+		/// <summary>The helpers by provider, one made on first use.</summary>
+		public sealed class DefaultDictionary : Dictionary<Guid, CategoryHelper>
 		{
 			public new CategoryHelper this[Guid id]
 			{

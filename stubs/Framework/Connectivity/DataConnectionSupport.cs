@@ -176,19 +176,28 @@ namespace Devart.DbForge
 			return command;
 		}
 
-		/// <summary>The open connection, locked by the context's lockers and this provider's own; unlocking releases them.</summary>
+		/// <summary>
+		/// The open connection, locked by the context's lockers and this provider's own; unlocking releases them. While
+		/// the connection is locked, a further lock lends a physical connection of its own, closed on its unlock.
+		/// </summary>
 		public IDbConnectionExtension LockConnection(LockConnectionContext context)
 		{
 			Open();
+			DatabaseConnection lent = connection;
+			if (locks.ContainsKey(connection))
+			{
+				lent = CreateDatabaseConnection(ConnectionString);
+				lent.Open();
+			}
 			context = context ?? new LockConnectionContext();
 			AddSpecificLockers(context);
-			if (!CanLock(connection, context.Database ?? connection.Database) && !string.IsNullOrEmpty(context.Database))
-				connection.ChangeDatabase(context.Database);
+			if (!CanLock(lent, context.Database ?? lent.Database) && !string.IsNullOrEmpty(context.Database))
+				lent.ChangeDatabase(context.Database);
 			var held = new List<IDisposable>();
 			foreach (IConnectionLocker locker in context.ConnectionLockers)
-				held.Add(CreateFailoverLock(locker, connection));
-			locks[connection] = held;
-			return connection;
+				held.Add(CreateFailoverLock(locker, lent));
+			locks[lent] = held;
+			return lent;
 		}
 
 		public void UnlockConnection(IDbConnectionExtension locked)
@@ -198,6 +207,8 @@ namespace Devart.DbForge
 			locks.Remove(locked);
 			for (int i = held.Count - 1; i >= 0; i--)
 				held[i].Dispose();
+			if (locked != connection)
+				locked.Close();
 		}
 	}
 }

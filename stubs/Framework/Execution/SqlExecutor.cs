@@ -1,6 +1,8 @@
 // Stand-in for the framework's SQL executor (Devart.DbForge): runs a script statement by statement on the connection,
 // with the provider's parameter handling, and collects the errors (with line and column in the script) and the
-// server's info messages (with their severities) that the error list would show.
+// server's info messages (with their severities) that the error list would show. A run is announced before it starts
+// (a listener may cancel it) and reported when it has run; the document's connection stays locked from its first run on,
+// so a transaction the script opens stays open until a later run ends it.
 namespace Devart.DbForge
 {
 	using System;
@@ -10,7 +12,9 @@ namespace Devart.DbForge
 	using System.Data.Common;
 	using System.Linq;
 	using Devart.Common;
+	using Devart.DbForge.CommonServices.Connections;
 	using Devart.DbForge.Data;
+	using Devart.DbForge.ExecutionListener.Interfaces;
 	using Devart.Shell;
 	using Severity = Devart.ComponentModel.Runtime.Severity;
 
@@ -19,6 +23,7 @@ namespace Devart.DbForge
 		IDataConnectionSupport ConnectionSupport { get; set; }
 		List<Error> Errors { get; }
 		List<(Severity Severity, string Message)> Messages { get; }
+		string Moniker { get; set; }
 		bool Execute(string script, IDataParameterCollection parameters = null);
 		void Cancel();
 	}
@@ -101,6 +106,7 @@ namespace Devart.DbForge
 		protected Severity infoMessageSeverity = Severity.Error;
 		protected bool hasInfoMessage;
 		private bool cancelled;
+		private IDbConnectionExtension locked;
 
 		protected SqlExecutor(IIocContainer container)
 		{
@@ -112,14 +118,21 @@ namespace Devart.DbForge
 		public IDataConnectionSupport ConnectionSupport
 		{
 			get { return connectionSupport; }
-			set { connectionSupport = value; }
+			set
+			{
+				if (locked != null && value != connectionSupport)
+					connectionSupport.UnlockConnection(locked);
+				locked = value == connectionSupport ? locked : null;
+				connectionSupport = value;
+			}
 		}
 
 		public bool NavigateToError { get; set; }
 
 		protected bool ParameterCheck { get; set; }
 
-		protected string Moniker { get; set; } = "SQL1.sql";
+		/// <summary>The document the script belongs to.</summary>
+		public string Moniker { get; set; } = "SQL1.sql";
 
 		protected StatementInfo StatementInfo { get; private set; }
 
@@ -129,7 +142,8 @@ namespace Devart.DbForge
 
 		/// <summary>
 		/// Runs the statements one by one on the locked connection; the first failing statement stops the run and its
-		/// error is reported. <paramref name="parameters"/> are the values of the script's parameters.
+		/// error is reported. <paramref name="parameters"/> are the values of the script's parameters. A listener of
+		/// <see cref="BeforeScriptExecuteEvent"/> may cancel the run; <see cref="QueryExecutedEvent"/> tells how it ended.
 		/// </summary>
 		public bool Execute(string script, IDataParameterCollection parameters = null)
 		{
@@ -138,15 +152,38 @@ namespace Devart.DbForge
 			cancelled = false;
 			executeParameters = parameters;
 			ParameterCheck = parameters != null && parameters.Count > 0;
-			IDbConnectionExtension locked = connectionSupport.LockConnection(new LockConnectionContext());
+			if (locked != null && locked.State != ConnectionState.Open)
+			{
+				connectionSupport.UnlockConnection(locked);
+				locked = null;
+			}
+			locked = locked ?? connectionSupport.LockConnection(new LockConnectionContext());
 			IDbConnection connection = (locked as IDatabaseConnection)?.InnerConnection ?? (IDbConnection)locked;
+			var before = new BeforeScriptExecuteEventArgs
+			{
+				Text = script,
+				CategoryId = CategoryHelper.Instances[connectionSupport.Provider].GetCategoryId(connectionSupport.ServerIdentity, connectionSupport.Database, true),
+				ProviderId = connectionSupport.Provider,
+				Database = connection.Database,
+				Server = (connection as DbConnection)?.DataSource,
+				Connection = connection,
+				DocumentMoniker = Moniker
+			};
+			ServiceManager.Events.GetEvent<BeforeScriptExecuteEvent>().Publish(before);
+			if (before.CancelExecution)
+				return false;
+			var status = ExecutionStatus.Faulted;
+			var watch = System.Diagnostics.Stopwatch.StartNew();
 			AddInfoMessageHandler(connection);
 			try
 			{
 				foreach (StatementInfo statement in StatementInfo.Split(script))
 				{
 					if (cancelled)
+					{
+						status = ExecutionStatus.Canceled;
 						return false;
+					}
 					StatementInfo = statement;
 					try
 					{
@@ -170,13 +207,22 @@ namespace Devart.DbForge
 						return false;
 					}
 				}
+				status = ExecutionStatus.Executed;
 				return true;
 			}
 			finally
 			{
 				RemoveInfoMessageHandler(connection);
 				command = null;
-				connectionSupport.UnlockConnection(locked);
+				ServiceManager.Events.GetEvent<QueryExecutedEvent>().Publish(new QueryExecutedEventArgs
+				{
+					Status = status,
+					Moniker = Moniker,
+					Duration = watch.Elapsed,
+					ConnectionSupport = connectionSupport,
+					Database = connection.Database,
+					FileName = Moniker
+				});
 			}
 		}
 

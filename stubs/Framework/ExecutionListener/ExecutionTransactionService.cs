@@ -1,6 +1,6 @@
 // Stand-in for the framework's open-transaction service base: a provider gives the session id and the count query;
-// the count runs on a connection that the connection support lends (not the document's own session, which would
-// count itself as active), and any failure or empty result gives -1.
+// the count runs on the connection that the connection support lends (not the document's own session, which would
+// count itself as active, while the document holds it), and any failure or empty result gives -1.
 namespace Devart.DbForge.ExecutionListener
 {
 	using System;
@@ -23,8 +23,9 @@ namespace Devart.DbForge.ExecutionListener
 			try
 			{
 				locked = connection.LockConnection(DefaultDatabaseLockContext.GetContext(connection));
-				using (IDbCommand command = connection.CreateCommand(GetTransactionCountQuery(sessionId, connection.ServerInformation)))
+				using (IDbCommand command = ((locked as IDatabaseConnection)?.InnerConnection ?? (IDbConnection)locked).CreateCommand())
 				{
+					command.CommandText = GetTransactionCountQuery(sessionId, connection.ServerInformation);
 					object count = command.ExecuteScalar();
 					return count == null || count is DBNull ? -1 : Convert.ToInt32(count);
 				}

@@ -1,5 +1,5 @@
 // Stand-in for the framework's execution-warning option group: the largest script checked and, per connection
-// category, the rules that warn.
+// category, the rules that warn (every rule for a category that is not safe, once the category is added).
 namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 {
 	using System;
@@ -10,6 +10,9 @@ namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 	{
 		private readonly Dictionary<Guid, HashSet<string>> rules = new Dictionary<Guid, HashSet<string>>();
 
+		/// <summary>The rules that the providers' parsers check.</summary>
+		public static readonly string[] Rules = { "DeleteWithoutWhere", "UpdateWithoutWhere", "Drop", "Truncate" };
+
 		public int MaxScriptSize { get; set; } = 1024;
 
 		public ICollection<string> GetCategoryRules(Guid categoryId) => rules.TryGetValue(categoryId, out HashSet<string> r) ? r : new HashSet<string>();
@@ -19,7 +22,7 @@ namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 		public void AddCategory(ICategory category)
 		{
 			if (!rules.ContainsKey(category.Id))
-				rules[category.Id] = new HashSet<string>();
+				rules[category.Id] = new HashSet<string>(category.IsSafe ? new string[0] : Rules);
 		}
 
 		public void RemoveCategory(ICategory category) => rules.Remove(category.Id);
@@ -28,6 +31,19 @@ namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 		{
 			if (rules.TryGetValue(categoryId, out HashSet<string> r))
 				r.Remove(ruleName);
+		}
+	}
+
+	/// <summary>The notifications after a run: the finished-query toast (from a minimum run time, shown for a while) and
+	/// the open-transaction reminder.</summary>
+	public class ExecutionNotificationsOptions : OptionGroup
+	{
+		public ExecutionNotificationsOptions()
+		{
+			SetValue("EnableNotifications", true);
+			SetValue("NotificationsMinTime", 10);
+			SetValue("NotificationsDuration", 5);
+			SetValue("EnableTransactionReminder", true);
 		}
 	}
 }

@@ -9,6 +9,8 @@ namespace Devart.Shell.Services
 	{
 		Guid Id { get; }
 		string Name { get; }
+		/// <summary>Whether a mistake on its connections costs little (development, test): no warnings by default.</summary>
+		bool IsSafe { get; }
 	}
 
 	public interface ICategoryService

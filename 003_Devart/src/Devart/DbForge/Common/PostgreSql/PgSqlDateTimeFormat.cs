@@ -28,7 +28,7 @@ namespace Devart.DbForge.Common.PostgreSql
 				{
 					case 'd':
 						// The whole run of identical letters is consumed here. Examples: "d" gives
-						// fmDD, "dd" gives DD, "ddd" gives DY, and "dddd" or longer gives fmDAY.
+						// fmDD, "dd" gives DD, "ddd" gives Dy, and "dddd" or longer gives fmDay.
 						switch (GetPossitionsCount(csFormat, csFormat[idx], ref idx))
 						{
 							case 1:
@@ -38,15 +38,15 @@ namespace Devart.DbForge.Common.PostgreSql
 								postgreFormat.Append("DD");
 								break;
 							case 3:
-								postgreFormat.Append("DY");
+								postgreFormat.Append("Dy");
 								break;
 							default:
-								postgreFormat.Append("fmDAY");
+								postgreFormat.Append("fmDay");
 								break;
 						}
 						break;
 					case 'M':
-						// "MMM" gives MON, while four or more M give MONTH.
+						// "MMM" gives Mon, while four or more M give fmMonth.
 						switch (GetPossitionsCount(csFormat, csFormat[idx], ref idx))
 						{
 							case 1:
@@ -56,10 +56,10 @@ namespace Devart.DbForge.Common.PostgreSql
 								postgreFormat.Append("MM");
 								break;
 							case 3:
-								postgreFormat.Append("MON");
+								postgreFormat.Append("Mon");
 								break;
 							default:
-								postgreFormat.Append("MONTH");
+								postgreFormat.Append("fmMonth");
 								break;
 						}
 						break;
