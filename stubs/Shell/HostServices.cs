@@ -1,6 +1,6 @@
-// Stand-ins for the host's services that the parts read: messages asked in a dialog over the main window, toast
-// notifications shown at the main window's corner (and kept in a list), the connection categories (the provider's
-// defaults), and the documents open in the main window.
+// Stand-ins for the host's services that the parts read: messages asked in a dialog over the main window (told ones in
+// a box that does not wait), toast notifications shown at the main window's corner (and kept in a list), the
+// connection categories (the provider's defaults), and the documents open in the main window.
 namespace Devart.Shell.Host
 {
 	using System;
@@ -15,7 +15,25 @@ namespace Devart.Shell.Host
 
 	public sealed class MessageService : IMessageService
 	{
-		public void ShowInformation(IWin32Window owner, string text) => MessageBox.Show(owner, text, ServiceManager.Shell.ApplicationName);
+		/// <summary>Tells the text in a box over the main window, without waiting for it to be closed (no window: nothing).</summary>
+		public void ShowInformation(IWin32Window owner, string text)
+		{
+			MainWindow window = Application.OpenForms.OfType<MainWindow>().FirstOrDefault();
+			if (window == null)
+				return;
+			window.BeginInvoke((Action)(() =>
+			{
+				var box = new Form { Name = "Information", Text = ServiceManager.Shell.ApplicationName, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) };
+				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Fill };
+				layout.Controls.Add(new Label { Name = "Text", Text = text, AutoSize = true, MaximumSize = new Size(460, 0), Margin = new Padding(0, 0, 0, 12) });
+				var ok = new Button { Text = "OK", AutoSize = true };
+				ok.Click += (s, e) => box.Close();
+				layout.Controls.Add(ok);
+				box.Controls.Add(layout);
+				box.AcceptButton = ok;
+				box.Show(window);
+			}));
+		}
 
 		/// <summary>Asks in a dialog; the index of the button clicked, the cancel button's when the dialog is closed.</summary>
 		public int ShowMessage(IWin32Window owner, string text, string caption, string details, string[] buttons, int defaultButton, int cancelButton, MessageIcon icon, string checkBoxText, ref bool checkBoxValue)

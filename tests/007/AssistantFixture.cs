@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using Devart.DbForge;
 using Devart.DbForge.Copilot.Client;
 using Devart.DbForge.Copilot.Data;
@@ -11,16 +9,14 @@ using Devart.Shell.Host.StandIns;
 
 namespace Tests.Part007
 {
-	/// <summary>The start with its parts, the assistant's stand-in service on a free local port, and the address setting.</summary>
+	/// <summary>The start with its parts and the assistant's stand-in service that the start runs on this machine.</summary>
 	public sealed class AssistantStart : IDisposable
 	{
 		public AssistantStart()
 		{
-			var host = new ShellHost();
-			ServiceManager.Reset(host, new Features());
+			ServiceManager.Reset(new ShellHost(), new Features());
 			Loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
-			Service = new AiAssistantServiceStandIn(FreePort());
-			host.ConfigurationSettings[AiAssistantClientFactory.ServiceUrlSetting] = Service.Url;
+			Service = ServiceManager.GetService<AiAssistantServiceStandIn>();
 			Container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}
 
@@ -39,15 +35,6 @@ namespace Tests.Part007
 				new LicenseModel(new License { LicenseNumber = "TEST-0001", FirstName = "Test", LastName = "User", ExpiryDate = DateTime.Today.AddDays(30) }));
 			Model.User = user;
 			return user;
-		}
-
-		private static int FreePort()
-		{
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			return port;
 		}
 
 		public void Dispose() => Service.Dispose();

@@ -118,7 +118,7 @@ namespace Tests.Part007
 		}
 
 		[Fact]
-		public void TheModuleAndToolWindowLoadAndTheChatOpensInTheMainWindow()
+		public void TheChatOpensInTheMainWindowTakesAQuestionAndShowsTheRefusalBeforeSignIn()
 		{
 			using (var start = new AssistantStart())
 			{
@@ -131,6 +131,11 @@ namespace Tests.Part007
 					Application.DoEvents();
 					Control chat = window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<ChatMessengerView>().Single();
 					Assert.True(chat.Visible);
+					chat.Controls.Find("edMessage", true).Single().Text = "Which tables are there?";
+					((Button)chat.Controls.Find("btnSend", true).Single()).PerformClick();
+					Application.DoEvents();
+					Form refusal = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
+					Assert.Equal(CopilotSR.SignInRequired, refusal.Controls.Find("Text", true).Single().Text);
 					window.Close();
 				}
 			}

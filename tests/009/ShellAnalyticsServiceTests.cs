@@ -73,6 +73,20 @@ namespace Tests.Part009
 			Assert.Equal(new[] { "TrackLaunch", "Track FullLicenseInfo", "TrackFeature Analytics.Enabled", "Track e1", "TrackFeature Analytics.Disabled" }, Calls(Segment.Sent));
 		}
 
+		[Fact]
+		public void WithTheStartsOwnOptionsTheLaunchIsSentWithTheMachinesMemory()
+		{
+			Segment.Sent.Clear();
+			ServiceManager.Reset(new ShellHost { ProductInfo = new LicensedProduct("Std") }, HostRun.Gates("Analytics"));
+			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
+			IAnalyticsService analytics = ServiceManager.GetService<IAnalyticsService>();
+			ServiceManager.Events.GetEvent<LicenseInfoEvent>().Publish(new LicenseInfoEventArgs(false, false));
+			((IDisposable)analytics).Dispose();
+			Assert.Equal("TrackLaunch", Segment.Sent[0].Call);
+			object launch = ((object[])Segment.Sent[0].Data)[0];
+			Assert.True((ulong)launch.GetType().GetProperty("TotalMemory").GetValue(launch) > 0);
+		}
+
 		/// <summary>Runs the start behind the test's own gate, with the shell's option and event services in place.</summary>
 		private static EventsService Start(IProductInfo product, bool enabled, out OptionGroup shell, bool open = true)
 		{

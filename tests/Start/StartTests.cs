@@ -38,6 +38,18 @@ namespace Tests.Start
 		}
 
 		[Fact]
+		public void WithEveryGateOpenTheStartReportsNoLoadError()
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparerCmd", "SchemaComparer", "DataComparerCommandLine", "DataComparer",
+				"DataGenerator", "DataExport", "DataImport", "DataImportCommandLine", "DataExportCommandLine", "QueryProfilerModule", "DocumentsCategories",
+				"SqlCompleteStandalone", "Notifications", "ExecutionWarnings", "ExecutionListener", "DatabaseExplorer", "Analytics", "ExtentionsFeature",
+				"Dependencies", "Diagramming", "AdvancedFormatting", "ConnectionCategoryModule", "CodeSnippets", "BulbEffectFree"));
+			LoadedParts loaded = Program.Start(BinDirectory);
+			Assert.Empty(loaded.Errors);
+			Assert.Contains(loaded.Modules, m => m.GetType().Name == "ExecutionWarningsModule");
+		}
+
+		[Fact]
 		public void AnUnknownCommandPrintsTheUsageAndFails()
 		{
 			var output = new StringWriter();

@@ -28,9 +28,16 @@ namespace DevExpress.XtraEditors
 			set
 			{
 				editValue = value;
-				box.Text = Properties?.GetDisplayText(value) ?? value?.ToString();
+				ShowValue(Properties?.GetDisplayText(value) ?? value?.ToString());
 			}
 		}
+
+		/// <summary>Raised when the user changes the value (a data binding of EditValue follows it).</summary>
+		public event System.EventHandler EditValueChanged;
+
+		protected virtual void ShowValue(string text) => box.Text = text;
+
+		protected void OnEditValueChanged() => EditValueChanged?.Invoke(this, System.EventArgs.Empty);
 
 		/// <summary>Parses the typed text through the repository item into <see cref="EditValue"/>.</summary>
 		public object ParseText() => editValue = Properties != null ? Properties.DoParseEditValue(box.Text).Value : box.Text;

@@ -1,10 +1,13 @@
 // Stand-in for DevExpress.XtraEditors.HtmlContentControl: a control that shows an HTML template bound to a data
-// context; elements are found by id.
+// context; elements are found by id. Shown in its plainest form: the template's buttons (elements of class "button",
+// their ${field} text read from the data context) as buttons on the right that click their element, and the controls
+// put inside filling the rest.
 namespace DevExpress.XtraEditors
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
+	using System.Text.RegularExpressions;
 	using System.Windows.Forms;
 	using DevExpress.Utils;
 	using DevExpress.Utils.Html;
@@ -27,7 +30,78 @@ namespace DevExpress.XtraEditors
 		public event EventHandler<HtmlContentCustomFieldValueEventArgs> CustomFieldValue;
 		public event EventHandler<DxHtmlElementMouseEventArgs> ElementMouseClick;
 
+		private static readonly Regex Button = new Regex(@"<div id=""(?<id>[^""]+)"" class=""button""[^>]*>(?<text>[^<]*)</div>");
+		private static readonly Regex Field = new Regex(@"\$\{(?<name>\w+)\}");
+		private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
+		private string shownTemplate;
+
 		public Size GetContentSize() => PreferredSize;
+
+		public override Size GetPreferredSize(Size proposedSize)
+		{
+			ShowTemplate();
+			return new Size(Width, Math.Max(buttons.PreferredSize.Height, 48));
+		}
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (e.Control != buttons)
+				e.Control.Dock = DockStyle.Fill;
+		}
+
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			ShowTemplate();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			ShowElements();
+		}
+
+		/// <summary>The buttons as their elements are: text, enabled, shown.</summary>
+		private void ShowElements()
+		{
+			foreach (Control button in buttons.Controls)
+			{
+				DxHtmlElement element = FindElementById(button.Name);
+				button.Enabled = !element.Disabled;
+				button.Visible = !element.Hidden;
+				string text = Field.Replace((string)button.Tag, m => Convert.ToString(FieldValue(m.Groups["name"].Value)));
+				if (button.Text != text)
+					button.Text = text;
+			}
+		}
+
+		/// <summary>Makes the buttons of the template, once per template.</summary>
+		private void ShowTemplate()
+		{
+			if (HtmlTemplate.Template == shownTemplate)
+				return;
+			shownTemplate = HtmlTemplate.Template;
+			buttons.Controls.Clear();
+			foreach (Match match in Button.Matches(shownTemplate ?? string.Empty))
+			{
+				string id = match.Groups["id"].Value;
+				var button = new Button { Name = id, Tag = match.Groups["text"].Value, AutoSize = true };
+				button.Click += (s, e) => PerformElementClick(id);
+				buttons.Controls.Add(button);
+			}
+			if (!Controls.Contains(buttons))
+				Controls.Add(buttons);
+			buttons.SendToBack();
+			ShowElements();
+		}
+
+		private object FieldValue(string name)
+		{
+			var e = new HtmlContentCustomFieldValueEventArgs { PropertyName = name };
+			CustomFieldValue?.Invoke(this, e);
+			return e.Value ?? DataContext?.GetType().GetProperty(name)?.GetValue(DataContext);
+		}
 
 		public DxHtmlElement FindElementById(string id)
 		{

@@ -39,9 +39,17 @@ namespace DevExpress.XtraEditors
 			text.TextChanged += (s, e) =>
 			{
 				EditValue = text.Text;
+				OnEditValueChanged();
 				HeightChanged?.Invoke(this, EventArgs.Empty);
 			};
 			base.Properties = Properties;
+		}
+
+		/// <summary>The memo shows its value as its text.</summary>
+		protected override void ShowValue(string value)
+		{
+			if (text.Text != (value ?? string.Empty))
+				text.Text = value;
 		}
 
 		public new RepositoryItemMemoEdit Properties { get; } = new RepositoryItemMemoEdit();

@@ -71,10 +71,25 @@ namespace DevExpress.Utils.MVVM
 
 		public void BindCommandToElement(object control, string elementId, Expression<Func<T, Action>> command)
 		{
+			Func<T, Action> get = command.Compile();
+			BindElement(control, elementId, () => get(ViewModel)());
 		}
 
 		public void BindCommandToElement(object control, string elementId, Expression<Func<T, Func<Task>>> command)
 		{
+			Func<T, Func<Task>> get = command.Compile();
+			BindElement(control, elementId, () => get(ViewModel)());
+		}
+
+		/// <summary>Runs the command on a click of the element of the control's template.</summary>
+		private void BindElement(object control, string elementId, Action run)
+		{
+			EventHandler<DxHtmlElementMouseEventArgs> handler = (s, e) =>
+			{
+				if (e.ElementId == elementId)
+					run();
+			};
+			Subscribe(control, "ElementMouseClick", handler);
 		}
 
 		public void KeyToCommand(object control, Keys keys, Expression<Func<T, Action>> command)
