@@ -121,8 +121,10 @@ namespace Devart.DbForge
 			set
 			{
 				if (locked != null && value != connectionSupport)
+				{
 					connectionSupport.UnlockConnection(locked);
-				locked = value == connectionSupport ? locked : null;
+					locked = null;
+				}
 				connectionSupport = value;
 			}
 		}
