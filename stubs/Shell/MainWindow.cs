@@ -92,6 +92,7 @@ namespace Devart.Shell.Host
 			}
 			AttachSqlDocument(document, page);
 			documents.TabPages.Add(page);
+			(ServiceManager.Documents as DocumentService)?.Add(document);
 			return document;
 		}
 	}

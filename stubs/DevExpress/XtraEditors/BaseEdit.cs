@@ -38,10 +38,6 @@ namespace DevExpress.XtraEditors
 		/// <summary>The inner text box (a password editor masks it).</summary>
 		protected TextBox TextBox => box;
 
-		protected virtual void OnEditValueChanged()
-		{
-		}
-
 		public RepositoryItem Properties { get; set; }
 
 		public virtual string EditorTypeName => Properties?.EditorTypeName ?? "BaseEdit";
@@ -54,11 +50,21 @@ namespace DevExpress.XtraEditors
 			set
 			{
 				editValue = value;
-				showing = true;
-				box.Text = Properties?.GetDisplayText(value) ?? value?.ToString();
-				showing = false;
+				ShowValue(Properties?.GetDisplayText(value) ?? value?.ToString());
 			}
 		}
+
+		/// <summary>Raised when the user changes the value (a data binding of EditValue follows it).</summary>
+		public event System.EventHandler EditValueChanged;
+
+		protected virtual void ShowValue(string text)
+		{
+			showing = true;
+			box.Text = text;
+			showing = false;
+		}
+
+		protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, System.EventArgs.Empty);
 
 		/// <summary>Parses the typed text through the repository item into <see cref="EditValue"/>.</summary>
 		public object ParseText() => editValue = Properties != null ? Properties.DoParseEditValue(box.Text).Value : box.Text;
