@@ -130,6 +130,8 @@ namespace Devart.Shell.Host
 				}
 			}
 
+			private ISqlExecutor executor;
+
 			/// <summary>Runs the script through the provider's executor; each result set fills a grid, errors and messages the output.</summary>
 			public bool Execute()
 			{
@@ -143,8 +145,13 @@ namespace Devart.Shell.Host
 					return false;
 				}
 				IIocContainer container = ServiceManager.GetContainer(connection.Provider);
-				var executor = container.Resolve<ISqlExecutor>();
-				executor.ConnectionSupport = connection;
+				// one executor a document and connection: it keeps the connection (and a transaction the script opened) between runs
+				if (executor == null || executor.ConnectionSupport != connection)
+				{
+					executor = container.Resolve<ISqlExecutor>();
+					executor.ConnectionSupport = connection;
+					executor.Moniker = Document.Moniker;
+				}
 				var adapter = container.Resolve<DataEditorTableAdapter>();
 				Action<IDataReader> read = reader =>
 				{

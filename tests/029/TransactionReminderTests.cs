@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using Devart.DbForge;
+using Devart.Shell.Host;
 using Xunit;
 
 namespace Tests.Part029
@@ -8,30 +9,39 @@ namespace Tests.Part029
 	public partial class ExecutionWarningsTests
 	{
 		[Fact]
-		public void ATransactionLeftOpenByTheExecutorStaysOpenAndGivesAReminderUntilItIsCommitted()
+		public void ATransactionLeftOpenByASqlDocumentStaysOpenAndGivesAReminderUntilItIsCommitted()
 		{
 			SynchronizationContext.SetSynchronizationContext(null);
 			Start("ExecutionListener", "Notifications");
 			using (var db = new ThrowawayDatabase())
+			using (var window = new MainWindow(loaded))
 			{
-				ISqlExecutor executor = Executor(db.Name, Development);
+				IDataConnectionSupport connection = Executor(db.Name, Development).ConnectionSupport;
 				try
 				{
-					Assert.True(executor.Execute("BEGIN; UPDATE t SET a = 1;"));
+					MainWindow.SqlDocumentView document = window.OpenSqlDocument("BEGIN; UPDATE t SET a = 1;", connection, true);
 					for (int i = 0; i < 100 && Shown.Length == 0; i++)
+					{
+						System.Windows.Forms.Application.DoEvents();
 						Thread.Sleep(100);
+					}
 					Assert.Equal("Uncommitted transaction", Assert.Single(Shown).Caption);
-					Assert.Equal("Document: doc.sql" + Environment.NewLine + "Open transactions: 1", Shown[0].Text);
+					Assert.Equal("Document: " + document.Document.Name + Environment.NewLine + "Open transactions: 1", Shown[0].Text);
 					Assert.Equal(0L, Count(db, "SELECT count(*) FROM t WHERE a = 1"));
 
-					Assert.True(executor.Execute("COMMIT;"));
-					Thread.Sleep(1500);
+					document.Document.Text = "COMMIT;";
+					Assert.True(document.Execute());
+					for (int i = 0; i < 15; i++)
+					{
+						System.Windows.Forms.Application.DoEvents();
+						Thread.Sleep(100);
+					}
 					Assert.Single(Shown);
 					Assert.Equal(3L, Count(db, "SELECT count(*) FROM t WHERE a = 1"));
 				}
 				finally
 				{
-					executor.ConnectionSupport.Close();
+					connection.Close();
 				}
 			}
 		}
