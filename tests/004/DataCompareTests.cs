@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Devart.DbForge;
 using Devart.DbForge.Compare;
+using Devart.DbForge.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -38,11 +39,10 @@ namespace Tests.Part004
 
 	public class DataCompareTests
 	{
-		private static int Run(string[] arguments, bool open, out string output)
+		private static int Run(string[] arguments, out string output)
 		{
 			var features = new Features();
-			if (open)
-				features.MakeAvailable("DataComparerCommandLine");
+			features.MakeAvailable("DataComparerCommandLine");
 			return HostRun.Run(features, out output, arguments);
 		}
 
@@ -53,7 +53,7 @@ namespace Tests.Part004
 			using (var pair = new TwoDataDatabases())
 			try
 			{
-				int code = Run(pair.Arguments("/sync:" + script), true, out string output);
+				int code = Run(pair.Arguments("/sync:" + script), out string output);
 				Assert.True(code == 0, output);
 				string text = File.ReadAllText(script);
 				Assert.Contains("INSERT INTO", text);
@@ -61,7 +61,7 @@ namespace Tests.Part004
 				Assert.Contains("DELETE", text);
 				TwoDatabases.Execute(pair.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
-				Assert.Equal(0, Run(pair.Arguments(), true, out output));
+				Assert.Equal(0, Run(pair.Arguments(), out output));
 				Assert.Contains("Equal: 1", output);
 				Assert.DoesNotContain("Different:", output);
 			}
@@ -94,13 +94,13 @@ namespace Tests.Part004
 				TwoDatabases.Execute(pair.Target, "INSERT INTO owners VALUES (1, 'a'), (2, 'changed'), (4, 'only in target')",
 					"INSERT INTO cats VALUES (1, 1, '11:00', '01:02:03+00', '10.0.0.2', '08:00:2b:01:02:04', '[1,6)', '2024-01-02 03:04:05+00'), " +
 					"(4, 4, '10:00', NULL, NULL, NULL, '(,3]', '2020-01-01 00:00:00+00')");
-				int code = Run(pair.Arguments("/DisableForeignKeys:" + disableForeignKeys.ToString().ToLowerInvariant(), "/sync:" + script), true, out string output);
+				int code = Run(pair.Arguments("/DisableForeignKeys:" + disableForeignKeys.ToString().ToLowerInvariant(), "/sync:" + script), out string output);
 				Assert.True(code == 0, output);
 				string text = File.ReadAllText(script);
 				Assert.Equal(disableForeignKeys, text.Contains("FOREIGN KEY (\"owner\") REFERENCES"));
 				TwoDatabases.Execute(pair.Target, new[] { "SET TimeZone = 'Asia/Kolkata'" }.Concat(text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)).ToArray());
 
-				Assert.Equal(0, Run(pair.Arguments(), true, out output));
+				Assert.Equal(0, Run(pair.Arguments(), out output));
 				Assert.Contains("Equal: 3", output);
 				Assert.DoesNotContain("Different:", output);
 			}
@@ -121,7 +121,7 @@ namespace Tests.Part004
 					TwoDatabases.Execute(database, "ALTER TABLE items ADD parent int CONSTRAINT items_parent_fkey REFERENCES items (id)");
 				string Script(params string[] options)
 				{
-					int code = Run(pair.Arguments(options.Concat(new[] { "/sync:" + script }).ToArray()), true, out string output);
+					int code = Run(pair.Arguments(options.Concat(new[] { "/sync:" + script }).ToArray()), out string output);
 					Assert.True(code == 0, output);
 					return File.ReadAllText(script);
 				}
@@ -142,9 +142,14 @@ namespace Tests.Part004
 			using (var pair = new TwoDataDatabases())
 			try
 			{
-				int code = Run(pair.Arguments("/report:" + report, "/reportformat:csv"), true, out string output);
+				int code = Run(pair.Arguments("/report:" + report, "/reportformat:csv"), out string output);
 				Assert.True(code == 0, output);
 				string[] lines = File.ReadAllLines(report);
+				// The provider's lines: database, host, port and server version of each side.
+				var target = new Devart.Data.PostgreSql.PgSqlConnectionStringBuilder(TwoDatabases.ConnectionString(pair.Target));
+				Assert.Equal(new[] { "Target", GlossaryRes.Database, pair.Target, "Target", PgSqlCompareSR.CmdLineHost, target.Host, "Target", PgSqlCompareSR.CmdLinePort, target.Port.ToString() },
+					lines.Skip(4).Take(3).SelectMany(l => l.Split(',')));
+				Assert.StartsWith("Target," + CompareSR.CmdLineServerVersion + ",15.", lines[7]);
 				Assert.Contains(lines, l => l.EndsWith($"{ComparisonState.Different},2,changed in source"));
 				Assert.Contains(lines, l => l.EndsWith($"{ComparisonState.Source},3,only in source"));
 				Assert.Contains(lines, l => l.EndsWith($"{ComparisonState.Target},4,only in target"));

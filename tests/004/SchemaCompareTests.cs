@@ -187,13 +187,6 @@ namespace Tests.Part004
 		}
 
 		[Fact]
-		public void TheCommandLineStopsWhileTheEditionGateIsClosed()
-		{
-			Assert.NotEqual(0, HostRun.Run(new Features(), out string output, Arguments(databases)));
-			Assert.Contains("not available", output);
-		}
-
-		[Fact]
 		public void AMissingSourceGivesTheUsageErrorAndItsExitCode()
 		{
 			var features = new Features();

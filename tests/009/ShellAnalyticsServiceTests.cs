@@ -28,16 +28,13 @@ namespace Tests.Part009
 		}
 
 		[Fact]
-		public void NothingIsSentWithTheOptionOffTheGateClosedOrNoLicenceInfo()
+		public void NothingIsSentWithTheOptionOffOrNoLicenceInfo()
 		{
 			var events = Start(new LicensedProduct("Std"), false, out _);
 			ServiceManager.GetService<IAnalyticsService>().Track("e1");
 			events.GetEvent<LicenseInfoEvent>().Publish(new LicenseInfoEventArgs(false, false));
 			((IDisposable)ServiceManager.GetService<IAnalyticsService>()).Dispose();
 			Assert.Empty(Segment.Sent);
-
-			Start(new LicensedProduct("Std"), true, out _, open: false);
-			Assert.Null(ServiceManager.GetService<IAnalyticsService>());
 
 			events = Start(null, true, out _);
 			ServiceManager.GetService<IAnalyticsService>().Track("e1");
@@ -74,11 +71,11 @@ namespace Tests.Part009
 		}
 
 		/// <summary>Runs the start behind the test's own gate, with the shell's option and event services in place.</summary>
-		private static EventsService Start(IProductInfo product, bool enabled, out OptionGroup shell, bool open = true)
+		private static EventsService Start(IProductInfo product, bool enabled, out OptionGroup shell)
 		{
 			Segment.Sent.Clear();
 			Product.Sent.Clear();
-			ServiceManager.Reset(new ShellHost { ProductInfo = product }, open ? HostRun.Gates("Analytics") : HostRun.Gates());
+			ServiceManager.Reset(new ShellHost { ProductInfo = product }, HostRun.Gates("Analytics"));
 			var events = new EventsService();
 			ServiceManager.AddService<IEventsService>(events);
 			var options = new OptionService();

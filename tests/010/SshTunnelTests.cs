@@ -6,26 +6,23 @@ using Xunit;
 namespace Tests.Part010
 {
 	/// <summary>
-	/// Sessions through the throwaway OpenSSH server of PGTEST_SSH ("SSH Host=...;SSH Port=...;SSH User=...;SSH Password=...").
+	/// Sessions through the throwaway OpenSSH server of PGTEST_SSH ("SSH Host=...;SSH Port=...;SSH User=...;SSH Password=...")
+	/// and its keys (PGTEST_SSH_KEY, PGTEST_SSH_RSA_KEY), which test.sh sets when it runs as root.
 	/// </summary>
 	public class SshTunnelTests
 	{
-		private static string Ssh
+		private static string Setting(string name)
 		{
-			get
-			{
-				string ssh = Environment.GetEnvironmentVariable("PGTEST_SSH");
-				if (string.IsNullOrEmpty(ssh))
-					Console.WriteLine("PGTEST_SSH is not set (no SSH server started): the SSH tunnel test passes without running.");
-				return ssh;
-			}
+			string value = Environment.GetEnvironmentVariable(name);
+			Assert.False(string.IsNullOrEmpty(value), name + " is not set: no SSH server to tunnel through (run test.sh as root, which starts one).");
+			return value;
 		}
+
+		private static string Ssh => Setting("PGTEST_SSH");
 
 		[Fact]
 		public void OpensThroughTheTunnelWithAPasswordAndRunsQueries()
 		{
-			if (Ssh == null)
-				return;
 			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh))
 			{
 				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
@@ -38,9 +35,7 @@ namespace Tests.Part010
 		public void OpensThroughTheTunnelWithAPassphraseProtectedKey()
 		{
 			// PGTEST_SSH_KEY: "SSH Authentication Type=PublicKey;SSH Private Key=...;SSH Passphrase=...".
-			string key = Environment.GetEnvironmentVariable("PGTEST_SSH_KEY");
-			if (Ssh == null || string.IsNullOrEmpty(key))
-				return;
+			string key = Setting("PGTEST_SSH_KEY");
 			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh + ";SSH Password=;" + key))
 				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
 		}
@@ -49,9 +44,7 @@ namespace Tests.Part010
 		public void OpensThroughTheTunnelWithAPemRsaKeyAndNamesAMissingKeyFile()
 		{
 			// PGTEST_SSH_RSA_KEY: "SSH Authentication Type=PublicKey;SSH Private Key=..." (a "BEGIN RSA PRIVATE KEY" file).
-			string key = Environment.GetEnvironmentVariable("PGTEST_SSH_RSA_KEY");
-			if (Ssh == null || string.IsNullOrEmpty(key))
-				return;
+			string key = Setting("PGTEST_SSH_RSA_KEY");
 			using (PgSqlConnection connection = PgTestDatabase.Open(extra: ";" + Ssh + ";SSH Password=;" + key))
 				Assert.Equal(1, PgTestDatabase.Scalar(connection, "select 1"));
 			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh
@@ -62,8 +55,6 @@ namespace Tests.Part010
 		[Fact]
 		public void WrongSshPasswordFailsWithTheSshError()
 		{
-			if (Ssh == null)
-				return;
 			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh + ";SSH Password=not-the-password"))
 			{
 				Exception e = Assert.ThrowsAny<Exception>(() => connection.Open());
@@ -74,8 +65,6 @@ namespace Tests.Part010
 		[Fact]
 		public void RefusedHostKeyOrNoSharedCipherFailsBeforeSignIn()
 		{
-			if (Ssh == null)
-				return;
 			using (PgSqlConnection connection = new PgSqlConnection(PgTestDatabase.ConnectionString() + ";" + Ssh))
 			{
 				string fingerprint = null;

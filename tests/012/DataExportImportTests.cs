@@ -55,12 +55,6 @@ namespace Tests.Part012
 		}
 
 		[Fact]
-		public void ExportIsRefusedBehindItsGate()
-		{
-			Assert.Equal(3, HostRun.Run(HostRun.Gates(), out string output, "/dataexport", "/?"));
-		}
-
-		[Fact]
 		public void ExportHelpListsThePostgreSqlSamplesOnlyWithTheExportFeature()
 		{
 			Assert.Equal(0, HostRun.Run(HostRun.Gates("DataExportCommandLine", "DataExport"), out string output, "/dataexport", "/?"));

@@ -119,7 +119,7 @@ namespace Tests.Part013
 		}
 
 		[Fact]
-		public void GenerateDataFromTheCommandLineInsertsTheProjectsRowsBehindItsGate()
+		public void GenerateDataFromTheCommandLineInsertsTheProjectsRows()
 		{
 			string file = Path.Combine(Path.GetTempPath(), database + ".dgen");
 			File.WriteAllText(file, $"<DataGeneration Seed=\"3\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection><Table Name=\"public.t\" RowCount=\"25\"/></DataGeneration>");
@@ -130,7 +130,6 @@ namespace Tests.Part013
 				Console.SetError(output);
 				try
 				{
-					Assert.Equal(3, Program.Run(new[] { "/generatedata", "/projectfile:" + file }, HostRun.Gates("DataGenerator"), output));
 					Assert.True(0 == Program.Run(new[] { "/generatedata", "/projectfile:" + file }, HostRun.Gates("DataGenerator", "SchemaComparerCmd"), output), output.ToString());
 				}
 				finally

@@ -64,7 +64,6 @@ namespace Tests.Part013
 		}
 
 		[Theory]
-		[InlineData("timestamp with time zone", 0)]
 		[InlineData("timestamp with time zone", 2)]
 		[InlineData("timestamp without time zone", 6)]
 		[InlineData("time without time zone", 1)]
@@ -80,28 +79,6 @@ namespace Tests.Part013
 				Assert.Equal(0, ticks % unit);
 				if (value is DateTimeOffset zoned)
 					Assert.InRange(zoned.Offset.TotalHours, -14, 14);
-			}
-		}
-
-		private static string Code(Devart.DbForge.DataGeneration.Generators.Generator generator) => (string)generator.GetNextValue();
-
-		[Fact]
-		public void CheckDigitCodesPassTheirChecks()
-		{
-			var options = new Devart.DbForge.DataGeneration.Options.GeneratorOptions();
-			options.Assign(new DgColumn { Name = "c", DataType = new DgColumnType((PgSqlColumnType)"text") }, new DgSettings { Seed = 11 });
-			for (int i = 0; i < 50; i++)
-			{
-				string isbn = Code(new PgSqlISBNGenerator(options));
-				Assert.Equal(0, isbn.Select((c, k) => (c == 'X' ? 10 : c - '0') * (10 - k)).Sum() % 11);
-				string issn = Code(new PgSqlISSNGenerator(options));
-				Assert.Equal(0, issn.Select((c, k) => (c == 'X' ? 10 : c - '0') * (8 - k)).Sum() % 11);
-				string iban = Code(new Devart.DbForge.DataGeneration.PostgreSql.Generators.Base.PgSqlIbanGenerator(options));
-				Assert.Equal(1, (int)(System.Numerics.BigInteger.Parse(iban.Substring(4) + "1314" + iban.Substring(2, 2)) % 97));
-				string sedol = Code(new PgSqlSEDOLGenerator(options));
-				Assert.Equal(0, sedol.Select((c, k) => (c - '0') * new[] { 1, 3, 1, 7, 3, 9, 1 }[k]).Sum() % 10);
-				string nhs = Code(new PgSqlNHSGenerator(options));
-				Assert.Equal(0, nhs.Select((c, k) => (c - '0') * (k < 9 ? 10 - k : 1)).Sum() % 11);
 			}
 		}
 

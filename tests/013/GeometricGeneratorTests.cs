@@ -20,6 +20,9 @@ namespace Tests.Part013
 			return Enumerable.Range(0, count).Select(i => (string)generator.GetNextValue()).ToList();
 		}
 
+		private static string Numbers(string text)
+			=> string.Join(" ", System.Text.RegularExpressions.Regex.Matches(text, "[-0-9.]+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).OrderBy(n => n));
+
 		[Fact]
 		public void EveryGeneratedShapeIsALiteralPostgreSqlAccepts()
 		{
@@ -27,10 +30,12 @@ namespace Tests.Part013
 			{
 				foreach (string type in new[] { "point", "line", "lseg", "box", "path", "polygon", "circle" })
 					foreach (string value in Generate(type, 7, 40))
-						using (var command = new PgSqlCommand("SELECT CAST(CAST(:v AS text) AS " + type + ")", connection))
+						using (var command = new PgSqlCommand("SELECT CAST(CAST(CAST(:v AS text) AS " + type + ") AS text)", connection))
 						{
 							command.Parameters.Add(new Devart.Data.PostgreSql.PgSqlParameter("v", value));
-							command.ExecuteScalar();
+							// PostgreSQL reads the shape as written (a box: the same corners, the upper right one first).
+							string read = (string)command.ExecuteScalar();
+							Assert.Equal(type == "box" ? Numbers(value) : value, type == "box" ? Numbers(read) : read);
 						}
 			}
 		}

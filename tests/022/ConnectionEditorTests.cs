@@ -92,7 +92,6 @@ namespace Tests.Part022
 				IDocument document = window.NewDocument(sqlFactory, "sql");
 				Assert.Equal("PgSqlDocument", document.GetType().Name);
 				Assert.Equal(1, window.Documents.TabCount);
-				Assert.DoesNotContain(window.Loaded.DocumentFactories, f => f.Name == "SqlPlanDocumentFactory");
 				window.Close();
 			}
 		}

@@ -1,5 +1,7 @@
+using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using Devart.DbForge.PostgreSql;
 using Xunit;
 
@@ -8,13 +10,12 @@ namespace Tests.Part024
 	public class ResourceTests
 	{
 		[Fact]
-		public void TheStringResourcesAreEmbeddedWithTheirPlaceholders()
+		public void EveryResourcePropertyHasItsTextAndTheProviderNameKeepsItsPlaceholders()
 		{
-			string name = string.Format(CultureInfo.CurrentCulture, PgSqlCompareSR.MetadataProviderNameFormat, "db", "host", 5432);
-			Assert.Equal("db on host:5432", name);
-			Assert.False(string.IsNullOrEmpty(PgSqlSR.Send));
-			Assert.False(string.IsNullOrEmpty(PgSqlDbObjectSR.ResourceManager.GetString("CreateSchema")));
-			Assert.NotNull(PgSqlDataGeneratorSR.ResourceManager.GetString(PgSqlDataGeneratorSR.ResourceManager.GetResourceSet(CultureInfo.InvariantCulture, true, true).Cast<System.Collections.DictionaryEntry>().First().Key.ToString()));
+			foreach (Type type in new[] { typeof(PgSqlSR), typeof(PgSqlCompareSR), typeof(PgSqlDbObjectSR), typeof(PgSqlDataGeneratorSR) })
+				foreach (PropertyInfo property in type.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(p => p.PropertyType == typeof(string)))
+					Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), type.Name + "." + property.Name);
+			Assert.Equal("db on host:5432", string.Format(CultureInfo.CurrentCulture, PgSqlCompareSR.MetadataProviderNameFormat, "db", "host", 5432));
 		}
 	}
 }
