@@ -7,36 +7,14 @@ namespace Tests.Part010
 {
 	public class CommandTests
 	{
-		[Fact]
-		public void NamedParametersNullsAndScalar()
-		{
-			using (PgSqlConnection connection = PgTestDatabase.Open())
-			using (PgSqlCommand command = new PgSqlCommand("select :a + 1 as a, :b as b, null::int as c", connection))
-			{
-				command.Parameters.Add(new PgSqlParameter("a", 41));
-				command.Parameters.Add(new PgSqlParameter("b", "text value"));
-				using (PgSqlDataReader reader = command.ExecuteReader())
-				{
-					Assert.True(reader.Read());
-					Assert.Equal(42, reader.GetInt32(0));
-					Assert.Equal("text value", reader.GetString(1));
-					Assert.True(reader.IsDBNull(2));
-					Assert.Equal(DBNull.Value, reader.GetValue(2));
-					Assert.False(reader.Read());
-				}
-				command.Parameters[0].Value = 1;
-				Assert.Equal(2, command.ExecuteScalar());
-			}
-		}
-
 		[Theory]
 		[InlineData(false)]
 		[InlineData(true)]
-		public void ParameterMarkersSkipCastsLiteralsAndComments(bool unpreparedExecute)
+		public void NamedParametersSkipCastsLiteralsAndCommentsAndNullsReadAsDbNull(bool unpreparedExecute)
 		{
 			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
-				using (PgSqlCommand command = new PgSqlCommand("select :a::int + 1, 'x:y', :b -- :c\n", connection))
+				using (PgSqlCommand command = new PgSqlCommand("select :a::int + 1, 'x:y', :b, null::int -- :c\n", connection))
 				{
 					command.UnpreparedExecute = unpreparedExecute;
 					command.Parameters.Add(new PgSqlParameter("a", "41"));
@@ -47,7 +25,12 @@ namespace Tests.Part010
 						Assert.Equal(42, reader.GetInt32(0));
 						Assert.Equal("x:y", reader.GetString(1));
 						Assert.Equal("t", reader.GetString(2));
+						Assert.True(reader.IsDBNull(3));
+						Assert.Equal(DBNull.Value, reader.GetValue(3));
+						Assert.False(reader.Read());
 					}
+					command.Parameters[0].Value = "1";
+					Assert.Equal(2, command.ExecuteScalar());
 				}
 				using (PgSqlCommand positional = new PgSqlCommand("select $1::int * 2", connection))
 				{

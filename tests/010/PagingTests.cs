@@ -7,7 +7,7 @@ namespace Tests.Part010
 	public class PagingTests
 	{
 		[Fact]
-		public void FetchOnDemandReadsEveryPageAndRaisesErrorsPromptly()
+		public void APagedReaderReadsEveryPageLetsASecondCommandRunAndRaisesErrorsPromptly()
 		{
 			using (PgSqlConnection connection = PgTestDatabase.Open())
 			{
@@ -18,10 +18,21 @@ namespace Tests.Part010
 					int count = 0;
 					using (PgSqlDataReader reader = command.ExecuteReader())
 						while (reader.Read())
+						{
 							Assert.Equal(++count, reader.GetInt32(0));
+							if (count == 10)
+								Assert.Equal(2, PgTestDatabase.Scalar(connection, "select 2"));
+						}
 					Assert.Equal(500, count);
+					// A paged reader closed early leaves its rows unread on the server.
+					command.CommandText = "select g from generate_series(1, 3000000) g";
+					Stopwatch watch = Stopwatch.StartNew();
+					using (PgSqlDataReader reader = command.ExecuteReader())
+						reader.Read();
+					Assert.Equal(3, PgTestDatabase.Scalar(connection, "select 3"));
+					Assert.True(watch.Elapsed.TotalSeconds < 2);
 				}
-				Stopwatch watch = Stopwatch.StartNew();
+				Stopwatch errorWatch = Stopwatch.StartNew();
 				using (PgSqlCommand command = new PgSqlCommand("select 1/0", connection))
 				{
 					command.FetchAll = false;
@@ -32,35 +43,8 @@ namespace Tests.Part010
 					});
 					Assert.Equal("22012", error.ErrorCode);
 				}
-				Assert.True(watch.Elapsed.TotalSeconds < 10);
+				Assert.True(errorWatch.Elapsed.TotalSeconds < 10);
 				Assert.Equal(2, PgTestDatabase.Scalar(connection, "select 2"));
-			}
-		}
-
-		[Fact]
-		public void ASecondCommandRunsWhileAPagedReaderIsOpen()
-		{
-			using (PgSqlConnection connection = PgTestDatabase.Open())
-			using (PgSqlCommand command = new PgSqlCommand("select g from generate_series(1, 50) g", connection))
-			{
-				command.FetchAll = false;
-				command.FetchSize = 7;
-				int count = 0;
-				using (PgSqlDataReader reader = command.ExecuteReader())
-					while (reader.Read())
-					{
-						Assert.Equal(++count, reader.GetInt32(0));
-						if (count == 10)
-							Assert.Equal(2, PgTestDatabase.Scalar(connection, "select 2"));
-					}
-				Assert.Equal(50, count);
-				// A paged reader closed early leaves its rows unread on the server.
-				command.CommandText = "select g from generate_series(1, 3000000) g";
-				Stopwatch watch = Stopwatch.StartNew();
-				using (PgSqlDataReader reader = command.ExecuteReader())
-					reader.Read();
-				Assert.Equal(3, PgTestDatabase.Scalar(connection, "select 3"));
-				Assert.True(watch.Elapsed.TotalSeconds < 2);
 			}
 		}
 

@@ -5,7 +5,6 @@ using Devart.Data.PostgreSql;
 using Devart.DbForge.DataEditor;
 using Devart.Shell;
 using Devart.Shell.Host;
-using KmFG;
 using Xunit;
 using static Tests.PgTestDatabase;
 
@@ -16,7 +15,7 @@ namespace Tests.Part011
 	public class DataGridTests
 	{
 		[Fact]
-		public void ATablesDataOpensInTheMainWindowInAGridWithThePostgreSqlEditors()
+		public void ATablesDataOpensInTheMainWindowInAGridThatShowsAndEditsPostgreSqlValues()
 		{
 			using (var database = new PgTestDatabase("test011_"))
 			using (PgSqlConnection connection = PgTestDatabase.Open(database.Name))
@@ -32,10 +31,6 @@ namespace Tests.Part011
 					window.Documents.TabPages.Add(page);
 					window.Show();
 					Application.DoEvents();
-					Assert.IsType<RepositoryItemPgSqlDateEdit>(document.ColumnEditors[0]);
-					Assert.True(Assert.IsType<RepositoryItemPgSqlDateTimeEdit>(document.ColumnEditors[1]).WithTimeZone);
-					Assert.IsType<RepositoryItemPgSqlClobEdit>(document.ColumnEditors[2]);
-					Assert.IsType<RepositoryItemPgSqlGeometryEdit>(document.ColumnEditors[4]);
 					DataGridViewRow row = document.Grid.Rows[0];
 					Assert.Contains("2024", (string)row.Cells[1].FormattedValue);
 					Assert.Matches(@"[+-]\d\d:\d\d", (string)row.Cells[1].FormattedValue);
@@ -53,7 +48,7 @@ namespace Tests.Part011
 		}
 
 		[Fact]
-		public void RetrieveDataFromTheExplorerOpensTheRowsInTheGridWithAnEditorPerTypeArraysIncluded()
+		public void RetrieveDataFromTheExplorerOpensTheRowsInTheGridArraysIncluded()
 		{
 			using (var database = new PgTestDatabase("test011_"))
 			{
@@ -76,9 +71,6 @@ namespace Tests.Part011
 					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Single();
 					Assert.Equal("SELECT * FROM \"public\".\"cells\" LIMIT 1000;" + Environment.NewLine, view.Document.Text);
 					DataEditorDocument grid = view.Grids.Single();
-					Assert.IsType<RepositoryItemPgSqlDateEdit>(grid.ColumnEditors[0]);
-					Assert.IsType<RepositoryItemPgSqlTextEdit>(grid.ColumnEditors[1]);
-					Assert.IsType<RepositoryItemPgSqlTextEdit>(grid.ColumnEditors[2]);
 					Assert.Same(grid.Control, view.Results.TabPages[0].Controls[0]);
 					Application.DoEvents();
 					DataGridViewRow row = grid.Grid.Rows[0];

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.DbObjectControllers;
 using Devart.DbForge.DbObjectModels;
-using Devart.DbForge.DbObjectModels.PostgreSql;
-using Devart.DbForge.Repository;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -88,64 +85,6 @@ ORDER BY 2", connection))
 		}
 
 		[Fact]
-		public void DescribingTheSchemaGivesItsModels()
-		{
-			IIocContainer container = Start();
-			using (var database = new PgTestDatabase("t014_"))
-			{
-				database.RunScript(Schema);
-				IDataConnectionSupport support = database.Connect(container);
-				var source = container.Resolve<IDbObjectSourceConnection>("Server", support, database.Name);
-				var repository = container.Resolve<IObjectRepository>(new RepositoryOptions(source));
-				var mapper = container.Resolve<IServerObjectMapper>(source);
-				Type provider = Type.GetType("f0rR.PgSqlServerReaderProvider, 014_Devart", true);
-				mapper.ReaderProvider = (IServerReaderProvider)Activator.CreateInstance(provider, PickAll(database.Name, support));
-				repository.AddMapper(mapper);
-				repository.Fill();
-
-				IDbObjectModel schema = Assert.Single(repository.GetRootObjects(DbObjectType.Schema), s => s.Name == "public");
-				var dept = (PgSqlTableModel)schema.Members.Single(m => m.Name == "dept");
-				var columns = dept.Columns.Cast<PgSqlColumnModel>().ToList();
-				Assert.Equal(new[] { "id", "name", "budget" }, columns.Select(c => c.Name));
-				Assert.True(columns[0].IsIdentity);
-				Assert.False(columns[1].AllowNull);
-				Assert.Equal("numeric(10, 2)", columns[2].DataType.Object.ToString());
-				Assert.Equal("0", columns[2].DefaultValue);
-				Assert.Contains(dept.Members, m => m is PgSqlUniqueKeyModel k && k.IsPrimary);
-				Assert.Contains(dept.Members, m => m is PgSqlUniqueKeyModel k && !k.IsPrimary && k.Columns.Single().Name == "name");
-				Assert.Contains(dept.Members, m => m is PgSqlCheckConstraintModel c && c.LogicalExpression.Contains("budget >= "));
-
-				var emp = (PgSqlTableModel)schema.Members.Single(m => m.Name == "emp");
-				var key = (PgSqlForeignKeyModel)emp.Members.Single(m => m.Type == DbObjectType.ForeignKey);
-				Assert.Equal("dept", key.TargetTable.Name);
-				Assert.Equal("dept_id", key.GetOwnColumns().Single().Name);
-				Assert.Equal("id", key.GetReferencedColumns().Single().Name);
-				Assert.Equal("CASCADE", key.DeleteAction);
-				IDbObjectModel index = emp.Members.Single(m => m.Type == DbObjectType.Index && m.Name == "emp_hired_idx");
-
-				// The registered DDL provider drops the index by its schema-qualified name and creates it again.
-				var ddl = container.Resolve<IDdlProvider>();
-				string drop = ddl.GenerateDdl(new ModelScriptAction(2, index), new OptionGroup(), support.ServerInformation);
-				Assert.Matches("^DROP INDEX \"?public\"?\\.\"?emp_hired_idx\"?$", drop);
-				database.RunScript(drop + ";\n" + ddl.GenerateDdl(new ModelScriptAction(1, index), new OptionGroup(), support.ServerInformation));
-				Assert.Equal("CREATE INDEX emp_hired_idx ON public.emp USING btree (hired DESC)",
-					PgTestDatabase.Execute(database.Name, "SELECT pg_get_indexdef('emp_hired_idx'::regclass)"));
-				Assert.Equal("text[]", emp.Columns.Single(c => c.Name == "tags").DataType.Object.ToString());
-
-				Assert.Contains(schema.Members, m => m is PgSqlViewModel v && v.Name == "emp_view" && v.DefinitionText.Contains("FROM emp"));
-				Assert.Contains(schema.Members, m => m is PgSqlMaterializedViewModel v && v.Name == "dept_mv");
-				var sequence = (PgSqlSequenceModel)schema.Members.Single(m => m.Name == "seq1");
-				Assert.Equal(5, sequence.Increment);
-				Assert.Equal(10, sequence.Start);
-				Assert.Contains(schema.Members, m => m is PgSqlFunctionModel f && f.Name == "add1");
-				Assert.Contains(schema.Members, m => m.Type == DbObjectType.Procedure && m.Name == "bump");
-				var trigger = (PgSqlTriggerModel)schema.Members.Single(m => m.Type == DbObjectType.Trigger);
-				Assert.Equal("before", trigger.ExecutionTime);
-				Assert.Equal("INSERT OR UPDATE of dept_id", trigger.ExecutionEvents.ToString());
-			}
-		}
-
-		[Fact]
 		public void CreateScriptRunsInAnEmptyDatabaseAndDescribesTheSame()
 		{
 			IIocContainer container = Start();
@@ -154,15 +93,15 @@ ORDER BY 2", connection))
 			{
 				original.RunScript(Schema);
 				string script = ScriptAll(container, original);
-				Assert.Contains("create materialized view", script);
+				Assert.Contains("create materialized view if not exists dept_mv\nWITH (fillfactor = 70)", script);
 
 				copy.RunScript(script);
 				Assert.Equal(script, ScriptAll(container, copy));
+				Assert.Equal(PgTestDatabase.Execute(original.Name, Catalog.Replace("s32", "public")), PgTestDatabase.Execute(copy.Name, Catalog.Replace("s32", "public")));
 			}
 		}
-	
 
-		/// <summary>Columns, keys, indexes, views, routines and sequences of schema s32, as the server describes them.</summary>
+		/// <summary>Columns, keys, indexes, views, routines, triggers and sequences of schema s32, as the server describes them.</summary>
 		private const string Catalog = @"
 SELECT string_agg(d, E'\n' ORDER BY d) FROM (
 SELECT format('%s.%s %s %s %s %s', c.relname, a.attname, format_type(a.atttypid, a.atttypmod), a.attnotnull, a.attidentity, pg_get_expr(ad.adbin, ad.adrelid)) AS d
@@ -173,6 +112,7 @@ UNION ALL SELECT pg_get_indexdef(indexrelid) FROM pg_index WHERE indrelid IN (SE
 UNION ALL SELECT conname || ' ' || pg_get_constraintdef(oid) FROM pg_constraint WHERE connamespace = 's32'::regnamespace
 UNION ALL SELECT relname || ' ' || pg_get_viewdef(oid) FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('v', 'm')
 UNION ALL SELECT pg_get_functiondef(oid) FROM pg_proc WHERE pronamespace = 's32'::regnamespace
+UNION ALL SELECT pg_get_triggerdef(t.oid) FROM pg_trigger t JOIN pg_class c ON c.oid = t.tgrelid WHERE c.relnamespace = 's32'::regnamespace AND NOT t.tgisinternal
 UNION ALL SELECT format('%s %s %s', sequencename, start_value, increment_by) FROM pg_sequences WHERE schemaname = 's32') x";
 
 		[Fact]

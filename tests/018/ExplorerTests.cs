@@ -58,7 +58,9 @@ namespace Tests.Part018
 		public void Start()
 		{
 			Connection?.Close();
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
+			var features = new Features();
+			features.MakeAvailable("DatabaseExplorer");
+			ServiceManager.Reset(new ShellHost(), features);
 			Loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			Container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
 			Connection = new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(DatabaseName), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));

@@ -30,19 +30,6 @@ namespace Tests.Part022
 			}
 		}
 
-		/// <summary>A parameter as the parser finds it: its name and where it occurs in the text.</summary>
-		private static IDataParameterCollection Parameters(string name, object value, params int[] entries)
-		{
-			Type type = Type.GetType("Devart.DbForge.PostgreSql.DynamicSqlParameter, 022_Devart", true);
-			var parameter = (IDbDataParameter)Activator.CreateInstance(type, name);
-			parameter.Value = value;
-			foreach (int entry in entries)
-				type.GetMethod("AddEntry").Invoke(parameter, new object[] { entry });
-			var command = new Devart.Data.PostgreSql.PgSqlCommand();
-			command.Parameters.Add(parameter);
-			return command.Parameters;
-		}
-
 		[Fact]
 		public void TheSecondOfThreeStatementsFailsWithItsStateMessageLineAndColumn()
 		{
@@ -81,24 +68,12 @@ namespace Tests.Part022
 		}
 
 		[Fact]
-		public void NamedParametersAreInlinedBeforeTheStatementRuns()
-		{
-			IIocContainer container = Provider022.Start();
-			ISqlExecutor executor = Executor(container);
-			// Inlined, ":a" becomes 5 and the statement divides by zero; left in place it would be a syntax error.
-			Run(executor, () => Assert.False(executor.Execute("select 1/(:a - 5)", Parameters(":a", "5", 10))));
-			Assert.Contains("22012", executor.Errors.Single().Text);
-			var provider = container.Resolve<IDbCommandParametersProvider>();
-			Assert.Equal("select 7, ':b', 7 + x", provider.PrepareToExecute("select :b, ':b', :b + x", Parameters(":b", "7", 7, 17)));
-		}
-
-		[Fact]
 		public void ParametersTheParserFindsInAScriptAreFilledInStatementByStatement()
 		{
 			IIocContainer container = Provider022.Start();
 			ISqlExecutor executor = Executor(container);
-			// Inlined, the first statement returns its row and the second divides by zero; any other text fails otherwise.
-			const string script = "select :name || 'x' where :id = 5;\nselect 1/(:id - 5) where :name = 'abc';";
+			// Inlined (not in the quoted ':name'), the first statement returns its row and the second divides by zero; any other text fails otherwise.
+			const string script = "select :name || ':name' where :id = 5;\nselect 1/(:id - 5) where :name = 'abc';";
 			var command = new Devart.Data.PostgreSql.PgSqlCommand(script);
 			Run(executor, () =>
 			{

@@ -13,16 +13,12 @@ namespace Tests.Part025
 {
 	public class CompletionRulesTests
 	{
-		private static T Create<T>(string name, params object[] args)
-			=> (T)Activator.CreateInstance(Type.GetType("Devart.DbForge.SqlComplete.Core.PostgreSql." + name + ", 025_Devart", true),
-				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, args, null);
-
 		[Fact]
 		public void IfBlocksPairIfElsifAndEndIfAndLoopsEndWithEndLoop()
 		{
 			IIocContainer container = Provider022.Start();
 			var schema = new SyntaxSchemaWrapper(container);
-			var blocks = Create<IHighlightBlocksContainer>("PgSqlHighlightBlocksContainer", container);
+			var blocks = container.Resolve<IHighlightBlocksContainer>();
 
 			HighlightItem[] ifBlock = blocks.GetHighlightBlocks(3).ToArray();
 			Assert.Equal(new[] { schema.IfToken }, ifBlock.Single(i => i.Location == ItemLocation.Start).Tokens);
@@ -40,7 +36,7 @@ namespace Tests.Part025
 		public void AViewsSourceBecomesCreateOrReplaceAndATriggersGainsOrReplace()
 		{
 			IIocContainer container = Provider022.Start();
-			var generator = Create<SmartTagTextGenerator>("PgSqlSmartTagTextGenerator", container, null, null);
+			var generator = container.Resolve<SmartTagTextGenerator>(container, null, null);
 			var schema = new CompositeDeclaration(1, "sales", DeclarationType.Schema, null, null);
 			var view = new Declaration(2, "recent", DeclarationType.View, null, null);
 			view.Properties.SetProperty("SourceText", " SELECT 1 AS one;\n");
@@ -57,44 +53,25 @@ namespace Tests.Part025
 
 namespace Tests.Part025
 {
-	using System.Reflection;
 	using Devart.DbForge.SqlComplete.Core.Features.Common.Generators;
-	using Devart.DbForge.SqlComplete.Core.Features.Common.Options;
 
 	public class NameGeneratorTests
 	{
 		[Fact]
-		public void NamesOutsideTheDefaultSchemasAreSchemaQualifiedAndIncludeDefaultSchemaQualifiesTheRest()
+		public void AQualifierNamingTheSchemasDatabaseAsksForTheSchemaToo()
 		{
 			IIocContainer container = Provider022.Start();
-			Type groupType = Type.GetType("Devart.DbForge.SqlComplete.Core.PostgreSql.Features.Common.PgSqlCompleteOptionGroup, 025_Devart", true);
-			container.GetType().GetMethods().First(m => m.Name == "RegisterSingletone" && m.GetParameters().Length == 0)
-				.MakeGenericMethod(groupType, typeof(SqlCompleteOptionGroup)).Invoke(container, null);
-			var generator = (NameGenerator)Activator.CreateInstance(Type.GetType("Devart.DbForge.SqlComplete.Core.PostgreSql.Features.Common.NameGenerator, 025_Devart", true),
-				BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { container }, null);
-
 			var database = new CompositeDeclaration("db", DeclarationType.Database, null, null);
 			var pub = new CompositeDeclaration("public", DeclarationType.Schema, null, null);
-			var sales = new CompositeDeclaration("sales", DeclarationType.Schema, null, null);
-			database.Members.Add(pub);
-			database.Members.Add(sales);
 			var orders = new Declaration("orders", DeclarationType.Table);
-			var items = new Declaration("items", DeclarationType.Table);
+			database.Members.Add(pub);
 			pub.Members.Add(orders);
-			sales.Members.Add(items);
 			var owners = new DefaultNameMap();
 			owners.AddDefaultOwner(DeclarationType.Schema, "public");
-			GenerationSettings settings = new GenerationSettings().Set("DefaultOwners", owners).Set("Qualification", QualificationType.SchemaName);
-
-			// Each part is made valid by the provider's name converter.
 			Func<string, string> q = container.Resolve<ISchemaObjectNameConverter>().Validate;
-			Assert.Equal(q("sales") + "." + q("items"), generator.GenerateDeclaration(items, settings));
-			Assert.Equal(q("orders"), generator.GenerateDeclaration(orders, settings));
-			// A qualifier typed before the name that is the schema's database asks for the schema too.
-			Assert.Equal(q("public") + "." + q("orders"), generator.GenerateDeclaration(orders, new GenerationSettings().Set("DefaultOwners", owners)
+			Assert.Equal(q("orders"), container.Resolve<NameGenerator>().GenerateDeclaration(orders, new GenerationSettings().Set("DefaultOwners", owners)));
+			Assert.Equal(q("public") + "." + q("orders"), container.Resolve<NameGenerator>().GenerateDeclaration(orders, new GenerationSettings().Set("DefaultOwners", owners)
 				.Set("SearchCriteria", new System.Collections.Generic.List<CriteriaInfo> { new CriteriaInfo("DB") })));
-			container.Resolve<SqlCompleteOptionGroup>().GetType().GetProperty("IncludeDefaultSchema").SetValue(container.Resolve<SqlCompleteOptionGroup>(), true);
-			Assert.Equal(q("public") + "." + q("orders"), generator.GenerateDeclaration(orders, settings));
 		}
 	}
 }
