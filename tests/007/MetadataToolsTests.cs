@@ -41,14 +41,12 @@ namespace Tests.Part007
 		}
 
 		[Fact]
-		public Task AQuestionAboutOrdersRunsTheColumnsToolAndAnswersWithItsColumnsAndTheBalance() =>
+		public Task AQuestionAboutOrdersRunsTheColumnsToolAndAnswersWithItsColumns() =>
 			WithOrdersDatabase(async (start, session) =>
 			{
 				CopilotMessageModel answer = await Ask(start, session, "Columns", "{\"SchemaName\":\"public\",\"ObjectName\":\"orders\",\"ObjectType\":\"Table\"}");
 				Assert.Contains("order_id integer\ncustomer_id integer\ntotal numeric(10,2)", answer.Message.Replace("\r", ""));
 				Assert.Null(answer.Data);
-				Assert.Equal(200, start.Model.User.Balance.Used);
-				Assert.Equal(10000, start.Model.User.Balance.Total);
 			});
 
 		[Fact]

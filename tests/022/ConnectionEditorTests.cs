@@ -78,7 +78,7 @@ namespace Tests.Part022
 		[Fact]
 		public void TheMainWindowOpensTheConnectionEditorWithItsThreeTabsAndASqlDocument()
 		{
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("Provider"));
 			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
 			{
 				window.Show();
@@ -108,7 +108,7 @@ namespace Tests.Part022
 		[Fact]
 		public void NewConnectionTakesTypedValuesTestsThemAndOkAddsTheConnectionToTheList()
 		{
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("Provider"));
 			var connections = new ConnectionList();
 			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
 			var target = new PgSqlConnectionStringBuilder(Provider022.Connection);

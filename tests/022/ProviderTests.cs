@@ -18,7 +18,7 @@ namespace Tests.Part022
 
 		public static IIocContainer Start()
 		{
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates());
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("Provider"));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}

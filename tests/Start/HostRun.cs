@@ -8,11 +8,10 @@ namespace Tests
 	/// <summary>The start run in process: the gates a test opens, and the command-line shell with what it prints caught.</summary>
 	internal static class HostRun
 	{
-		/// <summary>The edition's gates with the provider's and the given ones opened.</summary>
+		/// <summary>The edition's gates with the given ones opened.</summary>
 		public static Features Gates(params string[] names)
 		{
 			var features = new Features();
-			features.MakeAvailable("Provider");
 			foreach (string name in names)
 				features.MakeAvailable(name);
 			return features;

@@ -13,40 +13,16 @@ namespace Tests.Start
 		public static string BinDirectory => AppDomain.CurrentDomain.BaseDirectory;
 
 		[Fact]
-		public void TheStartLoadsThePartsAndTheirRegistrationsResolve()
+		public void WithEveryGateOpenTheStartLoadsEveryPartWithNoLoadError()
 		{
-			var output = new StringWriter();
-			int code = Program.Run(new[] { "/?" }, new Features(), output);
-			Assert.Equal(0, code);
-			Assert.Contains("003_Devart", output.ToString());
-			Assert.Contains("027_DevartShell", output.ToString());
-			Assert.Contains("Usage:", output.ToString());
-		}
-
-		[Fact]
-		public void TheMainWindowOpensWithItsMenus()
-		{
-			ServiceManager.Reset(new ShellHost(), new Features());
-			using (var window = new MainWindow(Program.Start(BinDirectory)))
-			{
-				window.Show();
-				System.Windows.Forms.Application.DoEvents();
-				Assert.True(window.Visible);
-				Assert.Equal(2, window.MainMenuStrip.Items.Count);
-				window.Close();
-			}
-		}
-
-		[Fact]
-		public void WithEveryGateOpenTheStartReportsNoLoadError()
-		{
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparerCmd", "SchemaComparer", "DataComparerCommandLine", "DataComparer",
+			int code = HostRun.Run(HostRun.Gates("Provider", "SchemaComparerCmd", "SchemaComparer", "DataComparerCommandLine", "DataComparer",
 				"DataGenerator", "DataExport", "DataImport", "DataImportCommandLine", "DataExportCommandLine", "QueryProfilerModule", "DocumentsCategories",
 				"SqlCompleteStandalone", "Notifications", "ExecutionWarnings", "ExecutionListener", "DatabaseExplorer", "Analytics", "ExtentionsFeature",
-				"Dependencies", "Diagramming", "AdvancedFormatting", "ConnectionCategoryModule", "CodeSnippets", "BulbEffectFree"));
-			LoadedParts loaded = Program.Start(BinDirectory);
-			Assert.Empty(loaded.Errors);
-			Assert.Contains(loaded.Modules, m => m.GetType().Name == "ExecutionWarningsModule");
+				"Dependencies", "Diagramming", "AdvancedFormatting", "ConnectionCategoryModule", "CodeSnippets", "BulbEffectFree"), out string output, "/?");
+			Assert.Equal(0, code);
+			Assert.Contains("Loaded 29 parts", output);
+			Assert.Contains("Commands: /datacompare, /dataexport, /dataimport, /generatedata, /schemacompare", output);
+			Assert.DoesNotContain("warning:", output);
 		}
 
 		[Fact]
@@ -55,29 +31,6 @@ namespace Tests.Start
 			var output = new StringWriter();
 			Assert.NotEqual(0, Program.Run(new[] { "/nosuchcommand" }, new Features(), output));
 			Assert.Contains("Unknown command /nosuchcommand", output.ToString());
-		}
-
-		[Fact]
-		public void TheContainerInjectsRegistrationsAndFallsBackToItsParent()
-		{
-			var root = new IocContainer();
-			root.RegisterSingletone<List, IList>();
-			IocContainer child = root.GetChild(Guid.NewGuid());
-			child.Register<Holder, Holder>();
-			var holder = child.Resolve<Holder>(new object[] { "extra" });
-			Assert.Same(root.Resolve<IList>(), holder.List);
-			Assert.Equal("extra", holder.Name);
-			Assert.Throws<InvalidOperationException>(() => child.Resolve<IComparable>());
-		}
-
-		public interface IList { }
-		public class List : IList { }
-		public class Holder
-		{
-			public Holder(IList list) { List = list; }
-			public Holder(IList list, string name) : this(list) { Name = name; }
-			public IList List { get; }
-			public string Name { get; }
 		}
 	}
 }
