@@ -201,7 +201,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
         // repeated.
         if (backtracking == 0)
         {
-            Do(0 /* Actions.SCOPE_OPEN */, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.CreateTableScope);
+            Do(Actions.SCOPE_OPEN, TE(-1), Devart.DbForge.DeclarationRepository.ScriptScopeType.CreateTableScope);
         }
         try
         {
@@ -303,8 +303,8 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                 // comes from the last name token.
                 if (backtracking == 0)
                 {
-                    Do(0 /* Actions.REGISTER_NEW_DECLARATION */, tableName, Devart.DbForge.DeclarationRepository.DeclarationType.Table);
-                    stackCreated = Do<bool>(0 /* Actions.PUSH_STACK */, tableName, GetTokenSpan(-1));
+                    Do(Actions.REGISTER_NEW_DECLARATION, tableName, Devart.DbForge.DeclarationRepository.DeclarationType.Table);
+                    stackCreated = Do<bool>(Actions.PUSH_STACK, tableName, GetTokenSpan(-1));
                 }
             }
             {
@@ -341,11 +341,11 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
                 EndFormatPoint();
                 if (stackCreated)
                 {
-                    Do(0 /* Actions.POP_STACK */);
+                    Do(Actions.POP_STACK);
                 }
                 if (backtracking == 0)
                 {
-                    Do(0 /* Actions.SCOPE_CLOSE */, TS(1), true);
+                    Do(Actions.SCOPE_CLOSE, TS(1), true);
                 }
             }
             catch (SourceChangedException)
@@ -500,7 +500,7 @@ public partial class PgSqlParser : global::Devart.DbForge.LanguageService.PgSql.
         // the opening token.
         if (input.LA(1) == 75 && input.LA(2) == 16 && input.LA(3) == -1)
         {
-            Do(0 /* Actions.NOTIFY_CURSOR_POSITION */, Devart.DbForge.SqlComplete.CodeContexts.AfterOpenedBracket, TE(2));
+            Do(Actions.NOTIFY_CURSOR_POSITION, Devart.DbForge.SqlComplete.CodeContexts.AfterOpenedBracket, TE(2));
         }
 
         try

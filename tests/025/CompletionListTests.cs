@@ -80,7 +80,7 @@ namespace Tests.Part025
 		}
 
 		[Fact]
-		public void TheWindowsSqlDocumentCompletesAliasColumnsTypedSchemaTablesAndTheScriptsCte()
+		public void TheWindowsSqlDocumentCompletesAliasColumnsTypedSchemaTablesAndTheScriptsCteAndTable()
 		{
 			using (var database = new PgTestDatabase("t025_"))
 			{
@@ -111,6 +111,9 @@ namespace Tests.Part025
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
+					// a table the script creates: offered after FROM, its columns after its alias
+					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
+					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					window.Close();
 				}
 			}

@@ -8,6 +8,7 @@ namespace Devart.DbForge.DeclarationRepository
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Linq;
+	using Devart.DbForge.LanguageService;
 	using Devart.Shell;
 	using Devart.Shell.Common;
 
@@ -22,6 +23,9 @@ namespace Devart.DbForge.DeclarationRepository
 		protected const uint CreateVirtualDeclarationAction = 262192;
 		protected const uint ColumnDeclarationAction = 262169;
 		protected const uint CteDeclarationAction = 262208;
+		protected const uint PushStackAction = 262167;
+		protected const uint PopStackAction = 262168;
+		protected const uint RegisterNewDeclarationAction = 458761;
 
 		private readonly Stack<CompositeDeclaration> scopes = new Stack<CompositeDeclaration>();
 
@@ -71,6 +75,16 @@ namespace Devart.DbForge.DeclarationRepository
 					return DeclareColumn(parameters);
 				case CteDeclarationAction:
 					return DeclareCte(parameters);
+				case RegisterNewDeclarationAction:
+					return RegisterNewDeclaration(parameters);
+				case PushStackAction:
+					scopes.Push(CurrentScope.Members.OfType<CompositeDeclaration>().LastOrDefault(d => d.Name == Convert.ToString(parameters[0]))
+						?? new CompositeDeclaration(Convert.ToString(parameters[0]), DeclarationType.None, null, null));
+					return true;
+				case PopStackAction:
+					if (scopes.Count > 1)
+						scopes.Pop();
+					return null;
 			}
 			return null;
 		}
@@ -130,6 +144,16 @@ namespace Devart.DbForge.DeclarationRepository
 			var cte = new CompositeDeclaration(Convert.ToString(parameters[0]), DeclarationType.CteTable, null, null);
 			CurrentScope.Members.Add(cte);
 			return cte;
+		}
+
+		/// <summary>(name, declaration type[, DDL action]): an object the script creates, in the current scope.</summary>
+		private IDeclaration RegisterNewDeclaration(params object[] parameters)
+		{
+			if (parameters.Length > 2 && parameters[2] is DdlAction action && action != DdlAction.Create && action != DdlAction.CreateOrReplace)
+				return null;
+			var declaration = new CompositeDeclaration(Convert.ToString(parameters[0]), parameters[1] as BitSet, null, null);
+			CurrentScope.Members.Add(declaration);
+			return declaration;
 		}
 
 		/// <summary>(name, declaration type, span): a declaration standing for an object the script names.</summary>

@@ -330,6 +330,7 @@ namespace Devart.DbForge.LanguageService
 		void IInjectionParser.ParseInjection(SqlParser outer)
 		{
 			outerParser = outer;
+			actionTargets.AddRange(outer.actionTargets);
 			ScriptState = outer.ScriptState;
 			Initialize();
 			currentNode = outer.currentNode;
@@ -596,26 +597,27 @@ namespace Devart.DbForge.LanguageService
 		protected void CreateDdlNode(DdlAction action, params object[] args) => CreateNode(1000 + (int)action, true, VisibilityState.Visible);
 
 		// --- actions ---
-		protected void Do(uint code, params object[] args)
+		protected void Do(uint code, params object[] args) => Act(code, args);
+
+		/// <summary>Hands the action to the targets; the answer of the target that gave one.</summary>
+		private object Act(uint code, object[] args)
 		{
 			if (backtracking > 0)
-				return;
+				return null;
+			object answer = null;
 			foreach (object target in actionTargets)
 			{
-				(target as ISqlParserActionTarget)?.Do(code, args);
+				answer = (target as ISqlParserActionTarget)?.Do(code, args) ?? answer;
 				// a syntax action target takes the codes under its prefix (0xA0001-0xA0003 under 0xA0000)
 				if (target is LanguageService.ISyntaxActionTarget syntaxTarget && (code & ~0xFFFFu) == syntaxTarget.Prefix)
 					syntaxTarget.DoAction(code, args);
 			}
+			return answer;
 		}
 
 		protected void Do(params object[] args) { }
 
-		protected T Do<T>(uint code, params object[] args)
-		{
-			Do(code, args);
-			return default(T);
-		}
+		protected T Do<T>(uint code, params object[] args) => Act(code, args) is T answer ? answer : default(T);
 
 		protected virtual BuiltInCheckStrategy GetBuiltInCheckStrategy(string text) => null;
 		protected virtual string[] GetFunctionName(List<SqlToken> tokens) => tokens.Select(t => t.Text).ToArray();
@@ -626,13 +628,16 @@ namespace Devart.DbForge.LanguageService
 		protected virtual void EndFormatEventList(bool preprocess, Action ruleMethod) { }
 		protected bool CheckClauseSupport(string clause) => true;
 
-		public static string Join(string separator, params object[] values) => string.Join(separator, values);
+		/// <summary>The given parts (tokens by their text) joined; parts not matched (null) are left out.</summary>
+		public static string Join(string separator, params object[] values)
+			=> string.Join(separator, values.Where(v => v != null).Select(v => v is IToken token ? token.Text : Convert.ToString(v)));
 	}
 
 	/// <summary>What a parser's action target receives for each Do code.</summary>
 	public interface ISqlParserActionTarget
 	{
-		void Do(uint code, object[] args);
+		/// <returns>the answer the rule reads (Do&lt;T&gt;), or null</returns>
+		object Do(uint code, object[] args);
 	}
 
 	public interface ICheckTable

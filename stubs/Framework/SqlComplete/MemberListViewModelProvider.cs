@@ -1,8 +1,8 @@
 // Stand-in for the completion engine's member list (Devart.DbForge.SqlComplete.Core.Features.MemberList): the list for
 // a script and caret: the provider's parser names the place (code context) and declares the statement's table sources
 // in the script scope; the provider's code contexts factory says what the place offers; the columns of the table
-// sources and what the provider's search tree finds in the server's declarations are listed, ranked by the
-// provider's priorities, each with the text the provider's name generator inserts.
+// sources (the script's own tables first) and what the provider's search tree finds in the server's declarations are
+// listed, ranked by the provider's priorities, each with the text the provider's name generator inserts.
 namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 {
 	using System;
@@ -101,7 +101,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			List<IDeclaration> serverDeclarations = server.ToList();
 			string qualifier = input.Count > 1 ? input[input.Count - 2].Text : null;
 			if (context.Types.Intersects(DeclarationType.Column))
-				found.AddRange(TableSources(script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, serverDeclarations)).OfType<ICompositeDeclaration>()
+				found.AddRange(TableSources(script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, Declarations(script.Root), serverDeclarations)).OfType<ICompositeDeclaration>()
 					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
 			// The script's own declarations of the kinds the place offers (its common table expressions, aliases ...); columns
 			// come only through the table sources.
@@ -137,8 +137,8 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				.Concat(sources.Where(s => string.Equals(s?.Split('.').Last(), qualifier, StringComparison.OrdinalIgnoreCase))).Distinct();
 		}
 
-		/// <summary>The object of the kinds a table source names: "s.t" in schema s, "t" in the default schemas.</summary>
-		private IEnumerable<IDeclaration> Resolve(string name, BitSet kinds, IEnumerable<IDeclaration> server)
+		/// <summary>The object of the kinds a table source names: one the script creates, else "s.t" in schema s, "t" in the default schemas.</summary>
+		private IEnumerable<IDeclaration> Resolve(string name, BitSet kinds, IEnumerable<IDeclaration> script, IEnumerable<IDeclaration> server)
 		{
 			string[] parts = (name ?? string.Empty).Split('.');
 			string database = DefaultOwners?.GetCurrentOwner(DeclarationType.Database);
@@ -146,6 +146,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			return server.Where(d => d.Type == DeclarationType.Database && (database == null || d.Name == database)).OfType<ICompositeDeclaration>()
 				.SelectMany(d => d.Members.Where(s => s.Type == DeclarationType.Schema && schemas.Contains(s.Name))).OfType<ICompositeDeclaration>()
 				.Select(s => s.Members.FirstOrDefault(o => o.Type.Intersects(kinds) && string.Equals(o.Name, parts.Last(), StringComparison.OrdinalIgnoreCase)))
+				.Where(o => o != null).Prepend(script.LastOrDefault(d => d.Type != null && d.Type.Intersects(kinds) && string.Equals(d.Name?.Split('.').Last(), parts.Last(), StringComparison.OrdinalIgnoreCase)))
 				.Where(o => o != null).Take(1);
 		}
 
@@ -161,12 +162,13 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 
 			public List<(CodeContexts Id, Point Start)> Opened { get; } = new List<(CodeContexts, Point)>();
 
-			public void Do(uint code, object[] args)
+			public object Do(uint code, object[] args)
 			{
 				if (code == 131075 && args.Length > 1 && args[0] is CodeContexts id && args[1] is Point start)
 					Opened.Add((id, start));
 				else if (code >= 262144)
-					script.DoAction(code, args);
+					return script.DoAction(code, args);
+				return null;
 			}
 		}
 	}

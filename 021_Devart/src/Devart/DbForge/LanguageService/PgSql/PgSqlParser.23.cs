@@ -15,7 +15,7 @@ public partial class PgSqlParser : PgSqlParserBase {
         CreateNode(2);
         // The code context is set here, before KW_MOVE is matched, so completions offered inside
         // the statement already see it.
-        Do(0 /* Actions.SetCodeContext */, CodeContexts.OraWrapped, TE(1));
+        Do(Actions.SetCodeContext, CodeContexts.OraWrapped, TE(1));
         try {
             // Every Match is followed by a check of failed. When it is set, the method returns at
             // once, and the finally block still closes the node opened above.
@@ -419,7 +419,7 @@ public partial class PgSqlParser : PgSqlParserBase {
     public void refreshMaterializedViewOptions() {
         // The code context is set for the whole option list and reset only after one of the two
         // shapes has been fully parsed.
-        Do(0 /* Actions.SetCodeContext */, CodeContexts.Retval, TE(1));
+        Do(Actions.SetCodeContext, CodeContexts.Retval, TE(1));
         try {
             int alt11=2;
             int LA11_0 = input.LA(1);
@@ -526,7 +526,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             
             }
 
-            Do(0 /* Actions.ResetCodeContext */);
+            Do(Actions.ResetCodeContext);
         }
         catch (RecognitionException re) {
         	ReportError(re);

@@ -147,7 +147,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		               // The code context is set after the PROCEDURE or FUNCTION keyword, so code
 		               // completion on the name that follows offers event trigger procedures.
 		               // TE(1) marks where that context begins.
-		               Do((uint) 0 /* SyntaxTreeAction.SetCodeContext */, new object[] { CodeContexts.EventTrigger, TE(1) } );
+		               Do((uint) SyntaxTreeAction.SetCodeContext, new object[] { (CodeContexts) CodeContexts.EventTrigger, TE(1) } );
 		            }
 		        PushFollow(FOLLOW_schemaObjectName_in_eventTriggerProcedure6265);
 		        schemaObjectName();
@@ -196,7 +196,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		    // The declaration scope is opened before the try block, so everything the rule
 		    // declares, including the function name and its parameters, lands inside this Routine
 		    // scope. The scope is closed in the finally block below.
-		    Do((uint) 0 /* SyntaxTreeAction.BeginDeclareScope */, new object[] { TS(-1), ScriptScopeType.Routine } );
+		    Do((uint) SyntaxTreeAction.BeginDeclareScope, new object[] { TS(-1), ScriptScopeType.Routine } );
 		    }
 
 		    try 
@@ -229,7 +229,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		        	        {
 		        	           // The CreateFunction code context is set only when OR REPLACE is
 		        	           // present.
-		        	           Do((uint) 0 /* SyntaxTreeAction.SetCodeContext */, new object[] { CodeContexts.CreateFunction, TE(1) } );
+		        	           Do((uint) SyntaxTreeAction.SetCodeContext, new object[] { (CodeContexts) CodeContexts.CreateFunction, TE(1) } );
 		        	        }
 		        	
 		        	        }
@@ -250,8 +250,8 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		        	   // parameters are parsed. This order lets the parameter declarations made in
 		        	   // routineParameter attach to this function. The span passed in is the one
 		        	   // for the token just consumed, index -1.
-		        	   blockDeclare = Do<bool>((uint) 0 /* SyntaxTreeAction.ProcessFunctionCreate */, new object[] { funcName, GetTokenSpan(-1) } );
-		               Do((uint) 0 /* SyntaxTreeAction.PerformDisputableOperations */, new object[] { funcName, DeclarationType.Function, DdlAction.Create } );
+		        	   blockDeclare = Do<bool>((uint) SyntaxTreeAction.ProcessFunctionCreate, new object[] { funcName, GetTokenSpan(-1) } );
+		               Do((uint) SyntaxTreeAction.PerformDisputableOperations, new object[] { funcName, DeclarationType.Function, DdlAction.Create } );
 		            }
 		        	PushFollow(FOLLOW_routineParametersFull_in_createFunctionStatement6315);
 		        	routineParametersFull();
@@ -344,7 +344,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 
 		        	if ( backtracking == 0 )
 		        	{
-		        	   if (blockDeclare) { Do((uint)0 /* SyntaxTreeAction.ProcessBeginDeclare */); }
+		        	   if (blockDeclare) { Do((uint)SyntaxTreeAction.ProcessBeginDeclare); }
 		            }
 		        
 		        }
@@ -369,7 +369,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 			       // early returns on failure and recovered errors, as long as backtracking is
 			       // zero. It closes the scope that BeginDeclareScope opened before the try block,
 			       // so the two calls always pair up.
-			       Do((uint) 0 /* SyntaxTreeAction.EndCreateProcedure */, new object[] { TS(1) } );
+			       Do((uint) SyntaxTreeAction.EndCreateProcedure, new object[] { TS(1) } );
 			    }
 
 			 }
@@ -448,7 +448,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 					if (failed) return ;
 		        	// Unlike the formatting call below it, this action is issued even while
 		        	// backtracking.
-		        	Do((uint) 0 /* SyntaxTreeAction.ServiceEndFormatRoutineParameters */); 
+		        	Do((uint) SyntaxTreeAction.ServiceEndFormatRoutineParameters); 
 		        	if ( backtracking == 0 )
 		        	{
 		               EndFormatRoutineParameters();
@@ -698,7 +698,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 		        	   // direction is pushed only for a parameter that was added. If no mode
 		        	   // keyword was present, mode is null and that null is passed to
 		        	   // GetParameterDirection.
-		        	   if (paramAdded = Do<bool>((uint) 0 /* SyntaxTreeAction.ProcessProgramArgumentAsParameter */, new object[] { TT(pid), GetTokenSpan(pid) } )) { Do((uint) 0 /* SyntaxTreeAction.AddStackParameterDirection */, new object[] { null, GetParameterDirection(mode) } ); }
+		        	   if (paramAdded = Do<bool>((uint) SyntaxTreeAction.ProcessProgramArgumentAsParameter, new object[] { TT(pid), GetTokenSpan(pid) } )) { Do((uint) SyntaxTreeAction.AddStackParameterDirection, new object[] { null, GetParameterDirection(mode) } ); }
 		        	}
 		        
 		        }
@@ -722,7 +722,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 			    // actually added, and it still runs if later processing throws or returns early.
 			    if ( paramAdded )
 			    {
-			        Do((uint) 0 /* SyntaxTreeAction.EndAddStackParameter */);
+			        Do((uint) SyntaxTreeAction.EndAddStackParameter);
 			    }
 
 			 }
