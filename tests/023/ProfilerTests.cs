@@ -34,9 +34,9 @@ namespace Tests.Part023
 
 		public string ConnectionString { get; }
 
-		public static IIocContainer Start()
+		public static IIocContainer Start(params string[] gates)
 		{
-			ServiceManager.Reset(new ShellHost(), HostRun.Gates("QueryProfilerModule"));
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates(gates.Concat(new[] { "QueryProfilerModule" }).ToArray()));
 			Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}
@@ -238,8 +238,7 @@ namespace Tests.Part023
 		[Fact]
 		public void TheProfilerDocumentProfilesQueriesOnAProgramConnectionShowsEveryViewAndSavesTheSession()
 		{
-			IIocContainer container = ProfilerDatabase.Start();
-			ServiceManager.Features.MakeAvailable("Diagramming");
+			IIocContainer container = ProfilerDatabase.Start("Diagramming");
 			var connections = new ConnectionList();
 			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
 			var model = new ConnectionModelBuilder(container);
@@ -318,11 +317,11 @@ namespace Tests.Part023
 		[Fact]
 		public void TheDiagramsMenuOffersZoomAndSavingOnlyWithDiagramming()
 		{
-			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start()).Profile(ProfilerDatabase.Join);
-			IQueryProfilerElement diagramElement = ((ProfilerElement)history.Elements[0]).Elements[1];
+			ProfilerDatabase.Start();
 			Assert.Empty(new XZhr(null).PopupProvider.Commands);
 
-			ServiceManager.Features.MakeAvailable("Diagramming");
+			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start("Diagramming")).Profile(ProfilerDatabase.Join);
+			IQueryProfilerElement diagramElement = ((ProfilerElement)history.Elements[0]).Elements[1];
 			var diagram = new XZhr(null);
 			diagram.ShowInfo(history, diagramElement, null);
 			ExecutionPlanPopupProvider menu = diagram.PopupProvider;
@@ -371,7 +370,7 @@ namespace Tests.Part023
 		[InlineData("(analyze, verbose, buffers)", "select a.name, count(*) from a join b on b.a_id = a.id group by a.name order by 2 desc limit 3")]
 		public void TheTextParserReadsPostgreSql15TextIntoTheXmlParsersNodeTypesAndKeys(string options, string query)
 		{
-			ProfilerDatabase.Start();
+			Program.Run(new[] { "/?" }, new Features(), new StringWriter());
 			string xmlOptions = options == "analyze" ? "(analyze, format xml)" : options.Replace(")", ", format xml)");
 			PlanNode xml = PlanParser.ParsePlan(database.Explain(xmlOptions, query));
 			string text = database.Explain(options, query);
@@ -388,7 +387,7 @@ namespace Tests.Part023
 		[Fact]
 		public void TheTextParserSplitsNodeWordsIntoTheXmlKeysAndReadsWorkersAndTriggers()
 		{
-			ProfilerDatabase.Start();
+			Program.Run(new[] { "/?" }, new Features(), new StringWriter());
 			PlanNode root = MZAA.QZAh(string.Join("\n",
 				"HashAggregate  (cost=20.81..22.66 rows=185 width=40) (actual time=15.918..22.383 rows=10 loops=1)",
 				"  Group Key: a.name",
