@@ -49,6 +49,7 @@ namespace Devart.Shell.Host
 				explorer.NodeMouseClick += (s, e) => explorer.SelectedNode = e.Node;
 				Controls.Add(explorer);
 				documents.BringToFront();
+				MainMenuStrip?.SendToBack();
 			}
 			explorer.Nodes.Add(TreeNodeOf((INode)ServiceManager.RootContainer.Resolve(typeof(INode), "DataConnectionSupport", new object[] { connection })));
 			return explorer;
