@@ -7,36 +7,37 @@ namespace Tests.Part010
 {
 	public class CommandTests
 	{
-		[Theory]
-		[InlineData(false)]
-		[InlineData(true)]
-		public void NamedParametersSkipCastsLiteralsAndCommentsAndNullsReadAsDbNull(bool unpreparedExecute)
+		[Fact]
+		public void NamedParametersSkipCastsLiteralsAndCommentsAndNullsReadAsDbNull()
 		{
-			using (PgSqlConnection connection = PgTestDatabase.Open())
+			foreach (bool unpreparedExecute in new[] { false, true })
 			{
-				using (PgSqlCommand command = new PgSqlCommand("select :a::int + 1, 'x:y', :b, null::int -- :c\n", connection))
+				using (PgSqlConnection connection = PgTestDatabase.Open())
 				{
-					command.UnpreparedExecute = unpreparedExecute;
-					command.Parameters.Add(new PgSqlParameter("a", "41"));
-					command.Parameters.Add(new PgSqlParameter("b", "t"));
-					using (PgSqlDataReader reader = command.ExecuteReader())
+					using (PgSqlCommand command = new PgSqlCommand("select :a::int + 1, 'x:y', :b, null::int -- :c\n", connection))
 					{
-						Assert.True(reader.Read());
-						Assert.Equal(42, reader.GetInt32(0));
-						Assert.Equal("x:y", reader.GetString(1));
-						Assert.Equal("t", reader.GetString(2));
-						Assert.True(reader.IsDBNull(3));
-						Assert.Equal(DBNull.Value, reader.GetValue(3));
-						Assert.False(reader.Read());
+						command.UnpreparedExecute = unpreparedExecute;
+						command.Parameters.Add(new PgSqlParameter("a", "41"));
+						command.Parameters.Add(new PgSqlParameter("b", "t"));
+						using (PgSqlDataReader reader = command.ExecuteReader())
+						{
+							Assert.True(reader.Read());
+							Assert.Equal(42, reader.GetInt32(0));
+							Assert.Equal("x:y", reader.GetString(1));
+							Assert.Equal("t", reader.GetString(2));
+							Assert.True(reader.IsDBNull(3));
+							Assert.Equal(DBNull.Value, reader.GetValue(3));
+							Assert.False(reader.Read());
+						}
+						command.Parameters[0].Value = "1";
+						Assert.Equal(2, command.ExecuteScalar());
 					}
-					command.Parameters[0].Value = "1";
-					Assert.Equal(2, command.ExecuteScalar());
-				}
-				using (PgSqlCommand positional = new PgSqlCommand("select $1::int * 2", connection))
-				{
-					positional.UnpreparedExecute = unpreparedExecute;
-					positional.Parameters.Add(new PgSqlParameter("p1", 21));
-					Assert.Equal(42, positional.ExecuteScalar());
+					using (PgSqlCommand positional = new PgSqlCommand("select $1::int * 2", connection))
+					{
+						positional.UnpreparedExecute = unpreparedExecute;
+						positional.Parameters.Add(new PgSqlParameter("p1", 21));
+						Assert.Equal(42, positional.ExecuteScalar());
+					}
 				}
 			}
 		}

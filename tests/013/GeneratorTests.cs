@@ -27,58 +27,55 @@ namespace Tests.Part013
 			return Enumerable.Range(0, 50).Select(_ => generator.GetNextValue()).ToArray();
 		}
 
-		[Theory]
-		[InlineData("integer", null, null, "PgSqlIntegerGenerator")]
-		[InlineData("numeric", 6, 2, "PgSqlNumericGenerator")]
-		[InlineData("text", null, null, "PgSqlStringRegularExpressionGenerator")]
-		[InlineData("boolean", null, null, "PgSqlBooleanGenerator")]
-		[InlineData("date", null, null, "PgSqlDateGenerator")]
-		[InlineData("uuid", null, null, "PgSqlUniqueidentifierGenerator")]
-		[InlineData("json", null, null, "PgSqlJsonGenerator")]
-		[InlineData("money", null, null, "PgSqlMoneyGenerator")]
-		[InlineData("inet", null, null, "PgSqlIP4AddressGenerator")]
-		public void TheHighestPriorityGeneratorGivesValuesThatFitTheTypeAndRepeatWithTheSeed(string type, int? precision, int? scale, string expectedGenerator)
+		[Fact]
+		public void TheHighestPriorityGeneratorGivesValuesThatFitTheTypeAndRepeatWithTheSeed()
 		{
-			var values = Generate(type, precision, scale, 7, expectedGenerator);
-			Assert.Equal(values, Generate(type, precision, scale, 7, expectedGenerator));
-			Assert.NotEqual(values, Generate(type, precision, scale, 8, expectedGenerator));
-			foreach (var value in values)
+			foreach (var (type, precision, scale, expectedGenerator) in new (string, int?, int?, string)[] {
+				("integer", null, null, "PgSqlIntegerGenerator"), ("numeric", 6, 2, "PgSqlNumericGenerator"),
+				("text", null, null, "PgSqlStringRegularExpressionGenerator"), ("boolean", null, null, "PgSqlBooleanGenerator"),
+				("date", null, null, "PgSqlDateGenerator"), ("uuid", null, null, "PgSqlUniqueidentifierGenerator"),
+				("json", null, null, "PgSqlJsonGenerator"), ("money", null, null, "PgSqlMoneyGenerator"), ("inet", null, null, "PgSqlIP4AddressGenerator") })
 			{
-				switch (type)
+				var values = Generate(type, precision, scale, 7, expectedGenerator);
+				Assert.Equal(values, Generate(type, precision, scale, 7, expectedGenerator));
+				Assert.NotEqual(values, Generate(type, precision, scale, 8, expectedGenerator));
+				foreach (var value in values)
 				{
-					case "integer": Assert.IsType<int>(value); break;
-					case "numeric":
-						var number = Assert.IsType<decimal>(value);
-						Assert.InRange(number, -9999.99m, 9999.99m);
-						Assert.Equal(number, Math.Round(number, 2));
-						break;
-					case "text": Assert.Matches(new Regex("^[0-9A-Z]+$"), Assert.IsType<string>(value)); break;
-					case "boolean": Assert.IsType<bool>(value); break;
-					case "date": Assert.IsType<DateTime>(value); break;
-					case "uuid": Assert.IsType<Guid>(value); break;
-					case "money": Assert.InRange(Assert.IsType<decimal>(value), -92233720368547758.08m, 92233720368547758.07m); break;
-					case "inet": Assert.Equal(AddressFamily.InterNetwork, IPAddress.Parse((string)value).AddressFamily); break;
-					case "json": Assert.InRange(((JArray)JToken.Parse((string)value)).Count, 2, 9); break;
+					switch (type)
+					{
+						case "integer": Assert.IsType<int>(value); break;
+						case "numeric":
+							var number = Assert.IsType<decimal>(value);
+							Assert.InRange(number, -9999.99m, 9999.99m);
+							Assert.Equal(number, Math.Round(number, 2));
+							break;
+						case "text": Assert.Matches(new Regex("^[0-9A-Z]+$"), Assert.IsType<string>(value)); break;
+						case "boolean": Assert.IsType<bool>(value); break;
+						case "date": Assert.IsType<DateTime>(value); break;
+						case "uuid": Assert.IsType<Guid>(value); break;
+						case "money": Assert.InRange(Assert.IsType<decimal>(value), -92233720368547758.08m, 92233720368547758.07m); break;
+						case "inet": Assert.Equal(AddressFamily.InterNetwork, IPAddress.Parse((string)value).AddressFamily); break;
+						case "json": Assert.InRange(((JArray)JToken.Parse((string)value)).Count, 2, 9); break;
+					}
 				}
 			}
 		}
 
-		[Theory]
-		[InlineData("timestamp with time zone", 2)]
-		[InlineData("timestamp without time zone", 6)]
-		[InlineData("time without time zone", 1)]
-		[InlineData("time with time zone", 0)]
-		public void DateTimesHaveNoMoreFractionDigitsThanThePrecisionAndZonesWithin14Hours(string type, int precision)
+		[Fact]
+		public void DateTimesHaveNoMoreFractionDigitsThanThePrecisionAndZonesWithin14Hours()
 		{
-			string name = type == "timestamp with time zone" ? "PgSqlTimestampTZGenerator" : type.StartsWith("timestamp") ? "PgSqlTimestampGenerator"
-				: type == "time with time zone" ? "PgSqlTimeTZGenerator" : "PgSqlTimeGenerator";
-			long unit = TimeSpan.TicksPerSecond / (long)Math.Pow(10, Math.Min(precision, 3));
-			foreach (object value in Generate(type, precision, null, 5, name))
+			foreach (var (type, precision) in new[] { ("timestamp with time zone", 2), ("timestamp without time zone", 6), ("time without time zone", 1), ("time with time zone", 0) })
 			{
-				long ticks = value is DateTimeOffset offset ? offset.Ticks : value is DateTime time ? time.Ticks : ((TimeSpan)value).Ticks;
-				Assert.Equal(0, ticks % unit);
-				if (value is DateTimeOffset zoned)
-					Assert.InRange(zoned.Offset.TotalHours, -14, 14);
+				string name = type == "timestamp with time zone" ? "PgSqlTimestampTZGenerator" : type.StartsWith("timestamp") ? "PgSqlTimestampGenerator"
+					: type == "time with time zone" ? "PgSqlTimeTZGenerator" : "PgSqlTimeGenerator";
+				long unit = TimeSpan.TicksPerSecond / (long)Math.Pow(10, Math.Min(precision, 3));
+				foreach (object value in Generate(type, precision, null, 5, name))
+				{
+					long ticks = value is DateTimeOffset offset ? offset.Ticks : value is DateTime time ? time.Ticks : ((TimeSpan)value).Ticks;
+					Assert.Equal(0, ticks % unit);
+					if (value is DateTimeOffset zoned)
+						Assert.InRange(zoned.Offset.TotalHours, -14, 14);
+				}
 			}
 		}
 

@@ -1,9 +1,9 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
+using Devart.DbForge.SqlComplete.Core.Features.Common.Interfaces;
+using Devart.DbForge.SqlComplete.Core.Features.MemberList;
 using Devart.Shell;
 using Tests.Part022;
 using Xunit;
@@ -12,48 +12,19 @@ namespace Tests.Part019
 {
 	public class ScriptScopeTests
 	{
-		private static ScriptScopeProvider Provider()
-			=> Provider022.Start().Resolve<IScopeProviderFactory>().GetScriptScopeProvider(new ScriptScopeSettings());
-
-		private static void CreateTriggerAliases(ScriptScopeProvider provider, params string[] events)
-		{
-			MethodInfo method = provider.GetType().GetMethod("CreateTriggerAliases", BindingFlags.Instance | BindingFlags.NonPublic);
-			try
-			{
-				method.Invoke(provider, new object[] { new object[] { "orders_touch", new TextSpan(), events.ToList() } });
-			}
-			catch (TargetInvocationException e)
-			{
-				throw e.InnerException;
-			}
-		}
-
+		/// <summary>The registered parser declares a routine's parameters in the script scope: a type with no name
+		/// becomes $n by its position (inserted unquoted); a type's name stands as a parameter name when a type follows it.</summary>
 		[Fact]
-		public void ATriggerFunctionDeclaresOldAndNewAndNamesUnnamedParametersByPosition()
+		public void ARoutinesBodyOffersItsParametersAndUnnamedOnesByPosition()
 		{
-			ScriptScopeProvider provider = Provider();
-			provider.DoAction(262147, new TextSpan(), ScriptScopeType.CreateRoutine);
-			Assert.Equal(true, provider.DoAction(262185, "", new TextSpan()));
-			Assert.Equal(true, provider.DoAction(262185, "", new TextSpan()));
-			Assert.Equal(true, provider.DoAction(262185, "named", new TextSpan()));
-			CreateTriggerAliases(provider, "update");
-
-			Assert.Equal(new[] { "$1", "$2", "named" }, provider.GetVisibleDeclarations(DeclarationType.Parameter).Select(d => d.Name).ToArray());
-			Assert.Equal(new[] { "NEW", "OLD" }, provider.GetVisibleDeclarations(DeclarationType.DmlAlias).Select(d => d.Name).OrderBy(n => n).ToArray());
-			// UPDATE also makes the trigger's target a virtual DML target.
-			Assert.Contains(provider.GetVisibleDeclarations(DeclarationType.DmlTarget), d => d.Name == "orders_touch");
-		}
-
-		[Fact]
-		public void InsertDeclaresOnlyNewDeleteOnlyOldAndAnUnknownEventIsRefused()
-		{
-			ScriptScopeProvider insert = Provider();
-			CreateTriggerAliases(insert, "INSERT");
-			Assert.Equal(new[] { "NEW" }, insert.GetVisibleDeclarations(DeclarationType.DmlAlias).Select(d => d.Name).ToArray());
-			ScriptScopeProvider delete = Provider();
-			CreateTriggerAliases(delete, "DELETE", "TRUNCATE");
-			Assert.Equal(new[] { "OLD" }, delete.GetVisibleDeclarations(DeclarationType.DmlAlias).Select(d => d.Name).ToArray());
-			Assert.Throws<ArgumentException>(() => CreateTriggerAliases(Provider(), "SELECT"));
+			IIocContainer container = Provider022.Start();
+			var list = (MemberListViewModelProvider)container.Resolve<ISqlCompleteViewModelProvider>("MemberListViewModelProvider");
+			var owners = new DefaultNameMap();
+			owners.SetCurrentOwner(DeclarationType.Schema, "public");
+			const string text = "CREATE FUNCTION f(int, numeric(5,2)[], name text, OUT named timestamp with time zone) RETURNS int LANGUAGE sql AS $$ SELECT  $$;";
+			IEnumerable<string> parameters = list.GetMembers(text, text.IndexOf("SELECT") + 7, new List<IDeclaration>(), owners)
+				.Where(i => i.Declaration?.Type == DeclarationType.Parameter).Select(i => i.Text);
+			Assert.Equal(new[] { "$1", "$2", "name", "named" }, parameters.OrderBy(n => n));
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Tests.Part022
 		}
 
 		[Fact]
-		public void TheSecondOfThreeStatementsFailsWithItsStateMessageLineAndColumn()
+		public void AFailingStatementGivesItsStateMessageLineAndColumnCountedFromTheStatement()
 		{
 			ISqlExecutor executor = Executor(Provider022.Start());
 			Run(executor, () => Assert.False(executor.Execute("select 1;\nselect * from nosuch_table_022;\nselect 3;")));
@@ -41,14 +41,10 @@ namespace Tests.Part022
 			Assert.Contains("nosuch_table_022", error.Text);
 			Assert.Equal(1, error.Span.Start.Y);
 			Assert.Equal(14, error.Span.Start.X);
-		}
 
-		[Fact]
-		public void AnErrorOnTheFirstLineOfAStatementCountsFromItsColumn()
-		{
-			ISqlExecutor executor = Executor(Provider022.Start());
+			// on the first line of a statement that starts mid-line, the column counts from the statement's column
 			Run(executor, () => Assert.False(executor.Execute("select 1; select 1 +;")));
-			Error error = Assert.Single(executor.Errors);
+			error = Assert.Single(executor.Errors);
 			Assert.Contains("42601", error.Text);
 			Assert.Equal(0, error.Span.Start.Y);
 			// The server places "at end of input" one past the statement's last character.

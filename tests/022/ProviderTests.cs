@@ -104,7 +104,7 @@ namespace Tests.Part022
 		}
 
 		[Fact]
-		public void ARedshiftVersionStringGivesTheRedshiftFlavour()
+		public void TheVersionStringGivesTheFlavourTheVersionNumberAndTheFeatures()
 		{
 			IServerInformation information = Provider022.ServerInformation(
 				"PostgreSQL 8.0.2 on i686-pc-linux-gnu, compiled by GCC gcc (GCC) 3.4.2 20041017 (Red Hat 3.4.2-6.fc3), Redshift 1.0.38698");
@@ -120,12 +120,9 @@ namespace Tests.Part022
 			Assert.False((bool)information.GetProperty("SupportsIfExists", "Sequence"));
 			Assert.True((bool)information.GetProperty("SupportsIfExists", "Table"));
 			Assert.True((bool)information.GetProperty("IsSystemDatabase", "catalog_history"));
-		}
 
-		[Fact]
-		public void VersionsAreEncodedMajorMinorPatchAndOlderServersLoseFeatures()
-		{
-			IServerInformation information = Provider022.ServerInformation("PostgreSQL 9.3.2 on x86_64");
+			// versions are encoded major, minor, patch; older servers lose features
+			information = Provider022.ServerInformation("PostgreSQL 9.3.2 on x86_64");
 			Assert.Equal(9030002, information.ServerVersionNumber);
 			Assert.True(information.IsPropertySupported("MaterializedView"));
 			Assert.False(information.IsPropertySupported("Procedure"));

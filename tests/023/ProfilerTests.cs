@@ -365,23 +365,24 @@ namespace Tests.Part023
 			}
 		}
 
-		[Theory]
-		[InlineData("analyze", ProfilerDatabase.Join)]
-		[InlineData("(analyze, verbose, buffers)", "select a.name, count(*) from a join b on b.a_id = a.id group by a.name order by 2 desc limit 3")]
-		public void TheTextParserReadsPostgreSql15TextIntoTheXmlParsersNodeTypesAndKeys(string options, string query)
+		[Fact]
+		public void TheTextParserReadsPostgreSql15TextIntoTheXmlParsersNodeTypesAndKeys()
 		{
-			Program.Run(new[] { "/?" }, new Features(), new StringWriter());
-			string xmlOptions = options == "analyze" ? "(analyze, format xml)" : options.Replace(")", ", format xml)");
-			PlanNode xml = PlanParser.ParsePlan(database.Explain(xmlOptions, query));
-			string text = database.Explain(options, query);
-			PlanNode parsed = MZAA.QZAh(text);
+			foreach (var (options, query) in new[] { ("analyze", ProfilerDatabase.Join), ("(analyze, verbose, buffers)", "select a.name, count(*) from a join b on b.a_id = a.id group by a.name order by 2 desc limit 3") })
+			{
+				Program.Run(new[] { "/?" }, new Features(), new StringWriter());
+				string xmlOptions = options == "analyze" ? "(analyze, format xml)" : options.Replace(")", ", format xml)");
+				PlanNode xml = PlanParser.ParsePlan(database.Explain(xmlOptions, query));
+				string text = database.Explain(options, query);
+				PlanNode parsed = MZAA.QZAh(text);
 
-			Assert.True(parsed.IsExecutorStart());
-			Assert.Equal(text, parsed.PlanText);
-			// Below the root: the XML output puts the planning buffers in the root, the text parser under Planning.
-			Assert.True(parsed.GetValue<double>("Execution-Time") > 0);
-			Assert.True(parsed.GetValue<double>("Planning-Time") > 0);
-			AssertSameShape(Assert.Single(xml.GetChildren()), Assert.Single(parsed.GetChildren()));
+				Assert.True(parsed.IsExecutorStart());
+				Assert.Equal(text, parsed.PlanText);
+				// Below the root: the XML output puts the planning buffers in the root, the text parser under Planning.
+				Assert.True(parsed.GetValue<double>("Execution-Time") > 0);
+				Assert.True(parsed.GetValue<double>("Planning-Time") > 0);
+				AssertSameShape(Assert.Single(xml.GetChildren()), Assert.Single(parsed.GetChildren()));
+			}
 		}
 
 		[Fact]

@@ -57,15 +57,6 @@ namespace Tests.Part026
 		}
 
 		[Fact]
-		public void TheModuleLoadsInTheStartWithItsOptionPages()
-		{
-			Type module = Type.GetType("Devart.DbForge.SqlComplete.PostgreSql.PgSqlCompleteModule, 026_DevartDbForgeSqlCompletePostgreS", true);
-			Assert.Contains(LoadedModules(), m => m.GetType() == module && ((SqlCompleteBaseModule)m).IsAttached && ((SqlCompleteBaseModule)m).OptionGroup == "SqlCompleteOptions");
-			Assert.Contains("PgSqlAdvancedOptionPage", RunAs(IdeType.CommandLine));
-			Assert.DoesNotContain("PgSqlAdvancedOptionPage", RunAs(IdeType.StandAlone));
-		}
-
-		[Fact]
 		public void TheOptionPagesOpenFromTheMainWindowBehindTheirGates()
 		{
 			ServiceManager.Reset(new ShellHost { IdeType = IdeType.Shell }, HostRun.Gates("SqlCompleteStandalone"));
@@ -86,7 +77,7 @@ namespace Tests.Part026
 		}
 
 		[Fact]
-		public void TheStartListsThePartsOptionPagesBehindTheirGates()
+		public void TheStartLoadsTheModuleAndListsThePartsOptionPagesBehindTheirGatesAndIdeType()
 		{
 			Func<string[], List<string>> pages = gates =>
 			{
@@ -98,7 +89,11 @@ namespace Tests.Part026
 				"ProfilerPageOptionsPage", "ProfilerPrintOptionsPage", "PgSqlFormattingProfileOptionPage", "DocumentCategoriesOptionPage" });
 			// The completion part exports its advanced page only inside a host IDE.
 			Assert.DoesNotContain("PgSqlAdvancedOptionPage", open);
+			Assert.Contains("PgSqlAdvancedOptionPage", RunAs(IdeType.CommandLine));
+			Assert.DoesNotContain("PgSqlAdvancedOptionPage", RunAs(IdeType.StandAlone));
 			Assert.Equal(new[] { "PgSqlFormattingProfileOptionPage" }, pages(new string[0]));
+			Type module = Type.GetType("Devart.DbForge.SqlComplete.PostgreSql.PgSqlCompleteModule, 026_DevartDbForgeSqlCompletePostgreS", true);
+			Assert.Contains(LoadedModules(), m => m.GetType() == module && ((SqlCompleteBaseModule)m).IsAttached && ((SqlCompleteBaseModule)m).OptionGroup == "SqlCompleteOptions");
 		}
 
 		[Fact]

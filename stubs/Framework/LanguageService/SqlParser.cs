@@ -375,7 +375,9 @@ namespace Devart.DbForge.LanguageService
 
 		/// <summary>LA(k) when that token may stand as an identifier here (an identifier, a quoted one, or a keyword
 		/// that the check array lets stand as a name); otherwise a value no token has. An array that holds Identifier
-		/// (16) lists the tokens allowed there; any other array lists the keywords that may not stand as names.</summary>
+		/// (16) lists the tokens allowed there; any other array lists the keywords that may not stand as names. Where the
+		/// array lists only data types (a decision between a name and a type), another data type stands as a name only
+		/// when a name-like token, its type, follows it.</summary>
 		protected int MetaIdentifier(int k, int[] checkArray)
 		{
 			int type = input.LA(k);
@@ -385,6 +387,9 @@ namespace Devart.DbForge.LanguageService
 				return int.MinValue;
 			if (checkArray != null && Array.IndexOf(checkArray, 16) >= 0)
 				return Array.IndexOf(checkArray, type) >= 0 ? type : int.MinValue;
+			if (checkArray != null && checkArray.Length > 0 && syntaxSchema != null && syntaxSchema.IsDataType(type, null)
+				&& Array.IndexOf(checkArray, type) < 0 && checkArray.All(listed => syntaxSchema.IsDataType(listed, null)))
+				return IsIdentifierLike(input.LA(k + 1)) ? type : int.MinValue;
 			if (checkArray != null && Array.IndexOf(checkArray, type) >= 0)
 				return int.MinValue;
 			return IsIdentifierLike(type) ? type : int.MinValue;

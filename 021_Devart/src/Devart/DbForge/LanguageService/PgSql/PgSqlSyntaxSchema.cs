@@ -22,7 +22,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		private static readonly HashSet<int> dataTypes = Kinds(
 			"bigint bit boolean char character dec decimal float int integer interval national nchar numeric real smallint time timestamp " +
 			"varchar text bytea date timestamptz timetz bool int2 int4 int8 float4 float8 money uuid json jsonb xml inet cidr macaddr " +
-			"serial bigserial smallserial tsvector tsquery point line lseg box path polygon circle varbit regclass oid name");
+			"serial bigserial smallserial tsvector tsquery point line lseg box path polygon circle varbit regclass oid name int2vector void fdw_handler");
 
 		private static HashSet<int> Kinds(string words)
 		{

@@ -6,7 +6,8 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 {
 	/// <summary>
 	/// PostgreSQL object names: a name is quoted with double quotes (inner quotes doubled) unless it is a plain
-	/// lower-case identifier that is no reserved word (or a qualified name built of such parts); unquoted names compare folded to lower case, quoted ones exactly.
+	/// lower-case identifier that is no reserved word (or a qualified name built of such parts) or a positional parameter ($1);
+	/// unquoted names compare folded to lower case, quoted ones exactly.
 	/// </summary>
 	internal class PgSqlNameConverter : ISchemaObjectNameConverter
 	{
@@ -25,7 +26,7 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 				return name;
 			if ((options & ValidateOptions.Unquote) != 0)
 				return Unquote(name);
-			if (IsQuoted(name) || IsValidPart(name) || IsQualified(name))
+			if (IsQuoted(name) || IsValidPart(name) || IsQualified(name) || System.Text.RegularExpressions.Regex.IsMatch(name, "^\\$[0-9]+$"))
 				return name;
 			return "\"" + name.Replace("\"", "\"\"") + "\"";
 		}
