@@ -34,6 +34,8 @@ namespace Devart.Shell.Host
 				if (!commandLine)
 				{
 					System.Windows.Forms.Application.EnableVisualStyles();
+					// a command that fails (a connection that does not open, ...) shows its error and the window stays
+					System.Windows.Forms.Application.ThreadException += (s, e) => System.Windows.Forms.MessageBox.Show(e.Exception.Message, "PostgreSQL IDE");
 					System.Windows.Forms.Application.Run(new MainWindow(loaded));
 					return 0;
 				}
