@@ -150,7 +150,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     // and the Do after the body marks its end even when the list was empty.
     this.Do(131075U, new object[2]
     {
-      (object) (object)BlockComment,
+      (object) CodeContexts.BlockComment,
       (object) this.TE(1)
     });
     try

@@ -13,7 +13,8 @@ namespace Tests.Part019
 	public class ScriptScopeTests
 	{
 		/// <summary>The registered parser declares a routine's parameters in the script scope: a type with no name
-		/// becomes $n by its position (inserted unquoted); a type's name stands as a parameter name when a type follows it.</summary>
+		/// becomes $n by its position (inserted unquoted); a type's name stands as a parameter name when a type follows it.
+		/// The PL/pgSQL body's parser declares its variables there too and names its places.</summary>
 		[Fact]
 		public void ARoutinesBodyOffersItsParametersAndUnnamedOnesByPosition()
 		{
@@ -25,6 +26,11 @@ namespace Tests.Part019
 			IEnumerable<string> parameters = list.GetMembers(text, text.IndexOf("SELECT") + 7, new List<IDeclaration>(), owners)
 				.Where(i => i.Declaration?.Type == DeclarationType.Parameter).Select(i => i.Text);
 			Assert.Equal(new[] { "$1", "$2", "name", "named" }, parameters.OrderBy(n => n));
+
+			// A PL/pgSQL body (LANGUAGE after it) offers the parameters and its DECLAREd variables in its select lists and statements.
+			const string pl = "CREATE FUNCTION g(a int) RETURNS int AS $$ DECLARE v int; BEGIN SELECT  ; v :=  ; RETURN  ; END $$ LANGUAGE plpgsql;";
+			foreach (int caret in new[] { pl.IndexOf("SELECT") + 7, pl.IndexOf(":=") + 3, pl.LastIndexOf("RETURN") + 7 })
+				Assert.Equal(new[] { "a", "g", "v" }, list.GetMembers(pl, caret, new List<IDeclaration>(), owners).Select(i => i.Text));
 		}
 	}
 }

@@ -20,6 +20,8 @@ namespace Devart.DbForge.DeclarationRepository
 		protected const uint EndStatementScopeAction = 262151;
 		protected const uint StartVariableBaseAction = 262153;
 		protected const uint StartParameterAction = 262185;
+		protected const uint DeclareVariableAction = 262160;
+		protected const uint DeclareCursorAction = 262161;
 		protected const uint CreateVirtualDeclarationAction = 262192;
 		protected const uint ColumnDeclarationAction = 262169;
 		protected const uint CteDeclarationAction = 262208;
@@ -69,6 +71,10 @@ namespace Devart.DbForge.DeclarationRepository
 					return StartVariable(parameters);
 				case CreateVirtualDeclarationAction:
 					return CreateVirtualDeclaration(parameters);
+				case DeclareVariableAction:
+					return StartVariable(parameters[0]);
+				case DeclareCursorAction:
+					return StartVariable(parameters[0]) != null;
 				case StartParameterAction:
 					return StartParameter(parameters) != null;
 				case ColumnDeclarationAction:

@@ -164,10 +164,8 @@ namespace Devart.DbForge.LanguageService
 		protected virtual void Define(params object[] args) { }
 		protected virtual void EndFormatInto(params object[] args) { }
 		protected virtual void EndFormatIntoVariableList(params object[] args) { }
-		protected virtual void EndVariable(params object[] args) { }
 		protected virtual void InsertSpace(params object[] args) { }
 		protected virtual void StartFormatInto(params object[] args) { }
 		protected virtual bool StartFormatIntoVariableList(params object[] args) => default(bool);
-		protected virtual void StartVariable(params object[] args) { }
 	}
 }

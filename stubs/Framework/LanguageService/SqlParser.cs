@@ -622,6 +622,11 @@ namespace Devart.DbForge.LanguageService
 
 		protected void Do(params object[] args) { }
 
+		/// <summary>A PL variable declared by its name token (as a constant's 262160); <see cref="EndVariable"/> ends it.</summary>
+		protected void StartVariable(IToken name) => Do(262160u, TT(name), GetTokenSpan(name));
+
+		protected void EndVariable(uint code) => Do(code);
+
 		protected T Do<T>(uint code, params object[] args) => Act(code, args) is T answer ? answer : default(T);
 
 		protected virtual BuiltInCheckStrategy GetBuiltInCheckStrategy(string text) => null;

@@ -260,7 +260,8 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 		}
 
 		/// <summary>The core context of a place; the PostgreSQL parsers name the select list BlockComment, a FROM item
-		/// UnicodeString, a WHERE condition SelectStatement.</summary>
+		/// UnicodeString, a WHERE condition SelectStatement, a PL/pgSQL block SubqueryContext, its
+		/// WHERE condition Comparison and an assigned value ExpressionContext.</summary>
 		public virtual ICodeContext CreateContext(CodeContexts contextType, string additionalTypes = null)
 		{
 			switch (contextType)
@@ -272,6 +273,9 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.AutoIncrement:
 					return new TableSourceContext(contextType);
 				case CodeContexts.SelectStatement:
+				case CodeContexts.SubqueryContext:
+				case CodeContexts.Comparison:
+				case CodeContexts.ExpressionContext:
 					return new ExpressionContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);
