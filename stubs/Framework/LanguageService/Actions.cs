@@ -20,6 +20,26 @@ namespace Devart.DbForge.LanguageService
 		public const uint REGISTER_NEW_DECLARATION = 458761;
 	}
 
+	/// <summary>The PL/pgSQL select-list and FROM-item rules' names for the code-context actions.</summary>
+	public static class DoOp
+	{
+		public const uint IdentifierStart = Actions.SetCodeContext;
+		public const uint IdentifierEnd = Actions.ResetCodeContext;
+	}
+
+	/// <summary>The PERFORM rule's names for the code-context actions.</summary>
+	public static class ExecutionConditions
+	{
+		public const uint DELIVERY_SUGGESTIONS = Actions.SetCodeContext;
+		public const uint BUILD_PARSE_TREE = Actions.ResetCodeContext;
+	}
+
+	/// <summary>Where the suggestions of a code context start: the token's offset that TE takes.</summary>
+	public static class SuggestionsCategories
+	{
+		public const uint DataBaseRelated = 1;
+	}
+
 	/// <summary>The action ids of the routine rules (CREATE FUNCTION and its parameters).</summary>
 	public enum SyntaxTreeAction : uint
 	{

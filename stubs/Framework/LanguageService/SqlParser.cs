@@ -350,6 +350,7 @@ namespace Devart.DbForge.LanguageService
 
 		private SqlToken Tok(int k) => input.LT(k) as SqlToken;
 		protected Point TE(int k = -1) => Tok(k)?.End ?? Point.Empty;
+		protected Point TE(uint k) => TE((int)k);
 		protected Point TS(int k = 1) => Tok(k)?.Start ?? Point.Empty;
 		protected string TT(int k) => input.LT(k)?.Text ?? "";
 		protected string TT(IToken token) => token?.Text ?? "";

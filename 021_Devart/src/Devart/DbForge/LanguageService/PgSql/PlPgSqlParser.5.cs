@@ -319,7 +319,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     		
     		 // Enables database-related suggestions, such as objects and columns, for the select
     		 // list.
-    		 Do(Actions.SetCodeContext /* ExecutionConditions.DELIVERY_SUGGESTIONS */, CodeContexts.BlockComment, TE(1 /* SuggestionsCategories.DataBaseRelated */)); 
+    		 Do((uint)ExecutionConditions.DELIVERY_SUGGESTIONS, CodeContexts.BlockComment, TE((uint)SuggestionsCategories.DataBaseRelated)); 
     		try 
     		{
     			 // The query must start with the token for which performQuery was entered; on a
@@ -333,7 +333,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
     			followingStackPointer_--;
     			if (failed) return ;
     			 // The parse-tree build action runs only after the select list has been parsed.
-    			 Do(Actions.ResetCodeContext /* ExecutionConditions.BUILD_PARSE_TREE */); 
+    			 Do((uint)ExecutionConditions.BUILD_PARSE_TREE); 
     			
     			if (backtracking == 0)
     			{

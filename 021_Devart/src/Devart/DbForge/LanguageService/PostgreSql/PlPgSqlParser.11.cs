@@ -505,15 +505,15 @@ public partial class PlPgSqlParser : PgSqlParserBase
                        	// back to the last one.
                        	if (input.LA(1) == 1834)
                         {
-                            Do(Actions.SetCodeContext /* DoOp.IdentifierStart */, CodeContexts.NationalString, TE(-1));
+                            Do(DoOp.IdentifierStart, CodeContexts.NationalString, TE(-1));
                         }
                         else if (input.LA(1) == 1658)
                         {
-                        	Do(Actions.SetCodeContext /* DoOp.IdentifierStart */, CodeContexts.CHAR, TE(-1));
+                        	Do(DoOp.IdentifierStart, CodeContexts.CHAR, TE(-1));
                         }
                         else
                         {
-                        	Do(Actions.SetCodeContext /* DoOp.IdentifierStart */, CodeContexts.UnicodeString, TE(-1));
+                        	Do(DoOp.IdentifierStart, CodeContexts.UnicodeString, TE(-1));
                         }
         	
 
@@ -527,7 +527,7 @@ public partial class PlPgSqlParser : PgSqlParserBase
 
             // IdentifierEnd is reached only on success, so a failed table reference leaves the
             // identifier opened above without its end.
-            Do(Actions.ResetCodeContext /* DoOp.IdentifierEnd */);
+            Do(DoOp.IdentifierEnd);
         }
         catch (RecognitionException re) 
     	{
