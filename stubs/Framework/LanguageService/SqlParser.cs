@@ -350,6 +350,7 @@ namespace Devart.DbForge.LanguageService
 
 		private SqlToken Tok(int k) => input.LT(k) as SqlToken;
 		protected Point TE(int k = -1) => Tok(k)?.End ?? Point.Empty;
+		protected Point TE(uint k) => TE((int)k);
 		protected Point TS(int k = 1) => Tok(k)?.Start ?? Point.Empty;
 		protected string TT(int k) => input.LT(k)?.Text ?? "";
 		protected string TT(IToken token) => token?.Text ?? "";
@@ -621,6 +622,11 @@ namespace Devart.DbForge.LanguageService
 		}
 
 		protected void Do(params object[] args) { }
+
+		/// <summary>A PL variable declared by its name token (as a constant's 262160); <see cref="EndVariable"/> ends it.</summary>
+		protected void StartVariable(IToken name) => Do(262160u, TT(name), GetTokenSpan(name));
+
+		protected void EndVariable(uint code) => Do(code);
 
 		protected T Do<T>(uint code, params object[] args) => Act(code, args) is T answer ? answer : default(T);
 
