@@ -31,6 +31,9 @@ namespace Tests.Part019
 			const string pl = "CREATE FUNCTION g(a int) RETURNS int AS $$ DECLARE v int; BEGIN SELECT  ; v :=  ; RETURN  ; END $$ LANGUAGE plpgsql;";
 			foreach (int caret in new[] { pl.IndexOf("SELECT") + 7, pl.IndexOf(":=") + 3, pl.LastIndexOf("RETURN") + 7 })
 				Assert.Equal(new[] { "a", "g", "v" }, list.GetMembers(pl, caret, new List<IDeclaration>(), owners).Select(i => i.Text));
+			// PERFORM's WHERE: the FROM item's columns beside the parameters.
+			const string perform = "CREATE TABLE tab (c1 int, c2 text);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN PERFORM 1 FROM tab WHERE  ; END $$ LANGUAGE plpgsql;";
+			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(perform, perform.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Select(i => i.Text));
 		}
 	}
 }

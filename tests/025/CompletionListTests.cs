@@ -107,6 +107,8 @@ namespace Tests.Part025
 					Assert.Contains(q("note"), columns);
 					Assert.DoesNotContain(q("sid"), columns);
 					Assert.Equal(new[] { q("sid"), q("sname") }, At("SELECT s.s| FROM mytable t JOIN suppliers s ON true"));
+					// a JOIN's ON condition: the columns of both sides and their aliases
+					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t JOIN suppliers s ON |")), new HashSet<string> { q("id"), q("note"), q("sid"), q("sname"), q("t"), q("s") });
 					Assert.Equal(new[] { q("inventory") + "." + q("stock") }, At("SELECT * FROM inventory.st|"));
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();

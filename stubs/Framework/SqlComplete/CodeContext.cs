@@ -261,7 +261,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 
 		/// <summary>The core context of a place; the PostgreSQL parsers name the select list BlockComment, a FROM item
 		/// UnicodeString, a WHERE condition SelectStatement, a PL/pgSQL block SubqueryContext, its
-		/// WHERE condition Comparison and an assigned value ExpressionContext.</summary>
+		/// WHERE condition Comparison and an assigned value ExpressionContext, a JOIN's ON condition Whitespace.</summary>
 		public virtual ICodeContext CreateContext(CodeContexts contextType, string additionalTypes = null)
 		{
 			switch (contextType)
@@ -276,6 +276,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.SubqueryContext:
 				case CodeContexts.Comparison:
 				case CodeContexts.ExpressionContext:
+				case CodeContexts.Whitespace:
 					return new ExpressionContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);
