@@ -527,7 +527,7 @@ namespace Devart.DbForge.LanguageService
 		}
 
 		/// <summary>A decision found no alternative: the error stands at the token that fits none; the parse goes on
-		/// after the next statement delimiter.</summary>
+		/// at the next statement delimiter or at a token of an open recovery range (a select list's FROM or comma).</summary>
 		protected virtual void ProcessSyntaxError(RecognitionException e)
 		{
 			if (backtracking > 0)
@@ -536,12 +536,22 @@ namespace Devart.DbForge.LanguageService
 				return;
 			}
 			AddError(e.Token ?? input.LT(1), "Unexpected '" + (e.Token ?? input.LT(1))?.Text + "'");
-			ConsumeUntil(input, 26);
+			ConsumeUntil(input, recoveryRanges.SelectMany(r => r).Append(26).ToArray());
 		}
 
+		private readonly Stack<int[]> recoveryRanges = new Stack<int[]>();
+
 		protected bool TryRecoverOnToken(params object[] args) => false;
-		protected void StartRecoveryRange(params object[] args) { }
-		protected void EndRecoveryRange(params object[] args) { }
+
+		/// <summary>Opens a range of tokens a syntax error inside it resynchronises on (ints or int arrays after the flag).</summary>
+		protected void StartRecoveryRange(bool flag, params object[] tokens)
+			=> recoveryRanges.Push(tokens.SelectMany(t => t as int[] ?? new[] { (int)t }).ToArray());
+
+		protected void EndRecoveryRange(params object[] args)
+		{
+			if (recoveryRanges.Count > 0)
+				recoveryRanges.Pop();
+		}
 
 		protected void ExecuteSynpredActions(params object[] args) { }
 

@@ -266,6 +266,11 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 		{
 			switch (contextType)
 			{
+				// a select's ORDER BY list (ExplicitColumn) and its GROUP BY list
+				case CodeContexts.ExplicitColumn:
+					return new OrderByContext(contextType);
+				case CodeContexts.GroupBy:
+					return new GroupByContext(contextType, null);
 				case CodeContexts.BlockComment:
 					return new SelectListContext(contextType);
 				case CodeContexts.UnicodeString:

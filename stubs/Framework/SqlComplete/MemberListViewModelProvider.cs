@@ -76,17 +76,18 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 		{
 			DefaultOwners = defaultOwners;
 			ScriptScopeProvider script = container.Resolve<IScopeProviderFactory>().GetScriptScopeProvider(new ScriptScopeSettings());
-			var places = new Places(script);
 			// A qualifier with no name after its dot yet is parsed with a name in its place, so the statement's parse goes on.
 			string parsed = caret > 0 && text[caret - 1] == '.' ? text.Insert(caret, "x") : text;
 			ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(container.Resolve<ITokenSourceProvider>().GetTokens(parsed, true), null);
+			var places = new Places(script, stream);
 			ISqlParser parser = container.Resolve<ISqlParser>(stream);
 			parser.AddActionTarget(places);
 			parser.Parse(null, new ParseOptions(ParseRequest.Full));
 
 			string before = text.Substring(0, caret);
 			var at = new Point(caret - before.LastIndexOf('\n') - 1, before.Count(c => c == '\n'));
-			CodeContexts place = places.Opened.LastOrDefault(p => p.Start.Y < at.Y || (p.Start.Y == at.Y && p.Start.X <= at.X)).Id;
+			bool NotAfter(Point p, Point q) => p.Y < q.Y || (p.Y == q.Y && p.X <= q.X);
+			CodeContexts place = places.Opened.LastOrDefault(p => NotAfter(p.Start, at) && (p.End == null || NotAfter(at, p.End.Value))).Id;
 			var factory = container.Resolve<ICodeContextsFactory>();
 			ICodeContext context = factory.CreateContext(place);
 			(factory as CodeContextsFactory)?.ApplyAdjustments(context);
@@ -154,18 +155,30 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 		private sealed class Places : ISqlParserActionTarget
 		{
 			private readonly ScriptScopeProvider script;
+			private readonly ITokenStreamEx stream;
+			private readonly Stack<int> open = new Stack<int>();
 
-			public Places(ScriptScopeProvider script)
+			public Places(ScriptScopeProvider script, ITokenStreamEx stream)
 			{
 				this.script = script;
+				this.stream = stream;
 			}
 
-			public List<(CodeContexts Id, Point Start)> Opened { get; } = new List<(CodeContexts, Point)>();
+			/// <summary>The contexts opened, each up to the next token when it was reset (open to the end if never).</summary>
+			public List<(CodeContexts Id, Point Start, Point? End)> Opened { get; } = new List<(CodeContexts, Point, Point?)>();
 
 			public object Do(uint code, object[] args)
 			{
 				if (code == 131075 && args.Length > 1 && args[0] is CodeContexts id && args[1] is Point start)
-					Opened.Add((id, start));
+				{
+					open.Push(Opened.Count);
+					Opened.Add((id, start, null));
+				}
+				else if (code == 131077 && open.Count > 0)
+				{
+					int i = open.Pop();
+					Opened[i] = (Opened[i].Id, Opened[i].Start, (stream.LT(1) as SqlToken)?.Start);
+				}
 				else if (code >= 262144)
 					return script.DoAction(code, args);
 				return null;
