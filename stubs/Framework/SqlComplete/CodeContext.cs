@@ -266,6 +266,10 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 		{
 			switch (contextType)
 			{
+				// the column an UPDATE sets, INSERT's column list
+				case CodeContexts.ProgramDelimiter:
+				case CodeContexts.MySqlControlCommentEnd:
+					return new DmlColumnContext(contextType);
 				case CodeContexts.BlockComment:
 					return new SelectListContext(contextType);
 				case CodeContexts.UnicodeString:
@@ -273,6 +277,8 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.AutoIncrement:
 					return new TableSourceContext(contextType);
 				case CodeContexts.SelectStatement:
+				case CodeContexts.Boolean: // an UPDATE's or DELETE's WHERE condition
+				case CodeContexts.MySqlHintCommentEnd: // the value an UPDATE sets
 				case CodeContexts.SubqueryContext:
 				case CodeContexts.Comparison:
 				case CodeContexts.ExpressionContext:

@@ -124,11 +124,11 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 		private static IEnumerable<IDeclaration> Declarations(IDeclaration scope)
 			=> (scope as ICompositeDeclaration)?.Members.SelectMany(m => new[] { m }.Concat(Declarations(m))) ?? Enumerable.Empty<IDeclaration>();
 
-		/// <summary>The names of the statement's table sources; with a qualifier, of the one it names (by alias or by name).</summary>
+		/// <summary>The names of the statement's table sources and DML targets; with a qualifier, of the one it names (by alias or by name).</summary>
 		private static IEnumerable<string> TableSources(IDeclaration scope, string qualifier)
 		{
 			List<IDeclaration> declarations = Declarations(scope).ToList();
-			IEnumerable<string> sources = declarations.Where(d => d.Type == DeclarationType.TableSource).Select(d => d.Name);
+			IEnumerable<string> sources = declarations.Where(d => d.Type == DeclarationType.TableSource || d.Type == DeclarationType.DmlTarget).Select(d => d.Name);
 			if (qualifier == null)
 				return sources;
 			qualifier = qualifier.Trim('"');

@@ -16,7 +16,7 @@ using Devart.DbForge.SqlComplete;
     {
       // Opens a code context for the assignment. It is closed by the Do(131077) at the end of each
       // branch and once more after the switch, so each successful path issues two closes.
-      Do(131075, (object)ProgramDelimiter, TE(-1));
+      Do(131075, (CodeContexts)ProgramDelimiter, TE(-1));
       try
       {
         int alt87 = 2;
@@ -60,7 +60,7 @@ using Devart.DbForge.SqlComplete;
                   {
                   	// Opens a context after '='; it is only entered when not backtracking, like
                   	// the other side effects here.
-                  	Do(131075, (object)MySqlHintCommentEnd, TE(-1));
+                  	Do(131075, (CodeContexts)MySqlHintCommentEnd, TE(-1));
                   }
                   PushFollow(FOLLOW_valuesColumn_in_columnAssignment13460);
                   valuesColumn();
@@ -92,7 +92,7 @@ using Devart.DbForge.SqlComplete;
                   Match(input,98,FOLLOW_98_in_columnAssignment13475, PHRASE_FOLLOW_98_in_columnAssignment13475); if (failed) return ;
                   if ( (backtracking == 0) )
                   {
-                  	Do(131075, (object)MySqlHintCommentEnd, TE(-1));
+                  	Do(131075, (CodeContexts)MySqlHintCommentEnd, TE(-1));
                   }
                   int alt86 = 2;
                   int LA63_0 = input.LA(1);
