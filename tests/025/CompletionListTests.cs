@@ -111,12 +111,12 @@ namespace Tests.Part025
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
-					// a table the script creates: offered after FROM, its columns after its alias
-					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
-					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					// a DML statement's target: its columns after SET and in its WHERE condition
 					Assert.Contains(q("note"), At("UPDATE mytable SET | = 1"));
 					Assert.Contains(q("sname"), At("DELETE FROM suppliers WHERE |"));
+					// a table the script creates: offered after FROM, its columns after its alias
+					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
+					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					window.Close();
 				}
 			}

@@ -266,10 +266,6 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 		{
 			switch (contextType)
 			{
-				// the column an UPDATE sets, INSERT's column list
-				case CodeContexts.ProgramDelimiter:
-				case CodeContexts.MySqlControlCommentEnd:
-					return new DmlColumnContext(contextType);
 				case CodeContexts.BlockComment:
 					return new SelectListContext(contextType);
 				case CodeContexts.UnicodeString:
@@ -283,6 +279,10 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.Comparison:
 				case CodeContexts.ExpressionContext:
 					return new ExpressionContext(contextType);
+				// the column an UPDATE sets, INSERT's column list
+				case CodeContexts.ProgramDelimiter:
+				case CodeContexts.MySqlControlCommentEnd:
+					return new DmlColumnContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);
 			}
