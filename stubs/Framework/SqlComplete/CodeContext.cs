@@ -278,11 +278,17 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.AutoIncrement:
 					return new TableSourceContext(contextType);
 				case CodeContexts.SelectStatement:
+				case CodeContexts.Boolean: // an UPDATE's or DELETE's WHERE condition
+				case CodeContexts.MySqlHintCommentEnd: // the value an UPDATE sets
 				case CodeContexts.SubqueryContext:
 				case CodeContexts.Comparison:
 				case CodeContexts.ExpressionContext:
 				case CodeContexts.Whitespace:
 					return new ExpressionContext(contextType);
+				// the column an UPDATE sets, INSERT's column list
+				case CodeContexts.ProgramDelimiter:
+				case CodeContexts.MySqlControlCommentEnd:
+					return new DmlColumnContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);
 			}
