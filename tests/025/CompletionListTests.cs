@@ -113,8 +113,9 @@ namespace Tests.Part025
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
-					// a DML statement's target: its columns after SET and in its WHERE condition
+					// a DML statement's target: its columns after SET, in its WHERE condition and in INSERT's column list
 					Assert.Contains(q("note"), At("UPDATE mytable SET | = 1"));
+					Assert.Contains(q("note"), At("INSERT INTO mytable (|) VALUES (1)"));
 					Assert.Contains(q("sname"), At("DELETE FROM suppliers WHERE |"));
 					// a table the script creates: offered after FROM, its columns after its alias
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));

@@ -157,6 +157,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			private readonly ScriptScopeProvider script;
 			private readonly ITokenStreamEx stream;
 			private readonly Stack<int> open = new Stack<int>();
+			private readonly Dictionary<int, int> closing = new Dictionary<int, int>();
 
 			public Places(ScriptScopeProvider script, ITokenStreamEx stream)
 			{
@@ -164,7 +165,8 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				this.stream = stream;
 			}
 
-			/// <summary>The contexts opened, each up to the next token when it was reset (open to the end if never).</summary>
+			/// <summary>The contexts opened, each up to the next token when it was reset, or up to the closing token its opening
+			/// names (an INSERT's column list: its ')'); open to the end if never reset.</summary>
 			public List<(CodeContexts Id, Point Start, Point? End)> Opened { get; } = new List<(CodeContexts, Point, Point?)>();
 
 			public object Do(uint code, object[] args)
@@ -173,11 +175,18 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				{
 					open.Push(Opened.Count);
 					Opened.Add((id, start, null));
+					closing[Opened.Count - 1] = args.Length > 2 && args[2] is int token ? token : 0;
 				}
 				else if (code == 131077 && open.Count > 0)
 				{
 					int i = open.Pop();
-					Opened[i] = (Opened[i].Id, Opened[i].Start, (stream.LT(1) as SqlToken)?.Start);
+					int k = 1;
+					for (int depth = 0; closing[i] != 0 && stream.LT(k) is SqlToken t && t.Type != global::Antlr.Runtime.Token.EOF; k++)
+						if (t.Type == 75)
+							depth++;
+						else if (t.Type == closing[i] && --depth < 0)
+							break;
+					Opened[i] = (Opened[i].Id, Opened[i].Start, (stream.LT(closing[i] != 0 ? k : 1) as SqlToken)?.Start);
 				}
 				else if (code >= 262144)
 					return script.DoAction(code, args);
