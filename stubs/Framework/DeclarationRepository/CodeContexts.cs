@@ -88,7 +88,8 @@ namespace Devart.DbForge.SqlComplete
 		Language,
 		MaterializedViewName,
 		MySqlControlCommentEnd,
-		// MySqlHintCommentEnd, ProgramDelimiter: the parsers name these places also by their token numbers cast to CodeContexts
+		// DoubleAtIdentifier, MySqlHintCommentEnd, ProgramDelimiter: the parsers name these places also by their token numbers cast to CodeContexts
+		DoubleAtIdentifier = 22,
 		MySqlHintCommentEnd = 39,
 		NationalString = MySqlControlCommentEnd + 2,
 		Newrole,

@@ -284,7 +284,13 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.Comparison:
 				case CodeContexts.ExpressionContext:
 				case CodeContexts.Whitespace:
+				case CodeContexts.Having:
 					return new ExpressionContext(contextType);
+				// the target of an UPDATE, a DELETE, an INSERT
+				case CodeContexts.DoubleAtIdentifier:
+				case CodeContexts.SingleQuotedString:
+				case CodeContexts.CustomQuotedString:
+					return new DmlTargetContext(contextType);
 				// the column an UPDATE sets, INSERT's column list
 				case CodeContexts.ProgramDelimiter:
 				case CodeContexts.MySqlControlCommentEnd:

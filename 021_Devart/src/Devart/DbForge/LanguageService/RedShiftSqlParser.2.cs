@@ -817,7 +817,7 @@ using System.Diagnostics.CodeAnalysis;
 			StartFormatUpdateTarget();
 			// This context stays active while the target is parsed and is closed by Do(131077u).
 			// An early return on failure skips that closing call.
-			Do(131075u, (object)DoubleAtIdentifier, TE(-1));
+			Do(131075u, (CodeContexts)DoubleAtIdentifier, TE(-1));
 			try
 			{
 				PushFollow(FOLLOW_dmlTarget_in_updateTarget20277);

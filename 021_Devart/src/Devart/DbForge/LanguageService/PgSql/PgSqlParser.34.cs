@@ -734,7 +734,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	  	
 	  	// Opens a completion context for the target; Do(131077u) closes it after dmlTarget
 	  	// succeeds, and an early return on failure leaves it open.
-	  	Do(131075u, (object)DoubleAtIdentifier, TE(-1));
+	  	Do(131075u, (CodeContexts)DoubleAtIdentifier, TE(-1));
 	  	
 			try 
 			{
