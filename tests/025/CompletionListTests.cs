@@ -118,7 +118,7 @@ namespace Tests.Part025
 					Assert.Contains(q("note"), At("INSERT INTO mytable (|) VALUES (1)"));
 					Assert.Contains(q("sname"), At("DELETE FROM suppliers WHERE |"));
 					// and the tables as the target itself
-					foreach (string place in new[] { "UPDATE |", "DELETE FROM |", "INSERT INTO |" })
+					foreach (string place in new[] { "UPDATE |", "DELETE FROM |", "INSERT INTO |", "TRUNCATE |", "TABLE |" })
 						Assert.Contains(q("suppliers"), At(place));
 					// a table the script creates: offered after FROM, its columns after its alias
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));

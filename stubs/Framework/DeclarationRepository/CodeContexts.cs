@@ -88,7 +88,9 @@ namespace Devart.DbForge.SqlComplete
 		Language,
 		MaterializedViewName,
 		MySqlControlCommentEnd,
-		// DoubleAtIdentifier, MySqlHintCommentEnd, ProgramDelimiter: the parsers name these places also by their token numbers cast to CodeContexts
+		// Delimiter, DoubleAtIdentifier, MySqlHintCommentEnd, ProgramDelimiter, SingleQuotedString: the parsers name these places
+		// also by their token numbers cast to CodeContexts
+		Delimiter = 17,
 		DoubleAtIdentifier = 22,
 		MySqlHintCommentEnd = 39,
 		NationalString = MySqlControlCommentEnd + 2,
@@ -122,8 +124,8 @@ namespace Devart.DbForge.SqlComplete
 		SchemaQualification,
 		SelectStatement,
 		SemanticExpressionScope,
-		SingleQuotedString,
-		Specification,
+		SingleQuotedString = 18,
+		Specification = SemanticExpressionScope + 2,
 		SqlObjectList,
 		SqlOperator,
 		StatementStop,

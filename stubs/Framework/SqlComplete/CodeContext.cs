@@ -276,6 +276,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.UnicodeString:
 				case CodeContexts.NationalString:
 				case CodeContexts.AutoIncrement:
+				case CodeContexts.Delimiter: // TABLE's table
 					return new TableSourceContext(contextType);
 				case CodeContexts.SelectStatement:
 				case CodeContexts.Boolean: // an UPDATE's or DELETE's WHERE condition

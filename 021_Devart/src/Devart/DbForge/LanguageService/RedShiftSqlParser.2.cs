@@ -477,7 +477,7 @@ using System.Diagnostics.CodeAnalysis;
 
 			// This code context wraps the whole comma-separated table list and is closed by
 			// Do(131077u) after the loop. A failure inside the list returns before it is closed.
-			Do(131075u, (object)SingleQuotedString, TE(-1));
+			Do(131075u, (CodeContexts)SingleQuotedString, TE(-1));
 			try
 			{
 				PushFollow(FOLLOW_tableForTruncate_in_tablesForTruncate20145);

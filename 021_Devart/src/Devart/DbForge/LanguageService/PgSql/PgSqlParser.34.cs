@@ -67,7 +67,7 @@ public partial class PgSqlParser : PgSqlParserBase
 				                	// Completion context for the table name; Do(131077u) closes it
 				                	// only after the name and optional token 77 parse without
 				                	// failure.
-				                	Do(131075u, (object)Delimiter, TE(-1));
+				                	Do(131075u, (CodeContexts)Delimiter, TE(-1));
 				
 				}
 				
@@ -348,7 +348,7 @@ public partial class PgSqlParser : PgSqlParserBase
 		
 			// The completion context opened here is closed by Do(131077u) only on the success
 			// path; early returns on failure skip that closing call.
-			Do(131075u, (object)SingleQuotedString, TE(-1));
+			Do(131075u, (CodeContexts)SingleQuotedString, TE(-1));
 			
 			
 			try 
