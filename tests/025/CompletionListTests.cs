@@ -120,9 +120,10 @@ namespace Tests.Part025
 					// a table the script creates: offered after FROM, its columns after its alias
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
 					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
-					// the FROM table's columns after an expanded star and in an unfinished call (the parse resumes at FROM),
-					// in GROUP BY and in ORDER BY
-					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT id FROM mytable GROUP BY |", "SELECT id FROM mytable ORDER BY |" })
+					// the FROM table's columns after an expanded star and in an unfinished call or argument list (the parse resumes
+					// at FROM), in GROUP BY and in ORDER BY; a DML target's in its RETURNING list
+					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT coalesce(id, abs(id), |) FROM mytable", "SELECT id FROM mytable GROUP BY |",
+						"SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |" })
 						Assert.Contains(q("note"), At(place));
 					window.Close();
 				}

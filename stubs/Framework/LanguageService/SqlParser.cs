@@ -541,6 +541,9 @@ namespace Devart.DbForge.LanguageService
 
 		private readonly Stack<int[]> recoveryRanges = new Stack<int[]>();
 
+		/// <summary>A rule's recognition error resynchronises as a decision's does (the rules' follow sets hold nothing).</summary>
+		protected override BitSet ComputeErrorRecoverySet() => new BitSet(recoveryRanges.SelectMany(r => r).Append(26));
+
 		protected bool TryRecoverOnToken(params object[] args) => false;
 
 		/// <summary>Opens a range of tokens a syntax error inside it resynchronises on (ints or int arrays after the flag).</summary>

@@ -272,6 +272,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.GroupBy:
 					return new GroupByContext(contextType, null);
 				case CodeContexts.BlockComment:
+				case CodeContexts.Comment: // a RETURNING list, an expanded star
 					return new SelectListContext(contextType);
 				case CodeContexts.UnicodeString:
 				case CodeContexts.NationalString:
