@@ -117,16 +117,18 @@ namespace Tests.Part025
 					Assert.Contains(q("note"), At("UPDATE mytable SET | = 1"));
 					Assert.Contains(q("note"), At("INSERT INTO mytable (|) VALUES (1)"));
 					Assert.Contains(q("sname"), At("DELETE FROM suppliers WHERE |"));
-					// and the tables as the target itself
-					foreach (string place in new[] { "UPDATE |", "DELETE FROM |", "INSERT INTO |", "TRUNCATE |", "TABLE |" })
+					// and the tables as the target itself, as ALTER TABLE's and DROP TABLE's
+					foreach (string place in new[] { "UPDATE |", "DELETE FROM |", "INSERT INTO |", "TRUNCATE |", "TABLE |", "ALTER TABLE |", "DROP TABLE |" })
 						Assert.Contains(q("suppliers"), At(place));
 					// a table the script creates: offered after FROM, its columns after its alias
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
 					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					// the FROM table's columns after an expanded star and in an unfinished call or argument list (the parse resumes
-					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list
+					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list; the table's in CREATE INDEX's
+					// column list and at the column ALTER TABLE drops
 					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT coalesce(id, abs(id), |) FROM mytable", "SELECT id FROM mytable GROUP BY |",
-						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |" })
+						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |",
+						"CREATE INDEX ON mytable (|)", "ALTER TABLE mytable DROP COLUMN |" })
 						Assert.Contains(q("note"), At(place));
 					window.Close();
 				}

@@ -34,6 +34,12 @@ namespace Devart.DbForge.LanguageService
 		public const uint BUILD_PARSE_TREE = Actions.ResetCodeContext;
 	}
 
+	/// <summary>ALTER TABLE ... DROP's name for the code-context action (its column).</summary>
+	public static class DbSemanticActions
+	{
+		public const uint CheckIfSqlOperator = Actions.SetCodeContext;
+	}
+
 	/// <summary>Where the suggestions of a code context start: the token's offset that TE takes.</summary>
 	public static class SuggestionsCategories
 	{

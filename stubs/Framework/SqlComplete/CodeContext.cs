@@ -278,6 +278,8 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.NationalString:
 				case CodeContexts.AutoIncrement:
 				case CodeContexts.Delimiter: // TABLE's table
+				case CodeContexts.TextSearchName: // DROP TABLE's tables
+				case CodeContexts.AcqDatabaseObject | CodeContexts.AcqLocalObject | CodeContexts.AcqSchemaObject: // ALTER TABLE's table
 					return new TableSourceContext(contextType);
 				case CodeContexts.SelectStatement:
 				case CodeContexts.Boolean: // an UPDATE's or DELETE's WHERE condition
@@ -296,6 +298,8 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				// the column an UPDATE sets, INSERT's column list
 				case CodeContexts.ProgramDelimiter:
 				case CodeContexts.MySqlControlCommentEnd:
+				case CodeContexts.SqlOperator: // the column ALTER TABLE drops
+				case CodeContexts.CC_INDEX_COLUMN_EXPRESSION: // CREATE INDEX's columns
 					return new DmlColumnContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);

@@ -125,11 +125,12 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 		private static IEnumerable<IDeclaration> Declarations(IDeclaration scope)
 			=> (scope as ICompositeDeclaration)?.Members.SelectMany(m => new[] { m }.Concat(Declarations(m))) ?? Enumerable.Empty<IDeclaration>();
 
-		/// <summary>The names of the statement's table sources and DML targets; with a qualifier, of the one it names (by alias or by name).</summary>
+		/// <summary>The names of the statement's table sources, DML targets and the tables it names (CREATE INDEX ON); with a qualifier, of the one it names (by alias or by name).</summary>
 		private static IEnumerable<string> TableSources(IDeclaration scope, string qualifier)
 		{
 			List<IDeclaration> declarations = Declarations(scope).ToList();
-			IEnumerable<string> sources = declarations.Where(d => d.Type == DeclarationType.TableSource || d.Type == DeclarationType.DmlTarget).Select(d => d.Name);
+			IEnumerable<string> sources = declarations.Where(d => d.Type == DeclarationType.TableSource || d.Type == DeclarationType.DmlTarget
+				|| (d.Type != null && d.Type.Intersects(DeclarationType.Table) && d.Properties.GetProperty<bool>("IsVirtual"))).Select(d => d.Name);
 			if (qualifier == null)
 				return sources;
 			qualifier = qualifier.Trim('"');
@@ -147,7 +148,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			return server.Where(d => d.Type == DeclarationType.Database && (database == null || d.Name == database)).OfType<ICompositeDeclaration>()
 				.SelectMany(d => d.Members.Where(s => s.Type == DeclarationType.Schema && schemas.Contains(s.Name))).OfType<ICompositeDeclaration>()
 				.Select(s => s.Members.FirstOrDefault(o => o.Type.Intersects(kinds) && string.Equals(o.Name, parts.Last(), StringComparison.OrdinalIgnoreCase)))
-				.Where(o => o != null).Prepend(script.LastOrDefault(d => d.Type != null && d.Type.Intersects(kinds) && string.Equals(d.Name?.Split('.').Last(), parts.Last(), StringComparison.OrdinalIgnoreCase)))
+				.Where(o => o != null).Prepend(script.LastOrDefault(d => d.Type != null && d.Type.Intersects(kinds) && !d.Properties.GetProperty<bool>("IsVirtual") && string.Equals(d.Name?.Split('.').Last(), parts.Last(), StringComparison.OrdinalIgnoreCase)))
 				.Where(o => o != null).Take(1);
 		}
 

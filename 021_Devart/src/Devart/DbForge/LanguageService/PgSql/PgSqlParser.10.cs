@@ -591,7 +591,7 @@ public partial class
         // predict action
         if (input.LA(1) != 644)
         {
-        	Do(0 /* DbSemanticActions.CheckIfSqlOperator */, new object[] { CodeContexts.SqlOperator, TS(-1) });
+        	Do(DbSemanticActions.CheckIfSqlOperator, new object[] { CodeContexts.SqlOperator, TS(-1) });
         }
 
         try 

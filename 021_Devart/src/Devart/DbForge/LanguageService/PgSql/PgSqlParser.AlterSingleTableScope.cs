@@ -1,8 +1,9 @@
 public partial class PgSqlParser
 {
 	/// <summary>
-	/// Per-call state of alterSingleTable: the table name that schemaObjectName returned. The rule declares the
-	/// name itself once the statement is read (Do 458761), so processing it here adds nothing.
+	/// Per-call state of alterSingleTable: the table name that schemaObjectName returned. The rule registers the
+	/// name once the statement is read (Do 458761); here the table is declared as the statement's target, so its
+	/// actions (DROP COLUMN ...) are offered its columns.
 	/// </summary>
 	public class AlterSingleTableScope
 	{
@@ -11,6 +12,7 @@ public partial class PgSqlParser
 
 		public void ProcessTableName()
 		{
+			parser.Do(262192u, tableName, Devart.DbForge.DeclarationRepository.DeclarationType.DmlTarget);
 		}
 	}
 }
