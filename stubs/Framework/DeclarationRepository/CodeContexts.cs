@@ -19,10 +19,11 @@ namespace Devart.DbForge.SqlComplete
 		InsertValuesOrSetOrSelect = 1UL << 10,
 		SequenceValue = 1UL << 11,
 		// the places the PostgreSQL parsers of part 021 name
-		AcqDatabaseObject = 1UL << 12,
-		AcqLocalObject,
-		AcqSchemaObject,
-		AfterOpenedBracket,
+		// the ALTER TABLE rule combines these three with |: one bit each
+		AcqDatabaseObject = 1UL << 40,
+		AcqLocalObject = 1UL << 41,
+		AcqSchemaObject = 1UL << 42,
+		AfterOpenedBracket = (1UL << 12) + 3,
 		AlterView,
 		Anchored,
 		Arguments,
