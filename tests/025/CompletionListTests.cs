@@ -128,6 +128,10 @@ namespace Tests.Part025
 					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT coalesce(id, abs(id), |) FROM mytable", "SELECT id FROM mytable GROUP BY |",
 						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |" })
 						Assert.Contains(q("note"), At(place));
+					// a statement offers its own table's columns, not the previous statement's
+					string[] second = At("SELECT * FROM suppliers LIMIT 1; SELECT | FROM mytable;");
+					Assert.Contains(q("note"), second);
+					Assert.DoesNotContain(q("sname"), second);
 					window.Close();
 				}
 			}

@@ -58,12 +58,16 @@ namespace Devart.DbForge.DeclarationRepository
 			{
 				case StartScopeAction:
 					StartScope(parameters.Length > 1 && parameters[1] is ScriptScopeType type ? type : ScriptScopeType.Statement);
+					if (parameters.Length > 0 && parameters[0] is System.Drawing.Point start)
+						CurrentScope.Properties.SetProperty("Start", start);
 					return null;
 				case StartStatementScopeAction:
 					StartScope(parameters.Length > 0 && parameters[0] is ScriptScopeType statementType ? statementType : ScriptScopeType.Statement);
 					return null;
 				case EndScopeAction:
 				case EndStatementScopeAction:
+					if (parameters.Length > 0 && parameters[0] is System.Drawing.Point end && end != System.Drawing.Point.Empty)
+						CurrentScope.Properties.SetProperty("End", end);
 					if (scopes.Count > 1)
 						scopes.Pop();
 					return null;

@@ -263,6 +263,7 @@ namespace Devart.DbForge.LanguageService
 			statementNodeDepth = 0;
 			statementStart = input.Index;
 			heldKeywords.Clear();
+			Do(262147u, TS(1), ScriptScopeType.Statement); // each script item is a statement scope of the script
 		}
 
 		private int statementStart;
@@ -285,6 +286,7 @@ namespace Devart.DbForge.LanguageService
 
 		protected virtual void ScriptItemFinally()
 		{
+			Do(262148u, TS(1));
 		}
 
 		private int statementNodeDepth;

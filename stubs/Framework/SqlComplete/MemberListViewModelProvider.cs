@@ -101,8 +101,11 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			var found = new List<IDeclaration>();
 			List<IDeclaration> serverDeclarations = server.ToList();
 			string qualifier = input.Count > 1 ? input[input.Count - 2].Text : null;
+			// the table sources of the innermost statement scope (a script item's) the caret stands in
+			IDeclaration statement = Declarations(script.Root).LastOrDefault(d => d.Name == nameof(ScriptScopeType.Statement) && d.Properties.GetProperty("Start") is Point s && NotAfter(s, at)
+				&& !(d.Properties.GetProperty("End") is Point e && !NotAfter(at, e)));
 			if (context.Types.Intersects(DeclarationType.Column))
-				found.AddRange(TableSources(script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, Declarations(script.Root), serverDeclarations)).OfType<ICompositeDeclaration>()
+				found.AddRange(TableSources(statement ?? script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, Declarations(script.Root), serverDeclarations)).OfType<ICompositeDeclaration>()
 					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
 			// The script's own declarations of the kinds the place offers (its common table expressions, aliases ...); columns
 			// come only through the table sources.
