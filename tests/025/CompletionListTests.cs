@@ -124,9 +124,10 @@ namespace Tests.Part025
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
 					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					// the FROM table's columns after an expanded star and in an unfinished call or argument list (the parse resumes
-					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list
+					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list; in an unfinished CASE
 					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT coalesce(id, abs(id), |) FROM mytable", "SELECT id FROM mytable GROUP BY |",
-						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |" })
+						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |",
+						"SELECT CASE WHEN | THEN 1 END FROM mytable" })
 						Assert.Contains(q("note"), At(place));
 					// a statement offers its own table's columns, not the previous statement's
 					string[] second = At("SELECT * FROM suppliers LIMIT 1; SELECT | FROM mytable;");

@@ -546,6 +546,14 @@ namespace Devart.DbForge.LanguageService
 		/// <summary>A rule's recognition error resynchronises as a decision's does (the rules' follow sets hold nothing).</summary>
 		protected override BitSet ComputeErrorRecoverySet() => new BitSet(recoveryRanges.SelectMany(r => r).Append(26));
 
+		/// <summary>A rule's error at a token of an open recovery range (a select list's FROM) consumes nothing: the rule that
+		/// opened the range goes on there (a second error at the same token would otherwise consume it).</summary>
+		public override void Recover(IIntStream input, RecognitionException re)
+		{
+			if (!recoveryRanges.Any(r => Array.IndexOf(r, input.LA(1)) >= 0))
+				base.Recover(input, re);
+		}
+
 		protected bool TryRecoverOnToken(params object[] args) => false;
 
 		/// <summary>Opens a range of tokens a syntax error inside it resynchronises on (ints or int arrays after the flag).</summary>
