@@ -109,6 +109,8 @@ namespace Tests.Part025
 					Assert.Equal(new[] { q("sid"), q("sname") }, At("SELECT s.s| FROM mytable t JOIN suppliers s ON true"));
 					// a JOIN's ON condition: the columns of both sides and their aliases
 					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t JOIN suppliers s ON |")), new HashSet<string> { q("id"), q("note"), q("sid"), q("sname"), q("t"), q("s") });
+					// its USING list: the columns of both sides
+					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t LEFT JOIN suppliers s USING (|)")), new HashSet<string> { q("id"), q("note"), q("sid") });
 					Assert.Equal(new[] { q("inventory") + "." + q("stock") }, At("SELECT * FROM inventory.st|"));
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();

@@ -296,6 +296,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				// the column an UPDATE sets, INSERT's column list
 				case CodeContexts.ProgramDelimiter:
 				case CodeContexts.MySqlControlCommentEnd:
+				case CodeContexts.SqlOperator: // a column list (a join's USING list)
 					return new DmlColumnContext(contextType);
 				default:
 					return new CodeContext(contextType, Devart.DbForge.DeclarationRepository.DeclarationType.None);
