@@ -109,6 +109,8 @@ namespace Tests.Part025
 					Assert.Equal(new[] { q("sid"), q("sname") }, At("SELECT s.s| FROM mytable t JOIN suppliers s ON true"));
 					// a JOIN's ON condition: the columns of both sides and their aliases
 					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t JOIN suppliers s ON |")), new HashSet<string> { q("id"), q("note"), q("sid"), q("sname"), q("t"), q("s") });
+					// its USING list: the columns of both sides
+					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t LEFT JOIN suppliers s USING (|)")), new HashSet<string> { q("id"), q("note"), q("sid") });
 					Assert.Equal(new[] { q("inventory") + "." + q("stock") }, At("SELECT * FROM inventory.st|"));
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
@@ -124,12 +126,16 @@ namespace Tests.Part025
 					Assert.Equal(new[] { q("newtab") }, At("CREATE TABLE newtab (c1 int, c2 text);\nSELECT * FROM new|"));
 					Assert.Equal(new[] { q("c1"), q("c2") }, At("CREATE TABLE public.newtab (c1 int, c2 text);\nSELECT n.| FROM newtab n"));
 					// the FROM table's columns after an expanded star and in an unfinished call or argument list (the parse resumes
-					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list; the table's in CREATE INDEX's
-					// column list and at the column ALTER TABLE drops
+					// at FROM), in GROUP BY, HAVING and ORDER BY; a DML target's in its RETURNING list; in an unfinished CASE; the
+					// table's in CREATE INDEX's column list and at the column ALTER TABLE drops
 					foreach (string place in new[] { "SELECT t.*, count(|) FROM mytable t", "SELECT coalesce(id, abs(id), |) FROM mytable", "SELECT id FROM mytable GROUP BY |",
 						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |",
-						"CREATE INDEX ON mytable (|)", "ALTER TABLE mytable DROP COLUMN |" })
+						"SELECT CASE WHEN | THEN 1 END FROM mytable", "CREATE INDEX ON mytable (|)", "ALTER TABLE mytable DROP COLUMN |" })
 						Assert.Contains(q("note"), At(place));
+					// a statement offers its own table's columns, not the previous statement's
+					string[] second = At("SELECT * FROM suppliers LIMIT 1; SELECT | FROM mytable;");
+					Assert.Contains(q("note"), second);
+					Assert.DoesNotContain(q("sname"), second);
 					window.Close();
 				}
 			}

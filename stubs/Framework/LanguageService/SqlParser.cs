@@ -263,6 +263,7 @@ namespace Devart.DbForge.LanguageService
 			statementNodeDepth = 0;
 			statementStart = input.Index;
 			heldKeywords.Clear();
+			Do(262147u, TS(1), ScriptScopeType.Statement); // each script item is a statement scope of the script
 		}
 
 		private int statementStart;
@@ -285,6 +286,7 @@ namespace Devart.DbForge.LanguageService
 
 		protected virtual void ScriptItemFinally()
 		{
+			Do(262148u, TS(1));
 		}
 
 		private int statementNodeDepth;
@@ -543,6 +545,14 @@ namespace Devart.DbForge.LanguageService
 
 		/// <summary>A rule's recognition error resynchronises as a decision's does (the rules' follow sets hold nothing).</summary>
 		protected override BitSet ComputeErrorRecoverySet() => new BitSet(recoveryRanges.SelectMany(r => r).Append(26));
+
+		/// <summary>A rule's error at a token of an open recovery range (a select list's FROM) consumes nothing: the rule that
+		/// opened the range goes on there (a second error at the same token would otherwise consume it).</summary>
+		public override void Recover(IIntStream input, RecognitionException re)
+		{
+			if (!recoveryRanges.Any(r => Array.IndexOf(r, input.LA(1)) >= 0))
+				base.Recover(input, re);
+		}
 
 		protected bool TryRecoverOnToken(params object[] args) => false;
 

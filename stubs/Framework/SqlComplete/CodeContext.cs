@@ -298,7 +298,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				// the column an UPDATE sets, INSERT's column list
 				case CodeContexts.ProgramDelimiter:
 				case CodeContexts.MySqlControlCommentEnd:
-				case CodeContexts.SqlOperator: // the column ALTER TABLE drops
+				case CodeContexts.SqlOperator: // the column ALTER TABLE drops, a column list (a join's USING list)
 				case CodeContexts.CC_INDEX_COLUMN_EXPRESSION: // CREATE INDEX's columns
 					return new DmlColumnContext(contextType);
 				default:
