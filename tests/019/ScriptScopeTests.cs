@@ -34,6 +34,11 @@ namespace Tests.Part019
 			// PERFORM's WHERE: the FROM item's columns beside the parameters.
 			const string perform = "CREATE TABLE tab (c1 int, c2 text);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN PERFORM 1 FROM tab WHERE  ; END $$ LANGUAGE plpgsql;";
 			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(perform, perform.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Select(i => i.Text));
+			// UPDATE's target (a place named by its token number): the tables; its WHERE condition: the target's columns beside the parameters.
+			const string update = "CREATE TABLE tab (c1 int, c2 text); CREATE TABLE other (o1 int);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN UPDATE  SET c1 = a; END $$ LANGUAGE plpgsql;";
+			Assert.Equal(new[] { "other", "tab" }, list.GetMembers(update, update.IndexOf("UPDATE") + 7, new List<IDeclaration>(), owners).Select(i => i.Text));
+			string where = update.Replace("UPDATE  SET c1 = a;", "UPDATE tab SET c1 = a WHERE  ;");
+			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(where, where.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Select(i => i.Text));
 		}
 	}
 }

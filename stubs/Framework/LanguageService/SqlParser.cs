@@ -641,6 +641,9 @@ namespace Devart.DbForge.LanguageService
 
 		protected void EndVariable(uint code) => Do(code);
 
+		/// <summary>The place a DML statement's WHERE condition names (the PL/pgSQL parser's).</summary>
+		protected const SqlComplete.CodeContexts WhereClause = SqlComplete.CodeContexts.WhereClause;
+
 		protected T Do<T>(uint code, params object[] args) => Act(code, args) is T answer ? answer : default(T);
 
 		protected virtual BuiltInCheckStrategy GetBuiltInCheckStrategy(string text) => null;

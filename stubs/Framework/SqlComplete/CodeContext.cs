@@ -287,6 +287,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.ExpressionContext:
 				case CodeContexts.Whitespace:
 				case CodeContexts.Having:
+				case CodeContexts.WhereClause: // a PL/pgSQL UPDATE's or DELETE's WHERE condition
 					return new ExpressionContext(contextType);
 				// the target of an UPDATE, a DELETE, an INSERT
 				case CodeContexts.DoubleAtIdentifier:

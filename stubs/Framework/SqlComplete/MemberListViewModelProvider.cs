@@ -171,8 +171,10 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 
 			public object Do(uint code, object[] args)
 			{
-				if (code == 131075 && args.Length > 1 && args[0] is CodeContexts id && args[1] is Point start)
+				// the PL/pgSQL parser names some places by their token numbers (ints)
+				if (code == 131075 && args.Length > 1 && (args[0] is CodeContexts || args[0] is int) && args[1] is Point start)
 				{
+					var id = (CodeContexts)Convert.ToUInt64(args[0]);
 					open.Push(Opened.Count);
 					Opened.Add((id, start, null));
 					closing[Opened.Count - 1] = args.Length > 2 && args[2] is int token ? token : 0;

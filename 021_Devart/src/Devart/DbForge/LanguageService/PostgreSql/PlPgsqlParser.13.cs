@@ -877,7 +877,7 @@ using Devart.DbForge.SqlComplete;
     		
     		// The WHERE scope covers only the condition. A failed condition returns before the
     		// scope is closed.
-    		Do(131075u, 0 /* WhereClause */, TE(-1));
+    		Do(131075u, WhereClause, TE(-1));
     		
     		PushFollow(FOLLOW_dmlCondition_in_dmlWhereClause22346);
     		dmlCondition();
