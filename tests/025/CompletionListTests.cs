@@ -113,6 +113,8 @@ namespace Tests.Part025
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
+					// the script's common table expression qualifies the columns its query names
+					Assert.Equal(new[] { q("id") }, At("WITH recent AS (SELECT id FROM mytable) SELECT recent.| FROM recent"));
 					// a DML statement's target: its columns after SET, in its WHERE condition and in INSERT's column list
 					Assert.Contains(q("note"), At("UPDATE mytable SET | = 1"));
 					Assert.Contains(q("note"), At("INSERT INTO mytable (|) VALUES (1)"));

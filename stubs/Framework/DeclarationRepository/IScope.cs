@@ -10,4 +10,17 @@ namespace Devart.DbForge.DeclarationRepository
 	{
 		Devart.Shell.TextSpan? TextSpan { get; }
 	}
+
+	/// <summary>A select's scope: the names of its columns.</summary>
+	public class QueryScope : IScriptScope
+	{
+		public System.Collections.Generic.List<string> Columns { get; } = new System.Collections.Generic.List<string>();
+
+		public Devart.Shell.TextSpan? TextSpan => null;
+
+		public ILocation Location => null;
+
+		public System.Collections.Generic.IEnumerable<IDeclaration> GetDeclarations(Devart.Shell.Common.BitSet types)
+			=> System.Linq.Enumerable.Select(Columns, c => new ColumnDeclaration(c, null, null));
+	}
 }

@@ -25,6 +25,7 @@ namespace Devart.DbForge.DeclarationRepository
 		protected const uint CreateVirtualDeclarationAction = 262192;
 		protected const uint ColumnDeclarationAction = 262169;
 		protected const uint CteDeclarationAction = 262208;
+		protected const uint CteQueryAction = 262210;
 		protected const uint PushStackAction = 262167;
 		protected const uint PopStackAction = 262168;
 		protected const uint RegisterNewDeclarationAction = 458761;
@@ -81,6 +82,12 @@ namespace Devart.DbForge.DeclarationRepository
 					return DeclareColumn(parameters);
 				case CteDeclarationAction:
 					return DeclareCte(parameters);
+				case CteQueryAction:
+					// (the query's scope): the common table expression declared last takes the query's columns
+					CompositeDeclaration cte = CurrentScope.Members.OfType<CompositeDeclaration>().LastOrDefault(d => d.Type == DeclarationType.CteTable);
+					foreach (string name in (parameters[0] as QueryScope)?.Columns ?? new List<string>())
+						cte?.Members.Add(CreateColumnDeclaration(NameConverter.ClearQuotes(name), null, null));
+					return null;
 				case RegisterNewDeclarationAction:
 					return RegisterNewDeclaration(parameters);
 				case PushStackAction:

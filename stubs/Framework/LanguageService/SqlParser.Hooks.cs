@@ -20,7 +20,6 @@ namespace Devart.DbForge.LanguageService
 		protected virtual bool BeginSingleLine(params object[] args) => default(bool);
 		protected virtual bool BeginStack(params object[] args) => default(bool);
 		protected virtual bool BeginWrapping(params object[] args) => default(bool);
-		protected virtual void BuildQueryColumn(params object[] args) { }
 		protected virtual void CancelTextCaseCustomization(params object[] args) { }
 		protected virtual void CustomizeTextCase(params object[] args) { }
 		protected virtual void EL(params object[] args) { }

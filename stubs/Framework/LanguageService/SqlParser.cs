@@ -611,8 +611,33 @@ namespace Devart.DbForge.LanguageService
 		}
 
 		protected IScope CloseNode() => CloseNode(true);
-		protected void CreateSelectNode(params object[] args) => CreateNode(2127, true, VisibilityState.Visible);
-		protected IScope CloseSelectNode(params object[] args) => CloseNode(true);
+		private readonly Stack<QueryScope> selects = new Stack<QueryScope>();
+
+		/// <summary>A select's node; its scope gathers the select's columns (<see cref="BuildQueryColumn"/>).</summary>
+		protected void CreateSelectNode(params object[] args)
+		{
+			if (CreateNode(2127, true, VisibilityState.Visible))
+				selects.Push(new QueryScope());
+		}
+
+		/// <summary>The select's scope: its columns (a subquery's, a common table expression's).</summary>
+		protected IScope CloseSelectNode(params object[] args)
+		{
+			CloseNode(true);
+			QueryScope select = backtracking == 0 && selects.Count > 0 ? selects.Pop() : null;
+			// a select's query (its first, as of a union) names the columns of the select node around it
+			if (select != null && selects.Count > 0 && selects.Peek().Columns.Count == 0)
+				selects.Peek().Columns.AddRange(select.Columns);
+			return select;
+		}
+
+		/// <summary>(alias): the select item just parsed is a column of the select, named by its alias, else by its last name.</summary>
+		protected virtual void BuildQueryColumn(params object[] args)
+		{
+			string name = args.Length > 0 && args[0] is string alias ? alias : input.LT(-1)?.Text;
+			if (selects.Count > 0 && !string.IsNullOrEmpty(name) && (char.IsLetter(name[0]) || name[0] == '_' || name[0] == '"'))
+				selects.Peek().Columns.Add(name);
+		}
 		protected void CreateDdlNode(DdlAction action, params object[] args) => CreateNode(1000 + (int)action, true, VisibilityState.Visible);
 
 		// --- actions ---

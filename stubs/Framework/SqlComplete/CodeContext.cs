@@ -109,7 +109,7 @@ namespace Devart.DbForge.SqlComplete.Core.Contexts
 	{
 		public ExpressionContext(CodeContexts id)
 			: base(id, DeclarationType.Column | DeclarationType.Function | DeclarationType.BuiltInFunction | DeclarationType.Variable | DeclarationType.Parameter
-				| DeclarationType.Alias, DeclarationType.Database | DeclarationType.Schema | DeclarationType.Alias | TableSources, TableSources | DeclarationType.Alias)
+				| DeclarationType.Alias, DeclarationType.Database | DeclarationType.Schema | DeclarationType.Alias | TableSources, TableSources | DeclarationType.CteTable | DeclarationType.Alias)
 		{
 		}
 
