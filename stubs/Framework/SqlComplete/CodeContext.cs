@@ -109,7 +109,7 @@ namespace Devart.DbForge.SqlComplete.Core.Contexts
 	{
 		public ExpressionContext(CodeContexts id)
 			: base(id, DeclarationType.Column | DeclarationType.Function | DeclarationType.BuiltInFunction | DeclarationType.Variable | DeclarationType.Parameter
-				| DeclarationType.Alias, DeclarationType.Database | DeclarationType.Schema | DeclarationType.Alias | TableSources, TableSources | DeclarationType.Alias)
+				| DeclarationType.Alias, DeclarationType.Database | DeclarationType.Schema | DeclarationType.Alias | TableSources, TableSources | DeclarationType.CteTable | DeclarationType.Alias)
 		{
 		}
 
@@ -289,6 +289,7 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 				case CodeContexts.ExpressionContext:
 				case CodeContexts.Whitespace:
 				case CodeContexts.Having:
+				case CodeContexts.WhereClause: // a PL/pgSQL UPDATE's or DELETE's WHERE condition
 					return new ExpressionContext(contextType);
 				// the target of an UPDATE, a DELETE, an INSERT
 				case CodeContexts.DoubleAtIdentifier:
