@@ -1112,15 +1112,17 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 			strategy.BeginScript();
 			if (NeedDisableOrDropObject)
 				DisableObjects(tables);
-			// Deletes first, a referencing (child) table before the tables it references; then updates and inserts, parents first.
+			// Updates and inserts first, parents first (a child's key may move to a new parent); then deletes, a referencing
+			// (child) table before the tables it references (a parent row may be referenced until its children are updated).
 			List<DataComparisonObject> parentsFirst = ParentsFirst(Comparison.Result.ComparisonObjects.Where(p => p.Rows.Count > 0 && p.IncludeInScript).ToList());
-			foreach (bool deletes in new[] { true, false })
+			foreach (bool deletes in new[] { false, true })
 				foreach (DataComparisonObject pair in deletes ? Enumerable.Reverse(parentsFirst) : parentsFirst)
 				{
 					string table = ((DataComparisonHelper)helper).FullName(pair.Target);
 					foreach (RowDifference row in pair.Rows.Where(r => (r.State == ComparisonState.Target) == deletes).OrderBy(r => r.State == ComparisonState.Different ? 0 : 1))
 						strategy.WriteStatement(generator.Generate(row.State == ComparisonState.Target ? DmlType.Delete : row.State == ComparisonState.Source ? DmlType.Insert : DmlType.Update,
-							new DmlParameters { ObjectFullName = table, ObjectColumnsCount = pair.CompareColumns.Count, EnforceColumnList = true, ServerInformation = pair.Target.ServerInformation },
+							new DmlParameters { ObjectFullName = table, ObjectColumnsCount = pair.CompareColumns.Count, EnforceColumnList = true, ServerInformation = pair.Target.ServerInformation,
+								UseEscapeCharacter = pair.Target.ServerInformation.GetProperty("IsENeededForEscape") is true },
 							RowColumns(pair, row)));
 				}
 			if (NeedDisableOrDropObject)

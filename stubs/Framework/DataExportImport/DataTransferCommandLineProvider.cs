@@ -96,6 +96,9 @@ namespace Devart.DbForge.DataExportImport
 				return "\\x" + string.Concat(bytes.Select(b => b.ToString("x2")));
 			if (value is double || value is float)
 				return ((IFormattable)value).ToString("R", CultureInfo.InvariantCulture);
+			// bit / bit varying: PostgreSQL's bit text, the provider's first bit first ("10100000").
+			if (value is System.Collections.BitArray bits)
+				return BitArrayFormatProvider.BitArrayToStr(bits);
 			return value is IFormattable formattable ? formattable.ToString(null, CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
 

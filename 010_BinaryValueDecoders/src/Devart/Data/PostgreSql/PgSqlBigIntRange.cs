@@ -10,7 +10,7 @@ namespace Devart.Data.PostgreSql
 
     private PgSqlBigIntRange() { }
     private PgSqlBigIntRange(bool empty) : base(empty) { }
-    public PgSqlBigIntRange(long lowerBound, bool isLowerBoundInclusive, long upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, upperBound, isUpperBoundInclusive) { }
+    public PgSqlBigIntRange(long lowerBound, bool isLowerBoundInclusive, long upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, !isLowerBoundInclusive && lowerBound == long.MinValue, upperBound, isUpperBoundInclusive, !isUpperBoundInclusive && upperBound == long.MaxValue) { }
     public PgSqlBigIntRange(long lowerBound, bool isLowerBoundInclusive, bool isLowerBoundInfinity, long upperBound, bool isUpperBoundInclusive, bool isUpperBoundInfinity) : base(lowerBound, isLowerBoundInclusive, isLowerBoundInfinity, upperBound, isUpperBoundInclusive, isUpperBoundInfinity) { }
 
     public static PgSqlBigIntRange Parse(string s)
@@ -18,7 +18,7 @@ namespace Devart.Data.PostgreSql
       string l, u; bool li, ui;
       if (!Split(s, out l, out li, out u, out ui))
         return Empty;
-      return new PgSqlBigIntRange(l == null ? 0 : long.Parse(l, CultureInfo.InvariantCulture), li, l == null, u == null ? 0 : long.Parse(u, CultureInfo.InvariantCulture), ui, u == null);
+      return new PgSqlBigIntRange(l == null ? long.MinValue : long.Parse(l, CultureInfo.InvariantCulture), li, l == null, u == null ? long.MaxValue : long.Parse(u, CultureInfo.InvariantCulture), ui, u == null);
     }
   }
 }

@@ -10,7 +10,7 @@ namespace Devart.Data.PostgreSql
 
     private PgSqlIntRange() { }
     private PgSqlIntRange(bool empty) : base(empty) { }
-    public PgSqlIntRange(int lowerBound, bool isLowerBoundInclusive, int upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, upperBound, isUpperBoundInclusive) { }
+    public PgSqlIntRange(int lowerBound, bool isLowerBoundInclusive, int upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, !isLowerBoundInclusive && lowerBound == int.MinValue, upperBound, isUpperBoundInclusive, !isUpperBoundInclusive && upperBound == int.MaxValue) { }
     public PgSqlIntRange(int lowerBound, bool isLowerBoundInclusive, bool isLowerBoundInfinity, int upperBound, bool isUpperBoundInclusive, bool isUpperBoundInfinity) : base(lowerBound, isLowerBoundInclusive, isLowerBoundInfinity, upperBound, isUpperBoundInclusive, isUpperBoundInfinity) { }
 
     public static PgSqlIntRange Parse(string s)
@@ -18,7 +18,7 @@ namespace Devart.Data.PostgreSql
       string l, u; bool li, ui;
       if (!Split(s, out l, out li, out u, out ui))
         return Empty;
-      return new PgSqlIntRange(l == null ? 0 : int.Parse(l, CultureInfo.InvariantCulture), li, l == null, u == null ? 0 : int.Parse(u, CultureInfo.InvariantCulture), ui, u == null);
+      return new PgSqlIntRange(l == null ? int.MinValue : int.Parse(l, CultureInfo.InvariantCulture), li, l == null, u == null ? int.MaxValue : int.Parse(u, CultureInfo.InvariantCulture), ui, u == null);
     }
   }
 }

@@ -10,7 +10,7 @@ namespace Devart.Data.PostgreSql
 
     private PgSqlNumericRange() { }
     private PgSqlNumericRange(bool empty) : base(empty) { }
-    public PgSqlNumericRange(decimal lowerBound, bool isLowerBoundInclusive, decimal upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, upperBound, isUpperBoundInclusive) { }
+    public PgSqlNumericRange(decimal lowerBound, bool isLowerBoundInclusive, decimal upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, !isLowerBoundInclusive && lowerBound == decimal.MinValue, upperBound, isUpperBoundInclusive, !isUpperBoundInclusive && upperBound == decimal.MaxValue) { }
     public PgSqlNumericRange(decimal lowerBound, bool isLowerBoundInclusive, bool isLowerBoundInfinity, decimal upperBound, bool isUpperBoundInclusive, bool isUpperBoundInfinity) : base(lowerBound, isLowerBoundInclusive, isLowerBoundInfinity, upperBound, isUpperBoundInclusive, isUpperBoundInfinity) { }
 
     public static PgSqlNumericRange Parse(string s)
@@ -18,7 +18,7 @@ namespace Devart.Data.PostgreSql
       string l, u; bool li, ui;
       if (!Split(s, out l, out li, out u, out ui))
         return Empty;
-      return new PgSqlNumericRange(l == null ? 0 : decimal.Parse(l, NumberStyles.Float, CultureInfo.InvariantCulture), li, l == null, u == null ? 0 : decimal.Parse(u, NumberStyles.Float, CultureInfo.InvariantCulture), ui, u == null);
+      return new PgSqlNumericRange(l == null ? decimal.MinValue : decimal.Parse(l, NumberStyles.Float, CultureInfo.InvariantCulture), li, l == null, u == null ? decimal.MaxValue : decimal.Parse(u, NumberStyles.Float, CultureInfo.InvariantCulture), ui, u == null);
     }
   }
 }

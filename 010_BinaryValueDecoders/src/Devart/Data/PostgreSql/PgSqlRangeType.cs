@@ -20,11 +20,8 @@ namespace Devart.Data.PostgreSql
       IsEmpty = empty;
     }
 
-    protected PgSqlRangeType(T lowerBound, bool isLowerBoundInclusive, T upperBound, bool isUpperBoundInclusive)
-      : this(lowerBound, isLowerBoundInclusive, false, upperBound, isUpperBoundInclusive, false)
-    {
-    }
-
+    // The readers give an infinite bound as the bound type's MinValue (lower) or MaxValue (upper), never inclusive:
+    // the subclasses' four-argument constructors take such a bound as infinite.
     protected PgSqlRangeType(T lowerBound, bool isLowerBoundInclusive, bool isLowerBoundInfinity, T upperBound,
       bool isUpperBoundInclusive, bool isUpperBoundInfinity)
     {

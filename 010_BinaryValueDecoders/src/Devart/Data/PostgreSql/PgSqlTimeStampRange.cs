@@ -10,7 +10,7 @@ namespace Devart.Data.PostgreSql
 
     private PgSqlTimeStampRange() { }
     private PgSqlTimeStampRange(bool empty) : base(empty) { }
-    public PgSqlTimeStampRange(PgSqlTimeStamp lowerBound, bool isLowerBoundInclusive, PgSqlTimeStamp upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, upperBound, isUpperBoundInclusive) { }
+    public PgSqlTimeStampRange(PgSqlTimeStamp lowerBound, bool isLowerBoundInclusive, PgSqlTimeStamp upperBound, bool isUpperBoundInclusive) : base(lowerBound, isLowerBoundInclusive, !isLowerBoundInclusive && lowerBound == PgSqlTimeStamp.MinValue, upperBound, isUpperBoundInclusive, !isUpperBoundInclusive && upperBound == PgSqlTimeStamp.MaxValue) { }
     public PgSqlTimeStampRange(PgSqlTimeStamp lowerBound, bool isLowerBoundInclusive, bool isLowerBoundInfinity, PgSqlTimeStamp upperBound, bool isUpperBoundInclusive, bool isUpperBoundInfinity) : base(lowerBound, isLowerBoundInclusive, isLowerBoundInfinity, upperBound, isUpperBoundInclusive, isUpperBoundInfinity) { }
 
     public static PgSqlTimeStampRange Parse(string s)
@@ -18,7 +18,7 @@ namespace Devart.Data.PostgreSql
       string l, u; bool li, ui;
       if (!Split(s, out l, out li, out u, out ui))
         return Empty;
-      return new PgSqlTimeStampRange(l == null ? PgSqlTimeStamp.Null : PgSqlTimeStamp.Parse(l), li, l == null, u == null ? PgSqlTimeStamp.Null : PgSqlTimeStamp.Parse(u), ui, u == null);
+      return new PgSqlTimeStampRange(l == null ? PgSqlTimeStamp.MinValue : PgSqlTimeStamp.Parse(l), li, l == null, u == null ? PgSqlTimeStamp.MaxValue : PgSqlTimeStamp.Parse(u), ui, u == null);
     }
   }
 }
