@@ -92,6 +92,7 @@ namespace Devart.Shell.Host
 			}
 			AttachSqlDocument(document, page);
 			documents.TabPages.Add(page);
+			documents.SelectedTab = page;
 			(ServiceManager.Documents as DocumentService)?.Add(document);
 			return document;
 		}

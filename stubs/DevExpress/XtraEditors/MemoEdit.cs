@@ -42,7 +42,16 @@ namespace DevExpress.XtraEditors
 				OnEditValueChanged();
 				HeightChanged?.Invoke(this, EventArgs.Empty);
 			};
+			// keys pressed in the text are the memo's (a handler may suppress them)
+			text.KeyDown += (s, e) => OnKeyDown(e);
 			base.Properties = Properties;
+		}
+
+		/// <summary>The memo's height is first measured when it is shown, then on each text change.</summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			HeightChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>The memo shows its value as its text.</summary>

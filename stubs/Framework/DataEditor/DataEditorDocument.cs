@@ -63,13 +63,26 @@ namespace Devart.DbForge.DataEditor
 					e.FormattingApplied = true;
 				}
 			};
-			// Typed text is committed as text (Mono's grid raises no CellParsing), then parsed by the cell editor.
+			// Typed text is committed as text (Mono's grid raises no CellParsing), then parsed by the cell editor; text the
+			// editor refuses is told with the editor's error and the cell keeps the value it had.
+			object oldValue = null;
+			grid.CellBeginEdit += (sender, e) => oldValue = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			grid.CellEndEdit += (sender, e) =>
 			{
 				RepositoryItem editor = Editor(e.ColumnIndex);
 				DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
 				if (editor != null && cell.Value is string text)
-					cell.Value = editor.DoParseEditValue(text).Value;
+				{
+					try
+					{
+						cell.Value = editor.DoParseEditValue(text).Value;
+					}
+					catch (System.Exception exception)
+					{
+						cell.Value = oldValue;
+						Devart.Shell.ServiceManager.Messages.ShowInformation(grid, exception.Message);
+					}
+				}
 			};
 		}
 

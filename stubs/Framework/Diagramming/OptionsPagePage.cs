@@ -1,5 +1,8 @@
 // Stand-in for the diagramming framework's page and print option pages (Devart.DbForge.Diagramming): plain user
-// controls showing their option group's settings.
+// controls showing their option group's settings; and that option group (PageSettingsOptionGroup): a diagram's page
+// settings and print settings.
+using System.ComponentModel;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace Devart.DbForge.Diagramming
@@ -26,7 +29,7 @@ namespace Devart.DbForge.Diagramming
 		public OptionsPagePage(string optionGroupId)
 		{
 			OptionGroupId = optionGroupId;
-			Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId));
+			Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId, PageSettingsOptionGroup.Of(optionGroupId)?.Page));
 		}
 
 		public string OptionGroupId { get; }
@@ -42,7 +45,7 @@ namespace Devart.DbForge.Diagramming
 		{
 			OptionGroupId = optionGroupId;
 			optionsControl.Dock = DockStyle.Fill;
-			optionsControl.Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId));
+			optionsControl.Controls.Add(new Devart.Shell.OptionGroupGrid(optionGroupId, PageSettingsOptionGroup.Of(optionGroupId)?.Print));
 			Controls.Add(optionsControl);
 		}
 
@@ -56,5 +59,50 @@ namespace Devart.DbForge.Diagramming
 		public bool PrintGridEnabled { get; private set; } = true;
 
 		public void DisablePrintGrid() => PrintGridEnabled = false;
+	}
+
+	/// <summary>The option group of a diagram's page and print settings.</summary>
+	public class PageSettingsOptionGroup : Devart.DbForge.OptionGroup
+	{
+		public PageSetup Page { get; } = new PageSetup();
+
+		public PrintSetup Print { get; } = new PrintSetup();
+
+		/// <summary>The option service's page settings group of the id (null: the group is not this kind).</summary>
+		public static PageSettingsOptionGroup Of(string optionGroupId) =>
+			Devart.Shell.ServiceManager.Options?.StartEditGroup(optionGroupId) as PageSettingsOptionGroup;
+
+		/// <summary>The page the diagram is laid out on; margins in hundredths of an inch.</summary>
+		public class PageSetup
+		{
+			[DefaultValue(PaperKind.A4)]
+			public PaperKind PaperKind { get; set; } = PaperKind.A4;
+
+			[DefaultValue(false)]
+			public bool Landscape { get; set; }
+
+			[DefaultValue(100)]
+			public int LeftMargin { get; set; } = 100;
+
+			[DefaultValue(100)]
+			public int RightMargin { get; set; } = 100;
+
+			[DefaultValue(100)]
+			public int TopMargin { get; set; } = 100;
+
+			[DefaultValue(100)]
+			public int BottomMargin { get; set; } = 100;
+		}
+
+		/// <summary>How the diagram is printed on its pages.</summary>
+		public class PrintSetup
+		{
+			/// <summary>The print scale, in percent.</summary>
+			[DefaultValue(100)]
+			public int Scale { get; set; } = 100;
+
+			[DefaultValue(false)]
+			public bool FitToPage { get; set; }
+		}
 	}
 }

@@ -34,6 +34,9 @@ namespace Devart.Shell
 				case "ExecutionNotificationsOptions":
 					groups[id] = new Devart.DbForge.ExecutionListener.ExecutionWarnings.ExecutionNotificationsOptions();
 					break;
+				case "ProfilerPageSettings":
+					groups[id] = new Devart.DbForge.Diagramming.PageSettingsOptionGroup();
+					break;
 				default:
 					groups[id] = new Devart.DbForge.OptionGroup();
 					break;

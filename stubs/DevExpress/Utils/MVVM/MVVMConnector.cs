@@ -52,7 +52,7 @@ namespace DevExpress.Utils.MVVM
 
 		public EventFluent<TArgs> WithEvent<TArgs>(object source, string eventName) => new EventFluent<TArgs>(this, source, eventName);
 
-		public KeyFluent WithKey(object control, Keys keys) => new KeyFluent();
+		public KeyFluent WithKey(object control, Keys keys) => new KeyFluent(this, (Control)control, keys);
 
 		public void SetBinding<TTarget, TValue, TProperty>(TTarget target, Expression<Func<TTarget, TValue>> targetProperty, Expression<Func<T, TProperty>> property)
 		{
@@ -155,8 +155,26 @@ namespace DevExpress.Utils.MVVM
 
 		public class KeyFluent
 		{
+			private readonly MVVMConnectorFluentAPI<T> api;
+			private readonly Control control;
+			private readonly Keys keys;
+
+			internal KeyFluent(MVVMConnectorFluentAPI<T> api, Control control, Keys keys)
+			{
+				this.api = api;
+				this.control = control;
+				this.keys = keys;
+			}
+
+			/// <summary>Runs the command when the keys are pressed in the control.</summary>
 			public void KeyToCommand(Expression<Func<T, Func<Task>>> command)
 			{
+				Func<T, Func<Task>> get = command.Compile();
+				control.KeyDown += (s, e) =>
+				{
+					if (e.KeyData == keys)
+						get(api.ViewModel)();
+				};
 			}
 		}
 	}
