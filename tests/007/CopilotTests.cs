@@ -131,11 +131,20 @@ namespace Tests.Part007
 					Application.DoEvents();
 					Control chat = window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<ChatMessengerView>().Single();
 					Assert.True(chat.Visible);
-					chat.Controls.Find("edMessage", true).Single().Text = "Which tables are there?";
+					Control question = chat.Controls.Find("edMessage", true).Single();
+					Assert.True(question.Height > 20);
+					question.Text = "Which tables are there?";
 					((Button)chat.Controls.Find("btnSend", true).Single()).PerformClick();
 					Application.DoEvents();
 					Form refusal = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
 					Assert.Equal(CopilotSR.SignInRequired, refusal.Controls.Find("Text", true).Single().Text);
+					refusal.Close();
+					// Ctrl+Enter in the box sends the question as the button does.
+					question.Text = "Which views are there?";
+					typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(question.Controls[0], new object[] { new KeyEventArgs(Keys.Control | Keys.Return) });
+					Application.DoEvents();
+					Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information").Close();
 					window.Close();
 				}
 			}

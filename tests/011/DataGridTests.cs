@@ -42,6 +42,17 @@ namespace Tests.Part011
 					document.Grid.EditingControl.Text = "10.0.0.1/8";
 					document.Grid.EndEdit();
 					Assert.IsType<PgSqlInet>(row.Cells[3].Value);
+					// A date the cell's editor refuses is told with the editor's error; the cell keeps its date.
+					object date = row.Cells[0].Value;
+					document.Grid.CurrentCell = row.Cells[0];
+					document.Grid.BeginEdit(true);
+					document.Grid.EditingControl.Text = "2024-99-99x";
+					document.Grid.EndEdit();
+					Application.DoEvents();
+					Assert.Equal(date, row.Cells[0].Value);
+					Form error = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
+					Assert.Contains("2024-99-99x", error.Controls.Find("Text", true).Single().Text);
+					error.Close();
 					window.Close();
 				}
 			}

@@ -226,6 +226,17 @@ namespace Tests.Part023
 					Assert.Equal("Hash Join", join.GetValue("Node-Type"));
 					Assert.Equal(new object[] { "Seq Scan", "Hash" }, join.Nodes.Select(n => n.GetValue("Node-Type")).ToArray());
 					Assert.Equal("public.a a", join.Nodes[1].Nodes[0].GetValue("ObjectInfoColumn"));
+
+					// Options…: the profiler's Page and Print pages show the settings of the group they read.
+					System.Windows.Forms.Form options = window.ShowOptions();
+					var pages = (System.Windows.Forms.TreeView)options.Controls.Find("Pages", false).Single();
+					foreach (var page in new[] { new[] { "Page", "PaperKind" }, new[] { "Print", "Scale" } })
+					{
+						pages.SelectedNode = pages.Nodes["PostgreSqlProfiler"].Nodes[page[0]];
+						var grid = (System.Windows.Forms.PropertyGrid)options.Controls.Find("OptionGroup", true).Single();
+						Assert.NotNull(System.ComponentModel.TypeDescriptor.GetProperties(grid.SelectedObject)[page[1]]);
+					}
+					options.Close();
 					window.Close();
 				}
 			}
@@ -279,6 +290,8 @@ namespace Tests.Part023
 
 					view.Save(file);
 					Assert.Equal(2, ((SqlDocument)window.OpenDocument(factory, file)).ProfilerControl.Items.Count);
+					// A document made or opened lands in the selected tab.
+					Assert.Same(window.Documents.TabPages[window.Documents.TabCount - 1], window.Documents.SelectedTab);
 					// A server's own EXPLAIN XML is no saved session: the document says so.
 					File.WriteAllText(raw, database.Explain("(format xml)", ProfilerDatabase.Join));
 					SqlProfilerDocumentViewControl rawView = ((SqlDocument)window.OpenDocument(factory, raw)).ProfilerControl;
