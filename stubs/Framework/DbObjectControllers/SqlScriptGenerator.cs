@@ -1,7 +1,8 @@
 // Stand-ins for the framework's script generators (Devart.DbForge.DbObjectControllers): "Generate Script As" over
 // live objects, the data script builder (statements, transactions), the dependency extractor base, the DML column
 // helper and the script generation helper. Only what the PostgreSQL parts call does work: the base Generate writes
-// each object's DDL through IDbObject.GetDdlText.
+// each object's DDL through IDbObject.GetDdlText, and the SELECT / INSERT / UPDATE / DELETE of its columns through the
+// provider's DML generator.
 namespace Devart.DbForge.DbObjectControllers
 {
 	using System;
@@ -37,7 +38,57 @@ namespace Devart.DbForge.DbObjectControllers
 			=> string.Join(Environment.NewLine + Environment.NewLine, dbObjects.Select(o => Generate(o, contentType, false)).Where(t => !string.IsNullOrEmpty(t)));
 
 		protected virtual string Generate(IDbObject dbObject, GenerateContentType contentType, bool includeDependentObjects)
-			=> dbObject.GetDdlText(SynchronizationOptions, dbObject.ServerInformation);
+			=> contentType.IsOneOf(GenerateContentType.Select, GenerateContentType.Insert, GenerateContentType.Update, GenerateContentType.Delete)
+				? GenerateDml(dbObject, contentType)
+				: dbObject.GetDdlText(SynchronizationOptions, dbObject.ServerInformation);
+
+		/// <summary>A value written as it is (DEFAULT).</summary>
+		private sealed class SqlText : IDmlCustomValue
+		{
+			private readonly string text;
+			public SqlText(string text) => this.text = text;
+			public string FormatValue() => text;
+		}
+
+		/// <summary>
+		/// The SELECT / INSERT / UPDATE / DELETE statement of the object's columns, written by the provider's DML generator
+		/// over its DML columns: DEFAULT for an inserted column with a default, else NULL for a nullable column and an
+		/// empty value of the column's kind (0, false, '') for the others; UPDATE sets the columns outside the primary key and
+		/// UPDATE and DELETE find the row by the primary key's columns (each by every column where there are none).
+		/// </summary>
+		private string GenerateDml(IDbObject dbObject, GenerateContentType contentType)
+		{
+			List<DbColumn> columns = ((IEnumerable)(dbObject as IDbColumnsContainer)?.Columns ?? new DbColumn[0]).OfType<DbColumn>().ToList();
+			if (columns.Count == 0)
+				return null;
+			var generator = Container.Resolve<IDmlGenerator>();
+			var helper = Container.Resolve<IDmlGeneratorHelper>();
+			var parameters = new DmlParameters { ObjectFullName = dbObject.GetFullName(dbObject.ServerInformation), EnforceColumnList = true, ServerInformation = dbObject.ServerInformation };
+			DmlColumnInfo Column(DbColumn column, bool condition, bool insert)
+			{
+				DmlColumnInfo info = helper.CreateDmlColumnInfo(true, column.Name, null, column.DataType, null, column.IsAutoIncrement, condition, column.Nullable, SynchronizationOptions, dbObject.ServerInformation);
+				DbColumnType type = column.DataType;
+				object value = insert && (column.IsAutoIncrement || !string.IsNullOrEmpty(column.DefaultValue)) ? new SqlText("DEFAULT")
+					: column.Nullable || type == null ? null : type.IsNumeric || type.IsInteger || type.IsFloat ? 0 : type.IsLogical ? (object)false : string.Empty;
+				info.Values = new List<object> { value };
+				return info;
+			}
+			List<DbColumn> key = columns.Where(c => c.IsPrimary).ToList(), set = columns.Except(key).ToList();
+			key = key.Count > 0 ? key : columns;
+			set = set.Count > 0 ? set : columns;
+			switch (contentType)
+			{
+				case GenerateContentType.Select:
+					ISchemaObjectNameConverter names = Container.Resolve<ISchemaObjectNameConverter>();
+					return ((DmlGenerator)generator).GenerateSelect(parameters, columns.Select(c => new DmlColumnInfo { ColumnName = names.Validate(c.Name) }).ToList()) + ";";
+				case GenerateContentType.Insert:
+					return generator.Generate(DmlType.Insert, parameters, columns.Select(c => Column(c, false, true)).ToList());
+				case GenerateContentType.Update:
+					return generator.Generate(DmlType.Update, parameters, set.Select(c => Column(c, false, false)).Concat(key.Select(c => Column(c, true, false))).ToList());
+				default:
+					return generator.Generate(DmlType.Delete, parameters, key.Select(c => Column(c, true, false)).ToList());
+			}
+		}
 
 		protected virtual DbColumnType GetColumnType(string value) => null;
 	}

@@ -101,7 +101,8 @@ namespace Devart.DbForge.DbObjects
 				Filled = false;
 		}
 
-		public new void Clear() => Clear(false);
+		/// <summary>Forgets the objects read, so that the next read fills the collection again.</summary>
+		public new void Clear() => Clear(true);
 
 		public void AddRange(IEnumerable collection)
 		{
