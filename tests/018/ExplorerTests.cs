@@ -263,6 +263,30 @@ namespace Tests.Part018
 				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "ALTER TABLE s18.t1 ADD COLUMN added18 int");
 				Click(table, "Refresh");
 				Assert.Equal("added18", Child(Child(table, "Columns"), "added18").Text);
+
+				// Each DML script of t2 (id int PRIMARY KEY, t1_id int REFERENCES t1) runs in its document: the insert adds a row, the delete removes it.
+				TreeNode t2 = Child(Child(schema, "Tables"), "t2");
+				var rows = new List<long>();
+				foreach (var (kind, start) in new[] { ("Select", "SELECT id, t1_id FROM s18.t2;"), ("Insert", "INSERT INTO s18.t2(id, t1_id)"), ("Update", "UPDATE s18.t2"), ("Delete", "DELETE FROM s18.t2") })
+				{
+					Click(t2, "GenerateScriptAs", "GenerateScriptAs" + kind);
+					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Last();
+					Assert.StartsWith(start, view.Editor.Text);
+					Assert.True(view.Execute(), view.Editor.Text);
+					rows.Add(Convert.ToInt64(PgTestDatabase.Execute(db.DatabaseName, "SELECT count(*) FROM s18.t2")));
+				}
+				Assert.Equal(new long[] { 0, 1, 1, 0 }, rows);
+
+				// Refresh on the schema reads its folders again: the tables (with one added) and the functions.
+				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "CREATE TABLE s18.added18 (id int)");
+				Click(schema, "Refresh");
+				IEnumerable<string> Names(TreeNode folder)
+				{
+					folder.Expand();
+					return folder.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n);
+				}
+				Assert.Equal(new[] { "added18", "t1", "t2" }, Names(Child(schema, "Tables")));
+				Assert.Equal(new[] { "f", "f" }, Names(Child(schema, "Functions")));
 				window.Close();
 			}
 		}

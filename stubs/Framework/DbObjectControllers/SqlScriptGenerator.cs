@@ -52,9 +52,10 @@ namespace Devart.DbForge.DbObjectControllers
 
 		/// <summary>
 		/// The SELECT / INSERT / UPDATE / DELETE statement of the object's columns, written by the provider's DML generator
-		/// over its DML columns: DEFAULT for an inserted column with a default, else NULL for a nullable column and an
-		/// empty value of the column's kind (0, false, '') for the others; UPDATE sets the columns outside the primary key and
-		/// UPDATE and DELETE find the row by the primary key's columns (each by every column where there are none).
+		/// over its DML columns: DEFAULT for a computed column and an inserted one with a default, else NULL for a nullable
+		/// column and an empty value of the column's kind (0, false, '') for the others; UPDATE sets the columns outside the
+		/// primary key, and UPDATE and DELETE find the row by the primary key's columns (by the stored ones when there is
+		/// none).
 		/// </summary>
 		private string GenerateDml(IDbObject dbObject, GenerateContentType contentType)
 		{
@@ -68,13 +69,13 @@ namespace Devart.DbForge.DbObjectControllers
 			{
 				DmlColumnInfo info = helper.CreateDmlColumnInfo(true, column.Name, null, column.DataType, null, column.IsAutoIncrement, condition, column.Nullable, SynchronizationOptions, dbObject.ServerInformation);
 				DbColumnType type = column.DataType;
-				object value = insert && (column.IsAutoIncrement || !string.IsNullOrEmpty(column.DefaultValue)) ? new SqlText("DEFAULT")
+				object value = column.IsComputed || insert && (column.IsAutoIncrement || !string.IsNullOrEmpty(column.DefaultValue)) ? new SqlText("DEFAULT")
 					: column.Nullable || type == null ? null : type.IsNumeric || type.IsInteger || type.IsFloat ? 0 : type.IsLogical ? (object)false : string.Empty;
 				info.Values = new List<object> { value };
 				return info;
 			}
 			List<DbColumn> key = columns.Where(c => c.IsPrimary).ToList(), set = columns.Except(key).ToList();
-			key = key.Count > 0 ? key : columns;
+			key = key.Count > 0 ? key : columns.Where(c => !c.IsComputed).ToList();
 			set = set.Count > 0 ? set : columns;
 			switch (contentType)
 			{
