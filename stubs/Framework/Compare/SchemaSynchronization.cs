@@ -38,6 +38,7 @@ namespace Devart.DbForge.Compare
 	using System.Linq;
 	using System.Text;
 	using Devart.DbForge.Compare.MetadataProviders;
+	using Devart.DbForge.Data;
 	using Devart.DbForge.DbObjects;
 	using Devart.DbForge.Security;
 	using Devart.Shell;
@@ -85,14 +86,40 @@ namespace Devart.DbForge.Compare
 		public void Run(ISchemaSynchronization synchronization) => Writer.Write(synchronization.GetScript());
 	}
 
-	/// <summary>Executes the script on the target.</summary>
+	/// <summary>Executes the script on the target (in one transaction, rolled back when a statement fails, when asked).</summary>
 	public class SchemaDirectSynchronizationStrategy : ISchemaSynchronizationStrategy
 	{
 		public IDataConnectionSupport Target { get; set; }
+		public bool ExecuteAsSingleTransaction { get; set; }
+
 		public void Run(ISchemaSynchronization synchronization)
 		{
-			foreach (string statement in synchronization.GetScriptStatements())
-				Devart.DbForge.Utils.QueryHelper.ExecuteNonQuery(Target, statement);
+			IList<string> statements = synchronization.GetScriptStatements();
+			IDbConnectionExtension locked = Target.LockConnection(new LockConnectionContext());
+			System.Data.IDbTransaction transaction = null;
+			try
+			{
+				System.Data.IDbConnection connection = (locked as IDatabaseConnection)?.InnerConnection ?? (System.Data.IDbConnection)locked;
+				if (ExecuteAsSingleTransaction)
+					transaction = connection.BeginTransaction();
+				foreach (string statement in statements)
+					using (System.Data.IDbCommand command = connection.CreateCommand())
+					{
+						command.CommandText = statement;
+						command.Transaction = transaction;
+						command.ExecuteNonQuery();
+					}
+				transaction?.Commit();
+			}
+			catch
+			{
+				transaction?.Rollback();
+				throw;
+			}
+			finally
+			{
+				Target.UnlockConnection(locked);
+			}
 		}
 	}
 
@@ -166,8 +193,8 @@ namespace Devart.DbForge.Compare
 		/// The script actions with the view that writes each: each included object's drop, change or creation (a change
 		/// between the removal and the restoring of the target objects it affects), ordered by the objects' dependencies
 		/// (a drop after the drops and changes of what depends on it in the target, a change after the drops of what
-		/// depends on it in the target, a change or creation after what it depends on in the source; in a cycle, drops,
-		/// changes, then creations, by kind). A dependency that the order breaks is detached: the
+		/// depends on it in the target, a change or creation after what it depends on in the source, a sequence before the
+		/// table that owns it; in a cycle, drops, changes, then creations, by kind). A dependency that the order breaks is detached: the
 		/// object leaves what needs it for the end of the script.
 		/// </summary>
 		public IList<ScriptAction> GetScriptActions()
@@ -188,14 +215,18 @@ namespace Devart.DbForge.Compare
 				if (part.Pair.Target != null)
 					part.After.AddRange(parts.Where(p => (part.IsDrop || p.IsDrop) && p.Pair.Target != null
 						&& Dependencies(TargetDependencies, p.Pair.Target).Any(d => d.DependsOn == part.Pair.Target)));
-				// a change or creation after the changes and creations of what it depends on in the source
+				// a change or creation after the changes and creations of what it depends on in the source; a sequence's
+				// ownership by its table's column is set after the table (the dependency is detached), the sequence first
 				if (!part.IsDrop)
-					part.After.AddRange(Dependencies(SourceDependencies, part.Pair.Source).Select(d => PartOf(d.DependsOn, false)).Where(p => p != null));
+					part.After.AddRange(Dependencies(SourceDependencies, part.Pair.Source).Where(d => !IsOwnership(d)).Select(d => PartOf(d.DependsOn, false)).Where(p => p != null));
 				part.After.Remove(part);
 			}
 			var actions = new List<ScriptAction>();
+			// the changed objects that a change before them drops: their own part creates them as the source has them
+			var recreated = new HashSet<IComparisonObject>();
 			var detached = new List<IDictionary<DependencyInfo, IList<ScriptAction>>>();
 			var done = new List<Part>();
+			bool IsPending(IComparisonObject pair) => parts.Any(p => p.Pair == pair && !done.Contains(p));
 			while (done.Count < parts.Count)
 			{
 				var remaining = parts.Except(done).ToList();
@@ -212,8 +243,8 @@ namespace Devart.DbForge.Compare
 				SchemaComparisonObject pair = part.Pair;
 				IList<ScriptAction> partActions = pair.State == ComparisonState.Target
 					? ((DbObject)pair.Target).GetDropActions(targetOptions, null, map, context)
-					: pair.State == ComparisonState.Different
-						? WithDependents(pair, pair.Difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), map, context), options, context)
+					: pair.State == ComparisonState.Different && !recreated.Contains(pair)
+						? WithDependents(pair, pair.Difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), map, context), options, context, IsPending, recreated)
 						: ((DbObject)pair.Source).GetCreateActions(null, new List<DependencyInfo>(), map, options, comparison.TargetProvider.ServerInformation, context);
 				actions.AddRange(partActions ?? new List<ScriptAction>());
 			}
@@ -221,14 +252,20 @@ namespace Devart.DbForge.Compare
 			return actions;
 		}
 
+		/// <summary>A sequence's dependency on the table column that owns it.</summary>
+		private static bool IsOwnership(DependencyInfo dependency)
+			=> dependency.DbObject?.ObjectType == "Sequence" && dependency.DependsOn is IDbTable && dependency.DependsOnSubObject is IDbColumn;
+
 		private static IEnumerable<DependencyInfo> Dependencies(IDictionary<IDbObject, IList<DependencyInfo>> dependencies, IDbObject dbObject)
 			=> dependencies != null && dbObject != null && dependencies.TryGetValue(dbObject, out IList<DependencyInfo> list) ? list : Enumerable.Empty<DependencyInfo>();
 
 		/// <summary>
 		/// A change's actions between the removal and the restoring of the target objects that depend on the changed one
-		/// and that its actions affect (a view over an altered or dropped column).
+		/// and that its actions affect (a view over an altered or dropped column). A dependent that itself differs is
+		/// created again as the source has it: by its own part when that is still to come, else here.
 		/// </summary>
-		private List<ScriptAction> WithDependents(SchemaComparisonObject pair, IList<ScriptAction> actions, IOptionGroup options, ISchemaSyncContext context)
+		private List<ScriptAction> WithDependents(SchemaComparisonObject pair, IList<ScriptAction> actions, IOptionGroup options, ISchemaSyncContext context,
+			Func<IComparisonObject, bool> isPending, ISet<IComparisonObject> recreated)
 		{
 			var own = actions?.ToList() ?? new List<ScriptAction>();
 			if (!(pair.Target is ISynchronizableDbObject changed) || TargetDependencies == null)
@@ -242,11 +279,21 @@ namespace Devart.DbForge.Compare
 				IComparisonObject dependentPair = context.Target.GetSyncPair(dependent.Key);
 				if (!(dependent.Key is ISynchronizableDbObject synchronizable) || dependentPair?.State == ComparisonState.Target)
 					continue;
+				// the whole dependent dropped while it differs: created again from its source side
+				DbObject source = dependentPair?.State == ComparisonState.Different ? dependentPair.Source as DbObject : null;
+				IList<ScriptAction> CreateSource()
+				{
+					if (!isPending(dependentPair))
+						return source.GetCreateActions(null, null, null, options, source.ServerInformation, context) ?? new List<ScriptAction>();
+					recreated.Add(dependentPair);
+					return new List<ScriptAction>();
+				}
 				// a bound object (a view over the table, a trigger on its function) is dropped and created again
 				foreach (DbObject bound in dependent.Where(d => d.Type == DependencyType.Bind).Select(d => d.SubObject ?? d.DbObject).Distinct().OfType<DbObject>())
 				{
 					before.AddRange(bound.GetDropActions(options, null, null, context) ?? new List<ScriptAction>());
-					after.AddRange(bound.GetCreateActions(null, null, null, options, bound.ServerInformation, context) ?? new List<ScriptAction>());
+					after.AddRange(source != null && bound == dependent.Key ? CreateSource()
+						: bound.GetCreateActions(null, null, null, options, bound.ServerInformation, context) ?? new List<ScriptAction>());
 				}
 				if (dependent.All(d => d.Type == DependencyType.Bind))
 					continue;
@@ -254,7 +301,8 @@ namespace Devart.DbForge.Compare
 				var restoreMap = removeMap.Keys.ToDictionary(d => d, d => (IList<ScriptAction>)new List<ScriptAction>());
 				synchronizable.RemoveDependencies(removeMap, restoreMap, new List<DependencyInfo>(), dependentPair == null ? null : context.GetDifference(dependentPair), options, context);
 				before.AddRange(removeMap.Values.SelectMany(l => l).Where(a => !before.Contains(a)));
-				after.AddRange(restoreMap.Values.SelectMany(l => l).Where(a => !after.Contains(a)));
+				after.AddRange(source != null && removeMap.Keys.All(d => d.SubObject == null)
+					? CreateSource() : restoreMap.Values.SelectMany(l => l).Where(a => !after.Contains(a)));
 			}
 			return before.Concat(own).Concat(after).ToList();
 		}
@@ -285,7 +333,8 @@ namespace Devart.DbForge.Compare
 				return;
 			}
 			var target = (IDatabaseMetadataProvider)((DatabaseComparison)Comparison).TargetProvider;
-			new SchemaDirectSynchronizationStrategy { Target = target.ConnectionSupport }.Run(this);
+			bool single = ((DatabaseComparison)Comparison).SyncOptions.GetValue<bool>("ExecuteAsSingleTransaction");
+			new SchemaDirectSynchronizationStrategy { Target = target.ConnectionSupport, ExecuteAsSingleTransaction = single }.Run(this);
 		}
 
 		private sealed class SchemaSyncContext : ISchemaSyncContext, IPropertyProvider

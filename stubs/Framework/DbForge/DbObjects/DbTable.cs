@@ -578,6 +578,21 @@ namespace Devart.DbForge.DbObjects
 		public virtual string ReferencedConstraint { get; set; }
 		public string DeleteRule { get; set; }
 		public string UpdateRule { get; set; }
+
+		public override void CopyTo(DbObject o, bool copyOwner)
+		{
+			base.CopyTo(o, copyOwner);
+			var key = (DbForeignKey)o;
+			key.Enabled = Enabled;
+			key.ReferencedColumns.Clear();
+			key.ReferencedColumns.AddRange(ReferencedColumns);
+			key.ReferencedTableName = ReferencedTableName;
+			key.ReferencedTableSchema = ReferencedTableSchema;
+			key.ReferencedTableDatabase = ReferencedTableDatabase;
+			key.ReferencedConstraint = ReferencedConstraint;
+			key.DeleteRule = DeleteRule;
+			key.UpdateRule = UpdateRule;
+		}
 	}
 
 	public abstract class DbCheckConstraint : DbSubObject, IDbConstraint
