@@ -21,7 +21,8 @@ namespace Tests.Part004
 	/// Two throwaway databases whose schemas differ (a table only in one, a column added, a changed default, a view, a
 	/// function with another body, an index only in the source; a new table with a serial column, a key to another
 	/// table and a trigger whose function is new, a target-only trigger and its function, a column comment, a
-	/// varchar column made text under a view, a column dropped before a uniquely indexed one); dropped afterwards.
+	/// varchar column made text under a view, a column dropped before a uniquely indexed one; a key added to a table
+	/// both have, to the new serial one; a column dropped under a view that changes too); dropped afterwards.
 	/// </summary>
 	public sealed class TwoDatabases : IDisposable
 	{
@@ -46,7 +47,10 @@ namespace Tests.Part004
 				"CREATE VIEW customer_names AS SELECT id, name FROM customers",
 				"CREATE TABLE orders (id serial PRIMARY KEY, customer_id int REFERENCES customers(id), total numeric(10,2))",
 				"CREATE FUNCTION orders_touch() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN NEW.total := coalesce(NEW.total, 0); RETURN NEW; END'",
-				"CREATE TRIGGER orders_touch_trg BEFORE INSERT ON orders FOR EACH ROW EXECUTE FUNCTION orders_touch()");
+				"CREATE TRIGGER orders_touch_trg BEFORE INSERT ON orders FOR EACH ROW EXECUTE FUNCTION orders_touch()",
+				"CREATE TABLE lines (id int PRIMARY KEY, order_id int REFERENCES orders ON DELETE CASCADE)",
+				"CREATE TABLE dept (id int PRIMARY KEY, code text)",
+				"CREATE VIEW v_dept AS SELECT id, code FROM dept");
 			Execute(Target,
 				"CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'b')",
 				"CREATE TABLE same (id int)",
@@ -59,7 +63,10 @@ namespace Tests.Part004
 				"COMMENT ON COLUMN customers.note IS 'old comment'",
 				"CREATE VIEW customer_names AS SELECT id, name FROM customers",
 				"CREATE FUNCTION customers_audit() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'",
-				"CREATE TRIGGER customers_audit_trg AFTER UPDATE ON customers FOR EACH ROW EXECUTE FUNCTION customers_audit()");
+				"CREATE TRIGGER customers_audit_trg AFTER UPDATE ON customers FOR EACH ROW EXECUTE FUNCTION customers_audit()",
+				"CREATE TABLE lines (id int PRIMARY KEY, order_id int)",
+				"CREATE TABLE dept (id int PRIMARY KEY, code text, obsolete text)",
+				"CREATE VIEW v_dept AS SELECT id, code, obsolete FROM dept");
 		}
 
 		public string Source { get; }
@@ -144,6 +151,13 @@ namespace Tests.Part004
 				Assert.DoesNotContain("customers_email_uq", text);
 				Assert.True(text.IndexOf("DROP TRIGGER customers_audit_trg") < text.IndexOf("DROP FUNCTION IF EXISTS public.customers_audit"));
 				Assert.True(text.IndexOf("CREATE FUNCTION public.orders_touch") < text.IndexOf("CREATE TRIGGER orders_touch_trg"));
+				Assert.Contains("REFERENCES public.orders(id) ON DELETE CASCADE", text);
+
+				// executed on the target, a sync that fails part-way leaves it as it was and tells why
+				TwoDatabases.Execute(own.Target, "INSERT INTO lines VALUES (1, 99)");
+				Assert.Equal(CompareCommandLineProvider.ExitError, HostRun.Run(features, out output, Arguments(own, "/sync")));
+				Assert.Contains("lines_order_id_fkey", output);
+				TwoDatabases.Execute(own.Target, "DELETE FROM lines", "SELECT obsolete FROM v_dept", "SELECT 1 FROM only_tgt");
 				TwoDatabases.Execute(own.Target, PgTestDatabase.Split(text).ToArray());
 
 				Assert.Equal(0, HostRun.Run(features, out output, Arguments(own)));
