@@ -104,7 +104,8 @@ ORDER BY 2", connection))
 		/// <summary>Columns, keys, indexes, views, routines, triggers and sequences of schema s32, as the server describes them.</summary>
 		private const string Catalog = @"
 SELECT string_agg(d, E'\n' ORDER BY d) FROM (
-SELECT format('%s.%s %s %s %s %s', c.relname, a.attname, format_type(a.atttypid, a.atttypmod), a.attnotnull, a.attidentity, pg_get_expr(ad.adbin, ad.adrelid)) AS d
+SELECT format('%s.%s %s %s %s %s %s', c.relname, a.attname, format_type(a.atttypid, a.atttypmod), a.attnotnull, a.attidentity, pg_get_expr(ad.adbin, ad.adrelid),
+  pg_get_serial_sequence(c.oid::regclass::text, a.attname)) AS d
 FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid LEFT JOIN pg_attrdef ad ON ad.adrelid = a.attrelid AND ad.adnum = a.attnum
 WHERE c.relnamespace = 's32'::regnamespace AND a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r', 'p', 'v', 'm')
 UNION ALL SELECT relname || ' ' || pg_get_partkeydef(oid) FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind = 'p'
@@ -135,7 +136,11 @@ CREATE TABLE s32.sales (id int, at date) PARTITION BY RANGE (at);
 CREATE VIEW s32.product_view AS SELECT p.id, p.title, s.qty FROM s32.product p JOIN s32.stock s ON s.product_id = p.id;
 CREATE MATERIALIZED VIEW s32.stock_mv AS SELECT product_id, sum(qty) AS qty FROM s32.stock GROUP BY product_id;
 CREATE FUNCTION s32.total() RETURNS bigint LANGUAGE sql AS $$ SELECT sum(qty) FROM s32.stock $$;
-CREATE PROCEDURE s32.restock(n int) LANGUAGE plpgsql AS $$ BEGIN UPDATE s32.stock SET qty = qty + n; END $$;");
+CREATE PROCEDURE s32.restock(n int) LANGUAGE plpgsql AS $$ BEGIN UPDATE s32.stock SET qty = qty + n; END $$;
+CREATE TABLE s32.city (id serial PRIMARY KEY, name text, code varchar(5));
+CREATE TABLE s32.shop (id serial PRIMARY KEY, city_id int REFERENCES s32.city (id), name text);
+CREATE INDEX city_name_code_idx ON s32.city ((upper(name) || code));
+CREATE VIEW s32.shop_view AS SELECT s.id, s.name, c.name AS city FROM s32.shop s JOIN s32.city c ON c.id = s.city_id;");
 
 				// Picked newest first: the generator puts them in dependency order.
 				IDataConnectionSupport support = original.Connect(container);
@@ -143,7 +148,7 @@ CREATE PROCEDURE s32.restock(n int) LANGUAGE plpgsql AS $$ BEGIN UPDATE s32.stoc
 				using (PgSqlConnection connection = PgTestDatabase.Open(original.Name))
 				using (var command = new PgSqlCommand(@"
 SELECT CASE relkind WHEN 'v' THEN 'View' WHEN 'm' THEN 'MaterializedView' WHEN 'S' THEN 'Sequence' ELSE 'Table' END, oid::bigint
-FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('r', 'p', 'v', 'm') OR oid = 's32.stock_seq'::regclass
+FROM pg_class WHERE relnamespace = 's32'::regnamespace AND relkind IN ('r', 'p', 'v', 'm', 'S')
 UNION ALL SELECT CASE prokind WHEN 'p' THEN 'Procedure' ELSE 'Function' END, oid::bigint FROM pg_proc WHERE pronamespace = 's32'::regnamespace
 ORDER BY 2 DESC", connection))
 				using (var reader = command.ExecuteReader())
@@ -153,6 +158,10 @@ ORDER BY 2 DESC", connection))
 
 				copy.RunScript(types + script);
 				Assert.Equal(PgTestDatabase.Execute(original.Name, Catalog), PgTestDatabase.Execute(copy.Name, Catalog));
+
+				// The drop goes dependents first and leaves nothing of them.
+				original.RunScript(container.Resolve<ISqlScriptGenerator>().Generate(picked, GenerateContentType.Drop));
+				Assert.Equal(DBNull.Value, PgTestDatabase.Execute(original.Name, Catalog));
 			}
 		}
 	}

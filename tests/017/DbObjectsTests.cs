@@ -196,8 +196,9 @@ namespace Tests.Part017
 			var factory = db.Container.Resolve<ISerializersFactory>();
 			var context = new SnapshotContext(db.Connection);
 			string path = Path.Combine(Path.GetTempPath(), db.DatabaseName + ".snap");
-			PgSqlTable items = db.Find<PgSqlTable>("Table", "items");
-			string tableDdl = items.GetDdlText(new OptionGroup(), items.ServerInformation);
+			// orders.mood is of a user type, written with its schema.
+			string[] tableDdl = new[] { "items", "orders" }.Select(n => db.Find<PgSqlTable>("Table", n)).Select(t => t.GetDdlText(new OptionGroup(), t.ServerInformation)).ToArray();
+			Assert.Contains("mood \"s17\".mood", tableDdl[1]);
 			try
 			{
 				var helper = new PgSqlSnapshotHelper();
@@ -208,8 +209,8 @@ namespace Tests.Part017
 				PgSqlSchema schema = loaded.GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == DbObjectsFixture.Schema);
 				Assert.Equal(Names(db.Schema17.GetCollection("Table")), Names(schema.GetCollection("Table")));
 				Assert.Equal(Names(db.Schema17.GetCollection("View")), Names(schema.GetCollection("View")));
-				PgSqlTable read = schema.GetCollection("Table").Cast<PgSqlTable>().Single(t => t.Name == "items");
-				Assert.Equal(tableDdl, read.GetDdlText(new OptionGroup(), read.ServerInformation));
+				Assert.Equal(tableDdl, new[] { "items", "orders" }.Select(n => schema.GetCollection("Table").Cast<PgSqlTable>().Single(t => t.Name == n))
+					.Select(t => t.GetDdlText(new OptionGroup(), t.ServerInformation)));
 
 				// The view's SQL and the function's body come back with them.
 				PgSqlView view = schema.GetCollection("View").Cast<PgSqlView>().Single(v => v.Name == "cheap_items");

@@ -31,10 +31,11 @@ namespace Tests.Part021
   amount decimal(8, 2)
 ) DISTSTYLE KEY DISTKEY (seller_id) COMPOUND SORTKEY (sold_at, id);
 COPY sales FROM 's3://bucket/sales/' IAM_ROLE 'arn:aws:iam::123456789012:role/r' FORMAT AS CSV IGNOREHEADER 1;
-SELECT seller_id, sum(amount) AS total FROM sales WHERE sold_at > '2024-01-01' GROUP BY seller_id ORDER BY total DESC LIMIT 10;");
+SELECT seller_id, sum(amount) AS total FROM sales WHERE sold_at > '2024-01-01' GROUP BY seller_id ORDER BY total DESC LIMIT 10;
+CREATE TABLE t (id int IDENTITY(1,1), down int IDENTITY(-1,1));");
 
 			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
-			Assert.Equal(new[] { "CREATE", "COPY", "SELECT" }, parser.RootNode.Children.Select(n => n.Name));
+			Assert.Equal(new[] { "CREATE", "COPY", "SELECT", "CREATE" }, parser.RootNode.Children.Select(n => n.Name));
 		}
 
 		[Fact]

@@ -6,7 +6,7 @@ using Devart.DbForge.Snapshot;
 namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 {
 	/// <summary>
-	/// Reads the array dimension and the user-defined type name, and any other element goes to the
+	/// Reads the array dimension, the user-defined type name and its schema, and any other element goes to the
 	/// base column type reader.
 	/// </summary>
 	public sealed class PgSqlColumnTypeSnapshotReader : DbColumnTypeSnapshotDeserializeReader
@@ -28,6 +28,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 					break;
 				case "UserDefinedName":
 					columnType.UserDefinedName = SnapshotUtils.ReadField(reader);
+					break;
+				case "SchemaName":
+					columnType.SchemaName = SnapshotUtils.ReadField(reader);
 					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);

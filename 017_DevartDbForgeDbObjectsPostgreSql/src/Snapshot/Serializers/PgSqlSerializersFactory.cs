@@ -8,7 +8,7 @@ using Devart.Shell;
 namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
 {
   /// <summary>
-  /// Writes the PostgreSQL array dimension and domain name after the common type elements.
+  /// Writes the PostgreSQL array dimension, domain name and the schema of a user type after the common type elements.
   /// </summary>
   public sealed class PgSqlColumnTypeSnapshotSerializer : DbColumnTypeSnapshotSerializer
   {
@@ -22,6 +22,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Serializers
       base.Serialize(writer, snapshotContext, obj);
       writer.WriteElementString("Dimension", pgColumnType.Dimension.ToString());
       writer.WriteElementString("UserDefinedName", pgColumnType.UserDefinedName);
+      writer.WriteElementString("SchemaName", pgColumnType.SchemaName);
     }
   }
   public sealed class PgSqlDdlTriggerSnapshotSerializer : PgSqlTriggerSnapshotSerializer

@@ -44,7 +44,11 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
 
 		protected IServerInformation GetServerInfo() => Context.ServerInfo;
 
-		protected IEnumerable<string> GetExpressionColumns(string expression) => SplitPartition(expression);
+		/// <summary>
+		/// The expressions of an index or partition key, each in its own parentheses, as CREATE INDEX and PARTITION BY
+		/// take an expression that is not a bare function call, e.g. (upper(name) || code::text).
+		/// </summary>
+		protected IEnumerable<string> GetExpressionColumns(string expression) => SplitPartition(expression).Select(e => "(" + e + ")");
 
 		/// <summary>
 		/// Splits proargnames text on commas outside double quotes; a quoted name keeps its quotes only when it is

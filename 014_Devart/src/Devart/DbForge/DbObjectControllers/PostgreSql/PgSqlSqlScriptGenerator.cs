@@ -1,6 +1,7 @@
 using Devart.DbForge;
 using Devart.DbForge.DbObjectControllers;
 using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.DbForge.Repository;
@@ -38,11 +39,23 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
                 StringBuilder result = new StringBuilder();
                 var models = this.LoadModels(dbObjects);
                 // In dependency order: the order the server made the objects in (by oid), so a
-                // function comes after the table it reads and a table after its sequence.
+                // function comes after the table it reads and a table after its sequence; a drop
+                // goes the other way, dependents first.
                 if (tryOrderObjects) {
-                    models = models.OrderBy(m => m.ObjectId).ToList();
+                    models = contentType == GenerateContentType.Drop ? models.OrderByDescending(m => m.ObjectId).ToList() : models.OrderBy(m => m.ObjectId).ToList();
                 }
+                // A sequence owned by a column (serial) comes before the table that reads it, so it
+                // is made without its owner and takes it once every table exists.
+                var ownerships = new List<string>();
                 foreach (var m in models) {
+                    var sequence = m as PgSqlSequenceModel;
+                    if (contentType == GenerateContentType.Create && sequence?.OwnerColumn != null) {
+                        var nameConverter = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<ISchemaObjectNameConverter>();
+                        var column = sequence.OwnerColumn;
+                        ownerships.Add("alter sequence " + nameConverter.Build(SchemaObjectNameFormat.NameOnly, sequence.Parent.Name, sequence.Name) + " owned by "
+                            + nameConverter.Build(SchemaObjectNameFormat.NameOnly, column.Parent.Parent.Name, column.Parent.Name, column.Name) + ";");
+                        sequence.OwnerColumn = null;
+                    }
                     var script = scriptBuilder.GetDdlText(m, contentType);
 
                     if (!string.IsNullOrEmpty(script)) {
@@ -55,6 +68,9 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
                         result.Append(script ?? "");
                     }
 
+                }
+                foreach (var ownership in ownerships) {
+                    result.AppendLine().AppendLine().Append(ownership);
                 }
                 return result.ToString();
             }

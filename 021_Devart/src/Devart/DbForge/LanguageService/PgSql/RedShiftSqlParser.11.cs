@@ -266,7 +266,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             
             // A leading Number token is taken as the optional sign. Without it the value goes
             // straight to the integer match, for example 5 rather than -5.
-            if ( (LA364_0 == 9) )
+            if ( (LA364_0 == Number) )
             {
                 alt364 = 1;
             }
@@ -316,7 +316,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     public void numberSign() { unchecked {
         try
         {
-            Match(input,9,FOLLOW_Number_in_numberSign9864, PHRASE_FOLLOW_Number_in_numberSign9864); if (failed) return ;
+            Match(input,Number,FOLLOW_Number_in_numberSign9864, PHRASE_FOLLOW_Number_in_numberSign9864); if (failed) return ;
             // NoWS runs only outside backtracking, so speculative parses do not apply it. It
             // follows the sign so the number that comes next is read as adjacent to it.
             if ( backtracking == 0 )
@@ -358,7 +358,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             int LA365_0 = input.LA(1);
             EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_540), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
             
-            if ( (LA365_0 == 9) )
+            if ( (LA365_0 == Number) )
             {
                 alt365 = 1;
             }

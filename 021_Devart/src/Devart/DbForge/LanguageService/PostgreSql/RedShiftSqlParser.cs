@@ -36,6 +36,8 @@ using Devart.Shell;
         public new const int MySqlIdentifierQuotedAtIdentifier = 41;
         public new const int PredefinedIdentifier = 56;
         public new const int IntegerDecimalNumber = 9;
+        /// <summary>The sign numberSign matches before a number: the lexer's MinusSign, as in IDENTITY(-1, 1).</summary>
+        public const int Number = 80;
         public new const int TodoMultiLine = 55;
         public new const int PostgreCustomOperator = 45;
         public new const int ProgramDelimiter = 27;
