@@ -1,7 +1,7 @@
 // Stand-in for the standalone shell's SQL document window: the .sql document's editor above its results, the script run
 // through the provider's registered executor with each result set in the data editor's grid, SQL documents that other
 // parts open (Retrieve Data, Generate Script As) in tabs, and code completion in its plainest form: the registered
-// member list at the caret on Ctrl+Space or after a dot.
+// member list at the caret on Ctrl+Space or after a dot, narrowed as the name is typed (the editor keeps the focus).
 namespace Devart.Shell.Host
 {
 	using System;
@@ -67,7 +67,7 @@ namespace Devart.Shell.Host
 		{
 			private readonly TabControl results = new TabControl { Dock = DockStyle.Fill, Name = "Results" };
 			private readonly TextBox output = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Name = "Output" };
-			private readonly ListBox members = new ListBox { Visible = false, Width = 300, Height = 160, Name = "MemberList" };
+			private readonly ListBox members = new ListBox { Visible = false, Width = 300, Height = 160, Name = "MemberList", TabStop = false };
 			private readonly HashSet<IDeclaration> described = new HashSet<IDeclaration>();
 			private IList<IDeclaration> server;
 			private ServerScopeDescriber describer;
@@ -95,18 +95,27 @@ namespace Devart.Shell.Host
 						e.SuppressKeyPress = true;
 						ShowMembers();
 					}
+					// the open list takes Up/Down/Enter/Escape; the editor keeps the focus and every other key
+					else if (members.Visible && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape))
+					{
+						e.Handled = e.SuppressKeyPress = true;
+						if (e.KeyCode == Keys.Enter)
+							InsertMember();
+						else if (e.KeyCode == Keys.Escape)
+							HideMembers();
+						else
+							members.SelectedIndex = Math.Max(0, Math.Min(members.Items.Count - 1, members.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1)));
+					}
 				};
 				Editor.KeyPress += (s, e) =>
 				{
 					if (e.KeyChar == '.')
 						Editor.BeginInvoke((Action)ShowMembers);
 				};
-				members.KeyDown += (s, e) =>
+				Editor.TextChanged += (s, e) =>
 				{
-					if (e.KeyCode == Keys.Enter)
-						InsertMember();
-					else if (e.KeyCode == Keys.Escape)
-						HideMembers();
+					if (members.Visible)
+						Editor.BeginInvoke((Action)NarrowMembers);
 				};
 				members.DoubleClick += (s, e) => InsertMember();
 			}
@@ -211,7 +220,24 @@ namespace Devart.Shell.Host
 				members.SelectedIndex = 0;
 				members.Visible = true;
 				members.BringToFront();
-				members.Focus();
+			}
+
+			/// <summary>Keeps the entries that start with the name typed since the list opened; hides the list when none
+			/// does or the caret left the name.</summary>
+			private void NarrowMembers()
+			{
+				int caret = Editor.SelectionStart;
+				string typed = caret >= memberStart && caret <= Editor.TextLength ? Editor.Text.Substring(memberStart, caret - memberStart) : null;
+				string[] shown = typed == null || typed.Any(c => !char.IsLetterOrDigit(c) && c != '_' && c != '"') ? new string[0]
+					: Members.Select(m => m.Text).Where(t => t.StartsWith(typed, StringComparison.OrdinalIgnoreCase) || t.TrimStart('"').StartsWith(typed.TrimStart('"'), StringComparison.OrdinalIgnoreCase)).ToArray();
+				if (shown.Length == 0)
+				{
+					HideMembers();
+					return;
+				}
+				members.Items.Clear();
+				members.Items.AddRange(shown);
+				members.SelectedIndex = 0;
 			}
 
 			private void HideMembers()

@@ -30,15 +30,19 @@ namespace Tests.Part019
 			// A PL/pgSQL body (LANGUAGE after it) offers the parameters and its DECLAREd variables in its select lists and statements.
 			const string pl = "CREATE FUNCTION g(a int) RETURNS int AS $$ DECLARE v int; BEGIN SELECT  ; v :=  ; RETURN  ; END $$ LANGUAGE plpgsql;";
 			foreach (int caret in new[] { pl.IndexOf("SELECT") + 7, pl.IndexOf(":=") + 3, pl.LastIndexOf("RETURN") + 7 })
-				Assert.Equal(new[] { "a", "g", "v" }, list.GetMembers(pl, caret, new List<IDeclaration>(), owners).Select(i => i.Text));
+				Assert.Equal(new[] { "a", "g", "v" }, list.GetMembers(pl, caret, new List<IDeclaration>(), owners).Where(i => i.Declaration != null).Select(i => i.Text).OrderBy(t => t));
+			// a SELECT's FROM item with an alias: its columns in the select list and after the alias
+			const string select = "CREATE TABLE tab (c1 int, c2 text);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN SELECT  FROM tab o; SELECT o. FROM tab o; END $$ LANGUAGE plpgsql;";
+			Assert.Equal(new[] { "c1", "c2" }, list.GetMembers(select, select.IndexOf("SELECT") + 7, new List<IDeclaration>(), owners).Take(2).Select(i => i.Text));
+			Assert.Equal(new[] { "c1", "c2" }, list.GetMembers(select, select.IndexOf("o.") + 2, new List<IDeclaration>(), owners).Select(i => i.Text));
 			// PERFORM's WHERE: the FROM item's columns beside the parameters.
 			const string perform = "CREATE TABLE tab (c1 int, c2 text);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN PERFORM 1 FROM tab WHERE  ; END $$ LANGUAGE plpgsql;";
-			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(perform, perform.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Select(i => i.Text));
+			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(perform, perform.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Where(i => i.Declaration != null).Select(i => i.Text).OrderBy(t => t));
 			// UPDATE's target (a place named by its token number): the tables; its WHERE condition: the target's columns beside the parameters.
 			const string update = "CREATE TABLE tab (c1 int, c2 text); CREATE TABLE other (o1 int);\nCREATE FUNCTION g(a int) RETURNS int AS $$ BEGIN UPDATE  SET c1 = a; END $$ LANGUAGE plpgsql;";
-			Assert.Equal(new[] { "other", "tab" }, list.GetMembers(update, update.IndexOf("UPDATE") + 7, new List<IDeclaration>(), owners).Select(i => i.Text));
+			Assert.Equal(new[] { "other", "tab" }, list.GetMembers(update, update.IndexOf("UPDATE") + 7, new List<IDeclaration>(), owners).Where(i => i.Declaration != null).Select(i => i.Text));
 			string where = update.Replace("UPDATE  SET c1 = a;", "UPDATE tab SET c1 = a WHERE  ;");
-			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(where, where.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Select(i => i.Text));
+			Assert.Equal(new[] { "a", "c1", "c2", "g" }, list.GetMembers(where, where.IndexOf("WHERE") + 6, new List<IDeclaration>(), owners).Where(i => i.Declaration != null).Select(i => i.Text).OrderBy(t => t));
 		}
 	}
 }

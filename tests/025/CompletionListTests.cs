@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
 using Devart.DbForge.SqlComplete;
@@ -65,7 +66,7 @@ namespace Tests.Part025
 					Assert.Contains(q("sales") + "." + q("items"), from);
 					Assert.Contains(q("pg_class"), from);
 					IDeclaration[] columns = list.GetMembers("SELECT  FROM orders", 7, server, owners).Select(i => i.Declaration)
-						.Where(d => d.Type == DeclarationType.Column).ToArray();
+						.Where(d => d?.Type == DeclarationType.Column).ToArray();
 					Assert.Subset(new HashSet<string>(columns.Select(c => c.Name)), new HashSet<string> { "id", "note" });
 					Assert.All(columns, c => Assert.Equal("orders", c.Parent.Name));
 
@@ -111,7 +112,27 @@ namespace Tests.Part025
 					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t JOIN suppliers s ON |")), new HashSet<string> { q("id"), q("note"), q("sid"), q("sname"), q("t"), q("s") });
 					// its USING list: the columns of both sides
 					Assert.Subset(new HashSet<string>(At("SELECT * FROM mytable t LEFT JOIN suppliers s USING (|)")), new HashSet<string> { q("id"), q("note"), q("sid") });
-					Assert.Equal(new[] { q("inventory") + "." + q("stock") }, At("SELECT * FROM inventory.st|"));
+					// a name typed after a schema: the entry completes the name, the schema stays as typed; the list narrows as
+					// the name is typed and closes at a character no name holds, the text as typed
+					Assert.Equal(new[] { q("stock") }, At("SELECT * FROM inventory.st|"));
+					view.InsertMember();
+					Assert.Equal("SELECT * FROM inventory." + q("stock"), view.Editor.Text);
+					At("SELECT * FROM |");
+					view.Editor.SelectedText = "sup";
+					Application.DoEvents();
+					Assert.Equal(new[] { q("suppliers") }, view.MemberList.Items.Cast<string>());
+					view.Editor.SelectedText = " s";
+					Application.DoEvents();
+					Assert.False(view.MemberList.Visible);
+					Assert.Equal("SELECT * FROM sup s", view.Editor.Text);
+					// keywords beside the columns and functions (the statement's columns first); after a FROM item the clauses
+					// and joins, no tables
+					string[] select = At("SELECT | FROM mytable");
+					Assert.Subset(new HashSet<string>(view.Members.TakeWhile(m => m.Declaration?.Type == DeclarationType.Column).Select(m => m.Text)), new HashSet<string> { q("id"), q("note") });
+					Assert.Subset(new HashSet<string>(select), new HashSet<string> { "DISTINCT", "CASE", q("abs") });
+					string[] after = At("SELECT * FROM mytable |");
+					Assert.Subset(new HashSet<string>(after), new HashSet<string> { "WHERE", "JOIN", "LEFT", "ORDER" });
+					Assert.DoesNotContain(q("suppliers"), after);
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);

@@ -178,6 +178,8 @@ namespace Devart.DbForge.DeclarationRepository
 		{
 			var declaration = new CompositeDeclaration(Convert.ToString(parameters[0]), parameters.Length > 1 ? parameters[1] as BitSet : DeclarationType.None, null, null);
 			declaration.Properties.SetProperty("IsVirtual", true);
+			if (parameters.Length > 2 && parameters[2] is TextSpan span)
+				declaration.Properties.SetProperty("Span", span);
 			CurrentScope.Members.Add(declaration);
 			return declaration;
 		}

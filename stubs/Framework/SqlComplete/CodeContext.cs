@@ -26,21 +26,27 @@ namespace Devart.DbForge.SqlComplete.Core.Contexts
 
 	public class KeywordItem
 	{
-		public KeywordItem(int token, string text)
+		public KeywordItem(int token, string text, bool isFunction = false)
 		{
 			Token = token;
 			Text = text;
+			IsFunction = isFunction;
 		}
 
 		public int Token { get; }
 		public string Text { get; }
+		/// <summary>True for a keyword that names a built-in function.</summary>
+		public bool IsFunction { get; }
 	}
 
-	/// <summary>Keyword filters a context applies (keywords are not listed by this build's completion).</summary>
+	/// <summary>Keyword filters a context applies: false drops the keyword from the list.</summary>
 	public static class KeywordFilter
 	{
-		public static bool ExcludeDataType(KeywordItem item) => true;
-		public static bool ExcludeFunction(KeywordItem item) => true;
+		/// <summary>The provider's syntax schema (the code contexts factory sets it): which keywords are data types.</summary>
+		public static Devart.DbForge.LanguageService.ISyntaxSchema SyntaxSchema { get; set; }
+
+		public static bool ExcludeDataType(KeywordItem item) => SyntaxSchema == null || !SyntaxSchema.IsDataType(item.Token, null);
+		public static bool ExcludeFunction(KeywordItem item) => !item.IsFunction;
 	}
 
 	public interface ICodeContext
@@ -230,6 +236,8 @@ namespace Devart.DbForge.SqlComplete.Core.ContextDetection
 			Container = container;
 			if (container.IsRegistered<IServerTypesTree>())
 				CodeContext.TypesTree = container.Resolve<IServerTypesTree>();
+			if (container.IsRegistered<Devart.DbForge.LanguageService.ISyntaxSchema>())
+				KeywordFilter.SyntaxSchema = container.Resolve<Devart.DbForge.LanguageService.ISyntaxSchema>();
 		}
 
 		protected IIocContainer Container { get; }

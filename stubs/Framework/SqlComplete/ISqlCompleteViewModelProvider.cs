@@ -17,9 +17,14 @@ namespace Devart.DbForge.SqlComplete.Core.Features.Common.Utils
 
 	public class ContextHelperFactory : IContextHelperFactory { }
 
+	/// <summary>Orders completion items of one rank: by their text, a declaration before a keyword of the same text.</summary>
 	public class KeywordComparer : IComparer<ICompletionItem>
 	{
-		public int Compare(ICompletionItem x, ICompletionItem y) => 0;
+		public int Compare(ICompletionItem x, ICompletionItem y)
+		{
+			int byText = string.Compare(x?.Text, y?.Text, System.StringComparison.OrdinalIgnoreCase);
+			return byText != 0 ? byText : (x?.Options ?? CompletionTextOptions.None).CompareTo(y?.Options ?? CompletionTextOptions.None);
+		}
 	}
 }
 

@@ -1,8 +1,9 @@
 // Stand-in for the completion engine's member list (Devart.DbForge.SqlComplete.Core.Features.MemberList): the list for
 // a script and caret: the provider's parser names the place (code context) and declares the statement's table sources
 // in the script scope; the provider's code contexts factory says what the place offers; the columns of the table
-// sources (the script's own tables first) and what the provider's search tree finds in the server's declarations are
-// listed, ranked by the provider's priorities, each with the text the provider's name generator inserts.
+// sources (the script's own tables first), what the provider's search tree finds in the server's declarations and the
+// keywords the parser takes at the caret are listed, ranked by the provider's priorities and keyword order, each with
+// the text the provider's name generator inserts.
 namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 {
 	using System;
@@ -15,6 +16,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 	using Devart.DbForge.SqlComplete.Core.Contexts;
 	using Devart.DbForge.SqlComplete.Core.Features.Common.Generators;
 	using Devart.DbForge.SqlComplete.Core.Features.Common.Interfaces;
+	using Devart.DbForge.SqlComplete.Core.Features.Common.Utils;
 	using Devart.DbForge.SqlComplete.Core.Search;
 	using Devart.Shell;
 	using Devart.Shell.Common;
@@ -43,11 +45,23 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			DeclarationType.MaterializedView, DeclarationType.CteTable, DeclarationType.TableValuedFunction, DeclarationType.Procedure, DeclarationType.Function,
 			DeclarationType.Schema, DeclarationType.Database };
 
+		/// <summary>The kinds a statement declares itself (its table sources' columns, aliases, a routine's variables and
+		/// parameters): where a context does not rank them they come first, in this order.</summary>
+		protected virtual List<BitSet> GetStatementDeclarationPriorities() => new List<BitSet> { DeclarationType.Column, DeclarationType.Alias,
+			DeclarationType.SelectListAlias, DeclarationType.ColumnAlias, DeclarationType.DmlAlias, DeclarationType.Variable, DeclarationType.Parameter };
+
 		public int GetPriority(CodeContexts context, BitSet type)
-			=> contextPriorities.TryGetValue(context, out Dictionary<BitSet, int> priorities) && type != null && priorities.TryGetValue(type, out int p) ? p : int.MaxValue;
+		{
+			if (type == null)
+				return int.MaxValue;
+			if (contextPriorities.TryGetValue(context, out Dictionary<BitSet, int> priorities) && priorities.TryGetValue(type, out int p))
+				return p;
+			List<BitSet> statement = GetStatementDeclarationPriorities();
+			return statement.Contains(type) ? statement.IndexOf(type) - statement.Count : int.MaxValue;
+		}
 	}
 
-	public class MemberListItem
+	public class MemberListItem : ICompletionItem
 	{
 		public MemberListItem(IDeclaration declaration, string text)
 		{
@@ -55,8 +69,17 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			Text = text;
 		}
 
+		/// <summary>A keyword's entry (no declaration).</summary>
+		public MemberListItem(KeywordItem keyword)
+		{
+			Keyword = keyword;
+			Text = keyword.Text;
+		}
+
 		public IDeclaration Declaration { get; }
+		public KeywordItem Keyword { get; }
 		public string Text { get; }
+		public CompletionTextOptions Options => Keyword != null ? CompletionTextOptions.TextOnly : CompletionTextOptions.None;
 	}
 
 	public class MemberListViewModelProvider : ISqlCompleteViewModelProvider, ISearchStrategyParameters
@@ -87,7 +110,8 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			string before = text.Substring(0, caret);
 			var at = new Point(caret - before.LastIndexOf('\n') - 1, before.Count(c => c == '\n'));
 			bool NotAfter(Point p, Point q) => p.Y < q.Y || (p.Y == q.Y && p.X <= q.X);
-			CodeContexts place = places.Opened.LastOrDefault(p => NotAfter(p.Start, at) && (p.End == null || NotAfter(at, p.End.Value))).Id;
+			(CodeContexts Id, Point Start, Point? End) opened = places.Opened.LastOrDefault(p => NotAfter(p.Start, at) && (p.End == null || NotAfter(at, p.End.Value)));
+			CodeContexts place = opened.Id;
 			var factory = container.Resolve<ICodeContextsFactory>();
 			ICodeContext context = factory.CreateContext(place);
 			(factory as CodeContextsFactory)?.ApplyAdjustments(context);
@@ -104,25 +128,77 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			// the table sources of the innermost statement scope (a script item's) the caret stands in
 			IDeclaration statement = Declarations(script.Root).LastOrDefault(d => d.Name == nameof(ScriptScopeType.Statement) && d.Properties.GetProperty("Start") is Point s && NotAfter(s, at)
 				&& !(d.Properties.GetProperty("End") is Point e && !NotAfter(at, e)));
-			if (context.Types.Intersects(DeclarationType.Column))
+			// a table-source place whose table the statement already named before the caret (FROM t |) takes no other name
+			bool named = context is TableSourceContext && Declarations(statement ?? script.Root).Any(d => d.Type == DeclarationType.TableSource
+				&& d.Properties.GetProperty("Span") is TextSpan span && NotAfter(opened.Start, span.Start) && !NotAfter(at, span.End));
+			if (named)
+				found.Clear();
+			else if (context.Types.Intersects(DeclarationType.Column))
 				found.AddRange(TableSources(statement ?? script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, Declarations(script.Root), serverDeclarations)).OfType<ICompositeDeclaration>()
 					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
 			// The script's own declarations of the kinds the place offers (its common table expressions, aliases ...); columns
 			// come only through the table sources.
-			if (qualifier == null)
+			if (qualifier == null && !named)
 				found.AddRange(Declarations(script.Root).Where(d => d.Type != null && d.Type.Intersects(context.Types) && d.Type != DeclarationType.TableSource
 					&& d.Type != DeclarationType.Column && !d.Properties.GetProperty<bool>("IsVirtual")));
 			var builderContext = new BuilderContext(input, TypeMap.ToDbObjectType(context.Types), TypeMap.ToDbObjectType(context.OwnerTypes), this);
-			found.AddRange(container.Resolve<SearchTreeBuilder>().Build(builderContext).Find(serverDeclarations));
+			if (!named)
+				found.AddRange(container.Resolve<SearchTreeBuilder>().Build(builderContext).Find(serverDeclarations));
 
 			var priorities = container.IsRegistered<IDeclarationsPriorityManager>() ? container.Resolve<IDeclarationsPriorityManager>() : new DeclarationsPriorityManager();
 			var generator = container.Resolve<NameGenerator>();
+			// a name typed after a qualifier is completed alone: the qualifier stays as typed
 			GenerationSettings settings = new GenerationSettings().Set("DefaultOwners", defaultOwners).Set("SearchCriteria", input)
-				.Set("Qualification", QualificationType.SchemaName);
-			return found.Distinct().Where(d => d.Name != null && d.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && context.DeclarationFilterPredicate(d, this))
+				.Set("Qualification", qualifier == null ? QualificationType.SchemaName : QualificationType.None);
+			IEnumerable<(int Rank, MemberListItem Item)> items = found.Distinct().Where(d => d.Name != null && d.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && context.DeclarationFilterPredicate(d, this))
 				.Select(d => (context as CodeContext)?.WrapDeclaration(d) ?? d)
-				.OrderBy(d => priorities.GetPriority(place, d.Type)).ThenBy(d => d.Name, StringComparer.OrdinalIgnoreCase)
-				.Select(d => new MemberListItem(d, generator.GenerateDeclaration(d, settings))).ToList();
+				.Select(d => (priorities.GetPriority(place, d.Type), new MemberListItem(d, generator.GenerateDeclaration(d, settings))));
+			// the keywords the statement takes at the caret (through the place's filter unless its name is given) rank after the
+			// kinds the place ranks, before the others
+			if (input.Count <= 1)
+				items = items.Concat(Keywords(text, statement?.Properties.GetProperty("Start") as Point?, caret - prefix.Length, serverDeclarations)
+					.Where(k => k.Text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && (named || ((context as CodeContext)?.KeywordFilter?.Invoke(k) ?? true)))
+					.Select(k => (int.MaxValue - 1, new MemberListItem(k))));
+			IComparer<ICompletionItem> order = container.IsRegistered<IComparer<ICompletionItem>>() ? container.Resolve<IComparer<ICompletionItem>>() : new KeywordComparer();
+			return items.OrderBy(i => i.Rank).ThenBy(i => (ICompletionItem)i.Item, order).Select(i => i.Item).ToList();
+		}
+
+		/// <summary>The keywords the provider's parser takes at <paramref name="at"/>: the statement's text up to there with the
+		/// keyword after it parses with errors at its end only. A keyword that may stand as a name is tried only where no name can.</summary>
+		private IEnumerable<KeywordItem> Keywords(string text, Point? statementStart, int at, IEnumerable<IDeclaration> server)
+		{
+			int start = 0;
+			if (statementStart is Point s)
+			{
+				for (int line = 0; line < s.Y && start >= 0; line++)
+					start = text.IndexOf('\n', start) + 1;
+				start = Math.Max(0, Math.Min(at, start + s.X));
+			}
+			string before = text.Substring(start, at - start);
+			var schema = container.Resolve<ISyntaxSchema>();
+			ISqlParser trial = null;
+			bool Takes(string next)
+			{
+				ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(container.Resolve<ITokenSourceProvider>().GetTokens(before + next, true), null);
+				trial = container.Resolve<ISqlParser>(stream);
+				trial.AddActionTarget(new Places(container.Resolve<IScopeProviderFactory>().GetScriptScopeProvider(new ScriptScopeSettings()), stream));
+				try
+				{
+					trial.Parse(null, new ParseOptions(ParseRequest.Full));
+				}
+				catch (Exception)
+				{
+					return false;
+				}
+				return trial.Errors.All(e => e.Token == null || e.Token.Type == global::Antlr.Runtime.Token.EOF);
+			}
+			if (!Takes(string.Empty))
+				return Enumerable.Empty<KeywordItem>();
+			bool nameStands = Takes(" zz");
+			string[] names = ((global::Antlr.Runtime.BaseRecognizer)trial).TokenNames;
+			var functions = new HashSet<string>(server.SelectMany(d => new[] { d }.Concat(Declarations(d))).Where(d => d.Type == DeclarationType.BuiltInFunction).Select(d => d.Name), StringComparer.OrdinalIgnoreCase);
+			return Enumerable.Range(0, names.Length).Where(t => schema.IsKeyword(t) && !(nameStands && schema.IsIdentifier(t, true, true)) && Takes(" " + names[t]))
+				.Select(t => new KeywordItem(t, names[t].ToUpperInvariant(), functions.Contains(names[t]))).ToList();
 		}
 
 		private static IEnumerable<IDeclaration> Declarations(IDeclaration scope)

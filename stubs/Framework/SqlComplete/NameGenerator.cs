@@ -99,6 +99,8 @@ namespace Devart.DbForge.DeclarationRepository
 	public interface ICompletionItem
 	{
 		CompletionTextOptions Options { get; }
+		/// <summary>The text the list shows and inserts.</summary>
+		string Text { get; }
 	}
 }
 

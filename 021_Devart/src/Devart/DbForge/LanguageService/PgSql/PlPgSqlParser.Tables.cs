@@ -66,10 +66,11 @@ public partial class PlPgSqlParser
 	public static readonly int[] CHECK_ARRAY_1013 = new int[] { 16, 75, 527, 612, 616, 683, 685, 687, 688, 691, 692, 693, 937, 1153, 1658, 1664, 1665, 1683, 1684, 1815, 1834, 1853, 1990, 2094, 2101, 2138, 2206, 2224, 2295, 2360, 2412, 2413, 2414, 2415, 2416, 2417, 2418, 2419 };
 	public static readonly int[] CHECK_ARRAY_1014 = new int[] {  };
 	public static readonly int[] CHECK_ARRAY_1015 = null;
-	public static readonly int[] CHECK_ARRAY_1016 = null;
+	// the labels of tableReference's decision after a (qualified) name: a name there is the item's alias (Declaration)
+	public static readonly int[] CHECK_ARRAY_1016 = new int[] { -1, 26, 75, 76, 77, 79, 83, 236, 669, 673, 922, 974, 1070, 1083, 1152, 1154, 1230, 1314, 1518, 1535, 1605, 1665, 1669, 1694, 1774, 1828, 1833, 1843, 2090, 2094, 2231, 2339, 2362, 2388, 2392, 2395 };
 	public static readonly int[] CHECK_ARRAY_1017 = null;
 	public static readonly int[] CHECK_ARRAY_1018 = null;
-	public static readonly int[] CHECK_ARRAY_1019 = null;
+	public static readonly int[] CHECK_ARRAY_1019 = new int[] { -1, 26, 75, 76, 77, 79, 83, 236, 669, 673, 922, 974, 1070, 1083, 1152, 1154, 1230, 1314, 1518, 1535, 1605, 1665, 1669, 1694, 1774, 1828, 1833, 1843, 2090, 2094, 2231, 2339, 2362, 2388, 2392, 2395 };
 	public static readonly int[] CHECK_ARRAY_102 = null;
 	public static readonly int[] CHECK_ARRAY_1020 = null;
 	public static readonly int[] CHECK_ARRAY_1021 = null;
@@ -9270,7 +9271,7 @@ public partial class PlPgSqlParser
 	protected override bool IsDeclarationCheck(int[] checkArray)
 	{
 		if (declarationChecks == null)
-			declarationChecks = new System.Collections.Generic.HashSet<int[]> { CHECK_ARRAY_1136, CHECK_ARRAY_410, CHECK_ARRAY_624, CHECK_ARRAY_327 };
+			declarationChecks = new System.Collections.Generic.HashSet<int[]> { CHECK_ARRAY_1136, CHECK_ARRAY_410, CHECK_ARRAY_624, CHECK_ARRAY_327, CHECK_ARRAY_1016, CHECK_ARRAY_1019 };
 		return checkArray != null && declarationChecks.Contains(checkArray);
 	}
 }
