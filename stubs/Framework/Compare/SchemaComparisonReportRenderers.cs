@@ -42,7 +42,7 @@ namespace Devart.DbForge.Compare.Report
 			=> Comparison.ComparisonObjects.Select(o => new[] { (o.Source ?? o.Target).ObjectType, NameOf(o.Source), o.State.ToString(), NameOf(o.Target) });
 
 		private static string NameOf(IDbObject dbObject)
-			=> dbObject == null ? string.Empty : string.IsNullOrEmpty(dbObject.SchemaName) ? dbObject.Name : dbObject.SchemaName + "." + dbObject.Name;
+			=> dbObject == null ? string.Empty : string.IsNullOrEmpty(dbObject.SchemaName) || dbObject.ObjectType == "Schema" ? dbObject.Name : dbObject.SchemaName + "." + dbObject.Name;
 
 		public abstract void Render(IEnumerable<KeyValuePair<string, string>> records);
 

@@ -44,7 +44,7 @@ namespace Devart.DbForge.Compare.Report
 		public void Render(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> records)
 		{
 			string Encode(object value) => System.Net.WebUtility.HtmlEncode(System.Convert.ToString(value));
-			string NameOf(IDbObject o) => o == null ? string.Empty : string.IsNullOrEmpty(o.SchemaName) ? o.Name : o.SchemaName + "." + o.Name;
+			string NameOf(IDbObject o) => o == null ? string.Empty : string.IsNullOrEmpty(o.SchemaName) || o.ObjectType == "Schema" ? o.Name : o.SchemaName + "." + o.Name;
 			var html = new System.Text.StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>Schema Comparison</title></head><body>\n");
 			foreach (var record in records)
 				if (record.Key == "MainHeader")
@@ -172,8 +172,31 @@ namespace Devart.DbForge.Compare
 			IReportRenderer renderer = CreateRenderer(options);
 			if (renderer == null)
 				throw new NotSupportedException(options.ReportType.ToString());
-			renderer.Render(comparison.ComparisonObjects.Select(o => new System.Collections.Generic.KeyValuePair<string, string>("Objects", o.ToString())));
+			renderer.Render(Header().Concat(comparison.ComparisonObjects.Select(o => new System.Collections.Generic.KeyValuePair<string, string>("Objects", o.ToString()))));
 		}
+
+		/// <summary>
+		/// The report's header records, as the command line's report has them: per side of a database, its kind, then
+		/// its host, port, database and server version.
+		/// </summary>
+		private System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Header()
+		{
+			var database = comparison as DatabaseComparison;
+			foreach (var side in new[] { (Name: "Source", Provider: database?.SourceProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider), (Name: "Target", Provider: database?.TargetProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider) })
+			{
+				if (side.Provider?.Type != StorageTypes.Database)
+					continue;
+				var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = side.Provider.ConnectionSupport.ConnectionString };
+				string Value(string key) => connection.TryGetValue(key, out object value) ? Convert.ToString(value) : string.Empty;
+				yield return Record(string.Format(side.Name == "Source" ? CompareSR.CmdLineSource : CompareSR.CmdLineTarget, SR.DataSourceType_Database));
+				yield return Record(side.Name + " Host = " + Value("Host"));
+				yield return Record(side.Name + " Port = " + Value("Port"));
+				yield return Record(side.Name + " " + CompareSR.CmdLineDatabase + " = " + side.Provider.SchemaName);
+				yield return Record(side.Name + " " + CompareSR.CmdLineServerVersion + " = " + side.Provider.ServerInformation.ServerVersion);
+			}
+		}
+
+		private static System.Collections.Generic.KeyValuePair<string, string> Record(string line) => new System.Collections.Generic.KeyValuePair<string, string>("MainHeader", line);
 
 		protected virtual ComparisonReportOptionGroup CreateComaprisonReportOptions() => new ComparisonReportOptionGroup();
 

@@ -1,8 +1,9 @@
 // Stand-in for the compare document factory base (Devart.DbForge.Compare.UI.ComparisonDocumentFactory<T>): opens a
 // comparison file (.scomp/.dcomp) as a document for the provider it serves. The document shows the provider's
 // registered ComparisonControl<T>: the comparison the wizard ran, or the one the file describes (source, target,
-// options), compared again on open; the document saves its comparison to its file, without the password, which the
-// program's connection to the same server and user gives back on open.
+// options), compared again on open; the document saves its comparison to its file (the wizard's comparison to the one
+// the user names on its first save), without the password, which the program's connection to the same server and
+// user gives back on open.
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
@@ -42,7 +43,10 @@ namespace Devart.DbForge.Compare.UI
 			var control = container.Resolve<ComparisonControl<T>>();
 			var document = new ComparisonDocument(fileName, control);
 			if (data is ComparisonDocumentData given && given.Comparison != null)
+			{
 				control.Comparison = given.Comparison;
+				document.Untitled = true;
+			}
 			else if (System.IO.File.Exists(fileName))
 			{
 				IStorageComparison comparison = ComparisonFile.Load(fileName, container);
@@ -63,13 +67,40 @@ namespace Devart.DbForge.Compare.UI
 			((IComparisonDocumentControl)control).Document = this;
 		}
 
-		public string FileName { get; }
+		public string FileName { get; private set; }
 		public System.Windows.Forms.Control Control { get; }
 		public string Name => System.IO.Path.GetFileName(FileName);
 		public string Moniker => FileName;
 		public IDocumentWindow Window => null;
 
-		public void Save() => ComparisonFile.Save(FileName, (DatabaseComparison)((IComparisonDocumentControl)Control).Comparison);
+		/// <summary>Whether the document has no file of its own yet (a comparison the wizard ran): its first Save asks where.</summary>
+		public bool Untitled { get; set; }
+
+		/// <summary>Raised when a Save gave the document its file.</summary>
+		public event EventHandler FileNameChanged;
+
+		/// <summary>Saves the comparison to the document's file; an untitled document's file is asked for first.</summary>
+		public void Save()
+		{
+			if (!Untitled)
+			{
+				ComparisonFile.Save(FileName, (DatabaseComparison)((IComparisonDocumentControl)Control).Comparison);
+				return;
+			}
+			string extension = System.IO.Path.GetExtension(FileName);
+			using (var dialog = new System.Windows.Forms.SaveFileDialog { FileName = Name, DefaultExt = extension.TrimStart('.'), Filter = "*" + extension + "|*" + extension })
+				if (dialog.ShowDialog(Control.FindForm()) == System.Windows.Forms.DialogResult.OK)
+					SaveAs(dialog.FileName);
+		}
+
+		/// <summary>Saves the comparison to the file, which becomes the document's.</summary>
+		public void SaveAs(string fileName)
+		{
+			ComparisonFile.Save(fileName, (DatabaseComparison)((IComparisonDocumentControl)Control).Comparison);
+			FileName = fileName;
+			Untitled = false;
+			FileNameChanged?.Invoke(this, EventArgs.Empty);
+		}
 
 		public void Dispose() => Control.Dispose();
 	}

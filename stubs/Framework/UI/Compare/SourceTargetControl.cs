@@ -42,6 +42,7 @@ namespace Devart.DbForge.Controls
 		{
 			private readonly ComboBox connection = new ComboBox { Name = "cbConnection", DropDownStyle = ComboBoxStyle.DropDown, Width = 320 };
 			private readonly TextBox database = new TextBox { Name = "edDatabase", Width = 320 };
+			private Known typed;
 
 			public Side(string caption)
 			{
@@ -74,13 +75,27 @@ namespace Devart.DbForge.Controls
 			{
 				if (string.IsNullOrEmpty(connection.Text))
 					return Destination;
-				IDataConnectionSupport support = (connection.SelectedItem as Known)?.Connection ?? Connect(container, connection.Text);
+				IDataConnectionSupport support = (connection.SelectedItem as Known)?.Connection ?? Typed(container).Connection;
 				string name = string.IsNullOrEmpty(database.Text) ? support.Database : database.Text;
 				if (name != support.Database)
 					support = Connect(container, new System.Data.Common.DbConnectionStringBuilder { ConnectionString = support.ConnectionString, ["Database"] = name }.ConnectionString);
 				return new Destination(StorageTypes.Database)
 					.SetProperty(DestinationProperty.Connection, support)
 					.SetProperty(DestinationProperty.Database, name);
+			}
+
+			/// <summary>
+			/// The connection of the typed connection string; once made it joins the program's connection list, as New
+			/// Connection's OK adds one, so what is made from it (a saved comparison) finds it again.
+			/// </summary>
+			private Known Typed(IIocContainer container)
+			{
+				if (typed?.Text != connection.Text)
+				{
+					typed = new Known(Connect(container, connection.Text)) { Text = connection.Text };
+					ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(typed.Connection);
+				}
+				return typed;
 			}
 
 			/// <summary>A connection to the database the connection string names (another database of a server is another connection).</summary>
@@ -94,6 +109,9 @@ namespace Devart.DbForge.Controls
 			public Known(IDataConnectionSupport connection) { Connection = connection; }
 
 			public IDataConnectionSupport Connection { get; }
+
+			/// <summary>The connection string typed for it, when it was typed.</summary>
+			public string Text { get; set; }
 
 			public override string ToString()
 			{
