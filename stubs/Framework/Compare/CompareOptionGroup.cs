@@ -196,5 +196,11 @@ namespace Devart.DbForge.Compare
 		public string FileName { get; set; }
 		public Devart.DbForge.Compare.ReportType ReportType { get; set; }
 		public Devart.DbForge.Compare.ReportType EnabledReports { get; set; }
+
+		/// <summary>The report includes only the objects with differences (else all, or those below).</summary>
+		public bool IncludeWithDiffObjects { get; set; }
+
+		/// <summary>The report includes only the objects selected for synchronization.</summary>
+		public bool IncludeSelectedForSynchronization { get; set; }
 	}
 }

@@ -839,13 +839,17 @@ namespace Devart.DbForge.Compare.Report
 
 		protected static string Format(object value) => value == null || value is DBNull ? "NULL" : Convert.ToString(value, CultureInfo.InvariantCulture);
 
-		/// <summary>Rows of the report: object, state, then the values (source's, else target's).</summary>
+		/// <summary>
+		/// Rows of the report, of the objects it includes (all, those with differences or those selected for
+		/// synchronization): object, state, then the values (source's, else target's); an object on one side only or
+		/// equal, its state.
+		/// </summary>
 		protected IEnumerable<string[]> DifferingRows()
 		{
-			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects)
+			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects.Where(p => Options.IncludeWithDiffObjects ? p.State != ComparisonState.Equal : !Options.IncludeSelectedForSynchronization || p.IncludeInScript))
 			{
 				string name = (pair.Source ?? pair.Target).SchemaName + "." + (pair.Source ?? pair.Target).Name;
-				if (pair.Source == null || pair.Target == null)
+				if (pair.Source == null || pair.Target == null || pair.State == ComparisonState.Equal)
 					yield return new[] { name, pair.State.ToString() };
 				foreach (RowDifference row in pair.Rows)
 					yield return new[] { name, row.State.ToString() }.Concat((row.SourceValues ?? row.TargetValues).Select(Format)).ToArray();

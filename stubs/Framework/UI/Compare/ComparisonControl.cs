@@ -207,7 +207,8 @@ namespace Devart.DbForge.Compare
 
 	/// <summary>
 	/// The report dialog: the types the control offers and the file to write; for CSV, the compare UI's CSV report
-	/// options page (found among the loaded assemblies, as the framework's report wizard has it) gives the folder.
+	/// options page (found among the loaded assemblies, as the framework's report wizard has it) gives the folder and
+	/// the objects the report includes.
 	/// </summary>
 	public class ReportForm : Form
 	{
@@ -220,7 +221,7 @@ namespace Devart.DbForge.Compare
 		{
 			Text = "Comparison Report";
 			Width = 520;
-			Height = 460;
+			Height = 540;
 			foreach (ReportType type in new[] { ReportType.Html, ReportType.Xls, ReportType.Xml, ReportType.ExcelXml, ReportType.Csv })
 				if ((options.EnabledReports & type) == type)
 					types.Items.Add(type);
@@ -235,8 +236,10 @@ namespace Devart.DbForge.Compare
 				pageType.GetMethod("BindReportOptions").Invoke(csvPage, new object[] { CsvOptions });
 				layout.Controls.Add(csvPage);
 			}
-			layout.Controls.Add(ok);
+			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40, Padding = new Padding(4) };
+			buttons.Controls.Add(ok);
 			Controls.Add(layout);
+			Controls.Add(buttons);
 			AcceptButton = ok;
 			types.SelectedIndexChanged += (s, e) =>
 			{
@@ -253,6 +256,11 @@ namespace Devart.DbForge.Compare
 				{
 					options.ReportType = ReportType;
 					options.FileName = ReportType == ReportType.Csv && csvPage != null ? CsvFileName() : file.Text;
+					if (ReportType == ReportType.Csv && csvPage != null)
+					{
+						options.IncludeWithDiffObjects = CsvOptions.IncludeWithDiffObjects;
+						options.IncludeSelectedForSynchronization = CsvOptions.IncludeSelectedForSynchronization;
+					}
 				}
 			};
 		}

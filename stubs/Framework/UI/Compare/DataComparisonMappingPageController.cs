@@ -89,7 +89,7 @@ namespace Devart.DbForge.Compare.UI.Wizards.DatabaseSynchronization
 	/// hands the comparison's rows to the registered data synchronization, which writes the script to the output
 	/// page's file or runs it on the target.
 	/// </summary>
-	public abstract class DatabaseSynchronizationWizard<T> : DbForgeWizard
+	public abstract class DatabaseSynchronizationWizard<T> : DbForgeWizard, ISynchronizationWizard
 	{
 		protected DatabaseSynchronizationWizard(IIocContainer container) : base(container) { }
 

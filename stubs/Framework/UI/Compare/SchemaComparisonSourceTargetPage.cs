@@ -1,7 +1,7 @@
 // Stand-ins for the compare wizards' pages (Devart.DbForge.Compare.Wizards): the source/target page turns the
 // destinations chosen in its control into the source and target metadata providers when its state is saved (a
-// database destination through the provider's registered DataCompareSerializer); the options pages name their option
-// set; the synchronization output pages choose between saving the script to a file and running it on the target.
+// database destination through the provider's registered DataCompareSerializer); the data options pages show the
+// option group of the comparison their wizard runs; the synchronization output pages choose between saving the script to a file and running it on the target.
 namespace Devart.DbForge.Compare.Wizards
 {
 	using System;
@@ -53,16 +53,24 @@ namespace Devart.DbForge.Compare.Wizards
 		protected abstract string OptionsId { get; }
 	}
 
+	/// <summary>The options of the comparison the data comparison wizard runs, in a grid (a change reaches it at once).</summary>
 	public abstract class DataComparisonOptionsPage : WizardPage
 	{
-		protected DataComparisonOptionsPage(IWizard wizard) : base(wizard) { }
+		protected DataComparisonOptionsPage(IWizard wizard) : base(wizard)
+		{
+			Controls.Add(new OptionGroupGrid(null, ((DataComparisonWizard)wizard).Controller.Comparison.Options));
+		}
 
 		protected abstract string OptionsId { get; }
 	}
 
+	/// <summary>The synchronization options of the comparison the synchronization wizard runs, in a grid.</summary>
 	public abstract class DataSynchronizationOptionsPage : WizardPage
 	{
-		protected DataSynchronizationOptionsPage(IWizard wizard) : base(wizard) { }
+		protected DataSynchronizationOptionsPage(IWizard wizard) : base(wizard)
+		{
+			Controls.Add(new OptionGroupGrid(null, ((DatabaseComparison)((ISynchronizationWizard)wizard).Comparison).SyncOptions));
+		}
 
 		protected abstract string OptionsId { get; }
 	}

@@ -247,6 +247,17 @@ namespace Devart.DbForge.Compare.Wizards
 		/// <summary>The comparison the wizard's Finish ran.</summary>
 		public IDataComparison DataComparison { get; set; }
 
+		/// <summary>The comparison the wizard's pages set up (its option groups) and its Finish runs.</summary>
+		public DataComparison Comparison
+		{
+			get
+			{
+				var comparison = (DataComparison)(DataComparison = DataComparison ?? Container.Resolve<IDataComparison>());
+				comparison.InitializeOptions();
+				return comparison;
+			}
+		}
+
 		/// <summary>Whether the options changed between two runs need the tables mapped again.</summary>
 		protected virtual bool HasMappingOptionsChanges(DataComparison dataComparison, IOptionGroup options1, IOptionGroup options2) => false;
 
@@ -257,7 +268,7 @@ namespace Devart.DbForge.Compare.Wizards
 		public virtual void Finish(DataComparisonWizard wizard)
 		{
 			var page = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
-			var comparison = (DataComparison)(DataComparison ?? Container.Resolve<IDataComparison>());
+			DataComparison comparison = Comparison;
 			comparison.SourceProvider = page.SourceProvider ?? throw new InvalidOperationException("Choose the source.");
 			comparison.TargetProvider = page.TargetProvider ?? throw new InvalidOperationException("Choose the target.");
 			comparison.InitializeOptions();
@@ -310,8 +321,14 @@ namespace Devart.DbForge.Compare.Wizards
 		protected IIocContainer Container { get; }
 	}
 
+	/// <summary>A synchronization wizard as its pages see it: the comparison it synchronizes.</summary>
+	public interface ISynchronizationWizard
+	{
+		IStorageComparison Comparison { get; }
+	}
+
 	/// <summary>The schema synchronization wizard: where the script goes (file or target) and the options.</summary>
-	public abstract class SchemaSynchronizationWizard : DbForgeWizard
+	public abstract class SchemaSynchronizationWizard : DbForgeWizard, ISynchronizationWizard
 	{
 		protected SchemaSynchronizationWizard(IIocContainer container) : base(container) { }
 
