@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Devart.DbForge;
 using Devart.DbForge.Compare;
 using Devart.DbForge.Compare.UI.Wizards.DatabaseSynchronization;
 using Devart.DbForge.Compare.Wizards;
@@ -86,27 +87,39 @@ namespace Tests.Part006
 			timer.Start();
 		}
 
-		/// <summary>The main window with the compare gates open and the source's connection in the program's list.</summary>
+		/// <summary>The main window with the compare gates open and the source's connection, when given, in the program's list.</summary>
 		private static MainWindow Window(PgTestDatabase source)
 		{
 			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparer", "DataComparer"));
 			var connections = new ConnectionList();
 			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
 			var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory));
-			connections.Add(source.Connect(ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)));
+			if (source != null)
+				connections.Add(source.Connect(ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)));
 			window.Show();
 			return window;
 		}
 
-		/// <summary>Picks the source from the program's connections and types the target's connection string and database, then finishes.</summary>
-		private static void ChooseAndFinish(DbForgeWizard wizard, PgTestDatabase target)
+		/// <summary>
+		/// Picks the source from the program's connections (else types its connection string) and types the target's
+		/// connection string and database, then walks the pages (giving the options page's option group to
+		/// <paramref name="options"/>) and finishes.
+		/// </summary>
+		private static void ChooseAndFinish(DbForgeWizard wizard, PgTestDatabase target, PgTestDatabase typedSource = null, Action<IOptionGroup> options = null)
 		{
 			var control = ((SchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl;
-			control.SourceConnection.SelectedIndex = 0;
+			if (typedSource == null)
+				control.SourceConnection.SelectedIndex = 0;
+			else
+				control.SourceConnection.Text = PgTestDatabase.ConnectionString(typedSource.Name);
 			control.TargetConnection.Text = PgTestDatabase.ConnectionString("postgres");
 			control.TargetDatabase.Text = target.Name;
 			while (wizard.CurrentPage != wizard.GetPage(wizard.Pages.Last().Id))
+			{
 				wizard.NextPage();
+				if (wizard.CurrentPage is DataComparisonOptionsPage)
+					options?.Invoke((IOptionGroup)((PropertyGrid)wizard.CurrentPage.Controls.Find("OptionGroup", true).Single()).SelectedObject);
+			}
 			wizard.Finish();
 			Assert.Null(wizard.LastError);
 		}
@@ -120,11 +133,12 @@ namespace Tests.Part006
 		{
 			using (var source = new PgTestDatabase("scw_src_"))
 			using (var target = new PgTestDatabase("scw_tgt_"))
-			using (MainWindow window = Window(source))
+			using (MainWindow window = Window(null))
 			{
 				PgTestDatabase.Execute(source.Name, "CREATE TABLE t1 (id int PRIMARY KEY, name text)", "CREATE TABLE only_src (id int)");
 				PgTestDatabase.Execute(target.Name, "CREATE TABLE t1 (id int PRIMARY KEY)", "CREATE TABLE only_tgt (id int)");
-				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target));
+				// Both sides typed: their connections join the program's list, where the reopened file finds its password.
+				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, source));
 				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
 
 				var control = Assert.IsAssignableFrom<ComparisonControl<SchemaComparisonObject>>(window.Documents.SelectedTab.Controls[0]);
@@ -133,9 +147,21 @@ namespace Tests.Part006
 				Assert.Equal(new[] { "Only in source|Table|public.only_src|" }, Row(control, "public.only_src"));
 				Assert.Equal(new[] { "Only in target|Table||public.only_tgt" }, Row(control, "public.only_tgt"));
 
-				control.Document.Save();
+				string report = System.IO.Path.GetTempFileName();
+				control.WriteReport(new ComparisonReportOptionGroup { ReportType = ReportType.Html, FileName = report });
+				string html = System.IO.File.ReadAllText(report);
+				System.IO.File.Delete(report);
+				Assert.Contains($"<p>Target {CompareSR.CmdLineDatabase} = {target.Name}</p>", html);
+				Assert.Contains("<td>Schema</td><td>public</td>", html);
+
+				// The wizard's comparison has no file until its first Save names one.
+				Assert.True(control.Document.Untitled);
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), source.Name + ".scomp");
+				control.Document.SaveAs(file);
+				Assert.Equal(source.Name + ".scomp", window.Documents.SelectedTab.Text);
 				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
-				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, control.Document.FileName).Control;
+				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
+				System.IO.File.Delete(file);
 				Assert.Equal(Row(control, "public.t1").Concat(Row(control, "public.only_src")), Row(reopened, "public.t1").Concat(Row(reopened, "public.only_src")));
 				Assert.Equal(target.Name, ((DatabaseComparison)reopened.Comparison).TargetProvider.SchemaName);
 
@@ -163,18 +189,23 @@ namespace Tests.Part006
 			using (var target = new PgTestDatabase("dcw_tgt_"))
 			using (MainWindow window = Window(source))
 			{
-				PgTestDatabase.Execute(source.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'source'), (3, 'only source')");
-				PgTestDatabase.Execute(target.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'target'), (4, 'only target')");
-				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target));
+				PgTestDatabase.Execute(source.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'source'), (3, 'only source')",
+					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters (id) VALUES (1)");
+				PgTestDatabase.Execute(target.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'target'), (4, 'only target')",
+					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters VALUES (1, 5)");
+				// The options page's change reaches the comparison: the serial column is left out, so the counters are equal.
+				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options => options.SetValue("IgnoreSerialColumns", true)));
 				Assert.True(ShellCommands.Execute(CompareUI.NewDataComparisonCommand));
 
 				var control = Assert.IsAssignableFrom<ComparisonControl<DataComparisonObject>>(window.Documents.SelectedTab.Controls[0]);
 				Assert.Equal("PgSqlDataComparisonControl", control.GetType().Name);
-				ListViewItem items = Assert.Single(control.ObjectsView.Items.Cast<ListViewItem>());
-				Assert.Equal("Different|Table|public.items|public.items|1|1|1|1", string.Join("|", items.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)));
+				string[] rows = control.ObjectsView.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
+				Assert.Equal(new[] { "Equal|Table|public.counters|public.counters|1|0|0|0", "Different|Table|public.items|public.items|1|1|1|1" }, rows.OrderBy(r => r.Contains("items")));
 
-				control.Document.Save();
-				Assert.Contains(target.Name, System.IO.File.ReadAllText(control.Document.FileName));
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), target.Name + ".dcomp");
+				control.Document.SaveAs(file);
+				Assert.Contains(target.Name, System.IO.File.ReadAllText(file));
+				System.IO.File.Delete(file);
 
 				string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), target.Name);
 				OnDialog<ReportForm>(form =>
@@ -182,20 +213,30 @@ namespace Tests.Part006
 					form.ReportType = ReportType.Csv;
 					Assert.Single(form.Controls.Find("chkAppendTimestamp", true));
 					form.CsvOptions.Dirictory = folder;
+					((CheckBox)form.Controls.Find("rbIncludeObjectsWithDiff", true).Single()).Checked = true;
+					Assert.False(((CheckBox)form.Controls.Find("rbIncludeAll", true).Single()).Checked);
 					form.DialogResult = DialogResult.OK;
 				});
 				control.Report();
 				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "DataComparisonReport.csv"));
 				System.IO.Directory.Delete(folder, true);
 				Assert.Contains(report.Split(new[] { Environment.NewLine }, StringSplitOptions.None), l => l.StartsWith("public.items,") && l.EndsWith(",3,only source"));
+				Assert.DoesNotContain(report.Split(new[] { Environment.NewLine }, StringSplitOptions.None), l => l.StartsWith("public.counters,"));
 
 				OnDialog<PgSqlDataSynchronizationWizard>(wizard =>
 				{
 					wizard.GetPage<DatabaseSynchronizationOutputPage>().SaveToFile = false;
+					wizard.NextPage();
+					var options = (IOptionGroup)((PropertyGrid)wizard.CurrentPage.Controls.Find("OptionGroup", true).Single()).SelectedObject;
+					Assert.Same(((DatabaseComparison)control.Comparison).SyncOptions, options);
+					options.SetValue("DisableRules", true);
+					wizard.NextPage();
+					var issues = ((DatabaseSynchronizationIssuesPage<DataComparisonObject>)wizard.CurrentPage).Issues;
+					Assert.Contains(issues.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == CompareSR.DisableRule);
 					wizard.Finish();
 				});
 				control.Synchronize();
-				Assert.Equal("Equal|Table|public.items|public.items|3|0|0|0", string.Join("|", control.ObjectsView.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)));
+				Assert.Contains("Equal|Table|public.items|public.items|3|0|0|0", control.ObjectsView.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))));
 				window.Close();
 			}
 		}
