@@ -103,9 +103,9 @@ namespace Tests.Part006
 		/// <summary>
 		/// Picks the source from the program's connections (else types its connection string) and types the target's
 		/// connection string and database, then walks the pages (giving the options page's option group to
-		/// <paramref name="options"/>) and finishes.
+		/// <paramref name="options"/>, the last page to <paramref name="lastPage"/>) and finishes.
 		/// </summary>
-		private static void ChooseAndFinish(DbForgeWizard wizard, PgTestDatabase target, PgTestDatabase typedSource = null, Action<IOptionGroup> options = null)
+		private static void ChooseAndFinish(DbForgeWizard wizard, PgTestDatabase target, PgTestDatabase typedSource = null, Action<IOptionGroup> options = null, Action<Control> lastPage = null)
 		{
 			var control = ((SchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl;
 			if (typedSource == null)
@@ -120,6 +120,7 @@ namespace Tests.Part006
 				if (wizard.CurrentPage is DataComparisonOptionsPage)
 					options?.Invoke((IOptionGroup)((PropertyGrid)wizard.CurrentPage.Controls.Find("OptionGroup", true).Single()).SelectedObject);
 			}
+			lastPage?.Invoke(wizard.CurrentPage);
 			wizard.Finish();
 			Assert.Null(wizard.LastError);
 		}
@@ -193,8 +194,10 @@ namespace Tests.Part006
 					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters (id) VALUES (1)");
 				PgTestDatabase.Execute(target.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'target'), (4, 'only target')",
 					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters VALUES (1, 5)");
-				// The options page's change reaches the comparison: the serial column is left out, so the counters are equal.
-				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options => options.SetValue("IgnoreSerialColumns", true)));
+				// The options page's change reaches the mapping page and the comparison: the serial column is left out, so the counters are equal.
+				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options => options.SetValue("IgnoreSerialColumns", true),
+					lastPage: page => Assert.Contains("Table|public.counters|public.counters|id|id", ((Devart.DbForge.Wizards.DatabaseComparisonMappingPage)page).Mapping.Items.Cast<ListViewItem>()
+						.Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))))));
 				Assert.True(ShellCommands.Execute(CompareUI.NewDataComparisonCommand));
 
 				var control = Assert.IsAssignableFrom<ComparisonControl<DataComparisonObject>>(window.Documents.SelectedTab.Controls[0]);

@@ -497,6 +497,14 @@ namespace Devart.DbForge.Compare
 
 		public virtual void ClearMap() => result = new DataComparisonResult();
 
+		/// <summary>Describes both sides and maps their objects: what the wizard's mapping page shows before the comparison.</summary>
+		public void Map()
+		{
+			InitializeOptions();
+			DoDescribe();
+			DoMapping();
+		}
+
 		protected virtual void DoMapping()
 		{
 			Mapper.Options = Options;

@@ -1,20 +1,48 @@
 // Stand-ins for the data comparison mapping page framework (Devart.DbForge.Wizards.DatabaseComparisonMappingPage with
-// its toolbar, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController, the owners mapping form): plain; and
-// the data synchronization wizard, which runs the synchronization.
+// its toolbar and the list of mapped objects, Devart.DbForge.Compare.Wizards.DataComparisonMappingPageController, which
+// maps the comparison's sides onto the page, the owners mapping form); and the data synchronization wizard, which runs
+// the synchronization.
 namespace Devart.DbForge.Wizards
 {
 	using System;
 	using System.Windows.Forms;
+	using Devart.DbForge.Compare.Wizards;
 	using Devart.Shell;
 
+	/// <summary>The mapping page: its toolbar above the source and target objects the comparison maps, with their columns and keys.</summary>
 	public class DatabaseComparisonMappingPage : WizardPage
 	{
 		public DatabaseComparisonMappingPage(IWizard wizard) : base(wizard)
 		{
+			foreach (string column in new[] { "Type", "Source", "Target", "Columns", "Key" })
+				Mapping.Columns.Add(column, column == "Columns" || column == "Key" ? 160 : 120);
+			Controls.Add(Mapping);
 			Controls.Add(ToolBar);
 		}
 
 		public ToolStrip ToolBar { get; } = new ToolStrip { Dock = DockStyle.Top, Name = "toolBar" };
+
+		public ListView Mapping { get; } = new ListView { View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true, GridLines = true, Name = "mapping" };
+
+		/// <summary>Lists the mapped objects: a pair per row, with the columns compared and the key columns.</summary>
+		public void ShowMapping(System.Collections.Generic.IEnumerable<Devart.DbForge.Compare.DataComparisonObject> pairs)
+		{
+			string NameOf(IDbObject o) => o == null ? string.Empty : o.SchemaName + "." + o.Name;
+			string Columns(System.Collections.Generic.IEnumerable<Devart.DbForge.Compare.ColumnComparisonObject> columns) => string.Join(", ", System.Linq.Enumerable.Select(columns, c => (c.Source ?? c.Target)?.Name));
+			Mapping.BeginUpdate();
+			Mapping.Items.Clear();
+			foreach (Devart.DbForge.Compare.DataComparisonObject pair in pairs)
+				Mapping.Items.Add(new ListViewItem(new[] { (pair.Source ?? pair.Target).ObjectType, NameOf(pair.Source), NameOf(pair.Target), Columns(pair.CompareColumns), Columns(pair.KeyColumns) }) { Tag = pair });
+			Mapping.EndUpdate();
+		}
+
+		/// <summary>Each time the page shows, the data comparison wizard maps the sides its first page chose.</summary>
+		protected override void LoadStateInternal(bool reload)
+		{
+			base.LoadStateInternal(reload);
+			if (Wizard is DataComparisonWizard wizard)
+				wizard.Controller.LoadMappingPage(wizard, this);
+		}
 
 		protected void AddToolBarButton(string name, string caption, EventHandler click) => ToolBar.Items.Add(new ToolStripButton(caption, null, click, name));
 
@@ -52,7 +80,17 @@ namespace Devart.DbForge.Compare.Wizards
 			Comparison = comparison;
 		}
 
-		protected void StartMapping(bool loadStateFromMapping, ResetMapType resetMapType) => UpdateToolbar();
+		/// <summary>Maps the comparison's sides and shows the mapping on the page.</summary>
+		protected void StartMapping(bool loadStateFromMapping, ResetMapType resetMapType)
+		{
+			Comparison.Mapper.ResetMapType = resetMapType;
+			Comparison.Map();
+			Page.ShowMapping(Comparison.Result.ComparisonObjects);
+			UpdateToolbar();
+		}
+
+		/// <summary>Maps again what the comparison's sides now hold, keeping the mapping made so far.</summary>
+		public void Map() => StartMapping(true, ResetMapType.UseExisted);
 
 		protected virtual void UpdateToolbar() { }
 

@@ -264,6 +264,28 @@ namespace Devart.DbForge.Compare.Wizards
 		protected static bool OptionIsChanged<T>(string name, IOptionGroup options1, IOptionGroup options2) =>
 			options1.IsOptionSupported(name) && options2.IsOptionSupported(name) && !Equals(options1.GetValue<T>(name), options2.GetValue<T>(name));
 
+		private DataComparisonMappingPageController mappingController;
+
+		/// <summary>
+		/// Hands the first page's providers to the comparison and maps them on the mapping page, through the provider's
+		/// registered mapping page controller (made for the page once); nothing is mapped until both sides are chosen.
+		/// </summary>
+		public virtual void LoadMappingPage(DataComparisonWizard wizard, Devart.DbForge.Wizards.DatabaseComparisonMappingPage page)
+		{
+			var connections = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
+			if (connections.SourceProvider == null || connections.TargetProvider == null)
+				return;
+			DataComparison comparison = Comparison;
+			comparison.SourceProvider = connections.SourceProvider;
+			comparison.TargetProvider = connections.TargetProvider;
+			if (mappingController == null)
+			{
+				mappingController = Container.Resolve<DataComparisonMappingPageController>();
+				mappingController.Initialize(wizard, page, comparison, ServiceManager.GetService<IMessageService>());
+			}
+			mappingController.Map();
+		}
+
 		/// <summary>Hands the first page's providers to the registered data comparison, compares and opens its document.</summary>
 		public virtual void Finish(DataComparisonWizard wizard)
 		{

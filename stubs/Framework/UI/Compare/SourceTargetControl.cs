@@ -4,6 +4,7 @@
 namespace Devart.DbForge.Controls
 {
 	using System.Collections.Generic;
+	using System.Linq;
 	using System.Windows.Forms;
 	using Devart.DbForge.Compare;
 	using Devart.Shell;
@@ -86,14 +87,19 @@ namespace Devart.DbForge.Controls
 
 			/// <summary>
 			/// The connection of the typed connection string; once made it joins the program's connection list, as New
-			/// Connection's OK adds one, so what is made from it (a saved comparison) finds it again.
+			/// Connection's OK adds one, so what is made from it (a saved comparison) finds it again; a string the list
+			/// already has takes the listed connection.
 			/// </summary>
 			private Known Typed(IIocContainer container)
 			{
 				if (typed?.Text != connection.Text)
 				{
-					typed = new Known(Connect(container, connection.Text)) { Text = connection.Text };
-					ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(typed.Connection);
+					var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+					var text = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.Text };
+					IDataConnectionSupport listed = list?.Connections.FirstOrDefault(c => text.EquivalentTo(new System.Data.Common.DbConnectionStringBuilder { ConnectionString = c.ConnectionString }));
+					typed = new Known(listed ?? Connect(container, connection.Text)) { Text = connection.Text };
+					if (listed == null)
+						list?.Add(typed.Connection);
 				}
 				return typed;
 			}
