@@ -44,7 +44,7 @@ namespace Devart.DbForge.Compare.Report
 		public void Render(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> records)
 		{
 			string Encode(object value) => System.Net.WebUtility.HtmlEncode(System.Convert.ToString(value));
-			string NameOf(IDbObject o) => o == null ? string.Empty : string.IsNullOrEmpty(o.SchemaName) ? o.Name : o.SchemaName + "." + o.Name;
+			string NameOf(IDbObject o) => o == null ? string.Empty : string.IsNullOrEmpty(o.SchemaName) || o.ObjectType == "Schema" ? o.Name : o.SchemaName + "." + o.Name;
 			var html = new System.Text.StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>Schema Comparison</title></head><body>\n");
 			foreach (var record in records)
 				if (record.Key == "MainHeader")
@@ -172,8 +172,31 @@ namespace Devart.DbForge.Compare
 			IReportRenderer renderer = CreateRenderer(options);
 			if (renderer == null)
 				throw new NotSupportedException(options.ReportType.ToString());
-			renderer.Render(comparison.ComparisonObjects.Select(o => new System.Collections.Generic.KeyValuePair<string, string>("Objects", o.ToString())));
+			renderer.Render(Header().Concat(comparison.ComparisonObjects.Select(o => new System.Collections.Generic.KeyValuePair<string, string>("Objects", o.ToString()))));
 		}
+
+		/// <summary>
+		/// The report's header records, as the command line's report has them: per side of a database, its kind, then
+		/// its host, port, database and server version.
+		/// </summary>
+		private System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Header()
+		{
+			var database = comparison as DatabaseComparison;
+			foreach (var side in new[] { (Name: "Source", Provider: database?.SourceProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider), (Name: "Target", Provider: database?.TargetProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider) })
+			{
+				if (side.Provider?.Type != StorageTypes.Database)
+					continue;
+				var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = side.Provider.ConnectionSupport.ConnectionString };
+				string Value(string key) => connection.TryGetValue(key, out object value) ? Convert.ToString(value) : string.Empty;
+				yield return Record(string.Format(side.Name == "Source" ? CompareSR.CmdLineSource : CompareSR.CmdLineTarget, SR.DataSourceType_Database));
+				yield return Record(side.Name + " Host = " + Value("Host"));
+				yield return Record(side.Name + " Port = " + Value("Port"));
+				yield return Record(side.Name + " " + CompareSR.CmdLineDatabase + " = " + side.Provider.SchemaName);
+				yield return Record(side.Name + " " + CompareSR.CmdLineServerVersion + " = " + side.Provider.ServerInformation.ServerVersion);
+			}
+		}
+
+		private static System.Collections.Generic.KeyValuePair<string, string> Record(string line) => new System.Collections.Generic.KeyValuePair<string, string>("MainHeader", line);
 
 		protected virtual ComparisonReportOptionGroup CreateComaprisonReportOptions() => new ComparisonReportOptionGroup();
 
@@ -184,7 +207,8 @@ namespace Devart.DbForge.Compare
 
 	/// <summary>
 	/// The report dialog: the types the control offers and the file to write; for CSV, the compare UI's CSV report
-	/// options page (found among the loaded assemblies, as the framework's report wizard has it) gives the folder.
+	/// options page (found among the loaded assemblies, as the framework's report wizard has it) gives the folder and
+	/// the objects the report includes.
 	/// </summary>
 	public class ReportForm : Form
 	{
@@ -197,7 +221,7 @@ namespace Devart.DbForge.Compare
 		{
 			Text = "Comparison Report";
 			Width = 520;
-			Height = 460;
+			Height = 540;
 			foreach (ReportType type in new[] { ReportType.Html, ReportType.Xls, ReportType.Xml, ReportType.ExcelXml, ReportType.Csv })
 				if ((options.EnabledReports & type) == type)
 					types.Items.Add(type);
@@ -212,8 +236,10 @@ namespace Devart.DbForge.Compare
 				pageType.GetMethod("BindReportOptions").Invoke(csvPage, new object[] { CsvOptions });
 				layout.Controls.Add(csvPage);
 			}
-			layout.Controls.Add(ok);
+			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40, Padding = new Padding(4) };
+			buttons.Controls.Add(ok);
 			Controls.Add(layout);
+			Controls.Add(buttons);
 			AcceptButton = ok;
 			types.SelectedIndexChanged += (s, e) =>
 			{
@@ -230,6 +256,11 @@ namespace Devart.DbForge.Compare
 				{
 					options.ReportType = ReportType;
 					options.FileName = ReportType == ReportType.Csv && csvPage != null ? CsvFileName() : file.Text;
+					if (ReportType == ReportType.Csv && csvPage != null)
+					{
+						options.IncludeWithDiffObjects = CsvOptions.IncludeWithDiffObjects;
+						options.IncludeSelectedForSynchronization = CsvOptions.IncludeSelectedForSynchronization;
+					}
 				}
 			};
 		}

@@ -247,17 +247,50 @@ namespace Devart.DbForge.Compare.Wizards
 		/// <summary>The comparison the wizard's Finish ran.</summary>
 		public IDataComparison DataComparison { get; set; }
 
+		/// <summary>The comparison the wizard's pages set up (its option groups) and its Finish runs.</summary>
+		public DataComparison Comparison
+		{
+			get
+			{
+				var comparison = (DataComparison)(DataComparison = DataComparison ?? Container.Resolve<IDataComparison>());
+				comparison.InitializeOptions();
+				return comparison;
+			}
+		}
+
 		/// <summary>Whether the options changed between two runs need the tables mapped again.</summary>
 		protected virtual bool HasMappingOptionsChanges(DataComparison dataComparison, IOptionGroup options1, IOptionGroup options2) => false;
 
 		protected static bool OptionIsChanged<T>(string name, IOptionGroup options1, IOptionGroup options2) =>
 			options1.IsOptionSupported(name) && options2.IsOptionSupported(name) && !Equals(options1.GetValue<T>(name), options2.GetValue<T>(name));
 
+		private DataComparisonMappingPageController mappingController;
+
+		/// <summary>
+		/// Hands the first page's providers to the comparison and maps them on the mapping page, through the provider's
+		/// registered mapping page controller (made for the page once); nothing is mapped until both sides are chosen.
+		/// </summary>
+		public virtual void LoadMappingPage(DataComparisonWizard wizard, Devart.DbForge.Wizards.DatabaseComparisonMappingPage page)
+		{
+			var connections = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
+			if (connections.SourceProvider == null || connections.TargetProvider == null)
+				return;
+			DataComparison comparison = Comparison;
+			comparison.SourceProvider = connections.SourceProvider;
+			comparison.TargetProvider = connections.TargetProvider;
+			if (mappingController == null)
+			{
+				mappingController = Container.Resolve<DataComparisonMappingPageController>();
+				mappingController.Initialize(wizard, page, comparison, ServiceManager.GetService<IMessageService>());
+			}
+			mappingController.Map();
+		}
+
 		/// <summary>Hands the first page's providers to the registered data comparison, compares and opens its document.</summary>
 		public virtual void Finish(DataComparisonWizard wizard)
 		{
 			var page = (SchemaComparisonSourceTargetPage)wizard.GetPage(wizard.Pages[0].Id);
-			var comparison = (DataComparison)(DataComparison ?? Container.Resolve<IDataComparison>());
+			DataComparison comparison = Comparison;
 			comparison.SourceProvider = page.SourceProvider ?? throw new InvalidOperationException("Choose the source.");
 			comparison.TargetProvider = page.TargetProvider ?? throw new InvalidOperationException("Choose the target.");
 			comparison.InitializeOptions();
@@ -310,8 +343,14 @@ namespace Devart.DbForge.Compare.Wizards
 		protected IIocContainer Container { get; }
 	}
 
+	/// <summary>A synchronization wizard as its pages see it: the comparison it synchronizes.</summary>
+	public interface ISynchronizationWizard
+	{
+		IStorageComparison Comparison { get; }
+	}
+
 	/// <summary>The schema synchronization wizard: where the script goes (file or target) and the options.</summary>
-	public abstract class SchemaSynchronizationWizard : DbForgeWizard
+	public abstract class SchemaSynchronizationWizard : DbForgeWizard, ISynchronizationWizard
 	{
 		protected SchemaSynchronizationWizard(IIocContainer container) : base(container) { }
 
