@@ -41,7 +41,8 @@ namespace Devart.Shell.Host
 			int chosen = cancelButton;
 			using (var dialog = new Form { Name = "MessageDialog", Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) })
 			{
-				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Fill };
+				// one column: the text, the check box, the buttons under them
+				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
 				layout.Controls.Add(new Label { Text = string.IsNullOrEmpty(details) ? text : text + Environment.NewLine + details, AutoSize = true, MaximumSize = new Size(460, 0), Margin = new Padding(0, 0, 0, 12) });
 				var check = new CheckBox { Name = "CheckBox", Text = checkBoxText, Checked = checkBoxValue, AutoSize = true, Visible = !string.IsNullOrEmpty(checkBoxText) };
 				layout.Controls.Add(check);
@@ -61,6 +62,9 @@ namespace Devart.Shell.Host
 				dialog.Controls.Add(layout);
 				if (defaultButton >= 0 && defaultButton < buttons.Length)
 					dialog.AcceptButton = (Button)row.Controls[defaultButton];
+				// Escape answers as the cancel button
+				if (cancelButton >= 0 && cancelButton < buttons.Length)
+					dialog.CancelButton = (Button)row.Controls[cancelButton];
 				dialog.ShowDialog(owner ?? Application.OpenForms.OfType<MainWindow>().FirstOrDefault());
 				checkBoxValue = check.Checked;
 			}

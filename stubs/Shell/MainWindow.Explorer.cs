@@ -1,10 +1,13 @@
 // Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
-// of the program's connection list (and of those added later), each node with its popup menu.
+// of the program's connection list (and of those added later), each node with its popup menu; its DataGenerator entry
+// opens a data generation document on the node's database.
 namespace Devart.Shell.Host
 {
 	using System;
+	using System.Collections.Generic;
 	using System.Linq;
 	using System.Windows.Forms;
+	using System.Xml.Linq;
 	using Devart.ComponentModel;
 	using Devart.DbForge;
 	using Devart.DbForge.DbObjects;
@@ -20,6 +23,7 @@ namespace Devart.Shell.Host
 			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
 			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
 				return;
+			ShellCommands.SetHandler("DataGenerator", NewDataGeneration);
 			foreach (IDataConnectionSupport connection in list.Connections.ToList())
 				ShowConnection(connection);
 			if (!(list is ConnectionList host))
@@ -66,6 +70,9 @@ namespace Devart.Shell.Host
 				foreach (PopupCommand command in popup.Commands)
 				{
 					string name = command.Name;
+					// an entry whose parent is not there yet gets that parent as a submenu (e.g. TasksMenu)
+					if (command.ParentName != null && !menu.Items.ContainsKey(command.ParentName))
+						menu.Items.Add(new ToolStripMenuItem(command.ParentName) { Name = command.ParentName });
 					var items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
 					items.Add(new ToolStripMenuItem(name, null, (s, e) => Invoke(popup, name, item), name));
 				}
@@ -89,6 +96,41 @@ namespace Devart.Shell.Host
 					(owner as DbObject)?.ClearChildren();
 				Reload(item.Parent);
 			}
+		}
+
+		/// <summary>The user tables of a database (schema.table), as a data generation project names them.</summary>
+		private const string UserTablesSql = "SELECT n.nspname || '.' || c.relname FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace "
+			+ "WHERE c.relkind IN ('r', 'p') AND NOT c.relispartition AND n.nspname <> 'information_schema' AND n.nspname NOT LIKE 'pg\\_%' ORDER BY 1";
+
+		/// <summary>
+		/// The explorer's Tasks > DataGenerator: a new data generation project (.dgen) on the node's database (a connection's
+		/// own database for its root node) with that database's tables, opened with the data generator's document factory.
+		/// </summary>
+		private void NewDataGeneration(object node)
+		{
+			DbObject dbObject = (node as DbObjectNode)?.DbObject;
+			var connection = dbObject?.ConnectionSupport ?? (IDataConnectionSupport)((INode)node).NodeObject;
+			Type factory = Loaded.DocumentFactories.First(f => f.GetCustomAttributes(typeof(DocumentFactoryExtensionAttribute), false)
+				.Cast<DocumentFactoryExtensionAttribute>().Any(a => a.Extension == "dgen"));
+			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.ConnectionString };
+			builder["Database"] = dbObject?.GetDatabaseName() ?? connection.Database;
+			var database = ServiceManager.GetContainer(connection.Provider).Resolve<IDataConnectionSupport>(
+				new DataConnectionModel(builder.ConnectionString, 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+			var project = new XElement("DataGeneration", new XElement("Connection", builder.ConnectionString));
+			try
+			{
+				using (var command = database.CreateCommand(UserTablesSql))
+				using (var reader = command.ExecuteReader())
+					while (reader.Read())
+						project.Add(new XElement("Table", new XAttribute("Name", reader.GetString(0))));
+			}
+			finally
+			{
+				database.Close();
+			}
+			string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DataGeneration" + (documents.TabCount + 1) + ".dgen");
+			project.Save(fileName);
+			OpenDocument(factory, fileName);
 		}
 
 		private static void Reload(TreeNode item)

@@ -45,6 +45,7 @@ namespace Devart.Shell.Host
 			MainMenuStrip = menu;
 			Loaded = loaded;
 			ServiceManager.AddService<IToolWindowService>(this);
+			ProvideWindows();
 			ShowConnections();
 			OpenSqlDocuments();
 			ServiceManager.AddService<Devart.DbForge.Compare.UI.IComparisonDocumentService>(this);

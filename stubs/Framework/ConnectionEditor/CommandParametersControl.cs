@@ -51,8 +51,43 @@ namespace Devart.DbForge.Documents.ParametersEditor
 
 	public static class ParametersEditorForm
 	{
-		/// <summary>Shows the parameters for editing; here they are taken as they are.</summary>
-		public static (DialogResult, bool) Show(IDataParameterCollection parameters) => (DialogResult.OK, false);
+		/// <summary>
+		/// Asks for the parameters' values in a dialog, a row a parameter (its name, the text of its value); OK writes the
+		/// values typed into the parameters. The answer, and whether a value changed.
+		/// </summary>
+		public static (DialogResult, bool) Show(IDataParameterCollection parameters)
+		{
+			using (var form = new Form { Name = "ParametersEditorForm", Text = "Edit Parameters", FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterScreen, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) })
+			{
+				var grid = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill };
+				var values = new List<(IDataParameter Parameter, TextBox Value)>();
+				foreach (IDataParameter parameter in parameters)
+				{
+					var value = new TextBox { Name = parameter.ParameterName, Text = parameter.Value?.ToString(), Width = 260 };
+					grid.Controls.Add(new Label { Text = parameter.ParameterName, AutoSize = true, Anchor = AnchorStyles.Left });
+					grid.Controls.Add(value);
+					values.Add((parameter, value));
+				}
+				var ok = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
+				var cancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
+				var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Fill };
+				buttons.Controls.AddRange(new Control[] { cancel, ok });
+				grid.Controls.Add(buttons);
+				grid.SetColumnSpan(buttons, 2);
+				form.Controls.Add(grid);
+				form.AcceptButton = ok;
+				form.CancelButton = cancel;
+				DialogResult result = form.ShowDialog();
+				bool modified = false;
+				if (result == DialogResult.OK)
+					foreach (var (parameter, value) in values.Where(v => v.Value.Text != (v.Parameter.Value?.ToString() ?? string.Empty)))
+					{
+						parameter.Value = value.Text;
+						modified = true;
+					}
+				return (result, modified);
+			}
+		}
 	}
 }
 

@@ -185,10 +185,10 @@ namespace Devart.Shell
 			}
 		}
 
-		/// <summary>Runs the handler that a module set for the command's name.</summary>
+		/// <summary>Runs the handler that a module (or the host) set for the command's name, with the parameter.</summary>
 		private sealed class CommandService : ICommandService
 		{
-			public void InvokeCommand(ICommand command, object param) => ShellCommands.Execute(command.Name);
+			public void InvokeCommand(ICommand command, object param) => ShellCommands.Execute(command.Name, param);
 
 			public void UpdateCommand(string name, string group)
 			{

@@ -1,5 +1,6 @@
 // Stand-in for the framework's SQL document (Devart.DbForge.SqlDocument): a .sql file shown as text in a plain editor
-// control, with the default owners (schemas) that name resolution uses and the query profiler view's hooks; plus the
+// control, with the default owners (schemas) that name resolution uses, the query profiler view's hooks and its window
+// (which brings it forward); plus the
 // document factory filter attribute and the profiler contracts (Devart.DbForge.QueryProfiler).
 namespace Devart.DbForge
 {
@@ -16,9 +17,31 @@ namespace Devart.DbForge
 		public object Find(string name) => name;
 	}
 
-	public class DocumentWindow
+	/// <summary>The window of a document: Show brings the document's control forward (the tab holding it, its form).</summary>
+	public class DocumentWindow : IDocumentWindow
 	{
+		public DocumentWindow(IDocument document)
+		{
+			Document = document;
+		}
+
 		public DocumentViews Views { get; } = new DocumentViews();
+		public IDocument Document { get; }
+		public string Caption => Document.Name;
+
+		public void ShowView(string view, bool activate)
+		{
+			if (activate)
+				Show();
+		}
+
+		public void Show()
+		{
+			for (Control control = Document.Control; control != null; control = control.Parent)
+				if (control is TabPage page && page.Parent is TabControl tabs)
+					tabs.SelectedTab = page;
+			Document.Control.FindForm()?.Activate();
+		}
 	}
 
 	public abstract class SqlDocument : IDocument
@@ -30,6 +53,7 @@ namespace Devart.DbForge
 			Container = container;
 			FileName = fileName;
 			Data = docData;
+			Window = new DocumentWindow(this);
 			SetDefaultOwners(DefaultOwners);
 			if (File.Exists(fileName))
 			{
@@ -54,8 +78,8 @@ namespace Devart.DbForge
 		public DefaultNameMap DefaultOwners { get; } = new DefaultNameMap();
 		public string Name => Path.GetFileName(FileName);
 		public string Moniker => FileName;
-		public DocumentWindow Window { get; } = new DocumentWindow();
-		IDocumentWindow IDocument.Window => null;
+		public DocumentWindow Window { get; }
+		IDocumentWindow IDocument.Window => Window;
 		protected IQueryProfiler Profiler { get; private set; }
 		public SqlProfilerDocumentViewControl ProfilerControl { get; private set; }
 

@@ -147,7 +147,8 @@ namespace Devart.DbForge
 
 		/// <summary>
 		/// Runs the statements one by one on the locked connection; the first failing statement stops the run and its
-		/// error is reported. <paramref name="parameters"/> are the values of the script's parameters. A listener of
+		/// error is reported. <paramref name="parameters"/> are the values of the script's parameters; without them, the
+		/// parameters the provider finds in the script are asked for (no answer: the script does not run). A listener of
 		/// <see cref="BeforeScriptExecuteEvent"/> may cancel the run; <see cref="QueryExecutedEvent"/> tells how it ended.
 		/// </summary>
 		public bool Execute(string script, IDataParameterCollection parameters = null)
@@ -155,6 +156,15 @@ namespace Devart.DbForge
 			Errors.Clear();
 			Messages.Clear();
 			cancelled = false;
+			if (parameters == null)
+			{
+				IDbCommandExtension found = connectionSupport.CreateCommand(script);
+				CreateCommandParameters(found);
+				bool modified = false;
+				if (found.Parameters.Count > 0 && !EditParameters(found.Parameters, ref modified))
+					return false;
+				parameters = found.Parameters;
+			}
 			executeParameters = parameters;
 			ParameterCheck = parameters != null && parameters.Count > 0;
 			if (locked != null && locked.State != ConnectionState.Open)

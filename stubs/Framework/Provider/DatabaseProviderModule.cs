@@ -110,6 +110,7 @@ namespace Devart.DbForge
 				form.DialogResult = DialogResult.OK;
 				form.Close();
 			};
+			cancel.Click += (s, e) => form.Close();
 			buttons.Controls.AddRange(new Control[] { cancel, ok, test });
 			form.AcceptButton = ok;
 			form.CancelButton = cancel;

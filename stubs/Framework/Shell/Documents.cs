@@ -76,19 +76,21 @@ namespace Devart.Shell
 		public int Order { get; set; }
 	}
 
-	/// <summary>Commands that modules register and the handlers that run them.</summary>
+	/// <summary>Commands that modules register and the handlers that run them (with the command's parameter, e.g. the selected node).</summary>
 	public static class ShellCommands
 	{
-		private static readonly System.Collections.Generic.Dictionary<string, Action> handlers =
-			new System.Collections.Generic.Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase);
+		private static readonly System.Collections.Generic.Dictionary<string, Action<object>> handlers =
+			new System.Collections.Generic.Dictionary<string, Action<object>>(StringComparer.OrdinalIgnoreCase);
 
-		public static void SetHandler(string command, Action handler) => handlers[command] = handler;
+		public static void SetHandler(string command, Action handler) => handlers[command] = param => handler();
 
-		public static bool Execute(string command)
+		public static void SetHandler(string command, Action<object> handler) => handlers[command] = handler;
+
+		public static bool Execute(string command, object param = null)
 		{
-			if (!handlers.TryGetValue(command, out Action handler))
+			if (!handlers.TryGetValue(command, out Action<object> handler))
 				return false;
-			handler();
+			handler(param);
 			return true;
 		}
 
