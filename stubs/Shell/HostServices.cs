@@ -43,7 +43,11 @@ namespace Devart.Shell.Host
 			{
 				// one column: the text, the check box, the buttons under them
 				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
-				layout.Controls.Add(new Label { Text = string.IsNullOrEmpty(details) ? text : text + Environment.NewLine + details, AutoSize = true, MaximumSize = new Size(460, 0), Margin = new Padding(0, 0, 0, 12) });
+				string message = string.IsNullOrEmpty(details) ? text : text + Environment.NewLine + details;
+				// the text's wrapped size, so the dialog leaves room for every line of it
+				var label = new Label { Text = message, Margin = new Padding(0, 0, 0, 12) };
+				label.Size = TextRenderer.MeasureText(message, label.Font, new Size(460, 0), TextFormatFlags.WordBreak);
+				layout.Controls.Add(label);
 				var check = new CheckBox { Name = "CheckBox", Text = checkBoxText, Checked = checkBoxValue, AutoSize = true, Visible = !string.IsNullOrEmpty(checkBoxText) };
 				layout.Controls.Add(check);
 				var row = new FlowLayoutPanel { AutoSize = true };
