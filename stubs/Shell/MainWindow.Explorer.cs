@@ -20,10 +20,10 @@ namespace Devart.Shell.Host
 		/// <summary>Shows every connection of the program's list, and each one added to it while the window is open.</summary>
 		private void ShowConnections()
 		{
+			ShellCommands.SetHandler("DataGenerator", NewDataGeneration);
 			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
 			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
 				return;
-			ShellCommands.SetHandler("DataGenerator", NewDataGeneration);
 			foreach (IDataConnectionSupport connection in list.Connections.ToList())
 				ShowConnection(connection);
 			if (!(list is ConnectionList host))

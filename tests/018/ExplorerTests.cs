@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
+using Devart.DbForge.DataGeneration;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.DbForge.DbObjectsUI;
@@ -54,12 +55,13 @@ namespace Tests.Part018
 		public T Find<T>(string collection, string name) where T : DbObject
 			=> Schema.GetCollection(collection).Cast<T>().First(o => o.Name == name);
 
-		/// <summary>Starts the program with the explorer available, connected to the throwaway database.</summary>
-		public void Start()
+		/// <summary>Starts the program with the explorer (and the other features given) available, connected to the throwaway database.</summary>
+		public void Start(params string[] more)
 		{
 			Connection?.Close();
 			var features = new Features();
-			features.MakeAvailable("DatabaseExplorer");
+			foreach (string feature in more.Concat(new[] { "DatabaseExplorer" }))
+				features.MakeAvailable(feature);
 			ServiceManager.Reset(new ShellHost(), features);
 			Loaded = Program.Start(AppDomain.CurrentDomain.BaseDirectory);
 			Container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
@@ -263,6 +265,22 @@ namespace Tests.Part018
 				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "ALTER TABLE s18.t1 ADD COLUMN added18 int");
 				Click(table, "Refresh");
 				Assert.Equal("added18", Child(Child(table, "Columns"), "added18").Text);
+				window.Close();
+			}
+		}
+
+		[Fact]
+		public void WithTheDataGeneratorTheDatabasesTasksMenuOpensADataGenerationDocumentOnThatDatabase()
+		{
+			db.Start("DataGenerator");
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode database = Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName);
+				Click(database, "TasksMenu", "DataGenerator");
+				var wizard = Assert.IsType<DataPopulationWizard>(window.Documents.TabPages[window.Documents.TabCount - 1].Controls[0]);
+				Assert.Equal(new[] { "s18.t1", "s18.t2" }, wizard.Project.Tables.Select(t => t.FullName));
+				Assert.EndsWith(" on " + db.DatabaseName + ".", wizard.Status.Text);
 				window.Close();
 			}
 		}

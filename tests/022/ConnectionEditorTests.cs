@@ -86,7 +86,8 @@ namespace Tests.Part022
 				Form editorForm = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ConnectionEditorForm");
 				TabControl tabs = editorForm.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<TabControl>().Single();
 				Assert.Equal(new[] { "General", "Advanced", "Security" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-				editorForm.Close();
+				((Button)editorForm.CancelButton).PerformClick();
+				Assert.False(editorForm.Visible);
 
 				Type sqlFactory = window.Loaded.DocumentFactories.Single(f => f.Name == "ConnectionHelpExportModule");
 				IDocument document = window.NewDocument(sqlFactory, "sql");

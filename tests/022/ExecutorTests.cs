@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Devart.DbForge;
 using Devart.DbForge.Data;
 using Devart.Shell;
@@ -64,7 +65,7 @@ namespace Tests.Part022
 		}
 
 		[Fact]
-		public void ParametersTheParserFindsInAScriptAreFilledInStatementByStatement()
+		public void ParametersTheParserFindsInAScriptAreAskedForAndFilledInStatementByStatement()
 		{
 			IIocContainer container = Provider022.Start();
 			ISqlExecutor executor = Executor(container);
@@ -83,6 +84,22 @@ namespace Tests.Part022
 			Error error = Assert.Single(executor.Errors);
 			Assert.Contains("22012", error.Text);
 			Assert.Equal(1, error.Span.Start.Y);
+
+			// Run without values, the script's parameters are asked for in the parameters dialog.
+			var answer = new Timer { Interval = 50 };
+			answer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "ParametersEditorForm");
+				if (dialog == null)
+					return;
+				answer.Stop();
+				dialog.Controls.Find(":name", true)[0].Text = "'abc'";
+				dialog.Controls.Find(":id", true)[0].Text = "6";
+				((Button)dialog.AcceptButton).PerformClick();
+			};
+			answer.Start();
+			Run(executor, () => Assert.True(executor.Execute(script)));
+			answer.Dispose();
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
@@ -20,7 +21,10 @@ namespace Tests.Part029
 		/// <summary>The provider's default categories (022): Production warns, Development is safe.</summary>
 		private static readonly Guid Production = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B2}");
 		private static readonly Guid Development = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B1}");
+		private const int Escape = -1;
 		private readonly List<string> asked = new List<string>();
+		/// <summary>For each warning asked: whether its buttons lay inside the dialog, under its text.</summary>
+		private readonly List<bool> buttonsUnderTheText = new List<bool>();
 		private LoadedParts loaded;
 		private Timer answer;
 
@@ -35,12 +39,13 @@ namespace Tests.Part029
 				ISqlExecutor executor = Executor(db.Name, Production);
 				try
 				{
-					Answer(1);
+					Answer(Escape);
 					Assert.False(executor.Execute("DELETE FROM t;"));
 					Assert.Equal(3L, Count(db, "SELECT count(*) FROM t"));
 					Assert.True(executor.Execute("DELETE FROM t WHERE id = 1;"));
 					Assert.Equal(2L, Count(db, "SELECT count(*) FROM t"));
 					Assert.Equal(new[] { "The script has a DELETE statement without WHERE: it deletes every row of the table." }, asked);
+					Assert.Equal(new[] { true }, buttonsUnderTheText);
 					Answer(0);
 					Assert.True(executor.Execute("DELETE FROM t;"));
 					Assert.Equal(0L, Count(db, "SELECT count(*) FROM t"));
@@ -85,6 +90,11 @@ namespace Tests.Part029
 				Assert.Equal("Query executed successfully", shown.Caption);
 				Assert.Equal("Document: " + document.Name + Environment.NewLine + "Duration: 00:00:11", shown.Text);
 				Assert.Equal(5000, shown.AutoHideDelay);
+				// a click on it brings its document forward
+				window.NewDocument(loaded.DocumentFactories.Single(f => f.Name == "ConnectionHelpExportModule"), "sql");
+				window.Documents.SelectedIndex = 1;
+				shown.ItemClick(shown);
+				Assert.Equal(0, window.Documents.SelectedIndex);
 
 				Executed(document.Moniker, ExecutionStatus.Executed, TimeSpan.FromSeconds(9));
 				Executed(document.Moniker, ExecutionStatus.None, TimeSpan.FromSeconds(11));
@@ -118,7 +128,7 @@ namespace Tests.Part029
 			return executor;
 		}
 
-		/// <summary>Answers the next warnings as the user would: the button and the "Don't show" box of the dialog.</summary>
+		/// <summary>Answers the next warnings as the user would: the button (or Escape) and the "Don't show" box of the dialog.</summary>
 		private void Answer(int button, bool dontShow = false)
 		{
 			answer?.Dispose();
@@ -128,9 +138,14 @@ namespace Tests.Part029
 				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "MessageDialog");
 				if (dialog == null || !dialog.Visible)
 					return;
-				asked.Add(dialog.Controls[0].Controls[0].Text);
+				Control text = dialog.Controls[0].Controls[0];
+				asked.Add(text.Text);
+				Rectangle inside = dialog.RectangleToScreen(dialog.ClientRectangle);
+				buttonsUnderTheText.Add(dialog.Controls.Find("Button1", true).Concat(dialog.Controls.Find("Button0", true)).Select(b => b.Parent.RectangleToScreen(b.Bounds))
+					.All(b => inside.Contains(b) && b.Top >= text.Parent.RectangleToScreen(text.Bounds).Bottom));
 				((CheckBox)dialog.Controls.Find("CheckBox", true)[0]).Checked = dontShow;
-				((Button)dialog.Controls.Find("Button" + button, true)[0]).PerformClick();
+				// Escape presses the dialog's cancel button
+				(button == Escape ? dialog.CancelButton : (IButtonControl)dialog.Controls.Find("Button" + button, true)[0]).PerformClick();
 			};
 			answer.Start();
 		}
