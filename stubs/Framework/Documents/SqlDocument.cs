@@ -1,7 +1,7 @@
 // Stand-in for the framework's SQL document (Devart.DbForge.SqlDocument): a .sql file shown as text in a plain editor
 // control, with the default owners (schemas) that name resolution uses, the query profiler view's hooks and its window
-// (which brings it forward); plus the
-// document factory filter attribute and the profiler contracts (Devart.DbForge.QueryProfiler).
+// (which brings it forward); plus the document factory filter attribute and the profiler contracts
+// (Devart.DbForge.QueryProfiler).
 namespace Devart.DbForge
 {
 	using System;
