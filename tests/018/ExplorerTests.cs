@@ -289,6 +289,7 @@ namespace Tests.Part018
 				}
 				Assert.Equal(new[] { "added18", "t1", "t2" }, Names(Child(schema, "Tables")));
 				Assert.Equal(new[] { "f", "f" }, Names(Child(schema, "Functions")));
+				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "DROP TABLE s18.added18");
 				window.Close();
 			}
 		}
