@@ -24,8 +24,11 @@ namespace Devart.Shell.Host
 			window.BeginInvoke((Action)(() =>
 			{
 				var box = new Form { Name = "Information", Text = ServiceManager.Shell.ApplicationName, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) };
-				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Fill };
-				layout.Controls.Add(new Label { Name = "Text", Text = text, AutoSize = true, MaximumSize = new Size(460, 0), Margin = new Padding(0, 0, 0, 12) });
+				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
+				// the text's wrapped size, so the box leaves room for every line of it and the button under it
+				var label = new Label { Name = "Text", Text = text, Margin = new Padding(0, 0, 0, 12) };
+				label.Size = TextRenderer.MeasureText(text, label.Font, new Size(460, 0), TextFormatFlags.WordBreak);
+				layout.Controls.Add(label);
 				var ok = new Button { Text = "OK", AutoSize = true };
 				ok.Click += (s, e) => box.Close();
 				layout.Controls.Add(ok);

@@ -1,6 +1,6 @@
 // Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
 // of the program's connection list (and of those added later), each node with its popup menu; its DataGenerator entry
-// opens a data generation document on the node's database.
+// opens a data generation document on the node's database, its NewSqlDocument entry a SQL document on it.
 namespace Devart.Shell.Host
 {
 	using System;
@@ -21,6 +21,7 @@ namespace Devart.Shell.Host
 		private void ShowConnections()
 		{
 			ShellCommands.SetHandler("DataGenerator", NewDataGeneration);
+			ShellCommands.SetHandler("NewSqlDocument", node => OpenSqlDocument(string.Empty, DatabaseConnection(node), false));
 			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
 			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
 				return;
@@ -108,15 +109,10 @@ namespace Devart.Shell.Host
 		/// </summary>
 		private void NewDataGeneration(object node)
 		{
-			DbObject dbObject = (node as DbObjectNode)?.DbObject;
-			var connection = dbObject?.ConnectionSupport ?? (IDataConnectionSupport)((INode)node).NodeObject;
 			Type factory = Loaded.DocumentFactories.First(f => f.GetCustomAttributes(typeof(DocumentFactoryExtensionAttribute), false)
 				.Cast<DocumentFactoryExtensionAttribute>().Any(a => a.Extension == "dgen"));
-			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.ConnectionString };
-			builder["Database"] = dbObject?.GetDatabaseName() ?? connection.Database;
-			var database = ServiceManager.GetContainer(connection.Provider).Resolve<IDataConnectionSupport>(
-				new DataConnectionModel(builder.ConnectionString, 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
-			var project = new XElement("DataGeneration", new XElement("Connection", builder.ConnectionString));
+			IDataConnectionSupport database = DatabaseConnection(node);
+			var project = new XElement("DataGeneration", new XElement("Connection", database.ConnectionString));
 			try
 			{
 				using (var command = database.CreateCommand(UserTablesSql))
@@ -131,6 +127,17 @@ namespace Devart.Shell.Host
 			string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DataGeneration" + (documents.TabCount + 1) + ".dgen");
 			project.Save(fileName);
 			OpenDocument(factory, fileName);
+		}
+
+		/// <summary>A connection to the node's database (a connection's own database for its root node).</summary>
+		private static IDataConnectionSupport DatabaseConnection(object node)
+		{
+			DbObject dbObject = (node as DbObjectNode)?.DbObject;
+			var connection = dbObject?.ConnectionSupport ?? (IDataConnectionSupport)((INode)node).NodeObject;
+			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.ConnectionString };
+			builder["Database"] = dbObject?.GetDatabaseName() ?? connection.Database;
+			return ServiceManager.GetContainer(connection.Provider).Resolve<IDataConnectionSupport>(
+				new DataConnectionModel(builder.ConnectionString, 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
 		}
 
 		private static void Reload(TreeNode item)

@@ -189,7 +189,7 @@ namespace Devart.Shell.Host
 				}
 				ShowOutput(string.Join(Environment.NewLine, executor.Errors.Select(e => $"({e.Span.Start.Y + 1},{e.Span.Start.X + 1}) {e.Category}: {e.Text}")
 					.Concat(executor.Messages.Select(m => $"{m.Severity}: {m.Message}"))
-					.Concat(new[] { succeeded ? "Query executed successfully." : "Query failed." })));
+					.Concat(new[] { succeeded ? "Query executed successfully." : sqlExecutor?.Cancelled == true ? ProviderSR.DocumentStateCanceled : "Query failed." })));
 				return succeeded;
 			}
 

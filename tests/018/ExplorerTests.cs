@@ -295,7 +295,7 @@ namespace Tests.Part018
 		}
 
 		[Fact]
-		public void WithTheDataGeneratorTheDatabasesTasksMenuOpensADataGenerationDocumentOnThatDatabase()
+		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");
 			using (var window = new MainWindow(db.Loaded))
@@ -306,6 +306,8 @@ namespace Tests.Part018
 				var wizard = Assert.IsType<DataPopulationWizard>(window.Documents.TabPages[window.Documents.TabCount - 1].Controls[0]);
 				Assert.Equal(new[] { "s18.t1", "s18.t2" }, wizard.Project.Tables.Select(t => t.FullName));
 				Assert.EndsWith(" on " + db.DatabaseName + ".", wizard.Status.Text);
+				Click(database, "NewSqlDocument");
+				Assert.Equal(db.DatabaseName, window.SqlDocuments.Keys.Single().Connection.Database);
 				window.Close();
 			}
 		}

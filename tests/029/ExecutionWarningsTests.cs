@@ -50,6 +50,16 @@ namespace Tests.Part029
 					Assert.True(executor.Execute("DELETE FROM t;"));
 					Assert.Equal(0L, Count(db, "SELECT count(*) FROM t"));
 					Assert.Equal(2, asked.Count);
+					// a document's run that the warning cancels is told as canceled
+					IDataConnectionSupport support = Executor(db.Name, Production).ConnectionSupport;
+					using (var window = new MainWindow(loaded))
+					{
+						MainWindow.SqlDocumentView view = window.OpenSqlDocument("DELETE FROM t;", support, false);
+						Answer(1);
+						Assert.False(view.Execute());
+						Assert.Equal(ProviderSR.DocumentStateCanceled, view.Results.TabPages[0].Controls[0].Text);
+						support.Close();
+					}
 				}
 				finally
 				{

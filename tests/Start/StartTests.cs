@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -23,6 +25,24 @@ namespace Tests.Start
 			Assert.Contains("Loaded 29 parts", output);
 			Assert.Contains("Commands: /datacompare, /dataexport, /dataimport, /generatedata, /schemacompare", output);
 			Assert.DoesNotContain("warning:", output);
+		}
+
+		[Fact]
+		public void AnErrorToldOverTheMainWindowShowsItsOKButtonUnderItsWrappedText()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			using (var window = new MainWindow(Program.Start(BinDirectory)))
+			{
+				window.Show();
+				ServiceManager.HandleException(this, new InvalidOperationException(string.Join(" ", Enumerable.Repeat("A message long enough to wrap.", 12))));
+				Application.DoEvents();
+				Form box = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
+				Control text = box.Controls.Find("Text", true).Single(), ok = (Control)box.AcceptButton;
+				Rectangle button = ok.Parent.RectangleToScreen(ok.Bounds);
+				Assert.True(box.RectangleToScreen(box.ClientRectangle).Contains(button) && button.Top >= text.Parent.RectangleToScreen(text.Bounds).Bottom);
+				box.Close();
+				window.Close();
+			}
 		}
 
 		[Fact]

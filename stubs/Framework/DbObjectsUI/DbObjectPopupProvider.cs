@@ -1,6 +1,6 @@
 // Stand-in for the database explorer's context menus (Devart.DbForge.DbObjectsUI): the popup provider of live
 // objects with its Generate Script As list and Retrieve Data, the table, view, database, root, column and
-// connection providers that providers derive from, the module that registers them, and the small helpers they
+// connection providers that providers derive from (the database and root menus' NewSqlDocument goes to the shell's commands), the module that registers them, and the small helpers they
 // call (selected objects, drop-database confirmation, data generator status, opening a new SQL document).
 namespace Devart.DbForge.DbObjectsUI
 {
@@ -160,6 +160,7 @@ namespace Devart.DbForge.DbObjectsUI
 		{
 			base.Initialize(providerId, providerName);
 			RegisterCommandInfo(CommandPrefix + "NewSqlDocument", CommandGroup, 5, CommandBarControlType.Button);
+			RegisterCommandHandlers(CommandPrefix + "NewSqlDocument", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ServiceManager.Commands.InvokeCommand(command, param), null);
 		}
 	}
 
@@ -173,6 +174,7 @@ namespace Devart.DbForge.DbObjectsUI
 		protected override void Initialize(string providerId, string providerName)
 		{
 			RegisterCommandInfo(CommandPrefix + "NewSqlDocument", CommandGroup, 5, CommandBarControlType.Button);
+			RegisterCommandHandlers(CommandPrefix + "NewSqlDocument", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ServiceManager.Commands.InvokeCommand(command, param), null);
 			RegisterCommandInfo(CommandPrefix + "Refresh", CommandGroup, 10, CommandBarControlType.Button);
 		}
 	}

@@ -131,6 +131,9 @@ namespace Devart.DbForge
 
 		public bool NavigateToError { get; set; }
 
+		/// <summary>Whether the last run was cancelled: at its parameters' dialog, by a listener before it started, or by <see cref="Cancel"/>.</summary>
+		public bool Cancelled => cancelled;
+
 		/// <summary>Raised with each statement's open reader before the run reads past its rows (a document shows them).</summary>
 		public event Action<IDataReader> ReaderOpened;
 
@@ -161,7 +164,8 @@ namespace Devart.DbForge
 				IDbCommandExtension found = connectionSupport.CreateCommand(script);
 				CreateCommandParameters(found);
 				bool modified = false;
-				if (found.Parameters.Count > 0 && !EditParameters(found.Parameters, ref modified))
+				cancelled = found.Parameters.Count > 0 && !EditParameters(found.Parameters, ref modified);
+				if (cancelled)
 					return false;
 				parameters = found.Parameters;
 			}
@@ -185,7 +189,8 @@ namespace Devart.DbForge
 				DocumentMoniker = Moniker
 			};
 			ServiceManager.Events.GetEvent<BeforeScriptExecuteEvent>().Publish(before);
-			if (before.CancelExecution)
+			cancelled = before.CancelExecution;
+			if (cancelled)
 				return false;
 			var status = ExecutionStatus.Faulted;
 			var watch = System.Diagnostics.Stopwatch.StartNew();
