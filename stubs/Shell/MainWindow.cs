@@ -94,6 +94,7 @@ namespace Devart.Shell.Host
 			AttachSqlDocument(document, page);
 			documents.TabPages.Add(page);
 			documents.SelectedTab = page;
+			document.Control?.Focus();
 			(ServiceManager.Documents as DocumentService)?.Add(document);
 			return document;
 		}

@@ -46,6 +46,22 @@ namespace Tests.Start
 		}
 
 		[Fact]
+		public void ADocumentTheFileMenuMakesTakesWhatIsTypedNext()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			using (var window = new MainWindow(Program.Start(BinDirectory)))
+			{
+				window.Show();
+				ToolStripItem newSql = ((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "New .sql document");
+				newSql.PerformClick();
+				newSql.PerformClick();
+				Application.DoEvents();
+				Assert.True(window.Documents.SelectedTab.ContainsFocus);
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void AnUnknownCommandPrintsTheUsageAndFails()
 		{
 			var output = new StringWriter();
