@@ -153,6 +153,7 @@ namespace Tests.Part006
 				string html = System.IO.File.ReadAllText(report);
 				System.IO.File.Delete(report);
 				Assert.Contains($"<p>Target {CompareSR.CmdLineDatabase} = {target.Name}</p>", html);
+				Assert.Contains($"<p>Source {Devart.DbForge.PostgreSql.PgSqlCompareSR.CmdLinePort} = ", html);
 				Assert.Contains("<td>Schema</td><td>public</td>", html);
 
 				// The wizard's comparison has no file until its first Save names one.
@@ -191,19 +192,19 @@ namespace Tests.Part006
 			using (MainWindow window = Window(source))
 			{
 				PgTestDatabase.Execute(source.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'source'), (3, 'only source')",
-					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters (id) VALUES (1)");
+					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters (id) VALUES (1)", "CREATE VIEW v_items AS SELECT id, name FROM items");
 				PgTestDatabase.Execute(target.Name, "CREATE TABLE items (id int PRIMARY KEY, name text)", "INSERT INTO items VALUES (1, 'same'), (2, 'target'), (4, 'only target')",
-					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters VALUES (1, 5)");
-				// The options page's change reaches the mapping page and the comparison: the serial column is left out, so the counters are equal.
-				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options => options.SetValue("IgnoreSerialColumns", true),
-					lastPage: page => Assert.Contains("Table|public.counters|public.counters|id|id", ((Devart.DbForge.Wizards.DatabaseComparisonMappingPage)page).Mapping.Items.Cast<ListViewItem>()
-						.Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))))));
+					"CREATE TABLE counters (id int PRIMARY KEY, n serial)", "INSERT INTO counters VALUES (1, 5)", "CREATE VIEW v_items AS SELECT id, name FROM items");
+				// The options page's changes reach the mapping page and the comparison: the serial column is left out, so the counters are equal; views are mapped too.
+				OnDialog<PgSqlDataComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options => { options.SetValue("IgnoreSerialColumns", true); options.SetValue("CompareViews", true); },
+					lastPage: page => Assert.Superset(new[] { "Table|public.counters|public.counters|id|id", "View|public.v_items|public.v_items|id, name|" }.ToHashSet(),
+						((Devart.DbForge.Wizards.DatabaseComparisonMappingPage)page).Mapping.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToHashSet())));
 				Assert.True(ShellCommands.Execute(CompareUI.NewDataComparisonCommand));
 
 				var control = Assert.IsAssignableFrom<ComparisonControl<DataComparisonObject>>(window.Documents.SelectedTab.Controls[0]);
 				Assert.Equal("PgSqlDataComparisonControl", control.GetType().Name);
 				string[] rows = control.ObjectsView.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
-				Assert.Equal(new[] { "Equal|Table|public.counters|public.counters|1|0|0|0", "Different|Table|public.items|public.items|1|1|1|1" }, rows.OrderBy(r => r.Contains("items")));
+				Assert.Equal(new[] { "Equal|Table|public.counters|public.counters|1|0|0|0", "Different|Table|public.items|public.items|1|1|1|1" }, rows.Where(r => r.Contains("|Table|")).OrderBy(r => r.Contains("items")));
 
 				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), target.Name + ".dcomp");
 				control.Document.SaveAs(file);
@@ -225,6 +226,22 @@ namespace Tests.Part006
 				System.IO.Directory.Delete(folder, true);
 				Assert.Contains(report.Split(new[] { Environment.NewLine }, StringSplitOptions.None), l => l.StartsWith("public.items,") && l.EndsWith(",3,only source"));
 				Assert.DoesNotContain(report.Split(new[] { Environment.NewLine }, StringSplitOptions.None), l => l.StartsWith("public.counters,"));
+
+				// The script saved to a file without the single transaction the options no longer ask for.
+				string script = System.IO.Path.GetTempFileName();
+				OnDialog<PgSqlDataSynchronizationWizard>(wizard =>
+				{
+					var output = wizard.GetPage<DatabaseSynchronizationOutputPage>();
+					output.SaveToFile = true;
+					output.FileName = script;
+					((DatabaseComparison)control.Comparison).SyncOptions.SetValue("ExecuteAsSingleTransaction", false);
+					wizard.Finish();
+				});
+				control.Synchronize();
+				string text = System.IO.File.ReadAllText(script);
+				System.IO.File.Delete(script);
+				Assert.Contains("INSERT INTO", text);
+				Assert.DoesNotContain("BEGIN", text);
 
 				OnDialog<PgSqlDataSynchronizationWizard>(wizard =>
 				{

@@ -403,6 +403,17 @@ namespace Devart.DbForge.Compare
 		protected virtual void AddDatabaseProviderInfoToHeader(DatabaseMetadataProvider databaseProvider, string elementName, bool isSource)
 			=> ReportBuilder.AddRecord("MainHeader", elementName, "=", databaseProvider.Name);
 
+		/// <summary>The header records of a comparison's sides, as a run adds them (a comparison document's report has the same).</summary>
+		internal IEnumerable<KeyValuePair<string, string>> HeaderOf(DatabaseComparison databaseComparison)
+		{
+			ReportBuilder = new ReportBuilder(TextWriter.Null);
+			if (databaseComparison?.SourceProvider is DatabaseMetadataProvider sourceDatabase)
+				AddDatabaseProviderInfoToHeader(sourceDatabase, "Source", true);
+			if (databaseComparison?.TargetProvider is DatabaseMetadataProvider targetDatabase)
+				AddDatabaseProviderInfoToHeader(targetDatabase, "Target", false);
+			return ReportBuilder.Records;
+		}
+
 		protected virtual void AnalyzeSynchronizationArguments(IDictionary<string, ICommandLineOption> options)
 		{
 		}

@@ -948,7 +948,7 @@ namespace Devart.DbForge
 	{
 	}
 
-	public interface IDbView : IDbObject
+	public interface IDbView : IDbTable
 	{
 	}
 
@@ -1255,7 +1255,7 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 		protected DataScriptSynchronizationStrategy(IIocContainer container) : base(container) { }
 	}
 
-	/// <summary>Writes the synchronization script to a file (or writer), in one transaction.</summary>
+	/// <summary>Writes the synchronization script to a file (or writer), in one transaction where the options say so.</summary>
 	public class DataFileSynchronizationStrategy : DataScriptSynchronizationStrategy
 	{
 		public DataFileSynchronizationStrategy(IIocContainer container) : base(container) { }
@@ -1272,7 +1272,8 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 				ownsWriter = true;
 			}
 			string begin = SynchronizationHelper.BeginCommit();
-			Writer.WriteLine(string.IsNullOrEmpty(begin) ? "BEGIN;" : begin);
+			if (Options.GetOptionValue("ExecuteAsSingleTransaction", true))
+				Writer.WriteLine(string.IsNullOrEmpty(begin) ? "BEGIN;" : begin);
 		}
 
 		public override void WriteStatement(string statement)
@@ -1283,7 +1284,8 @@ namespace Devart.DbForge.Compare.Data.Synchronization.Strategies
 		public override void EndScript()
 		{
 			string end = SynchronizationHelper.EndCommit();
-			Writer.WriteLine(string.IsNullOrEmpty(end) ? "COMMIT;" : end);
+			if (Options.GetOptionValue("ExecuteAsSingleTransaction", true))
+				Writer.WriteLine(string.IsNullOrEmpty(end) ? "COMMIT;" : end);
 			Writer.Flush();
 			if (ownsWriter)
 			{

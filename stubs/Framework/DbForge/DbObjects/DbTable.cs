@@ -411,6 +411,7 @@ namespace Devart.DbForge.DbObjects
 	public abstract class DbView : DbColumnsObject, IDbView
 	{
 		private DbIndexCollection indexes;
+		private DbObjectCollection constraints;
 
 		protected DbView(IIocContainer container, string name, string owner, string schema, IDataConnectionSupport connectionSupport, IServerInformation serverInformation)
 			: base(container, name, owner, schema, connectionSupport, serverInformation)
@@ -420,6 +421,11 @@ namespace Devart.DbForge.DbObjects
 		public override string ObjectType => "View";
 
 		public virtual DbIndexCollection Indexes => indexes ?? (indexes = new DbIndexCollection(this, "Indexes", null) { ItemType = "Index" });
+
+		/// <summary>A data comparison reads a view as a table (its rows by the columns); a view has no constraints.</summary>
+		IDbColumnCollection IDbTable.Columns => ((IDbColumnsContainer)this).Columns;
+
+		IDbObjectCollection IDbTable.Constraints => constraints ?? (constraints = new DbObjectCollection(this, "Constraints", null) { ItemType = "Constraint" });
 
 		public virtual string Sql { get; set; }
 

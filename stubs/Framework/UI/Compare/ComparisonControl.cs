@@ -176,27 +176,15 @@ namespace Devart.DbForge.Compare
 		}
 
 		/// <summary>
-		/// The report's header records, as the command line's report has them: per side of a database, its kind, then
-		/// its host, port, database and server version.
+		/// The report's header records, as the command line's report has them: those the provider's command-line worker
+		/// (in the assembly of the comparison's own type) adds for each side.
 		/// </summary>
 		private System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Header()
 		{
-			var database = comparison as DatabaseComparison;
-			foreach (var side in new[] { (Name: "Source", Provider: database?.SourceProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider), (Name: "Target", Provider: database?.TargetProvider as Devart.DbForge.Compare.MetadataProviders.DatabaseMetadataProvider) })
-			{
-				if (side.Provider?.Type != StorageTypes.Database)
-					continue;
-				var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = side.Provider.ConnectionSupport.ConnectionString };
-				string Value(string key) => connection.TryGetValue(key, out object value) ? Convert.ToString(value) : string.Empty;
-				yield return Record(string.Format(side.Name == "Source" ? CompareSR.CmdLineSource : CompareSR.CmdLineTarget, SR.DataSourceType_Database));
-				yield return Record(side.Name + " Host = " + Value("Host"));
-				yield return Record(side.Name + " Port = " + Value("Port"));
-				yield return Record(side.Name + " " + CompareSR.CmdLineDatabase + " = " + side.Provider.SchemaName);
-				yield return Record(side.Name + " " + CompareSR.CmdLineServerVersion + " = " + side.Provider.ServerInformation.ServerVersion);
-			}
+			Type worker = comparison.GetType().Assembly.GetTypes().First(t => typeof(CompareCommandLineWorker).IsAssignableFrom(t) && !t.IsAbstract);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+			return ((CompareCommandLineWorker)Activator.CreateInstance(worker, flags, null, new object[] { Container, null }, null)).HeaderOf(comparison as DatabaseComparison);
 		}
-
-		private static System.Collections.Generic.KeyValuePair<string, string> Record(string line) => new System.Collections.Generic.KeyValuePair<string, string>("MainHeader", line);
 
 		protected virtual ComparisonReportOptionGroup CreateComaprisonReportOptions() => new ComparisonReportOptionGroup();
 
