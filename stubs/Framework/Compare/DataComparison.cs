@@ -273,6 +273,8 @@ namespace Devart.DbForge.Compare
 			}
 			if (a is IComparable ca && a.GetType() == b.GetType())
 				return ca.CompareTo(b) == 0;
+			if (a is System.Collections.BitArray bitsA && b is System.Collections.BitArray bitsB)
+				return bitsA.Count == bitsB.Count && bitsA.Cast<bool>().SequenceEqual(bitsB.Cast<bool>());
 			return Equals(a, b) || string.Equals(Convert.ToString(a, System.Globalization.CultureInfo.InvariantCulture), Convert.ToString(b, System.Globalization.CultureInfo.InvariantCulture), StringComparison.Ordinal);
 		}
 
