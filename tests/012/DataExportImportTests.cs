@@ -24,19 +24,19 @@ namespace Tests.Part012
 		public void Dispose() => db.Dispose();
 
 		/// <summary>Every common type comes back equal: text with commas, quotes, CR/LF, empty and NULL; BC dates and years past
-		/// 9999; interval, real/double digits, bytea, int[], bit and bit varying.</summary>
+		/// 9999; interval, real/double digits, bytea, int[], text[] with backslashes and quotes, bit and bit varying.</summary>
 		[Fact]
 		public void ExportWritesTheRowsWithPostgreSqlTimestampsAndImportRestoresThem()
 		{
 			Execute(database, "CREATE TABLE t (id int, name text, at timestamp, b bigint, n numeric, r real, d double precision, bo bool, dt date, " +
-				"tz timestamptz, tm time, iv interval, u uuid, j jsonb, ip inet, by bytea, arr int[], bt bit(8), vb varbit(12))",
+				"tz timestamptz, tm time, iv interval, u uuid, j jsonb, ip inet, by bytea, arr int[], bt bit(8), vb varbit(12), ta text[])",
 				"INSERT INTO t VALUES (1, 'plain', '2024-01-02 03:04:05.123456', 9000000000, 12345.6789, 0.3, 0.1::float8 + 0.2::float8, true, '2024-02-29', " +
 				"'2024-01-02 03:04:05.123456+05:30', '12:34:56.789', '1 year 2 mons 3 days 04:05:06.5', 'a0eebc99-9c0b-4ef8-bb6d-6bb9bd380a11', '{\"a\": [1, \"x,y\"]}', " +
-				"'10.0.0.1/24', '\\x00ff10', '{1,2,NULL}', B'10100000', B'101100111'), " +
+				"'10.0.0.1/24', '\\x00ff10', '{1,2,NULL}', B'10100000', B'101100111', '{\"C:\\\\new\",\"x\\\"y\"}'), " +
 				"(2, 'a, \"quoted\"' || chr(13) || chr(10) || 'line', NULL, -1, -0.5, 1.17549435e-38, 1e308, false, '0044-03-15 BC', '2000-01-01 00:00:00+00', " +
-				"'00:00:00', '-1 days -00:00:01', NULL, 'null', '::1', '\\x', '{}', B'00000001', B''), " +
-				"(3, '', '1999-12-31 23:59:59', 0, 0, 'NaN', '-Infinity', NULL, '20000-01-01', 'infinity', NULL, '-178000000 years', NULL, '[]', NULL, '\\x5c', '{{1,2},{3,4}}', NULL, B'000000000001'), " +
-				"(4, NULL, '0100-01-01 00:00:00 BC', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL)");
+				"'00:00:00', '-1 days -00:00:01', NULL, 'null', '::1', '\\x', '{}', B'00000001', B'', NULL), " +
+				"(3, '', '1999-12-31 23:59:59', 0, 0, 'NaN', '-Infinity', NULL, '20000-01-01', 'infinity', NULL, '-178000000 years', NULL, '[]', NULL, '\\x5c', '{{1,2},{3,4}}', NULL, B'000000000001', NULL), " +
+				"(4, NULL, '0100-01-01 00:00:00 BC', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL)");
 			string file = Path.Combine(Path.GetTempPath(), database + ".csv");
 			Features features = HostRun.Gates("DataExportCommandLine", "DataExport", "DataImportCommandLine", "DataImport");
 			try

@@ -230,7 +230,7 @@ namespace Devart.Data.PostgreSql
             }
           }
           else
-            sb = PgSqlUtils.EscapeString(val.ToString());
+            sb.Append(val.ToString());
           break;
 
         case PgSqlType.Bit:
