@@ -88,14 +88,14 @@ namespace Tests.Part004
 				try
 				{
 					foreach (string database in new[] { pair.Source, pair.Target })
-						TwoDatabases.Execute(database, "CREATE TABLE owners (id int PRIMARY KEY, name text, b varbit)",
+						TwoDatabases.Execute(database, "CREATE TABLE owners (id int PRIMARY KEY, name text, b varbit, a int[])",
 							"CREATE TABLE cats (id int PRIMARY KEY, owner int REFERENCES owners (id), t time, ttz timetz, ip inet, mac macaddr, r int4range, ts timestamptz, " +
 							"s text, nr numrange, tr tstzrange)");
-					TwoDatabases.Execute(pair.Source, "INSERT INTO owners VALUES (1, 'a', B'101'), (2, 'b', NULL), (3, 'only in source', NULL)",
+					TwoDatabases.Execute(pair.Source, "INSERT INTO owners VALUES (1, 'a', B'101', '{1,NULL}'), (2, 'b', NULL, NULL), (3, 'only in source', NULL, NULL)",
 						"INSERT INTO cats VALUES (1, 1, '12:34:56.789', '01:02:03+05:30', '10.0.0.1/24', '08:00:2b:01:02:03', '[5,)', '2024-01-02 03:04:05.123456+00', " +
 						"'C:\\temp\\new', '(,10.5]', '(,)'), (2, 3, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL), " +
 						"(3, 2, '00:00:01', '23:59:59-08', '::1', '00:00:00:00:00:01', 'empty', '2024-06-01 12:00:00+03', 'a\\b', 'empty', '[2024-01-01 00:00+00,)')");
-					TwoDatabases.Execute(pair.Target, "INSERT INTO owners VALUES (1, 'a', B'10'), (2, 'changed', NULL), (4, 'only in target', NULL)",
+					TwoDatabases.Execute(pair.Target, "INSERT INTO owners VALUES (1, 'a', B'10', '{1,NULL}'), (2, 'changed', NULL, NULL), (4, 'only in target', NULL, NULL)",
 						"INSERT INTO cats VALUES (1, 1, '11:00', '01:02:03+00', '10.0.0.2', '08:00:2b:01:02:04', '[1,6)', '2024-01-02 03:04:05+00', 'C:', '[1,2)', NULL), " +
 						"(3, 4, '00:00:01', '23:59:59-08', '::1', '00:00:00:00:00:01', '[1,2)', '2024-06-01 12:00:00+03', 'a', NULL, '(,)'), " +
 						"(4, 4, '10:00', NULL, NULL, NULL, '(,3]', '2020-01-01 00:00:00+00', NULL, NULL, NULL)");

@@ -802,7 +802,7 @@ namespace Devart.Data.PostgreSql
           return false;
 
       for (int i = 0; i < this.elements.Length; i++)
-        if (!this.elements[i].Equals(array.elements[i]))
+        if (!object.Equals(this.elements[i], array.elements[i]))
           return false;
 
       return true;
