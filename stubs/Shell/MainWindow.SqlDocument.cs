@@ -216,7 +216,13 @@ namespace Devart.Shell.Host
 				members.Items.Clear();
 				members.Items.AddRange(Members.Select(m => (object)m.Text).ToArray());
 				Point caret = Editor.GetPositionFromCharIndex(Math.Max(0, Math.Min(Editor.SelectionStart, Editor.TextLength) - 1));
-				members.Location = new Point(Editor.Left + caret.X, Editor.Top + caret.Y + Editor.Font.Height + 2);
+				// Mono's text box gives a character's place plus the view's scroll (the first character's place when scrolled
+				// down): the caret's place in the view is less twice that
+				caret.Y -= 2 * Editor.GetPositionFromCharIndex(0).Y;
+				// below the caret's line, or above it where the list would run past the editor's bottom
+				int below = Editor.Top + caret.Y + Editor.Font.Height + 2;
+				members.Location = new Point(Editor.Left + Math.Max(0, Math.Min(caret.X, Editor.Width - members.Width)),
+					below + members.Height > Editor.Bottom && caret.Y >= members.Height ? Editor.Top + caret.Y - members.Height : below);
 				members.SelectedIndex = 0;
 				members.Visible = true;
 				members.BringToFront();

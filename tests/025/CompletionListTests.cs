@@ -133,6 +133,11 @@ namespace Tests.Part025
 					string[] after = At("SELECT * FROM mytable |");
 					Assert.Subset(new HashSet<string>(after), new HashSet<string> { "WHERE", "JOIN", "LEFT", "ORDER" });
 					Assert.DoesNotContain(q("suppliers"), after);
+					// after UPDATE's target its SET, no tables; after a whole condition its operators, no columns
+					Assert.Equal(new[] { "AS", "SET" }, At("UPDATE mytable |"));
+					string[] condition = At("SELECT * FROM mytable WHERE id = 1 |");
+					Assert.Subset(new HashSet<string>(condition), new HashSet<string> { "AND", "OR", "ORDER" });
+					Assert.DoesNotContain(q("note"), condition);
 					Assert.Equal(q("recent"), At("WITH recent AS (SELECT id FROM mytable) SELECT * FROM rec|")[0]);
 					view.InsertMember();
 					Assert.Equal("WITH recent AS (SELECT id FROM mytable) SELECT * FROM " + q("recent"), view.Editor.Text);
@@ -155,10 +160,16 @@ namespace Tests.Part025
 						"SELECT id FROM mytable GROUP BY id HAVING |", "SELECT id FROM mytable ORDER BY |", "DELETE FROM mytable RETURNING |",
 						"SELECT CASE WHEN | THEN 1 END FROM mytable", "CREATE INDEX ON mytable (|)", "ALTER TABLE mytable DROP COLUMN |" })
 						Assert.Contains(q("note"), At(place));
-					// a statement offers its own table's columns, not the previous statement's
-					string[] second = At("SELECT * FROM suppliers LIMIT 1; SELECT | FROM mytable;");
+					// a statement offers its own table's columns, not the previous statement's, nor its aliases
+					string[] second = At("SELECT * FROM suppliers s LIMIT 1; SELECT | FROM mytable;");
 					Assert.Contains(q("note"), second);
 					Assert.DoesNotContain(q("sname"), second);
+					Assert.DoesNotContain(q("s"), second);
+					// at the editor's last line the list opens above the caret, inside the editor
+					view.Editor.Text = string.Concat(Enumerable.Repeat("SELECT 1;\n", 15)) + "SELECT * FROM ";
+					view.Editor.SelectionStart = view.Editor.TextLength;
+					view.ShowMembers();
+					Assert.True(view.MemberList.Visible && view.MemberList.Top >= 0 && view.MemberList.Bottom <= view.Editor.Bottom);
 					window.Close();
 				}
 			}

@@ -128,8 +128,9 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			// the table sources of the innermost statement scope (a script item's) the caret stands in
 			IDeclaration statement = Declarations(script.Root).LastOrDefault(d => d.Name == nameof(ScriptScopeType.Statement) && d.Properties.GetProperty("Start") is Point s && NotAfter(s, at)
 				&& !(d.Properties.GetProperty("End") is Point e && !NotAfter(at, e)));
-			// a table-source place whose table the statement already named before the caret (FROM t |) takes no other name
-			bool named = context is TableSourceContext && Declarations(statement ?? script.Root).Any(d => d.Type == DeclarationType.TableSource
+			// a table-source or DML-target place whose table the statement already named before the caret (FROM t |, UPDATE t |)
+			// takes no other name
+			bool named = (context is TableSourceContext || context is DmlTargetContext) && Declarations(statement ?? script.Root).Any(d => (d.Type == DeclarationType.TableSource || d.Type == DeclarationType.DmlTarget)
 				&& d.Properties.GetProperty("Span") is TextSpan span && NotAfter(opened.Start, span.Start) && !NotAfter(at, span.End));
 			if (named)
 				found.Clear();
@@ -137,14 +138,21 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				found.AddRange(TableSources(statement ?? script.Root, qualifier).SelectMany(s => Resolve(s, context.QualifierTypes, Declarations(script.Root), serverDeclarations)).OfType<ICompositeDeclaration>()
 					.SelectMany(t => t.Members.Where(m => m.Type == DeclarationType.Column)));
 			// The script's own declarations of the kinds the place offers (its common table expressions, aliases ...); columns
-			// come only through the table sources.
+			// come only through the table sources, aliases only from the statement at the caret.
+			BitSet aliases = DeclarationType.Alias | DeclarationType.SelectListAlias | DeclarationType.ColumnAlias | DeclarationType.DmlAlias;
 			if (qualifier == null && !named)
 				found.AddRange(Declarations(script.Root).Where(d => d.Type != null && d.Type.Intersects(context.Types) && d.Type != DeclarationType.TableSource
-					&& d.Type != DeclarationType.Column && !d.Properties.GetProperty<bool>("IsVirtual")));
+					&& d.Type != DeclarationType.Column && !d.Properties.GetProperty<bool>("IsVirtual") && (statement == null || !d.Type.Intersects(aliases) || Declarations(statement).Contains(d))));
 			var builderContext = new BuilderContext(input, TypeMap.ToDbObjectType(context.Types), TypeMap.ToDbObjectType(context.OwnerTypes), this);
 			if (!named)
 				found.AddRange(container.Resolve<SearchTreeBuilder>().Build(builderContext).Find(serverDeclarations));
 
+			// the keywords the statement takes at the caret; where no name can stand there (after a whole condition, an INSERT's
+			// target) the place offers those alone
+			bool nameStands = true;
+			List<KeywordItem> keywords = input.Count <= 1 ? Keywords(text, statement?.Properties.GetProperty("Start") as Point?, caret - prefix.Length, serverDeclarations, out nameStands) : new List<KeywordItem>();
+			if (!nameStands)
+				found.Clear();
 			var priorities = container.IsRegistered<IDeclarationsPriorityManager>() ? container.Resolve<IDeclarationsPriorityManager>() : new DeclarationsPriorityManager();
 			var generator = container.Resolve<NameGenerator>();
 			// a name typed after a qualifier is completed alone: the qualifier stays as typed
@@ -156,7 +164,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 			// the keywords the statement takes at the caret (through the place's filter unless its name is given) rank after the
 			// kinds the place ranks, before the others
 			if (input.Count <= 1)
-				items = items.Concat(Keywords(text, statement?.Properties.GetProperty("Start") as Point?, caret - prefix.Length, serverDeclarations)
+				items = items.Concat(keywords
 					.Where(k => k.Text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && (named || ((context as CodeContext)?.KeywordFilter?.Invoke(k) ?? true)))
 					.Select(k => (int.MaxValue - 1, new MemberListItem(k))));
 			IComparer<ICompletionItem> order = container.IsRegistered<IComparer<ICompletionItem>>() ? container.Resolve<IComparer<ICompletionItem>>() : new KeywordComparer();
@@ -164,8 +172,9 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 		}
 
 		/// <summary>The keywords the provider's parser takes at <paramref name="at"/>: the statement's text up to there with the
-		/// keyword after it parses with errors at its end only. A keyword that may stand as a name is tried only where no name can.</summary>
-		private IEnumerable<KeywordItem> Keywords(string text, Point? statementStart, int at, IEnumerable<IDeclaration> server)
+		/// keyword after it parses with errors at its end only. A keyword that may stand as a name is tried only where no name can,
+		/// or, where one name can but no second (after a table: its alias), with a name after it (UPDATE t SET).</summary>
+		private List<KeywordItem> Keywords(string text, Point? statementStart, int at, IEnumerable<IDeclaration> server, out bool nameStands)
 		{
 			int start = 0;
 			if (statementStart is Point s)
@@ -175,6 +184,7 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				start = Math.Max(0, Math.Min(at, start + s.X));
 			}
 			string before = text.Substring(start, at - start);
+			nameStands = true;
 			var schema = container.Resolve<ISyntaxSchema>();
 			ISqlParser trial = null;
 			bool Takes(string next)
@@ -193,11 +203,12 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 				return trial.Errors.All(e => e.Token == null || e.Token.Type == global::Antlr.Runtime.Token.EOF);
 			}
 			if (!Takes(string.Empty))
-				return Enumerable.Empty<KeywordItem>();
-			bool nameStands = Takes(" zz");
+				return new List<KeywordItem>();
+			bool stands = nameStands = Takes(" zz");
+			bool second = stands && Takes(" zz zz");
 			string[] names = ((global::Antlr.Runtime.BaseRecognizer)trial).TokenNames;
 			var functions = new HashSet<string>(server.SelectMany(d => new[] { d }.Concat(Declarations(d))).Where(d => d.Type == DeclarationType.BuiltInFunction).Select(d => d.Name), StringComparer.OrdinalIgnoreCase);
-			return Enumerable.Range(0, names.Length).Where(t => schema.IsKeyword(t) && !(nameStands && schema.IsIdentifier(t, true, true)) && Takes(" " + names[t]))
+			return Enumerable.Range(0, names.Length).Where(t => schema.IsKeyword(t) && (!(stands && schema.IsIdentifier(t, true, true)) ? Takes(" " + names[t]) : !second && Takes(" " + names[t] + " zz")))
 				.Select(t => new KeywordItem(t, names[t].ToUpperInvariant(), functions.Contains(names[t]))).ToList();
 		}
 
