@@ -25,10 +25,7 @@ namespace Devart.Shell.Host
 			{
 				var box = new Form { Name = "Information", Text = ServiceManager.Shell.ApplicationName, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12) };
 				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
-				// the text's wrapped size, so the box leaves room for every line of it and the button under it
-				var label = new Label { Name = "Text", Text = text, Margin = new Padding(0, 0, 0, 12) };
-				label.Size = TextRenderer.MeasureText(text, label.Font, new Size(460, 0), TextFormatFlags.WordBreak);
-				layout.Controls.Add(label);
+				layout.Controls.Add(WrappedText("Text", text));
 				var ok = new Button { Text = "OK", AutoSize = true };
 				ok.Click += (s, e) => box.Close();
 				layout.Controls.Add(ok);
@@ -36,6 +33,14 @@ namespace Devart.Shell.Host
 				box.AcceptButton = ok;
 				box.Show(window);
 			}));
+		}
+
+		/// <summary>A label of the text at its wrapped size, so a box leaves room for every line of it and what comes under it.</summary>
+		private static Label WrappedText(string name, string text)
+		{
+			var label = new Label { Name = name, Text = text, Margin = new Padding(0, 0, 0, 12) };
+			label.Size = TextRenderer.MeasureText(text, label.Font, new Size(460, 0), TextFormatFlags.WordBreak);
+			return label;
 		}
 
 		/// <summary>Asks in a dialog; the index of the button clicked, the cancel button's when the dialog is closed.</summary>
@@ -46,11 +51,7 @@ namespace Devart.Shell.Host
 			{
 				// one column: the text, the check box, the buttons under them
 				var layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
-				string message = string.IsNullOrEmpty(details) ? text : text + Environment.NewLine + details;
-				// the text's wrapped size, so the dialog leaves room for every line of it
-				var label = new Label { Text = message, Margin = new Padding(0, 0, 0, 12) };
-				label.Size = TextRenderer.MeasureText(message, label.Font, new Size(460, 0), TextFormatFlags.WordBreak);
-				layout.Controls.Add(label);
+				layout.Controls.Add(WrappedText(string.Empty, string.IsNullOrEmpty(details) ? text : text + Environment.NewLine + details));
 				var check = new CheckBox { Name = "CheckBox", Text = checkBoxText, Checked = checkBoxValue, AutoSize = true, Visible = !string.IsNullOrEmpty(checkBoxText) };
 				layout.Controls.Add(check);
 				var row = new FlowLayoutPanel { AutoSize = true };
