@@ -46,6 +46,7 @@ namespace Tests.Part004
 			return HostRun.Run(features, out output, arguments);
 		}
 
+		/// <summary>With the default options (foreign keys disabled), deletes go first: a unique value moving to another row applies.</summary>
 		[Fact]
 		public void TheCommandLineWritesDmlThatMakesTheTargetRowsEqual()
 		{
@@ -53,6 +54,8 @@ namespace Tests.Part004
 			using (var pair = new TwoDataDatabases())
 			try
 			{
+				TwoDatabases.Execute(pair.Source, "CREATE TABLE users (id int PRIMARY KEY, email text UNIQUE)", "INSERT INTO users VALUES (1, 'a@x'), (3, 'c@x')");
+				TwoDatabases.Execute(pair.Target, "CREATE TABLE users (id int PRIMARY KEY, email text UNIQUE)", "INSERT INTO users VALUES (2, 'a@x'), (3, 'old@x'), (4, 'c@x')");
 				int code = Run(pair.Arguments("/sync:" + script), out string output);
 				Assert.True(code == 0, output);
 				string text = File.ReadAllText(script);
@@ -62,7 +65,7 @@ namespace Tests.Part004
 				TwoDatabases.Execute(pair.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
 				Assert.Equal(0, Run(pair.Arguments(), out output));
-				Assert.Contains("Equal: 1", output);
+				Assert.Contains("Equal: 2", output);
 				Assert.DoesNotContain("Different:", output);
 			}
 			finally
@@ -167,6 +170,44 @@ namespace Tests.Part004
 			finally
 			{
 				File.Delete(report);
+			}
+		}
+
+		/// <summary>
+		/// A table without a key and a view are not compared (nor synchronized); the Excel report is a workbook whose one
+		/// sheet holds the HTML report's rows.
+		/// </summary>
+		[Fact]
+		public void PairsWithoutAKeyAreNotComparedAndTheExcelReportIsAWorkbookOfTheHtmlRows()
+		{
+			string html = Path.GetTempFileName(), xlsx = Path.GetTempFileName(), script = Path.GetTempFileName();
+			using (var pair = new TwoDataDatabases())
+			try
+			{
+				foreach (string database in new[] { pair.Source, pair.Target })
+					TwoDatabases.Execute(database, "CREATE TABLE nokey (a int)", "CREATE VIEW items_view AS SELECT * FROM items");
+				TwoDatabases.Execute(pair.Source, "INSERT INTO nokey VALUES (1)");
+				Assert.Equal(0, Run(pair.Arguments("/cv", "/sync:" + script, "/report:" + html), out string output));
+				Assert.Contains("Not compared: 2", output);
+				Assert.Contains("Different: 1", output);
+				Assert.DoesNotContain("nokey", File.ReadAllText(script));
+				Assert.Equal(0, Run(pair.Arguments("/cv", "/report:" + xlsx, "/reportformat:excel"), out output));
+
+				string[] Cells(string text, string row, string cell)
+					=> System.Text.RegularExpressions.Regex.Matches(text, row).Cast<System.Text.RegularExpressions.Match>()
+						.Select(r => string.Join("|", System.Text.RegularExpressions.Regex.Matches(r.Value, cell).Cast<System.Text.RegularExpressions.Match>().Select(c => System.Net.WebUtility.HtmlDecode(c.Groups[1].Value.Trim())))).ToArray();
+				string[] htmlRows = Cells(File.ReadAllText(html), "(?s)<tr[^>]*>.*?</tr>", "<td>(.*?)</td>");
+				Assert.Contains($"public.nokey|{ComparisonState.Ignored}", htmlRows);
+				Assert.Contains($"public.items_view|{ComparisonState.Ignored}", htmlRows);
+				using (var zip = new System.IO.Compression.ZipArchive(File.OpenRead(xlsx)))
+				using (var sheet = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+					Assert.Equal(htmlRows, Cells(sheet.ReadToEnd(), "<row>.*?</row>", "<t>(.*?)</t>"));
+			}
+			finally
+			{
+				File.Delete(html);
+				File.Delete(xlsx);
+				File.Delete(script);
 			}
 		}
 	}

@@ -205,6 +205,7 @@ namespace Tests.Part006
 				Assert.Equal("PgSqlDataComparisonControl", control.GetType().Name);
 				string[] rows = control.ObjectsView.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
 				Assert.Equal(new[] { "Equal|Table|public.counters|public.counters|1|0|0|0", "Different|Table|public.items|public.items|1|1|1|1" }, rows.Where(r => r.Contains("|Table|")).OrderBy(r => r.Contains("items")));
+				Assert.Contains("Not compared|View|public.v_items|public.v_items|0|0|0|0", rows);
 
 				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), target.Name + ".dcomp");
 				control.Document.SaveAs(file);

@@ -26,6 +26,7 @@ namespace Devart.DbForge
 		public static string CmdLineObjectsDifferent => "Different: {0}";
 		public static string CmdLineObjectsSource => "Only in source: {0}";
 		public static string CmdLineObjectsTarget => "Only in target: {0}";
+		public static string CmdLineObjectsIgnored => "Not compared: {0}";
 	}
 
 	public static partial class SR
@@ -137,6 +138,7 @@ namespace Devart.DbForge.Compare
 			AddOption("RestoreConstraintsWithCheck", "rcc", true);
 			AddOption("DisableForeignKeys", "dfk", true);
 			AddOption("DropKeys", "dk", true);
+			AddOption("CompareViews", "cv");
 		}
 	}
 
@@ -396,6 +398,7 @@ namespace Devart.DbForge.Compare
 				case ComparisonState.Equal: return string.Format(CompareSR.CmdLineObjectsEqual, count);
 				case ComparisonState.Source: return string.Format(CompareSR.CmdLineObjectsSource, count);
 				case ComparisonState.Target: return string.Format(CompareSR.CmdLineObjectsTarget, count);
+				case ComparisonState.Ignored: return string.Format(CompareSR.CmdLineObjectsIgnored, count);
 				default: return string.Format(CompareSR.CmdLineObjectsDifferent, count);
 			}
 		}

@@ -2,7 +2,7 @@
 // comparison run (describe, map tables by name, read both sides ordered by key, match rows by key and compare them
 // column by column), the records kept in memory, the DML helper that writes SELECT / INSERT / UPDATE / DELETE, the
 // data synchronization that hands the differing rows to its strategy, and the data report renderers (Csv writes the
-// differing rows; Html and Xls write the same table). Small: no disk cache, no plan, no progress weights.
+// differing rows; Html and Xls (an Excel workbook) write the same table). Small: no disk cache, no plan, no progress weights.
 namespace Devart.DbForge.Compare.Cache
 {
 	using System;
@@ -573,7 +573,7 @@ namespace Devart.DbForge.Compare
 					break;
 				if (!IsObjectComparable(pair))
 				{
-					pair.State = pair.Source == null ? ComparisonState.Target : pair.Target == null ? ComparisonState.Source : ComparisonState.Different;
+					pair.State = pair.Source == null ? ComparisonState.Target : pair.Target == null ? ComparisonState.Source : ComparisonState.Ignored;
 					continue;
 				}
 				var source = ((DatabaseMetadataProvider)SourceProvider).ConnectionSupport;
@@ -859,7 +859,7 @@ namespace Devart.DbForge.Compare.Report
 			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects.Where(p => Options.IncludeWithDiffObjects ? p.State != ComparisonState.Equal : !Options.IncludeSelectedForSynchronization || p.IncludeInScript))
 			{
 				string name = (pair.Source ?? pair.Target).SchemaName + "." + (pair.Source ?? pair.Target).Name;
-				if (pair.Source == null || pair.Target == null || pair.State == ComparisonState.Equal)
+				if (pair.Source == null || pair.Target == null || pair.State == ComparisonState.Equal || pair.State == ComparisonState.Ignored)
 					yield return new[] { name, pair.State.ToString() };
 				foreach (RowDifference row in pair.Rows)
 					yield return new[] { name, row.State.ToString() }.Concat((row.SourceValues ?? row.TargetValues).Select(Format)).ToArray();
@@ -913,7 +913,7 @@ namespace Devart.DbForge.Compare.Report
 		}
 	}
 
-	/// <summary>Writes the report as a spreadsheet (tab-separated cells).</summary>
+	/// <summary>Writes the report as an Excel workbook: the rows of the HTML report (both sides' provider lines, then the rows).</summary>
 	public abstract class DataComparisonXlsReportRenderer : DataComparisonReportRenderer
 	{
 		protected DataComparisonXlsReportRenderer(ComparisonReportOptionGroup reportOptions, DataComparison comparison, IDataSerializer serializer, IDmlGenerator dmlGenerator)
@@ -927,11 +927,8 @@ namespace Devart.DbForge.Compare.Report
 
 		public override void Render(IEnumerable<KeyValuePair<string, string>> records)
 		{
-			var lines = new List<string>();
-			foreach (var info in GetProviderInfo(Comparison.SourceProvider).Concat(GetProviderInfo(Comparison.TargetProvider)))
-				lines.Add(info.Key + "\t" + Format(info.Value));
-			lines.AddRange(DifferingRows().Select(r => string.Join("\t", r)));
-			File.WriteAllLines(Options.FileName, lines);
+			SchemaComparisonXlsReportRenderer.WriteWorkbook(Options.FileName, GetProviderInfo(Comparison.SourceProvider).Concat(GetProviderInfo(Comparison.TargetProvider))
+				.Select(info => new[] { info.Key, Format(info.Value) }).Concat(DifferingRows()));
 		}
 	}
 }
@@ -1126,10 +1123,13 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 			strategy.BeginScript();
 			if (NeedDisableOrDropObject)
 				DisableObjects(tables);
-			// Updates and inserts first, parents first (a child's key may move to a new parent); then deletes, a referencing
-			// (child) table before the tables it references (a parent row may be referenced until its children are updated).
+			// Where the foreign keys are disabled or dropped: deletes first (a unique value may move to another row), then
+			// updates and inserts. Where they stay: updates and inserts first, parents first (a child's key may move to a
+			// new parent); then deletes, a referencing (child) table before the tables it references (a parent row may be
+			// referenced until its children are updated). In a table, updates go before inserts.
 			List<DataComparisonObject> parentsFirst = ParentsFirst(Comparison.Result.ComparisonObjects.Where(p => p.Rows.Count > 0 && p.IncludeInScript).ToList());
-			foreach (bool deletes in new[] { false, true })
+			bool keysOff = new[] { "DisableForeignKeys", "DropKeys" }.Any(o => Options.IsOptionSupported(o) && Options.GetValue<bool>(o));
+			foreach (bool deletes in keysOff ? new[] { true, false } : new[] { false, true })
 				foreach (DataComparisonObject pair in deletes ? Enumerable.Reverse(parentsFirst) : parentsFirst)
 				{
 					string table = ((DataComparisonHelper)helper).FullName(pair.Target);

@@ -70,14 +70,16 @@ namespace Devart.DbForge.Compare.Report
 
 		protected abstract IDatabaseProvider GetProvider(IDatabaseProviderService providers);
 
-		/// <summary>An Excel workbook (Office Open XML): one sheet of inline-string cells.</summary>
-		public override void Render(IEnumerable<KeyValuePair<string, string>> records)
+		public override void Render(IEnumerable<KeyValuePair<string, string>> records) => WriteWorkbook(Options.FileName, SheetRows(records));
+
+		/// <summary>An Excel workbook (Office Open XML): one sheet of inline-string cells (the data comparison's report writes one too).</summary>
+		internal static void WriteWorkbook(string fileName, IEnumerable<string[]> rows)
 		{
 			const string main = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
 			const string package = "http://schemas.openxmlformats.org/package/2006/";
 			const string office = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
 			var sheet = new StringBuilder("<worksheet xmlns=\"" + main + "\"><sheetData>");
-			foreach (string[] row in SheetRows(records))
+			foreach (string[] row in rows)
 				sheet.Append("<row>").Append(string.Concat(row.Select(c => "<c t=\"inlineStr\"><is><t>" + System.Security.SecurityElement.Escape(c) + "</t></is></c>"))).Append("</row>");
 			sheet.Append("</sheetData></worksheet>");
 			var parts = new Dictionary<string, string>
@@ -90,8 +92,8 @@ namespace Devart.DbForge.Compare.Report
 				["xl/_rels/workbook.xml.rels"] = "<Relationships xmlns=\"" + package + "relationships\"><Relationship Id=\"rId1\" Type=\"" + office + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
 				["xl/worksheets/sheet1.xml"] = sheet.ToString()
 			};
-			File.Delete(Options.FileName);
-			using (ZipArchive zip = ZipFile.Open(Options.FileName, ZipArchiveMode.Create))
+			File.Delete(fileName);
+			using (ZipArchive zip = ZipFile.Open(fileName, ZipArchiveMode.Create))
 				foreach (var part in parts)
 					using (var writer = new StreamWriter(zip.CreateEntry(part.Key).Open(), new UTF8Encoding(false)))
 						writer.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + part.Value);

@@ -139,6 +139,7 @@ namespace Devart.DbForge.Compare
 				case ComparisonState.Different: return "Different";
 				case ComparisonState.Source: return "Only in source";
 				case ComparisonState.Target: return "Only in target";
+				case ComparisonState.Ignored: return "Not compared";
 				default: return state.ToString();
 			}
 		}
