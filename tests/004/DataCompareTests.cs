@@ -174,7 +174,7 @@ namespace Tests.Part004
 		}
 
 		/// <summary>
-		/// A table without a key and a view are not compared (nor synchronized); the Excel report is a workbook whose one
+		/// A table without a key is not compared (nor synchronized); the Excel report is a workbook whose one
 		/// sheet holds the HTML report's rows.
 		/// </summary>
 		[Fact]
@@ -185,20 +185,19 @@ namespace Tests.Part004
 			try
 			{
 				foreach (string database in new[] { pair.Source, pair.Target })
-					TwoDatabases.Execute(database, "CREATE TABLE nokey (a int)", "CREATE VIEW items_view AS SELECT * FROM items");
+					TwoDatabases.Execute(database, "CREATE TABLE nokey (a int)");
 				TwoDatabases.Execute(pair.Source, "INSERT INTO nokey VALUES (1)");
-				Assert.Equal(0, Run(pair.Arguments("/cv", "/sync:" + script, "/report:" + html), out string output));
-				Assert.Contains("Not compared: 2", output);
+				Assert.Equal(0, Run(pair.Arguments("/sync:" + script, "/report:" + html), out string output));
+				Assert.Contains("Not compared: 1", output);
 				Assert.Contains("Different: 1", output);
 				Assert.DoesNotContain("nokey", File.ReadAllText(script));
-				Assert.Equal(0, Run(pair.Arguments("/cv", "/report:" + xlsx, "/reportformat:excel"), out output));
+				Assert.Equal(0, Run(pair.Arguments("/report:" + xlsx, "/reportformat:excel"), out output));
 
 				string[] Cells(string text, string row, string cell)
 					=> System.Text.RegularExpressions.Regex.Matches(text, row).Cast<System.Text.RegularExpressions.Match>()
 						.Select(r => string.Join("|", System.Text.RegularExpressions.Regex.Matches(r.Value, cell).Cast<System.Text.RegularExpressions.Match>().Select(c => System.Net.WebUtility.HtmlDecode(c.Groups[1].Value.Trim())))).ToArray();
 				string[] htmlRows = Cells(File.ReadAllText(html), "(?s)<tr[^>]*>.*?</tr>", "<td>(.*?)</td>");
 				Assert.Contains($"public.nokey|{ComparisonState.Ignored}", htmlRows);
-				Assert.Contains($"public.items_view|{ComparisonState.Ignored}", htmlRows);
 				using (var zip = new System.IO.Compression.ZipArchive(File.OpenRead(xlsx)))
 				using (var sheet = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
 					Assert.Equal(htmlRows, Cells(sheet.ReadToEnd(), "<row>.*?</row>", "<t>(.*?)</t>"));

@@ -138,7 +138,6 @@ namespace Devart.DbForge.Compare
 			AddOption("RestoreConstraintsWithCheck", "rcc", true);
 			AddOption("DisableForeignKeys", "dfk", true);
 			AddOption("DropKeys", "dk", true);
-			AddOption("CompareViews", "cv");
 		}
 	}
 
