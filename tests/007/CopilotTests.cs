@@ -3,6 +3,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Devart.ComponentModel.Runtime;
+using Devart.Data.Storage;
+using Devart.DbForge;
 using Devart.DbForge.Copilot;
 using Devart.DbForge.Copilot.Data;
 using Devart.DbForge.Copilot.History;
@@ -135,16 +137,42 @@ namespace Tests.Part007
 					Assert.True(question.Height > 20);
 					question.Text = "Which tables are there?";
 					((Button)chat.Controls.Find("btnSend", true).Single()).PerformClick();
+					Assert.Equal("", question.Text);
 					Application.DoEvents();
 					Form refusal = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
 					Assert.Equal(CopilotSR.SignInRequired, refusal.Controls.Find("Text", true).Single().Text);
 					refusal.Close();
-					// Ctrl+Enter in the box sends the question as the button does.
-					question.Text = "Which views are there?";
+					// The same question typed again is sent with Ctrl+Enter as with the button, and the box empties again.
+					question.Text = "Which tables are there?";
 					typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
 						.Invoke(question.Controls[0], new object[] { new KeyEventArgs(Keys.Control | Keys.Return) });
+					Assert.Equal("", question.Text);
 					Application.DoEvents();
 					Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information").Close();
+					window.Close();
+				}
+			}
+		}
+
+		[Fact]
+		public void TheAttachDatabaseListShowsEachConnectionByItsName()
+		{
+			using (var start = new AssistantStart())
+			{
+				var connection = (DataConnectionSupport)start.Container.Resolve<IDataConnectionSupport>();
+				connection.Name = "Local orders";
+				var connections = new ConnectionList();
+				ServiceManager.AddService<IConnectionList>(connections);
+				connections.Add(connection);
+				using (var window = new MainWindow(start.Loaded))
+				{
+					window.Show();
+					Assert.True(ShellCommands.Execute(CopilotModule.ShowCommand));
+					Application.DoEvents();
+					Control chat = window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<ChatMessengerView>().Single();
+					((Button)chat.Controls.Find("btnAttachDatabase", true).Single()).PerformClick();
+					var list = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("attachDatabaseControl", true)).Single().Controls.OfType<ListBox>().Single();
+					Assert.Equal(new[] { "Local orders" }, list.Items.Cast<object>().Select(list.GetItemText));
 					window.Close();
 				}
 			}

@@ -128,8 +128,10 @@ namespace Tests.Part022
 				TypeInto(form, "cbDatabase", target.Database);
 				((Button)Find(form, "btnTest")).PerformClick();
 				Assert.StartsWith("Successfully connected", Find(form, "lbTestResult").Text);
+				TypeInto(form, "edConnectionName", "Local orders");
 				((Button)Find(form, "btnOK")).PerformClick();
 				IDataConnectionSupport added = Assert.Single(connections.Connections);
+				Assert.Equal("Local orders", added.Name);
 				var saved = new PgSqlConnectionStringBuilder(added.ConnectionString);
 				Assert.Equal((target.Host, target.Port, target.UserId, target.Password, target.Database), (saved.Host, saved.Port, saved.UserId, saved.Password, saved.Database));
 				Assert.False(form.Visible);

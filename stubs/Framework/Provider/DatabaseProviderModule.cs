@@ -106,6 +106,9 @@ namespace Devart.DbForge
 					answer.Text = ex.Message;
 					return;
 				}
+				// the listed connection goes by the name given in the editor
+				if (connection.ConnectionSupport is DataConnectionSupport support)
+					support.Name = connection.Name;
 				ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(connection.ConnectionSupport);
 				form.DialogResult = DialogResult.OK;
 				form.Close();

@@ -12,7 +12,7 @@ namespace Devart.DbForge.Copilot.View.Attach
     /// </summary>
     public class AttachDatabaseControl : UserControl
     {
-        private readonly ListBox databases = new ListBox { Dock = DockStyle.Fill };
+        private readonly ListBox databases = new ListBox { Dock = DockStyle.Fill, DisplayMember = nameof(IDataConnectionSupport.Name) };
 
         public AttachDatabaseControl(IIocContainer container)
         {

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.Utils.MVVM.MVVMContext under the name the views use: creates the view's view model and ties
 // events, keys and elements to its commands; property triggers and bindings run when the view model raises a change
-// (POCOViewModelExtensions.RaisePropertyChanged).
+// (POCOViewModelExtensions.RaisePropertyChanged); controls bound through the view model's data source re-read it after
+// each command, as a command may have set its properties.
 namespace DevExpress.Utils.MVVM
 {
 	using System;
@@ -24,6 +25,8 @@ namespace DevExpress.Utils.MVVM
 		public ContainerControl ContainerControl { get; set; }
 		public Type ViewModelType { get; set; }
 		public object ViewModelConstructorParameter { get; set; }
+
+		internal BindingSource DataSource { get; set; }
 
 		public T GetViewModel<T>() where T : class =>
 			(T)(viewModel ?? (viewModel = ViewModelConstructorParameter == null
@@ -87,7 +90,7 @@ namespace DevExpress.Utils.MVVM
 			EventHandler<DxHtmlElementMouseEventArgs> handler = (s, e) =>
 			{
 				if (e.ElementId == elementId)
-					run();
+					Run(run);
 			};
 			Subscribe(control, "ElementMouseClick", handler);
 		}
@@ -103,6 +106,14 @@ namespace DevExpress.Utils.MVVM
 		public void SetObjectDataSourceBinding(BindingSource source, Expression<Func<T, Action>> update)
 		{
 			source.DataSource = ViewModel;
+			connector.DataSource = source;
+		}
+
+		/// <summary>Runs the command, then the controls bound through the data source show the view model's values.</summary>
+		internal void Run(Action command)
+		{
+			command();
+			connector.DataSource?.ResetBindings(false);
 		}
 
 		internal void Subscribe(object source, string eventName, Delegate handler)
@@ -127,7 +138,7 @@ namespace DevExpress.Utils.MVVM
 			public void EventToCommand(Expression<Func<T, Action>> command)
 			{
 				Func<T, Action> get = command.Compile();
-				EventHandler handler = (s, e) => get(api.ViewModel)();
+				EventHandler handler = (s, e) => api.Run(() => get(api.ViewModel)());
 				api.Subscribe(source, eventName, handler);
 			}
 		}
@@ -148,7 +159,7 @@ namespace DevExpress.Utils.MVVM
 			public void EventToCommand(Expression<Func<T, Action<TArgs>>> command)
 			{
 				Func<T, Action<TArgs>> get = command.Compile();
-				EventHandler<TArgs> handler = (s, e) => get(api.ViewModel)(e);
+				EventHandler<TArgs> handler = (s, e) => api.Run(() => get(api.ViewModel)(e));
 				api.Subscribe(source, eventName, handler);
 			}
 		}
@@ -173,7 +184,7 @@ namespace DevExpress.Utils.MVVM
 				control.KeyDown += (s, e) =>
 				{
 					if (e.KeyData == keys)
-						get(api.ViewModel)();
+						api.Run(() => get(api.ViewModel)());
 				};
 			}
 		}
