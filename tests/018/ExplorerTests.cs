@@ -313,6 +313,21 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void WithDependenciesATablesUsedByInTheMainWindowListsTheViewsThatReadIt()
+		{
+			db.Start("Dependencies");
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode table = Child(Child(Child(Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName), "s18"), "Tables"), "t1");
+				TreeNode usedBy = Child(table, "Used By");
+				usedBy.Expand();
+				Assert.Equal(new[] { "s18.mv", "s18.v" }, usedBy.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n));
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheMainWindowShowsTheExplorerTreeTheTableMenuAndTheDropDatabaseDialog()
 		{
 			using (var window = new MainWindow(db.Loaded))

@@ -1,6 +1,7 @@
 // Stand-in for the database explorer's node classes (Devart.DbForge.DbObjectsUI): a node over a live object with
 // its icon, label, clipboard text, delete confirmation and drop, and the generic node kinds of tables, views,
-// routines, triggers, columns, constraints, indexes, parameters and connections that providers derive from.
+// routines, triggers, columns, constraints, indexes, parameters and connections that providers derive from, and the
+// node of an object in a dependency group.
 namespace Devart.DbForge.DbObjectsUI
 {
 	using System.Windows.Forms;
@@ -225,6 +226,18 @@ namespace Devart.DbForge.DbObjectsUI
 			iconIndex = 1080;
 			IsAlwaysLeaf = true;
 		}
+	}
+
+	/// <summary>An object in a Depends On or Used By group: the referenced object's schema and name, with its kind's icon.</summary>
+	public class DbDependencyNode : DbObjectNode
+	{
+		public DbDependencyNode(DbDependency dependency) : base(dependency)
+		{
+			iconIndex = dependency.ReferencedType == "View" ? 1012 : dependency.ReferencedType == "MaterializedView" ? 1020 : 1010;
+			IsAlwaysLeaf = true;
+		}
+
+		public override string DisplayText => string.IsNullOrEmpty(DbObject.SchemaName) ? DbObject.Name : DbObject.SchemaName + "." + DbObject.Name;
 	}
 
 	/// <summary>The root node of a connection.</summary>

@@ -7,9 +7,10 @@ namespace Devart.DbForge
 
 	public abstract class DbObjectNodeFactory : INodeFactory
 	{
-		/// <summary>The node for a live object, by its object type; null for other objects and unknown types.</summary>
+		/// <summary>The node for a live object, by its object type (an object of a dependency group by the framework); null for other objects and unknown types.</summary>
 		public INode CreateNode(object nodeObject)
-			=> nodeObject is IDbObject dbObject ? CreateNodeByObjectType(dbObject.ObjectType, nodeObject) : null;
+			=> nodeObject is DbObjects.DbDependency dependency ? new DbObjectsUI.DbDependencyNode(dependency)
+			: nodeObject is IDbObject dbObject ? CreateNodeByObjectType(dbObject.ObjectType, nodeObject) : null;
 
 		protected abstract INode CreateNodeByObjectType(string objectType, object nodeObject);
 	}
