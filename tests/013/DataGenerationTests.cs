@@ -89,6 +89,31 @@ namespace Tests.Part013
 		}
 
 		[Fact]
+		public void GenerateDataFillsANotNullEnumColumnWithItsLabelsTheSameForTheSameSeed()
+		{
+			Execute(database, "CREATE TYPE mood AS ENUM ('sad', 'ok', 'happy')");
+			Execute(database, "CREATE TABLE feelings (m mood NOT NULL)");
+			string file = Path.Combine(Path.GetTempPath(), database + "_enum.dgen");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"9\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+				"<Table Name=\"public.feelings\" RowCount=\"60\"/></DataGeneration>");
+			try
+			{
+				Func<object> generate = () =>
+				{
+					Execute(database, "TRUNCATE feelings");
+					Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
+					return Execute(database, "SELECT string_agg(m::text, ',' ORDER BY ctid) FROM feelings");
+				};
+				Assert.Equal(generate(), generate());
+				Assert.Equal(3L, Execute(database, "SELECT count(DISTINCT m) FROM feelings"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
 		public void TheDgenDocumentInTheMainWindowListsTheProjectsTablesAndPopulatesThem()
 		{
 			string file = ParentChildProject();

@@ -29,6 +29,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Metadata
 
 			AddTableReaders(context, schemaReader);
 			AddViewReaders(context, schemaReader);
+
+			// The enum types with their labels, which the enum columns' types stand for.
+			var enumTypesReader = new EnumTypesReader();
+			enumTypesReader.DependsOn(schemaReader.Name);
+			context.AddReader(enumTypesReader);
 		}
 
 		public IDbObjectModel GetServerModel(ILocation location)

@@ -61,11 +61,12 @@ namespace Devart.DbForge.DataGeneration
 			// The helper counts the columns and triggers before reading them: read them first.
 			table.Columns.Cast<object>().ToList();
 			((DbTable)table).Triggers.Cast<object>().ToList();
-			// Described column types are read from their formatted text ("integer" for a serial): each takes the readers' model of its type.
+			// Described column types are read from their formatted text ("integer" for a serial): each takes the readers' model of its type,
+			// a user type the readers read (an enum with its labels) as they read it.
 			if (table.Model is ITableModel tableModel)
 				foreach (IColumnModel columnModel in tableModel.Columns)
 					foreach (DbColumn column in table.Columns.Cast<DbColumn>().Where(c => c.Name == columnModel.Name && columnModel.DataType?.Object is IDataTypeModel))
-						column.DataType.Model = (IDataTypeModel)columnModel.DataType.Object;
+						column.DataType.Model = (IDataTypeModel)(UserType(((IDbObjectModel)table.Model).Parent?.Object?.Parent?.Object, columnModel.DataType) ?? columnModel.DataType.Object);
 			DgTable dgTable = container.Resolve<IDgHelper>().CreateTable(table);
 			dgTable.DbObject = table;
 			foreach (object[] reference in DgConnectionReader.Read(connection, ForeignKeysSql, schema.Name, parts.Last()))
@@ -76,6 +77,12 @@ namespace Devart.DbForge.DataGeneration
 				}
 			return dgTable;
 		}
+
+		/// <summary>The user type a column's type names, among the types the readers read in the database's schemas (null when none, or for an array).</summary>
+		private static IDbObjectModel UserType(IDbObjectModel database, IDbObjectReference dataType) =>
+			dataType.ObjectType != DbObjectType.UserDataType || ((IDataTypeModel)dataType.Object).Dimension > 0 ? null
+			: database?.Members.GetMembers(DbObjectType.Schema).Where(s => s.Name == dataType.Parent?.Name)
+				.SelectMany(s => s.Members.GetMembers(DbObjectType.UserDataType)).FirstOrDefault(t => t.Name == dataType.Name);
 
 		/// <summary>The one-column foreign keys of a table (:p0 schema, :p1 table): column, referenced schema, table and column.</summary>
 		private const string ForeignKeysSql = "SELECT a.attname, rn.nspname, rc.relname, ra.attname FROM pg_constraint c "
@@ -104,7 +111,9 @@ namespace Devart.DbForge.DataGeneration
 						continue;
 					for (int attempt = 0; ; attempt++)
 					{
-						if (!converter.Convert(c.Column.DataType, c.Generator.GetNextValue(), out object value))
+						object value = c.Generator.GetNextValue();
+						// the enum generator gives the type's own labels, which the server reads as they are
+						if (!(c.Generator is EnumGenerator) && !converter.Convert(c.Column.DataType, value, out value))
 							throw new InvalidOperationException($"A value of {c.Generator.GetType().Name} does not fit column {c.Column.Name}.");
 						if (!c.Column.IsUnique || c.Seen.Add(value))
 						{

@@ -1,9 +1,9 @@
 // Stand-in for the data generation core's generator registry (Devart.DbForge.DataGeneration.DgRegistrator): finds the
 // loaded generator classes by their attributes, picks for a column whose type has generators (HasRegisteredGenerators) the
 // one of highest priority that fills its type (a serial column's by its serial type name) and matches its name (a base
-// generator first among equals; for a foreign-key column the one that takes another table's values), creates its
-// options ([DgOptionsType]; ctor (DgColumn, DgSettings), (IIocContainer, DgColumn) or none), assigns them and creates
-// the generator with them.
+// generator first among equals; for a foreign-key column the one that takes another table's values; for an enum column
+// the enum generator), creates its options ([DgOptionsType], the provider's own class of an abstract one; ctor
+// (DgColumn, DgSettings), (IIocContainer, DgColumn) or none), assigns them and creates the generator with them.
 namespace Devart.DbForge.DataGeneration
 {
 	using System;
@@ -16,14 +16,15 @@ namespace Devart.DbForge.DataGeneration
 
 	public class DgRegistrator : IDgRegistrator
 	{
+		private readonly Type[] types;
 		private readonly Type[] generators;
 
 		public DgRegistrator(IIocContainer container)
 		{
 			Container = container;
-			generators = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-				.SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-				.Where(t => typeof(Generator).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
+			types = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+				.SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } }).ToArray();
+			generators = types.Where(t => typeof(Generator).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
 					&& t.GetCustomAttributes<DgGeneratedTypeAttribute>(true).Any())
 				.OrderBy(t => t.FullName, StringComparer.Ordinal).ToArray();
 		}
@@ -58,6 +59,9 @@ namespace Devart.DbForge.DataGeneration
 			if (generatorType == null)
 				return null;
 			Type optionsType = generatorType.GetCustomAttribute<DgOptionsTypeAttribute>(true).OptionsType;
+			// options that the provider fills (an enum type's labels) are the provider's own class of them
+			if (optionsType.IsAbstract)
+				optionsType = types.First(t => optionsType.IsAssignableFrom(t) && !t.IsAbstract);
 			object options = optionsType.GetConstructor(new[] { typeof(DgColumn), typeof(DgSettings) }) != null
 				? Activator.CreateInstance(optionsType, column, settings)
 				: optionsType.GetConstructor(new[] { typeof(IIocContainer), typeof(DgColumn) }) != null
@@ -72,8 +76,24 @@ namespace Devart.DbForge.DataGeneration
 			string name = dataType.Name;
 			if (Container.IsRegistered<IDgColumnTypeHelper>() && Container.Resolve<IDgColumnTypeHelper>().IsSerial(dataType))
 				name = name == "bigint" ? "bigserial" : name == "smallint" ? "smallserial" : "serial";
-			return generators.Where(t => t.GetCustomAttributes<DgGeneratedTypeAttribute>(true)
-				.Any(a => string.Equals(a.TypeName, name, StringComparison.OrdinalIgnoreCase)));
+			Func<string, System.Collections.Generic.IEnumerable<Type>> filling = typeName => generators.Where(t => t.GetCustomAttributes<DgGeneratedTypeAttribute>(true)
+				.Any(a => string.Equals(a.TypeName, typeName, StringComparison.OrdinalIgnoreCase)));
+			return filling(name).Any() || !IsEnum(dataType) ? filling(name) : filling("enum");
+		}
+
+		/// <summary>Whether the type is an enum type: the provider's type helper reads its labels (and refuses other types).</summary>
+		private bool IsEnum(DgColumnType dataType)
+		{
+			if (!Container.IsRegistered<IDgColumnTypeHelper>())
+				return false;
+			try
+			{
+				return Container.Resolve<IDgColumnTypeHelper>().GetEnumValues(dataType) != null;
+			}
+			catch (InvalidOperationException)
+			{
+				return false;
+			}
 		}
 	}
 }

@@ -15,13 +15,13 @@ namespace Devart.DbForge.DataGeneration.Options
 	}
 
 	[Serializable]
-	public class EnumGeneratorOptions : GeneratorOptions
+	public abstract class EnumGeneratorOptions : GeneratorOptions
 	{
-		public EnumGeneratorOptions()
+		protected EnumGeneratorOptions()
 		{
 		}
 
-		public EnumGeneratorOptions(DgColumn column, DgSettings settings)
+		protected EnumGeneratorOptions(DgColumn column, DgSettings settings)
 		{
 		}
 

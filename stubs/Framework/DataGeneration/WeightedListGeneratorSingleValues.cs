@@ -12,9 +12,12 @@ namespace Devart.DbForge.DataGeneration.Generators
 		{
 		}
 
+		/// <summary>The values to pick from, with their weights.</summary>
+		protected virtual System.Collections.Generic.IEnumerable<WeightedListItem> Items => ((WeightedListGeneratorSingleValuesOptions)Options).Items;
+
 		public override object GetNextValue()
 		{
-			var items = ((WeightedListGeneratorSingleValuesOptions)Options).Items.Where(i => i.Weight > 0).ToList();
+			var items = Items.Where(i => i.Weight > 0).ToList();
 			int pick = Random.Next(0, items.Sum(i => i.Weight));
 			foreach (WeightedListItem item in items)
 				if ((pick -= item.Weight) < 0)
