@@ -345,6 +345,50 @@ namespace Tests.Part023
 		}
 
 		[Fact]
+		public void TheDiagramsPrintEntryOpensThePrintDialogAndAPageDrawsTheBoxesOnThePageOptionsPage()
+		{
+			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start("Diagramming")).Profile(ProfilerDatabase.Join);
+			var diagram = new XZhr(null);
+			diagram.ShowInfo(history, ((ProfilerElement)history.Elements[0]).Elements[1], null);
+			// The profiler's Page and Print option pages: Letter, landscape, a left margin of 50, fit to page.
+			var settings = (Devart.DbForge.Diagramming.PageSettingsOptionGroup)ServiceManager.Options.StartEditGroup("ProfilerPageSettings");
+			settings.Page.PaperKind = System.Drawing.Printing.PaperKind.Letter;
+			settings.Page.Landscape = true;
+			settings.Page.LeftMargin = 50;
+			settings.Print.FitToPage = true;
+			// The menu's Print opens the print dialog on the diagram's document.
+			System.Windows.Forms.Form dialog = null;
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				timer.Stop();
+				dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single(f => f.Visible && f.Text == "Print");
+				((System.Windows.Forms.Button)dialog.CancelButton).PerformClick();
+			};
+			timer.Start();
+			diagram.PopupProvider.Invoke("Print", null);
+			timer.Stop();
+			Assert.NotNull(dialog);
+
+			// A page, raised as the document's Print raises it (Mono's Print refuses with no printer installed): the boxes fill the
+			// landscape Letter page's width inside its margins, from 50 to 1100 - 100, and start at the top margin.
+			System.Drawing.Printing.PrintDocument document = diagram.Diagram.PrintService.Document;
+			var image = new System.Drawing.Bitmap(1100, 1100);
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			{
+				graphics.Clear(System.Drawing.Color.White);
+				var page = new System.Drawing.Printing.PrintPageEventArgs(graphics, default, default, document.DefaultPageSettings);
+				typeof(System.Drawing.Printing.PrintDocument).GetMethod("OnPrintPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+					.Invoke(document, new object[] { page });
+				Assert.False(page.HasMorePages);
+			}
+			List<int> columns = Enumerable.Range(0, image.Width).Where(x => Enumerable.Range(0, image.Height).Any(y => image.GetPixel(x, y).R < 128)).ToList();
+			Assert.Equal(50, columns.First());
+			Assert.InRange(columns.Last(), 995, 1000);
+			Assert.Equal(100, Enumerable.Range(0, image.Height).First(y => columns.Any(x => image.GetPixel(x, y).R < 128)));
+		}
+
+		[Fact]
 		public void ATextPlanIsSavedAsTextAndReadBackWithTheTextParser()
 		{
 			IIocContainer container = ProfilerDatabase.Start();

@@ -26,6 +26,8 @@ namespace hZPO
 		{
 			Profiler = profiler;
 			Diagram = new Diagram("PlanDiagram", null);
+			// The diagram is printed on the page the profiler's Page and Print option pages set (aZPU).
+			Diagram.Options.PageOptions.OptionGroupId = "ProfilerPageSettings";
 			Diagram.ViewService.AddService(typeof(ApplicationProperties), new ApplicationProperties());
 			Diagram.ViewService.AddService(typeof(IPlanDiagramColorService), new PlanDiagramColorService());
 			var hover = new gfy();

@@ -97,9 +97,11 @@ namespace Devart.Shell
 			commands.Add(new PopupCommand { Name = name, Group = group, ParentName = parentName, ParentGroup = parentGroup, Order = order, ControlType = type });
 		}
 
+		/// <summary>A handler of the shell's standard command (group "Standard": Print, PageSetup) also serves an entry of
+		/// that name that no handler of its own group serves.</summary>
 		protected void RegisterCommandHandlers(string name, string group, CommandHandler handler, CommandHandler statusHandler)
 		{
-			foreach (PopupCommand command in commands.Where(c => c.Name == name && c.Group == group))
+			foreach (PopupCommand command in commands.Where(c => c.Name == name && (c.Group == group || group == "Standard" && c.Handler == null)))
 			{
 				command.Handler = handler;
 				command.StatusHandler = statusHandler;

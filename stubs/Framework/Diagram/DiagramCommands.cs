@@ -1,8 +1,14 @@
 // Stand-in for the diagram library's editing actions, selection, printing and page options (Devart.Diagram): the
-// align/size/spacing/order/layout actions leave the (undrawn) diagram as it is; printing prints an empty page.
+// align/size/spacing/order/layout actions leave the (undrawn) diagram as it is; printing draws the diagram's boxes, their
+// labels' text and the links between them on the pages of its page options.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
+using System.Linq;
+using Devart.DbForge.Diagramming;
 
 namespace Devart.Diagram
 {
@@ -22,11 +28,16 @@ namespace Devart.Diagram
 		public event EventHandler Cleared;
 
 		public event EventHandler Populated;
+
+		/// <summary>The models that have a controller (the boxes' labels among them).</summary>
+		internal IEnumerable<IModel> Models => controllers.Keys;
 	}
 
 	public partial class Diagram
 	{
-		public PrintService PrintService { get; } = new PrintService();
+		private PrintService printService;
+
+		public PrintService PrintService => printService ?? (printService = new PrintService(this));
 
 		public DiagramOptions Options => ViewService.Options;
 	}
@@ -48,22 +59,158 @@ namespace Devart.Diagram
 		public PrinterSettings PrinterSettings { get; } = new PrinterSettings();
 	}
 
+	/// <summary>The page the diagram is printed on and how: the Page and Print settings of the option group named
+	/// (PageSettingsOptionGroup, which the option pages edit), else settings of its own; margins in hundredths of an inch.</summary>
 	public class PageOptions
 	{
-		private PageSettings settings = new PageSettings();
+		private readonly PageSettingsOptionGroup own = new PageSettingsOptionGroup();
 
-		public PageSettings ConvertToPageSettings() => settings;
+		public string OptionGroupId { get; set; }
 
-		public void ConvertFromPageSettings(PageSettings pageSettings) => settings = pageSettings;
+		public PageSettingsOptionGroup Settings => (OptionGroupId == null ? null : PageSettingsOptionGroup.Of(OptionGroupId)) ?? own;
+
+		public PageSettings ConvertToPageSettings()
+		{
+			PageSettingsOptionGroup.PageSetup page = Settings.Page;
+			var settings = new PageSettings { Landscape = page.Landscape, Margins = new Margins(page.LeftMargin, page.RightMargin, page.TopMargin, page.BottomMargin) };
+			settings.PaperSize = GetPaperSize(settings.PrinterSettings, page.PaperKind);
+			return settings;
+		}
+
+		public void ConvertFromPageSettings(PageSettings pageSettings)
+		{
+			PageSettingsOptionGroup.PageSetup page = Settings.Page;
+			page.PaperKind = pageSettings.PaperSize.Kind;
+			page.Landscape = pageSettings.Landscape;
+			page.LeftMargin = pageSettings.Margins.Left;
+			page.RightMargin = pageSettings.Margins.Right;
+			page.TopMargin = pageSettings.Margins.Top;
+			page.BottomMargin = pageSettings.Margins.Bottom;
+		}
+
+		/// <summary>The printer's paper of the kind; with no printer (or none with it) the paper's own size (A4's for a
+		/// kind not listed here).</summary>
+		internal static PaperSize GetPaperSize(PrinterSettings printer, PaperKind kind)
+		{
+			if (printer.IsValid)
+				foreach (PaperSize size in printer.PaperSizes)
+					if (size.Kind == kind)
+						return size;
+			Size paper = kind == PaperKind.Letter ? new Size(850, 1100) : kind == PaperKind.Legal ? new Size(850, 1400)
+				: kind == PaperKind.A3 ? new Size(1169, 1654) : kind == PaperKind.A5 ? new Size(583, 827) : new Size(827, 1169);
+			return new PaperSize(kind.ToString(), paper.Width, paper.Height) { RawKind = (int)kind };
+		}
 	}
 
+	/// <summary>Prints the diagram on the pages of its page options, at the print scale (or fitted to one page), across
+	/// and then down as many pages as it takes: each box with its labels' text, and the links between the boxes.</summary>
 	public class PrintService
 	{
+		private const float Gap = 40;
+		private readonly Diagram diagram;
+		private int page;
+
+		public PrintService(Diagram diagram)
+		{
+			this.diagram = diagram;
+			Document.PrinterSettings = diagram.Options.PrintOptions.PrinterSettings;
+			Document.BeginPrint += (s, e) =>
+			{
+				page = 0;
+				Document.DefaultPageSettings = diagram.Options.PageOptions.ConvertToPageSettings();
+				Document.DefaultPageSettings.PrinterSettings = Document.PrinterSettings;
+			};
+			Document.PrintPage += OnPrintPage;
+		}
+
 		public PrintDocument Document { get; } = new PrintDocument();
 
-		public int PageCount => 1;
+		public int PageCount
+		{
+			get
+			{
+				GetScale(PlaceBoxes(), GetPrintArea(), out int columns, out int rows);
+				return columns * rows;
+			}
+		}
 
 		public void Print() => Document.Print();
+
+		/// <summary>The page of the page options inside its margins, the paper turned for landscape (read from the options:
+		/// the page settings of a machine with no printer answer nothing).</summary>
+		private RectangleF GetPrintArea()
+		{
+			PageSettingsOptionGroup.PageSetup page = diagram.Options.PageOptions.Settings.Page;
+			PaperSize paper = PageOptions.GetPaperSize(Document.PrinterSettings, page.PaperKind);
+			float width = page.Landscape ? paper.Height : paper.Width;
+			float height = page.Landscape ? paper.Width : paper.Height;
+			return new RectangleF(page.LeftMargin, page.TopMargin, width - page.LeftMargin - page.RightMargin, height - page.TopMargin - page.BottomMargin);
+		}
+
+		/// <summary>The boxes' places. The library's layout places nothing here, so the links' tree places them: a box one
+		/// column right of the box that links into it, in its first child's row; a box with no children ends its row.</summary>
+		private Dictionary<IModel, RectangleF> PlaceBoxes()
+		{
+			var places = new Dictionary<IModel, RectangleF>();
+			IList children = diagram.ModelService.RootModel?.Children ?? new ArrayList();
+			List<LinkModel> links = children.OfType<LinkModel>().ToList();
+			float top = 0;
+			void Place(IModel model, float left)
+			{
+				if (places.ContainsKey(model))
+					return;
+				places[model] = new RectangleF(left, top, (float)model.Size.WidthValue, (float)model.Size.HeightValue);
+				List<IModel> next = links.Where(l => l.OutModel == model).Select(l => l.InModel).ToList();
+				if (next.Count == 0)
+					top += (float)model.Size.HeightValue + Gap / 2;
+				foreach (IModel child in next)
+					Place(child, left + (float)model.Size.WidthValue + Gap);
+			}
+			foreach (IModel model in children.OfType<IModel>().Where(m => !(m is LinkModel) && !links.Any(l => l.InModel == m)).ToList())
+				Place(model, 0);
+			return places;
+		}
+
+		private float GetScale(Dictionary<IModel, RectangleF> places, RectangleF area, out int columns, out int rows)
+		{
+			RectangleF bounds = places.Values.Aggregate(RectangleF.Empty, (b, r) => b.IsEmpty ? r : RectangleF.Union(b, r));
+			PageSettingsOptionGroup.PrintSetup print = diagram.Options.PageOptions.Settings.Print;
+			float scale = print.FitToPage && !bounds.IsEmpty ? Math.Min(area.Width / bounds.Width, area.Height / bounds.Height) : print.Scale / 100f;
+			columns = Math.Max(1, (int)Math.Ceiling(bounds.Width * scale / area.Width - 0.001));
+			rows = Math.Max(1, (int)Math.Ceiling(bounds.Height * scale / area.Height - 0.001));
+			return scale;
+		}
+
+		private void OnPrintPage(object sender, PrintPageEventArgs e)
+		{
+			Dictionary<IModel, RectangleF> places = PlaceBoxes();
+			RectangleF area = GetPrintArea();
+			float scale = GetScale(places, area, out int columns, out int rows);
+			Graphics graphics = e.Graphics;
+			graphics.SetClip(area);
+			graphics.TranslateTransform(area.X - page % columns * area.Width, area.Y - page / columns * area.Height);
+			graphics.ScaleTransform(scale, scale);
+			// The labels' text goes in as outlines (text drawn as text lands elsewhere on a printer's page here), 8 units high.
+			using (var text = new GraphicsPath())
+			{
+				foreach (LinkModel link in diagram.ModelService.RootModel.Children.OfType<LinkModel>())
+					if (places.TryGetValue(link.OutModel, out RectangleF from) && places.TryGetValue(link.InModel, out RectangleF to))
+						graphics.DrawLine(Pens.Black, from.Right, from.Top + from.Height / 2, to.Left, to.Top + to.Height / 2);
+				foreach (KeyValuePair<IModel, RectangleF> place in places)
+				{
+					RectangleF box = place.Value;
+					graphics.DrawRectangle(Pens.Black, box.X, box.Y, box.Width, box.Height);
+					float y = box.Top + 2;
+					foreach (CommentModel comment in diagram.ControllerService.Models.OfType<CommentModel>().Where(c => c.HolderModel == place.Key && !string.IsNullOrEmpty(c.Text)))
+					{
+						text.AddString(comment.Text, FontFamily.GenericSansSerif, (int)FontStyle.Regular, 8, new PointF(box.Left + 2, y), StringFormat.GenericDefault);
+						y += 11;
+					}
+				}
+				graphics.FillPath(Brushes.Black, text);
+			}
+			e.HasMorePages = ++page < columns * rows;
+		}
 	}
 
 	/// <summary>An action on the selected shapes; the stand-in changes nothing.</summary>
