@@ -48,15 +48,20 @@ namespace Tests.Start
 		[Fact]
 		public void ADocumentTheFileMenuMakesTakesWhatIsTypedNext()
 		{
-			ServiceManager.Reset(new ShellHost(), new Features());
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("Provider", "QueryProfilerModule"));
 			using (var window = new MainWindow(Program.Start(BinDirectory)))
 			{
 				window.Show();
-				ToolStripItem newSql = ((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "New .sql document");
+				ToolStripItem[] items = ((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems.Cast<ToolStripItem>().ToArray();
+				ToolStripItem newSql = items.Single(i => i.Text == "New .sql document");
 				newSql.PerformClick();
 				newSql.PerformClick();
 				Application.DoEvents();
 				Assert.True(window.Documents.SelectedTab.ContainsFocus);
+				// a profiler document's view hands the focus to its query box
+				items.Single(i => i.Text == "New .sqlplan document").PerformClick();
+				Application.DoEvents();
+				Assert.True(window.Documents.SelectedTab.Controls.Find("Query", true).Single().Focused);
 				window.Close();
 			}
 		}

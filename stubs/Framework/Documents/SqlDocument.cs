@@ -169,6 +169,8 @@ namespace Devart.DbForge.QueryProfiler
 			}
 			Controls.Add(message);
 			Controls.Add(CreateQueryBar());
+			// the focus the view is given goes to its query box, as a .sql document's goes to its editor
+			ActiveControl = Query;
 		}
 
 		public Devart.Shell.IIocContainer Container { get; }
