@@ -38,6 +38,7 @@ namespace Devart.Shell.Host
 			pages.ExpandAll();
 			var close = new Button { Text = "Close", Dock = DockStyle.Bottom, Name = "Close" };
 			close.Click += (s, e) => form.Close();
+			form.CancelButton = close;
 			form.Controls.Add(panel);
 			form.Controls.Add(pages);
 			form.Controls.Add(close);

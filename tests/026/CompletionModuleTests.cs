@@ -74,6 +74,49 @@ namespace Tests.Part026
 				options.Close();
 				window.Close();
 			}
+			// the main window's own start with the gate closed has no page: the command tells so and opens no window
+			ServiceManager.Reset(new ShellHost(), new Features());
+			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+			{
+				window.Show();
+				Assert.True(ShellCommands.Execute(SqlCompleteBaseModule.OptionsCommand));
+				System.Windows.Forms.Application.DoEvents();
+				System.Windows.Forms.Form[] open = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray();
+				Assert.DoesNotContain(open, f => f.Name == "SqlCompleteOptionsForm");
+				open.Single(f => f.Name == "Information").Close();
+				window.Close();
+			}
+		}
+
+		[Fact]
+		public void EscapeOnAnOptionPageClosesTheCompletionOptionsAndTheOptionsDialog()
+		{
+			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SqlCompleteStandalone"));
+			using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+			{
+				window.Show();
+				ShellCommands.Execute(SqlCompleteBaseModule.OptionsCommand);
+				System.Windows.Forms.Form completion = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single(f => f.Name == "SqlCompleteOptionsForm");
+				System.Windows.Forms.Form options = window.ShowOptions();
+				var pages = (System.Windows.Forms.TreeView)options.Controls["Pages"];
+				pages.SelectedNode = pages.Nodes["Completion"].Nodes["General"];
+				foreach (System.Windows.Forms.Form form in new[] { completion, options })
+				{
+					// the user clicks into the page's grid and presses Escape; the message loop offers it as a dialog key, then to the control
+					form.Activate();
+					System.Windows.Forms.Application.DoEvents();
+					System.Windows.Forms.Control focused = form.Controls.Find("OptionGroup", true).First();
+					Point click = focused.PointToScreen(new Point(10, 10));
+					for (System.Windows.Forms.Control child; (child = focused.GetChildAtPoint(focused.PointToClient(click))) != null; )
+						focused = child;
+					focused.Focus();
+					var escape = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+					if (focused.PreProcessControlMessage(ref escape) != System.Windows.Forms.PreProcessControlState.MessageProcessed)
+						typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(focused, new object[] { escape });
+					Assert.True(form.IsDisposed, form.Name + " " + focused.GetType().Name);
+				}
+				window.Close();
+			}
 		}
 
 		[Fact]

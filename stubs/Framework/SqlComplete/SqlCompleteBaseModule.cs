@@ -1,6 +1,7 @@
 // Stand-in for the code completion host (Devart.DbForge.SqlComplete): the provider's completion module (attached by
 // the start, it keeps its provider and option group, and its command opens the option pages its part exports, gates
-// applied) and the option pages under Text Editor > Completion, plain Windows Forms pages over the option group.
+// applied; where none is available it tells so and opens none) and the option pages under Text Editor > Completion,
+// plain Windows Forms pages over the option group.
 namespace Devart.DbForge.SqlComplete
 {
 	using System;
@@ -38,10 +39,12 @@ namespace Devart.DbForge.SqlComplete
 			ShellCommands.SetHandler(OptionsCommand, () => ShowOptionPages());
 		}
 
-		/// <summary>Opens the option pages the module's part exports (those whose feature is available) on tabs.</summary>
+		/// <summary>
+		/// Opens the option pages the module's part exports (those whose feature is available) on tabs, with a Close
+		/// button that Escape presses; where no page is available it tells so and opens none.
+		/// </summary>
 		public Form ShowOptionPages()
 		{
-			var form = new Form { Name = "SqlCompleteOptionsForm", Text = "Options - Text Editor - Completion", Width = 600, Height = 400 };
 			var tabs = new TabControl { Dock = DockStyle.Fill };
 			Assembly part = GetType().Assembly;
 			Type exportType = part.GetTypes().First(t => typeof(IExportModule).IsAssignableFrom(t) && !t.IsAbstract);
@@ -54,7 +57,18 @@ namespace Devart.DbForge.SqlComplete
 				tab.Controls.Add((Control)Activator.CreateInstance(page, true));
 				tabs.TabPages.Add(tab);
 			}
+			if (tabs.TabCount == 0)
+			{
+				tabs.Dispose();
+				ServiceManager.Messages.ShowInformation(null, "The completion options are not available in this edition.");
+				return null;
+			}
+			var form = new Form { Name = "SqlCompleteOptionsForm", Text = "Options - Text Editor - Completion", Width = 600, Height = 400 };
+			var close = new Button { Text = "Close", Dock = DockStyle.Bottom, Name = "Close" };
+			close.Click += (s, e) => form.Close();
+			form.CancelButton = close;
 			form.Controls.Add(tabs);
+			form.Controls.Add(close);
 			form.Show();
 			return form;
 		}
