@@ -31,6 +31,14 @@ namespace Devart.Shell.Host
 				layout.Controls.Add(ok);
 				box.Controls.Add(layout);
 				box.AcceptButton = ok;
+				// closed, the box gives the focus back to the window's control that had it (Mono leaves it nowhere)
+				box.FormClosed += (s, e) =>
+				{
+					Control active = window.ActiveControl;
+					while (active is ContainerControl container && container.ActiveControl != null)
+						active = container.ActiveControl;
+					active?.Focus();
+				};
 				box.Show(window);
 			}));
 		}

@@ -89,7 +89,10 @@ namespace Devart.Shell.Host
 				Editor.KeyDown += (s, e) =>
 				{
 					if (e.KeyCode == Keys.F5)
+					{
 						Execute();
+						Editor.Focus();
+					}
 					else if (e.KeyCode == Keys.Space && e.Control)
 					{
 						e.SuppressKeyPress = true;
@@ -118,6 +121,8 @@ namespace Devart.Shell.Host
 						Editor.BeginInvoke((Action)NarrowMembers);
 				};
 				members.DoubleClick += (s, e) => InsertMember();
+				// the list closes when the focus goes anywhere but the editor or the list itself
+				Editor.LostFocus += (s, e) => Editor.BeginInvoke((Action)(() => members.Visible &= Editor.Focused || members.Focused));
 			}
 
 			public SqlDocument Document { get; }
@@ -144,6 +149,7 @@ namespace Devart.Shell.Host
 			/// <summary>Runs the script through the provider's executor; each result set fills a grid, errors and messages the output.</summary>
 			public bool Execute()
 			{
+				members.Visible = false;
 				results.TabPages.Clear();
 				Grids.ForEach(g => g.Dispose());
 				Grids.Clear();

@@ -42,8 +42,11 @@ namespace Tests.Part011
 					document.Grid.EditingControl.Text = "10.0.0.1/8";
 					document.Grid.EndEdit();
 					Assert.IsType<PgSqlInet>(row.Cells[3].Value);
-					// A date the cell's editor refuses is told with the editor's error; the cell keeps its date.
+					// A date the cell's editor refuses is told with the editor's error; the cell keeps its date, and once the box is
+					// closed the grid has the focus again for the next edit. The grid adds no rows.
+					Assert.Equal(1, document.Grid.Rows.Count);
 					object date = row.Cells[0].Value;
+					document.Grid.Focus();
 					document.Grid.CurrentCell = row.Cells[0];
 					document.Grid.BeginEdit(true);
 					document.Grid.EditingControl.Text = "2024-99-99x";
@@ -53,6 +56,8 @@ namespace Tests.Part011
 					Form error = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
 					Assert.Contains("2024-99-99x", error.Controls.Find("Text", true).Single().Text);
 					error.Close();
+					Application.DoEvents();
+					Assert.True(document.Grid.Focused);
 					window.Close();
 				}
 			}

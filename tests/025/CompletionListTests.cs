@@ -165,6 +165,17 @@ namespace Tests.Part025
 					Assert.Contains(q("note"), second);
 					Assert.DoesNotContain(q("sname"), second);
 					Assert.DoesNotContain(q("s"), second);
+					// a table's own columns in its order, then its system columns
+					string[] where = At("SELECT * FROM mytable WHERE |");
+					Assert.Equal(new[] { q("id"), q("note") }, where.Take(2));
+					Assert.True(Array.IndexOf(where, q("note")) < Array.IndexOf(where, q("ctid")));
+					// F5 with the list open runs the document and closes the list; the editor keeps the focus
+					view.Editor.Focus();
+					typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(view.Editor, new object[] { new KeyEventArgs(Keys.F5) });
+					Application.DoEvents();
+					Assert.False(view.MemberList.Visible);
+					Assert.True(view.Editor.Focused);
 					// at the editor's last line the list opens above the caret, inside the editor
 					view.Editor.Text = string.Concat(Enumerable.Repeat("SELECT 1;\n", 15)) + "SELECT * FROM ";
 					view.Editor.SelectionStart = view.Editor.TextLength;

@@ -53,6 +53,8 @@ namespace Devart.DbForge.DataEditor
 
 		private void Bind()
 		{
+			// the rows a query read: the grid adds none (nothing could save them)
+			grid.AllowUserToAddRows = false;
 			grid.DataSource = Table;
 			grid.CellFormatting += (sender, e) =>
 			{

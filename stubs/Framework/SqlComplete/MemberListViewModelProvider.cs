@@ -2,8 +2,8 @@
 // a script and caret: the provider's parser names the place (code context) and declares the statement's table sources
 // in the script scope; the provider's code contexts factory says what the place offers; the columns of the table
 // sources (the script's own tables first), what the provider's search tree finds in the server's declarations and the
-// keywords the parser takes at the caret are listed, ranked by the provider's priorities and keyword order, each with
-// the text the provider's name generator inserts.
+// keywords the parser takes at the caret are listed, ranked by the provider's priorities and keyword order (columns in
+// their table's order), each with the text the provider's name generator inserts.
 namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 {
 	using System;
@@ -168,7 +168,8 @@ namespace Devart.DbForge.SqlComplete.Core.Features.MemberList
 					.Where(k => k.Text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && (named || ((context as CodeContext)?.KeywordFilter?.Invoke(k) ?? true)))
 					.Select(k => (int.MaxValue - 1, new MemberListItem(k))));
 			IComparer<ICompletionItem> order = container.IsRegistered<IComparer<ICompletionItem>>() ? container.Resolve<IComparer<ICompletionItem>>() : new KeywordComparer();
-			return items.OrderBy(i => i.Rank).ThenBy(i => (ICompletionItem)i.Item, order).Select(i => i.Item).ToList();
+			// columns keep the order their table gives (its own columns, then the system columns), the rest by the keyword order
+			return items.OrderBy(i => i.Rank).ThenBy(i => i.Item.Declaration?.Type == DeclarationType.Column ? null : (ICompletionItem)i.Item, order).Select(i => i.Item).ToList();
 		}
 
 		/// <summary>The keywords the provider's parser takes at <paramref name="at"/>: the statement's text up to there with the
