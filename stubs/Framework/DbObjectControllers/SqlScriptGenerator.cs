@@ -53,7 +53,8 @@ namespace Devart.DbForge.DbObjectControllers
 		/// <summary>
 		/// The SELECT / INSERT / UPDATE / DELETE statement of the object's columns, written by the provider's DML generator
 		/// over its DML columns: DEFAULT for a computed column and an inserted one with a default, else NULL for a nullable
-		/// column and an empty value of the column's kind (0, false, '') for the others; UPDATE sets the columns outside the
+		/// column and an empty value of the column's kind (0, false, the date/time type's default such as CURRENT_DATE
+		/// from the provider's data type helper, '') for the others; UPDATE sets the columns outside the
 		/// primary key, and UPDATE and DELETE find the row by the primary key's columns (by the stored ones when there is
 		/// none).
 		/// </summary>
@@ -70,7 +71,8 @@ namespace Devart.DbForge.DbObjectControllers
 				DmlColumnInfo info = helper.CreateDmlColumnInfo(true, column.Name, null, column.DataType, null, column.IsAutoIncrement, condition, column.Nullable, SynchronizationOptions, dbObject.ServerInformation);
 				DbColumnType type = column.DataType;
 				object value = column.IsComputed || insert && (column.IsAutoIncrement || !string.IsNullOrEmpty(column.DefaultValue)) ? new SqlText("DEFAULT")
-					: column.Nullable || type == null ? null : type.IsNumeric || type.IsInteger || type.IsFloat ? 0 : type.IsLogical ? (object)false : string.Empty;
+					: column.Nullable || type == null ? null : type.IsNumeric || type.IsInteger || type.IsFloat ? 0 : type.IsLogical ? (object)false
+					: type.IsDateTime ? new SqlText(Container.Resolve<IDataTypeHelper>().GetDefaultValue(type.Name)) : string.Empty;
 				info.Values = new List<object> { value };
 				return info;
 			}
