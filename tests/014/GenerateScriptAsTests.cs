@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.DbObjectControllers;
 using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.DbObjects;
+using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -162,6 +165,41 @@ ORDER BY 2 DESC", connection))
 				// The drop goes dependents first and leaves nothing of them.
 				original.RunScript(container.Resolve<ISqlScriptGenerator>().Generate(picked, GenerateContentType.Drop));
 				Assert.Equal(DBNull.Value, PgTestDatabase.Execute(original.Name, Catalog));
+			}
+		}
+
+		[Fact]
+		public void DropAndCreateOfATableWithASerialRunsTwiceAndLeavesTheTableWithItsSequence()
+		{
+			IIocContainer container = Start();
+			using (var database = new PgTestDatabase("t014_"))
+			{
+				database.RunScript("CREATE SCHEMA geo; CREATE TABLE geo.lone (id serial PRIMARY KEY, name text); INSERT INTO geo.lone (name) VALUES ('a');");
+				long table = Convert.ToInt64(PgTestDatabase.Execute(database.Name, "SELECT 'geo.lone'::regclass::oid::bigint"));
+				string script = container.Resolve<ISqlScriptGenerator>().Generate(new IDbObject[] { new Picked("Table", table, database.Name, database.Connect(container)) }, GenerateContentType.DropCreate);
+
+				database.RunScript(script);
+				database.RunScript(script);
+				Assert.Equal("geo.lone_id_seq 1", PgTestDatabase.Execute(database.Name, "INSERT INTO geo.lone (name) VALUES ('b') RETURNING pg_get_serial_sequence('geo.lone', 'id') || ' ' || id"));
+			}
+		}
+
+		[Fact]
+		public void InsertAndUpdateOfATableWithNotNullDateAndTimeColumnsRun()
+		{
+			IIocContainer container = Start();
+			using (var database = new PgTestDatabase("t014_"))
+			{
+				database.RunScript("CREATE TABLE stamps (id int PRIMARY KEY, d date NOT NULL, ts timestamp NOT NULL, t time NOT NULL);");
+				IDataConnectionSupport support = database.Connect(container);
+				var schemas = ((DbObject)container.Resolve<IDbObjectManager>(container, support, null).FindDatabase(database.Name, null)).GetCollection("Schema");
+				var table = schemas.Cast<PgSqlSchema>().Single(s => s.Name == "public").GetCollection("Table").Cast<IDbObject>().Single();
+				var generator = container.Resolve<ISqlScriptGenerator>();
+
+				database.RunScript(generator.Generate(new[] { table }, GenerateContentType.Insert));
+				PgTestDatabase.Execute(database.Name, "UPDATE stamps SET d = '2000-01-01', ts = '2000-01-01', t = '01:00'");
+				database.RunScript(generator.Generate(new[] { table }, GenerateContentType.Update));
+				Assert.Equal(1L, PgTestDatabase.Execute(database.Name, "SELECT count(*) FROM stamps WHERE id = 0 AND d = CURRENT_DATE AND ts > '2000-01-01' AND t <> '01:00'"));
 			}
 		}
 	}

@@ -5,6 +5,7 @@ using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.DbForge.Repository;
+using Devart.DbForge.Utils;
 using Devart.Shell;
 using System;
 using System.Collections.Generic;
@@ -28,9 +29,17 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
         /// Generates the code for a specified context by a specified content type. 
         /// </summary>
         public override string Generate(ICollection<IDbObject> dbObjects, GenerateContentType contentType, bool tryOrderObjects = true) {
+            // DROP AND CREATE is the drops (dependents first) and then the creates. A table's drop
+            // takes the sequences its columns own (serial) with it, so they are made again before
+            // the table and owned by it after.
+            if (contentType == GenerateContentType.DropCreate) {
+                string drop = Generate(dbObjects, GenerateContentType.Drop, tryOrderObjects);
+                string create = Generate(dbObjects.Concat(GetOwnedSequences(dbObjects)).ToList(), GenerateContentType.Create, tryOrderObjects);
+                return string.Join(Environment.NewLine + Environment.NewLine, new[] { drop, create }.Where(s => !string.IsNullOrEmpty(s)));
+            }
             // DDL, CREATE and DROP are built from loaded object models; any other content type
             // goes to the base generator.
-            if (contentType.IsOneOf(GenerateContentType.DropCreate, GenerateContentType.Create, GenerateContentType.Drop)) {
+            if (contentType.IsOneOf(GenerateContentType.Create, GenerateContentType.Drop)) {
                 // The script builder is resolved with the first object's server information, so
                 // the collection must not be empty here and all objects are treated as being on
                 // that server.
@@ -160,6 +169,27 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
 
                 AddModelsRecursively(result, member, dependentObjectTypes);
             }
+        }
+
+        /// <summary>
+        /// The sequences that columns of the given tables own (serial, owned by), as live objects
+        /// beside their tables.
+        /// </summary>
+        private List<IDbObject> GetOwnedSequences(ICollection<IDbObject> dbObjects) {
+            var sequences = new List<IDbObject>();
+            foreach (var table in dbObjects.Where(o => o.ObjectType == "Table")) {
+                var parameters = new Dictionary<string, object> { { "table", table.ObjectId.ToString() } };
+                QueryHelper.ExecuteReader(table.ConnectionSupport, "SELECT s.oid::bigint, s.relname::text, n.nspname::text FROM pg_depend d JOIN pg_class s ON s.oid = d.objid "
+                    + "JOIN pg_namespace n ON n.oid = s.relnamespace WHERE d.classid = 'pg_class'::regclass AND d.refclassid = 'pg_class'::regclass AND d.deptype = 'a' "
+                    + "AND s.relkind = 'S' AND d.refobjid::text = :table ORDER BY 1", parameters, reader => {
+                        while (reader.Read()) {
+                            sequences.Add(new PgSqlSequence(Container, reader.GetString(1), table.GetDatabaseName(), reader.GetString(2), table.ConnectionSupport, table.ServerInformation) {
+                                ObjectId = reader.GetInt64(0)
+                            });
+                        }
+                    }, table.GetDatabaseName());
+            }
+            return sequences;
         }
 
         private IEnumerable<IDbObject> LoadObjects(ICollection<IDbObject> dbObjects, IDataConnectionSupport connection, string database) {
