@@ -39,7 +39,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
             }
             // DDL, CREATE and DROP are built from loaded object models; any other content type
             // goes to the base generator.
-            if (contentType.IsOneOf(GenerateContentType.Create, GenerateContentType.Drop)) {
+            if (contentType.IsOneOf(GenerateContentType.DropCreate, GenerateContentType.Create, GenerateContentType.Drop)) {
                 // The script builder is resolved with the first object's server information, so
                 // the collection must not be empty here and all objects are treated as being on
                 // that server.
