@@ -260,6 +260,21 @@ namespace BinaryValueDecoders
             Close();
         }
 
+        /// <summary>
+        /// Closes the session after its transport failed. Once signed in, the loss is reported as a connection failure
+        /// (SQLSTATE 08006, as Connect reports one), so the connection's fatal-error handling closes the connection
+        /// and its next Open connects again; before, the transport's own exception goes to Connect.
+        /// </summary>
+        private Exception Lost(Exception e) {
+            Close();
+            if (!authenticated)
+                return e;
+#pragma warning disable 618
+            return new PgSqlException(Severity.Error, "08006", e.Message, "CONNECTION FAILURE", null, 0, null, null, 0, null,
+                null, null, null, null, null, null, null, null);
+#pragma warning restore 618
+        }
+
         public void Close() {
             if (closed)
                 return;
@@ -289,13 +304,13 @@ namespace BinaryValueDecoders
                     read = input.Read(buffer, offset, count);
                 }
                 catch (IOException e) {
-                    Close();
-                    throw new NetworkFailureException(e.Message, e);
+                    throw Lost(new NetworkFailureException(e.Message, e));
                 }
-                if (read <= 0) {
-                    Close();
-                    throw new ConnectionAbortException("The server closed the connection.");
+                catch (ObjectDisposedException e) {
+                    throw Lost(e);
                 }
+                if (read <= 0)
+                    throw Lost(new ConnectionAbortException("The server closed the connection."));
                 offset += read;
                 count -= read;
             }
@@ -409,8 +424,10 @@ namespace BinaryValueDecoders
                 stream.Flush();
             }
             catch (IOException e) {
-                Close();
-                throw new NetworkFailureException(e.Message, e);
+                throw Lost(new NetworkFailureException(e.Message, e));
+            }
+            catch (ObjectDisposedException e) {
+                throw Lost(e);
             }
             finally {
                 output.SetLength(0);

@@ -39,8 +39,8 @@ namespace Devart.DbForge.Data
 
 		public IDatabaseConnection Connection { get; }
 
-		/// <summary>Whether the query may run again on a new connection after the connection was lost.</summary>
-		public bool CanReexecuteQuery(string query) => CanReexecute(query);
+		/// <summary>Whether the query (its text from its first word on) may run again on a new connection after the connection was lost.</summary>
+		public bool CanReexecuteQuery(string query) => CanReexecute(query?.TrimStart());
 
 		protected virtual bool CanReexecute(string query) => false;
 

@@ -141,7 +141,7 @@ namespace Devart.DbForge
 		{
 			if (IsOpen)
 				return;
-			DatabaseConnection opened = CreateDatabaseConnection(ConnectionString);
+			DatabaseConnection opened = NewConnection();
 			opened.Open();
 			try
 			{
@@ -159,6 +159,17 @@ namespace Devart.DbForge
 		}
 
 		public Task OpenAsync() => Task.Factory.StartNew(Open);
+
+		/// <summary>
+		/// A new connection on which a query that failed because the connection was lost (<see cref="IsFatalError(Exception)"/>)
+		/// runs again on the connection opened anew, when the provider's failover lock lets that query run again.
+		/// </summary>
+		private DatabaseConnection NewConnection()
+		{
+			DatabaseConnection created = CreateDatabaseConnection(ConnectionString);
+			created.CanReexecute = (e, query) => IsFatalError(e) && CreateFailoverLock(null, created).CanReexecuteQuery(query);
+			return created;
+		}
 
 		public void Close()
 		{
@@ -186,7 +197,7 @@ namespace Devart.DbForge
 			DatabaseConnection lent = connection;
 			if (locks.ContainsKey(connection))
 			{
-				lent = CreateDatabaseConnection(ConnectionString);
+				lent = NewConnection();
 				lent.Open();
 			}
 			context = context ?? new LockConnectionContext();

@@ -32,6 +32,12 @@ namespace Devart.DbForge.Data
 
 		public IServerInformation ServerInformation { get; }
 
+		/// <summary>
+		/// Whether a query that failed with this error may run again once the connection is opened anew (the connection
+		/// support says: the error tells of a lost connection and the query may run again).
+		/// </summary>
+		internal Func<Exception, string, bool> CanReexecute { get; set; }
+
 		public override string ConnectionString
 		{
 			get { return InnerConnection.ConnectionString; }
@@ -127,15 +133,33 @@ namespace Devart.DbForge.Data
 
 		public override void Cancel() => InnerCommand.Cancel();
 
-		public override int ExecuteNonQuery() => InnerCommand.ExecuteNonQuery();
+		public override int ExecuteNonQuery() => Execute(InnerCommand.ExecuteNonQuery);
 
-		public override object ExecuteScalar() => InnerCommand.ExecuteScalar();
+		public override object ExecuteScalar() => Execute(InnerCommand.ExecuteScalar);
 
 		public override void Prepare() => InnerCommand.Prepare();
 
 		protected override DbParameter CreateDbParameter() => InnerCommand.CreateParameter();
 
-		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => InnerCommand.ExecuteReader(behavior);
+		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Execute(() => InnerCommand.ExecuteReader(behavior));
+
+		/// <summary>
+		/// Runs the command; when the provider closed the connection on a lost-connection error outside a transaction and
+		/// the connection lets this query run again, opens the connection anew and runs it once more.
+		/// </summary>
+		private T Execute<T>(Func<T> run)
+		{
+			try
+			{
+				return run();
+			}
+			catch (Exception e) when (connection is DatabaseConnection lost && lost.State == ConnectionState.Closed && Transaction == null
+				&& lost.CanReexecute != null && lost.CanReexecute(e, CommandText))
+			{
+				lost.Open();
+				return run();
+			}
+		}
 	}
 
 	public class DbConnectionErrorEventArgs : EventArgs
