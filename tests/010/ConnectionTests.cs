@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Devart.Data.PostgreSql;
+using Devart.DbForge;
 using Xunit;
 
 namespace Tests.Part010
@@ -32,6 +33,28 @@ namespace Tests.Part010
 				{
 					PgTestDatabase.Scalar(admin, "drop database " + database);
 				}
+			}
+		}
+
+		[Fact]
+		public void SessionsTheServerClosedAreDroppedAndTheSupportRunsASelectAgainOnANewOne()
+		{
+			using (var database = new PgTestDatabase("p010_"))
+			{
+				IDataConnectionSupport support = Part022.Provider022.Connect(Part022.Provider022.Start(), PgTestDatabase.ConnectionString(database.Name).Replace(";Pooling=false", ""));
+				Func<string, object> run = sql => ((IDbCommand)support.CreateCommand(sql)).ExecuteScalar();
+				object pid = run("select pg_backend_pid()");
+				using (IDbConnection pooled = ((DataConnectionSupport)support).CreateConnection())
+					pooled.Open();
+				string terminate = "select count(pg_terminate_backend(pid, 10000)) from pg_stat_activity where datname = '" + database.Name + "'";
+				Assert.Equal(2L, PgTestDatabase.Execute("postgres", terminate));
+				object newPid = run("\r\nselect pg_backend_pid()");
+				Assert.NotEqual(pid, newPid);
+
+				PgTestDatabase.Execute("postgres", terminate);
+				Assert.Equal("08006", Assert.Throws<PgSqlException>(() => run("set search_path = public")).ErrorCode);
+				Assert.False(support.IsOpen);
+				Assert.Equal(1, run("select 1"));
 			}
 		}
 

@@ -45,6 +45,10 @@ namespace Devart.Common
     {
       connection.Closed();
       DbConnectionOptions options = connection.PoolOptions;
+      // A session that broke (the server closed it: a restart, a dropped database) takes the idle sessions of its pool
+      // with it, so the next open connects anew instead of taking one of them.
+      if (connection.IsBrokenInternal && options != null)
+        ClearPool(options.ConnectionString);
       if (!broken && options != null && options.Pooling && !connection.IsExpired)
       {
         lock (pools)
@@ -78,14 +82,18 @@ namespace Devart.Common
     public void ClearPool(DbConnectionBase connection)
     {
       DbConnectionOptions options = connection.GetOptions();
-      if (options == null)
-        return;
+      if (options != null)
+        ClearPool(options.ConnectionString);
+    }
+
+    private void ClearPool(string connectionString)
+    {
       Stack<DbConnectionInternal> idle;
       lock (pools)
       {
-        if (!pools.TryGetValue(options.ConnectionString, out idle))
+        if (!pools.TryGetValue(connectionString, out idle))
           return;
-        pools.Remove(options.ConnectionString);
+        pools.Remove(connectionString);
       }
       foreach (DbConnectionInternal c in idle)
         c.Dispose();
