@@ -53,7 +53,7 @@ namespace Tests.Part006
 			{
 				page.SourceTargetControl.SourceConnection.SelectedIndex = 0;
 				Assert.Equal("src", page.SourceTargetControl.SourceDatabase.Text);
-				page.SourceTargetControl.TargetConnection.Text = "Host=localhost;Port=5432;User Id=u;Database=postgres";
+				page.SourceTargetControl.TargetConnection.Text = Tests.PgTestDatabase.ConnectionString();
 				page.SourceTargetControl.TargetDatabase.Text = "dbB";
 				page.SaveState();
 
@@ -61,6 +61,36 @@ namespace Tests.Part006
 				var targetProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.TargetProvider);
 				Assert.Equal(("src", listed), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
 				Assert.Equal(("dbB", "dbB"), (targetProvider.SchemaName, targetProvider.ConnectionSupport.Database));
+			}
+		}
+
+		[Fact]
+		public void ATypedConnectionJoinsTheListOnceConnectedAndATypedStringOfItsServerDatabaseAndUserTakesIt()
+		{
+			ServiceManager.Reset(new ShellHost(), new Features());
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			Program.Start(Tests.Start.StartTests.BinDirectory);
+			var typed = new Devart.Data.PostgreSql.PgSqlConnectionStringBuilder(Tests.PgTestDatabase.ConnectionString()) { Password = "not-the-password" };
+			var wizard = (Devart.DbForge.Compare.Wizards.PgSqlSchemaComparisonWizard)ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container.Resolve<ISchemaComparisonWizard>();
+			using (wizard)
+			using (var page = (PgSqlSchemaComparisonSourceTargetPage)wizard.GetPage("PageSchemaComparisonSourceTarget"))
+			{
+				page.SourceTargetControl.Source = new Destination(StorageTypes.Scripts).SetProperty(DestinationProperty.Connection, Connection("src"));
+				page.SourceTargetControl.TargetConnection.Text = typed.ConnectionString;
+				Assert.ThrowsAny<System.Exception>(() => page.SaveState());
+				Assert.Empty(connections.Connections);
+
+				typed.Password = "postgres";
+				typed.Unicode = true;
+				page.SourceTargetControl.TargetConnection.Text = typed.ConnectionString;
+				page.SaveState();
+				IDataConnectionSupport listed = Assert.Single(connections.Connections);
+
+				page.SourceTargetControl.TargetConnection.Text = Tests.PgTestDatabase.ConnectionString().Replace("Host=", "Server=");
+				page.SaveState();
+				Assert.Same(listed, Assert.Single(connections.Connections));
+				Assert.Same(listed, ((PgSqlDatabaseMetadataProvider)page.TargetProvider).ConnectionSupport);
 			}
 		}
 
@@ -73,7 +103,7 @@ namespace Tests.Part006
 			{
 				wizard.Show();
 				System.Windows.Forms.Application.DoEvents();
-				((PgSqlSchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl.SourceConnection.Text = "Host=localhost;Port=5432;User Id=u;Database=src";
+				((PgSqlSchemaComparisonSourceTargetPage)wizard.CurrentPage).SourceTargetControl.SourceConnection.Text = Tests.PgTestDatabase.ConnectionString();
 				wizard.Finish();
 				Assert.IsType<System.InvalidOperationException>(wizard.LastError);
 				Assert.True(wizard.Visible);

@@ -135,9 +135,9 @@ namespace Devart.DbForge.Compare.Wizards
 		/// <summary>Saves the shown page and runs the wizard's job; the wizard closes when the job is done.</summary>
 		public void Finish()
 		{
-			(CurrentPage as WizardPage)?.SaveState();
 			try
 			{
+				(CurrentPage as WizardPage)?.SaveState();
 				OnFinish();
 			}
 			catch (Exception e)

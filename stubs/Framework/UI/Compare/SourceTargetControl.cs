@@ -86,22 +86,34 @@ namespace Devart.DbForge.Controls
 			}
 
 			/// <summary>
-			/// The connection of the typed connection string; once made it joins the program's connection list, as New
-			/// Connection's OK adds one, so what is made from it (a saved comparison) finds it again; a string the list
-			/// already has takes the listed connection.
+			/// The connection of the typed connection string; once it has connected it joins the program's connection
+			/// list, as New Connection's OK adds one, so what is made from it (a saved comparison) finds it again; a
+			/// listed connection to the same server, port, database and user is taken instead.
 			/// </summary>
 			private Known Typed(IIocContainer container)
 			{
 				if (typed?.Text != connection.Text)
 				{
 					var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
-					var text = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.Text };
-					IDataConnectionSupport listed = list?.Connections.FirstOrDefault(c => text.EquivalentTo(new System.Data.Common.DbConnectionStringBuilder { ConnectionString = c.ConnectionString }));
-					typed = new Known(listed ?? Connect(container, connection.Text)) { Text = connection.Text };
+					string identity = Identity(container, connection.Text);
+					IDataConnectionSupport listed = list?.Connections.FirstOrDefault(c => Identity(container, c.ConnectionString) == identity);
+					IDataConnectionSupport support = listed ?? Connect(container, connection.Text);
 					if (listed == null)
-						list?.Add(typed.Connection);
+					{
+						support.Open();
+						list?.Add(support);
+					}
+					typed = new Known(support) { Text = connection.Text };
 				}
 				return typed;
+			}
+
+			/// <summary>Server, port, database and user of a connection string, as the provider's builder reads them (defaults included).</summary>
+			private static string Identity(IIocContainer container, string connectionString)
+			{
+				var builder = container.Resolve<System.Data.Common.DbConnectionStringBuilder>();
+				builder.ConnectionString = connectionString;
+				return string.Join("\n", new[] { "Host", "Port", "Database", "User Id" }.Select(key => builder[key]));
 			}
 
 			/// <summary>A connection to the database the connection string names (another database of a server is another connection).</summary>
