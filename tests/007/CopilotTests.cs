@@ -173,6 +173,11 @@ namespace Tests.Part007
 					((Button)chat.Controls.Find("btnAttachDatabase", true).Single()).PerformClick();
 					var list = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("attachDatabaseControl", true)).Single().Controls.OfType<ListBox>().Single();
 					Assert.Equal(new[] { "Local orders" }, list.Items.Cast<object>().Select(list.GetItemText));
+					// A double-click on a name attaches it to the chat, before any question was asked.
+					list.SelectedIndex = 0;
+					typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(list, new object[] { EventArgs.Empty });
+					Assert.Same(connection, start.Model.ActiveSession.Metadata.Connection);
 					window.Close();
 				}
 			}

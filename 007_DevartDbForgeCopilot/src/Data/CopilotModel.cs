@@ -28,6 +28,8 @@ namespace Devart.DbForge.Copilot.Data
         protected CopilotModel(IIocContainer container)
         {
             this.container = Argument.VerifyNotNull(container, nameof(container));
+            // the assistant opens on a new chat, so a database can be attached before the first question
+            this.CreateChatSessionAsync();
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
