@@ -31,6 +31,7 @@ namespace Devart.Shell.Host
 				layout.Controls.Add(ok);
 				box.Controls.Add(layout);
 				box.AcceptButton = ok;
+				box.CancelButton = ok;
 				// closed, the box gives the focus back to the window's control that had it (Mono leaves it nowhere)
 				box.FormClosed += (s, e) =>
 				{

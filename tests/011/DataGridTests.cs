@@ -55,8 +55,14 @@ namespace Tests.Part011
 					Assert.Equal(date, row.Cells[0].Value);
 					Form error = Application.OpenForms.Cast<Form>().Single(f => f.Name == "Information");
 					Assert.Contains("2024-99-99x", error.Controls.Find("Text", true).Single().Text);
-					error.Close();
+					// Escape closes the box and, in the next edit, cancels it: the grid keeps the focus each time.
+					System.Reflection.MethodInfo key = typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+					key.Invoke(error, new object[] { Keys.Escape });
 					Application.DoEvents();
+					Assert.True(document.Grid.Focused);
+					document.Grid.BeginEdit(true);
+					document.Grid.EditingControl.Focus();
+					key.Invoke(document.Grid.EditingControl, new object[] { Keys.Escape });
 					Assert.True(document.Grid.Focused);
 					window.Close();
 				}

@@ -67,6 +67,12 @@ namespace Devart.DbForge.DataEditor
 			};
 			// Typed text is committed as text (Mono's grid raises no CellParsing), then parsed by the cell editor; text the
 			// editor refuses is told with the editor's error and the cell keeps the value it had.
+			// an edit ended with its editor focused (Escape cancels it) leaves the focus in the grid: Mono left it nowhere
+			grid.ControlRemoved += (sender, e) =>
+			{
+				if (e.Control.Focused)
+					grid.Focus();
+			};
 			object oldValue = null;
 			grid.CellBeginEdit += (sender, e) => oldValue = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			grid.CellEndEdit += (sender, e) =>
