@@ -91,21 +91,23 @@ namespace Tests.Part013
 		[Fact]
 		public void GenerateDataFillsANotNullEnumColumnWithItsLabelsTheSameForTheSameSeed()
 		{
+			// a type of the search path (public) in a table of another schema
 			Execute(database, "CREATE TYPE mood AS ENUM ('sad', 'ok', 'happy')");
-			Execute(database, "CREATE TABLE feelings (m mood NOT NULL)");
+			Execute(database, "CREATE SCHEMA diary");
+			Execute(database, "CREATE TABLE diary.feelings (m mood NOT NULL)");
 			string file = Path.Combine(Path.GetTempPath(), database + "_enum.dgen");
 			File.WriteAllText(file, $"<DataGeneration Seed=\"9\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
-				"<Table Name=\"public.feelings\" RowCount=\"60\"/></DataGeneration>");
+				"<Table Name=\"diary.feelings\" RowCount=\"60\"/></DataGeneration>");
 			try
 			{
 				Func<object> generate = () =>
 				{
-					Execute(database, "TRUNCATE feelings");
+					Execute(database, "TRUNCATE diary.feelings");
 					Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
-					return Execute(database, "SELECT string_agg(m::text, ',' ORDER BY ctid) FROM feelings");
+					return Execute(database, "SELECT string_agg(m::text, ',' ORDER BY ctid) FROM diary.feelings");
 				};
 				Assert.Equal(generate(), generate());
-				Assert.Equal(3L, Execute(database, "SELECT count(DISTINCT m) FROM feelings"));
+				Assert.Equal(3L, Execute(database, "SELECT count(DISTINCT m) FROM diary.feelings"));
 			}
 			finally
 			{

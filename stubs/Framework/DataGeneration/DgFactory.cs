@@ -62,11 +62,18 @@ namespace Devart.DbForge.DataGeneration
 			table.Columns.Cast<object>().ToList();
 			((DbTable)table).Triggers.Cast<object>().ToList();
 			// Described column types are read from their formatted text ("integer" for a serial): each takes the readers' model of its type,
-			// a user type the readers read (an enum with its labels) as they read it.
+			// a user type the readers read (an enum with its labels) as they read it, in its own schema (its formatted text leaves out a schema
+			// of the search path, which the described column takes for the table's).
 			if (table.Model is ITableModel tableModel)
 				foreach (IColumnModel columnModel in tableModel.Columns)
 					foreach (DbColumn column in table.Columns.Cast<DbColumn>().Where(c => c.Name == columnModel.Name && columnModel.DataType?.Object is IDataTypeModel))
-						column.DataType.Model = (IDataTypeModel)(UserType(((IDbObjectModel)table.Model).Parent?.Object?.Parent?.Object, columnModel.DataType) ?? columnModel.DataType.Object);
+					{
+						IDbObjectModel userType = UserType(((IDbObjectModel)table.Model).Parent?.Object?.Parent?.Object, columnModel.DataType);
+						if (userType != null)
+							column.DataType.InitializeFromModel(userType);
+						else
+							column.DataType.Model = (IDataTypeModel)columnModel.DataType.Object;
+					}
 			DgTable dgTable = container.Resolve<IDgHelper>().CreateTable(table);
 			dgTable.DbObject = table;
 			foreach (object[] reference in DgConnectionReader.Read(connection, ForeignKeysSql, schema.Name, parts.Last()))
