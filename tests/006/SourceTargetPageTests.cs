@@ -61,6 +61,11 @@ namespace Tests.Part006
 				var targetProvider = Assert.IsType<PgSqlDatabaseMetadataProvider>(page.TargetProvider);
 				Assert.Equal(("src", listed), (sourceProvider.SchemaName, sourceProvider.ConnectionSupport));
 				Assert.Equal(("dbB", "dbB"), (targetProvider.SchemaName, targetProvider.ConnectionSupport.Database));
+
+				// A connection string typed over the picked connection is taken, on its own database.
+				page.SourceTargetControl.SourceConnection.Text = Tests.PgTestDatabase.ConnectionString();
+				page.SaveState();
+				Assert.Equal("postgres", page.SourceProvider.SchemaName);
 			}
 		}
 

@@ -44,6 +44,7 @@ namespace Devart.DbForge.Controls
 			private readonly ComboBox connection = new ComboBox { Name = "cbConnection", DropDownStyle = ComboBoxStyle.DropDown, Width = 320 };
 			private readonly TextBox database = new TextBox { Name = "edDatabase", Width = 320 };
 			private Known typed;
+			private string picked;
 
 			public Side(string caption)
 			{
@@ -62,7 +63,13 @@ namespace Devart.DbForge.Controls
 				connection.SelectedIndexChanged += (s, e) =>
 				{
 					if (connection.SelectedItem is Known known)
-						database.Text = known.Connection.Database;
+						database.Text = picked = known.Connection.Database;
+				};
+				// Text typed over a picked connection leaves the pick: the database it showed goes too.
+				connection.TextChanged += (s, e) =>
+				{
+					if (Picked == null && database.Text == picked)
+						database.Text = string.Empty;
 				};
 			}
 
@@ -72,11 +79,14 @@ namespace Devart.DbForge.Controls
 
 			public IDestination Destination { get; set; }
 
+			/// <summary>The listed connection picked, while the text shown is still its own.</summary>
+			private Known Picked => connection.SelectedItem is Known known && known.ToString() == connection.Text ? known : null;
+
 			public IDestination Build(IIocContainer container)
 			{
 				if (string.IsNullOrEmpty(connection.Text))
 					return Destination;
-				IDataConnectionSupport support = (connection.SelectedItem as Known)?.Connection ?? Typed(container).Connection;
+				IDataConnectionSupport support = Picked?.Connection ?? Typed(container).Connection;
 				string name = string.IsNullOrEmpty(database.Text) ? support.Database : database.Text;
 				if (name != support.Database)
 					support = Connect(container, new System.Data.Common.DbConnectionStringBuilder { ConnectionString = support.ConnectionString, ["Database"] = name }.ConnectionString);
