@@ -370,22 +370,32 @@ namespace Tests.Part023
 			timer.Stop();
 			Assert.NotNull(dialog);
 
-			// A page, raised as the document's Print raises it (Mono's Print refuses with no printer installed): the boxes fill the
-			// landscape Letter page's width inside its margins, from 50 to 1100 - 100, and start at the top margin.
+			// Pages, raised as the document's Print raises them (Mono's Print refuses with no printer installed) on one Graphics, as
+			// Mono prints every page on one: at fit to page the boxes fill the landscape Letter page's width inside its margins, from
+			// 50 to 1100 - 100, and start at the top margin.
 			System.Drawing.Printing.PrintDocument document = diagram.Diagram.PrintService.Document;
 			var image = new System.Drawing.Bitmap(1100, 1100);
-			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			using System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image);
+			bool PrintPage()
 			{
 				graphics.Clear(System.Drawing.Color.White);
 				var page = new System.Drawing.Printing.PrintPageEventArgs(graphics, default, default, document.DefaultPageSettings);
 				typeof(System.Drawing.Printing.PrintDocument).GetMethod("OnPrintPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
 					.Invoke(document, new object[] { page });
-				Assert.False(page.HasMorePages);
+				return page.HasMorePages;
 			}
-			List<int> columns = Enumerable.Range(0, image.Width).Where(x => Enumerable.Range(0, image.Height).Any(y => image.GetPixel(x, y).R < 128)).ToList();
-			Assert.Equal(50, columns.First());
-			Assert.InRange(columns.Last(), 995, 1000);
-			Assert.Equal(100, Enumerable.Range(0, image.Height).First(y => columns.Any(x => image.GetPixel(x, y).R < 128)));
+			List<int> Columns() => Enumerable.Range(0, image.Width).Where(x => Enumerable.Range(0, image.Height).Any(y => image.GetPixel(x, y).R < 128)).ToList();
+			int Top() => Enumerable.Range(0, image.Height).First(y => Enumerable.Range(0, image.Width).Any(x => image.GetPixel(x, y).R < 128));
+			Assert.False(PrintPage());
+			Assert.Equal(50, Columns().First());
+			Assert.InRange(Columns().Last(), 995, 1000);
+			Assert.Equal(100, Top());
+			// At 200% the diagram, 520 wide, takes two pages: the next one goes on from 950 / 2 with the lower row's last box (from 420,
+			// 80 down), drawn inside the same margins (the first page's clip and transform undone).
+			settings.Print.FitToPage = false;
+			settings.Print.Scale = 200;
+			Assert.False(PrintPage());
+			Assert.Equal(new[] { 50, 140, 259 }, new[] { Columns().First(), Columns().Last(), Top() });
 		}
 
 		[Fact]

@@ -187,10 +187,13 @@ namespace Devart.Diagram
 			RectangleF area = GetPrintArea();
 			float scale = GetScale(places, area, out int columns, out int rows);
 			Graphics graphics = e.Graphics;
+			// Mono prints every page on the same Graphics: the page's clip and transform are undone once it is drawn.
+			GraphicsState state = graphics.Save();
 			graphics.SetClip(area);
 			graphics.TranslateTransform(area.X - page % columns * area.Width, area.Y - page / columns * area.Height);
 			graphics.ScaleTransform(scale, scale);
-			// The labels' text goes in as outlines (text drawn as text lands elsewhere on a printer's page here), 8 units high.
+			// The labels' text goes in as outlines (text drawn as text lands elsewhere on a printer's page here), 8 units high: made
+			// ten times larger and filled at a tenth, since Mono also strokes a path filled at a scale of 1 (bold on a printer's page).
 			using (var text = new GraphicsPath())
 			{
 				foreach (LinkModel link in diagram.ModelService.RootModel.Children.OfType<LinkModel>())
@@ -203,12 +206,14 @@ namespace Devart.Diagram
 					float y = box.Top + 2;
 					foreach (CommentModel comment in diagram.ControllerService.Models.OfType<CommentModel>().Where(c => c.HolderModel == place.Key && !string.IsNullOrEmpty(c.Text)))
 					{
-						text.AddString(comment.Text, FontFamily.GenericSansSerif, (int)FontStyle.Regular, 8, new PointF(box.Left + 2, y), StringFormat.GenericDefault);
+						text.AddString(comment.Text, FontFamily.GenericSansSerif, (int)FontStyle.Regular, 80, new PointF((box.Left + 2) * 10, y * 10), StringFormat.GenericDefault);
 						y += 11;
 					}
 				}
+				graphics.ScaleTransform(0.1f, 0.1f);
 				graphics.FillPath(Brushes.Black, text);
 			}
+			graphics.Restore(state);
 			e.HasMorePages = ++page < columns * rows;
 		}
 	}
