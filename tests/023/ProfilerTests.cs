@@ -247,6 +247,32 @@ namespace Tests.Part023
 		}
 
 		[Fact]
+		public void AReopenedSqlplanDocumentShowsItsLastQueryInTheQueryBox()
+		{
+			IIocContainer container = ProfilerDatabase.Start();
+			SqlProfiler profiler = database.Profiler(container);
+			const string last = "select name from a where id < 5";
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sqlplan");
+			try
+			{
+				container.Resolve<SqlProfilerHistorySerializer>().Save(file, new[] { profiler.Profile(ProfilerDatabase.Join), profiler.Profile(last) });
+				using (var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory)))
+				{
+					window.Show();
+					Type factory = window.Loaded.DocumentFactories.Single(f => f.Name == "SqlPlanDocumentFactory");
+					SqlProfilerDocumentViewControl view = ((SqlDocument)window.OpenDocument(factory, file)).ProfilerControl;
+					Assert.Equal(2, view.Items.Count);
+					Assert.Equal(last, view.Query.Text);
+					window.Close();
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
 		public void TheProfilerDocumentProfilesQueriesOnAProgramConnectionShowsEveryViewAndSavesTheSession()
 		{
 			IIocContainer container = ProfilerDatabase.Start("Diagramming");

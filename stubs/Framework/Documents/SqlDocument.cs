@@ -59,6 +59,9 @@ namespace Devart.DbForge
 			{
 				using (var reader = new StreamReader(GetCodeStream(fileName)))
 					editor.Text = reader.ReadToEnd();
+				// the profiler view's query box shows the code read (a .sqlplan's last query), as the editor does
+				if (ProfilerControl != null)
+					ProfilerControl.Query.Text = editor.Text;
 				if (ProfilerControl != null && ProfilerControl.Items.Count == 0)
 					ProfilerControl.Message = "No profiled query was read from " + Name + ": a .sqlplan file holds saved profiling sessions, not a server's EXPLAIN output.";
 			}
