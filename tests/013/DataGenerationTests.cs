@@ -116,6 +116,34 @@ namespace Tests.Part013
 		}
 
 		[Fact]
+		public void GenerateDataFillsAnEnumColumnWhoseTypeNameHasCapitalsWithItsLabelsTheSameForTheSameSeed()
+		{
+			// format_type quotes the names ("S"."Level"); the readers keep them plain
+			Execute(database, "CREATE SCHEMA \"S\"");
+			Execute(database, "CREATE TYPE \"S\".\"Level\" AS ENUM ('low', 'high')");
+			Execute(database, "CREATE TABLE levels (id serial PRIMARY KEY, lv \"S\".\"Level\" NOT NULL)");
+			string file = Path.Combine(Path.GetTempPath(), database + "_level.dgen");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"3\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+				"<Table Name=\"public.levels\" RowCount=\"30\"/></DataGeneration>");
+			try
+			{
+				Func<object> generate = () =>
+				{
+					Execute(database, "TRUNCATE levels RESTART IDENTITY");
+					Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
+					return Execute(database, "SELECT string_agg(lv::text, ',' ORDER BY id) FROM levels");
+				};
+				Assert.Equal(generate(), generate());
+				Assert.Equal(2L, Execute(database, "SELECT count(DISTINCT lv) FROM levels"));
+				Assert.Equal(30L, Execute(database, "SELECT count(*) FROM levels"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
 		public void TheDgenDocumentInTheMainWindowListsTheProjectsTablesAndPopulatesThem()
 		{
 			string file = ParentChildProject();

@@ -63,14 +63,17 @@ namespace Devart.DbForge.DataGeneration
 			((DbTable)table).Triggers.Cast<object>().ToList();
 			// Described column types are read from their formatted text ("integer" for a serial): each takes the readers' model of its type,
 			// a user type the readers read (an enum with its labels) as they read it, in its own schema (its formatted text leaves out a schema
-			// of the search path, which the described column takes for the table's).
+			// of the search path, which the described column takes for the table's) and named as the text quotes it ("Level", where the readers keep Level).
 			if (table.Model is ITableModel tableModel)
 				foreach (IColumnModel columnModel in tableModel.Columns)
 					foreach (DbColumn column in table.Columns.Cast<DbColumn>().Where(c => c.Name == columnModel.Name && columnModel.DataType?.Object is IDataTypeModel))
 					{
-						IDbObjectModel userType = UserType(((IDbObjectModel)table.Model).Parent?.Object?.Parent?.Object, columnModel.DataType);
+						IDbObjectModel userType = UserType(((IDbObjectModel)table.Model).Parent?.Object?.Parent?.Object, columnModel.DataType, ((DbObject)table).NameConverter);
 						if (userType != null)
+						{
 							column.DataType.InitializeFromModel(userType);
+							column.DataType.Name = columnModel.DataType.Name;
+						}
 						else
 							column.DataType.Model = (IDataTypeModel)columnModel.DataType.Object;
 					}
@@ -85,11 +88,11 @@ namespace Devart.DbForge.DataGeneration
 			return dgTable;
 		}
 
-		/// <summary>The user type a column's type names, among the types the readers read in the database's schemas (null when none, or for an array).</summary>
-		private static IDbObjectModel UserType(IDbObjectModel database, IDbObjectReference dataType) =>
+		/// <summary>The user type a column's type names (unquoted: "Level" is Level), among the types the readers read in the database's schemas (null when none, or for an array).</summary>
+		private static IDbObjectModel UserType(IDbObjectModel database, IDbObjectReference dataType, ISchemaObjectNameConverter nameConverter) =>
 			dataType.ObjectType != DbObjectType.UserDataType || ((IDataTypeModel)dataType.Object).Dimension > 0 ? null
 			: database?.Members.GetMembers(DbObjectType.Schema).Where(s => s.Name == dataType.Parent?.Name)
-				.SelectMany(s => s.Members.GetMembers(DbObjectType.UserDataType)).FirstOrDefault(t => t.Name == dataType.Name);
+				.SelectMany(s => s.Members.GetMembers(DbObjectType.UserDataType)).FirstOrDefault(t => t.Name == nameConverter.Validate(dataType.Name, ValidateOptions.Unquote));
 
 		/// <summary>The one-column foreign keys of a table (:p0 schema, :p1 table): column, referenced schema, table and column.</summary>
 		private const string ForeignKeysSql = "SELECT a.attname, rn.nspname, rc.relname, ra.attname FROM pg_constraint c "
