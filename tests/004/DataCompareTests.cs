@@ -147,6 +147,35 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>With the default options (rules disabled), a target table's rule is dropped before the rows and made again after.</summary>
+		[Fact]
+		public void ARuleOfTheTargetTableIsDisabledAroundTheRows()
+		{
+			string script = Path.GetTempFileName();
+			using (var pair = new TwoDataDatabases())
+			try
+			{
+				foreach (string database in new[] { pair.Source, pair.Target })
+					TwoDatabases.Execute(database, "CREATE TABLE tlog (msg text)");
+				TwoDatabases.Execute(pair.Target, "CREATE RULE items_log AS ON INSERT TO items DO ALSO INSERT INTO tlog (msg) VALUES ('x')");
+				int code = Run(pair.Arguments("/sync:" + script), out string output);
+				Assert.True(code == 0, output);
+				string text = File.ReadAllText(script);
+				Assert.True(text.IndexOf("DROP RULE items_log") < text.IndexOf("INSERT INTO") && text.IndexOf("INSERT INTO") < text.IndexOf("CREATE RULE items_log"), text);
+				TwoDatabases.Execute(pair.Target, text.Split(new[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+
+				Assert.Equal(0L, PgTestDatabase.Execute(pair.Target, "SELECT count(*) FROM tlog"));
+				Assert.Equal(1L, PgTestDatabase.Execute(pair.Target, "SELECT count(*) FROM pg_rules WHERE rulename = 'items_log'"));
+				Assert.Equal(0, Run(pair.Arguments(), out output));
+				Assert.Contains("Equal: 1", output);
+				Assert.DoesNotContain("Different:", output);
+			}
+			finally
+			{
+				File.Delete(script);
+			}
+		}
+
 		[Fact]
 		public void TheCsvReportListsTheDifferingRows()
 		{

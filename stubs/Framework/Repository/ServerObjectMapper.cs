@@ -197,6 +197,14 @@ namespace Devart.DbForge.Repository
 					if (model.Parent != null && model.Parent.Object == null && model.Parent.ObjectType == owner.Type)
 						model.Parent.Object = owner;
 				}
+			// A reference that names its object (a rule's or a trigger's table, a key's index) takes the model of that kind
+			// whose last name parts are the reference's name and the names of the references it sits under.
+			IEnumerable<string> Names(IDbObjectReference r) { for (; r != null && r.Name != null; r = r.Parent) yield return r.Name; }
+			foreach (IDbObjectModel model in objects)
+				foreach (IDbObjectReference reference in model.References)
+					if (reference.Object == null && reference.Name != null && reference.ObjectType != DbObjectType.Column)
+						reference.Object = objects.FirstOrDefault(o => o != model && o.Type == reference.ObjectType && o.NameParts != null
+							&& Names(reference).SequenceEqual(o.NameParts.Values.Reverse().Take(Names(reference).Count())));
 			// A key's column references name the column by its position in the owner table, or in the table their
 			// owner reference names (a foreign key's referenced columns); the reference takes the column's name.
 			foreach (IDbObjectModel model in objects)
