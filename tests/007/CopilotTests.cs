@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -178,6 +179,38 @@ namespace Tests.Part007
 					typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
 						.Invoke(list, new object[] { EventArgs.Empty });
 					Assert.Same(connection, start.Model.ActiveSession.Metadata.Connection);
+					window.Close();
+				}
+			}
+		}
+
+		[Fact]
+		public void TheAttachButtonShowsTheAttachedDatabaseAtOnceAndAttachDatabaseAfterDetach()
+		{
+			using (var start = new AssistantStart())
+			{
+				var connection = start.Container.Resolve<IDataConnectionSupport>(new DataConnectionModel(PgTestDatabase.ConnectionString(), 30, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				var connections = new ConnectionList();
+				ServiceManager.AddService<IConnectionList>(connections);
+				connections.Add(connection);
+				using (var window = new MainWindow(start.Loaded))
+				{
+					window.Show();
+					Assert.True(ShellCommands.Execute(CopilotModule.ShowCommand));
+					Application.DoEvents();
+					Control chat = window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<ChatMessengerView>().Single();
+					var attach = (Button)chat.Controls.Find("btnAttachDatabase", true).Single();
+					string unattached = attach.Text;
+					attach.PerformClick();
+					var list = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("attachDatabaseControl", true)).Single().Controls.OfType<ListBox>().Single();
+					list.SelectedIndex = 0;
+					typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(list, new object[] { EventArgs.Empty });
+					// No paint has run since: the button shows the raised text at once.
+					Assert.Equal(start.Model.ActiveSession.Metadata.Name, attach.Text);
+					Assert.NotEqual(unattached, attach.Text);
+					start.Model.ActiveSession.DetachDatabase();
+					Assert.Equal(unattached, attach.Text);
 					window.Close();
 				}
 			}

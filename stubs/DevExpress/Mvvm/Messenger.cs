@@ -35,13 +35,13 @@ namespace DevExpress.Mvvm
 	{
 		private static readonly List<(WeakReference ViewModel, string Property, Action Handler)> handlers = new List<(WeakReference, string, Action)>();
 
-		/// <summary>Calls <paramref name="handler"/> whenever the view model raises a change of the property.</summary>
+		/// <summary>Calls <paramref name="handler"/> whenever the view model raises a change of the property (of any property when it is null).</summary>
 		public static void AddPropertyChangedHandler(object viewModel, string property, Action handler) => handlers.Add((new WeakReference(viewModel), property, handler));
 
 		public static void RaisePropertyChanged<T, TProperty>(this T viewModel, Expression<Func<T, TProperty>> property)
 		{
 			string name = ((MemberExpression)property.Body).Member.Name;
-			foreach (var h in handlers.Where(h => h.ViewModel.Target == (object)viewModel && h.Property == name).ToList())
+			foreach (var h in handlers.Where(h => h.ViewModel.Target == (object)viewModel && (h.Property == name || h.Property == null)).ToList())
 				h.Handler();
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.HtmlContentControl: a control that shows an HTML template bound to a data
 // context; elements are found by id. Shown in its plainest form: the template's buttons (elements of class "button",
-// their ${field} text read from the data context) as buttons on the right that click their element, and the controls
-// put inside filling the rest.
+// their ${field} text read from the data context, again when it raises a change) as buttons on the right that click
+// their element, and the controls put inside filling the rest.
 namespace DevExpress.XtraEditors
 {
 	using System;
@@ -21,10 +21,20 @@ namespace DevExpress.XtraEditors
 	public class HtmlContentControl : Control
 	{
 		private readonly Dictionary<string, DxHtmlElement> elements = new Dictionary<string, DxHtmlElement>();
+		private object dataContext;
 
 		public HtmlTemplate HtmlTemplate { get; } = new HtmlTemplate();
 		public ToolTipController ToolTipController { get; set; }
-		public object DataContext { get; set; }
+		public object DataContext
+		{
+			get => dataContext;
+			set
+			{
+				dataContext = value;
+				// a property the data context raises shows at once, also while the control's children cover it
+				DevExpress.Mvvm.POCOViewModelExtensions.AddPropertyChangedHandler(value, null, () => { if (!IsDisposed) ShowElements(); });
+			}
+		}
 		public bool AutoScroll { get; set; }
 
 		public event EventHandler<HtmlContentCustomFieldValueEventArgs> CustomFieldValue;
