@@ -177,6 +177,31 @@ namespace Tests.Part004
 		/// A table without a key is not compared (nor synchronized); the Excel report is a workbook whose one
 		/// sheet holds the HTML report's rows.
 		/// </summary>
+		/// <summary>/miserial sets IgnoreSerialColumns of the comparison options: a table whose only key is a serial column is left out.</summary>
+		[Fact]
+		public void MiserialLeavesATableKeyedOnlyByASerialColumnOut()
+		{
+			string script = Path.GetTempFileName();
+			using (var pair = new TwoDataDatabases())
+			try
+			{
+				foreach (string database in new[] { pair.Source, pair.Target })
+					TwoDatabases.Execute(database, "CREATE TABLE tickets (id serial PRIMARY KEY, v text)");
+				TwoDatabases.Execute(pair.Source, "INSERT INTO tickets (v) VALUES ('a'), ('b')");
+				Assert.Equal(0, Run(pair.Arguments("/sync:" + script), out string output));
+				Assert.Contains("Different: 2", output);
+				Assert.Contains("tickets", File.ReadAllText(script));
+				Assert.Equal(0, Run(pair.Arguments("/miserial", "/sync:" + script), out output));
+				Assert.Contains("Not compared: 1", output);
+				Assert.Contains("Different: 1", output);
+				Assert.DoesNotContain("tickets", File.ReadAllText(script));
+			}
+			finally
+			{
+				File.Delete(script);
+			}
+		}
+
 		[Fact]
 		public void PairsWithoutAKeyAreNotComparedAndTheExcelReportIsAWorkbookOfTheHtmlRows()
 		{

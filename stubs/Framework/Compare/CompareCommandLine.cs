@@ -327,7 +327,9 @@ namespace Devart.DbForge.Compare
 					if (knownOptions.Options.TryGetValue(given.Name, out KeyValuePair<string, bool> option))
 					{
 						var known = new KeyValuePair<string, KeyValuePair<string, bool>>(given.Name, option);
-						IOptionGroup group = known.Value.Value ? databaseComparison?.SyncOptions : databaseComparison?.Options;
+						// The option goes to the group that declares it; the switch's sync flag only says which group is asked first.
+						IOptionGroup[] groups = known.Value.Value ? new[] { databaseComparison?.SyncOptions, databaseComparison?.Options } : new[] { databaseComparison?.Options, databaseComparison?.SyncOptions };
+						IOptionGroup group = groups.FirstOrDefault(g => g?.GetType().GetMember(known.Value.Key).Length > 0) ?? groups[0];
 						System.Reflection.MemberInfo member = group?.GetType().GetMember(known.Value.Key).FirstOrDefault();
 						if (member != null)
 							SetOptionValue(group, new OptionInfo(member), given);
