@@ -147,6 +147,36 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// Drop keys: two rows trading their unique values, a unique index and a foreign key of an unchanged table on that
+		/// unique key: the keys (not the one rows are matched by) are dropped before the rows and made again after.
+		/// </summary>
+		[Fact]
+		public void DropKeysDropsTheUniqueKeysAroundTheRowsAndMakesThemAgain()
+		{
+			string script = Path.GetTempFileName();
+			using (var pair = new TwoDataDatabases())
+			try
+			{
+				foreach (string database in new[] { pair.Source, pair.Target })
+					TwoDatabases.Execute(database, "CREATE TABLE t (id int PRIMARY KEY, v text CONSTRAINT t_v_key UNIQUE, w int)", "CREATE UNIQUE INDEX t_w ON t (w)",
+						"CREATE TABLE r (id int PRIMARY KEY, v text CONSTRAINT r_v_fkey REFERENCES t (v))");
+				TwoDatabases.Execute(pair.Source, "INSERT INTO t VALUES (1, 'B', 2), (2, 'C', 1)", "INSERT INTO r VALUES (1, 'B')");
+				TwoDatabases.Execute(pair.Target, "INSERT INTO t VALUES (1, 'A', 1), (2, 'B', 2)", "INSERT INTO r VALUES (1, 'B')");
+				Assert.Equal(0, Run(pair.Arguments("/dk", "/sync:" + script), out string output));
+				TwoDatabases.Execute(pair.Target, PgTestDatabase.Split(File.ReadAllText(script)).ToArray());
+
+				Assert.Equal(0, Run(pair.Arguments(), out output));
+				Assert.Contains("Equal public.t equal 2", output);
+				Assert.Equal("r_v_fkey t_pkey t_v_key t_w", PgTestDatabase.Execute(pair.Target,
+					"SELECT string_agg(name, ' ' ORDER BY name) FROM (SELECT conname AS name FROM pg_constraint WHERE conrelid IN ('t'::regclass, 'r'::regclass) AND contype IN ('u', 'f') UNION SELECT indexname FROM pg_indexes WHERE tablename = 't') n"));
+			}
+			finally
+			{
+				File.Delete(script);
+			}
+		}
+
 		[Fact]
 		public void TheCsvReportListsTheDifferingRows()
 		{

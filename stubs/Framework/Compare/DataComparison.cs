@@ -1091,15 +1091,37 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 			if (Options.GetValue<bool>("DisableDmlTriggers"))
 				SynchronizationStrategy.DisableObjects("Trigger", TargetTablesKeyColumnsMap);
 			if (Options.GetValue<bool>("DisableForeignKeys"))
-				SynchronizationStrategy.DisableObjects("ForeignKey", TargetTablesKeyColumnsMap);
+				SynchronizationStrategy.DisableObjects("ForeignKey", ForeignKeyTables());
+			if (Options.IsOptionSupported("DropCheckConstraints") && Options.GetValue<bool>("DropCheckConstraints"))
+				SynchronizationStrategy.DisableObjects("CheckConstraint", TargetTablesKeyColumnsMap);
+			if (Options.IsOptionSupported("DropKeys") && Options.GetValue<bool>("DropKeys"))
+				SynchronizationStrategy.DisableObjects("Primary", TargetTablesKeyColumnsMap);
 		}
 
 		protected virtual void EnableObjects(IList<IDbTable> tables)
 		{
+			if (Options.IsOptionSupported("DropKeys") && Options.GetValue<bool>("DropKeys"))
+				SynchronizationStrategy.EnableObjects("Primary", TargetTablesKeyColumnsMap);
+			if (Options.IsOptionSupported("DropCheckConstraints") && Options.GetValue<bool>("DropCheckConstraints"))
+				SynchronizationStrategy.EnableObjects("CheckConstraint", TargetTablesKeyColumnsMap);
 			if (Options.GetValue<bool>("DisableForeignKeys"))
-				SynchronizationStrategy.EnableObjects("ForeignKey", TargetTablesKeyColumnsMap);
+				SynchronizationStrategy.EnableObjects("ForeignKey", ForeignKeyTables());
 			if (Options.GetValue<bool>("DisableDmlTriggers"))
 				SynchronizationStrategy.EnableObjects("Trigger", TargetTablesKeyColumnsMap);
+		}
+
+		/// <summary>
+		/// The tables whose foreign keys are disabled: the synchronized ones and, where keys are dropped, the compared tables
+		/// whose foreign keys reference them (a key they reference can't be dropped under them).
+		/// </summary>
+		private IDictionary<IDbTable, IList<IDbColumn>> ForeignKeyTables()
+		{
+			if (!Options.IsOptionSupported("DropKeys") || !Options.GetValue<bool>("DropKeys"))
+				return TargetTablesKeyColumnsMap;
+			var tables = new Dictionary<IDbTable, IList<IDbColumn>>(TargetTablesKeyColumnsMap);
+			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects.Where(p => p.Target != null && !tables.ContainsKey(p.Target) && TargetTablesKeyColumnsMap.Keys.Any(t => References(p.Target, t))))
+				tables[pair.Target] = pair.KeyColumns.Select(c => c.Target).ToList();
+			return tables;
 		}
 
 		public virtual void InitializeSyncPlan(IList<Tuple<string, int, IList<string>>> selectedDataSynchronizationActions)

@@ -31,7 +31,8 @@ namespace Devart.DbForge
 		IndexInclude,
 		IndexTablespace,
 		Index,
-		ConstraintIndex,
+		// One kind under two names: 004 marks a constraint's index ConstraintIndex, 016 and 015 read it as Index.
+		ConstraintIndex = Index,
 		TableConstraint,
 		PrimaryUnique,
 		ForeignKey,

@@ -98,8 +98,8 @@ namespace Devart.DbForge.DbObjectModels
 			set => Parts.SetLast(value);
 		}
 
-		/// <summary>The parts that make up the full name: all but the database.</summary>
-		public IEnumerable<string> FullNameParts => Parts.Where(p => p.Key != "Database").Select(p => p.Value);
+		/// <summary>The parts that make up the full name: all but the database and, for an index, its table (an index is named in its schema).</summary>
+		public IEnumerable<string> FullNameParts => Parts.Where(p => p.Key != "Database" && (p.Key != "Table" || Parts.Last().Key != "Index")).Select(p => p.Value);
 
 		public string ValidName => Validate(Name);
 

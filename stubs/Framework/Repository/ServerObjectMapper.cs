@@ -212,6 +212,12 @@ namespace Devart.DbForge.Repository
 							if (reference.Object != null && reference.Name == null)
 								reference.Name = reference.Object.Name;
 						}
+			// A constraint's index reference names the index and its table; the index counts the constraint among its keys.
+			foreach (IDbObjectModel model in objects)
+				foreach (IDbObjectReference reference in model.References.Where(r => r.Object == null && r.ObjectType == DbObjectType.Index && r.Name != null))
+					if ((reference.Object = objects.FirstOrDefault(o => o.Type == DbObjectType.Index && o.Name == reference.Name && o.NameParts != null
+						&& o.NameParts.Get("Table") == reference.Parent?.Name && o.NameParts.Get("Schema") == reference.Parent?.Parent?.Name)) != null)
+						reference.Object.AddDependency(model);
 		}
 
 		/// <summary>The property slot a column model keeps its position (attnum) in.</summary>
