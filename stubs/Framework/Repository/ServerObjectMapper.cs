@@ -197,7 +197,13 @@ namespace Devart.DbForge.Repository
 					if (model.Parent != null && model.Parent.Object == null && model.Parent.ObjectType == owner.Type)
 						model.Parent.Object = owner;
 				}
-			// A reference that names its object (a rule's or a trigger's table, a key's index) takes the model of that kind
+			// A constraint's index reference names the index and its table; the index counts the constraint among its keys.
+			foreach (IDbObjectModel model in objects)
+				foreach (IDbObjectReference reference in model.References.Where(r => r.Object == null && r.ObjectType == DbObjectType.Index && r.Name != null))
+					if ((reference.Object = objects.FirstOrDefault(o => o.Type == DbObjectType.Index && o.Name == reference.Name && o.NameParts != null
+						&& o.NameParts.Get("Table") == reference.Parent?.Name && o.NameParts.Get("Schema") == reference.Parent?.Parent?.Name)) != null)
+						reference.Object.AddDependency(model);
+			// A reference that names its object (a rule's or a trigger's table) takes the model of that kind
 			// whose last name parts are the reference's name and the names of the references it sits under.
 			IEnumerable<string> Names(IDbObjectReference r) { for (; r != null && r.Name != null; r = r.Parent) yield return r.Name; }
 			foreach (IDbObjectModel model in objects)
