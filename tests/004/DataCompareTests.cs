@@ -147,7 +147,10 @@ namespace Tests.Part004
 			}
 		}
 
-		/// <summary>With the default options (rules disabled), a target table's rule is dropped before the rows and made again after.</summary>
+		/// <summary>
+		/// With the default options (rules and triggers disabled), a target table's rule is dropped before the rows and made
+		/// again after; its triggers are off while the rows change, and the one that was on is on again.
+		/// </summary>
 		[Fact]
 		public void ARuleOfTheTargetTableIsDisabledAroundTheRows()
 		{
@@ -157,7 +160,10 @@ namespace Tests.Part004
 			{
 				foreach (string database in new[] { pair.Source, pair.Target })
 					TwoDatabases.Execute(database, "CREATE TABLE tlog (msg text)");
-				TwoDatabases.Execute(pair.Target, "CREATE RULE items_log AS ON INSERT TO items DO ALSO INSERT INTO tlog (msg) VALUES ('x')");
+				TwoDatabases.Execute(pair.Target, "CREATE RULE items_log AS ON INSERT TO items DO ALSO INSERT INTO tlog (msg) VALUES ('x')",
+					"CREATE FUNCTION up() RETURNS trigger LANGUAGE plpgsql AS $$BEGIN NEW.name := upper(NEW.name); RETURN NEW; END$$",
+					"CREATE TRIGGER items_up BEFORE INSERT OR UPDATE ON items FOR EACH ROW EXECUTE FUNCTION up()",
+					"CREATE TRIGGER items_off BEFORE INSERT ON items FOR EACH ROW EXECUTE FUNCTION up()", "ALTER TABLE items DISABLE TRIGGER items_off");
 				int code = Run(pair.Arguments("/sync:" + script), out string output);
 				Assert.True(code == 0, output);
 				string text = File.ReadAllText(script);
@@ -166,6 +172,7 @@ namespace Tests.Part004
 
 				Assert.Equal(0L, PgTestDatabase.Execute(pair.Target, "SELECT count(*) FROM tlog"));
 				Assert.Equal(1L, PgTestDatabase.Execute(pair.Target, "SELECT count(*) FROM pg_rules WHERE rulename = 'items_log'"));
+				Assert.Equal("items_off D items_up O", PgTestDatabase.Execute(pair.Target, "SELECT string_agg(tgname || ' ' || tgenabled::text, ' ' ORDER BY tgname) FROM pg_trigger WHERE NOT tgisinternal"));
 				Assert.Equal(0, Run(pair.Arguments(), out output));
 				Assert.Contains("Equal: 1", output);
 				Assert.DoesNotContain("Different:", output);

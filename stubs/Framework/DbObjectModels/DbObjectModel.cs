@@ -333,7 +333,7 @@ namespace Devart.DbForge.DbObjectModels
 
 		public IEnumerable<IDbObjectModel> Indexes => Members.GetMembers(DbObjectType.Index);
 
-		public IList<IDbObjectModel> Triggers => Members.GetMembers(DbObjectType.Trigger).ToList();
+		public IList<IDbObjectModel> Triggers => GetDependencies(DbObjectType.Trigger);
 	}
 
 	public class ViewModel : SourceObjectModel, ITableModel

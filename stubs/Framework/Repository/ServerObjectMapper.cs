@@ -211,6 +211,14 @@ namespace Devart.DbForge.Repository
 					if (reference.Object == null && reference.Name != null && reference.ObjectType != DbObjectType.Column)
 						reference.Object = objects.FirstOrDefault(o => o != model && o.Type == reference.ObjectType && o.NameParts != null
 							&& Names(reference).SequenceEqual(o.NameParts.Values.Reverse().Take(Names(reference).Count())));
+			// A trigger is named under its schema: its table or view counts it among its dependencies, where the models read
+			// their triggers, and is the parent 015's trigger DDL (enable, disable) addresses.
+			foreach (IDbObjectModel model in objects.Where(o => o.Type == DbObjectType.Trigger).ToList())
+				foreach (IDbObjectReference reference in model.References.Where(r => r.Object != null && (r.ObjectType == DbObjectType.Table || r.ObjectType == DbObjectType.View)).ToList())
+				{
+					reference.Object.AddDependency(model);
+					model.Parent = reference;
+				}
 			// A key's column references name the column by its position in the owner table, or in the table their
 			// owner reference names (a foreign key's referenced columns); the reference takes the column's name.
 			foreach (IDbObjectModel model in objects)
