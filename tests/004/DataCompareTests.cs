@@ -239,10 +239,6 @@ namespace Tests.Part004
 			}
 		}
 
-		/// <summary>
-		/// A table without a key is not compared (nor synchronized); the Excel report is a workbook whose one
-		/// sheet holds the HTML report's rows.
-		/// </summary>
 		/// <summary>/miserial sets IgnoreSerialColumns of the comparison options: a table whose only key is a serial column is left out.</summary>
 		[Fact]
 		public void MiserialLeavesATableKeyedOnlyByASerialColumnOut()
@@ -268,6 +264,10 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A table without a key is not compared (nor synchronized); the Excel report is a workbook whose one
+		/// sheet holds the HTML report's rows.
+		/// </summary>
 		[Fact]
 		public void PairsWithoutAKeyAreNotComparedAndTheExcelReportIsAWorkbookOfTheHtmlRows()
 		{
