@@ -1,5 +1,6 @@
 // Stand-in for the standalone shell's SQL document window: the .sql document's editor above its results, the script run
-// through the provider's registered executor with each result set in the data editor's grid, SQL documents that other
+// through the provider's registered executor with each result set in the data editor's grid (the provider's registered data
+// table, which writes a changed row back), SQL documents that other
 // parts open (Retrieve Data, Generate Script As) in tabs, and code completion in its plainest form: the registered
 // member list at the caret on Ctrl+Space or after a dot, narrowed as the name is typed (the editor keeps the focus).
 namespace Devart.Shell.Host
@@ -171,7 +172,8 @@ namespace Devart.Shell.Host
 				Action<IDataReader> read = reader =>
 				{
 					if (reader.FieldCount > 0)
-						Grids.Add(new DataEditorDocument(adapter, (DbDataReader)reader, "Result " + (Grids.Count + 1)));
+						Grids.Add(new DataEditorDocument(adapter, container.Resolve<Devart.DbForge.Data.IDbDataTable>(connection), (DbDataReader)reader,
+							((SqlExecutor)executor).GetQueryToProfile(), "Result " + (Grids.Count + 1)));
 				};
 				var sqlExecutor = executor as SqlExecutor;
 				if (sqlExecutor != null)

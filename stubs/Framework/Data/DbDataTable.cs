@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework self-filling table (Devart.Common.DbDataTable): a DataTable that holds its
 // connection and commands, fills itself through a data adapter (Open/Fill) and writes changes back (Update)
-// through a command builder; providers override the fill, schema and row hooks.
+// through a command builder (without cached updates, a changed row as soon as its edit ends); providers override the
+// fill, schema and row hooks.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -10,7 +11,7 @@ using System.Runtime.Serialization;
 
 namespace Devart.Common
 {
-  public partial class DbDataTable : DataTable
+  public partial class DbDataTable : DataTable, Devart.DbForge.Data.IDbDataTable
   {
     protected System.Data.Common.DbDataAdapter dataAdapter;
     protected System.Data.Common.DbCommandBuilder commandBuilder;
@@ -112,6 +113,8 @@ namespace Devart.Common
         dataAdapter.UpdateCommand = updateCommand;
       if (deleteCommand != null)
         dataAdapter.DeleteCommand = deleteCommand;
+      if (commandBuilder != null)
+        commandBuilder.ConflictOption = ConflictOption;
     }
 
     protected virtual void SetOwner(object value) { owner = value; }
@@ -131,6 +134,41 @@ namespace Devart.Common
       Clear();
       ExecuteCommand();
       return Rows.Count;
+    }
+
+    /// <summary>
+    /// Takes the columns and rows of a reader that the select command's text opened (the command is not run again). A
+    /// row the table's schema refuses raises FillError; a handler that lets the fill go on may relax the schema for it.
+    /// </summary>
+    public void Open(IDataReader dataReader)
+    {
+      CheckDataAdapterCreated();
+      Clear();
+      reader = dataReader;
+      try
+      {
+        CreateColumnsInternal(true);
+        while (reader.Read())
+        {
+          object[] values = GetDataRow();
+          try
+          {
+            LoadDataRow(values, true);
+          }
+          catch (Exception e) when (FillError != null)
+          {
+            var args = new FillErrorEventArgs(this, values) { Errors = e };
+            FillError(this, args);
+            if (!args.Continue)
+              throw;
+            LoadDataRow(values, true);
+          }
+        }
+      }
+      finally
+      {
+        reader = null;
+      }
     }
 
     protected virtual void ExecuteCommand()
@@ -154,6 +192,27 @@ namespace Devart.Common
       foreach (DataRow row in Rows)
         AfterUpdatingRow(row);
       return result;
+    }
+
+    /// <summary>
+    /// Without cached updates a changed row is written when its edit ends; a row that the command builder or the server
+    /// refuses gets back the values it had and the refusal as its error.
+    /// </summary>
+    protected override void OnRowChanged(DataRowChangeEventArgs e)
+    {
+      if (!CachedUpdates && e.Action == DataRowAction.Change && e.Row.RowState == DataRowState.Modified)
+      {
+        try
+        {
+          Update();
+        }
+        catch (Exception exception)
+        {
+          e.Row.RejectChanges();
+          e.Row.RowError = exception.Message;
+        }
+      }
+      base.OnRowChanged(e);
     }
 
     protected virtual void CreateColumnsInternal(bool throwOnEmptySchemaTable) { }

@@ -1,12 +1,14 @@
 // Stand-in for the data editor's table document (grid over Windows Forms in place of the DevExpress grid): a table's
 // or a query's rows, read with the provider's own values, in a grid whose cells show and parse values through the cell editors
-// that the provider's DataEditorTableAdapter picks for each column type.
+// that the provider's DataEditorTableAdapter picks for each column type. A query's rows come through the provider's data
+// table, which writes a changed row to the server when the grid leaves it.
 namespace Devart.DbForge.DataEditor
 {
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Data.Common;
 	using System.Windows.Forms;
+	using Devart.DbForge.Data;
 	using Devart.DbForge.DataEditor.Editors;
 	using DevExpress.XtraEditors.Repository;
 
@@ -25,6 +27,77 @@ namespace Devart.DbForge.DataEditor
 					Load(adapter, reader);
 			}
 			Bind();
+		}
+
+		/// <summary>
+		/// Reads the rows of a query's open reader through the provider's data table, opened with the connection support it
+		/// was made with on the query's text. The grid shows them as values (Mono's grid stores typed text in its cells);
+		/// a changed row goes to the table when the grid leaves it, and what the table refuses is told, the row keeping
+		/// what the server has.
+		/// </summary>
+		public DataEditorDocument(DataEditorTableAdapter adapter, IDbDataTable table, DbDataReader reader, string commandText, string title)
+		{
+			TableName = title;
+			var rows = (Devart.Common.DbDataTable)table;
+			rows.SelectCommand = ((IDatabaseCommand)DataTableExtensions.GetInfo(table).DataConnectionSupport.CreateCommand(commandText)).InnerCommand;
+			rows.Connection = rows.SelectCommand.Connection;
+			for (int i = 0; i < reader.FieldCount; i++)
+				ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
+			rows.Open(reader);
+			foreach (DataColumn column in rows.Columns)
+				Table.Columns.Add(column.ColumnName, typeof(object));
+			foreach (DataRow row in rows.Rows)
+				Table.Rows.Add(row.ItemArray);
+			Table.AcceptChanges();
+			Table.RowChanged += (sender, e) =>
+			{
+				if (e.Action == DataRowAction.Change)
+					Write(rows.Rows[Table.Rows.IndexOf(e.Row)], e.Row);
+			};
+			Bind();
+		}
+
+		/// <summary>Gives the row's changed values to the table's row; a refusal is told and the row gets the values back.</summary>
+		private void Write(DataRow target, DataRow row)
+		{
+			string error = null;
+			try
+			{
+				target.BeginEdit();
+				for (int i = 0; i < row.Table.Columns.Count; i++)
+					if (!Equals(row[i, DataRowVersion.Original], row[i]))
+						target[i] = Value(row[i], target.Table.Columns[i].DataType);
+				target.EndEdit();
+				error = target.HasErrors ? target.RowError : null;
+			}
+			catch (System.Exception exception)
+			{
+				target.CancelEdit();
+				error = exception.Message;
+			}
+			target.ClearErrors();
+			if (error == null)
+			{
+				row.AcceptChanges();
+				return;
+			}
+			row.RejectChanges();
+			grid.BeginInvoke((System.Action)(() => Devart.Shell.ServiceManager.Messages.ShowInformation(grid, error)));
+		}
+
+		/// <summary>A cell's value as one of the column's type: text through the type's Parse or its constructor (empty text is
+		/// null), another value through the type's constructor from it.</summary>
+		private static object Value(object value, System.Type type)
+		{
+			if (value == null || value is System.DBNull || type.IsInstanceOfType(value) || type == typeof(object))
+				return value;
+			if (value is string text && text.Length == 0)
+				return System.DBNull.Value;
+			System.Reflection.MethodInfo parse = value is string ? type.GetMethod("Parse", new[] { typeof(string) }) : null;
+			if (parse != null && parse.IsStatic)
+				return parse.Invoke(null, new[] { value });
+			System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
+			return constructor != null ? constructor.Invoke(new[] { value }) : System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.CurrentCulture);
 		}
 
 		/// <summary>Reads the rows of a query's open reader; <paramref name="title"/> names the result.</summary>

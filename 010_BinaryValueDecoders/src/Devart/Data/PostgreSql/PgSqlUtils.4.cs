@@ -847,7 +847,7 @@ namespace Devart.Data.PostgreSql
 					pgSqlArray = default(PgSqlArray);
 					if (val is string)
 					{
-						pgSqlArray = PgSqlArray.Parse((string)val, TypeMapper.OidToPgSqlType(typeOid, false));
+						pgSqlArray = PgSqlArray.Parse((string)val, TypeMapper.GetElementType(typeOid, false));
 					}
 					else
 					{
