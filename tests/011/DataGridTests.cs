@@ -102,5 +102,77 @@ namespace Tests.Part011
 				}
 			}
 		}
+		[Fact]
+		public void AChangedRowOfAResultGridIsWrittenWhenLeftAndARefusalIsTold()
+		{
+			using (var database = new PgTestDatabase("test011_"))
+			{
+				database.RunScript("CREATE TABLE cells (id int PRIMARY KEY, name text NOT NULL, d date, a int[], n numeric(10,2));\n" +
+					"INSERT INTO cells VALUES (1, 'x', '2024-01-02', '{1,2}', 1.5), (2, 'y', NULL, '{3}', 2.5);\nCREATE TABLE nokey (v text);\nINSERT INTO nokey VALUES ('k'), ('l')");
+				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
+				var connections = new ConnectionList();
+				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+				LoadedParts loaded = Program.Start(Tests.Start.StartTests.BinDirectory);
+				connections.Add(database.Connect(ServiceManager.GetContainer(PartLoader.ProviderId(loaded.Parts))));
+				using (var window = new MainWindow(loaded))
+				{
+					window.Show();
+					TreeNode node = ((TreeView)window.Controls.Find("DatabaseExplorer", false).Single()).Nodes[0];
+					foreach (string text in new[] { database.Name, "public", "Tables", "cells" })
+					{
+						node.Expand();
+						node = node.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
+					}
+					node.ContextMenuStrip.Items["RetrieveData"].PerformClick();
+					// a script of two queries: each grid is opened on its own
+					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Single();
+					view.Editor.Text = "SELECT * FROM nokey ORDER BY v;\nSELECT * FROM cells ORDER BY id;";
+					Assert.True(view.Execute());
+					view.Results.SelectedIndex = 1;
+					Application.DoEvents();
+					DataGridView grid = view.Grids[1].Grid;
+					void Edit(DataGridView cells, int row, int column, string text)
+					{
+						cells.Focus();
+						cells.CurrentCell = cells.Rows[row].Cells[column];
+						cells.BeginEdit(true);
+						cells.EditingControl.Text = text;
+						cells.EndEdit();
+					}
+					Edit(grid, 0, 2, new DateTime(2025, 3, 4).ToString("d"));
+					Edit(grid, 0, 4, "12.34");
+					Edit(grid, 1, 3, "{7,8,9}");
+					grid.CurrentCell = grid.Rows[0].Cells[0];
+					Application.DoEvents();
+					Assert.Equal("2025-03-04|12.34|{7,8,9}", Execute(database.Name, "SELECT (SELECT d::text || '|' || n FROM cells WHERE id = 1) || '|' || (SELECT a::text FROM cells WHERE id = 2)"));
+					// refused by the table's own rules (an emptied NOT NULL cell) and by the command builder (no key): told, the
+					// rows keep what the server has
+					Edit(grid, 1, 1, "");
+					grid.CurrentCell = grid.Rows[0].Cells[0];
+					Application.DoEvents();
+					Assert.Contains("'name' does not allow nulls", Information());
+					Assert.Equal("y", grid.Rows[1].Cells[1].FormattedValue);
+					Assert.Equal("y", Execute(database.Name, "SELECT name FROM cells WHERE id = 2"));
+					view.Results.SelectedIndex = 0;
+					Application.DoEvents();
+					DataGridView keyless = view.Grids[0].Grid;
+					Edit(keyless, 0, 0, "w");
+					keyless.CurrentCell = keyless.Rows[1].Cells[0];
+					Application.DoEvents();
+					Assert.Contains("key column", Information());
+					Assert.Equal("k", keyless.Rows[0].Cells[0].FormattedValue);
+					Assert.Equal("k", Execute(database.Name, "SELECT v FROM nokey ORDER BY v LIMIT 1"));
+					window.Close();
+				}
+			}
+		}
+
+		private static string Information()
+		{
+			Form box = Application.OpenForms.Cast<Form>().Last(f => f.Name == "Information");
+			string text = box.Controls.Find("Text", true).Single().Text;
+			box.Close();
+			return text;
+		}
 	}
 }

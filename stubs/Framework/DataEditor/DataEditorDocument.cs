@@ -1,7 +1,7 @@
 // Stand-in for the data editor's table document (grid over Windows Forms in place of the DevExpress grid): a table's
 // or a query's rows, read with the provider's own values, in a grid whose cells show and parse values through the cell editors
-// that the provider's DataEditorTableAdapter picks for each column type. A query's rows come through the provider's data
-// table, which writes a changed row to the server when the grid leaves it.
+// that the provider's DataEditorTableAdapter picks for each column type. A query's rows are the provider's data table,
+// which writes a changed row to the server when the grid leaves it.
 namespace Devart.DbForge.DataEditor
 {
 	using System.Collections.Generic;
@@ -30,10 +30,9 @@ namespace Devart.DbForge.DataEditor
 		}
 
 		/// <summary>
-		/// Reads the rows of a query's open reader through the provider's data table, opened with the connection support it
-		/// was made with on the query's text. The grid shows them as values (Mono's grid stores typed text in its cells);
-		/// a changed row goes to the table when the grid leaves it, and what the table refuses is told, the row keeping
-		/// what the server has.
+		/// Shows the rows of a query's open reader in the provider's data table, opened with the connection support it was
+		/// made with on the query's text; the table writes a changed row when the grid leaves it, and what it refuses is
+		/// told, the row keeping what the server has.
 		/// </summary>
 		public DataEditorDocument(DataEditorTableAdapter adapter, IDbDataTable table, DbDataReader reader, string commandText, string title)
 		{
@@ -44,67 +43,15 @@ namespace Devart.DbForge.DataEditor
 			for (int i = 0; i < reader.FieldCount; i++)
 				ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
 			rows.Open(reader);
-			foreach (DataColumn column in rows.Columns)
-				Table.Columns.Add(column.ColumnName, typeof(object));
-			foreach (DataRow row in rows.Rows)
-				Table.Rows.Add(row.ItemArray);
-			Table.AcceptChanges();
+			Table = rows;
 			Table.RowChanged += (sender, e) =>
 			{
-				if (e.Action == DataRowAction.Change)
-					Write(rows.Rows[Table.Rows.IndexOf(e.Row)], e.Row);
+				if (e.Action == DataRowAction.Change && e.Row.HasErrors)
+				{
+					Tell(e.Row.RowError);
+					e.Row.ClearErrors();
+				}
 			};
-			Bind();
-		}
-
-		/// <summary>Gives the row's changed values to the table's row; a refusal is told and the row gets the values back.</summary>
-		private void Write(DataRow target, DataRow row)
-		{
-			string error = null;
-			try
-			{
-				target.BeginEdit();
-				for (int i = 0; i < row.Table.Columns.Count; i++)
-					if (!Equals(row[i, DataRowVersion.Original], row[i]))
-						target[i] = Value(row[i], target.Table.Columns[i].DataType);
-				target.EndEdit();
-				error = target.HasErrors ? target.RowError : null;
-			}
-			catch (System.Exception exception)
-			{
-				target.CancelEdit();
-				error = exception.Message;
-			}
-			target.ClearErrors();
-			if (error == null)
-			{
-				row.AcceptChanges();
-				return;
-			}
-			row.RejectChanges();
-			grid.BeginInvoke((System.Action)(() => Devart.Shell.ServiceManager.Messages.ShowInformation(grid, error)));
-		}
-
-		/// <summary>A cell's value as one of the column's type: text through the type's Parse or its constructor (empty text is
-		/// null), another value through the type's constructor from it.</summary>
-		private static object Value(object value, System.Type type)
-		{
-			if (value == null || value is System.DBNull || type.IsInstanceOfType(value) || type == typeof(object))
-				return value;
-			if (value is string text && text.Length == 0)
-				return System.DBNull.Value;
-			System.Reflection.MethodInfo parse = value is string ? type.GetMethod("Parse", new[] { typeof(string) }) : null;
-			if (parse != null && parse.IsStatic)
-				return parse.Invoke(null, new[] { value });
-			System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
-			return constructor != null ? constructor.Invoke(new[] { value }) : System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.CurrentCulture);
-		}
-
-		/// <summary>Reads the rows of a query's open reader; <paramref name="title"/> names the result.</summary>
-		public DataEditorDocument(DataEditorTableAdapter adapter, DbDataReader reader, string title)
-		{
-			TableName = title;
-			Load(adapter, reader);
 			Bind();
 		}
 
@@ -128,6 +75,11 @@ namespace Devart.DbForge.DataEditor
 		{
 			// the rows a query read: the grid adds none (nothing could save them)
 			grid.AllowUserToAddRows = false;
+			// a column's cells parse typed text through its cell editor before the value reaches the row (Mono's grid raises
+			// no CellParsing and hands the row the text)
+			grid.AutoGenerateColumns = false;
+			foreach (DataColumn column in Table.Columns)
+				grid.Columns.Add(new DataGridViewColumn(new EditorCell(this)) { Name = column.ColumnName, HeaderText = column.ColumnName, DataPropertyName = column.ColumnName });
 			grid.DataSource = Table;
 			grid.CellFormatting += (sender, e) =>
 			{
@@ -138,34 +90,97 @@ namespace Devart.DbForge.DataEditor
 					e.FormattingApplied = true;
 				}
 			};
-			// Typed text is committed as text (Mono's grid raises no CellParsing), then parsed by the cell editor; text the
-			// editor refuses is told with the editor's error and the cell keeps the value it had.
+			// a row's edit begins with the edit of one of its cells (Mono's grid begins none, each cell's value ending it) and ends
+			// when the grid leaves the row: the table's own rules are checked then (a refusal Mono's grid would let escape), a
+			// refusal told and the row given back the values it had
+			grid.CellBeginEdit += (sender, e) => (grid.Rows[e.RowIndex].DataBoundItem as DataRowView)?.BeginEdit();
+			grid.RowLeave += (sender, e) =>
+			{
+				if (grid.Rows[e.RowIndex].DataBoundItem is DataRowView row)
+				{
+					try
+					{
+						row.EndEdit();
+					}
+					catch (System.Exception exception)
+					{
+						row.CancelEdit();
+						Tell(exception.Message);
+					}
+				}
+			};
 			// an edit ended with its editor focused (Escape cancels it) leaves the focus in the grid: Mono left it nowhere
 			grid.ControlRemoved += (sender, e) =>
 			{
 				if (e.Control.Focused)
 					grid.Focus();
 			};
-			object oldValue = null;
-			grid.CellBeginEdit += (sender, e) => oldValue = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-			grid.CellEndEdit += (sender, e) =>
+		}
+
+		/// <summary>
+		/// A cell whose typed text the column's cell editor parses into a value of the column's type; text the editor or the
+		/// type refuses is told with its error and the cell keeps the value it had.
+		/// </summary>
+		private class EditorCell : DataGridViewTextBoxCell
+		{
+			private readonly DataEditorDocument document;
+
+			public EditorCell(DataEditorDocument document)
 			{
-				RepositoryItem editor = Editor(e.ColumnIndex);
-				DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
-				if (editor != null && cell.Value is string text)
+				this.document = document;
+			}
+
+			public override object Clone() => new EditorCell(document);
+
+			protected override bool SetValue(int rowIndex, object value)
+			{
+				if (value is string text)
 				{
 					try
 					{
-						cell.Value = editor.DoParseEditValue(text).Value;
+						value = document.Parse(ColumnIndex, text, GetValue(rowIndex));
 					}
 					catch (System.Exception exception)
 					{
-						cell.Value = oldValue;
-						Devart.Shell.ServiceManager.Messages.ShowInformation(grid, exception.Message);
+						document.Tell((exception as System.Reflection.TargetInvocationException)?.InnerException?.Message ?? exception.Message);
+						return false;
 					}
 				}
-			};
+				return base.SetValue(rowIndex, value);
+			}
 		}
+
+		/// <summary>
+		/// Text as the column's cell editor parses it (empty text: null, as a grid parses it), made a value of the column's
+		/// type: text through the type's Parse (a type parsed with the type of its elements, a PostgreSQL array, with that of
+		/// the value the cell had), another value through the type's constructor from it.
+		/// </summary>
+		private object Parse(int column, string text, object oldValue)
+		{
+			if (text.Length == 0)
+				return System.DBNull.Value;
+			RepositoryItem editor = Editor(column);
+			object value = editor != null ? editor.DoParseEditValue(text).Value : text;
+			System.Type type = Table.Columns[column].DataType;
+			if (value == null || value is System.DBNull || type.IsInstanceOfType(value))
+				return value;
+			if (value is string)
+			{
+				System.Reflection.MethodInfo parse = type.GetMethod("Parse", new[] { typeof(string) });
+				if (parse != null && parse.IsStatic)
+					return parse.Invoke(null, new[] { value });
+				foreach (System.Reflection.PropertyInfo element in oldValue == null || oldValue is System.DBNull ? new System.Reflection.PropertyInfo[0] : type.GetProperties())
+				{
+					parse = type.GetMethod("Parse", new[] { typeof(string), element.PropertyType });
+					if (parse != null && parse.IsStatic)
+						return parse.Invoke(null, new[] { value, element.GetValue(oldValue) });
+				}
+			}
+			System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
+			return constructor != null ? constructor.Invoke(new[] { value }) : System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.CurrentCulture);
+		}
+
+		private void Tell(string text) => Devart.Shell.ServiceManager.Messages.ShowInformation(grid, text);
 
 		public string TableName { get; }
 
@@ -173,6 +188,7 @@ namespace Devart.DbForge.DataEditor
 
 		public DataGridView Grid => grid;
 
+		/// <summary>The rows the grid shows: the provider's data table for a query's rows.</summary>
 		public DataTable Table { get; } = new DataTable();
 
 		/// <summary>The cell editor of each column (null: the grid's plain text).</summary>
