@@ -108,7 +108,7 @@ namespace Tests.Part011
 			using (var database = new PgTestDatabase("test011_"))
 			{
 				database.RunScript("CREATE TABLE cells (id int PRIMARY KEY, name text NOT NULL, d date, a int[], n numeric(10,2));\n" +
-					"INSERT INTO cells VALUES (1, 'x', '2024-01-02', '{1,2}', 1.5), (2, 'y', NULL, '{3}', 2.5);\nCREATE TABLE nokey (v text);\nINSERT INTO nokey VALUES ('k'), ('l')");
+					"INSERT INTO cells VALUES (1, 'x', '2024-01-02', '{1,2}', 1.5), (2, 'y', NULL, NULL, 2.5);\nCREATE TABLE nokey (v text);\nINSERT INTO nokey VALUES ('k'), ('l')");
 				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
 				var connections = new ConnectionList();
 				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
@@ -141,6 +141,7 @@ namespace Tests.Part011
 					}
 					Edit(grid, 0, 2, new DateTime(2025, 3, 4).ToString("d"));
 					Edit(grid, 0, 4, "12.34");
+					// a NULL int[] cell given a value (the reader's null array has no element type)
 					Edit(grid, 1, 3, "{7,8,9}");
 					grid.CurrentCell = grid.Rows[0].Cells[0];
 					Application.DoEvents();
