@@ -158,7 +158,8 @@ namespace Tests.Part011
 					Application.DoEvents();
 					DataGridView keyless = view.Grids[0].Grid;
 					Edit(keyless, 0, 0, "w");
-					keyless.CurrentCell = keyless.Rows[1].Cells[0];
+					// the focus leaving the grid leaves its row
+					view.Editor.Focus();
 					Application.DoEvents();
 					Assert.Contains("key column", Information());
 					Assert.Equal("k", keyless.Rows[0].Cells[0].FormattedValue);

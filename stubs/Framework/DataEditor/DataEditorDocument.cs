@@ -92,12 +92,12 @@ namespace Devart.DbForge.DataEditor
 				}
 			};
 			// a row's edit begins with the edit of one of its cells (Mono's grid begins none, each cell's value ending it) and ends
-			// when the grid leaves the row: the table's own rules are checked then (a refusal Mono's grid would let escape), a
+			// when the grid leaves the row (Mono raises that also on a move between its cells): the table's own rules are checked then (a refusal Mono's grid would let escape), a
 			// refusal told and the row given back the values it had
 			grid.CellBeginEdit += (sender, e) => (grid.Rows[e.RowIndex].DataBoundItem as DataRowView)?.BeginEdit();
-			grid.RowLeave += (sender, e) =>
+			System.Action<int> endRow = index =>
 			{
-				if (grid.Rows[e.RowIndex].DataBoundItem is DataRowView row)
+				if (grid.Rows[index].DataBoundItem is DataRowView row)
 				{
 					try
 					{
@@ -109,6 +109,13 @@ namespace Devart.DbForge.DataEditor
 						Tell(exception.Message);
 					}
 				}
+			};
+			grid.RowLeave += (sender, e) => endRow(e.RowIndex);
+			// focus leaving the grid leaves its row too (a grid of one row has no other row to go to)
+			grid.Leave += (sender, e) =>
+			{
+				if (grid.CurrentRow != null && grid.EndEdit())
+					endRow(grid.CurrentRow.Index);
 			};
 			// an edit ended with its editor focused (Escape cancels it) leaves the focus in the grid: Mono left it nowhere
 			grid.ControlRemoved += (sender, e) =>
