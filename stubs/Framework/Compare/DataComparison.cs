@@ -1092,17 +1092,17 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 				SynchronizationStrategy.DisableObjects("Trigger", TargetTablesKeyColumnsMap);
 			if (Options.GetValue<bool>("DisableForeignKeys"))
 				SynchronizationStrategy.DisableObjects("ForeignKey", ForeignKeyTables());
-			if (Options.IsOptionSupported("DropCheckConstraints") && Options.GetValue<bool>("DropCheckConstraints"))
+			if (IsOn("DropCheckConstraints"))
 				SynchronizationStrategy.DisableObjects("CheckConstraint", TargetTablesKeyColumnsMap);
-			if (Options.IsOptionSupported("DropKeys") && Options.GetValue<bool>("DropKeys"))
+			if (IsOn("DropKeys"))
 				SynchronizationStrategy.DisableObjects("Primary", TargetTablesKeyColumnsMap);
 		}
 
 		protected virtual void EnableObjects(IList<IDbTable> tables)
 		{
-			if (Options.IsOptionSupported("DropKeys") && Options.GetValue<bool>("DropKeys"))
+			if (IsOn("DropKeys"))
 				SynchronizationStrategy.EnableObjects("Primary", TargetTablesKeyColumnsMap);
-			if (Options.IsOptionSupported("DropCheckConstraints") && Options.GetValue<bool>("DropCheckConstraints"))
+			if (IsOn("DropCheckConstraints"))
 				SynchronizationStrategy.EnableObjects("CheckConstraint", TargetTablesKeyColumnsMap);
 			if (Options.GetValue<bool>("DisableForeignKeys"))
 				SynchronizationStrategy.EnableObjects("ForeignKey", ForeignKeyTables());
@@ -1110,13 +1110,16 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 				SynchronizationStrategy.EnableObjects("Trigger", TargetTablesKeyColumnsMap);
 		}
 
+		/// <summary>An option the options support and that is on.</summary>
+		private bool IsOn(string option) => Options.IsOptionSupported(option) && Options.GetValue<bool>(option);
+
 		/// <summary>
 		/// The tables whose foreign keys are disabled: the synchronized ones and, where keys are dropped, the compared tables
 		/// whose foreign keys reference them (a key they reference can't be dropped under them).
 		/// </summary>
 		private IDictionary<IDbTable, IList<IDbColumn>> ForeignKeyTables()
 		{
-			if (!Options.IsOptionSupported("DropKeys") || !Options.GetValue<bool>("DropKeys"))
+			if (!IsOn("DropKeys"))
 				return TargetTablesKeyColumnsMap;
 			var tables = new Dictionary<IDbTable, IList<IDbColumn>>(TargetTablesKeyColumnsMap);
 			foreach (DataComparisonObject pair in Comparison.Result.ComparisonObjects.Where(p => p.Target != null && !tables.ContainsKey(p.Target) && TargetTablesKeyColumnsMap.Keys.Any(t => References(p.Target, t))))

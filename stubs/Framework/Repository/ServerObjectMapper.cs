@@ -197,20 +197,19 @@ namespace Devart.DbForge.Repository
 					if (model.Parent != null && model.Parent.Object == null && model.Parent.ObjectType == owner.Type)
 						model.Parent.Object = owner;
 				}
-			// A constraint's index reference names the index and its table; the index counts the constraint among its keys.
-			foreach (IDbObjectModel model in objects)
-				foreach (IDbObjectReference reference in model.References.Where(r => r.Object == null && r.ObjectType == DbObjectType.Index && r.Name != null))
-					if ((reference.Object = objects.FirstOrDefault(o => o.Type == DbObjectType.Index && o.Name == reference.Name && o.NameParts != null
-						&& o.NameParts.Get("Table") == reference.Parent?.Name && o.NameParts.Get("Schema") == reference.Parent?.Parent?.Name)) != null)
-						reference.Object.AddDependency(model);
-			// A reference that names its object (a rule's or a trigger's table) takes the model of that kind
-			// whose last name parts are the reference's name and the names of the references it sits under.
+			// A reference that names its object (a rule's or a trigger's table, a constraint's index) takes the model of that kind
+			// whose last name parts are the reference's name and the names of the references it sits under; an index counts
+			// the constraint among its keys.
 			IEnumerable<string> Names(IDbObjectReference r) { for (; r != null && r.Name != null; r = r.Parent) yield return r.Name; }
 			foreach (IDbObjectModel model in objects)
 				foreach (IDbObjectReference reference in model.References)
 					if (reference.Object == null && reference.Name != null && reference.ObjectType != DbObjectType.Column)
+					{
 						reference.Object = objects.FirstOrDefault(o => o != model && o.Type == reference.ObjectType && o.NameParts != null
 							&& Names(reference).SequenceEqual(o.NameParts.Values.Reverse().Take(Names(reference).Count())));
+						if (reference.ObjectType == DbObjectType.Index)
+							reference.Object?.AddDependency(model);
+					}
 			// A trigger is named under its schema: its table or view counts it among its dependencies, where the models read
 			// their triggers, and is the parent 015's trigger DDL (enable, disable) addresses.
 			foreach (IDbObjectModel model in objects.Where(o => o.Type == DbObjectType.Trigger).ToList())
