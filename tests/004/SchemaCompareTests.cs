@@ -172,6 +172,36 @@ namespace Tests.Part004
 		}
 
 		[Fact]
+		public void ATablesCommentOrOwnerAloneIsSynchronized()
+		{
+			Features features = HostRun.Gates("SchemaComparerCmd");
+			string role = "cmp_owner_" + Guid.NewGuid().ToString("N").Substring(0, 8), script = Path.GetTempFileName();
+			PgTestDatabase.Execute("postgres", $"CREATE ROLE {role} LOGIN");
+			try
+			{
+				using (var source = new PgTestDatabase("cmp_src_"))
+				using (var target = new PgTestDatabase("cmp_tgt_"))
+				{
+					PgTestDatabase.Execute(source.Name, "CREATE TABLE c (id int PRIMARY KEY)", "COMMENT ON TABLE c IS 'source note'",
+						"CREATE TABLE o (id int)", $"ALTER TABLE o OWNER TO {role}", "CREATE TABLE o2 (id int, added text)", $"ALTER TABLE o2 OWNER TO {role}");
+					PgTestDatabase.Execute(target.Name, "CREATE TABLE c (id int PRIMARY KEY)", "CREATE TABLE o (id int)", "CREATE TABLE o2 (id int)");
+					string[] Arguments(params string[] more) => new[] { "/schemacompare", "/source", $"connection:\"{TwoDatabases.ConnectionString(source.Name)}\"",
+						"/target", $"connection:\"{TwoDatabases.ConnectionString(target.Name)}\"", "/ioowner:false" }.Concat(more).ToArray();
+					Assert.Equal(0, HostRun.Run(features, out string output, Arguments("/sync:" + script)));
+					target.RunScript(File.ReadAllText(script));
+					Assert.Equal(0, HostRun.Run(features, out output, Arguments()));
+					Assert.DoesNotContain("Different:", output);
+					Assert.Equal(role, PgTestDatabase.Execute(target.Name, "SELECT tableowner::text FROM pg_tables WHERE tablename = 'o2'"));
+				}
+			}
+			finally
+			{
+				File.Delete(script);
+				PgTestDatabase.Execute("postgres", $"DROP ROLE {role}");
+			}
+		}
+
+		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{
 			var features = new Features();

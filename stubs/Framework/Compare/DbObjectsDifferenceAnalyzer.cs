@@ -34,7 +34,7 @@ namespace Devart.DbForge.Compare
 		public List<T> DroppedObjects { get; } = new List<T>();
 		public List<T> InconsistentObjects { get; } = new List<T>();
 
-		/// <summary>Pairs each source sub-object with a target one; a pair's difference goes to Differences when it differs.</summary>
+		/// <summary>Pairs each source sub-object with a target one; each pair's difference goes to Differences (an equal one marked ignored).</summary>
 		public void Analyze(ISchemaComparisonContext context)
 		{
 			List<T> targets = (TargetObjects?.OfType<T>() ?? Enumerable.Empty<T>()).ToList();
@@ -48,11 +48,17 @@ namespace Devart.DbForge.Compare
 				}
 				targets.Remove(target);
 				IDbDifference difference = DifferenceCreator?.GetDifference(source, target, context);
-				if (difference != null && SchemaComparer.IsDifferent(difference))
-				{
-					Differences?.Add(difference);
+				if (difference == null)
+					continue;
+				if (SchemaComparer.IsDifferent(difference))
 					InconsistentObjects.Add(source);
+				else
+				{
+					// an equal pair is kept ignored: the owner's sync skips it, and restores it when a dependency drops it
+					difference.GetType().GetProperty("State")?.SetValue(difference, ComparisonState.Ignored);
+					difference.GetType().GetProperty("IsIgnored")?.SetValue(difference, true);
 				}
+				Differences?.Add(difference);
 			}
 			DroppedObjects.AddRange(targets);
 		}
