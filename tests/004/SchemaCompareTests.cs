@@ -172,6 +172,36 @@ namespace Tests.Part004
 		}
 
 		[Fact]
+		public void TheSyncScriptCarriesTriggersEventsAndEnabledStates()
+		{
+			using (var source = new PgTestDatabase("trg_src_"))
+			using (var target = new PgTestDatabase("trg_tgt_"))
+			{
+				string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END';"
+					+ "CREATE TABLE g (id int); CREATE TRIGGER g_state BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE TABLE e (id int); CREATE TABLE n (id int);";
+				source.RunScript(common + "ALTER TABLE g DISABLE TRIGGER g_state; CREATE TRIGGER e_evt BEFORE INSERT OR UPDATE ON e FOR EACH ROW EXECUTE FUNCTION tf();"
+					+ "CREATE TRIGGER n_new BEFORE INSERT ON n FOR EACH ROW EXECUTE FUNCTION tf(); ALTER TABLE n DISABLE TRIGGER n_new;");
+				target.RunScript(common + "CREATE TRIGGER e_evt BEFORE INSERT ON e FOR EACH ROW EXECUTE FUNCTION tf();");
+				string script = Path.GetTempFileName();
+				string[] arguments = { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
+					"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ioowner:false" };
+				const string states = "SELECT string_agg(tgenabled::text || pg_get_triggerdef(oid), ',' ORDER BY tgname) FROM pg_trigger WHERE NOT tgisinternal";
+				try
+				{
+					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments.Concat(new[] { "/sync:" + script }).ToArray()));
+					target.RunScript(File.ReadAllText(script));
+					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
+					Assert.DoesNotContain("Different:", output);
+					Assert.Equal(PgTestDatabase.Execute(source.Name, states), PgTestDatabase.Execute(target.Name, states));
+				}
+				finally
+				{
+					File.Delete(script);
+				}
+			}
+		}
+
+		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{
 			var features = new Features();

@@ -31,13 +31,16 @@ namespace Devart.DbForge.DbObjects.ScriptGenerators
 
 		protected ISchemaObjectNameConverter NameConverter => Container.Resolve<ISchemaObjectNameConverter>();
 
+		/// <summary>The action's trigger: its view, or the source side of a difference (a change carries the source's state).</summary>
+		private static IDbObject TriggerOf(ScriptAction action) => action.ScriptView as IDbObject ?? (action.ScriptView as IDbDifference)?.Source;
+
 		public string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
-			=> GetActionScript(action.ScriptView as IDbObject, action, options, serverInformation);
+			=> GetActionScript(TriggerOf(action), action, options, serverInformation);
 
 		public virtual string GetActionSynopsis(ScriptAction action) => null;
 
 		public string GetActionDescription(ScriptAction action, IOptionGroup options, IServerInformation serverInformation = null)
-			=> GetActionDescription(action.ScriptView as IDbObject, action, options, serverInformation);
+			=> GetActionDescription(TriggerOf(action), action, options, serverInformation);
 
 		protected virtual string GetActionScript(IDbObject dbObject, ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
 		{

@@ -176,7 +176,9 @@ namespace Devart.DbForge.DbObjects
 			IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
 		{
 			var actions = new List<ScriptAction>();
-			if (GetRebuildType(removeDependenciesActions) == RebuildType.DropCreate)
+			// ByModifyType: no alter for the change, the object is made again (the difference's recreate may keep only a CREATE OR REPLACE)
+			RebuildType rebuild = GetRebuildType(removeDependenciesActions);
+			if (rebuild == RebuildType.DropCreate || rebuild == RebuildType.ByModifyType)
 				actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
 			else
 				AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
