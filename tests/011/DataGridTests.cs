@@ -108,7 +108,7 @@ namespace Tests.Part011
 			using (var database = new PgTestDatabase("test011_"))
 			{
 				database.RunScript("CREATE TABLE cells (id int PRIMARY KEY, name text NOT NULL, d date, a int[], n numeric(10,2));\n" +
-					"INSERT INTO cells VALUES (1, 'x', '2024-01-02', '{1,2}', 1.5), (2, 'y', NULL, NULL, 2.5);\nCREATE TABLE nokey (v text);\nINSERT INTO nokey VALUES ('k'), ('l')");
+					"INSERT INTO cells VALUES (1, 'x', '2024-01-02', '{1,2}', 1.5), (2, 'y', NULL, NULL, 2.5), (3, 'z', NULL, NULL, 3.5);\nCREATE TABLE nokey (v text);\nINSERT INTO nokey VALUES ('k'), ('l')");
 				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
 				var connections = new ConnectionList();
 				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
@@ -124,9 +124,9 @@ namespace Tests.Part011
 						node = node.Nodes.Cast<TreeNode>().Single(n => n.Text == text);
 					}
 					node.ContextMenuStrip.Items["RetrieveData"].PerformClick();
-					// a script of two queries: each grid is opened on its own
+					// a script of three queries: each grid is opened on its own
 					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Single();
-					view.Editor.Text = "SELECT * FROM nokey ORDER BY v;\nSELECT * FROM cells ORDER BY id;";
+					view.Editor.Text = "SELECT * FROM nokey ORDER BY v;\nSELECT * FROM cells ORDER BY id;\nSELECT id, a FROM cells WHERE id = 3;";
 					Assert.True(view.Execute());
 					view.Results.SelectedIndex = 1;
 					Application.DoEvents();
@@ -154,6 +154,28 @@ namespace Tests.Part011
 					Assert.Contains("'name' does not allow nulls", Information());
 					Assert.Equal("y", grid.Rows[1].Cells[1].FormattedValue);
 					Assert.Equal("y", Execute(database.Name, "SELECT name FROM cells WHERE id = 2"));
+					// a typed mistake in a number cell: told once, the editor closed, the cell showing what the server has; the next
+					// edit is written
+					foreach (var (column, text) in new[] { (4, "x1"), (0, "abc") })
+					{
+						Edit(grid, 1, column, text);
+						Application.DoEvents();
+						Assert.False(grid.IsCurrentCellInEditMode);
+						Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Name == "Information");
+						Information();
+					}
+					Assert.Equal("2.50", grid.Rows[1].Cells[4].FormattedValue);
+					Edit(grid, 1, 4, "2.75");
+					grid.CurrentCell = grid.Rows[0].Cells[0];
+					Application.DoEvents();
+					Assert.Equal("2.75", Execute(database.Name, "SELECT n::text FROM cells WHERE id = 2"));
+					// an int[] column whose every value is NULL takes a typed array
+					view.Results.SelectedIndex = 2;
+					Application.DoEvents();
+					Edit(view.Grids[2].Grid, 0, 1, "{3,4}");
+					view.Editor.Focus();
+					Application.DoEvents();
+					Assert.Equal("{3,4}", Execute(database.Name, "SELECT a::text FROM cells WHERE id = 3"));
 					view.Results.SelectedIndex = 0;
 					Application.DoEvents();
 					DataGridView keyless = view.Grids[0].Grid;

@@ -17,10 +17,16 @@ namespace Devart.DbForge.DataEditor
 	{
 		private readonly DataGridView grid = new DataGridView();
 
+		private readonly DbConnection connection;
+
+		/// <summary>The reader's type name of each column.</summary>
+		private readonly List<string> typeNames = new List<string>();
+
 		/// <summary>Reads the table (a quoted name) through the connection.</summary>
 		public DataEditorDocument(DataEditorTableAdapter adapter, DbConnection connection, string tableName)
 		{
 			TableName = tableName;
+			this.connection = connection;
 			using (DbCommand command = connection.CreateCommand())
 			{
 				command.CommandText = "SELECT * FROM " + tableName;
@@ -40,9 +46,12 @@ namespace Devart.DbForge.DataEditor
 			TableName = title;
 			var rows = (Devart.Common.DbDataTable)table;
 			rows.SelectCommand = ((IDatabaseCommand)DataTableExtensions.GetInfo(table).DataConnectionSupport.CreateCommand(commandText)).InnerCommand;
-			rows.Connection = rows.SelectCommand.Connection;
+			connection = rows.Connection = rows.SelectCommand.Connection;
 			for (int i = 0; i < reader.FieldCount; i++)
+			{
+				typeNames.Add(reader.GetDataTypeName(i));
 				ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
+			}
 			rows.Open(reader);
 			Table = rows;
 			Table.RowChanged += (sender, e) =>
@@ -61,6 +70,7 @@ namespace Devart.DbForge.DataEditor
 			for (int i = 0; i < reader.FieldCount; i++)
 			{
 				Table.Columns.Add(reader.GetName(i), typeof(object));
+				typeNames.Add(reader.GetDataTypeName(i));
 				ColumnEditors.Add(adapter.CreateColumnEditor(reader.GetDataTypeName(i), reader.GetFieldType(i)));
 			}
 			while (reader.Read())
@@ -140,6 +150,11 @@ namespace Devart.DbForge.DataEditor
 
 			public override object Clone() => new EditorCell(document);
 
+			// the typed text reaches SetValue as it is (Mono's CommitEdit parsed it with the column type's converter first and
+			// sent a refusal to DataError, untold, the editor staying open)
+			public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter,
+				System.ComponentModel.TypeConverter valueTypeConverter) => formattedValue;
+
 			protected override bool SetValue(int rowIndex, object value)
 			{
 				if (value is string text)
@@ -161,8 +176,8 @@ namespace Devart.DbForge.DataEditor
 		/// <summary>
 		/// Text as the column's cell editor parses it (empty text: null, as a grid parses it), made a value of the column's
 		/// type: text through the type's Parse (a type parsed with the type of its elements, a PostgreSQL array, with that of
-		/// the value the cell had, or of another of the column's values when it had none), another value through the type's
-		/// constructor from it.
+		/// the value the cell had, or of another of the column's values when it had none, or else the element type that the
+		/// server gives the column's type name), another value through the type's constructor from it.
 		/// </summary>
 		private object Parse(int column, string text, object oldValue)
 		{
@@ -178,18 +193,36 @@ namespace Devart.DbForge.DataEditor
 				System.Reflection.MethodInfo parse = type.GetMethod("Parse", new[] { typeof(string) });
 				if (parse != null && parse.IsStatic)
 					return parse.Invoke(null, new[] { value });
-				// a null array (the reader's Null has no element type) is parsed with the element type of another of the column's values
+				// a null array (the reader's Null has no element type) is parsed with the element type of another of the column's values,
+				// or with the server's for the column's type
 				if (oldValue is System.Data.SqlTypes.INullable empty && empty.IsNull)
 					oldValue = Table.Rows.Cast<DataRow>().Select(r => r[column]).FirstOrDefault(v => !(v is System.DBNull) && !(v is System.Data.SqlTypes.INullable n && n.IsNull));
-				foreach (System.Reflection.PropertyInfo element in oldValue == null || oldValue is System.DBNull ? new System.Reflection.PropertyInfo[0] : type.GetProperties())
+				foreach (System.Reflection.PropertyInfo element in type.GetProperties())
 				{
 					parse = type.GetMethod("Parse", new[] { typeof(string), element.PropertyType });
 					if (parse != null && parse.IsStatic)
-						return parse.Invoke(null, new[] { value, element.GetValue(oldValue) });
+						return parse.Invoke(null, new[] { value, oldValue == null || oldValue is System.DBNull ? ElementType(column, element.PropertyType) : element.GetValue(oldValue) });
 				}
 			}
 			System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
 			return constructor != null ? constructor.Invoke(new[] { value }) : System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.CurrentCulture);
+		}
+
+		/// <summary>
+		/// The element type of a column of arrays as the server names it for the column's type name ("integer[]"): the
+		/// provider's type numbers are the server's type ids.
+		/// </summary>
+		private object ElementType(int column, System.Type type)
+		{
+			using (DbCommand command = connection.CreateCommand())
+			{
+				command.CommandText = "SELECT typelem FROM pg_type WHERE oid = CAST(:name AS regtype)";
+				DbParameter name = command.CreateParameter();
+				name.ParameterName = "name";
+				name.Value = typeNames[column];
+				command.Parameters.Add(name);
+				return System.Enum.ToObject(type, System.Convert.ToInt32(command.ExecuteScalar()));
+			}
 		}
 
 		private void Tell(string text) => Devart.Shell.ServiceManager.Messages.ShowInformation(grid, text);
