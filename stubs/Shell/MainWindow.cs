@@ -61,10 +61,16 @@ namespace Devart.Shell.Host
 			Type type = Loaded.ToolWindows.FirstOrDefault(toolWindowType.IsAssignableFrom);
 			if (type == null)
 				return null;
+			// A tool window already shown is brought forward rather than docked a second time.
+			if (Controls.OfType<GroupBox>().Select(p => p.Tag).OfType<ToolWindowBase>().FirstOrDefault(type.IsInstanceOfType) is ToolWindowBase shown)
+			{
+				shown.Control.Select();
+				return shown;
+			}
 			var toolWindow = (ToolWindowBase)ServiceManager.GetContainer(PartLoader.ProviderId(Loaded.Parts)).Resolve(type);
 			var layout = (ToolWindowLayoutAttribute)Attribute.GetCustomAttribute(type, typeof(ToolWindowLayoutAttribute));
 			var attribute = (ToolWindowAttribute)Attribute.GetCustomAttribute(type, typeof(ToolWindowAttribute));
-			var panel = new GroupBox { Text = attribute.Caption, Dock = layout?.DockingSide == DockingSide.Left ? DockStyle.Left : DockStyle.Right, Width = layout?.Width > 0 ? layout.Width : 300 };
+			var panel = new GroupBox { Text = attribute.Caption, Tag = toolWindow, Dock = layout?.DockingSide == DockingSide.Left ? DockStyle.Left : DockStyle.Right, Width = layout?.Width > 0 ? layout.Width : 300 };
 			toolWindow.Control.Dock = DockStyle.Fill;
 			panel.Controls.Add(toolWindow.Control);
 			Controls.Add(panel);

@@ -156,6 +156,22 @@ namespace Tests.Part007
 		}
 
 		[Fact]
+		public void TheAssistantShownTwiceStaysOnePanelBesideTheDocuments()
+		{
+			using (var start = new AssistantStart())
+			using (var window = new MainWindow(start.Loaded))
+			{
+				window.Show();
+				Assert.True(ShellCommands.Execute(CopilotModule.ShowCommand));
+				Assert.True(ShellCommands.Execute(CopilotModule.ShowCommand));
+				Application.DoEvents();
+				Assert.Single(window.Controls.OfType<GroupBox>());
+				Assert.True(window.Documents.Width > 0);
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheAttachDatabaseListShowsEachConnectionByItsName()
 		{
 			using (var start = new AssistantStart())

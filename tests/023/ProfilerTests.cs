@@ -247,7 +247,7 @@ namespace Tests.Part023
 		}
 
 		[Fact]
-		public void AReopenedSqlplanDocumentShowsItsLastQueryInTheQueryBox()
+		public void AReopenedSqlplanDocumentShowsItsLastQueryInTheQueryBoxAndEachPlanXmlIndented()
 		{
 			IIocContainer container = ProfilerDatabase.Start();
 			SqlProfiler profiler = database.Profiler(container);
@@ -263,6 +263,14 @@ namespace Tests.Part023
 					SqlProfilerDocumentViewControl view = ((SqlDocument)window.OpenDocument(factory, file)).ProfilerControl;
 					Assert.Equal(2, view.Items.Count);
 					Assert.Equal(last, view.Query.Text);
+					// Each plan's XML, read back as one line, shows at once as the fresh one does: indented, an element a line.
+					var profilerView = (SqlProfilerControl)view.ProfilerView;
+					for (int i = 0; i < 2; i++)
+					{
+						var box = (System.Windows.Forms.TextBox)((PlanXmlView)profilerView.ShowElement(((ProfilerElement)profilerView.Items[i].Elements[0]).Elements[3])).Controls.Find("PlanText", true).Single();
+						System.Windows.Forms.Application.DoEvents();
+						Assert.True(box.Lines.Length > 20);
+					}
 					window.Close();
 				}
 			}

@@ -230,7 +230,12 @@ namespace Devart.DbForge.QueryProfiler
 
 		public abstract string GetPlanXml(IQueryProfilerElement element);
 
-		public void ShowInfo(ProfilerHistoryElement profilerResult, IQueryProfilerElement element, string headerText) => text.Text = GetPlanXml(element);
+		/// <summary>XML is shown indented, as the server gives a fresh plan: a plan read back from a saved session is one long line, which the box is slow to measure.</summary>
+		public void ShowInfo(ProfilerHistoryElement profilerResult, IQueryProfilerElement element, string headerText)
+		{
+			string plan = GetPlanXml(element);
+			text.Text = plan != null && plan.StartsWith("<") ? System.Xml.Linq.XElement.Parse(plan).ToString() : plan;
+		}
 
 		public void SelectAll(Devart.Shell.ICommand command, object data) => text.SelectAll();
 	}
