@@ -63,6 +63,36 @@ namespace Tests.Part006
 			}
 		}
 
+		[Fact]
+		public void TheSyncWizardsOptionsAskTheRegisteredControllerDropKeysTicksAndLocksDisableForeignKeys()
+		{
+			using (MainWindow window = Window(null))
+			{
+				IIocContainer container = ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
+				var comparison = (DataComparison)container.Resolve<IDataComparison>();
+				comparison.InitializeOptions();
+				using (var wizard = (PgSqlDataSynchronizationWizard)container.Resolve<DatabaseSynchronizationWizard<DataComparisonObject>>())
+				{
+					wizard.Comparison = comparison;
+					wizard.Show();
+					wizard.NextPage();
+					var grid = (PropertyGrid)wizard.CurrentPage.Controls.Find("OptionGroup", true).Single();
+					GridItem root = grid.SelectedGridItem;
+					while (root.Parent != null)
+						root = root.Parent;
+					GridItem[] rows = root.GridItems.Cast<GridItem>().SelectMany(category => category.GridItems.Cast<GridItem>()).ToArray();
+					Assert.Contains(rows, row => row.Label == "DropKeys");
+					Assert.DoesNotContain(rows, row => row.Label == "DisableDdlTriggers");
+
+					rows.Single(row => row.Label == "DisableForeignKeys").PropertyDescriptor.SetValue(comparison.SyncOptions, false);
+					rows.Single(row => row.Label == "DropKeys").PropertyDescriptor.SetValue(comparison.SyncOptions, true);
+					Assert.True(comparison.SyncOptions.GetValue<bool>("DisableForeignKeys"));
+					Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(comparison.SyncOptions)["DisableForeignKeys"].IsReadOnly);
+				}
+				window.Close();
+			}
+		}
+
 		/// <summary>Runs <paramref name="drive"/> on the dialog of the type once it shows (the command that opens it waits for it).</summary>
 		internal static void OnDialog<T>(Action<T> drive) where T : Form
 		{

@@ -173,6 +173,8 @@ namespace Devart.DbForge.Compare
 		public virtual bool RoundFloatTypes { get; set; }
 		public virtual bool ToleranceInterval { get; set; }
 		[DefaultValue(true)] public bool HideSystemSchemas { get; set; }
+		/// <summary>Of other servers' temporal tables: PostgreSQL's controller hides it.</summary>
+		public virtual bool IgnoreTemporalTableSysColumns { get; set; }
 	}
 
 	public class DataSynchronizationOptionGroup : CompareOptionGroup, IDataSynchronizationOptionGroup
@@ -180,6 +182,8 @@ namespace Devart.DbForge.Compare
 		public virtual bool BulkInsert { get; set; }
 		public virtual bool CheckConcurrencyUpdates { get; set; }
 		public virtual bool DisableDmlTriggers { get; set; }
+		/// <summary>The command line's "noddl" switch sets it; PostgreSQL's group does not support it and its controller hides it.</summary>
+		public virtual bool DisableDdlTriggers { get; set; }
 		public virtual bool DisableForeignKeys { get; set; }
 		public virtual bool DropCheckConstraints { get; set; }
 		public virtual bool DropKeys { get; set; }

@@ -1,7 +1,8 @@
 // Stand-ins for the compare wizards' pages (Devart.DbForge.Compare.Wizards): the source/target page turns the
 // destinations chosen in its control into the source and target metadata providers when its state is saved (a
 // database destination through the provider's registered DataCompareSerializer); the data options pages show the
-// option group of the comparison their wizard runs; the synchronization output pages choose between saving the script to a file and running it on the target.
+// option group of the comparison their wizard runs, asked through the controller the wizard's container registers
+// for it; the synchronization output pages choose between saving the script to a file and running it on the target.
 namespace Devart.DbForge.Compare.Wizards
 {
 	using System;
@@ -58,7 +59,8 @@ namespace Devart.DbForge.Compare.Wizards
 	{
 		protected DataComparisonOptionsPage(IWizard wizard) : base(wizard)
 		{
-			Controls.Add(new OptionGroupGrid(null, ((DataComparisonWizard)wizard).Controller.Comparison.Options));
+			DataComparison comparison = ((DataComparisonWizard)wizard).Controller.Comparison;
+			Controls.Add(new OptionGroupGrid(null, comparison.Options, ((DbForgeWizard)wizard).Container, comparison));
 		}
 
 		protected abstract string OptionsId { get; }
@@ -69,7 +71,8 @@ namespace Devart.DbForge.Compare.Wizards
 	{
 		protected DataSynchronizationOptionsPage(IWizard wizard) : base(wizard)
 		{
-			Controls.Add(new OptionGroupGrid(null, ((DatabaseComparison)((ISynchronizationWizard)wizard).Comparison).SyncOptions));
+			var comparison = (DatabaseComparison)((ISynchronizationWizard)wizard).Comparison;
+			Controls.Add(new OptionGroupGrid(null, comparison.SyncOptions, ((DbForgeWizard)wizard).Container, comparison));
 		}
 
 		protected abstract string OptionsId { get; }
