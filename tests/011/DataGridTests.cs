@@ -74,7 +74,7 @@ namespace Tests.Part011
 		{
 			using (var database = new PgTestDatabase("test011_"))
 			{
-				database.RunScript("CREATE TABLE cells (d date, a int[], t text[]);\nINSERT INTO cells VALUES ('2024-01-02', '{1,2}', '{x,y}')");
+				database.RunScript("CREATE TABLE cells (d date, a int[], t text[]);\nINSERT INTO cells VALUES ('2024-01-02', '{1,2}', '{x,y}'), (NULL, NULL, NULL)");
 				ServiceManager.Reset(new ShellHost(), HostRun.Gates("DatabaseExplorer"));
 				var connections = new ConnectionList();
 				ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
@@ -98,6 +98,8 @@ namespace Tests.Part011
 					DataGridViewRow row = grid.Grid.Rows[0];
 					Assert.Equal(new DateTime(2024, 1, 2).ToString("d"), row.Cells[0].FormattedValue);
 					Assert.Equal("{1,2}", row.Cells[1].FormattedValue);
+					// a NULL date shows empty, as the NULL array beside it does
+					Assert.Equal(new[] { "", "" }, grid.Grid.Rows[1].Cells.Cast<DataGridViewCell>().Take(2).Select(c => c.FormattedValue));
 					window.Close();
 				}
 			}

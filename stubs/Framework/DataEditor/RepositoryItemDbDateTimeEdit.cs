@@ -34,7 +34,10 @@ namespace Devart.DbForge.DataEditor.XtraEditors.Repository
 
 		public override string GetDisplayText(object value)
 		{
-			if (value == null || value is System.DBNull || ValueParser == null)
+			// a provider's null value too (a NULL date cell's null PgSqlTimeStamp, which the parser makes a zero date)
+			if (Devart.Shell.Common.Utils.MiscUtils.IsNull(value))
+				return NullText;
+			if (ValueParser == null)
 				return base.GetDisplayText(value);
 			return ValueParser.ToDbDateTime(value).ToString(DisplayFormat.FormatString, CultureInfo.CurrentCulture);
 		}
