@@ -89,6 +89,15 @@ namespace Tests.Part006
 					Assert.True(comparison.SyncOptions.GetValue<bool>("DisableForeignKeys"));
 					Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(comparison.SyncOptions)["DisableForeignKeys"].IsReadOnly);
 				}
+				// Written to Redshift: the controller, handed the wizard's synchronization, hides the keys it cannot drop.
+				comparison.TargetProvider = OptionGroupControllerTests.Server("PostgreSQL 8.0.2 on i686-pc-linux-gnu, Redshift 1.0.28422");
+				using (var wizard = (PgSqlDataSynchronizationWizard)container.Resolve<DatabaseSynchronizationWizard<DataComparisonObject>>())
+				{
+					wizard.Comparison = comparison;
+					wizard.Show();
+					wizard.NextPage();
+					Assert.Null(System.ComponentModel.TypeDescriptor.GetProperties(comparison.SyncOptions)["DropKeys"]);
+				}
 				window.Close();
 			}
 		}

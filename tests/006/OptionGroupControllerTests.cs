@@ -34,7 +34,7 @@ namespace Tests.Part006
 
 		private static readonly string[] RedshiftOnly = { "DisableRules", "DisableConstraints", "DisableForeignKeys", "DisableDmlTriggers", "DropCheckConstraints", "DropKeys" };
 
-		private static IMetadataProvider Server(string version)
+		internal static IMetadataProvider Server(string version)
 		{
 			var connection = new PgSqlDataConnectionSupport(new DataConnectionModel("Host=localhost;Database=db", 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
 			connection.ServerInformation.SetProperty("ServerVersion", version);

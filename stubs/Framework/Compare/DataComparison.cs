@@ -1062,7 +1062,7 @@ namespace Devart.DbForge.Compare.Data.Synchronization
 	/// Hands a data comparison's differing rows to a strategy: rows only in the source are inserted, rows only in the
 	/// target deleted, different rows updated (by key); triggers, checks and keys are disabled around it as the options say.
 	/// </summary>
-	public class DataSynchronization : IDataSynchronization
+	public class DataSynchronization : IDataSynchronization, IStorageRoutine
 	{
 		public DataSynchronization(IIocContainer container) { Container = container; }
 

@@ -2,7 +2,8 @@
 // destinations chosen in its control into the source and target metadata providers when its state is saved (a
 // database destination through the provider's registered DataCompareSerializer); the data options pages show the
 // option group of the comparison their wizard runs, asked through the controller the wizard's container registers
-// for it; the synchronization output pages choose between saving the script to a file and running it on the target.
+// for it (a synchronization options page hands it the synchronization of that comparison); the synchronization
+// output pages choose between saving the script to a file and running it on the target.
 namespace Devart.DbForge.Compare.Wizards
 {
 	using System;
@@ -72,7 +73,9 @@ namespace Devart.DbForge.Compare.Wizards
 		protected DataSynchronizationOptionsPage(IWizard wizard) : base(wizard)
 		{
 			var comparison = (DatabaseComparison)((ISynchronizationWizard)wizard).Comparison;
-			Controls.Add(new OptionGroupGrid(null, comparison.SyncOptions, ((DbForgeWizard)wizard).Container, comparison));
+			var synchronization = ((DbForgeWizard)wizard).Container.Resolve<IDataSynchronization>();
+			synchronization.Initialize(comparison);
+			Controls.Add(new OptionGroupGrid(null, comparison.SyncOptions, ((DbForgeWizard)wizard).Container, synchronization));
 		}
 
 		protected abstract string OptionsId { get; }
