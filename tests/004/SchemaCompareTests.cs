@@ -171,11 +171,29 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>Synchronizes the target with the source (owners compared), applies the script and compares again: nothing differs.</summary>
+		private static void SyncAndCompareEqual(PgTestDatabase source, PgTestDatabase target)
+		{
+			string script = Path.GetTempFileName();
+			string[] arguments = { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
+				"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ioowner:false" };
+			try
+			{
+				Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments.Concat(new[] { "/sync:" + script }).ToArray()));
+				target.RunScript(File.ReadAllText(script));
+				Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
+				Assert.DoesNotContain("Different:", output);
+			}
+			finally
+			{
+				File.Delete(script);
+			}
+		}
+
 		[Fact]
 		public void ATablesCommentOrOwnerAloneIsSynchronized()
 		{
-			Features features = HostRun.Gates("SchemaComparerCmd");
-			string role = "cmp_owner_" + Guid.NewGuid().ToString("N").Substring(0, 8), script = Path.GetTempFileName();
+			string role = "cmp_owner_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			PgTestDatabase.Execute("postgres", $"CREATE ROLE {role} LOGIN");
 			try
 			{
@@ -185,18 +203,12 @@ namespace Tests.Part004
 					PgTestDatabase.Execute(source.Name, "CREATE TABLE c (id int PRIMARY KEY)", "COMMENT ON TABLE c IS 'source note'",
 						"CREATE TABLE o (id int)", $"ALTER TABLE o OWNER TO {role}", "CREATE TABLE o2 (id int, added text)", $"ALTER TABLE o2 OWNER TO {role}");
 					PgTestDatabase.Execute(target.Name, "CREATE TABLE c (id int PRIMARY KEY)", "CREATE TABLE o (id int)", "CREATE TABLE o2 (id int)");
-					string[] Arguments(params string[] more) => new[] { "/schemacompare", "/source", $"connection:\"{TwoDatabases.ConnectionString(source.Name)}\"",
-						"/target", $"connection:\"{TwoDatabases.ConnectionString(target.Name)}\"", "/ioowner:false" }.Concat(more).ToArray();
-					Assert.Equal(0, HostRun.Run(features, out string output, Arguments("/sync:" + script)));
-					target.RunScript(File.ReadAllText(script));
-					Assert.Equal(0, HostRun.Run(features, out output, Arguments()));
-					Assert.DoesNotContain("Different:", output);
+					SyncAndCompareEqual(source, target);
 					Assert.Equal(role, PgTestDatabase.Execute(target.Name, "SELECT tableowner::text FROM pg_tables WHERE tablename = 'o2'"));
 				}
 			}
 			finally
 			{
-				File.Delete(script);
 				PgTestDatabase.Execute("postgres", $"DROP ROLE {role}");
 			}
 		}
@@ -212,22 +224,9 @@ namespace Tests.Part004
 				source.RunScript(common + "ALTER TABLE g DISABLE TRIGGER g_state; CREATE TRIGGER e_evt BEFORE INSERT OR UPDATE ON e FOR EACH ROW EXECUTE FUNCTION tf();"
 					+ "CREATE TRIGGER n_new BEFORE INSERT ON n FOR EACH ROW EXECUTE FUNCTION tf(); ALTER TABLE n DISABLE TRIGGER n_new;");
 				target.RunScript(common + "CREATE TRIGGER e_evt BEFORE INSERT ON e FOR EACH ROW EXECUTE FUNCTION tf();");
-				string script = Path.GetTempFileName();
-				string[] arguments = { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
-					"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ioowner:false" };
+				SyncAndCompareEqual(source, target);
 				const string states = "SELECT string_agg(tgenabled::text || pg_get_triggerdef(oid), ',' ORDER BY tgname) FROM pg_trigger WHERE NOT tgisinternal";
-				try
-				{
-					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments.Concat(new[] { "/sync:" + script }).ToArray()));
-					target.RunScript(File.ReadAllText(script));
-					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
-					Assert.DoesNotContain("Different:", output);
-					Assert.Equal(PgTestDatabase.Execute(source.Name, states), PgTestDatabase.Execute(target.Name, states));
-				}
-				finally
-				{
-					File.Delete(script);
-				}
+				Assert.Equal(PgTestDatabase.Execute(source.Name, states), PgTestDatabase.Execute(target.Name, states));
 			}
 		}
 
