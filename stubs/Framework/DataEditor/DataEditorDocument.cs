@@ -7,7 +7,6 @@ namespace Devart.DbForge.DataEditor
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Data.Common;
-	using System.Linq;
 	using System.Windows.Forms;
 	using Devart.DbForge.Data;
 	using Devart.DbForge.DataEditor.Editors;
@@ -176,8 +175,8 @@ namespace Devart.DbForge.DataEditor
 		/// <summary>
 		/// Text as the column's cell editor parses it (empty text: null, as a grid parses it), made a value of the column's
 		/// type: text through the type's Parse (a type parsed with the type of its elements, a PostgreSQL array, with that of
-		/// the value the cell had, or of another of the column's values when it had none, or else the element type that the
-		/// server gives the column's type name), another value through the type's constructor from it.
+		/// the value the cell had, or the element type that the server gives the column's type name when it had none),
+		/// another value through the type's constructor from it.
 		/// </summary>
 		private object Parse(int column, string text, object oldValue)
 		{
@@ -193,15 +192,12 @@ namespace Devart.DbForge.DataEditor
 				System.Reflection.MethodInfo parse = type.GetMethod("Parse", new[] { typeof(string) });
 				if (parse != null && parse.IsStatic)
 					return parse.Invoke(null, new[] { value });
-				// a null array (the reader's Null has no element type) is parsed with the element type of another of the column's values,
-				// or with the server's for the column's type
-				if (oldValue is System.Data.SqlTypes.INullable empty && empty.IsNull)
-					oldValue = Table.Rows.Cast<DataRow>().Select(r => r[column]).FirstOrDefault(v => !(v is System.DBNull) && !(v is System.Data.SqlTypes.INullable n && n.IsNull));
+				// a null array (the reader's Null has no element type) is parsed with the element type the server gives the column's type
 				foreach (System.Reflection.PropertyInfo element in type.GetProperties())
 				{
 					parse = type.GetMethod("Parse", new[] { typeof(string), element.PropertyType });
 					if (parse != null && parse.IsStatic)
-						return parse.Invoke(null, new[] { value, oldValue == null || oldValue is System.DBNull ? ElementType(column, element.PropertyType) : element.GetValue(oldValue) });
+						return parse.Invoke(null, new[] { value, Devart.Shell.Common.Utils.MiscUtils.IsNull(oldValue) ? ElementType(column, element.PropertyType) : element.GetValue(oldValue) });
 				}
 			}
 			System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
