@@ -59,6 +59,17 @@ namespace Tests.Part010
 		}
 
 		[Fact]
+		public void AnEmptyHostIsThisMachine()
+		{
+			PgSqlConnectionStringBuilder builder = new PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString()) { Host = "" };
+			using (PgSqlConnection connection = new PgSqlConnection(builder.ConnectionString))
+			{
+				connection.Open();
+				Assert.Equal("postgres", PgTestDatabase.Scalar(connection, "select current_database()"));
+			}
+		}
+
+		[Fact]
 		public void WrongPasswordRaisesInvalidPassword()
 		{
 			PgSqlConnectionStringBuilder builder = new PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString());

@@ -46,6 +46,8 @@ namespace BinaryValueDecoders
             SshOptions sshOptions, ClientCertificateSettings keyboardPrompt, CredentialSettings hostKeyConfirmation,
             ProxyOptions proxyOptions, int keepAlive, bool forceIPv4)
         {
+            if (Utils.IsEmpty(host))
+                host = "localhost"; // an empty host is this machine, as PgSqlUtils.GetServers names a blank server
             this.encoding = encoding;
             if (sshOptions != null) {
                 tunnel = OpenTunnel(host, port, connectionTimeout, sshOptions, keyboardPrompt, hostKeyConfirmation, keepAlive);
