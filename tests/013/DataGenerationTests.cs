@@ -144,6 +144,29 @@ namespace Tests.Part013
 		}
 
 		[Fact]
+		public void GenerateDataFillsATableWithItsTriggersOffAndLeavesThemAsTheyWere()
+		{
+			Execute(database, "CREATE TABLE item (id int PRIMARY KEY, name varchar(20) NOT NULL, note text)");
+			Execute(database, "CREATE FUNCTION mark() RETURNS trigger LANGUAGE plpgsql AS $$BEGIN NEW.note := 'SET BY TRIGGER'; RETURN NEW; END$$");
+			Execute(database, "CREATE TRIGGER item_mark BEFORE INSERT ON item FOR EACH ROW EXECUTE FUNCTION mark()");
+			Execute(database, "CREATE TRIGGER item_off BEFORE INSERT ON item FOR EACH ROW EXECUTE FUNCTION mark()");
+			Execute(database, "ALTER TABLE item DISABLE TRIGGER item_off");
+			string file = Path.Combine(Path.GetTempPath(), database + "_item.dgen");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"4\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+				"<Table Name=\"public.item\" RowCount=\"20\"/></DataGeneration>");
+			try
+			{
+				Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
+				Assert.Equal(20L, Execute(database, "SELECT count(*) FROM item WHERE note IS DISTINCT FROM 'SET BY TRIGGER'"));
+				Assert.Equal("item_mark O,item_off D", Execute(database, "SELECT string_agg(tgname || ' ' || tgenabled::text, ',' ORDER BY tgname) FROM pg_trigger WHERE tgrelid = 'item'::regclass"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
 		public void TheDgenDocumentInTheMainWindowListsTheProjectsTablesAndPopulatesThem()
 		{
 			string file = ParentChildProject();

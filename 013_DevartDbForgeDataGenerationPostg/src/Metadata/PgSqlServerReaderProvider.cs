@@ -34,6 +34,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Metadata
 			var enumTypesReader = new EnumTypesReader();
 			enumTypesReader.DependsOn(schemaReader.Name);
 			context.AddReader(enumTypesReader);
+
+			// The triggers, which their tables' models count among their dependencies.
+			var triggersReader = new TriggersReader();
+			triggersReader.DependsOn(schemaReader.Name);
+			context.AddReader(triggersReader);
 		}
 
 		public IDbObjectModel GetServerModel(ILocation location)

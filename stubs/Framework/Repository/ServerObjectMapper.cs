@@ -368,6 +368,9 @@ namespace Devart.DbForge.Repository
 					IDbObjectModel target = Resolve(r, m, byName);
 					if (target != null && target != m)
 						target.AddDependency(m);
+					// A trigger's table or view is the parent 015's trigger DDL (enable, disable) addresses, as the repository makes it.
+					if (target != null && m is TriggerModel trigger && r == trigger.Target)
+						m.Parent = r;
 				}
 			}
 		}
