@@ -67,6 +67,52 @@ namespace Tests.Start
 		}
 
 		[Fact]
+		public void OptionValuesChangedOnTheirPagesAreThereAfterANewStartAndAnUntouchedOneKeepsItsDefault()
+		{
+			var changed = new[] { new object[] { "Completion", "General", "IncludeDefaultSchema", true }, new object[] { "PostgreSqlProfiler", "Page", "LeftMargin", 50 } };
+			try
+			{
+				foreach (bool first in new[] { true, false })
+				{
+					ServiceManager.Reset(new ShellHost(), HostRun.Gates("SqlCompleteStandalone", "QueryProfilerModule"));
+					using (var window = new MainWindow(Program.Start(BinDirectory)))
+					{
+						window.Show();
+						Form options = window.ShowOptions();
+						var pages = (TreeView)options.Controls["Pages"];
+						PropertyGrid Page(string category, string page)
+						{
+							pages.SelectedNode = pages.Nodes[category].Nodes[page];
+							return (PropertyGrid)options.Controls.Find("OptionGroup", true).Single();
+						}
+						foreach (object[] option in changed)
+						{
+							PropertyGrid grid = Page((string)option[0], (string)option[1]);
+							System.ComponentModel.PropertyDescriptor value = System.ComponentModel.TypeDescriptor.GetProperties(grid.SelectedObject)[(string)option[2]];
+							if (first)
+							{
+								// the page's own commit of a value the user changed
+								value.SetValue(grid.SelectedObject, option[3]);
+								typeof(PropertyGrid).GetMethod("OnPropertyValueChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+									.Invoke(grid, new object[] { new PropertyValueChangedEventArgs(grid.SelectedGridItem, null) });
+							}
+							else
+								Assert.Equal(option[3], value.GetValue(grid.SelectedObject));
+						}
+						PropertyGrid general = Page("PostgreSqlProfiler", "General");
+						Assert.Equal(10f, System.ComponentModel.TypeDescriptor.GetProperties(general.SelectedObject)["ProfilerDifferenceDelta"].GetValue(general.SelectedObject));
+						options.Close();
+						window.Close();
+					}
+				}
+			}
+			finally
+			{
+				File.Delete(OptionService.SettingsFile);
+			}
+		}
+
+		[Fact]
 		public void AnUnknownCommandPrintsTheUsageAndFails()
 		{
 			var output = new StringWriter();

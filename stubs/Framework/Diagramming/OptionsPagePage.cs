@@ -1,6 +1,6 @@
 // Stand-in for the diagramming framework's page and print option pages (Devart.DbForge.Diagramming): plain user
 // controls showing their option group's settings; and that option group (PageSettingsOptionGroup): a diagram's page
-// settings and print settings.
+// settings and print settings, which the user's settings keep ([Persistent]).
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -64,8 +64,10 @@ namespace Devart.DbForge.Diagramming
 	/// <summary>The option group of a diagram's page and print settings.</summary>
 	public class PageSettingsOptionGroup : Devart.DbForge.OptionGroup
 	{
+		[Persistent]
 		public PageSetup Page { get; } = new PageSetup();
 
+		[Persistent]
 		public PrintSetup Print { get; } = new PrintSetup();
 
 		/// <summary>The option service's page settings group of the id (null: the group is not this kind).</summary>
@@ -76,21 +78,27 @@ namespace Devart.DbForge.Diagramming
 		public class PageSetup
 		{
 			[DefaultValue(PaperKind.A4)]
+			[Persistent]
 			public PaperKind PaperKind { get; set; } = PaperKind.A4;
 
 			[DefaultValue(false)]
+			[Persistent]
 			public bool Landscape { get; set; }
 
 			[DefaultValue(100)]
+			[Persistent]
 			public int LeftMargin { get; set; } = 100;
 
 			[DefaultValue(100)]
+			[Persistent]
 			public int RightMargin { get; set; } = 100;
 
 			[DefaultValue(100)]
+			[Persistent]
 			public int TopMargin { get; set; } = 100;
 
 			[DefaultValue(100)]
+			[Persistent]
 			public int BottomMargin { get; set; } = 100;
 		}
 
@@ -99,9 +107,11 @@ namespace Devart.DbForge.Diagramming
 		{
 			/// <summary>The print scale, in percent.</summary>
 			[DefaultValue(100)]
+			[Persistent]
 			public int Scale { get; set; } = 100;
 
 			[DefaultValue(false)]
+			[Persistent]
 			public bool FitToPage { get; set; }
 		}
 	}

@@ -24,6 +24,7 @@ namespace Devart.DbForge.QueryProfiler
 	{
 		/// <summary>The difference (percent) from which compared plan values count as changed.</summary>
 		[DefaultValue(10f)]
+		[Persistent]
 		public float ProfilerDifferenceDelta { get; set; } = 10f;
 
 		/// <summary>The option service's profiler group of the id, added on first use.</summary>

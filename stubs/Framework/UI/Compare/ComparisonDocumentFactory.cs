@@ -169,24 +169,11 @@ namespace Devart.DbForge.Compare.UI
 			return serializer.CreateDatabaseProvider((string)side.Attribute("Database"), connection);
 		}
 
-		private static IEnumerable<PropertyInfo> Values(IOptionGroup group) => group == null ? Enumerable.Empty<PropertyInfo>() : group.GetType().GetProperties()
-			.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType.IsPrimitive || p.PropertyType.IsEnum || p.PropertyType == typeof(string)));
+		/// <summary>A comparison's options: every property of its option group that holds one value and can be set.</summary>
+		private static bool Stored(MemberInfo member) => member is PropertyInfo property && property.CanWrite && OptionGroupValues.IsValue(property.PropertyType);
 
-		private static XElement OptionsOf(string name, IOptionGroup group)
-			=> new XElement(name, Values(group).Select(p => new XElement("Option", new XAttribute("Name", p.Name), new XAttribute("Value", Convert.ToString(p.GetValue(group), System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty))));
+		private static XElement OptionsOf(string name, IOptionGroup group) => OptionGroupValues.ToXml(group, name, Stored);
 
-		private static void Apply(XElement options, IOptionGroup group)
-		{
-			if (options == null || group == null)
-				return;
-			Dictionary<string, PropertyInfo> properties = Values(group).ToDictionary(p => p.Name);
-			foreach (XElement option in options.Elements("Option"))
-				if (properties.TryGetValue((string)option.Attribute("Name"), out PropertyInfo property))
-				{
-					string value = (string)option.Attribute("Value");
-					property.SetValue(group, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
-						: property.PropertyType == typeof(string) ? value : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
-				}
-		}
+		private static void Apply(XElement options, IOptionGroup group) => OptionGroupValues.Apply(options, group, Stored);
 	}
 }
