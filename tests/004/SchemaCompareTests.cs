@@ -171,18 +171,23 @@ namespace Tests.Part004
 			}
 		}
 
-		/// <summary>Synchronizes the target with the source (owners compared), applies the script and compares again: nothing differs.</summary>
-		private static void SyncAndCompareEqual(PgTestDatabase source, PgTestDatabase target)
+		/// <summary>
+		/// Synchronizes the target with the source (owners compared, and the options given), applies the script and
+		/// compares again: nothing differs. The script.
+		/// </summary>
+		private static string SyncAndCompareEqual(PgTestDatabase source, PgTestDatabase target, params string[] options)
 		{
 			string script = Path.GetTempFileName();
-			string[] arguments = { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
-				"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ioowner:false" };
+			string[] arguments = new[] { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
+				"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ioowner:false" }.Concat(options).ToArray();
 			try
 			{
 				Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments.Concat(new[] { "/sync:" + script }).ToArray()));
-				target.RunScript(File.ReadAllText(script));
+				string text = File.ReadAllText(script);
+				target.RunScript(text);
 				Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
 				Assert.DoesNotContain("Different:", output);
+				return text;
 			}
 			finally
 			{
@@ -205,6 +210,47 @@ namespace Tests.Part004
 					PgTestDatabase.Execute(target.Name, "CREATE TABLE c (id int PRIMARY KEY)", "CREATE TABLE o (id int)", "CREATE TABLE o2 (id int)");
 					SyncAndCompareEqual(source, target);
 					Assert.Equal(role, PgTestDatabase.Execute(target.Name, "SELECT tableowner::text FROM pg_tables WHERE tablename = 'o2'"));
+				}
+			}
+			finally
+			{
+				PgTestDatabase.Execute("postgres", $"DROP ROLE {role}");
+			}
+		}
+
+		[Fact]
+		public void PrivilegesAreSynchronizedWithIgnorePermissionsOffOnly()
+		{
+			string role = "cmp_grantee_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			PgTestDatabase.Execute("postgres", $"CREATE ROLE {role}");
+			try
+			{
+				using (var source = new PgTestDatabase("prv_src_"))
+				using (var target = new PgTestDatabase("prv_tgt_"))
+				{
+					source.RunScript($"CREATE TABLE t (id int); GRANT SELECT, UPDATE ON t TO {role}; CREATE TABLE n (id int); GRANT INSERT ON n TO {role};"
+						+ "CREATE VIEW w AS SELECT id FROM t;");
+					target.RunScript($"CREATE TABLE t (id int); CREATE VIEW w AS SELECT id FROM t; GRANT SELECT ON w TO {role};");
+					// by default (Ignore permissions on) the privileges are left alone
+					string script = Path.GetTempFileName();
+					try
+					{
+						Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, "/schemacompare",
+							"/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"", "/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/sync:" + script));
+						Assert.Contains("Equal Table public.t", output);
+						Assert.Contains("Equal View public.w", output);
+						Assert.DoesNotMatch("GRANT|REVOKE", File.ReadAllText(script));
+					}
+					finally
+					{
+						File.Delete(script);
+					}
+					string text = SyncAndCompareEqual(source, target, "/ip:false");
+					Assert.Contains($"GRANT UPDATE ON public.t TO {role}", text);
+					Assert.Contains($"GRANT INSERT ON public.n TO {role}", text);
+					Assert.Contains($"REVOKE SELECT ON public.w FROM {role}", text);
+					string grants = $"SELECT string_agg(table_name || ' ' || privilege_type, ',' ORDER BY table_name, privilege_type) FROM information_schema.role_table_grants WHERE grantee = '{role}'";
+					Assert.Equal(PgTestDatabase.Execute(source.Name, grants), PgTestDatabase.Execute(target.Name, grants));
 				}
 			}
 			finally

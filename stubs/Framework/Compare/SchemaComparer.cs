@@ -243,8 +243,8 @@ namespace Devart.DbForge.Compare
 		}
 
 		/// <summary>
-		/// Whether a difference holds a change: a differing property state that is not ignored, a differing detail, or
-		/// sub-objects to add or drop (the difference's Add*/Drop* lists).
+		/// Whether a difference holds a change: a differing property state that is not ignored, a differing detail,
+		/// sub-objects to add or drop (the difference's Add*/Drop* lists), or privileges to grant or revoke.
 		/// </summary>
 		public static bool IsDifferent(IDbDifference difference)
 		{
@@ -256,7 +256,8 @@ namespace Devart.DbForge.Compare
 			bool lists = difference.GetType().GetProperties().Any(p => (p.Name.StartsWith("Add") || p.Name.StartsWith("Drop"))
 				&& typeof(System.Collections.ICollection).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0
 				&& ((System.Collections.ICollection)p.GetValue(difference))?.Count > 0);
-			return own || lists || (difference.Details?.Any(IsDifferent) ?? false);
+			bool privileges = (difference.CommonDifference as CommonActionDifference)?.PrivilegesDifference != null;
+			return own || lists || privileges || (difference.Details?.Any(IsDifferent) ?? false);
 		}
 
 		/// <summary>Adds an object found on one side only.</summary>

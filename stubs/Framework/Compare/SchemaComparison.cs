@@ -250,12 +250,18 @@ namespace Devart.DbForge.Compare
 			ComparisonOperation = new ComparisonOperation();
 			try
 			{
+				Describe();
 				DoCompare();
 			}
 			finally
 			{
 				IsRunning = false;
 			}
+		}
+
+		/// <summary>Reads both sides before the comparison proper (the provider's DoCompare reads what was described).</summary>
+		protected virtual void Describe()
+		{
 		}
 
 		protected abstract void DoCompare();

@@ -189,10 +189,14 @@ namespace Devart.DbForge.Compare
 
 		protected virtual void InitializeSchemaComparer(ISchemaComparer schemaComparer) => schemaComparer.Options = Options;
 
-		protected override void DoCompare()
+		protected override void Describe()
 		{
 			Describer = CreateComparisonDescriber();
 			Describer.Describe(SourceProvider, TargetProvider, Options);
+		}
+
+		protected override void DoCompare()
+		{
 			SourceObjects = Describer.SourceObjects;
 			TargetObjects = Describer.TargetObjects;
 			SourceDependencies = BuildDependencies(SourceProvider, SourceObjects);

@@ -181,7 +181,11 @@ namespace Devart.DbForge.DbObjects
 			if (rebuild == RebuildType.DropCreate || rebuild == RebuildType.ByModifyType)
 				actions.AddRange(GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context));
 			else
+			{
 				AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
+				// the privileges granted and revoked right after the change (a recreated object is created with the source's)
+				(CommonDifference as CommonActionDifference)?.AddCommonActions(actions, removeDependenciesActions, invalidDependencies, null, context);
+			}
 			// the details' actions are the difference's own to add (tables, views, materialized views do)
 			return actions;
 		}
