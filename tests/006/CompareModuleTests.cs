@@ -40,7 +40,7 @@ namespace Tests.Part006
 				using (var wizard = Assert.IsType<PgSqlSchemaComparisonWizard>(SchemaCompareModuleCommandHandlers.LastWizard))
 				{
 					Assert.IsType<PgSqlSchemaComparisonSourceTargetPage>(page);
-					Assert.Equal("PageSchemaComparisonSourceTarget", Assert.Single(wizard.Pages).Id);
+					Assert.Equal(new[] { "PageSchemaComparisonSourceTarget", "PageSchemaComparisonOptions" }, wizard.Pages.Select(p => p.Id));
 				}
 
 				OnDialog<PgSqlDataComparisonWizard>(wizard => { page = wizard.CurrentPage; wizard.Close(); });
@@ -156,7 +156,7 @@ namespace Tests.Part006
 			while (wizard.CurrentPage != wizard.GetPage(wizard.Pages.Last().Id))
 			{
 				wizard.NextPage();
-				if (wizard.CurrentPage is DataComparisonOptionsPage)
+				if (wizard.CurrentPage is DataComparisonOptionsPage || wizard.CurrentPage is Devart.DbForge.Compare.Wizards.SchemaComparisonOptionsPage)
 					options?.Invoke((IOptionGroup)((PropertyGrid)wizard.CurrentPage.Controls.Find("OptionGroup", true).Single()).SelectedObject);
 			}
 			lastPage?.Invoke(wizard.CurrentPage);
@@ -212,6 +212,46 @@ namespace Tests.Part006
 					var output = wizard.GetPage<DatabaseSynchronizationOutputPage>();
 					output.SaveToFile = true;
 					output.FileName = script;
+					wizard.Finish();
+				});
+				reopened.Synchronize();
+				target.RunScript(System.IO.File.ReadAllText(script));
+				System.IO.File.Delete(script);
+				reopened.ShowObjects(true);
+				Assert.All(reopened.ObjectsView.Items.Cast<ListViewItem>(), i => Assert.Equal("Equal", i.Text));
+				window.Close();
+			}
+		}
+
+		[Fact]
+		public void TheSchemaWizardsOptionsPageSetsTheComparedOptionWhichTheSavedDocumentKeeps()
+		{
+			using (var source = new PgTestDatabase("sco_src_"))
+			using (var target = new PgTestDatabase("sco_tgt_"))
+			using (MainWindow window = Window(source))
+			{
+				PgTestDatabase.Execute(source.Name, "CREATE TABLE t1 (id int PRIMARY KEY, name text DEFAULT 'x')", "CREATE TABLE t2 (id int, name text DEFAULT 'x')");
+				PgTestDatabase.Execute(target.Name, "CREATE TABLE t1 (id int PRIMARY KEY, name text)", "CREATE TABLE t2 (id int)");
+				// Next shows the options page; the option ticked in its grid (a field of PostgreSQL's group) reaches the comparison.
+				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target,
+					options: options => System.ComponentModel.TypeDescriptor.GetProperties(options)["IgnoreColumnDefaultValues"].SetValue(options, true)));
+				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
+				var control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
+				Assert.Equal(new[] { "Equal|Table|public.t1|public.t1" }, Row(control, "public.t1"));
+				Assert.Equal(new[] { "Different|Table|public.t2|public.t2" }, Row(control, "public.t2"));
+
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), source.Name + ".scomp");
+				control.Document.SaveAs(file);
+				Assert.Contains("<Option Name=\"IgnoreColumnDefaultValues\" Value=\"True\" />", System.IO.File.ReadAllText(file));
+				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
+				System.IO.File.Delete(file);
+				Assert.Equal(new[] { "Equal|Table|public.t1|public.t1" }, Row(reopened, "public.t1"));
+
+				string script = System.IO.Path.GetTempFileName();
+				OnDialog<SchemaSynchronizationWizard>(wizard =>
+				{
+					wizard.GetPage<DatabaseSynchronizationOutputPage>().FileName = script;
 					wizard.Finish();
 				});
 				reopened.Synchronize();

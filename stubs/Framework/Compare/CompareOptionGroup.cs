@@ -1,6 +1,7 @@
 // Stand-in for the framework's compare option-group bases (Devart.DbForge.Compare) and the option attributes
-// (Devart.DbForge): an option is a public field or property of the group (its [DefaultValue] is the start value);
-// names the group does not declare are kept in a table.
+// (Devart.DbForge): an option is a public field or property of the group (its [DefaultValue] is the start value; a
+// field is described as a property too, so an options grid shows it); names the group does not declare are kept in a
+// table.
 namespace Devart.DbForge
 {
 	using System;
@@ -65,10 +66,12 @@ namespace Devart.DbForge.Compare
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using System.Linq;
 	using System.Reflection;
 	using Devart.Shell;
 
 	/// <summary>Options as the group's public fields and properties, started from their [DefaultValue].</summary>
+	[TypeDescriptionProvider(typeof(FieldOptionsProvider))]
 	public abstract class CompareOptionGroup : IOptionGroup
 	{
 		private readonly Dictionary<string, object> others = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -121,6 +124,59 @@ namespace Devart.DbForge.Compare
 
 		public virtual void Load(Microsoft.Win32.RegistryKey key)
 		{
+		}
+	}
+
+	/// <summary>Describes a group's public fields as properties besides its properties.</summary>
+	internal sealed class FieldOptionsProvider : TypeDescriptionProvider
+	{
+		public FieldOptionsProvider() : base(TypeDescriptor.GetProvider(typeof(object))) { }
+
+		public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance) => new Descriptor(objectType, base.GetTypeDescriptor(objectType, instance));
+
+		private sealed class Descriptor : CustomTypeDescriptor
+		{
+			private readonly Type type;
+
+			public Descriptor(Type type, ICustomTypeDescriptor parent) : base(parent) { this.type = type; }
+
+			public override PropertyDescriptorCollection GetProperties() => GetProperties(null);
+
+			public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+			{
+				var all = new List<PropertyDescriptor>(base.GetProperties(attributes).Cast<PropertyDescriptor>());
+				foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+				{
+					var option = new FieldOption(field);
+					if (attributes == null || attributes.All(a => option.Attributes.Contains(a)))
+						all.Add(option);
+				}
+				return new PropertyDescriptorCollection(all.ToArray());
+			}
+		}
+
+		private sealed class FieldOption : PropertyDescriptor
+		{
+			private readonly FieldInfo member;
+
+			public FieldOption(FieldInfo member) : base(member.Name, Attribute.GetCustomAttributes(member)) { this.member = member; }
+
+			public override Type ComponentType => member.DeclaringType;
+			public override Type PropertyType => member.FieldType;
+			public override bool IsReadOnly => member.IsInitOnly;
+			public override bool CanResetValue(object component) => false;
+			public override object GetValue(object component) => member.GetValue(component);
+			public override void ResetValue(object component) { }
+
+			/// <summary>Whether the value is not the field's [DefaultValue] (the grid shows it bold then).</summary>
+			public override bool ShouldSerializeValue(object component)
+				=> !(Attributes[typeof(DefaultValueAttribute)] is DefaultValueAttribute start) || !Equals(start.Value, GetValue(component));
+
+			public override void SetValue(object component, object value)
+			{
+				member.SetValue(component, value);
+				OnValueChanged(component, EventArgs.Empty);
+			}
 		}
 	}
 

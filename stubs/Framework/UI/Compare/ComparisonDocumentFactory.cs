@@ -169,23 +169,32 @@ namespace Devart.DbForge.Compare.UI
 			return serializer.CreateDatabaseProvider((string)side.Attribute("Database"), connection);
 		}
 
-		private static IEnumerable<PropertyInfo> Values(IOptionGroup group) => group == null ? Enumerable.Empty<PropertyInfo>() : group.GetType().GetProperties()
-			.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType.IsPrimitive || p.PropertyType.IsEnum || p.PropertyType == typeof(string)));
+		/// <summary>The group's options of plain values: its writable properties and its fields.</summary>
+		private static IEnumerable<MemberInfo> Values(IOptionGroup group) => group == null ? Enumerable.Empty<MemberInfo>() : group.GetType().GetProperties()
+			.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsPlain(p.PropertyType)).Cast<MemberInfo>()
+			.Concat(group.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => !f.IsInitOnly && IsPlain(f.FieldType)));
+
+		private static bool IsPlain(Type type) => type.IsPrimitive || type.IsEnum || type == typeof(string);
 
 		private static XElement OptionsOf(string name, IOptionGroup group)
-			=> new XElement(name, Values(group).Select(p => new XElement("Option", new XAttribute("Name", p.Name), new XAttribute("Value", Convert.ToString(p.GetValue(group), System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty))));
+			=> new XElement(name, Values(group).Select(m => new XElement("Option", new XAttribute("Name", m.Name),
+				new XAttribute("Value", Convert.ToString(m is FieldInfo f ? f.GetValue(group) : ((PropertyInfo)m).GetValue(group), System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty))));
 
 		private static void Apply(XElement options, IOptionGroup group)
 		{
 			if (options == null || group == null)
 				return;
-			Dictionary<string, PropertyInfo> properties = Values(group).ToDictionary(p => p.Name);
+			Dictionary<string, MemberInfo> members = Values(group).ToDictionary(m => m.Name);
 			foreach (XElement option in options.Elements("Option"))
-				if (properties.TryGetValue((string)option.Attribute("Name"), out PropertyInfo property))
+				if (members.TryGetValue((string)option.Attribute("Name"), out MemberInfo member))
 				{
-					string value = (string)option.Attribute("Value");
-					property.SetValue(group, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
-						: property.PropertyType == typeof(string) ? value : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+					string text = (string)option.Attribute("Value");
+					Type type = (member as FieldInfo)?.FieldType ?? ((PropertyInfo)member).PropertyType;
+					object value = type.IsEnum ? Enum.Parse(type, text) : type == typeof(string) ? text : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+					if (member is FieldInfo field)
+						field.SetValue(group, value);
+					else
+						((PropertyInfo)member).SetValue(group, value);
 				}
 		}
 	}

@@ -1,9 +1,9 @@
 // Stand-ins for the compare wizards' pages (Devart.DbForge.Compare.Wizards): the source/target page turns the
 // destinations chosen in its control into the source and target metadata providers when its state is saved (a
-// database destination through the provider's registered DataCompareSerializer); the data options pages show the
-// option group of the comparison their wizard runs, asked through the controller the wizard's container registers
-// for it (a synchronization options page hands it the synchronization of that comparison); the synchronization
-// output pages choose between saving the script to a file and running it on the target.
+// database destination through the provider's registered DataCompareSerializer); the schema and data options pages
+// show the option group of the comparison their wizard runs, asked through the controller the wizard's container
+// registers for it (a synchronization options page hands it the synchronization of that comparison); the
+// synchronization output pages choose between saving the script to a file and running it on the target.
 namespace Devart.DbForge.Compare.Wizards
 {
 	using System;
@@ -46,9 +46,15 @@ namespace Devart.DbForge.Compare.Wizards
 		}
 	}
 
+	/// <summary>The options of the comparison the schema comparison wizard runs, in a grid (a change reaches it at once).</summary>
 	public abstract class SchemaComparisonOptionsPage : WizardPage
 	{
-		protected SchemaComparisonOptionsPage(IWizard wizard) : base(wizard) { }
+		protected SchemaComparisonOptionsPage(IWizard wizard) : base(wizard)
+		{
+			var schemaWizard = (SchemaComparisonWizard)wizard;
+			ISchemaComparison comparison = schemaWizard.SchemaComparison = schemaWizard.SchemaComparison ?? schemaWizard.Container.Resolve<ISchemaComparison>();
+			Controls.Add(new OptionGroupGrid(null, ((DatabaseComparison)comparison).Options, schemaWizard.Container, comparison) { HelpVisible = ShowDescriptions });
+		}
 
 		protected virtual bool ShowDescriptions => false;
 

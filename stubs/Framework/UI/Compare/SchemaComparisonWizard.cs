@@ -1,5 +1,6 @@
 // Stand-ins for the compare wizards (Devart.DbForge.Compare.Wizards): a wizard is a form that registers its pages
-// (type, id, caption, description, help keyword) and walks them with Back/Next (saving each page's state); Finish
+// (type, id, caption, description, help keyword), each followed by the pages of the steps it asks for (the schema
+// comparison's options page), and walks them with Back/Next (saving each page's state); Finish
 // runs its job: the comparison wizards hand the first page's providers to the registered comparison and open its
 // document, the synchronization wizards write the script to a file or run it on the target.
 namespace Devart.DbForge
@@ -7,6 +8,7 @@ namespace Devart.DbForge
 	public static class DbHelpKeywords
 	{
 		public const string SchemaComparisonSourceTargetPage = "SchemaComparisonSourceTargetPage";
+		public const string SchemaComparisonOptionsPage = "SchemaComparisonOptionsPage";
 		public const string DataComparisonConnectionsPage = "DataComparisonConnectionsPage";
 		public const string DataComparisonOptionsPage = "DataComparisonOptionsPage";
 		public const string DataComparisonMappingPage = "DataComparisonMappingPage";
@@ -172,7 +174,11 @@ namespace Devart.DbForge.Compare.Wizards
 		protected void RegisterPage(Type pageType, string id, string caption, string description, string helpKeyword) =>
 			pages.Add(new WizardPageInfo { Type = pageType, Id = id, Caption = caption, Description = description, HelpKeyword = helpKeyword });
 
+		/// <summary>The steps a registered page asks for after it (their pages follow it).</summary>
 		protected virtual UISequenceSteps GetUISequenceStep(string pageId) => UISequenceSteps.None;
+
+		/// <summary>The pages of the steps a page asks for, in their order; this wizard has none.</summary>
+		protected virtual IEnumerable<WizardPageInfo> GetStepPages(UISequenceSteps steps) => Enumerable.Empty<WizardPageInfo>();
 
 		/// <summary>Whether the page is shown when walking from the current page.</summary>
 		protected virtual bool IsPageShown(string pageId) => true;
@@ -183,6 +189,8 @@ namespace Devart.DbForge.Compare.Wizards
 				return;
 			registered = true;
 			RegisterPages();
+			foreach (WizardPageInfo asking in pages.ToArray())
+				pages.InsertRange(pages.IndexOf(asking) + 1, GetStepPages(GetUISequenceStep(asking.Id)).Where(step => pages.All(p => p.Id != step.Id)).ToList());
 		}
 
 		private Control PageOf(WizardPageInfo info)
@@ -233,6 +241,18 @@ namespace Devart.DbForge.Compare.Wizards
 		protected SchemaComparisonWizard(IIocContainer container) : base(container) { }
 
 		public ISchemaComparison SchemaComparison { get; set; }
+
+		/// <summary>
+		/// The options step shows the provider's schema comparison options page, the one its assembly (the wizard's)
+		/// holds; the working folder step has no page here (no scripts folder is compared).
+		/// </summary>
+		protected override IEnumerable<WizardPageInfo> GetStepPages(UISequenceSteps steps)
+		{
+			Type options = (steps & UISequenceSteps.OptionsPage) == 0 ? null
+				: GetType().Assembly.GetTypes().FirstOrDefault(t => !t.IsAbstract && typeof(SchemaComparisonOptionsPage).IsAssignableFrom(t));
+			if (options != null)
+				yield return new WizardPageInfo { Type = options, Id = "PageSchemaComparisonOptions", Caption = "Options", HelpKeyword = DbHelpKeywords.SchemaComparisonOptionsPage };
+		}
 
 		protected override void OnFinish() => Container.Resolve<SchemaComparisonWizardController>().Finish(this);
 	}
