@@ -189,6 +189,8 @@ namespace Devart.DbForge.Compare
 		[DefaultValue(false)] public bool IgnoreCase { get; set; }
 		[DefaultValue(false)] public bool IgnoreWhiteSpace { get; set; }
 		[DefaultValue(false)] public bool IgnoreComments { get; set; }
+		/// <summary>Whether objects' comments (COMMENT ON) are left out of the comparison; IgnoreComments is for comments in code.</summary>
+		[DefaultValue(false)] public bool IgnoreCommentsOptions { get; set; }
 		[DefaultValue(false)] public bool IgnoreIndexes { get; set; }
 		[DefaultValue(false)] public bool IgnorePrimaryKeys { get; set; }
 		[DefaultValue(false)] public bool IgnoreUniqueKeys { get; set; }
