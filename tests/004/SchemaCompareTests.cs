@@ -260,6 +260,34 @@ namespace Tests.Part004
 		}
 
 		[Fact]
+		public void PrivilegesAreSynchronizedDirectlyOnTheTarget()
+		{
+			string role = "cmp_grantee_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			PgTestDatabase.Execute("postgres", $"CREATE ROLE {role}");
+			try
+			{
+				using (var source = new PgTestDatabase("prv_src_"))
+				using (var target = new PgTestDatabase("prv_tgt_"))
+				{
+					source.RunScript($"CREATE TABLE t (id int); GRANT SELECT, UPDATE ON t TO {role}; CREATE VIEW w AS SELECT id FROM t;");
+					target.RunScript($"CREATE TABLE t (id int); CREATE VIEW w AS SELECT id FROM t; GRANT SELECT ON w TO {role};");
+					string[] arguments = { "/schemacompare", "/source", $"connection:\"{PgTestDatabase.ConnectionString(source.Name)}\"",
+						"/target", $"connection:\"{PgTestDatabase.ConnectionString(target.Name)}\"", "/ip:false" };
+					// the GRANTs of t are one action of two statements, run on the target as they are
+					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments.Concat(new[] { "/sync" }).ToArray()));
+					Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
+					Assert.DoesNotContain("Different:", output);
+					string grants = $"SELECT string_agg(table_name || ' ' || privilege_type, ',' ORDER BY table_name, privilege_type) FROM information_schema.role_table_grants WHERE grantee = '{role}'";
+					Assert.Equal("t SELECT,t UPDATE", PgTestDatabase.Execute(target.Name, grants));
+				}
+			}
+			finally
+			{
+				PgTestDatabase.Execute("postgres", $"DROP ROLE {role}");
+			}
+		}
+
+		[Fact]
 		public void TheSyncScriptCarriesTriggersEventsAndEnabledStates()
 		{
 			using (var source = new PgTestDatabase("trg_src_"))

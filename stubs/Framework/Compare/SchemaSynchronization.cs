@@ -107,6 +107,8 @@ namespace Devart.DbForge.Compare
 					{
 						command.CommandText = statement;
 						command.Transaction = transaction;
+						// an action's text may hold several statements (an object's GRANTs and REVOKEs): the provider sends it unprepared
+						command.GetType().GetProperty("UnpreparedExecute")?.SetValue(command, true);
 						command.ExecuteNonQuery();
 					}
 				transaction?.Commit();

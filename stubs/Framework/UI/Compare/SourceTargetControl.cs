@@ -41,8 +41,8 @@ namespace Devart.DbForge.Controls
 	{
 		private sealed class Side : GroupBox
 		{
-			private readonly ComboBox connection = new ComboBox { Name = "cbConnection", DropDownStyle = ComboBoxStyle.DropDown, Width = 320 };
-			private readonly TextBox database = new TextBox { Name = "edDatabase", Width = 320 };
+			private readonly ComboBox connection = new ComboBox { Name = "cbConnection", DropDownStyle = ComboBoxStyle.DropDown, Width = 320, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+			private readonly TextBox database = new TextBox { Name = "edDatabase", Width = 320, Anchor = AnchorStyles.Left | AnchorStyles.Right };
 			private Known typed;
 			private string picked;
 
@@ -55,6 +55,9 @@ namespace Devart.DbForge.Controls
 				layout.RowStyles.Add(new RowStyle(SizeType.AutoSize));
 				layout.RowStyles.Add(new RowStyle(SizeType.AutoSize));
 				layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+				// the inputs take the side's width, so the connection list's button stays in sight
+				layout.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+				layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
 				layout.Controls.Add(new Label { Text = "Connection:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
 				layout.Controls.Add(connection, 1, 0);
 				layout.Controls.Add(new Label { Text = "Database:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
