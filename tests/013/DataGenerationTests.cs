@@ -167,6 +167,28 @@ namespace Tests.Part013
 		}
 
 		[Fact]
+		public void AGenerationThatFailsLeavesTheTablesTriggersEnabled()
+		{
+			Execute(database, "CREATE TABLE item (id int PRIMARY KEY CHECK (id > 0), note text)");
+			Execute(database, "CREATE FUNCTION mark() RETURNS trigger LANGUAGE plpgsql AS $$BEGIN NEW.note := 'SET BY TRIGGER'; RETURN NEW; END$$");
+			Execute(database, "CREATE TRIGGER item_mark BEFORE INSERT ON item FOR EACH ROW EXECUTE FUNCTION mark()");
+			string file = Path.Combine(Path.GetTempPath(), database + "_fails.dgen");
+			File.WriteAllText(file, $"<DataGeneration Seed=\"5\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+				"<Table Name=\"public.item\" RowCount=\"20\"/></DataGeneration>");
+			try
+			{
+				// the server refuses a generated id (negative), with the trigger off
+				Assert.False(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
+				Assert.Contains("item_id_check", output);
+				Assert.Equal("O", Execute(database, "SELECT tgenabled::text FROM pg_trigger WHERE tgname = 'item_mark'"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
 		public void TheDgenDocumentInTheMainWindowListsTheProjectsTablesAndPopulatesThem()
 		{
 			string file = ParentChildProject();

@@ -146,7 +146,7 @@ namespace Devart.DbForge.DataGeneration
 
 		/// <summary>
 		/// Writes the table's rows through the registered direct strategy, on the connection, with the registered
-		/// synchronization options (foreign keys and triggers disabled around it where they say so).
+		/// synchronization options (foreign keys and triggers disabled around it where they say so, and enabled again also where it fails).
 		/// </summary>
 		public int Populate(IDataConnectionSupport connection, DgTable table, DgSettings settings)
 		{
@@ -162,19 +162,23 @@ namespace Devart.DbForge.DataGeneration
 			strategy.Options = container.Resolve<DgDataSynchronizationOptions>();
 			var tables = new Dictionary<IDbTable, IList<IDbColumn>> { [table.DbObject] = new List<IDbColumn>() };
 			strategy.Initialize(null);
+			var disabled = new List<string>();
 			try
 			{
-				foreach (string objects in new[] { "DisableDmlTriggers", "DisableForeignKeys" })
-					if (strategy.Options.GetValue<bool>(objects))
-						strategy.DisableObjects(objects == "DisableDmlTriggers" ? "Trigger" : "ForeignKey", tables);
+				foreach (string objects in new[] { "Trigger", "ForeignKey" })
+					if (strategy.Options.GetValue<bool>(objects == "Trigger" ? "DisableDmlTriggers" : "DisableForeignKeys"))
+					{
+						strategy.DisableObjects(objects, tables);
+						disabled.Insert(0, objects);
+					}
 				strategy.ProcessInserts(table.DbObject.Owner, new ComparisonObject<IDbTable> { Source = table.DbObject, Target = table.DbObject, State = ComparisonState.Source },
 					cache, storage, null);
-				foreach (string objects in new[] { "DisableForeignKeys", "DisableDmlTriggers" })
-					if (strategy.Options.GetValue<bool>(objects))
-						strategy.EnableObjects(objects == "DisableDmlTriggers" ? "Trigger" : "ForeignKey", tables);
 			}
 			finally
 			{
+				// what was disabled is enabled again, also where the inserts failed
+				foreach (string objects in disabled)
+					strategy.EnableObjects(objects, tables);
 				strategy.Deinitialize();
 			}
 			return rows;
