@@ -15,7 +15,7 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Metadata
 
 		public override string GetQuery(string query)
 		{
-			return string.Format(PgMetadataSql.GetTriggersText(Context.ServerInfo));
+			return PgMetadataSql.GetTriggersText(Context.ServerInfo);
 		}
 
 		public override void Read(IDataReader reader)

@@ -155,7 +155,8 @@ namespace Devart.Shell
 			.Where(m => (m is PropertyInfo p && p.CanRead && p.GetIndexParameters().Length == 0 && (p.CanWrite || !IsValue(p.PropertyType)) || m is FieldInfo f && (!f.IsInitOnly || !IsValue(f.FieldType))) && stored(m))
 			.Where(m => IsValue(TypeOf(m)) || ValueOf(m, group) != null);
 
-		private static Type TypeOf(MemberInfo member) => member is PropertyInfo p ? p.PropertyType : ((FieldInfo)member).FieldType;
+		/// <summary>The type of a group's field or property.</summary>
+		public static Type TypeOf(MemberInfo member) => member is PropertyInfo p ? p.PropertyType : ((FieldInfo)member).FieldType;
 
 		private static object ValueOf(MemberInfo member, object group) => member is PropertyInfo p ? p.GetValue(group) : ((FieldInfo)member).GetValue(group);
 	}

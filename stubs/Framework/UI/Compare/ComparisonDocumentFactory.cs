@@ -170,8 +170,7 @@ namespace Devart.DbForge.Compare.UI
 		}
 
 		/// <summary>A comparison's options: every property and field of its option group that holds one value and can be set.</summary>
-		private static bool Stored(MemberInfo member) => member is PropertyInfo property ? property.CanWrite && OptionGroupValues.IsValue(property.PropertyType)
-			: member is FieldInfo field && !field.IsInitOnly && OptionGroupValues.IsValue(field.FieldType);
+		private static bool Stored(MemberInfo member) => OptionGroupValues.IsValue(OptionGroupValues.TypeOf(member));
 
 		private static XElement OptionsOf(string name, IOptionGroup group) => OptionGroupValues.ToXml(group, name, Stored);
 
