@@ -143,26 +143,33 @@ namespace Tests.Part013
 			}
 		}
 
+		/// <summary>As the tables' owner who is not a superuser: a foreign key's internal triggers are left on.</summary>
 		[Fact]
 		public void GenerateDataFillsATableWithItsTriggersOffAndLeavesThemAsTheyWere()
 		{
-			Execute(database, "CREATE TABLE item (id int PRIMARY KEY, name varchar(20) NOT NULL, note text)");
+			string owner = database + "_owner";
+			Execute(database, $"CREATE ROLE {owner} LOGIN PASSWORD 'owner'", "CREATE TABLE parent (id int PRIMARY KEY)", "INSERT INTO parent VALUES (1), (2)");
+			Execute(database, "CREATE TABLE item (id int PRIMARY KEY, name varchar(20) NOT NULL, note text, parent_id int NOT NULL REFERENCES parent(id))");
 			Execute(database, "CREATE FUNCTION mark() RETURNS trigger LANGUAGE plpgsql AS $$BEGIN NEW.note := 'SET BY TRIGGER'; RETURN NEW; END$$");
 			Execute(database, "CREATE TRIGGER item_mark BEFORE INSERT ON item FOR EACH ROW EXECUTE FUNCTION mark()");
 			Execute(database, "CREATE TRIGGER item_off BEFORE INSERT ON item FOR EACH ROW EXECUTE FUNCTION mark()");
-			Execute(database, "ALTER TABLE item DISABLE TRIGGER item_off");
+			Execute(database, "ALTER TABLE item DISABLE TRIGGER item_off", $"ALTER TABLE item OWNER TO {owner}", $"ALTER TABLE parent OWNER TO {owner}");
+			string connection = new PgSqlConnectionStringBuilder(ConnectionString(database)) { UserId = owner, Password = "owner" }.ConnectionString;
 			string file = Path.Combine(Path.GetTempPath(), database + "_item.dgen");
-			File.WriteAllText(file, $"<DataGeneration Seed=\"4\"><Connection>{System.Security.SecurityElement.Escape(ConnectionString(database))}</Connection>" +
+			File.WriteAllText(file, $"<DataGeneration Seed=\"4\"><Connection>{System.Security.SecurityElement.Escape(connection)}</Connection>" +
 				"<Table Name=\"public.item\" RowCount=\"20\"/></DataGeneration>");
 			try
 			{
 				Assert.True(0 == HostRun.Run(HostRun.Gates("DataGenerator", "SchemaComparerCmd"), out string output, "/generatedata", "/projectfile:" + file), output);
 				Assert.Equal(20L, Execute(database, "SELECT count(*) FROM item WHERE note IS DISTINCT FROM 'SET BY TRIGGER'"));
-				Assert.Equal("item_mark O,item_off D", Execute(database, "SELECT string_agg(tgname || ' ' || tgenabled::text, ',' ORDER BY tgname) FROM pg_trigger WHERE tgrelid = 'item'::regclass"));
+				Assert.Equal("item_mark O,item_off D", Execute(database, "SELECT string_agg(tgname || ' ' || tgenabled::text, ',' ORDER BY tgname) FROM pg_trigger WHERE tgrelid = 'item'::regclass AND NOT tgisinternal"));
+				Assert.Equal(0L, Execute(database, "SELECT count(*) FROM pg_trigger WHERE tgisinternal AND tgenabled <> 'O'"));
 			}
 			finally
 			{
 				File.Delete(file);
+				Execute(database, $"DROP OWNED BY {owner}");
+				Execute("postgres", $"DROP ROLE {owner}");
 			}
 		}
 

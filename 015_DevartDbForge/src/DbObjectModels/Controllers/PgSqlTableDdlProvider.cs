@@ -27,11 +27,11 @@ namespace Devart.DbForge.DbObjectModels.Controllers
 		}
 
 		/// <summary>
-		/// Applies ENABLE TRIGGER ALL to the table given by its full name.
+		/// Applies ENABLE TRIGGER USER to the table given by its full name.
 		/// </summary>
 		private string GenerateEnableTriggersDdl(PgSqlTableModel model, IOptionGroup options, IServerInformation serverInfo)
 		{
-			return string.Format("ALTER TABLE {0}\r\n  ENABLE TRIGGER {1}", ((DbObjectModel)model).ValidFullName, "ALL");
+			return string.Format("ALTER TABLE {0}\r\n  ENABLE TRIGGER {1}", ((DbObjectModel)model).ValidFullName, "USER");
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace Devart.DbForge.DbObjectModels.Controllers
 		/// </summary>
 		private string GenerateDisableTriggersDdl(PgSqlTableModel model, IOptionGroup options, IServerInformation serverInfo)
 		{
-			return string.Format("ALTER TABLE {0}\r\n  DISABLE TRIGGER {1}", ((DbObjectModel)model).ValidFullName, "ALL");
+			return string.Format("ALTER TABLE {0}\r\n  DISABLE TRIGGER {1}", ((DbObjectModel)model).ValidFullName, "USER");
 		}
 	} 
 }
