@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
@@ -21,6 +22,7 @@ namespace Tests.Part029
 		/// <summary>The provider's default categories (022): Production warns, Development is safe.</summary>
 		private static readonly Guid Production = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B2}");
 		private static readonly Guid Development = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B1}");
+		private static readonly Guid Sandbox = new Guid("{02F94B89-0B27-4FEF-8284-E4C5DD9AF3B3}");
 		private const int Escape = -1;
 		private readonly List<string> asked = new List<string>();
 		/// <summary>For each warning asked: whether its buttons lay inside the dialog, under its text.</summary>
@@ -89,6 +91,20 @@ namespace Tests.Part029
 		}
 
 		[Fact]
+		public void ARuleDontShowDropsStaysOffForItsCategoryAfterANewStart()
+		{
+			Start("ExecutionListener", "ExecutionWarnings");
+			Answer(1, dontShow: true);
+			Assert.True(Cancelled("DELETE FROM t;"));
+
+			Start("ExecutionListener", "ExecutionWarnings");
+			Answer(1);
+			Assert.False(Cancelled("DELETE FROM t;"));
+			Assert.True(Cancelled("DELETE FROM t;", category: Sandbox));
+			Assert.True(Cancelled("DROP TABLE t;"));
+		}
+
+		[Fact]
 		public void ARunLongerThanTheMinimumTimeGivesTheFinishedNotification()
 		{
 			Start("Notifications");
@@ -115,7 +131,12 @@ namespace Tests.Part029
 			}
 		}
 
-		public void Dispose() => answer?.Dispose();
+		/// <summary>A rule that "Don't show" dropped is kept in the user's settings: the next test starts with none kept.</summary>
+		public void Dispose()
+		{
+			answer?.Dispose();
+			File.Delete(OptionService.SettingsFile);
+		}
 
 		/// <summary>Runs the start behind the test's own gates, with the host's own services.</summary>
 		private void Start(params string[] features)

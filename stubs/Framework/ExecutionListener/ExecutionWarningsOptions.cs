@@ -1,9 +1,11 @@
 // Stand-in for the framework's execution-warning option group: the largest script checked and, per connection
-// category, the rules that warn (every rule for a category that is not safe, once the category is added).
+// category, the rules that warn (every rule for a category that is not safe, once the category is added), which the
+// user's settings keep.
 namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	using Devart.Shell.Services;
 
 	public class ExecutionWarningsOptions : OptionGroup, IExecutionWarningsOptions
@@ -14,6 +16,18 @@ namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 		public static readonly string[] Rules = { "DeleteWithoutWhere", "UpdateWithoutWhere", "Drop", "Truncate" };
 
 		public int MaxScriptSize { get; set; } = 1024;
+
+		/// <summary>The rules per category as the settings file keeps them: "category:rule,rule", the categories joined by ';'.</summary>
+		[Persistent]
+		public string CategoryRules
+		{
+			get => string.Join(";", rules.Select(r => r.Key + ":" + string.Join(",", r.Value)));
+			set
+			{
+				foreach (string[] category in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Split(':')))
+					SetCategoryRules(Guid.Parse(category[0]), category.Last().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+			}
+		}
 
 		public ICollection<string> GetCategoryRules(Guid categoryId) => rules.TryGetValue(categoryId, out HashSet<string> r) ? r : new HashSet<string>();
 
