@@ -264,6 +264,42 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void TheOptionsPageOffersTheTriggerAndSequenceOptionsTheComparisonReadsAndTheSavedDocumentKeepsThem()
+		{
+			using (var source = new PgTestDatabase("sct_src_"))
+			using (var target = new PgTestDatabase("sct_tgt_"))
+			using (MainWindow window = Window(source))
+			{
+				const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int);";
+				source.RunScript(common + "CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10;");
+				target.RunScript(common + "CREATE SEQUENCE s;");
+				string[] names = null;
+				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options =>
+				{
+					var grid = System.ComponentModel.TypeDescriptor.GetProperties(options);
+					names = grid.Cast<System.ComponentModel.PropertyDescriptor>().Select(p => p.Name).ToArray();
+					grid["IgnoreTableDMLTriggers"].SetValue(options, true);
+					grid["IgnoreSequencesCache"].SetValue(options, true);
+				}));
+				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
+				Assert.Subset(names.ToHashSet(), new[] { "IgnoreSequencesCycle", "IgnoreSequencesMinValue", "IgnoreConstraintsNames" }.ToHashSet());
+				Assert.DoesNotContain("IgnoreTriggers", names);
+				var control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
+				Assert.Equal(new[] { "Equal|Table|public.g|public.g" }, Row(control, "public.g"));
+				Assert.Equal(new[] { "Equal|Sequence|public.s|public.s" }, Row(control, "public.s"));
+
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), source.Name + ".scomp");
+				control.Document.SaveAs(file);
+				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
+				System.IO.File.Delete(file);
+				IOptionGroup kept = ((DatabaseComparison)reopened.Comparison).Options;
+				Assert.True(kept.GetValue<bool>("IgnoreTableDMLTriggers") && kept.GetValue<bool>("IgnoreSequencesCache"));
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheDataWizardsFinishShowsTheRowCountsAndItsSynchronizationOnTheTargetMakesItEqual()
 		{
 			using (var source = new PgTestDatabase("dcw_src_"))

@@ -191,14 +191,23 @@ namespace Devart.DbForge.Compare
 		[DefaultValue(false)] public bool IgnoreComments { get; set; }
 		/// <summary>Whether objects' comments (COMMENT ON) are left out of the comparison; IgnoreComments is for comments in code.</summary>
 		[DefaultValue(false)] public bool IgnoreCommentsOptions { get; set; }
-		[DefaultValue(false)] public bool IgnoreIndexes { get; set; }
 		[DefaultValue(false)] public bool IgnorePrimaryKeys { get; set; }
-		[DefaultValue(false)] public bool IgnoreUniqueKeys { get; set; }
 		[DefaultValue(false)] public bool IgnoreCheckConstraints { get; set; }
-		[DefaultValue(false)] public bool IgnoreTriggers { get; set; }
-		[DefaultValue(false)] public bool IgnoreDefaults { get; set; }
 		[DefaultValue(true)] public bool IgnorePermissions { get; set; }
-		[DefaultValue(false)] public bool IgnoreColumnOrder { get; set; }
+		[DefaultValue(false)] public bool IgnoreTableDMLTriggers { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesCache { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesCycle { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesIncrementBy { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesInitials { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesMaxValue { get; set; }
+		[Category("Sequences"), DefaultValue(false)] public bool IgnoreSequencesMinValue { get; set; }
+		[DefaultValue(false)] public bool IgnoreConstraintsNames { get; set; }
+		[DefaultValue(false)] public bool IgnoreIndexesNames { get; set; }
+		[DefaultValue(false)] public bool IgnoreNotNullConstraints { get; set; }
+		[DefaultValue(false)] public bool IgnoreDataTypesInColumn { get; set; }
+		[DefaultValue(false)] public bool IgnoreAutoIncrementDefinition { get; set; }
+		[DefaultValue(false)] public bool IgnoreForeignKeyActions { get; set; }
+		[DefaultValue(false)] public bool IgnoreDropIndexes { get; set; }
 		[DefaultValue(false)] public bool MappingIgnoreCase { get; set; }
 		public string TargetSchemaName { get; set; }
 	}
