@@ -34,16 +34,20 @@ namespace Devart.DbForge.Compare
 		public List<T> DroppedObjects { get; } = new List<T>();
 		public List<T> InconsistentObjects { get; } = new List<T>();
 
-		/// <summary>Pairs each source sub-object with a target one; each pair's difference goes to Differences (an equal one marked ignored).</summary>
+		/// <summary>
+		/// Pairs each source sub-object with a target one; each pair's difference goes to Differences (an equal one marked
+		/// ignored). A sub-object whose InsertMethodType is -1 or that ObjectSupported answers Ignored on its server is left
+		/// out; one whose InsertMethodType is 0 goes first in its added or dropped list.
+		/// </summary>
 		public void Analyze(ISchemaComparisonContext context)
 		{
-			List<T> targets = (TargetObjects?.OfType<T>() ?? Enumerable.Empty<T>()).ToList();
-			foreach (T source in SourceObjects?.OfType<T>() ?? Enumerable.Empty<T>())
+			List<T> targets = Compared(TargetObjects).ToList();
+			foreach (T source in Compared(SourceObjects))
 			{
 				T target = targets.FirstOrDefault(t => MappingAlgorithm(source, t, Differences, Options, NameConverter));
 				if (target == null)
 				{
-					AddedObjects.Add(source);
+					Insert(AddedObjects, source);
 					continue;
 				}
 				targets.Remove(target);
@@ -60,7 +64,19 @@ namespace Devart.DbForge.Compare
 				}
 				Differences?.Add(difference);
 			}
-			DroppedObjects.AddRange(targets);
+			targets.ForEach(target => Insert(DroppedObjects, target));
+		}
+
+		private IEnumerable<T> Compared(IEnumerable objects)
+			=> (objects?.OfType<T>() ?? Enumerable.Empty<T>()).Where(o => InsertMethodType?.Invoke(o, Options) != -1
+				&& ObjectSupported?.Invoke(o, o.ServerInformation, Options) != DbObjectCompatibility.Ignored);
+
+		private void Insert(List<T> list, T dbObject)
+		{
+			if (InsertMethodType?.Invoke(dbObject, Options) == 0)
+				list.Insert(0, dbObject);
+			else
+				list.Add(dbObject);
 		}
 	}
 
