@@ -211,6 +211,34 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void DeleteDropsTheNodesTriggersEventTriggerAndDatabase()
+		{
+			ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName),
+				"CREATE TRIGGER t2_row BEFORE UPDATE ON s18.t2 FOR EACH ROW EXECUTE FUNCTION s18.trg()",
+				"CREATE TRIGGER t2_statement AFTER INSERT ON s18.t2 FOR EACH STATEMENT EXECUTE FUNCTION s18.trg()",
+				"CREATE FUNCTION s18.evt() RETURNS event_trigger LANGUAGE plpgsql AS $$ BEGIN END $$",
+				"CREATE EVENT TRIGGER evt18 ON ddl_command_end EXECUTE FUNCTION s18.evt()");
+			db.Start();
+			List<DbObject> triggers = db.Find<PgSqlTable>("Table", "t2").Triggers.Cast<DbObject>().Concat(db.Database.GetCollection("DdlTrigger").Cast<DbObject>()).ToList();
+			Assert.Equal(new[] { "evt18", "t2_row", "t2_statement" }, triggers.Select(t => t.Name).OrderBy(n => n));
+			foreach (DbObject trigger in triggers)
+				Node(trigger).OnDelete(true);
+			Assert.Equal(0L, PgTestDatabase.Execute(db.DatabaseName,
+				"SELECT (SELECT count(*) FROM pg_trigger WHERE tgrelid = 's18.t2'::regclass AND NOT tgisinternal) + (SELECT count(*) FROM pg_event_trigger)"));
+			db.Start();
+			Assert.Empty(db.Find<PgSqlTable>("Table", "t2").Triggers);
+			Assert.Empty(db.Database.GetCollection("DdlTrigger"));
+
+			// A database is dropped from a session on the server's default database.
+			using (var other = new PgTestDatabase("p018_drop_"))
+			{
+				IDataConnectionSupport connection = other.Connect(db.Container);
+				Node(db.Container.Resolve<IDbObjectManager>(db.Container, connection, null).FindDatabase(other.Name, null)).OnDelete(true);
+				Assert.Equal(0L, PgTestDatabase.Execute("postgres", "SELECT count(*) FROM pg_database WHERE datname LIKE 'p018\\_drop\\_%'"));
+			}
+		}
+
+		[Fact]
 		public void SeveralNodesShareTheConnectionMenuUnlessOneIsADatabase()
 		{
 			var provider = (DataConnectionHierarchyPopupProvider)ServiceManager.CommandBars.GetPopupProvider(Type.GetType(Ui + "DataConnectionHierarchy, 018_DevartDbForgeDbObjectsUIPostgreS"));

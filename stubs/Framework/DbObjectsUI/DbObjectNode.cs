@@ -1,10 +1,11 @@
 // Stand-in for the database explorer's node classes (Devart.DbForge.DbObjectsUI): a node over a live object with
-// its icon, label, clipboard text, delete confirmation and drop, and the generic node kinds of tables, views,
-// routines, triggers, columns, constraints, indexes, parameters and connections that providers derive from, and the
-// node of an object in a dependency group.
+// its icon, label, clipboard text, delete confirmation and drop (a database's from the server's default database),
+// and the generic node kinds of tables, views, routines, triggers, columns, constraints, indexes, parameters and
+// connections that providers derive from, and the node of an object in a dependency group.
 namespace Devart.DbForge.DbObjectsUI
 {
 	using System.Windows.Forms;
+	using Devart.DbForge.Data;
 	using Devart.DbForge.DbObjects;
 	using Devart.Shell;
 
@@ -73,6 +74,30 @@ namespace Devart.DbForge.DbObjectsUI
 		}
 
 		protected override string ConfirmDropText => DbStringsRes.ConfirmDropDatabase;
+
+		/// <summary>
+		/// Runs the drop script from the server's default database (the connection's session leaves the dropped one), a
+		/// statement at a time: DROP DATABASE runs neither in that database nor with other statements in one query.
+		/// </summary>
+		protected override void DeleteObject(IOptionGroup options = null)
+		{
+			string script = DbObject.GetDropText(options, DbObject.ServerInformation);
+			IDataConnectionSupport connection = DbObject.ConnectionSupport;
+			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext().SetDatabase((string)DbObject.ServerInformation.GetProperty("DefaultDatabase")));
+			try
+			{
+				foreach (string statement in script.Split(new[] { ";" + System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries))
+					using (System.Data.IDbCommand command = ((IDatabaseConnection)locked).InnerConnection.CreateCommand())
+					{
+						command.CommandText = statement;
+						command.ExecuteNonQuery();
+					}
+			}
+			finally
+			{
+				connection.UnlockConnection(locked);
+			}
+		}
 	}
 
 	public class DbTableNode : DbObjectNode

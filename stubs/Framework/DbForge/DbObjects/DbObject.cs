@@ -1,6 +1,6 @@
 // Stand-in for the framework's live database object base (Devart.DbForge.DbObjects.DbObject) and the small
 // contracts around it: lazy sub-object collections filled by catalog reads, object creation from reader rows,
-// script actions and the create-action list that GetDdlText renders.
+// script actions and the create and drop action lists that GetDdlText and GetDropText render.
 using System.Data;
 using SchemaType = Devart.DbForge.SchemaType;
 
@@ -136,7 +136,11 @@ namespace Devart.DbForge.DbObjects
 				GetCreateActions(null, null, null, options, serverInformation, null).Select(a => a.ScriptView.GetActionScript(a, options, serverInformation)));
 		}
 
-		public virtual string GetDropText(IOptionGroup options, IServerInformation serverInformation) => null;
+		public virtual string GetDropText(IOptionGroup options, IServerInformation serverInformation)
+		{
+			return string.Join(Environment.NewLine,
+				GetDropActions(options, null, null, null).Select(a => a.ScriptView.GetActionScript(a, options, serverInformation)));
+		}
 
 		public abstract IDbObject CloneTo(IDbObject destinationObject);
 
