@@ -42,6 +42,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					return GetAlterAutoRefreshStatement((PgSqlMaterializedViewDifference)action.ScriptView, options, serverInformation);
 				case (int)PgSqlDbObjectDeltaType.Refresh:
 					return GetRefreshMaterializedView((PgSqlMaterializedViewDifference)action.ScriptView, options, serverInformation);
+				// The alter that changes in place what can be: the tablespace.
+				case (int)DbObjectDeltaType.Alter when ((PgSqlMaterializedViewDifference)action.ScriptView).ArePropertiesDifferent(PgSqlMaterializedViewDifference.TablespaceState):
+					return GetAlterTablespaceStatement((PgSqlMaterializedViewDifference)action.ScriptView, options, serverInformation);
 				default:
 					throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
 			}
@@ -57,8 +60,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					return DbObjectSR.DropMaterializedViews;
 				case (int)PgSqlDbObjectDeltaType.Refresh:
 					return DbObjectSR.RefreshMaterializedViews;
-				// Alter shares the summary of comment and auto-refresh changes, though
-				// GetActionScript has no Alter case.
+				// Alter shares the summary of comment and auto-refresh changes.
 				case (int)DbObjectDeltaType.Alter:
 				case (int)DbObjectDeltaType.ChangeComment:
 				case (int)PgSqlDbObjectDeltaType.AlterAutoRefresh:
@@ -285,6 +287,13 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			script.Append("\t").Append("AUTO REFRESH");
 			script.Append(" ").Append(sourceSchemaView.IsAutoRefresh ? "YES" : "NO");
 			return script.Append(";").ToString();
+		}
+
+		/// <summary>Moves the target view to the source's tablespace (the default one when the source names none).</summary>
+		private static string GetAlterTablespaceStatement(PgSqlMaterializedViewDifference diff, IOptionGroup options, IServerInformation serverInformation)
+		{
+			string tablespace = string.IsNullOrEmpty(diff.Source.Tablespace) ? "pg_default" : diff.Source.Tablespace;
+			return "ALTER MATERIALIZED VIEW " + diff.Target.GetFullName(diff.Target.Name, options, serverInformation) + " SET TABLESPACE " + tablespace + ";";
 		}
 
 		internal string GetRefreshMaterializedView(PgSqlMaterializedViewDifference diff, IOptionGroup options, IServerInformation serverInformation)

@@ -141,6 +141,13 @@ if (!string.Equals(first.Tablespace ?? string.Empty, second.Tablespace ?? string
 {
     propertyState[5] = DifferencePropertyStates.Alter;
 }
+
+// IgnoreTablespaces leaves the view's tablespace out of the comparison.
+if (DbForgeUtils.GetOptionValue(options, "IgnoreTablespaces", false))
+
+{
+    propertyState[5] = DifferencePropertyStates.Match;
+}
 // Columns
 
 DbColumnCollection columns = first.Columns;
