@@ -39,8 +39,14 @@ namespace Devart.DbForge.DbObjects
 		/// <summary>The schema-qualified name of the object under another name.</summary>
 		public virtual string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation = null)
 			=> string.IsNullOrEmpty(SchemaName) || ObjectType == "Schema" || ObjectType == "Database"
-				? NameConverter.Validate(name)
-				: NameConverter.Validate(SchemaName) + "." + NameConverter.Validate(name);
+				? ValidateName(name, options)
+				: ValidateName(SchemaName, options) + "." + ValidateName(name, options);
+
+		/// <summary>A name as DDL writes it: quoted where it needs quotes, or always with the QuoteObjectNames option.</summary>
+		protected string ValidateName(string name, IOptionGroup options)
+			=> DbForgeUtils.GetOptionValue(options, "QuoteObjectNames", false)
+				? "\"" + NameConverter.Validate(name, ValidateOptions.Unquote).Replace("\"", "\"\"") + "\""
+				: NameConverter.Validate(name);
 
 		public string GetNameWithSchema(IOptionGroup options = null) => GetFullName(Name, options, ServerInformation);
 

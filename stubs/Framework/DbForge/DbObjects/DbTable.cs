@@ -474,7 +474,7 @@ namespace Devart.DbForge.DbObjects
 		/// <summary>A column's full name is its table's full name and its own.</summary>
 		public override string GetFullName(string name, IOptionGroup options, IServerInformation serverInformation = null)
 			=> OwnerObject == null ? base.GetFullName(name, options, serverInformation)
-				: OwnerObject.GetFullName(OwnerObject.Name, options, serverInformation) + "." + NameConverter.Validate(name);
+				: OwnerObject.GetFullName(OwnerObject.Name, options, serverInformation) + "." + ValidateName(name, options);
 
 		public override void CopyTo(DbObject o, bool copyOwner)
 		{
