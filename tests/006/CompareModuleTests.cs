@@ -264,38 +264,71 @@ namespace Tests.Part006
 		}
 
 		[Fact]
-		public void TheOptionsPageOffersTheTriggerAndSequenceOptionsTheComparisonReadsAndTheSavedDocumentKeepsThem()
+		public void TheOptionsPageOffersTheOptionsTheComparisonReadsWhichTakeEffectAndTheSavedDocumentKeepsThem()
 		{
-			using (var source = new PgTestDatabase("sct_src_"))
-			using (var target = new PgTestDatabase("sct_tgt_"))
-			using (MainWindow window = Window(source))
+			// a tablespace in a folder that the server makes beside its data folder
+			string tablespace = "sc_ts_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			string folder = System.IO.Path.GetDirectoryName((string)PgTestDatabase.Execute("postgres", "SHOW data_directory")) + "/" + tablespace;
+			PgTestDatabase.Execute("postgres", $"COPY (SELECT 1) TO PROGRAM 'mkdir {folder}'", $"CREATE TABLESPACE {tablespace} LOCATION '{folder}'");
+			try
 			{
-				const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int);";
-				source.RunScript(common + "CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10;");
-				target.RunScript(common + "CREATE SEQUENCE s;");
-				string[] names = null;
-				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options =>
+				using (var source = new PgTestDatabase("sct_src_"))
+				using (var target = new PgTestDatabase("sct_tgt_"))
+				using (MainWindow window = Window(source))
 				{
-					var grid = System.ComponentModel.TypeDescriptor.GetProperties(options);
-					names = grid.Cast<System.ComponentModel.PropertyDescriptor>().Select(p => p.Name).ToArray();
-					grid["IgnoreTableDMLTriggers"].SetValue(options, true);
-					grid["IgnoreSequencesCache"].SetValue(options, true);
-				}));
-				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
-				Assert.Subset(names.ToHashSet(), new[] { "IgnoreSequencesCycle", "IgnoreSequencesMinValue", "IgnoreConstraintsNames" }.ToHashSet());
-				Assert.DoesNotContain("IgnoreTriggers", names);
-				var control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
-				Assert.Equal(new[] { "Equal|Table|public.g|public.g" }, Row(control, "public.g"));
-				Assert.Equal(new[] { "Equal|Sequence|public.s|public.s" }, Row(control, "public.s"));
+					const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int);";
+					source.RunScript(common + $"CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10; CREATE MATERIALIZED VIEW mv TABLESPACE {tablespace} AS SELECT 1 AS one;");
+					target.RunScript(common + "CREATE SEQUENCE s; CREATE MATERIALIZED VIEW mv AS SELECT 1 AS one;");
+					string[] names = null;
+					OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options =>
+					{
+						var grid = System.ComponentModel.TypeDescriptor.GetProperties(options);
+						names = grid.Cast<System.ComponentModel.PropertyDescriptor>().Select(p => p.Name).ToArray();
+						grid["IgnoreTableDMLTriggers"].SetValue(options, true);
+						grid["IgnoreSequencesCache"].SetValue(options, true);
+						grid["IgnoreTablespaces"].SetValue(options, true);
+					}));
+					Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
+					Assert.Subset(names.ToHashSet(), new[] { "IgnoreSequencesCycle", "IgnoreSequencesMinValue", "IgnoreConstraintsNames" }.ToHashSet());
+					Assert.DoesNotContain("IgnoreTriggers", names);
+					var control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
+					Assert.Equal(new[] { "Equal|Table|public.g|public.g" }, Row(control, "public.g"));
+					Assert.Equal(new[] { "Equal|Sequence|public.s|public.s" }, Row(control, "public.s"));
+					Assert.Equal(new[] { "Equal|MaterializedView|public.mv|public.mv" }, Row(control, "public.mv"));
 
-				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), source.Name + ".scomp");
-				control.Document.SaveAs(file);
-				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
-				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
-				System.IO.File.Delete(file);
-				IOptionGroup kept = ((DatabaseComparison)reopened.Comparison).Options;
-				Assert.True(kept.GetValue<bool>("IgnoreTableDMLTriggers") && kept.GetValue<bool>("IgnoreSequencesCache"));
-				window.Close();
+					string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), source.Name + ".scomp");
+					control.Document.SaveAs(file);
+					Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+					var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
+					System.IO.File.Delete(file);
+					IOptionGroup kept = ((DatabaseComparison)reopened.Comparison).Options;
+					Assert.True(kept.GetValue<bool>("IgnoreTableDMLTriggers") && kept.GetValue<bool>("IgnoreSequencesCache"));
+
+					// With Quote object names on, the view differs in its tablespace and the script (names quoted) moves it.
+					OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target,
+						options: options => System.ComponentModel.TypeDescriptor.GetProperties(options)["QuoteObjectNames"].SetValue(options, true)));
+					Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
+					control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
+					Assert.Equal(new[] { "Different|MaterializedView|public.mv|public.mv" }, Row(control, "public.mv"));
+					string script = System.IO.Path.GetTempFileName();
+					OnDialog<SchemaSynchronizationWizard>(wizard =>
+					{
+						wizard.GetPage<DatabaseSynchronizationOutputPage>().FileName = script;
+						wizard.Finish();
+					});
+					control.Synchronize();
+					string text = System.IO.File.ReadAllText(script);
+					System.IO.File.Delete(script);
+					Assert.Contains($"ALTER MATERIALIZED VIEW \"public\".\"mv\" SET TABLESPACE {tablespace};", text);
+					target.RunScript(text);
+					control.ShowObjects(true);
+					Assert.All(control.ObjectsView.Items.Cast<ListViewItem>(), i => Assert.Equal("Equal", i.Text));
+					window.Close();
+				}
+			}
+			finally
+			{
+				PgTestDatabase.Execute("postgres", $"DROP TABLESPACE IF EXISTS {tablespace}");
 			}
 		}
 
