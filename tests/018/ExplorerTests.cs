@@ -229,10 +229,12 @@ namespace Tests.Part018
 			Assert.Empty(db.Find<PgSqlTable>("Table", "t2").Triggers);
 			Assert.Empty(db.Database.GetCollection("DdlTrigger"));
 
-			// A database is dropped from a session on the server's default database.
+			// A database is dropped from a session on the server's default database, also by a connection that pools its
+			// sessions (as the main window's do): the one it leaves on the database does not refuse the drop.
 			using (var other = new PgTestDatabase("p018_drop_"))
 			{
-				IDataConnectionSupport connection = other.Connect(db.Container);
+				IDataConnectionSupport connection = new PgSqlDataConnectionSupport(new DataConnectionModel(
+					PgTestDatabase.ConnectionString(other.Name).Replace(";Pooling=false", ""), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
 				Node(db.Container.Resolve<IDbObjectManager>(db.Container, connection, null).FindDatabase(other.Name, null)).OnDelete(true);
 				Assert.Equal(0L, PgTestDatabase.Execute("postgres", "SELECT count(*) FROM pg_database WHERE datname LIKE 'p018\\_drop\\_%'"));
 			}

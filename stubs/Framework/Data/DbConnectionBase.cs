@@ -50,6 +50,9 @@ namespace Devart.Common
 
     public DbConnectionOptions GetConnectionOptions() { return GetOptions(); }
 
+    /// <summary>The provider's pool manager, which keeps the idle sessions.</summary>
+    internal DbConnectionPoolManager Pools { get { return poolManager; } }
+
     public DbConnectionInternal GetInternalConnection() { return internalConnection; }
 
     public override void Open()

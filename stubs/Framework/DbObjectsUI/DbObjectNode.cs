@@ -76,8 +76,9 @@ namespace Devart.DbForge.DbObjectsUI
 		protected override string ConfirmDropText => DbStringsRes.ConfirmDropDatabase;
 
 		/// <summary>
-		/// Runs the drop script from the server's default database (the connection's session leaves the dropped one), a
-		/// statement at a time: DROP DATABASE runs neither in that database nor with other statements in one query.
+		/// Runs the drop script from the server's default database (the connection leaves the dropped one, and the idle
+		/// sessions the connection pool keeps, the one it left among them, are closed), a statement at a time: DROP DATABASE
+		/// runs neither in that database nor with other statements in one query.
 		/// </summary>
 		protected override void DeleteObject(IOptionGroup options = null)
 		{
@@ -86,6 +87,7 @@ namespace Devart.DbForge.DbObjectsUI
 			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext().SetDatabase((string)DbObject.ServerInformation.GetProperty("DefaultDatabase")));
 			try
 			{
+				(((IDatabaseConnection)locked).InnerConnection as Devart.Common.DbConnectionBase)?.Pools.ClearAllPools(false);
 				foreach (string statement in script.Split(new[] { ";" + System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries))
 					using (System.Data.IDbCommand command = ((IDatabaseConnection)locked).InnerConnection.CreateCommand())
 					{
