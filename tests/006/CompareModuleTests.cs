@@ -276,9 +276,9 @@ namespace Tests.Part006
 				using (var target = new PgTestDatabase("sct_tgt_"))
 				using (MainWindow window = Window(source))
 				{
-					const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int);";
-					source.RunScript(common + $"CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10; CREATE MATERIALIZED VIEW mv TABLESPACE {tablespace} AS SELECT 1 AS one;");
-					target.RunScript(common + "CREATE SEQUENCE s; CREATE MATERIALIZED VIEW mv AS SELECT 1 AS one;");
+					const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int, v int);";
+					source.RunScript(common + $"CREATE INDEX g_ix ON g (id, v); CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10; CREATE MATERIALIZED VIEW mv TABLESPACE {tablespace} AS SELECT 1 AS one;");
+					target.RunScript(common + "CREATE INDEX g_ix ON g (v, id); CREATE SEQUENCE s; CREATE MATERIALIZED VIEW mv AS SELECT 1 AS one;");
 					string[] names = null;
 					OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options =>
 					{
@@ -287,6 +287,7 @@ namespace Tests.Part006
 						grid["IgnoreTableDMLTriggers"].SetValue(options, true);
 						grid["IgnoreSequencesCache"].SetValue(options, true);
 						grid["IgnoreTablespaces"].SetValue(options, true);
+						grid["IgnoreColumnOrderInIndexes"].SetValue(options, true);
 					}));
 					Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
 					Assert.Subset(names.ToHashSet(), new[] { "IgnoreSequencesCycle", "IgnoreSequencesMinValue", "IgnoreConstraintsNames" }.ToHashSet());

@@ -116,7 +116,10 @@ namespace Devart.DbForge.DbObjects
 
 	public static partial class DifferenceUtils
 	{
-		/// <summary>Same column names in the same order (a column renamed in <paramref name="differences"/> counts by its source name).</summary>
+		/// <summary>
+		/// Same column names in the same order, or in any order with the IgnoreColumnOrderInIndexes option (a column
+		/// renamed in <paramref name="differences"/> counts by its source name).
+		/// </summary>
 		public static bool AreIndexesEqualByColumns(DbObject x, DbObject y, IDbColumnCollection a, IDbColumnCollection b, IList<IDbDifference> differences,
 			ISchemaObjectNameConverter nameConverter, IOptionGroup options)
 		{
@@ -125,12 +128,15 @@ namespace Devart.DbForge.DbObjects
 			if (namesA.Count != namesB.Count)
 				return false;
 			var comparer = new NameComparer(nameConverter, options);
-			for (int i = 0; i < namesA.Count; i++)
+			bool Matches(string nameA, string nameB)
 			{
-				string renamed = differences?.FirstOrDefault(d => d?.Target != null && comparer.AreNamesEqual(d.Target.Name, namesB[i]) && d.Source != null)?.Source.Name;
-				if (!comparer.AreNamesEqual(namesA[i], namesB[i]) && !comparer.AreNamesEqual(namesA[i], renamed))
-					return false;
+				string renamed = differences?.FirstOrDefault(d => d?.Target != null && comparer.AreNamesEqual(d.Target.Name, nameB) && d.Source != null)?.Source.Name;
+				return comparer.AreNamesEqual(nameA, nameB) || comparer.AreNamesEqual(nameA, renamed);
 			}
+			bool anyOrder = DbForgeUtils.GetOptionValue(options, "IgnoreColumnOrderInIndexes", false);
+			for (int i = 0; i < namesA.Count; i++)
+				if (!Matches(namesA[i], namesB[i]) && !(anyOrder && namesB.Any(nameB => Matches(namesA[i], nameB))))
+					return false;
 			return true;
 		}
 	}
