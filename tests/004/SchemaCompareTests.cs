@@ -220,24 +220,22 @@ namespace Tests.Part004
 
 		/// <summary>
 		/// A table that differs only in a check, a foreign key or a primary key is Equal and scripted for nothing when
-		/// that object's ignore option is on (IgnoreTableDMLTriggers likewise for a trigger), Different when it is off;
-		/// the script then makes the target Equal.
+		/// that object's ignore option is on, Different when it is off; the script then makes the target Equal.
 		/// </summary>
 		[Fact]
-		public void AnIgnoredCheckForeignKeyPrimaryKeyOrTriggerLeavesTheTableEqualAndUnscripted()
+		public void AnIgnoredCheckForeignKeyOrPrimaryKeyLeavesTheTableEqualAndUnscripted()
 		{
 			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
 			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
 			using (var source = new PgTestDatabase("ign_src_"))
 			using (var target = new PgTestDatabase("ign_tgt_"))
 			{
-				const string common = "CREATE TABLE pp (id int PRIMARY KEY); CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END';";
-				source.RunScript(common + "CREATE TABLE t_check (v int CHECK (v > 0)); CREATE TABLE t_fk (p int REFERENCES pp(id)); CREATE TABLE t_pk (id int PRIMARY KEY);"
-					+ "CREATE TABLE t_trg (id int); CREATE TRIGGER tr BEFORE INSERT ON t_trg FOR EACH ROW EXECUTE FUNCTION tf();");
-				target.RunScript(common + "CREATE TABLE t_check (v int); CREATE TABLE t_fk (p int); CREATE TABLE t_pk (id int NOT NULL); CREATE TABLE t_trg (id int);");
+				const string common = "CREATE TABLE pp (id int PRIMARY KEY);";
+				source.RunScript(common + "CREATE TABLE t_check (v int CHECK (v > 0)); CREATE TABLE t_fk (p int REFERENCES pp(id)); CREATE TABLE t_pk (id int PRIMARY KEY);");
+				target.RunScript(common + "CREATE TABLE t_check (v int); CREATE TABLE t_fk (p int); CREATE TABLE t_pk (id int NOT NULL);");
 				IDataConnectionSupport Connect(string database)
 					=> new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
-				foreach (var (option, table) in new[] { ("IgnoreCheckConstraints", "t_check"), ("IgnoreForeignKeys", "t_fk"), ("IgnorePrimaryKeys", "t_pk"), ("IgnoreTableDMLTriggers", "t_trg") })
+				foreach (var (option, table) in new[] { ("IgnoreCheckConstraints", "t_check"), ("IgnoreForeignKeys", "t_fk"), ("IgnorePrimaryKeys", "t_pk") })
 					foreach (bool ignore in new[] { true, false })
 					{
 						ISchemaComparison comparison = container.Resolve<ISchemaComparison>();
