@@ -276,9 +276,9 @@ namespace Tests.Part006
 				using (var target = new PgTestDatabase("sct_tgt_"))
 				using (MainWindow window = Window(source))
 				{
-					const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int, v int);";
-					source.RunScript(common + $"CREATE INDEX g_ix ON g (id, v); CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10; CREATE MATERIALIZED VIEW mv TABLESPACE {tablespace} AS SELECT 1 AS one;");
-					target.RunScript(common + "CREATE INDEX g_ix ON g (v, id); CREATE SEQUENCE s; CREATE MATERIALIZED VIEW mv AS SELECT 1 AS one;");
+					const string common = "CREATE FUNCTION tf() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RETURN NEW; END'; CREATE TABLE g (id int, v int); CREATE TABLE p (a int, b int, PRIMARY KEY (a, b));";
+					source.RunScript(common + $"CREATE TABLE f (a int, b int, CONSTRAINT f_fk FOREIGN KEY (a, b) REFERENCES p (a, b)); CREATE INDEX g_ix ON g (id, v); CREATE TRIGGER g_trg BEFORE INSERT ON g FOR EACH ROW EXECUTE FUNCTION tf(); CREATE SEQUENCE s CACHE 10; CREATE MATERIALIZED VIEW mv TABLESPACE {tablespace} AS SELECT 1 AS one;");
+					target.RunScript(common + "CREATE TABLE f (a int, b int, CONSTRAINT f_fk FOREIGN KEY (b, a) REFERENCES p (a, b)); CREATE INDEX g_ix ON g (v, id); CREATE SEQUENCE s; CREATE MATERIALIZED VIEW mv AS SELECT 1 AS one;");
 					string[] names = null;
 					OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, options: options =>
 					{
@@ -294,6 +294,8 @@ namespace Tests.Part006
 					Assert.DoesNotContain("IgnoreTriggers", names);
 					var control = (ComparisonControl<SchemaComparisonObject>)window.Documents.SelectedTab.Controls[0];
 					Assert.Equal(new[] { "Equal|Table|public.g|public.g" }, Row(control, "public.g"));
+					// a foreign key's columns pair with the referenced ones by position: their order counts all the same
+					Assert.Equal(new[] { "Different|Table|public.f|public.f" }, Row(control, "public.f"));
 					Assert.Equal(new[] { "Equal|Sequence|public.s|public.s" }, Row(control, "public.s"));
 					Assert.Equal(new[] { "Equal|MaterializedView|public.mv|public.mv" }, Row(control, "public.mv"));
 

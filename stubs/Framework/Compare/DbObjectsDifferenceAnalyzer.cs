@@ -117,8 +117,9 @@ namespace Devart.DbForge.DbObjects
 	public static partial class DifferenceUtils
 	{
 		/// <summary>
-		/// Same column names in the same order, or in any order with the IgnoreColumnOrderInIndexes option (a column
-		/// renamed in <paramref name="differences"/> counts by its source name).
+		/// Same column names in the same order, or in any order with the IgnoreColumnOrderInIndexes option, except for a
+		/// foreign key, whose columns pair with its referenced columns by position (a column renamed in
+		/// <paramref name="differences"/> counts by its source name).
 		/// </summary>
 		public static bool AreIndexesEqualByColumns(DbObject x, DbObject y, IDbColumnCollection a, IDbColumnCollection b, IList<IDbDifference> differences,
 			ISchemaObjectNameConverter nameConverter, IOptionGroup options)
@@ -133,7 +134,7 @@ namespace Devart.DbForge.DbObjects
 				string renamed = differences?.FirstOrDefault(d => d?.Target != null && comparer.AreNamesEqual(d.Target.Name, nameB) && d.Source != null)?.Source.Name;
 				return comparer.AreNamesEqual(nameA, nameB) || comparer.AreNamesEqual(nameA, renamed);
 			}
-			bool anyOrder = DbForgeUtils.GetOptionValue(options, "IgnoreColumnOrderInIndexes", false);
+			bool anyOrder = !(x is IDbForeignKey) && DbForgeUtils.GetOptionValue(options, "IgnoreColumnOrderInIndexes", false);
 			for (int i = 0; i < namesA.Count; i++)
 				if (!Matches(namesA[i], namesB[i]) && !(anyOrder && namesB.Any(nameB => Matches(namesA[i], nameB))))
 					return false;
