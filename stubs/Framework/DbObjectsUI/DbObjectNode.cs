@@ -87,9 +87,10 @@ namespace Devart.DbForge.DbObjectsUI
 			IDbConnectionExtension locked = connection.LockConnection(new LockConnectionContext().SetDatabase((string)DbObject.ServerInformation.GetProperty("DefaultDatabase")));
 			try
 			{
-				(((IDatabaseConnection)locked).InnerConnection as Devart.Common.DbConnectionBase)?.Pools.ClearAllPools(false);
+				System.Data.IDbConnection session = ((IDatabaseConnection)locked).InnerConnection;
+				(session as Devart.Common.DbConnectionBase)?.Pools.ClearAllPools(false);
 				foreach (string statement in script.Split(new[] { ";" + System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries))
-					using (System.Data.IDbCommand command = ((IDatabaseConnection)locked).InnerConnection.CreateCommand())
+					using (System.Data.IDbCommand command = session.CreateCommand())
 					{
 						command.CommandText = statement;
 						command.ExecuteNonQuery();
