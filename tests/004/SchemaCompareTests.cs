@@ -252,6 +252,36 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A foreign key that differs only in its name (fk_a against fk_b) pairs with the target's and is Equal, scripted
+		/// for nothing, under IgnoreConstraintsNames; without the option the script makes the target Equal.
+		/// </summary>
+		[Fact]
+		public void AForeignKeyDifferingOnlyInItsNameIsEqualUnderIgnoreConstraintsNames()
+		{
+			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
+			using (var source = new PgTestDatabase("fkn_src_"))
+			using (var target = new PgTestDatabase("fkn_tgt_"))
+			{
+				const string tables = "CREATE TABLE pp (id int PRIMARY KEY); CREATE TABLE c (p int, CONSTRAINT {0} FOREIGN KEY (p) REFERENCES pp(id));";
+				source.RunScript(string.Format(tables, "fk_a"));
+				target.RunScript(string.Format(tables, "fk_b"));
+				IDataConnectionSupport Connect(string database)
+					=> new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				ISchemaComparison comparison = container.Resolve<ISchemaComparison>();
+				comparison.SourceProvider = new PgSqlDatabaseMetadataProvider(source.Name, Connect(source.Name));
+				comparison.TargetProvider = new PgSqlDatabaseMetadataProvider(target.Name, Connect(target.Name));
+				((DatabaseComparison)comparison).Options.SetValue("IgnoreConstraintsNames", true);
+				comparison.Compare();
+				Assert.Equal(ComparisonState.Equal, comparison.ComparisonObjects.Single(o => o.Source?.Name == "c").State);
+				var synchronization = container.Resolve<ISchemaSynchronization>();
+				synchronization.Initialize(comparison);
+				Assert.DoesNotContain("fk_", synchronization.GetScript());
+				Assert.Contains("fk_a", SyncAndCompareEqual(source, target));
+			}
+		}
+
 		[Fact]
 		public void PrivilegesAreSynchronizedWithIgnorePermissionsOffOnly()
 		{

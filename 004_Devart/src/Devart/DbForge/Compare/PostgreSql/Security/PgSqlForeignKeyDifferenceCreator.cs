@@ -92,11 +92,12 @@ var ignoreFKActions = DbForgeUtils.GetOptionValue<bool>(this.options, "IgnoreFor
 
 var nameComparer = new NameComparer(this.NameConverter, this.options);
 
-// Indices 5 and 6 (delete and update actions) become ignorable when IgnoreForeignKeyActions is
-// set; the delete check combines the rule text with the delete-rule column list.
+// Index 0 (name) becomes ignorable when IgnoreConstraintsNames is set, indices 5 and 6 (delete and
+// update actions) when IgnoreForeignKeyActions is set; the delete check combines the rule text with
+// the delete-rule column list.
 var properties = this.CreatePropertyResolver<PgSqlForeignKey>(source, target, 12)
 
-.CompareWith(0, (x, y) => this.NameComparer.AreNamesEqual(x.Name, y.Name), null)
+.CompareWith(0, (x, y) => this.NameComparer.AreNamesEqual(x.Name, y.Name), () => DbForgeUtils.GetOptionValue<bool>(this.options, "IgnoreConstraintsNames", false))
 
 .CompareWith(9, (x, y) => DifferenceUtils.AreIndexesEqualByColumns(x, y, (x as IDbColumnsContainer).Columns, (y as IDbColumnsContainer).Columns, details, this.NameConverter, this.options), null)
 
