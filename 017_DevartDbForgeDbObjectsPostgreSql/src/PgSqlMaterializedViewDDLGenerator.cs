@@ -267,7 +267,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			}
 
 			return new PgSqlCommentHelper(objectNameConverter)
-				.GetCommentScript("VIEW", objectNameConverter.Validate(name), comment);
+				.GetCommentScript("MATERIALIZED VIEW", objectNameConverter.Validate(name), comment);
 		}
 
 		/// <summary>

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 using Devart.DbForge.Compare;
 
@@ -111,6 +112,22 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			}
 		}
 
+		// Custom is this view's rebuild: it is dropped and created again from the source.
+		protected override RebuildType GetRebuildType(IList<ScriptAction> removeDependenciesActions)
+		{
+			return RebuildType == RebuildType.Custom ? RebuildType.DropCreate : RebuildType;
+		}
+
+		// The drop takes the view's indexes along: the source's are created again (its create brings
+		// its comment and, read from the source's side, its grants).
+		protected override List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
+		{
+			options?.SetValue("IsTarget", false);
+			List<ScriptAction> actions = base.GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context);
+			AddCreateActions(actions, Source.Indexes.Cast<DbIndex>(), detachedActions, context);
+			return actions;
+		}
+
 		protected override void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
 		{
 			base.AddSyncActions(actions, removeDependenciesActions, invalidDependencies, detachedActions, context);
@@ -133,7 +150,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					actions.AddRange(colScriptActions);
 			}
 
-			// Rename and query alter come last, after all column steps.
+			// Rename comes last, after all column steps (a query change rebuilds the view instead, see GetRebuildType).
 			if (ArePropertiesDifferent(false, NameState))
 				actions.Add(new ScriptAction(RenameActionType, ScriptActionCategory.PgSql, this));
 			if (ArePropertiesDifferent(false, SqlQueryState))

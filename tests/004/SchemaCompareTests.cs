@@ -338,6 +338,25 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A materialized view whose query changed is dropped and created again from the source, its index and comment
+		/// with it (privileges compared): it then holds the source query's rows.
+		/// </summary>
+		[Fact]
+		public void AMaterializedViewWhoseQueryChangedIsCreatedAgain()
+		{
+			using (var source = new PgTestDatabase("mv_src_"))
+			using (var target = new PgTestDatabase("mv_tgt_"))
+			{
+				const string table = "CREATE TABLE t (id int); INSERT INTO t VALUES (1), (2);", more = "CREATE INDEX mv_ix ON mv (id); COMMENT ON MATERIALIZED VIEW mv IS 'note';";
+				source.RunScript(table + "CREATE MATERIALIZED VIEW mv AS SELECT id FROM t WHERE id > 1;" + more);
+				target.RunScript(table + "CREATE MATERIALIZED VIEW mv AS SELECT id FROM t;" + more);
+				Assert.Contains("DROP MATERIALIZED VIEW", SyncAndCompareEqual(source, target, "/ip:false"));
+				Assert.Equal("2 mv_ix note", PgTestDatabase.Execute(target.Name,
+					"SELECT string_agg(id::text, ',') || ' ' || (SELECT indexname FROM pg_indexes WHERE tablename = 'mv') || ' ' || obj_description('mv'::regclass) FROM mv"));
+			}
+		}
+
 		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{
