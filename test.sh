@@ -37,6 +37,10 @@ stop() {
   as_pg "$pgbin/pg_ctl" -D "$pgdir/data" -m immediate stop >/dev/null 2>&1 || true; rm -rf "$pgdir"; }
 trap stop EXIT
 export PGTEST_CONNECTION="Host=127.0.0.1;Port=$port;User Id=postgres;Password=postgres;Database=postgres"
+# A settings folder of the run's own (Mono's application data), removed with the cluster: the user's settings and
+# connections are left alone.
+export XDG_CONFIG_HOME="$pgdir/cfg"
+mkdir -p "$XDG_CONFIG_HOME"
 # A throwaway OpenSSH server on a local port for the SSH tunnel tests: a throwaway user signs in by password or key.
 if [ "$(id -u)" = 0 ]; then
   sshport=${PGTEST_SSH_PORT:-55422}

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.CommonServices.Connections;
@@ -102,6 +103,19 @@ namespace Tests.Part029
 			Assert.False(Cancelled("DELETE FROM t;"));
 			Assert.True(Cancelled("DELETE FROM t;", category: Sandbox));
 			Assert.True(Cancelled("DROP TABLE t;"));
+		}
+
+		[Fact]
+		public void AStoredRuleOfNoCategoryIdIsPassedOverAndTheOtherCategoriesRulesApply()
+		{
+			// a hand-edited settings file names a category instead of its id
+			Directory.CreateDirectory(Path.GetDirectoryName(OptionService.SettingsFile));
+			new XElement("Options", new XElement("Group", new XAttribute("Id", "ExecutionWarningsOptions"), new XElement("Option",
+				new XAttribute("Name", "CategoryRules"), new XAttribute("Value", "production:Drop;" + Production + ":Truncate")))).Save(OptionService.SettingsFile);
+			Start("ExecutionListener", "ExecutionWarnings");
+			Answer(1);
+			Assert.False(Cancelled("DELETE FROM t;"));
+			Assert.True(Cancelled("TRUNCATE t;"));
 		}
 
 		[Fact]

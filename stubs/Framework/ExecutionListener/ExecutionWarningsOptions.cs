@@ -17,14 +17,15 @@ namespace Devart.DbForge.ExecutionListener.ExecutionWarnings
 
 		public int MaxScriptSize { get; set; } = 1024;
 
-		/// <summary>The rules per category as the settings file keeps them: "category:rule,rule", the categories joined by ';'.</summary>
+		/// <summary>The rules per category as the settings file keeps them: "category:rule,rule", the categories joined by ';' (one
+		/// whose category is no id is passed over).</summary>
 		[Persistent]
 		public string CategoryRules
 		{
 			get => string.Join(";", rules.Select(r => r.Key + ":" + string.Join(",", r.Value)));
 			set
 			{
-				foreach (string[] category in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Split(':')))
+				foreach (string[] category in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Split(':')).Where(c => Guid.TryParse(c[0], out _)))
 					SetCategoryRules(Guid.Parse(category[0]), category.Last().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
 			}
 		}

@@ -70,14 +70,9 @@ namespace Devart.Shell
 		/// <summary>The group with the values the settings file stores for its id.</summary>
 		private static IOptionGroup Load(string id, IOptionGroup group)
 		{
-			try
-			{
-				OptionGroupValues.Apply(Stored().Elements("Group").FirstOrDefault(g => (string)g.Attribute("Id") == id), group, Persistent);
-			}
-			catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
-			{
-				// a value the group cannot take is left at its default
-			}
+			// a value the group cannot take is left at its default, the group's other values are set
+			OptionGroupValues.Apply(Stored().Elements("Group").FirstOrDefault(g => (string)g.Attribute("Id") == id), group, Persistent,
+				e => e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException);
 			return group;
 		}
 
@@ -125,8 +120,11 @@ namespace Devart.Shell
 				? new XElement("Option", new XAttribute("Name", m.Name), new XAttribute("Value", Convert.ToString(ValueOf(m, group), CultureInfo.InvariantCulture) ?? string.Empty))
 				: new XElement("Option", new XAttribute("Name", m.Name), ToXml(ValueOf(m, group), "Option", stored).Elements())));
 
-		/// <summary>Sets the group's members that <paramref name="stored"/> picks to the values the element (of <see cref="ToXml"/>) has for them.</summary>
-		public static void Apply(XElement options, object group, Func<MemberInfo, bool> stored)
+		/// <summary>
+		/// Sets the group's members that <paramref name="stored"/> picks to the values the element (of <see cref="ToXml"/>) has for them;
+		/// a member whose value fails with an exception that <paramref name="skip"/> accepts (a setter's own, unwrapped) is left as it was.
+		/// </summary>
+		public static void Apply(XElement options, object group, Func<MemberInfo, bool> stored, Func<Exception, bool> skip = null)
 		{
 			if (options == null || group == null)
 				return;
@@ -137,15 +135,21 @@ namespace Devart.Shell
 					Type type = TypeOf(member);
 					if (!IsValue(type))
 					{
-						Apply(option, ValueOf(member, group), stored);
+						Apply(option, ValueOf(member, group), stored, skip);
 						continue;
 					}
 					string value = (string)option.Attribute("Value");
-					object typed = type.IsEnum ? Enum.Parse(type, value) : type == typeof(string) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-					if (member is PropertyInfo property)
-						property.SetValue(group, typed);
-					else
-						((FieldInfo)member).SetValue(group, typed);
+					try
+					{
+						object typed = type.IsEnum ? Enum.Parse(type, value) : type == typeof(string) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+						if (member is PropertyInfo property)
+							property.SetValue(group, typed);
+						else
+							((FieldInfo)member).SetValue(group, typed);
+					}
+					catch (Exception e) when (skip != null && skip(e is TargetInvocationException t ? t.InnerException : e))
+					{
+					}
 				}
 		}
 
