@@ -1,6 +1,7 @@
 // Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
-// of the program's connection list (and of those added later), each node with its popup menu; its DataGenerator entry
-// opens a data generation document on the node's database, its NewSqlDocument entry a SQL document on it.
+// of the program's connection list (and of those added later), each node with its popup menu (an entry whose status is
+// Invisible left out, a Disabled one greyed); its DataGenerator entry opens a data generation document on the node's
+// database, its NewSqlDocument entry a SQL document on it.
 namespace Devart.Shell.Host
 {
 	using System;
@@ -71,11 +72,14 @@ namespace Devart.Shell.Host
 				foreach (PopupCommand command in popup.Commands)
 				{
 					string name = command.Name;
+					CommandStatus status = popup.QueryStatus(name, node);
+					if (status == CommandStatus.Invisible)
+						continue;
 					// an entry whose parent is not there yet gets that parent as a submenu (e.g. TasksMenu)
 					if (command.ParentName != null && !menu.Items.ContainsKey(command.ParentName))
 						menu.Items.Add(new ToolStripMenuItem(command.ParentName) { Name = command.ParentName });
 					var items = command.ParentName == null ? menu.Items : ((ToolStripMenuItem)menu.Items[command.ParentName]).DropDownItems;
-					items.Add(new ToolStripMenuItem(name, null, (s, e) => Invoke(popup, name, item), name));
+					items.Add(new ToolStripMenuItem(name, null, (s, e) => Invoke(popup, name, item), name) { Enabled = status != CommandStatus.Disabled });
 				}
 				item.ContextMenuStrip = menu;
 			}

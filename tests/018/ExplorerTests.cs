@@ -325,6 +325,20 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void InTheMainWindowAViewsColumnGreysDeleteWhileATablesColumnOffersIt()
+		{
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode schema = Child(Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName), "s18");
+				bool CanDelete(string folder, string owner) => Child(Child(Child(Child(schema, folder), owner), "Columns"), "id").ContextMenuStrip.Items["Delete"].Enabled;
+				Assert.False(CanDelete("Views", "v"));
+				Assert.True(CanDelete("Tables", "t1"));
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");

@@ -55,7 +55,8 @@ namespace Devart.DbForge.DbObjectsUI
 			}
 			RegisterCommandInfo(CommandPrefix + "Delete", CommandGroup, 900, CommandBarControlType.Button);
 			RegisterCommandHandlers(CommandPrefix + "Refresh", CommandGroup, (ICommand command, ref CommandStatus status, object param) => Refresh(param), null);
-			RegisterCommandHandlers(CommandPrefix + "Delete", CommandGroup, (ICommand command, ref CommandStatus status, object param) => Delete(param), null);
+			RegisterCommandHandlers(CommandPrefix + "Delete", CommandGroup, (ICommand command, ref CommandStatus status, object param) => Delete(param),
+				(ICommand command, ref CommandStatus status, object param) => status = PopupProviderUtils.GetNodes(param).Any(n => n.CanDeleteNode) ? CommandStatus.Enabled : CommandStatus.Disabled);
 		}
 
 		/// <summary>Forgets what was read below the selected objects, so that their nodes read it again.</summary>
@@ -216,9 +217,9 @@ namespace Devart.DbForge.DbObjectsUI
 
 	public static class CommonPopupProviderUtils
 	{
-		/// <summary>The wizard can start for a single selected object of a live connection.</summary>
+		/// <summary>The wizard can start for a single selected object of a live connection, or a connection's root node.</summary>
 		public static void CanShowDataGeneratorWizard(ICommand command, ref CommandStatus status, object param)
-			=> status = PopupProviderUtils.GetDbObjects(param).Count() == 1 ? CommandStatus.Enabled : CommandStatus.Disabled;
+			=> status = param is ConnectionNode || PopupProviderUtils.GetDbObjects(param).Count() == 1 ? CommandStatus.Enabled : CommandStatus.Disabled;
 	}
 
 	public static class PopupProviderUtils
