@@ -1,6 +1,7 @@
 // Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
-// of the program's connection list (and of those added later), each node with its popup menu; its DataGenerator entry
-// opens a data generation document on the node's database, its NewSqlDocument entry a SQL document on it.
+// of the program's connection list (and of those added later, until removed), each node with its popup menu; its
+// DataGenerator entry opens a data generation document on the node's database, its NewSqlDocument entry a SQL document
+// on it, a connection's DeleteConnection entry removes the connection from the list.
 namespace Devart.Shell.Host
 {
 	using System;
@@ -25,13 +26,21 @@ namespace Devart.Shell.Host
 			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
 			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
 				return;
+			ShellCommands.SetHandler("DeleteConnection", node => list.Remove((IDataConnectionSupport)((INode)node).NodeObject));
 			foreach (IDataConnectionSupport connection in list.Connections.ToList())
 				ShowConnection(connection);
 			if (!(list is ConnectionList host))
 				return;
 			EventHandler<EventArgs<IDataConnectionSupport>> added = (s, e) => ShowConnection(e.Value);
+			EventHandler<EventArgs<IDataConnectionSupport>> removed = (s, e) =>
+				explorer?.Nodes.Cast<TreeNode>().FirstOrDefault(n => ((INode)n.Tag).NodeObject == e.Value)?.Remove();
 			host.ConnectionAdded += added;
-			Disposed += (s, e) => host.ConnectionAdded -= added;
+			host.ConnectionRemoved += removed;
+			Disposed += (s, e) =>
+			{
+				host.ConnectionAdded -= added;
+				host.ConnectionRemoved -= removed;
+			};
 		}
 
 		/// <summary>Adds a connection's root node to the Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>
@@ -68,7 +77,7 @@ namespace Devart.Shell.Host
 			if ((ServiceManager.CommandBars.GetPopupProvider(node.GetType()) ?? ServiceManager.CommandBars.GetPopupProvider(node.NodeObject.GetType())) is PopupProvider popup)
 			{
 				var menu = new ContextMenuStrip();
-				foreach (PopupCommand command in popup.Commands)
+				foreach (PopupCommand command in popup.Commands.Where(c => popup.QueryStatus(c.Name, node) != CommandStatus.Invisible))
 				{
 					string name = command.Name;
 					// an entry whose parent is not there yet gets that parent as a submenu (e.g. TasksMenu)

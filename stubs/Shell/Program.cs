@@ -24,8 +24,12 @@ namespace Devart.Shell.Host
 			bool commandLine = args.Length > 0 && args[0].StartsWith("/", StringComparison.Ordinal);
 			ServiceManager.Reset(new ShellHost { IdeType = commandLine ? IdeType.CommandLine : IdeType.Standalone }, gate ?? new Features());
 			ServiceManager.AddService<IOptionService>(new OptionService());
-			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(new ConnectionList());
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			ServiceManager.AddService<Devart.DbForge.IDataConnectionService>(connections);
 			LoadedParts loaded = Start(AppDomain.CurrentDomain.BaseDirectory);
+			// the program's connections kept in the user's settings folder, read once the providers are registered
+			connections.Keep(ConnectionList.SettingsFile);
 			output.WriteLine(loaded);
 			foreach (string error in loaded.Errors)
 				Console.Error.WriteLine("warning: " + error);

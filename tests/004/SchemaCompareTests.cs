@@ -171,6 +171,37 @@ namespace Tests.Part004
 			}
 		}
 
+		[Fact]
+		public void WithoutAPasswordTheSourceIsTheKeptConnectionWithItsSavedPasswordAndWithoutOneTheServerRefuses()
+		{
+			string settings = Path.Combine(Path.GetTempPath(), "h75a_" + Guid.NewGuid().ToString("N")), user = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", settings);
+			try
+			{
+				var source = new PgSqlConnectionStringBuilder(TwoDatabases.ConnectionString(databases.Source)) { Password = "" };
+				string[] arguments = { "/schemacompare", "/source", $"connection:\"{source}\"", "/target", $"connection:\"{TwoDatabases.ConnectionString(databases.Target)}\"" };
+				Assert.Equal(CompareCommandLineProvider.ExitError, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out string output, arguments));
+				Assert.Contains("password authentication failed", output);
+
+				// the program's connection to the source, kept with its saved password, is read by the next start
+				var kept = new ConnectionList();
+				kept.Keep(ConnectionList.SettingsFile);
+				IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+				var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
+				model.ConnectionString = TwoDatabases.ConnectionString(databases.Source);
+				kept.Add(container.Resolve<IDataConnectionSupport>(model.Build()));
+				Assert.DoesNotContain("Password=", File.ReadAllText(ConnectionList.SettingsFile));
+				Assert.Equal(0, HostRun.Run(HostRun.Gates("SchemaComparerCmd"), out output, arguments));
+				Assert.Contains("only_src", output);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", user);
+				if (Directory.Exists(settings))
+					Directory.Delete(settings, true);
+			}
+		}
+
 		/// <summary>
 		/// Synchronizes the target with the source (owners compared, and the options given), applies the script and
 		/// compares again: nothing differs. The script.

@@ -132,6 +132,7 @@ namespace Tests.Part006
 			ServiceManager.Reset(new ShellHost(), HostRun.Gates("SchemaComparer", "DataComparer"));
 			var connections = new ConnectionList();
 			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			ServiceManager.AddService<Devart.DbForge.IDataConnectionService>(connections);
 			var window = new MainWindow(Program.Start(AppDomain.CurrentDomain.BaseDirectory));
 			if (source != null)
 				connections.Add(source.Connect(ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)));

@@ -1,5 +1,5 @@
 // Stand-in for the shell's stored-connections service (Devart.DbForge.IDataConnectionService): finds a connection the
-// user saved that matches a connection model. No connections are stored here, so it finds none.
+// user saved that matches a connection model (the host's kept connection list implements it).
 namespace Devart.DbForge
 {
 	using System.Collections.Generic;

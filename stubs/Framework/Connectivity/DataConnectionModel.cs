@@ -158,9 +158,13 @@ namespace Devart.DbForge.Provider
 		{
 		}
 
+		/// <summary>The model's connection string without its secured parameters: a derived model keeps those it may save.</summary>
 		public DataConnectionSerializationModel(IDataConnectionModel model)
 		{
-			ConnectionString = model.ConnectionString;
+			var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = model.ConnectionString };
+			foreach (string key in model.SecuredParameters.Keys)
+				connection.Remove(key);
+			ConnectionString = connection.ConnectionString;
 			ExecutionTimeout = model.ExecutionTimeout;
 		}
 

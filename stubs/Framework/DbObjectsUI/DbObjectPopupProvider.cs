@@ -164,7 +164,10 @@ namespace Devart.DbForge.DbObjectsUI
 		}
 	}
 
-	/// <summary>The menu of a connection's root node.</summary>
+	/// <summary>
+	/// The menu of a connection's root node; its connection entries go to the shell's commands: EditConnection, and
+	/// DeleteConnection where the provider's connection hierarchy allows the delete menu.
+	/// </summary>
 	public class RootPopupProvider : DbObjectPopupProvider
 	{
 		public RootPopupProvider(Guid providerId) : base(providerId)
@@ -176,6 +179,12 @@ namespace Devart.DbForge.DbObjectsUI
 			RegisterCommandInfo(CommandPrefix + "NewSqlDocument", CommandGroup, 5, CommandBarControlType.Button);
 			RegisterCommandHandlers(CommandPrefix + "NewSqlDocument", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ServiceManager.Commands.InvokeCommand(command, param), null);
 			RegisterCommandInfo(CommandPrefix + "Refresh", CommandGroup, 10, CommandBarControlType.Button);
+			RegisterCommandInfo(CommandPrefix + "EditConnection", CommandGroup, 800, CommandBarControlType.Button);
+			RegisterCommandHandlers(CommandPrefix + "EditConnection", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ServiceManager.Commands.InvokeCommand(command, param), null);
+			RegisterCommandInfo(CommandPrefix + "DeleteConnection", CommandGroup, 900, CommandBarControlType.Button);
+			RegisterCommandHandlers(CommandPrefix + "DeleteConnection", CommandGroup, (ICommand command, ref CommandStatus status, object param) => ServiceManager.Commands.InvokeCommand(command, param),
+				(ICommand command, ref CommandStatus status, object param) => status = (param as INode)?.NodeObject is IDataConnectionSupport connection
+					&& Container.IsRegistered<IDataConnectionHierarchy>() && Container.Resolve<IDataConnectionHierarchy>(connection).AllowDeleteMenu ? CommandStatus.Enabled : CommandStatus.Invisible);
 		}
 	}
 

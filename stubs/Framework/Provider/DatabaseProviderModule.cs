@@ -1,6 +1,7 @@
 // Stand-in for the framework's database provider module bases (Devart.DbForge): a provider module registers the
 // provider's SQL editor factory and its commands (here "NewConnection", which opens the provider's connection editor
-// in a dialog); an errors module installs the provider's error handler.
+// in a dialog, and "EditConnection", which opens it on a connection of the list); an errors module installs the
+// provider's error handler.
 namespace Devart.DbForge
 {
 	using System;
@@ -61,16 +62,19 @@ namespace Devart.DbForge
 				return;
 			commands.Add(NewConnectionCommand, "Database", "Database", "New Connection...", null, 0, CommandBehaviour.None);
 			ShellCommands.SetHandler(NewConnectionCommand, () => ShowConnectionEditor());
+			ShellCommands.SetHandler("EditConnection", node => ShowConnectionEditor((IDataConnectionSupport)((INode)node).NodeObject));
 		}
 
 		/// <summary>
-		/// Opens the provider's connection editor on a new connection in a dialog window: Test Connection opens the
-		/// typed connection and shows the answer, OK saves it and adds it to the shell's connection list.
+		/// Opens the provider's connection editor on a new connection (or on one of the list) in a dialog window: Test
+		/// Connection opens the typed connection and shows the answer, OK saves it and adds it to the shell's connection
+		/// list (in place of the one edited).
 		/// </summary>
-		public Form ShowConnectionEditor()
+		public Form ShowConnectionEditor(IDataConnectionSupport edited = null)
 		{
 			IIocContainer container = ServiceManager.GetContainer(ProviderId);
-			var connection = new DataConnection(container.Resolve<IDataConnectionSupport>());
+			var connection = (edited as DataConnectionSupport)?.DataConnection as DataConnection
+				?? new DataConnection(edited ?? container.Resolve<IDataConnectionSupport>()) { Name = edited?.Name };
 			var editor = container.Resolve<IDataConnectionEditor>();
 			editor.LoadProperties(connection);
 			var form = new Form { Text = "Database Connection Properties", Width = 440, Height = 560, Name = "ConnectionEditorForm" };
@@ -106,10 +110,16 @@ namespace Devart.DbForge
 					answer.Text = ex.Message;
 					return;
 				}
-				// the listed connection goes by the name given in the editor
+				// the listed connection goes by the name given in the editor and carries its settings (Show all databases)
 				if (connection.ConnectionSupport is DataConnectionSupport support)
+				{
 					support.Name = connection.Name;
-				ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(connection.ConnectionSupport);
+					support.DataConnection = connection;
+				}
+				var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+				if (edited != null)
+					list?.Remove(edited);
+				list?.Add(connection.ConnectionSupport);
 				form.DialogResult = DialogResult.OK;
 				form.Close();
 			};

@@ -152,5 +152,6 @@ namespace Devart.Data.Storage
 	{
 		System.Collections.Generic.IEnumerable<Devart.DbForge.IDataConnectionSupport> Connections { get; }
 		void Add(Devart.DbForge.IDataConnectionSupport connection);
+		void Remove(Devart.DbForge.IDataConnectionSupport connection);
 	}
 }

@@ -2,8 +2,8 @@
 // comparison file (.scomp/.dcomp) as a document for the provider it serves. The document shows the provider's
 // registered ComparisonControl<T>: the comparison the wizard ran, or the one the file describes (source, target,
 // options), compared again on open; the document saves its comparison to its file (the wizard's comparison to the one
-// the user names on its first save), without the password, which the program's connection to the same server and
-// user gives back on open.
+// the user names on its first save), without the password, which the program's kept connection to the same server
+// and user gives back on open (also in a later run).
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
@@ -146,20 +146,15 @@ namespace Devart.DbForge.Compare.UI
 			return new XElement(name, new XAttribute("Database", database.SchemaName ?? string.Empty), new XAttribute("Connection", connection.ConnectionString));
 		}
 
-		/// <summary>The saved connection string with the password of the program's connection to the same host, port and user.</summary>
+		/// <summary>The saved connection string with the password of the program's kept connection to the same host, port and user (any database).</summary>
 		private static string WithPassword(string saved)
 		{
 			var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = saved };
-			foreach (IDataConnectionSupport known in ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Connections ?? Enumerable.Empty<IDataConnectionSupport>())
-			{
-				var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known.ConnectionString };
-				if (new[] { "Host", "Port", "User Id" }.All(key => string.Equals(Convert.ToString(candidate.TryGetValue(key, out object a) ? a : null), Convert.ToString(connection.TryGetValue(key, out object b) ? b : null), StringComparison.OrdinalIgnoreCase))
-					&& candidate.TryGetValue("Password", out object password))
-				{
-					connection["Password"] = password;
-					break;
-				}
-			}
+			IDataConnection known = ServiceManager.GetService<IDataConnectionService>()?.FindConnection(
+				new DataConnectionModel(saved, 0, new Dictionary<string, object>(), new Dictionary<string, string>()), new[] { "Database" });
+			var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known?.ConnectionSupport.ConnectionString ?? string.Empty };
+			if (candidate.TryGetValue("Password", out object password))
+				connection["Password"] = password;
 			return connection.ConnectionString;
 		}
 
