@@ -1,7 +1,8 @@
 // Stand-in for the standalone shell's Database Explorer: one tree in the main window holding a root node per connection
-// of the program's connection list (and of those added later), each node with its popup menu (an entry whose status is
-// Invisible left out, a Disabled one greyed); its DataGenerator entry opens a data generation document on the node's
-// database, its NewSqlDocument entry a SQL document on it.
+// of the program's connection list (and of those added later, until removed), each node with its popup menu (an entry
+// whose status is Invisible left out, a Disabled one greyed); its DataGenerator entry opens a data generation document
+// on the node's database, its NewSqlDocument entry a SQL document on it, a connection's DeleteConnection entry removes
+// the connection from the list.
 namespace Devart.Shell.Host
 {
 	using System;
@@ -26,13 +27,21 @@ namespace Devart.Shell.Host
 			var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
 			if (list == null || !ServiceManager.Container.IsRegistered<IConnectionsHierarchy>())
 				return;
+			ShellCommands.SetHandler("DeleteConnection", node => list.Remove((IDataConnectionSupport)((INode)node).NodeObject));
 			foreach (IDataConnectionSupport connection in list.Connections.ToList())
 				ShowConnection(connection);
 			if (!(list is ConnectionList host))
 				return;
 			EventHandler<EventArgs<IDataConnectionSupport>> added = (s, e) => ShowConnection(e.Value);
+			EventHandler<EventArgs<IDataConnectionSupport>> removed = (s, e) =>
+				explorer?.Nodes.Cast<TreeNode>().FirstOrDefault(n => ((INode)n.Tag).NodeObject == e.Value)?.Remove();
 			host.ConnectionAdded += added;
-			Disposed += (s, e) => host.ConnectionAdded -= added;
+			host.ConnectionRemoved += removed;
+			Disposed += (s, e) =>
+			{
+				host.ConnectionAdded -= added;
+				host.ConnectionRemoved -= removed;
+			};
 		}
 
 		/// <summary>Adds a connection's root node to the Database Explorer tree: the registered hierarchy's nodes, each with its popup menu.</summary>
