@@ -325,6 +325,47 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void ANewConnectionWithShowAllDatabasesListsEveryDatabaseEachWithItsOwnTables()
+		{
+			db.Start("Provider");
+			var connections = new ConnectionList();
+			ServiceManager.AddService<Devart.Data.Storage.IConnectionList>(connections);
+			using (var other = new PgTestDatabase("p018_all_"))
+			using (var window = new MainWindow(db.Loaded))
+			{
+				ExplorerFixture.Execute(PgTestDatabase.ConnectionString(other.Name), "CREATE SCHEMA s18", "CREATE TABLE s18.other18 (id int)");
+				window.Show();
+				var target = new PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString(db.DatabaseName));
+				foreach (bool all in new[] { true, false })
+				{
+					Assert.True(ShellCommands.Execute("NewConnection"));
+					Form form = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ConnectionEditorForm");
+					foreach (var (name, text) in new[] { ("cbHost", target.Host), ("edPort", target.Port.ToString()), ("cbUser", target.UserId), ("edPassword", target.Password), ("cbDatabase", target.Database) })
+					{
+						Control editor = form.Controls.Find(name, true).First();
+						(editor.Controls.OfType<TextBox>().FirstOrDefault() ?? editor).Text = text;
+					}
+					((CheckBox)form.Controls.Find("chkShowAllDatabases", true).Single()).Checked = all;
+					((Button)form.Controls.Find("btnOK", true).Single()).PerformClick();
+				}
+				TreeNode[] roots = ((TreeView)window.Controls.Find("DatabaseExplorer", false).Single()).Nodes.Cast<TreeNode>().ToArray();
+				IEnumerable<string> Tables(TreeNode root, string database)
+				{
+					TreeNode tables = Child(Child(Child(root, database), "s18"), "Tables");
+					tables.Expand();
+					return tables.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n);
+				}
+				Assert.Equal(new[] { "t1", "t2" }, Tables(roots[0], db.DatabaseName));
+				// A listed database is connected to only once it is read.
+				Assert.Equal(0L, PgTestDatabase.Execute("postgres", "SELECT count(*) FROM pg_stat_activity WHERE datname = '" + other.Name + "'"));
+				Assert.Equal(new[] { "other18" }, Tables(roots[0], other.Name));
+				roots[1].Expand();
+				Assert.Equal(new[] { db.DatabaseName }, roots[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");

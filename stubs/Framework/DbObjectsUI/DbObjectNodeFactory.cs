@@ -20,6 +20,7 @@ namespace Devart.DbForge.DbObjectsUI
 {
 	using System.Collections;
 	using System.Collections.Generic;
+	using System.Linq;
 	using System.Threading;
 	using Devart.DbForge.DbObjects;
 	using Devart.DbForge.UI.Hierarchy;
@@ -70,17 +71,27 @@ namespace Devart.DbForge.DbObjectsUI
 		public bool IsAlwaysLeaf => false;
 	}
 
-	/// <summary>A connection's node holds its database; a container's nodes are its children made by the provider's node factory.</summary>
+	/// <summary>
+	/// A connection's node holds its database, or with "Show all databases" (its list entry's ShowAllObjects) every database
+	/// of the server, each one other than the connection's own read on a connection of that database; a container's nodes
+	/// are its children made by the provider's node factory.
+	/// </summary>
 	public class ConnectionsHierarchy : IConnectionsHierarchy
 	{
+		private readonly Dictionary<string, IDataConnectionSupport> databaseConnections = new Dictionary<string, IDataConnectionSupport>();
+
 		public IList<INode> GetChildren(INode parent)
 		{
 			var nodes = new List<INode>();
 			if (parent is ConnectionNode && parent.NodeObject is IDataConnectionSupport connection)
 			{
 				IIocContainer container = ServiceManager.GetContainer(connection.Provider);
-				IDbObject database = container.Resolve<IDbObjectManager>(container, connection, null).FindDatabase(connection.Database, null);
-				Add(nodes, container, database);
+				IDbObjectManager manager = container.Resolve<IDbObjectManager>(container, connection, null);
+				if ((connection.DataConnection as IDataConnection)?.ShowAllObjects == true)
+					foreach (IDbObject database in manager.CreateChildren(null, null, false, SchemaType.Permissions, CancellationToken.None))
+						Add(nodes, container, database.Name == connection.Database ? database : DatabaseOn(container, connection, database.Name));
+				else
+					Add(nodes, container, manager.FindDatabase(connection.Database, null));
 			}
 			else if (parent?.NodeObject is IContainerObject owner)
 			{
@@ -91,6 +102,27 @@ namespace Devart.DbForge.DbObjectsUI
 					Add(nodes, container, child);
 			}
 			return nodes;
+		}
+
+		/// <summary>
+		/// The database <paramref name="name"/> on a connection of its own made from <paramref name="connection"/>'s settings
+		/// (kept for the next read), listed on <paramref name="connection"/>'s session: the database's own connection opens
+		/// only when the database is read, so no session is held on a database nobody expands.
+		/// </summary>
+		private IDbObject DatabaseOn(IIocContainer container, IDataConnectionSupport connection, string name)
+		{
+			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.ConnectionString };
+			builder["Database"] = name;
+			if (!databaseConnections.TryGetValue(builder.ConnectionString, out IDataConnectionSupport database))
+			{
+				databaseConnections[builder.ConnectionString] = database = container.Resolve<IDataConnectionSupport>(new DataConnectionModel(builder.ConnectionString,
+					connection.DataConnectionModel.ExecutionTimeout, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				// the same server: what the connection read of it serves the listing before this connection opens
+				((DataConnectionSupport)database).ServerInformation = connection.ServerInformation;
+			}
+			using (Data.IDbCommandExtension command = connection.CreateCommand(string.Empty))
+				return container.Resolve<IDbObjectManager>(container, database, null).CreateChildren(command, null, false, SchemaType.Permissions, CancellationToken.None)
+					.Cast<IDbObject>().First(d => d.Name == name);
 		}
 
 		private static IDataConnectionSupport ConnectionOf(object owner)

@@ -106,9 +106,12 @@ namespace Devart.DbForge
 					answer.Text = ex.Message;
 					return;
 				}
-				// the listed connection goes by the name given in the editor
+				// the listed connection goes by the name given in the editor and keeps its entry (with "Show all databases")
 				if (connection.ConnectionSupport is DataConnectionSupport support)
+				{
 					support.Name = connection.Name;
+					support.DataConnection = connection;
+				}
 				ServiceManager.GetService<Devart.Data.Storage.IConnectionList>()?.Add(connection.ConnectionSupport);
 				form.DialogResult = DialogResult.OK;
 				form.Close();
