@@ -325,6 +325,49 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void KeysIndexesRulesDomainsAndTypesHaveTheScriptMenuAndDeleteDropsTheRuleDomainAndEnum()
+		{
+			ExplorerFixture.Execute(PgTestDatabase.ConnectionString(db.DatabaseName), "CREATE RULE r77 AS ON UPDATE TO s18.t2 DO INSTEAD NOTHING",
+				"CREATE DOMAIN s18.d77 AS int DEFAULT 1 CHECK (VALUE > 0)", "CREATE TYPE s18.e77 AS ENUM ('a', 'b')");
+			const string Left = "SELECT (SELECT count(*) FROM pg_rewrite WHERE rulename = 'r77') + (SELECT count(*) FROM pg_type WHERE typname IN ('d77', 'e77'))";
+			db.Start();
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode schema = Child(Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName), "s18");
+				TreeNode t1 = Child(Child(schema, "Tables"), "t1"), t2 = Child(Child(schema, "Tables"), "t2");
+				var scripts = new[] { "GenerateScriptAsCreate", "GenerateScriptAsDrop", "GenerateScriptAsDropAndCreate" };
+				foreach (TreeNode node in new[] { "t1_n_check", "t1_pkey", "t1_u_key" }.Select(n => Child(Child(t1, "Constraints"), n))
+					.Concat(new[] { Child(Child(t2, "Constraints"), "t2_t1_id_fkey"), Child(Child(t1, "Indexes"), "t1_n_idx") }))
+					Assert.Equal(scripts, ((ToolStripMenuItem)node.ContextMenuStrip.Items["GenerateScriptAs"]).DropDownItems.Cast<ToolStripItem>().Select(i => i.Name));
+
+				// Drop and create of each runs in its document and leaves it as it was; Delete, confirmed, drops it and its node.
+				var objects = new[] { (Child(t2, "Rules"), "r77", "CREATE RULE r77 AS"), (Child(schema, "Domains"), "d77", "CREATE DOMAIN s18.d77 AS integer DEFAULT 1 CONSTRAINT d77_check CHECK (VALUE > 0);"),
+					(Child(schema, "User data types"), "e77", "CREATE TYPE s18.e77 AS ENUM ('a', 'b');") };
+				foreach (var (folder, name, create) in objects)
+				{
+					Click(Child(folder, name), "GenerateScriptAs", "GenerateScriptAsDropAndCreate");
+					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Last();
+					Assert.Contains(create, view.Editor.Text);
+					Assert.True(view.Execute(), view.Editor.Text);
+				}
+				Assert.Equal(3L, PgTestDatabase.Execute(db.DatabaseName, Left));
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Select(f => f.AcceptButton).OfType<Button>().FirstOrDefault(b => b.Text == "Yes")?.PerformClick();
+				timer.Start();
+				foreach (var (folder, name, create) in objects)
+				{
+					Click(Child(folder, name), "Delete");
+					folder.Expand();
+					Assert.DoesNotContain(name, folder.Nodes.Cast<TreeNode>().Select(n => n.Text));
+				}
+				timer.Stop();
+				Assert.Equal(0L, PgTestDatabase.Execute(db.DatabaseName, Left));
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using Devart.DbForge.PostgreSql;
+using Devart.DbForge.Utils;
 using Devart.Shell;
 
 namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators
@@ -14,13 +16,19 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators
         #region IDbObjectScriptGenerator Members
 
         /// <summary>
-        /// The rule is dropped ON its owner object, so that object must be set; only Drop actions
-        /// are supported.
+        /// The rule is dropped ON its owner object, so that object must be set; Create and Drop
+        /// actions are supported.
         /// </summary>
         public static string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation, Devart.DbForge.ISchemaObjectNameConverter nameConverter)
         {
             switch (action.Type)
             {
+                case ScriptActionType.Create:
+                    var createRule = action.ScriptView as PgSqlRule;
+                    if (createRule != null)
+                        return GetCreateText(createRule);
+                    break;
+
                 case (int)RuleDifferenceMetahandlerOrder.Drop:
 
                     var dropRule = action.ScriptView as PgSqlRule;
@@ -66,6 +74,19 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators
         }
 
         #endregion
+
+        /// <summary>
+        /// Makes the specified rule: its definition as the server writes it (null when the rule is
+        /// gone).
+        /// </summary>
+        public static string GetCreateText(PgSqlRule rule)
+        {
+            string text = null;
+            var parameters = new Dictionary<string, object> { { "schema", rule.OwnerObject.SchemaName }, { "owner", rule.OwnerObject.Name }, { "name", rule.Name } };
+            QueryHelper.ExecuteReader(rule.ConnectionSupport, @"SELECT pg_get_ruledef(r.oid, true) FROM pg_rewrite r JOIN pg_class c ON c.oid = r.ev_class
+  JOIN pg_namespace n ON n.oid = c.relnamespace WHERE n.nspname = :schema AND c.relname = :owner AND r.rulename = :name", parameters, reader => text = reader.Read() ? reader.GetString(0) : null, rule.GetDatabaseName());
+            return text;
+        }
 
         /// <summary>
         /// Removes the specified rule.

@@ -1,8 +1,8 @@
 // Stand-ins for the framework's script generators (Devart.DbForge.DbObjectControllers): "Generate Script As" over
 // live objects, the data script builder (statements, transactions), the dependency extractor base, the DML column
 // helper and the script generation helper. Only what the PostgreSQL parts call does work: the base Generate writes
-// each object's DDL through IDbObject.GetDdlText, and the SELECT / INSERT / UPDATE / DELETE of its columns through the
-// provider's DML generator.
+// each object's DDL through IDbObject.GetDdlText (a drop through GetDropText), and the
+// SELECT / INSERT / UPDATE / DELETE of its columns through the provider's DML generator.
 namespace Devart.DbForge.DbObjectControllers
 {
 	using System;
@@ -40,6 +40,7 @@ namespace Devart.DbForge.DbObjectControllers
 		protected virtual string Generate(IDbObject dbObject, GenerateContentType contentType, bool includeDependentObjects)
 			=> contentType.IsOneOf(GenerateContentType.Select, GenerateContentType.Insert, GenerateContentType.Update, GenerateContentType.Delete)
 				? GenerateDml(dbObject, contentType)
+				: contentType == GenerateContentType.Drop ? ((DbObject)dbObject).GetDropText(SynchronizationOptions, dbObject.ServerInformation)
 				: dbObject.GetDdlText(SynchronizationOptions, dbObject.ServerInformation);
 
 		/// <summary>A value written as it is (DEFAULT).</summary>

@@ -81,10 +81,31 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
                 foreach (var ownership in ownerships) {
                     result.AppendLine().AppendLine().Append(ownership);
                 }
-                return result.ToString();
+                // The kinds the reader provider reads no model for are written by the base
+                // generator from the live objects: domains and user types before the objects that
+                // may use them, a table's constraints, keys, indexes and rules after it (a drop the
+                // other way round).
+                var scripts = new List<string> { GenerateLive(dbObjects, contentType, DataTypeKinds), result.ToString(), GenerateLive(dbObjects, contentType, TablePartKinds) };
+                if (contentType == GenerateContentType.Drop) {
+                    scripts.Reverse();
+                }
+                return string.Join(Environment.NewLine + Environment.NewLine, scripts.Where(s => !string.IsNullOrEmpty(s)));
             }
 
             return base.Generate(dbObjects, contentType, tryOrderObjects);
+        }
+
+        private static readonly string[] DataTypeKinds = { "Domain", "UserDataType", "UserTableType" };
+
+        private static readonly string[] TablePartKinds = { "CheckConstraint", "ForeignKey", "UniqueKey", "Primary", "Index", "Rule" };
+
+        /// <summary>
+        /// The script of the objects of the given kinds, from the live objects; null when none is
+        /// of them.
+        /// </summary>
+        private string GenerateLive(ICollection<IDbObject> dbObjects, GenerateContentType contentType, string[] kinds) {
+            var objects = dbObjects.Where(o => kinds.Contains(o.ObjectType)).ToList();
+            return objects.Count > 0 ? base.Generate(objects, contentType, false) : null;
         }
 
         /// <summary>
