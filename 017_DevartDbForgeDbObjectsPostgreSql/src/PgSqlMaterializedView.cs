@@ -381,6 +381,10 @@ namespace Devart.DbForge.DbObjects.PostgreSql
           createActions.Add(new ScriptAction(400, (ScriptActionCategory)4, (IScriptActionView)column));
       }
       PgSqlSecurityUtils.AddGrantPrivilegesAction((DbObject)this, createActions, options, detachedActions, serverInfo, context);
+      // Its indexes come with it (a view that a sync drops and creates again, one it depends on changed, keeps them).
+      foreach (DbObject index in this.Indexes)
+        foreach (ScriptAction indexAction in index.GetCreateActions(createActions, null, detachedActions, options, serverInfo, context) ?? new List<ScriptAction>())
+          createActions.Add(indexAction);
       return createActions;
     }
 

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 
 using Devart.DbForge.Compare;
 
@@ -118,14 +117,11 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			return RebuildType == RebuildType.Custom ? RebuildType.DropCreate : RebuildType;
 		}
 
-		// The drop takes the view's indexes along: the source's are created again (its create brings
-		// its comment and, read from the source's side, its grants).
+		// The source's create brings its indexes, its comment and, read from the source's side, its grants.
 		protected override List<ScriptAction> GetRecreateActions(IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)
 		{
 			options?.SetValue("IsTarget", false);
-			List<ScriptAction> actions = base.GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context);
-			AddCreateActions(actions, Source.Indexes.Cast<DbIndex>(), detachedActions, context);
-			return actions;
+			return base.GetRecreateActions(removeDependenciesActions, invalidDependencies, detachedActions, context);
 		}
 
 		protected override void AddSyncActions(List<ScriptAction> actions, IList<ScriptAction> removeDependenciesActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, ISchemaSyncContext context)

@@ -401,7 +401,8 @@ namespace Tests.Part004
 
 		/// <summary>
 		/// A materialized view whose query changed is dropped and created again from the source, its index and comment
-		/// with it (privileges compared): it then holds the source query's rows.
+		/// with it (privileges compared): it then holds the source query's rows. A materialized view over it, dropped
+		/// along, is created again with its index.
 		/// </summary>
 		[Fact]
 		public void AMaterializedViewWhoseQueryChangedIsCreatedAgain()
@@ -409,12 +410,14 @@ namespace Tests.Part004
 			using (var source = new PgTestDatabase("mv_src_"))
 			using (var target = new PgTestDatabase("mv_tgt_"))
 			{
-				const string table = "CREATE TABLE t (id int); INSERT INTO t VALUES (1), (2);", more = "CREATE INDEX mv_ix ON mv (id); COMMENT ON MATERIALIZED VIEW mv IS 'note';";
+				const string table = "CREATE TABLE t (id int); INSERT INTO t VALUES (1), (2);", more = "CREATE INDEX mv_ix ON mv (id); COMMENT ON MATERIALIZED VIEW mv IS 'note';"
+					+ "CREATE MATERIALIZED VIEW mv2 AS SELECT id FROM mv; CREATE INDEX mv2_ix ON mv2 (id);";
 				source.RunScript(table + "CREATE MATERIALIZED VIEW mv AS SELECT id FROM t WHERE id > 1;" + more);
 				target.RunScript(table + "CREATE MATERIALIZED VIEW mv AS SELECT id FROM t;" + more);
 				Assert.Contains("DROP MATERIALIZED VIEW", SyncAndCompareEqual(source, target, "/ip:false"));
-				Assert.Equal("2 mv_ix note", PgTestDatabase.Execute(target.Name,
-					"SELECT string_agg(id::text, ',') || ' ' || (SELECT indexname FROM pg_indexes WHERE tablename = 'mv') || ' ' || obj_description('mv'::regclass) FROM mv"));
+				Assert.Equal("2 mv_ix note mv2_ix", PgTestDatabase.Execute(target.Name,
+					"SELECT string_agg(id::text, ',') || ' ' || (SELECT indexname FROM pg_indexes WHERE tablename = 'mv') || ' ' || obj_description('mv'::regclass)"
+					+ " || ' ' || (SELECT indexname FROM pg_indexes WHERE tablename = 'mv2') FROM mv"));
 			}
 		}
 
