@@ -178,7 +178,12 @@ namespace Tests.Part006
 			{
 				PgTestDatabase.Execute(source.Name, "CREATE TABLE t1 (id int PRIMARY KEY, name text)", "CREATE TABLE only_src (id int)");
 				PgTestDatabase.Execute(target.Name, "CREATE TABLE t1 (id int PRIMARY KEY)", "CREATE TABLE only_tgt (id int)");
-				// Both sides typed: their connections join the program's list, where the reopened file finds its password.
+				// Both sides typed: their connections join the program's list, where the reopened file finds its password
+				// (that of a connection to its database, not of one listed first to another database with a password the server refuses).
+				var stale = new Devart.Data.PostgreSql.PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString("template1")) { Password = "stale" };
+				var list = ServiceManager.GetService<Devart.Data.Storage.IConnectionList>();
+				list.Add(ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(
+					new DataConnectionModel(stale.ConnectionString, 30, new System.Collections.Generic.Dictionary<string, object>(), new System.Collections.Generic.Dictionary<string, string>())));
 				OnDialog<PgSqlSchemaComparisonWizard>(wizard => ChooseAndFinish(wizard, target, source));
 				Assert.True(ShellCommands.Execute(CompareUI.NewSchemaComparisonCommand));
 
@@ -202,6 +207,7 @@ namespace Tests.Part006
 				control.Document.SaveAs(file);
 				Assert.Equal(source.Name + ".scomp", window.Documents.SelectedTab.Text);
 				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+				list.Add(target.Connect(ServiceManager.GetContainer(Constants.PgSqlProviderId)));
 				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
 				System.IO.File.Delete(file);
 				Assert.Equal(Row(control, "public.t1").Concat(Row(control, "public.only_src")), Row(reopened, "public.t1").Concat(Row(reopened, "public.only_src")));

@@ -3,7 +3,7 @@
 // registered ComparisonControl<T>: the comparison the wizard ran, or the one the file describes (source, target,
 // options), compared again on open; the document saves its comparison to its file (the wizard's comparison to the one
 // the user names on its first save), without the password, which the program's kept connection to the same server
-// and user gives back on open (also in a later run).
+// and user (the one to the same database first) gives back on open (also in a later run).
 namespace Devart.DbForge.Compare.UI
 {
 	using System;
@@ -146,15 +146,24 @@ namespace Devart.DbForge.Compare.UI
 			return new XElement(name, new XAttribute("Database", database.SchemaName ?? string.Empty), new XAttribute("Connection", connection.ConnectionString));
 		}
 
-		/// <summary>The saved connection string with the password of the program's kept connection to the same host, port and user (any database).</summary>
+		/// <summary>
+		/// The saved connection string with the password of the program's kept connection to the same host, port, user and
+		/// database, else of one to the same host, port and user (any database).
+		/// </summary>
 		private static string WithPassword(string saved)
 		{
 			var connection = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = saved };
-			IDataConnection known = ServiceManager.GetService<IDataConnectionService>()?.FindConnection(
-				new DataConnectionModel(saved, 0, new Dictionary<string, object>(), new Dictionary<string, string>()), new[] { "Database" });
-			var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known?.ConnectionSupport.ConnectionString ?? string.Empty };
-			if (candidate.TryGetValue("Password", out object password))
-				connection["Password"] = password;
+			var model = new DataConnectionModel(saved, 0, new Dictionary<string, object>(), new Dictionary<string, string>());
+			IDataConnectionService kept = ServiceManager.GetService<IDataConnectionService>();
+			foreach (IDataConnection known in new[] { kept?.FindConnection(model, null), kept?.FindConnection(model, new[] { "Database" }) })
+			{
+				var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known?.ConnectionSupport.ConnectionString ?? string.Empty };
+				if (candidate.TryGetValue("Password", out object password))
+				{
+					connection["Password"] = password;
+					break;
+				}
+			}
 			return connection.ConnectionString;
 		}
 
