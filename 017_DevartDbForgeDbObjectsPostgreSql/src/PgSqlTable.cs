@@ -753,6 +753,15 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			base.DeletePrimaryKey();
 		}
 
+		/// <summary>
+		/// Forgets the rules too, so that a refreshed table reads them again.
+		/// </summary>
+		public override void ClearChildren()
+		{
+			base.ClearChildren();
+			rules?.Clear(true);
+		}
+
 		public override string GetPath(SchemaType schemaType)
 		{
 			return PgSqlSchema.GetSchemaLevelPath(this, GlossaryRes.Tables, schemaType);

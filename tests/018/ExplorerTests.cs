@@ -423,6 +423,36 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void DropAndCreateOfAPartialExpressionIndexAndANamedPrimaryKeyLeavesThemAsTheyWereAndRefreshReadsTheRules()
+		{
+			string connectionString = PgTestDatabase.ConnectionString(db.DatabaseName);
+			ExplorerFixture.Execute(connectionString, "CREATE TABLE s18.t77 (id int CONSTRAINT t77_key PRIMARY KEY, n int)", "CREATE INDEX t77_ix ON s18.t77 (abs(n) DESC) WHERE n > 0");
+			const string Indexes = "SELECT string_agg(pg_get_indexdef(indexrelid), '; ' ORDER BY indexrelid) FROM pg_index WHERE indrelid = 's18.t77'::regclass";
+			object before = PgTestDatabase.Execute(db.DatabaseName, Indexes);
+			db.Start();
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode table = Child(Child(Child(Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName), "s18"), "Tables"), "t77");
+				foreach (TreeNode node in new[] { Child(Child(table, "Constraints"), "t77_key"), Child(Child(table, "Indexes"), "t77_ix") })
+				{
+					Click(node, "GenerateScriptAs", "GenerateScriptAsDropAndCreate");
+					MainWindow.SqlDocumentView view = window.SqlDocuments.Values.Last();
+					Assert.True(view.Execute(), view.Editor.Text);
+				}
+				Assert.Equal(before, PgTestDatabase.Execute(db.DatabaseName, Indexes));
+				TreeNode rules = Child(table, "Rules");
+				rules.Expand();
+				Assert.Empty(rules.Nodes);
+				ExplorerFixture.Execute(connectionString, "CREATE RULE t77_rule AS ON DELETE TO s18.t77 DO INSTEAD NOTHING");
+				Click(table, "Refresh");
+				Assert.Equal("t77_rule", Child(Child(table, "Rules"), "t77_rule").Text);
+				window.Close();
+			}
+			ExplorerFixture.Execute(connectionString, "DROP TABLE s18.t77");
+		}
+
+		[Fact]
 		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");

@@ -124,6 +124,20 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql {
             this.SynchronizationOptions.SetValue("UseSchemaNamePrefix", false);
             ((Devart.Shell.Common.OptionGroup.OptionGroup)GenerateAsOptions).SetValue("UseSubSchemaNamePrefix", ShouldUseSubSchemaName(dbObject));
 
+            // A live index holds its columns only (not its expressions, method, order or WHERE),
+            // and a primary key's script names no constraint, so the server would name it anew:
+            // both are made as the server defines them, found by name.
+            string query = contentType != GenerateContentType.Create ? null
+                : dbObject.ObjectType == "Index" ? "SELECT pg_get_indexdef(c.oid) FROM pg_class c JOIN pg_index i ON i.indexrelid = c.oid JOIN pg_class t ON t.oid = i.indrelid"
+                    + " JOIN pg_namespace n ON n.oid = t.relnamespace WHERE n.nspname = :schema AND t.relname = :owner AND c.relname = :name"
+                : dbObject.ObjectType == "Primary" ? "SELECT format('ALTER TABLE %I.%I ADD CONSTRAINT %I %s', n.nspname, t.relname, c.conname, pg_get_constraintdef(c.oid)) FROM pg_constraint c"
+                    + " JOIN pg_class t ON t.oid = c.conrelid JOIN pg_namespace n ON n.oid = t.relnamespace WHERE n.nspname = :schema AND t.relname = :owner AND c.conname = :name" : null;
+            if (query != null) {
+                string definition = null;
+                var parameters = new Dictionary<string, object> { { "schema", dbObject.SchemaName }, { "owner", dbObject.OwnerObject.Name }, { "name", dbObject.Name } };
+                QueryHelper.ExecuteReader(dbObject.ConnectionSupport, query, parameters, reader => definition = reader.Read() ? reader.GetString(0) + ";" : null, dbObject.GetDatabaseName());
+                return definition;
+            }
             return base.Generate(dbObject, contentType, includeDependentObjects);
         }
 
