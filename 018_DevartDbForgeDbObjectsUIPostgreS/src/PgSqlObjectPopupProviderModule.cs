@@ -124,20 +124,10 @@ namespace Devart.DbForge.DbObjectsUI.PostgreSql
 
             // Constraints, keys (primary keys are unique key nodes), indexes, rules, domains and user
             // types share the plain object menu.
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(DbCheckConstraintNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlCheckConstraint), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(DbForeignKeyNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlForeignKey), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(DbUniqueKeyNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlUniqueKey), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(DbIndexNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlIndex), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(RuleNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlRule), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(DomainNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlDomain), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(UserDataTypeNode), objectPopupProvider);
-            ServiceManager.CommandBars.RegisterPopupProvider(typeof(PgSqlUserDataType), objectPopupProvider);
+            foreach (System.Type type in new[] { typeof(DbCheckConstraintNode), typeof(PgSqlCheckConstraint), typeof(DbForeignKeyNode), typeof(PgSqlForeignKey),
+                typeof(DbUniqueKeyNode), typeof(PgSqlUniqueKey), typeof(DbIndexNode), typeof(PgSqlIndex), typeof(RuleNode), typeof(PgSqlRule),
+                typeof(DomainNode), typeof(PgSqlDomain), typeof(UserDataTypeNode), typeof(PgSqlUserDataType) })
+                ServiceManager.CommandBars.RegisterPopupProvider(type, objectPopupProvider);
         }
     }
 }
