@@ -65,6 +65,17 @@ namespace Tests.Part022
 		}
 
 		[Fact]
+		public void ASemicolonInsideParenthesesStaysInItsStatement()
+		{
+			ISqlExecutor executor = Executor(Provider022.Start());
+			// A rule with two actions as the server writes it; the last statement divides by zero if only the first action ran.
+			Run(executor, () => Assert.True(executor.Execute("create temp table t022 (n int);\ncreate temp table l022 (n int);\n"
+				+ "create rule r022 as on insert to t022 do instead (insert into l022 values (new.n); insert into l022 values (new.n + 1));\n"
+				+ "insert into t022 values (1);\nselect 1/(count(*) - 1) from l022;")));
+			Assert.Empty(executor.Errors);
+		}
+
+		[Fact]
 		public void ParametersTheParserFindsInAScriptAreAskedForAndFilledInStatementByStatement()
 		{
 			IIocContainer container = Provider022.Start();

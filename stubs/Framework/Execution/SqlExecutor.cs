@@ -48,20 +48,21 @@ namespace Devart.DbForge
 		public int StartLine { get; }
 		public int StartColumn { get; }
 
-		/// <summary>Splits a script at semicolons outside quotes, comments and dollar-quoted bodies.</summary>
+		/// <summary>Splits a script at semicolons outside parentheses, quotes, comments and dollar-quoted bodies.</summary>
 		public static List<StatementInfo> Split(string script)
 		{
 			var result = new List<StatementInfo>();
-			int start = 0, i = 0;
+			int start = 0, i = 0, depth = 0;
 			while (i <= script.Length)
 			{
-				if (i == script.Length || script[i] == ';')
+				if (i == script.Length || script[i] == ';' && depth == 0)
 				{
 					Add(result, script, start, i);
 					start = ++i;
 					continue;
 				}
 				char c = script[i];
+				depth = Math.Max(depth + (c == '(' ? 1 : c == ')' ? -1 : 0), 0);
 				if (c == '\'' || c == '"')
 					i = Math.Max(script.IndexOf(c, i + 1), i) + 1;
 				else if (c == '-' && i + 1 < script.Length && script[i + 1] == '-')
