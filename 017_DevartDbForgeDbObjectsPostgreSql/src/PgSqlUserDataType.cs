@@ -154,8 +154,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     private void CreateColumns(IList list, IDbCommandExtension command, bool force, SchemaType schemaType, System.Threading.CancellationToken cancellation)
     {
-      // Columns are read as table columns of the backing relation identified by ClassId.
-      string sql = MetadataSql.GetColumnsQuery(ServerInformation, DbObjectType.Table, ClassId);
+      // Columns are the attributes of the backing relation (relkind 'c'), which has the type's own schema and name.
+      string sql = MetadataSql.GetColumnsQuery(ServerInformation, DbObjectType.UserDataType, this);
       ReadObjectsInfo(sql, command, reader =>
       {
         CreateSchemaObjects(reader, "Column", list, force, cancellation, true, null);

@@ -453,6 +453,29 @@ namespace Tests.Part018
 		}
 
 		[Fact]
+		public void InTheMainWindowACompositeTypeListsOnlyItsOwnAttributesInOrderWithTheirTypes()
+		{
+			string connectionString = PgTestDatabase.ConnectionString(db.DatabaseName);
+			ExplorerFixture.Execute(connectionString, "CREATE TYPE s18.addr AS (street text, zip text, n int)", "CREATE SCHEMA s82", "CREATE TYPE s82.pair AS (p bool, q text)");
+			db.Start();
+			using (var window = new MainWindow(db.Loaded))
+			{
+				window.Show();
+				TreeNode database = Child(window.ShowConnection(db.Connection).Nodes[0], db.DatabaseName);
+				IEnumerable<string> Attributes(string schema, string type)
+				{
+					TreeNode node = Child(Child(Child(database, schema), "User data types"), type);
+					node.Expand();
+					return node.Nodes.Cast<TreeNode>().Select(n => n.Text + " " + ((DbColumn)((INode)n.Tag).NodeObject).DataType);
+				}
+				Assert.Equal(new[] { "street text", "zip text", "n integer" }, Attributes("s18", "addr"));
+				Assert.Equal(new[] { "p boolean", "q text" }, Attributes("s82", "pair"));
+				window.Close();
+			}
+			ExplorerFixture.Execute(connectionString, "DROP TYPE s18.addr", "DROP SCHEMA s82 CASCADE");
+		}
+
+		[Fact]
 		public void TheDatabasesMenuOpensASqlDocumentAndWithTheDataGeneratorItsTasksMenuADataGenerationDocumentOnThatDatabase()
 		{
 			db.Start("DataGenerator");

@@ -1817,6 +1817,8 @@ ORDER BY
 				relKind = "'v'";
 			else if (objectType == DbObjectType.MaterializedView)
 				relKind = "'m'";
+			else if (objectType == DbObjectType.UserDataType)
+				relKind = "'c'";
 			else
 				relKind = "'p', 'r'";
 
