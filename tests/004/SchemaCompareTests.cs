@@ -421,6 +421,25 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A column whose type changes under a view, a view over that view and a materialized view over the second: the
+		/// chain is dropped from the top and created again from the bottom, the materialized view with the source's rows.
+		/// </summary>
+		[Fact]
+		public void ViewsOverAViewOfAChangedColumnAreDroppedAndCreatedAgainDownTheChain()
+		{
+			using (var source = new PgTestDatabase("chain_src_"))
+			using (var target = new PgTestDatabase("chain_tgt_"))
+			{
+				const string views = "INSERT INTO t VALUES (1), (2), (3); CREATE VIEW v1 AS SELECT n FROM t;"
+					+ "CREATE VIEW v2 AS SELECT n FROM v1 WHERE n > 1; CREATE MATERIALIZED VIEW m3 AS SELECT n FROM v2;";
+				source.RunScript("CREATE TABLE t (n bigint);" + views);
+				target.RunScript("CREATE TABLE t (n int);" + views);
+				Assert.DoesNotContain("ALTER TABLE public.m3", SyncAndCompareEqual(source, target));
+				Assert.Equal("bigint 2,3", PgTestDatabase.Execute(target.Name, "SELECT pg_typeof(n)::text || ' ' || string_agg(n::text, ',') FROM m3 GROUP BY pg_typeof(n)"));
+			}
+		}
+
 		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{

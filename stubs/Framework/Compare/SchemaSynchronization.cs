@@ -224,8 +224,9 @@ namespace Devart.DbForge.Compare
 				part.After.Remove(part);
 			}
 			var actions = new List<ScriptAction>();
-			// the changed objects that a change before them drops: their own part creates them as the source has them
-			var recreated = new HashSet<IComparisonObject>();
+			// the changed objects that a change before them drops: their own part creates them as the source has them, then
+			// the objects bound to them that the change dropped
+			var recreated = new Dictionary<IComparisonObject, IList<ScriptAction>>();
 			var detached = new List<IDictionary<DependencyInfo, IList<ScriptAction>>>();
 			var done = new List<Part>();
 			bool IsPending(IComparisonObject pair) => parts.Any(p => p.Pair == pair && !done.Contains(p));
@@ -245,10 +246,10 @@ namespace Devart.DbForge.Compare
 				SchemaComparisonObject pair = part.Pair;
 				IList<ScriptAction> partActions = pair.State == ComparisonState.Target
 					? ((DbObject)pair.Target).GetDropActions(targetOptions, null, map, context)
-					: pair.State == ComparisonState.Different && !recreated.Contains(pair)
+					: pair.State == ComparisonState.Different && !recreated.ContainsKey(pair)
 						? WithDependents(pair, pair.Difference.GetSyncActions(new List<ScriptAction>(), new List<DependencyInfo>(), map, context), options, context, IsPending, recreated)
 						: ((DbObject)pair.Source).GetCreateActions(null, new List<DependencyInfo>(), map, options, comparison.TargetProvider.ServerInformation, context);
-				actions.AddRange(partActions ?? new List<ScriptAction>());
+				actions.AddRange((partActions ?? new List<ScriptAction>()).Concat(recreated.TryGetValue(pair, out IList<ScriptAction> then) ? then : new List<ScriptAction>()));
 			}
 			actions.AddRange(detached.SelectMany(m => m.Values).SelectMany(l => l).Where(a => !actions.Contains(a)).Distinct().ToList());
 			return actions;
@@ -263,11 +264,12 @@ namespace Devart.DbForge.Compare
 
 		/// <summary>
 		/// A change's actions between the removal and the restoring of the target objects that depend on the changed one
-		/// and that its actions affect (a view over an altered or dropped column). A dependent that itself differs is
-		/// created again as the source has it: by its own part when that is still to come, else here.
+		/// and that its actions affect (a view over an altered or dropped column), with those bound to a dropped one, down
+		/// the chain. A dependent that itself differs is created again as the source has it: by its own part when that is
+		/// still to come, else here.
 		/// </summary>
 		private List<ScriptAction> WithDependents(SchemaComparisonObject pair, IList<ScriptAction> actions, IOptionGroup options, ISchemaSyncContext context,
-			Func<IComparisonObject, bool> isPending, ISet<IComparisonObject> recreated)
+			Func<IComparisonObject, bool> isPending, IDictionary<IComparisonObject, IList<ScriptAction>> recreated)
 		{
 			var own = actions?.ToList() ?? new List<ScriptAction>();
 			if (!(pair.Target is ISynchronizableDbObject changed) || TargetDependencies == null)
@@ -276,27 +278,38 @@ namespace Devart.DbForge.Compare
 			var after = new List<ScriptAction>();
 			var affected = TargetDependencies.Values.SelectMany(l => l).Where(d => d.DependsOn == pair.Target
 				&& own.Any(a => changed.ActionAffectsDependency(a, d, out bool removeToPerform) && removeToPerform));
+			var dropped = new HashSet<IDbObject>();
+			// a bound object (a view over the table, a trigger on its function) is dropped and created again, and so, down
+			// the chain, are the objects bound to it: dropped before it from the top, created again after it from the bottom
+			List<ScriptAction> DropAndCreate(DbObject bound, IDbObject owner)
+			{
+				IComparisonObject ownerPair = context.Target.GetSyncPair(owner);
+				var creates = new List<ScriptAction>();
+				if (ownerPair?.State == ComparisonState.Target || !dropped.Add(bound))
+					return creates;
+				foreach (DependencyInfo upper in TargetDependencies.Values.SelectMany(l => l).Where(d => d.DependsOn == bound && d.Type == DependencyType.Bind).ToList())
+					if ((upper.SubObject ?? upper.DbObject) is DbObject next)
+						creates.InsertRange(0, DropAndCreate(next, upper.DbObject));
+				before.AddRange(bound.GetDropActions(options, null, null, context) ?? new List<ScriptAction>());
+				return bound == owner && ownerPair?.State == ComparisonState.Different && ownerPair.Source is DbObject source ? CreateSource(ownerPair, source, creates)
+					: (bound.GetCreateActions(null, null, null, options, bound.ServerInformation, context) ?? new List<ScriptAction>()).Concat(creates).ToList();
+			}
+			// the whole dependent dropped while it differs: created again from its source side, then what is bound to it
+			List<ScriptAction> CreateSource(IComparisonObject dependentPair, DbObject source, List<ScriptAction> then)
+			{
+				if (!isPending(dependentPair))
+					return (source.GetCreateActions(null, null, null, options, source.ServerInformation, context) ?? new List<ScriptAction>()).Concat(then).ToList();
+				recreated[dependentPair] = then;
+				return new List<ScriptAction>();
+			}
 			foreach (IGrouping<IDbObject, DependencyInfo> dependent in affected.GroupBy(d => d.DbObject))
 			{
 				IComparisonObject dependentPair = context.Target.GetSyncPair(dependent.Key);
 				if (!(dependent.Key is ISynchronizableDbObject synchronizable) || dependentPair?.State == ComparisonState.Target)
 					continue;
-				// the whole dependent dropped while it differs: created again from its source side
 				DbObject source = dependentPair?.State == ComparisonState.Different ? dependentPair.Source as DbObject : null;
-				IList<ScriptAction> CreateSource()
-				{
-					if (!isPending(dependentPair))
-						return source.GetCreateActions(null, null, null, options, source.ServerInformation, context) ?? new List<ScriptAction>();
-					recreated.Add(dependentPair);
-					return new List<ScriptAction>();
-				}
-				// a bound object (a view over the table, a trigger on its function) is dropped and created again
 				foreach (DbObject bound in dependent.Where(d => d.Type == DependencyType.Bind).Select(d => d.SubObject ?? d.DbObject).Distinct().OfType<DbObject>())
-				{
-					before.AddRange(bound.GetDropActions(options, null, null, context) ?? new List<ScriptAction>());
-					after.AddRange(source != null && bound == dependent.Key ? CreateSource()
-						: bound.GetCreateActions(null, null, null, options, bound.ServerInformation, context) ?? new List<ScriptAction>());
-				}
+					after.InsertRange(0, DropAndCreate(bound, dependent.Key));
 				if (dependent.All(d => d.Type == DependencyType.Bind))
 					continue;
 				var removeMap = dependent.Where(d => d.Type != DependencyType.Bind).ToDictionary(d => d, d => (IList<ScriptAction>)new List<ScriptAction>());
@@ -304,7 +317,7 @@ namespace Devart.DbForge.Compare
 				synchronizable.RemoveDependencies(removeMap, restoreMap, new List<DependencyInfo>(), dependentPair == null ? null : context.GetDifference(dependentPair), options, context);
 				before.AddRange(removeMap.Values.SelectMany(l => l).Where(a => !before.Contains(a)));
 				after.AddRange(source != null && removeMap.Keys.All(d => d.SubObject == null)
-					? CreateSource() : restoreMap.Values.SelectMany(l => l).Where(a => !after.Contains(a)));
+					? CreateSource(dependentPair, source, new List<ScriptAction>()) : restoreMap.Values.SelectMany(l => l).Where(a => !after.Contains(a)));
 			}
 			return before.Concat(own).Concat(after).ToList();
 		}
