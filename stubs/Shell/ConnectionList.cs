@@ -15,6 +15,7 @@ namespace Devart.Shell.Host
 	using System.Xml.Linq;
 	using Devart.ComponentModel;
 	using Devart.DbForge;
+	using Devart.DbForge.CommonServices.Connections;
 	using Devart.DbForge.Provider;
 
 	public sealed class ConnectionList : Devart.Data.Storage.IConnectionList, IDataConnectionService
@@ -73,7 +74,10 @@ namespace Devart.Shell.Host
 				}
 		}
 
-		/// <summary>Lists the connection of a Connection element: its provider's serialization model, name and Show-all flag.</summary>
+		/// <summary>
+		/// Lists the connection of a Connection element: its provider's serialization model, name, Show-all flag and
+		/// category (its provider's CategoryHelper mapping of the server and database).
+		/// </summary>
 		private void Read(XElement kept)
 		{
 			IIocContainer container = ServiceManager.GetContainer(Guid.Parse((string)kept.Attribute("Provider")));
@@ -88,6 +92,8 @@ namespace Devart.Shell.Host
 				named.Name = connection.Name;
 				named.DataConnection = connection;
 			}
+			if (kept.Attribute("Category") != null)
+				CategoryHelper.Instances[support.Provider].MapCategory((Guid)kept.Attribute("Category"), support.ServerIdentity, support.Database);
 			connections.Add(support);
 		}
 
@@ -101,11 +107,13 @@ namespace Devart.Shell.Host
 			{
 				IIocContainer container = ServiceManager.GetContainer(connection.Provider);
 				var model = container.Resolve<IDataConnectionSerializationModel>(connection.DataConnectionModel, true);
+				Guid category = CategoryHelper.Instances[connection.Provider].GetCategoryId(connection.ServerIdentity, connection.Database, false);
 				var serialized = new StringWriter();
 				using (var writer = System.Xml.XmlWriter.Create(serialized))
 					new DataContractSerializer(model.GetType()).WriteObject(writer, model);
 				list.Add(new XElement("Connection", new XAttribute("Provider", connection.Provider), new XAttribute("Name", connection.Name ?? string.Empty),
-					new XAttribute("ShowAllObjects", (connection.DataConnection as IDataConnection)?.ShowAllObjects ?? false), XElement.Parse(serialized.ToString())));
+					new XAttribute("ShowAllObjects", (connection.DataConnection as IDataConnection)?.ShowAllObjects ?? false),
+					category == Guid.Empty ? null : new XAttribute("Category", category), XElement.Parse(serialized.ToString())));
 			}
 			Directory.CreateDirectory(Path.GetDirectoryName(file));
 			list.Save(file);

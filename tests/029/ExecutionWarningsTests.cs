@@ -106,6 +106,56 @@ namespace Tests.Part029
 		}
 
 		[Fact]
+		public void AKeptConnectionKeepsItsCategoryAtANewStartAndItsUpdateAsks()
+		{
+			string[] gates = { "ExecutionListener", "ExecutionWarnings", "ConnectionCategoryModule" };
+			CategorySelectorControl Selector(IDataConnectionEditor editor) => (CategorySelectorControl)((Control)editor).Controls.Find("categorySelectorControl", true)[0];
+			Start(gates);
+			File.Delete(ConnectionList.SettingsFile);
+			IDataConnectionSupport support = null;
+			using (var db = new ThrowawayDatabase())
+				try
+				{
+					// the editor puts a new connection in Production and the program keeps it
+					IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+					var builder = container.Resolve<IConnectionModelBuilder>();
+					builder.SetConnectionString(PgTestDatabase.ConnectionString(db.Name));
+					var connection = new DataConnection(container.Resolve<IDataConnectionSupport>(builder.Build()));
+					IDataConnectionEditor editor = container.Resolve<IDataConnectionEditor>();
+					editor.LoadProperties(connection);
+					Selector(editor).CategoryId = Production;
+					editor.SaveProperties(connection);
+					var kept = new ConnectionList();
+					kept.Keep(ConnectionList.SettingsFile);
+					kept.Add(connection.ConnectionSupport);
+
+					// a new start: the listed connection's editor shows Production, and its UPDATE without WHERE asks
+					CategoryHelper.Instances.Clear();
+					Start(gates);
+					var listed = new ConnectionList();
+					listed.Keep(ConnectionList.SettingsFile);
+					support = listed.Connections.Single();
+					container = ServiceManager.GetContainer(Constants.PgSqlProviderId);
+					editor = container.Resolve<IDataConnectionEditor>();
+					editor.LoadProperties((IDataConnection)support.DataConnection);
+					Assert.Equal(Production, Selector(editor).CategoryId);
+					ISqlExecutor executor = container.Resolve<ISqlExecutor>();
+					executor.ConnectionSupport = support;
+					executor.Moniker = "doc.sql";
+					Answer(1);
+					Assert.False(executor.Execute("UPDATE t SET a = 1;"));
+					Assert.Equal(new[] { "The script has an UPDATE statement without WHERE: it changes every row of the table." }, asked);
+				}
+				finally
+				{
+					// the kept connection does not keep the test's Pooling=false: its pooled connection goes before the database
+					support?.Close();
+					PgSqlConnection.ClearAllPools();
+					File.Delete(ConnectionList.SettingsFile);
+				}
+		}
+
+		[Fact]
 		public void AStoredRuleOfNoCategoryIdIsPassedOverAndTheOtherCategoriesRulesApply()
 		{
 			// a hand-edited settings file names a category instead of its id
