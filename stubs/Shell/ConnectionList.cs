@@ -81,6 +81,9 @@ namespace Devart.Shell.Host
 				return;
 			Type type = container.Resolve<IDataConnectionSerializationModel>().GetType();
 			var model = (IDataConnectionSerializationModel)new DataContractSerializer(type).ReadObject(kept.Elements().First().CreateReader());
+			// a model made from a connection model names no provider: the entry's is its (whose model builder names the secrets to ask for)
+			if (model is DataConnectionSerializationModel stored)
+				stored.Provider = container.Id;
 			var support = container.Resolve<IDataConnectionSupport>(model.ToDataConnectionModel());
 			var connection = new DataConnection(support) { Name = (string)kept.Attribute("Name"), ShowAllObjects = (bool?)kept.Attribute("ShowAllObjects") ?? false };
 			if (support is DataConnectionSupport named)

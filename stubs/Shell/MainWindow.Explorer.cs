@@ -55,8 +55,10 @@ namespace Devart.Shell.Host
 				{
 					if (e.Node.Nodes.Count == 1 && e.Node.Nodes[0].Tag == null)
 					{
+						// read first: a node whose children cannot be read (its connection refused) keeps its expander
+						IList<INode> children = hierarchy.GetChildren((INode)e.Node.Tag);
 						e.Node.Nodes.Clear();
-						foreach (INode child in hierarchy.GetChildren((INode)e.Node.Tag))
+						foreach (INode child in children)
 							e.Node.Nodes.Add(TreeNodeOf(child));
 					}
 				};
@@ -142,11 +144,15 @@ namespace Devart.Shell.Host
 			OpenDocument(factory, fileName);
 		}
 
-		/// <summary>A connection to the node's database (a connection's own database for its root node).</summary>
+		/// <summary>
+		/// A connection to the node's database (a connection's own database for its root node), made from the node's
+		/// connection once open (with the credentials it was opened with).
+		/// </summary>
 		private static IDataConnectionSupport DatabaseConnection(object node)
 		{
 			DbObject dbObject = (node as DbObjectNode)?.DbObject;
 			var connection = dbObject?.ConnectionSupport ?? (IDataConnectionSupport)((INode)node).NodeObject;
+			connection.Open();
 			var builder = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connection.ConnectionString };
 			builder["Database"] = dbObject?.GetDatabaseName() ?? connection.Database;
 			return ServiceManager.GetContainer(connection.Provider).Resolve<IDataConnectionSupport>(

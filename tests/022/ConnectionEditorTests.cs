@@ -164,5 +164,58 @@ namespace Tests.Part022
 			Assert.Equal(new[] { "Development", "Production", "Sandbox", "Test" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 			options.Close();
 		}
+	
+
+		[Fact]
+		public void AConnectionKeptWithoutItsPasswordAsksForItAtItsFirstOpenAfterARestart()
+		{
+			IIocContainer container = Provider022.Start();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h80_" + Guid.NewGuid().ToString("N") + ".xml");
+			try
+			{
+				var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
+				model.SetConnectionString(Provider022.Connection);
+				model.SetSecuredParameter("Password", null);
+				var kept = new ConnectionList();
+				kept.Keep(file);
+				kept.Add(container.Resolve<IDataConnectionSupport>(model.Build()));
+
+				// the next start reads it back with its password not saved: the editor leaves "Save password" unticked
+				var restarted = new ConnectionList();
+				restarted.Keep(file);
+				IDataConnectionSupport connection = Assert.Single(restarted.Connections);
+				var editor = (Control)container.Resolve<IDataConnectionEditor>();
+				((IDataConnectionEditor)editor).LoadProperties(new DataConnection(connection));
+				Assert.False(((CheckBox)Find(editor, "chkSavePassword")).Checked);
+
+				// its first open asks in the provider's connect form (Cancel ends it with a message), then not again
+				int asked = 0;
+				string answer = null;
+				var timer = new Timer { Interval = 50 };
+				timer.Tick += (s, e) =>
+				{
+					Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "PgSqlConnectForm" && f.Visible);
+					if (form == null)
+						return;
+					asked++;
+					Find(form, "edPasswordGeneral").Text = answer;
+					((Button)(answer == null ? form.CancelButton : form.AcceptButton)).PerformClick();
+				};
+				timer.Start();
+				Assert.IsType<MessageException>(Record.Exception(() => connection.Open()));
+				answer = new PgSqlConnectionStringBuilder(Provider022.Connection).Password;
+				connection.Open();
+				connection.Close();
+				connection.Open();
+				timer.Dispose();
+				Assert.True(connection.IsOpen);
+				Assert.Equal(2, asked);
+				connection.Close();
+			}
+			finally
+			{
+				System.IO.File.Delete(file);
+			}
+		}
 	}
 }

@@ -190,6 +190,10 @@ namespace Devart.DbForge.Provider
 				? container.Resolve<IConnectionModelBuilder>()
 				: new ConnectionModelBuilder(container);
 			FillProperties(builder);
+			// a secret the provider names that was not saved comes back as a null entry: not saved, asked for at connect
+			foreach (string key in builder.GetCredentialsKeys(builder.ConnectionString))
+				if (!builder.SecuredParameters.ContainsKey(key))
+					builder.SetSecuredParameter(key, null);
 			return builder.Build();
 		}
 	}

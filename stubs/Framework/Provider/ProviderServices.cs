@@ -17,13 +17,35 @@ namespace Devart.DbForge.Provider.Authentication
 		public IDictionary<string, string> GetCredentials(IDataConnectionSupport connectionSupport) => new Dictionary<string, string>();
 	}
 
-	/// <summary>The desktop shell's provider; it would ask through the connect form and cache the answers.</summary>
+	/// <summary>
+	/// The desktop shell's provider: a secret the connection did not save (a null entry of its model) that its connection
+	/// string does not hold either is asked for in the provider's registered connect form; Cancel ends the open with a
+	/// message. The connection keeps the answer it opened with for the run.
+	/// </summary>
 	public class CacheableAuthenticationProviderDesktop : IAuthenticationProvider
 	{
-		private readonly Dictionary<string, IDictionary<string, string>> cache = new Dictionary<string, IDictionary<string, string>>();
+		public const string CanceledMessage = "The connection was not opened: no credentials were given.";
 
-		public IDictionary<string, string> GetCredentials(IDataConnectionSupport connectionSupport) =>
-			cache.TryGetValue(connectionSupport.ConnectionString, out var credentials) ? credentials : new Dictionary<string, string>();
+		public IDictionary<string, string> GetCredentials(IDataConnectionSupport connectionSupport)
+		{
+			Devart.Shell.IIocContainer container = Devart.Shell.ServiceManager.GetContainer(connectionSupport.Provider);
+			var given = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connectionSupport.ConnectionString };
+			if (!connectionSupport.DataConnectionModel.SecuredParameters.Any(p => p.Value == null && !given.ContainsKey(p.Key)) || !container.IsRegistered<IConnectForm>())
+				return new Dictionary<string, string>();
+			System.Windows.Forms.Form owner = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault();
+			if (owner != null && owner.InvokeRequired)
+				return (IDictionary<string, string>)owner.Invoke(new System.Func<IDictionary<string, string>>(() => GetCredentials(connectionSupport)));
+			var builder = container.Resolve<System.Data.Common.DbConnectionStringBuilder>();
+			builder.ConnectionString = connectionSupport.ConnectionString;
+			IConnectForm connectForm = container.Resolve<IConnectForm>();
+			connectForm.Prepare(connectionSupport, builder);
+			if (connectForm.AuthenticationGroups.Count == 0)
+				return new Dictionary<string, string>();
+			using (System.Windows.Forms.Form form = connectForm.ShowForm())
+				if (form.ShowDialog(owner) != System.Windows.Forms.DialogResult.OK)
+					throw new Devart.Shell.MessageException(CanceledMessage);
+			return connectForm.GetCredentials();
+		}
 	}
 
 	/// <summary>Gives the credentials typed in the connection editor to a test connection.</summary>

@@ -187,7 +187,12 @@ namespace Devart.DbForge.Provider
 	{
 		IList<IConnectFormAuthenticationGroupViewModel> AuthenticationGroups { get; }
 		string[] InfoLines { get; }
-		IDictionary<string, string> Prepare(IDataConnectionSupport connectionSupport, DbConnectionStringBuilder builder);
+		/// <summary>Builds the groups (one per secret to ask for) and info lines for the connection.</summary>
+		void Prepare(IDataConnectionSupport connectionSupport, DbConnectionStringBuilder builder);
+		/// <summary>The form that asks (not shown yet).</summary>
+		Form ShowForm();
+		/// <summary>The credentials entered in the groups.</summary>
+		IDictionary<string, string> GetCredentials();
 	}
 
 	public abstract class ConnectFormViewModel : IConnectForm
@@ -196,17 +201,17 @@ namespace Devart.DbForge.Provider
 
 		public string[] InfoLines { get; private set; }
 
-		/// <summary>Builds the groups and info lines for the connection; the credentials entered in them.</summary>
-		public IDictionary<string, string> Prepare(IDataConnectionSupport connectionSupport, DbConnectionStringBuilder builder)
+		public void Prepare(IDataConnectionSupport connectionSupport, DbConnectionStringBuilder builder)
 		{
 			AuthenticationGroups.Clear();
 			foreach (var group in CreateAuthenticationGroups(connectionSupport, builder))
 				AuthenticationGroups.Add(group);
 			InfoLines = GetInfoLines(connectionSupport);
-			return BuildCredentials();
 		}
 
 		public Form ShowForm() => CreateConnectForm();
+
+		public IDictionary<string, string> GetCredentials() => BuildCredentials();
 
 		protected abstract ConnectForm CreateConnectForm();
 
@@ -217,11 +222,48 @@ namespace Devart.DbForge.Provider
 		protected abstract IDictionary<string, string> BuildCredentials();
 	}
 
+	/// <summary>The info lines, then a user and a password box for each group of the view model; OK writes them to the groups.</summary>
 	public class ConnectForm : Form
 	{
 		public ConnectForm(IConnectForm viewModel)
 		{
 			ViewModel = viewModel;
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MinimizeBox = MaximizeBox = ShowInTaskbar = false;
+			StartPosition = FormStartPosition.CenterParent;
+			int y = 12;
+			foreach (string line in viewModel.InfoLines ?? new string[0])
+			{
+				Controls.Add(new Label { Text = line, Left = 12, Top = y, Width = 320 });
+				y += 22;
+			}
+			var boxes = new List<Action>();
+			foreach (IConnectFormAuthenticationGroupViewModel group in viewModel.AuthenticationGroups)
+			{
+				var captions = group as ConnectFormAuthenticationGroupViewModel;
+				var box = new GroupBox { Text = group.Caption, Left = 12, Top = y, Width = 320, Height = 84 };
+				var user = new TextBox { Name = "edUser" + group.Id, Text = group.User, Left = 110, Top = 22, Width = 196 };
+				var password = new TextBox { Name = "edPassword" + group.Id, UseSystemPasswordChar = true, Left = 110, Top = 50, Width = 196 };
+				box.Controls.Add(new Label { Text = captions?.UserCaption ?? "User", Left = 10, Top = 25, Width = 96 });
+				box.Controls.Add(user);
+				box.Controls.Add(new Label { Text = captions?.PasswordCaption ?? "Password", Left = 10, Top = 53, Width = 96 });
+				box.Controls.Add(password);
+				Controls.Add(box);
+				ActiveControl = ActiveControl ?? password;
+				y += box.Height + 8;
+				boxes.Add(() =>
+				{
+					group.User = user.Text;
+					group.Password = password.Text;
+				});
+			}
+			var ok = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK, Left = 176, Top = y + 4, Width = 75 };
+			ok.Click += (s, e) => boxes.ForEach(write => write());
+			var cancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 257, Top = y + 4, Width = 75 };
+			Controls.AddRange(new Control[] { ok, cancel });
+			ClientSize = new System.Drawing.Size(344, y + 40);
+			AcceptButton = ok;
+			CancelButton = cancel;
 		}
 
 		public IConnectForm ViewModel { get; }

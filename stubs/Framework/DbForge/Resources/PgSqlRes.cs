@@ -12,7 +12,7 @@ namespace Devart.DbForge
 		public static string PgSqlConnectForm_SshLogin => "Ssh login";
 		public static string PgSqlConnectForm_lbPassword_Text => "Password";
 		public static string PgSqlConnectForm_lbUser_Text => "User";
-		public static string PgSqlConnectForm_this_Text => "This";
+		public static string PgSqlConnectForm_this_Text => "Connect to PostgreSQL Database";
 		public static string PgSqlDataConnectionEditor_chkIntegratedSecurity_Properties_Caption => "Integrated security";
 		public static string PgSqlDataConnectionEditor_chkSavePassword_Properties_Caption => "Save password";
 		public static string PgSqlDataConnectionEditor_chkShowAllDatabases_Properties_Caption => "Show all databases";
