@@ -440,6 +440,27 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A changed function under a view, a view over it and a materialized view over the second whose comment differs:
+		/// the function's change drops the chain first, so the materialized view is created as the source has it and not
+		/// altered before.
+		/// </summary>
+		[Fact]
+		public void AChangedDependentUpTheChainOfAChangedFunctionIsNotAlteredBeforeTheChainIsDropped()
+		{
+			using (var source = new PgTestDatabase("fchain_src_"))
+			using (var target = new PgTestDatabase("fchain_tgt_"))
+			{
+				const string views = "CREATE TABLE t (n int); INSERT INTO t VALUES (1), (2); CREATE VIEW v1 AS SELECT f(n) AS n FROM t;"
+					+ "CREATE VIEW v2 AS SELECT n FROM v1; CREATE MATERIALIZED VIEW m3 AS SELECT n FROM v2;";
+				source.RunScript("CREATE FUNCTION f(a int) RETURNS int LANGUAGE sql AS 'SELECT a * 10';" + views + "COMMENT ON MATERIALIZED VIEW m3 IS 'new';");
+				target.RunScript("CREATE FUNCTION f(a int) RETURNS int LANGUAGE sql AS 'SELECT a';" + views);
+				string script = SyncAndCompareEqual(source, target);
+				Assert.True(script.IndexOf("DROP MATERIALIZED VIEW", StringComparison.Ordinal) < script.IndexOf("COMMENT ON MATERIALIZED VIEW", StringComparison.Ordinal));
+				Assert.Equal("10,20 new", PgTestDatabase.Execute(target.Name, "SELECT string_agg(n::text, ',' ORDER BY n) || ' ' || obj_description('m3'::regclass) FROM m3"));
+			}
+		}
+
 		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{

@@ -217,10 +217,13 @@ namespace Devart.DbForge.Compare
 				if (part.Pair.Target != null)
 					part.After.AddRange(parts.Where(p => (part.IsDrop || p.IsDrop) && p.Pair.Target != null
 						&& Dependencies(TargetDependencies, p.Pair.Target).Any(d => d.DependsOn == part.Pair.Target)));
-				// a change or creation after the changes and creations of what it depends on in the source; a sequence's
-				// ownership by its table's column is set after the table (the dependency is detached), the sequence first
+				// a change or creation after the changes and creations of what it depends on in the source, also through the
+				// objects that have none (a view over an equal view over a changed function, which that change drops); a
+				// sequence's ownership by its table's column is set after the table (the dependency is detached), the sequence first
+				IEnumerable<Part> Upstream(IDbObject dbObject, ISet<IDbObject> seen) => Dependencies(SourceDependencies, dbObject).Where(d => !IsOwnership(d) && seen.Add(d.DependsOn))
+					.SelectMany(d => PartOf(d.DependsOn, false) is Part p ? new[] { p } : Upstream(d.DependsOn, seen));
 				if (!part.IsDrop)
-					part.After.AddRange(Dependencies(SourceDependencies, part.Pair.Source).Where(d => !IsOwnership(d)).Select(d => PartOf(d.DependsOn, false)).Where(p => p != null));
+					part.After.AddRange(Upstream(part.Pair.Source, new HashSet<IDbObject>()).ToList());
 				part.After.Remove(part);
 			}
 			var actions = new List<ScriptAction>();
