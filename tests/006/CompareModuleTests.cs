@@ -231,6 +231,49 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void AReopenedDocumentWhoseKeptConnectionDidNotSaveItsPasswordAsksForItOnce()
+		{
+			using (var database = new PgTestDatabase("scw_ask_"))
+			using (MainWindow window = Window(null))
+			{
+				// the program keeps a connection to the database without its password; the document names it without one
+				var typed = new Devart.Data.PostgreSql.PgSqlConnectionStringBuilder(PgTestDatabase.ConnectionString(database.Name));
+				string password = typed.Password;
+				typed.Remove("Password");
+				var model = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
+				model.SetConnectionString(typed.ConnectionString);
+				model.SetSecuredParameter("Password", null);
+				IDataConnectionSupport kept = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IDataConnectionSupport>(model.Build());
+				ServiceManager.GetService<Devart.Data.Storage.IConnectionList>().Add(kept);
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), database.Name + ".scomp");
+				var side = new[] { "Source", "Target" }.Select(n => new System.Xml.Linq.XElement(n, new System.Xml.Linq.XAttribute("Database", database.Name), new System.Xml.Linq.XAttribute("Connection", typed.ConnectionString)));
+				new System.Xml.Linq.XElement("Comparison", new System.Xml.Linq.XAttribute("Type", "Schema"), side).Save(file);
+
+				int asked = 0;
+				var timer = new Timer { Interval = 50 };
+				timer.Tick += (s, e) =>
+				{
+					Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "PgSqlConnectForm" && f.Visible);
+					if (form == null)
+						return;
+					asked++;
+					form.Controls.Find("edPasswordGeneral", true).First().Text = password;
+					((Button)form.AcceptButton).PerformClick();
+				};
+				timer.Start();
+				Type scomp = window.Loaded.DocumentFactories.Single(f => f.Name == "SchemaComparisonDocumentFactory");
+				var reopened = (ComparisonControl<SchemaComparisonObject>)window.OpenDocument(scomp, file).Control;
+				window.OpenDocument(scomp, file);
+				timer.Dispose();
+				System.IO.File.Delete(file);
+				Assert.Equal(1, asked);
+				Assert.Equal(new[] { "Equal|Schema|public|public" }, Row(reopened, "public"));
+				kept.Close();
+				window.Close();
+			}
+		}
+
+		[Fact]
 		public void TheSchemaWizardsOptionsPageSetsTheComparedOptionWhichTheSavedDocumentKeeps()
 		{
 			using (var source = new PgTestDatabase("sco_src_"))

@@ -217,5 +217,35 @@ namespace Tests.Part022
 				System.IO.File.Delete(file);
 			}
 		}
+
+		[Fact]
+		public void AConnectionKeptWithAnEmptyPasswordSavedComesBackWithItSavedNotToBeAskedFor()
+		{
+			IIocContainer container = Provider022.Start();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "v80_" + Guid.NewGuid().ToString("N") + ".xml");
+			try
+			{
+				// "Save password" ticked with no password (a server that trusts the user, or integrated security)
+				var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
+				model.SetConnectionString(Provider022.Connection);
+				model.SetSecuredParameter("Password", string.Empty);
+				var kept = new ConnectionList();
+				kept.Keep(file);
+				kept.Add(container.Resolve<IDataConnectionSupport>(model.Build()));
+
+				var restarted = new ConnectionList();
+				restarted.Keep(file);
+				IDataConnectionSupport connection = Assert.Single(restarted.Connections);
+				Assert.True(connection.DataConnectionModel.TryGetParameter("Password", out string password));
+				Assert.Equal(string.Empty, password);
+				var editor = (Control)container.Resolve<IDataConnectionEditor>();
+				((IDataConnectionEditor)editor).LoadProperties(new DataConnection(connection));
+				Assert.True(((CheckBox)Find(editor, "chkSavePassword")).Checked);
+			}
+			finally
+			{
+				System.IO.File.Delete(file);
+			}
+		}
 	}
 }

@@ -327,11 +327,12 @@ namespace Devart.Shell.Core
 	/// <summary>Stores a secret option (a password) as bytes; here the bytes are the text's UTF-8 form.</summary>
 	public static class StoredOption
 	{
+		/// <summary>A saved empty value (a password not needed) is one zero byte: no bytes would read back as not saved.</summary>
 		public static byte[] Format(string value, object[] args, bool compress, CompareOptions options, ICustomFormatter formatter) =>
-			value == null ? null : Encoding.UTF8.GetBytes(value);
+			value == null ? null : value.Length == 0 ? new byte[1] : Encoding.UTF8.GetBytes(value);
 
 		public static string Parse(byte[] data, Encoding encoding, ICustomFormatter formatter) =>
-			data == null ? null : (encoding ?? Encoding.UTF8).GetString(data);
+			data == null ? null : data.Length == 1 && data[0] == 0 ? string.Empty : (encoding ?? Encoding.UTF8).GetString(data);
 	}
 }
 

@@ -157,6 +157,9 @@ namespace Devart.DbForge.Compare.UI
 			IDataConnectionService kept = ServiceManager.GetService<IDataConnectionService>();
 			foreach (IDataConnection known in new[] { kept?.FindConnection(model, null), kept?.FindConnection(model, new[] { "Database" }) })
 			{
+				// one kept without its password gives the one it opens with (asked at its first open in the run)
+				if (known != null && known.ConnectionSupport.DataConnectionModel.TryGetParameter("Password", out string unsaved) && unsaved == null)
+					known.ConnectionSupport.Open();
 				var candidate = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = known?.ConnectionSupport.ConnectionString ?? string.Empty };
 				if (candidate.TryGetValue("Password", out object password))
 				{
