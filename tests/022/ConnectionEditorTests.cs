@@ -164,7 +164,6 @@ namespace Tests.Part022
 			Assert.Equal(new[] { "Development", "Production", "Sandbox", "Test" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 			options.Close();
 		}
-	
 
 		[Fact]
 		public void AConnectionKeptWithoutItsPasswordAsksForItAtItsFirstOpenAfterARestart()
