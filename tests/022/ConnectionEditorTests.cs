@@ -165,51 +165,28 @@ namespace Tests.Part022
 			options.Close();
 		}
 
-		[Fact]
-		public void AConnectionKeptWithoutItsPasswordAsksForItAtItsFirstOpenAfterARestart()
+		/// <summary>
+		/// A connection kept by the program with the given password saved (null: not saved), read back as at a new start;
+		/// whether its editor ticks "Save password".
+		/// </summary>
+		private static IDataConnectionSupport KeptAndReadBack(IIocContainer container, string password, out bool savePassword)
 		{
-			IIocContainer container = Provider022.Start();
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h80_" + Guid.NewGuid().ToString("N") + ".xml");
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kept_" + Guid.NewGuid().ToString("N") + ".xml");
 			try
 			{
 				var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
 				model.SetConnectionString(Provider022.Connection);
-				model.SetSecuredParameter("Password", null);
+				model.SetSecuredParameter("Password", password);
 				var kept = new ConnectionList();
 				kept.Keep(file);
 				kept.Add(container.Resolve<IDataConnectionSupport>(model.Build()));
-
-				// the next start reads it back with its password not saved: the editor leaves "Save password" unticked
 				var restarted = new ConnectionList();
 				restarted.Keep(file);
 				IDataConnectionSupport connection = Assert.Single(restarted.Connections);
 				var editor = (Control)container.Resolve<IDataConnectionEditor>();
 				((IDataConnectionEditor)editor).LoadProperties(new DataConnection(connection));
-				Assert.False(((CheckBox)Find(editor, "chkSavePassword")).Checked);
-
-				// its first open asks in the provider's connect form (Cancel ends it with a message), then not again
-				int asked = 0;
-				string answer = null;
-				var timer = new Timer { Interval = 50 };
-				timer.Tick += (s, e) =>
-				{
-					Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "PgSqlConnectForm" && f.Visible);
-					if (form == null)
-						return;
-					asked++;
-					Find(form, "edPasswordGeneral").Text = answer;
-					((Button)(answer == null ? form.CancelButton : form.AcceptButton)).PerformClick();
-				};
-				timer.Start();
-				Assert.IsType<MessageException>(Record.Exception(() => connection.Open()));
-				answer = new PgSqlConnectionStringBuilder(Provider022.Connection).Password;
-				connection.Open();
-				connection.Close();
-				connection.Open();
-				timer.Dispose();
-				Assert.True(connection.IsOpen);
-				Assert.Equal(2, asked);
-				connection.Close();
+				savePassword = ((CheckBox)Find(editor, "chkSavePassword")).Checked;
+				return connection;
 			}
 			finally
 			{
@@ -218,33 +195,45 @@ namespace Tests.Part022
 		}
 
 		[Fact]
+		public void AConnectionKeptWithoutItsPasswordAsksForItAtItsFirstOpenAfterARestart()
+		{
+			// the next start reads it back with its password not saved: the editor leaves "Save password" unticked
+			IDataConnectionSupport connection = KeptAndReadBack(Provider022.Start(), null, out bool savePassword);
+			Assert.False(savePassword);
+
+			// its first open asks in the provider's connect form (Cancel ends it with a message), then not again
+			int asked = 0;
+			string answer = null;
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "PgSqlConnectForm" && f.Visible);
+				if (form == null)
+					return;
+				asked++;
+				Find(form, "edPasswordGeneral").Text = answer;
+				((Button)(answer == null ? form.CancelButton : form.AcceptButton)).PerformClick();
+			};
+			timer.Start();
+			Assert.IsType<MessageException>(Record.Exception(() => connection.Open()));
+			answer = new PgSqlConnectionStringBuilder(Provider022.Connection).Password;
+			connection.Open();
+			connection.Close();
+			connection.Open();
+			timer.Dispose();
+			Assert.True(connection.IsOpen);
+			Assert.Equal(2, asked);
+			connection.Close();
+		}
+
+		[Fact]
 		public void AConnectionKeptWithAnEmptyPasswordSavedComesBackWithItSavedNotToBeAskedFor()
 		{
-			IIocContainer container = Provider022.Start();
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "v80_" + Guid.NewGuid().ToString("N") + ".xml");
-			try
-			{
-				// "Save password" ticked with no password (a server that trusts the user, or integrated security)
-				var model = container.Resolve<Devart.DbForge.Provider.IConnectionModelBuilder>();
-				model.SetConnectionString(Provider022.Connection);
-				model.SetSecuredParameter("Password", string.Empty);
-				var kept = new ConnectionList();
-				kept.Keep(file);
-				kept.Add(container.Resolve<IDataConnectionSupport>(model.Build()));
-
-				var restarted = new ConnectionList();
-				restarted.Keep(file);
-				IDataConnectionSupport connection = Assert.Single(restarted.Connections);
-				Assert.True(connection.DataConnectionModel.TryGetParameter("Password", out string password));
-				Assert.Equal(string.Empty, password);
-				var editor = (Control)container.Resolve<IDataConnectionEditor>();
-				((IDataConnectionEditor)editor).LoadProperties(new DataConnection(connection));
-				Assert.True(((CheckBox)Find(editor, "chkSavePassword")).Checked);
-			}
-			finally
-			{
-				System.IO.File.Delete(file);
-			}
+			// "Save password" ticked with no password (a server that trusts the user, or integrated security)
+			IDataConnectionSupport connection = KeptAndReadBack(Provider022.Start(), string.Empty, out bool savePassword);
+			Assert.True(connection.DataConnectionModel.TryGetParameter("Password", out string password));
+			Assert.Equal(string.Empty, password);
+			Assert.True(savePassword);
 		}
 	}
 }
