@@ -139,7 +139,7 @@ namespace Devart.DbForge.Compare
 		public ValidateOptions ValidateOptions { get; set; }
 		public virtual bool AreNamesEqual(string a, string b)
 		{
-			bool ignoreCase = IgnoreCase || DbForgeUtils.GetOptionValue(options, "IgnoreCase", false);
+			bool ignoreCase = IgnoreCase || (ValidateOptions & ValidateOptions.IgnoreCase) != 0 || DbForgeUtils.GetOptionValue(options, "IgnoreCase", false);
 			return string.Equals(a ?? string.Empty, b ?? string.Empty, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
 		}
 	}

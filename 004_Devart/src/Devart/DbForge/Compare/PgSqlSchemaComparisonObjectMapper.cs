@@ -195,9 +195,10 @@ namespace Devart.DbForge.Compare
 			{
 				ValidateOptions = validateOptions
 			};
-			// Hashing the raw string conflicts with case-insensitive equality: "A" and "a" may get
-			// separate groups because their hash codes differ.
-			return comparisonObjects.GroupBy(groupingSelector, EqualityComparerBuilder.Create<string>((string x, string y) => nameComparer.AreNamesEqual(x, y), (string obj) => obj.GetHashCode())).ToDictionary((IGrouping<string, IDbObject> g) => g.Key, (IGrouping<string, IDbObject> g) => g.ToList());
+			// Hashing the lower-cased string keeps "A" and "a" in one bucket, and the dictionary
+			// uses the same comparer so lookups by key follow the name comparison rules.
+			var keyComparer = EqualityComparerBuilder.Create<string>((string x, string y) => nameComparer.AreNamesEqual(x, y), (string obj) => obj.ToLowerInvariant().GetHashCode());
+			return comparisonObjects.GroupBy(groupingSelector, keyComparer).ToDictionary((IGrouping<string, IDbObject> g) => g.Key, (IGrouping<string, IDbObject> g) => g.ToList(), keyComparer);
 		}
 
 		private bool procedureArgumentsCheck(IDbObject source, IDbObject target)
