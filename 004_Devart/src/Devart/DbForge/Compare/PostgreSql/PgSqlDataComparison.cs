@@ -76,6 +76,7 @@ namespace Devart.DbForge.Compare.PostgreSql
 			set
 			{
 				_schemaMapping = (SchemaMapping<DataComparisonObject>)value;
+				((PgSqlComparisonObjectMapper)Mapper).SchemaMapping = value;
 			}
 		}
 
