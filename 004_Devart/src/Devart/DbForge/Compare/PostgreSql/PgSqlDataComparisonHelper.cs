@@ -112,7 +112,7 @@ namespace Devart.DbForge.Compare.PostgreSql
                         IEnumerable<string> targetCategories = dataTypeHelper.GetCategories(targetColumnType.Name);
                         // A bytea source compared with a non-array character target is encoded as
                         // escaped text first; the cast below then wraps that expression.
-                        if (string.Equals(column.ColumnType, "bytea", StringComparison.OrdinalIgnoreCase) && targetColumnType.Model.Dimension == 0 &&
+                        if (string.Equals(column.ColumnType, "bytea", StringComparison.OrdinalIgnoreCase) && targetColumnType.Model?.Dimension == 0 &&
                             targetCategories != null && targetCategories.Contains("CharacterTypes"))
                         {
                             HandleBinaryCasting(column, targetColumnType);
@@ -223,14 +223,14 @@ namespace Devart.DbForge.Compare.PostgreSql
         {
             // Serial types are cast by bare name; other types use their full type string, which
             // can carry modifiers.
-            string columnType = ((IDbObjectModel)targetColumnType.Model).Properties.GetProperty<bool>(IsSerialPropertyKey, false) ? targetColumnType.Name : targetColumnType.GetTypeString();
+            string columnType = targetColumnType.Model != null && ((IDbObjectModel)targetColumnType.Model).Properties.GetProperty<bool>(IsSerialPropertyKey, false) ? targetColumnType.Name : targetColumnType.GetTypeString();
 
             // Wraps any earlier expression, such as ENCODE output, so conversions stack in order.
             column.Expression = string.IsNullOrEmpty(column.Expression) ? $"CAST({column.ColumnName} AS {columnType})" : $"CAST({column.Expression} AS {columnType})";
 
             // Runs the target's categories over the cast expression; if PostGIS applies, the
             // result is ST_AsEWKT(CAST(...)).
-            if (targetCategories != null && targetColumnType.Model.Dimension == 0)
+            if (targetCategories != null && targetColumnType.Model?.Dimension == 0)
             {
                 var tempColumn = new DmlColumnInfo
                 {
