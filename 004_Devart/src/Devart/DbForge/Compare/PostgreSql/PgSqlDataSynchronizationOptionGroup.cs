@@ -146,9 +146,8 @@ namespace Devart.DbForge.Compare.PostgreSql
 			{
 				return base.Equals(obj) && setup.DisableRules == DisableRules;
 			}
-			// Unlike the usual Equals contract, null or any other type throws instead of returning
-			// false.
-			throw new ArgumentException("Invalid object type");
+			// As the usual Equals contract requires, null or any other type returns false.
+			return false;
 		}
 	}
 }
