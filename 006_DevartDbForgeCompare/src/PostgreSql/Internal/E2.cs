@@ -257,7 +257,7 @@ namespace Devart.DbForge.Compare
         public override object GetValue(object context, IOptionGroup group, string name)
         {
             // Both conditions must hold: the metadata provider's storage is a scripts folder and
-            // SynchronizeType still has its default value. When they do, every option except
+            // SynchronizeType still has its default value. When they do, every boolean option except
             // AffectedFileReadOnly reads as false, whatever the group stores.
             bool updatesScriptsFolder = GetMetadataProvider(context).Type.Equals(StorageTypes.ScriptsFolder) &&
                                         group.GetValue<SynchronizeType>("SynchronizeType").Equals(default(SynchronizeType));
@@ -272,7 +272,7 @@ namespace Devart.DbForge.Compare
                 return group.GetValue(name);
             }
 
-            if (updatesScriptsFolder)
+            if (updatesScriptsFolder && group.GetValue(name) is bool)
                 return false;
 
             return base.GetValue(context, group, name);
