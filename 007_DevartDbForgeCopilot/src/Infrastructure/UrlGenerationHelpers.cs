@@ -153,6 +153,10 @@ namespace Devart.DbForge.Copilot.Infrastructure
             }
           }
         }
+        else
+        {
+          base.Write(renderer, block);
+        }
       }
 
 
@@ -258,7 +262,7 @@ namespace Devart.DbForge.Copilot.Infrastructure
             }
             if (s[i] == string.Empty)
             {
-              renderer.Writer.Write("<span>&nbsp;</span>");
+              renderer.Writer.Write("<span></span>");
             }
             else
             {
@@ -282,9 +286,12 @@ namespace Devart.DbForge.Copilot.Infrastructure
       {
         bool result = base.Match(processor, ref slice);
 
-        var attributes = new HtmlAttributes();
-        attributes.Classes = new List<string>() { "code-inline" };
-        HtmlAttributesExtensions.SetAttributes(processor.Inline, attributes);
+        if (result)
+        {
+          var attributes = new HtmlAttributes();
+          attributes.Classes = new List<string>() { "code-inline" };
+          HtmlAttributesExtensions.SetAttributes(processor.Inline, attributes);
+        }
 
         return result;
       }
