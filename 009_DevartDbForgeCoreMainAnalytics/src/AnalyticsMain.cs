@@ -175,9 +175,10 @@ namespace Devart.DbForge.Core.Main.Analytics
 						action();
 						return;
 					}
-					// This assumes Load has created pendingActions. After CreateTracker sets the
-					// list to null, a non-null tracker always takes the branch above.
-					pendingActions.Add(action);
+					// The action is dropped when pendingActions is null, as after Dispose. After
+					// CreateTracker sets the list to null, a non-null tracker always takes the
+					// branch above.
+					pendingActions?.Add(action);
 				}
 			}
 		}
