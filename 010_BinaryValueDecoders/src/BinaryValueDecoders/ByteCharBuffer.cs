@@ -171,7 +171,7 @@ namespace BinaryValueDecoders
 		{
             // Example: 10 remaining bytes, count 10, v 2 gives 8 bytes to decode.
             count = System.Math.Min(count, this.GetRemainingBytes()) - v;
-            if (this.encoding == System.Text.Encoding.UTF8)
+            if (this.encoding.CodePage == System.Text.Encoding.UTF8.CodePage)
             {
                 if (count == 0)
                 { 
