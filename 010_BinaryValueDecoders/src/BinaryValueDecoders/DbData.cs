@@ -30,7 +30,7 @@ namespace BinaryValueDecoders
       {
         int par = totalDays / PgSqlInterval.DaysPerMonth;
         totalYears += par;
-        totalDays -= totalDays - par * PgSqlInterval.DaysPerMonth;
+        totalDays -= par * PgSqlInterval.DaysPerMonth;
       }
 
       long totalTicks = tmp - ticksAdd * 86400000000L;
