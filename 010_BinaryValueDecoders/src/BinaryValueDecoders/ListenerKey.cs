@@ -38,7 +38,7 @@ namespace BinaryValueDecoders
 
         public override int GetHashCode()
         {
-            if (GetAlertName() == null && GetAlertHandler() == null && GetErrorHandler() == null)
+            if (GetAlertName() == null && GetAlertHandler() == null)
                 return 0;
             else if (GetAlertName() == null)
                 return GetAlertHandler().GetHashCode();
@@ -73,7 +73,7 @@ namespace BinaryValueDecoders
                 return false;
 
             if (this.GetAlertName() == null && notiKey.GetAlertName() == null)
-                return this.GetAlertHandler().Equals(notiKey.GetAlertHandler());
+                return object.Equals(this.GetAlertHandler(), notiKey.GetAlertHandler());
 
             StringComparison comparison = StringComparison.InvariantCulture;
 
