@@ -39,11 +39,15 @@ namespace BinaryValueDecoders
                 ListenerKey notiKey = new ListenerKey(conditions[i], onAlert, onError);
                 // Duplicate name and handler pairs are ignored, so the same subscription issues
                 // LISTEN only once.
-                if (!this.listeningList.ContainsKey(notiKey))
+                bool added;
+                lock (this.listeningList)
                 {
-                    this.listeningList.Add(notiKey, null);
-                    this.Listen(notiKey.GetAlertName());
+                    added = !this.listeningList.ContainsKey(notiKey);
+                    if (added)
+                        this.listeningList.Add(notiKey, null);
                 }
+                if (added)
+                    this.Listen(notiKey.GetAlertName());
             }
             if (this.myChecker == null)
                 this.StartMyChecker();
@@ -139,7 +143,8 @@ namespace BinaryValueDecoders
                     {
                         // Thread.Abort throws PlatformNotSupportedException on runtimes without
                         // it; the stop flag then ends the loop instead.
-                        this.myChecker.Abort();
+                        if (this.myChecker != Thread.CurrentThread)
+                            this.myChecker.Abort();
                     }
                     catch (PlatformNotSupportedException)
                     { 
