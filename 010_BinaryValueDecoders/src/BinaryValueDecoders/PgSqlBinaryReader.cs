@@ -122,6 +122,11 @@ namespace BinaryValueDecoders
 							returnVal[index] = IPAddress.NetworkToHostOrder(BitConverter.ToInt32(buffer, offset));
 							offset += 4;
 						}
+						else if (lengthTmp == 2)
+						{
+							returnVal[index] = IPAddress.NetworkToHostOrder(BitConverter.ToInt16(buffer, offset));
+							offset += 2;
+						}
 						else
 							throw new Exception("Element of oid vector has unexpected type.");
 					}
@@ -1311,8 +1316,8 @@ namespace BinaryValueDecoders
 				while (k < totalNbDigits)
 				{
 					current = BitConverter.ToUInt16(bnum, k * 2);
-					if (current < 1000 && k < totalNbDigits - 1)
-						currentValue = "0" + current.ToString() + currentValue;
+					if (k < totalNbDigits - 1)
+						currentValue = current.ToString("D4", CultureInfo.InvariantCulture) + currentValue;
 					else
 						currentValue = current.ToString() + currentValue;
 					k++;
@@ -1327,7 +1332,7 @@ namespace BinaryValueDecoders
 				trailingZeroes = currentValue.Length + (trailingZeroes) * 4;
 
 				if (trailingZeroes <= 0)
-					currentValue = "0." + currentValue;
+					currentValue = "0." + new string('0', -trailingZeroes) + currentValue;
 				else
 					currentValue = currentValue.Insert(trailingZeroes, ".");
 
@@ -1532,7 +1537,7 @@ namespace BinaryValueDecoders
 			if (IsDouble)
 				dt3 = BitConverter.ToInt64(dt2, 0);
 			else
-				dt3 = (Int64)Math.Round(BitConverter.ToDouble(dt2, 0) * 10000000);
+				dt3 = (Int64)Math.Round(BitConverter.ToDouble(dt2, 0) * 1000000);
 
 			if (dt3 == Int64.MaxValue) 
 				return DateTime.MaxValue;
@@ -1612,7 +1617,7 @@ namespace BinaryValueDecoders
             if (length == 12)
             {
                 int deltaInt = IPAddress.HostToNetworkOrder(BitConverter.ToInt32(buffer, 8 + offset));
-                return new DateTimeOffset(result, new TimeSpan(0, 0, -1 * deltaInt));
+                return new DateTimeOffset(DateTime.SpecifyKind(result, DateTimeKind.Unspecified), new TimeSpan(0, 0, -1 * deltaInt));
             }
             else
     			return new DateTimeOffset(result);
@@ -1640,7 +1645,7 @@ namespace BinaryValueDecoders
 
 		protected override UInt32 ToUInt32(byte[] buffer, Int32 offset, Int32 length)
 		{
-			return BitConverter.ToUInt32(buffer, offset);
+			return BitConverter.ToUInt32(PgSqlUtils.GetReversedBytes(buffer, offset, 4, true), 0);
 		}
 
 		protected override Int32 ToInt32(byte[] buffer, Int32 offset, Int32 length)
