@@ -1339,6 +1339,7 @@ namespace BinaryValueDecoders
                     byte[] c = new byte[length];
                     Array.Copy(buffer, offset, c, 0, length);
                     buffer = c;
+                    offset = 0;
                     PgSqlUtils.SkipBackSlashes(buffer, 2);
                     length = UnescapeArrayBytes(buffer, offset, length);
                     c = new byte[length];
