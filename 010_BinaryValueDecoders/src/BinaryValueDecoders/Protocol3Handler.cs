@@ -637,7 +637,7 @@ namespace BinaryValueDecoders {
             int length = ReadMessageLength();
 
             if (command == null) {
-                GetStream().ReadBytes(length);
+                GetStream().ReadBytes(length - 4);
             }
             else {
                 command.FieldCount = GetStream().ReadInt16();
