@@ -159,10 +159,20 @@ namespace BinaryValueDecoders
 					}
 					firstBlockDecrypted = true;
 				}
+				bytesNeeded = 4 - (packetBuffer.WriteOffset - packetBuffer.ReadOffset);
+				if (bytesNeeded > 0)
+				{
+					return null;
+				}
 				packetLength = BigEndianConverter.ReadInt32(packetBuffer.Buffer, packetBuffer.ReadOffset);
 				// With no MAC context the 16-byte AEAD tag takes the place of the MAC.
 				int macLength = macContext != null ? macContext.Mac.Size : 16;
-				if (packetBuffer.WriteOffset - packetBuffer.ReadOffset < 4 + packetLength + macLength)
+				bytesNeeded = 4 + packetLength + macLength - (packetBuffer.WriteOffset - packetBuffer.ReadOffset);
+				if (packetLength < 0 || bytesNeeded > 35840)
+				{
+					throw new Exception(string.Format("Invalide packet size: {0}", bytesNeeded));
+				}
+				if (bytesNeeded > 0)
 				{
 					return null;
 				}
