@@ -137,8 +137,9 @@ namespace BinaryValueDecoders
 
         protected override void WriteCore(byte[] buffer, int offset, int count)
         {
-            // Up to three attempts, with a 10 ms pause after each failed one. The break is reached
-            // only when Write returns normally. With no channel, nothing is written.
+            // Up to three attempts, with a 10 ms pause after each failed one but the last, whose
+            // error is passed on. The break is reached only when Write returns normally. With no
+            // channel, nothing is written.
             int nMaxTries = 3;
             int nSleepTimeInterval = 10;
 
@@ -152,6 +153,8 @@ namespace BinaryValueDecoders
                     }
                     catch
                     {
+                        if (attempt == nMaxTries - 1)
+                            throw;
                         System.Threading.Thread.Sleep(nSleepTimeInterval);
                         continue;
                     }
@@ -285,11 +288,17 @@ namespace BinaryValueDecoders
         }
 
         /// <summary>
-        /// Same prefixes as StreamConnectionBase.ParseKeySource, but this version does not handle a
-        /// null or empty url, and its error message leaves out the scheme.
+        /// Same prefixes as StreamConnectionBase.ParseKeySource, but its error message leaves out
+        /// the scheme. A null url gives a File source with a null path.
         /// </summary>
         private void ParseKeyUrl(string url, out KeySource source, out string path)
         {
+            if (url == null)
+            {
+                source = KeySource.File;
+                path = null;
+                return;
+            }
             if (url.StartsWith("file://"))
             {
                 source = KeySource.File;
