@@ -132,9 +132,9 @@ namespace Devart.Common
       switch (command.CommandType)
       {
         case CommandType.Text:
-          // Text is lower-cased, so in MultiProcessor mode commands that differ only by case share
-          // a processor.
-          commandText = ((DbCommandBase)command).CommandText.ToLower();
+          // Text is kept as written, so in MultiProcessor mode only commands with identical text
+          // share a processor.
+          commandText = ((DbCommandBase)command).CommandText;
           break;
 
         case CommandType.TableDirect:
