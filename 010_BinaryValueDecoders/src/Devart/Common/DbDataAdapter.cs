@@ -31,7 +31,15 @@ namespace Devart.Common {
 				command.Connection.Open();
 				behavior = CommandBehavior.CloseConnection;
 			}
-			DbDataReader dataReader = command.ExecutePageReader(behavior, startRecord, maxRecords);
+			DbDataReader dataReader;
+			try {
+				dataReader = command.ExecutePageReader(behavior, startRecord, maxRecords);
+			}
+			catch {
+				if (behavior == CommandBehavior.CloseConnection)
+					command.Connection.Close();
+				throw;
+			}
 			try {
 				return LoadTable(dataTable, dataReader);
 			}
