@@ -144,7 +144,7 @@ namespace Devart.Common
             // Select results are not counted: RowsAffected is 0 and the total is unchanged.
             if (info.StatementType == BatchStatementType.Select)
             {
-              command.ExecuteReader();
+              command.ExecuteReader().Close();
               info.RowsAffected = 0;
             }
             else
@@ -208,7 +208,7 @@ namespace Devart.Common
       {
         marker = (char)token.Value;
         token = lexer.PeekToken();
-        if (token.Kind != TokenKind.EOF)
+        if (token.Kind != TokenKind.EOF || marker == '?')
         {
           if (marker == '@')
             name = token.Value.ToString().ToLower();
@@ -449,6 +449,7 @@ namespace Devart.Common
       StringBuilder sql = new StringBuilder();
       string baseCommandText = processorInfo.CommandText;
       int length, start;
+      int runningParameterIndex = 0;
 
       for (int i = 0; i < count; i++)
       {
@@ -456,6 +457,8 @@ namespace Devart.Common
           sql.Append(";");
         if (processorInfo.Placeholders.Count > 0)
           sql.Append(baseCommandText.Substring(0, processorInfo.Placeholders[0].Start));
+        else
+          sql.Append(baseCommandText.Substring(0, processorInfo.PlaceholdersEnd));
 
         for (int j = 0; j < processorInfo.Placeholders.Count; j++)
         {
@@ -468,10 +471,11 @@ namespace Devart.Common
           sql.Append(processorInfo.Placeholders[j].ParameterMarker);
           string parameterName = processorInfo.Parameters[processorInfo.Placeholders[j].ParameterIndex].ParameterName;
           if (processorInfo.Placeholders[j].ParameterMarker == '$')
-            parameterName = "$" + i.ToString();
+            parameterName = runningParameterIndex.ToString();
           else if (processorInfo.Placeholders[j].ParameterMarker != '?')
             parameterName = parameterName + "_" + i.ToString();
           sql.Append(parameterName);
+          runningParameterIndex++;
         }
         int placeholdersCount = processorInfo.Placeholders.Count;
         if (placeholdersCount > 0)
@@ -577,7 +581,7 @@ namespace Devart.Common
             int rowsAffected;
             if (processorInfo.StatementType == BatchStatementType.Select)
             {
-              command.ExecuteReader();
+              command.ExecuteReader().Close();
               rowsAffected = 0;
             }
             else
@@ -655,7 +659,7 @@ namespace Devart.Common
           int rowsAffected;
           if (processorInfo.StatementType == BatchStatementType.Select)
           {
-            command.ExecuteReader();
+            command.ExecuteReader().Close();
             rowsAffected = 0;
           }
           else
