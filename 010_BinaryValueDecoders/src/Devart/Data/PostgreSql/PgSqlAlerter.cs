@@ -61,8 +61,8 @@ namespace Devart.Data.PostgreSql
         }
 
         /// <summary>
-        /// A deferred Active=true is applied only outside the designer (Site null). The flags are
-        /// cleared even if Start throws, so a later EndInit does nothing.
+        /// A deferred Active=true is applied only outside the designer (Site null). Outside the
+        /// designer the flags are cleared even if Start throws, so a later EndInit does nothing.
         /// </summary>
         void ISupportInitialize.EndInit()
         {
@@ -80,7 +80,8 @@ namespace Devart.Data.PostgreSql
             }
 			finally
 			{
-				startingActive = false;
+				if (this.Site == null)
+					startingActive = false;
 				initializing = false;
 			}
         }
