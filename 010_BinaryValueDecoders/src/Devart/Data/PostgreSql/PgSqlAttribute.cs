@@ -43,10 +43,10 @@ namespace Devart.Data.PostgreSql {
       get {
         // Only a row-type attribute reports the row type's name; any other reports the mapped
         // scalar type name.
-        if (fRowTypeInfo == null)
+        if (nestedRowType == null)
           return PgSqlUtils.PgSqlTypeToString(pgType);
         else
-          return fRowTypeInfo.Name;
+          return nestedRowType.Name;
       }
     }
 
