@@ -489,7 +489,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
                                                 // instead of being redefined from the text.
                                                 if (!ParameterCheck && index != -1 && ch != '?' && ch != '$')
                                                     continue;
-                                                if (tmpParamIdx < 0 || tmpParamIdx >= procParams.Count)
+                                                if (tmpParamIdx < 0 || tmpParamIdx >= procParams.Count || procParams[tmpParamIdx].ParameterName != paramName)
                                                     tmpParamIdx = procParams.IndexOf(paramName);
                                                 // A first occurrence, or any '?', creates a new
                                                 // entry; later uses of an existing name only add
@@ -655,12 +655,12 @@ public class PgSqlCommand : DbCommandBase, ICloneable
         name = CreateSqlName(name, out suffixIndex, out isProc);
 
         // mainPartOfCommands is taken from the name's ":proc" suffix only when no catalog lookup
-        // was done; with StoredProcedure it is always set, so such commands become CALL.
+        // was done; with StoredProcedure a ":proc" suffix also sets it, so such commands become CALL.
         if (!mainPartOfCommands && !ParameterCheck)
         {
             mainPartOfCommands = isProc;
         }
-        if (!mainPartOfCommands && CommandType == CommandType.StoredProcedure)
+        if (!mainPartOfCommands && CommandType == CommandType.StoredProcedure && isProc)
         {
             mainPartOfCommands = true;
         }
@@ -1498,7 +1498,7 @@ public class PgSqlCommand : DbCommandBase, ICloneable
             }
             else
             {
-                sybStmt.SetRawValues(SetInParams(Parameters, paramList.Count, session.GetServerVersion(), session.GetSessionInfo().Encoding, session.IsIntegerDateTimes()));
+                sybStmt.SetRawValues(SetInParams(Parameters, paramList.Count, session.GetServerVersion(), session.GetSessionInfo().Encoding, session.IsByteaHexOutput()));
             }
 
             PgSqlMonitor.FirePgSqlTrace(MonitorTracePoint.Before, this, sybStmt.GetCommandText(), -1);
