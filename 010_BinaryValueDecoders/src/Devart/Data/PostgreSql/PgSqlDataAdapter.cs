@@ -355,7 +355,7 @@ namespace Devart.Data.PostgreSql
 			// remembered oid column; IndexOf returns -1 for a null column, so this is skipped when
 			// the last fill found no oid column. The step runs whatever the event argument type
 			// is.
-			if (row != null && row.RowState != DataRowState.Deleted && row.Table.Columns.IndexOf(_oidColumn) >= 0)
+			if (row != null && value.Errors == null && value.StatementType == StatementType.Insert && row.RowState != DataRowState.Deleted && row.Table.Columns.IndexOf(_oidColumn) >= 0)
 			{
 				row[_oidColumn] = ((PgSqlCommand)value.Command).InsertOid;
 				// AcceptChanges keeps the written oid from leaving the row Modified, so the next
@@ -467,7 +467,7 @@ namespace Devart.Data.PostgreSql
 			{
 				if (dataTable.TableName == null || (TableMappings != null && TableMappings.Count > 0 && TableMappings.Contains(dataTable.TableName)))
 				{
-					DataTableMapping tableMapping = TableMappings.GetByDataSetTable(dataTable.TableName);
+					DataTableMapping tableMapping = TableMappings[dataTable.TableName];
 					if (tableMapping.ColumnMappings.Contains(oidColumn))
 						_oidColumn = dataTable.Columns[tableMapping.ColumnMappings[oidColumn].DataSetColumn];
 					else
@@ -692,10 +692,13 @@ namespace Devart.Data.PostgreSql
 						if (rr[parentColumn] != DBNull.Value)
 						{
 							PgSqlRow row = (PgSqlRow)rr[parentColumn];
+							bool unchanged = rr.RowState == DataRowState.Unchanged;
 							if (!ReturnProviderSpecificTypes)
 								rr[newDataColumn] = row[attribute];
 							else
 								rr[newDataColumn] = row.GetPgSqlValue(attribute);
+							if (unchanged)
+								rr.AcceptChanges();
 						}
 					}
 				}
@@ -713,7 +716,10 @@ namespace Devart.Data.PostgreSql
 				{
 					if (rr[parentColumn] != DBNull.Value)
 					{
+						bool unchanged = rr.RowState == DataRowState.Unchanged;
 						rr[parentColumn] = DBNull.Value;
+						if (unchanged)
+							rr.AcceptChanges();
 					}
 				}
 			}
