@@ -396,7 +396,7 @@ namespace Devart.Data.PostgreSql
 					return;
 				}
 			}
-			else
+			else if (rowInd >= 0)
 				row[rowInd] = val;
 		}
 
@@ -514,6 +514,7 @@ namespace Devart.Data.PostgreSql
 		public override DataTable Clone()
 		{
 			PgSqlDataTable ac = (PgSqlDataTable)base.Clone();
+			ac.ObjectView = ObjectView;
 			ac.SplitObjects = SplitObjects;
 			return ac;
 		}
