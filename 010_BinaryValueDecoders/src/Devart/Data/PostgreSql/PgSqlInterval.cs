@@ -267,9 +267,10 @@ namespace Devart.Data.PostgreSql
     /// <returns>The hash code for the current PgSqlInterval object.</returns>
     public override int GetHashCode()
     {
-      // Built from the raw stored parts and not from the normalized form used by CompareTo. Two
-      // values that compare equal, such as 1 month and 30 days, can therefore hash differently.
-      return dbData.Microseconds.GetHashCode() / 2 + ((long)dbData.Months + (long)dbData.Days).GetHashCode() / 2;
+      // Built from the normalized form used by CompareTo, so two values that compare equal, such
+      // as 1 month and 30 days, hash the same.
+      NormalizedInterval n = dbData.Normalize();
+      return n.Microseconds.GetHashCode() / 2 + ((long)n.Months + (long)n.Days).GetHashCode() / 2;
     }
 
     /// <summary>
@@ -707,10 +708,10 @@ namespace Devart.Data.PostgreSql
         || (value1.dbData.Days < 0 && value2.dbData.Days > 0 && days > 0))
         throw new OverflowException("Value was either too large or too small for an PgSqlInterval.");
 
-      // This check tests Days signs while judging the microsecond difference.
+      // This check tests Microseconds signs while judging the microsecond difference.
       long microSeconds = value1.dbData.Microseconds - value2.dbData.Microseconds;
-      if ((value1.dbData.Days > 0 && value2.dbData.Days < 0 && microSeconds < 0)
-        || (value1.dbData.Days < 0 && value2.dbData.Days > 0 && microSeconds > 0))
+      if ((value1.dbData.Microseconds > 0 && value2.dbData.Microseconds < 0 && microSeconds < 0)
+        || (value1.dbData.Microseconds < 0 && value2.dbData.Microseconds > 0 && microSeconds > 0))
         throw new OverflowException("Value was either too large or too small for an PgSqlInterval.");
 
       return new PgSqlInterval(months, days, microSeconds);
@@ -893,16 +894,15 @@ namespace Devart.Data.PostgreSql
         return TimeSpan.MinValue;
 
       long tmpDays = value.dbData.Days;
-      // Whole years count as 355 days each. Months left over after whole years (Months % 12) are
-      // left out of the result.
-      tmpDays += (value.dbData.Months / 12) * 355;
+      // Each month counts as DaysPerMonth days, so a whole year is DaysPerYear days.
+      tmpDays += (long)value.dbData.Months * DaysPerMonth;
 
       // Multiplies by 10 because one microsecond is ten ticks.
-      long ticks = (tmpDays * 86400000000L + value.dbData.Microseconds) * 10;
+      decimal ticks = ((decimal)tmpDays * 86400000000L + value.dbData.Microseconds) * 10;
       if (ticks > TimeSpan.MaxValue.Ticks)
         return TimeSpan.MaxValue;
 
-      ticks = (tmpDays * 86400000000L + value.dbData.Microseconds) * 10;
+      ticks = ((decimal)tmpDays * 86400000000L + value.dbData.Microseconds) * 10;
       if (ticks < TimeSpan.MinValue.Ticks)
         return TimeSpan.MinValue;
 
