@@ -224,7 +224,7 @@ namespace Devart.Data.PostgreSql
 
 			if (scale > 0 && plainBytes.Count > 0)
 			{
-				StringBuilder sbTmp1 = new StringBuilder((plainBytes.Count - (weight + 1))*4);
+				StringBuilder sbTmp1 = new StringBuilder(Math.Max(0, plainBytes.Count - (weight + 1))*4);
 
 				for (int ind = weight + 1; ind < plainBytes.Count; ind++)
 				{
@@ -334,12 +334,12 @@ namespace Devart.Data.PostgreSql
 				return Sign != NumericNaN ? -1 : 0;
 
 			if (Sign == NumericPositiveInfinity)
-				return !value.IsNull ? 1 : -1;
+				return !value.IsNull ? (value.Sign == NumericPositiveInfinity ? 0 : 1) : -1;
 			if (value.Sign == NumericPositiveInfinity)
 				return !IsNull ? -1 : 1;
 
 			if (Sign == NumericNegativeInfinity)
-				return -1;
+				return value.Sign == NumericNegativeInfinity ? 0 : -1;
 			if (value.Sign == NumericNegativeInfinity)
 				return 1;
 
@@ -711,7 +711,6 @@ namespace Devart.Data.PostgreSql
 			hash = hash * 31 + wordCount;
 			hash = hash * 31 + weight;
 			hash = hash * 31 + sign;
-			hash = hash * 31 + scale;
 			
 			if (bytes != null)
 			{
