@@ -297,6 +297,7 @@ namespace Devart.Data.PostgreSql
         public void Clear()
         {
             _fields.Clear();
+            _isUseRowColumns = true;
         }
 
 		/// <summary>
@@ -430,7 +431,9 @@ namespace Devart.Data.PostgreSql
 						allowDateTimeOffset = rowType.GetConnection().GetOpenConnection().GetConnectionOptions().AllowDateTimeOffset;
 					}
 
-					PgSqlValueConverter type = PgSqlValueConverter.GetOrCreate(rowType.GetConnection(), rowType.GetConnection().GetOpenConnection(), TypeMapper.GetPgSqlType(attr.TypeOid, rowType.GetConnection()), attr.TypeOid, true,
+					// Without a connection there is no converter cache, so a converter is made for this value.
+					PgSqlValueConverter type = rowType.GetConnection() == null ? new PgSqlValueConverter(null, null, TypeMapper.GetPgSqlType(attr.TypeOid, null), attr.TypeOid, true, encoding, allowDateTimeOffset) :
+						PgSqlValueConverter.GetOrCreate(rowType.GetConnection(), rowType.GetConnection().GetOpenConnection(), TypeMapper.GetPgSqlType(attr.TypeOid, rowType.GetConnection()), attr.TypeOid, true,
 						encoding, isIntegerDateTimes, allowDateTimeOffset);
 					if (attr.pgType == PgSqlType.ByteA)
 						row[attr] = type.GetBlob(buffer, shiftStart, count, maskChar * 2, isQuotes ? 2 : 1, isFirstQuote);
