@@ -70,17 +70,17 @@ namespace Devart.Data.PostgreSql {
     }
 
     /// <summary>
-    /// A modified clause only has its positions updated to startPos. An unmodified one has its
+    /// An unmodified clause only has its positions updated to startPos. A modified one has its
     /// source span, StartPosition to EndPosition inclusive, replaced with the regenerated text.
     /// </summary>
     internal void ReplaceInSql(StringBuilder sql, ref int startPos) {
-      if (IsModified()) {
+      if (!IsModified()) {
         InternalUpdate(startPos);
         fLimitCount.InternalUpdate(startPos);
         fLimitOffset.InternalUpdate(startPos);
       } else {
-        sql.Remove(StartPosition, EndPosition - StartPosition + 1);
-        sql.Insert(StartPosition, ToString());
+        sql.Remove(StartPosition + startPos, EndPosition - StartPosition + 1);
+        sql.Insert(StartPosition + startPos, ToString());
       }
     }
 
