@@ -409,7 +409,7 @@ namespace Devart.Data.PostgreSql
       }
       else if (type == typeof(PgSqlTimeStamp))
       {
-        if (dbType != PgSqlType.TimeTZ)
+        if (dbType == PgSqlType.TimeTZ)
         {
           DateTime value2 = ((PgSqlTimeStamp)value).Value;
           DateTime date;
