@@ -980,7 +980,7 @@ namespace Devart.Data.PostgreSql
 			while (i < offset + length)
 			{
 				byte upper = bytes[i++];
-				if (i == length)
+				if (i == offset + length)
 					break;
 				byte lower = bytes[i++];
 
