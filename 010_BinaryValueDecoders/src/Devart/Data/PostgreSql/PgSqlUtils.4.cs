@@ -350,6 +350,7 @@ namespace Devart.Data.PostgreSql
 					{
 						byteResBit = new byte[byteBit.Length + 4];
 						SetInt(byteResBit, IPAddress.HostToNetworkOrder(byteBit.Length * 8));
+						Buffer.BlockCopy(byteBit, 0, byteResBit, 4, byteBit.Length);
 						return byteResBit;
 					}
 					else if (val is string)
