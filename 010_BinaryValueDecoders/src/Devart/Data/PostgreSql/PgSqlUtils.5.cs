@@ -161,7 +161,7 @@ namespace Devart.Data.PostgreSql
       string stics = tics.ToString();
       if (stics.Length >= 7)
         return stics.Substring(stics.Length - 7, 6); 
-      return new string('0', 7 - stics.Length) + stics;
+      return (new string('0', 7 - stics.Length) + stics).Substring(0, 6);
     }
 
     /// <summary>
