@@ -1123,7 +1123,7 @@ namespace Devart.Data.PostgreSql
       else if (type == typeof(BitArray))
       {
         BitArray b = (BitArray)value;
-        byte[] vbyte = new byte[b.Length * sizeof(int)];
+        byte[] vbyte = new byte[(b.Length + 7) / 8];
         CopyBitArray(b, vbyte, 0);
         return vbyte;
       }
