@@ -27,11 +27,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Metadata
 			var schemaName = reader.GetString(reader.GetOrdinal("schema_name"));
 			var tableName = reader.GetString(reader.GetOrdinal("table_name"));
 
-			// With a fixed parent, only rows whose schema and table match the parsed column name
+			// With a fixed parent, only rows whose schema and table match the parent's name
 			// parts are kept. Without one, every row is attached by lookup.
 			if (ParentModel != null)
 			{
-				if (schemaName == column.NameParts["Schema"] && tableName == column.NameParts["Table"])
+				if (schemaName == ParentModel.NameParts["Schema"] && tableName == ParentModel.NameParts["Name"])
 					AttachToParent(column, schemaName, tableName);
 			}
 			else
