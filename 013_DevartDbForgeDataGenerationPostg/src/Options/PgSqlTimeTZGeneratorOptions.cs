@@ -35,8 +35,8 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 			MaxTime = DefaultMaxValue;
 			MinTime = DefaultMinValue;
 
-			MaxTimeZone = MinAllowedTimeZone;
-			MinTimeZone = MaxAllowedTimeZone;
+			MaxTimeZone = DefaultMaxTimeZone;
+			MinTimeZone = DefaultMinTimeZone;
 			Increment = new TimeSpan(0, 0, 1);
 		}
 
