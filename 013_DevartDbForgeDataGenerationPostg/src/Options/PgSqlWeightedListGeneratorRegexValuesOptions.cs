@@ -83,6 +83,9 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 					result.Add(new WeightedListItem(@"((\b\d)|(2[0-3])):[0-5]\d:[0-5]\d((.\d{1,7})?)", 10));
 					break;
 				case PgSqlDataType.BOOLEAN.Name:
+					result.Add(new WeightedListItem(@"true", 25));
+					result.Add(new WeightedListItem(@"false", 15));
+					break;
 				case PgSqlDataType.BYTEA.Name:
 					// The repeated group always emits digit pairs, so the text after 0x has an
 					// even length.
