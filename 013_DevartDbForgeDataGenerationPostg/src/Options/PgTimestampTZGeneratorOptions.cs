@@ -12,11 +12,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 		public PgTimestampTZGeneratorOptions() : this(null, null) { }
 		public PgTimestampTZGeneratorOptions(DgColumn column, DgSettings settings) : base(column, settings)
 		{
-			// MaxTimeZone takes the lowest allowed value (-14) and MinTimeZone the highest (14),
-			// so the maximum starts below the minimum. The ±5 default properties are not used
+			// MaxTimeZone takes the highest allowed value (14) and MinTimeZone the lowest (-14),
+			// so the whole allowed range is used. The ±5 default properties are not used
 			// here.
-			MaxTimeZone = MinAllowedTimeZone;
-			MinTimeZone = MaxAllowedTimeZone;
+			MaxTimeZone = MaxAllowedTimeZone;
+			MinTimeZone = MinAllowedTimeZone;
 			IsRandomizeZone = true;
 		}
 
