@@ -113,10 +113,10 @@ namespace Devart.DbForge.DataGeneration.PostgreSql
 				case "decimal":
 				case "numeric":
 				case "money":
-					// When precision equals scale there are no integer digits, so the range is -1
-					// to 1. Null precision or scale throws.
-					var min = columnType.Precision.Value != columnType.Scale.Value ? MathHelper.GetMinDecimal(false, columnType.Precision.Value, columnType.Scale.Value) : -1;
-					decimal max = columnType.Precision.Value != columnType.Scale.Value ? MathHelper.GetMaxDecimal(columnType.Precision.Value, columnType.Scale.Value) : 1;
+					// When precision equals scale there are no integer digits, so the range lies
+					// strictly inside -1 to 1. Null precision or scale throws.
+					var min = columnType.Precision.Value != columnType.Scale.Value ? MathHelper.GetMinDecimal(false, columnType.Precision.Value, columnType.Scale.Value) : -(1 - (decimal) 1 / (decimal) Math.Pow(10, columnType.Scale.Value));
+					decimal max = columnType.Precision.Value != columnType.Scale.Value ? MathHelper.GetMaxDecimal(columnType.Precision.Value, columnType.Scale.Value) : 1 - (decimal) 1 / (decimal) Math.Pow(10, columnType.Scale.Value);
 					return new Tuple<object, object>(min, max);
 				case "real":
 					// real is limited to 7 integer digits and no fraction.
