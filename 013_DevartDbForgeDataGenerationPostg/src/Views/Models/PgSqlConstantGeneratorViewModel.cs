@@ -33,10 +33,9 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Views.Models
                     spinEdit.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
                     spinEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
                     spinEdit.Properties.IsFloatValue = false;
-                    // The range is limited to smallint bounds for all three integer types, so
-                    // integer and bigint constants cannot go beyond -32768..32767.
-                    spinEdit.Properties.MinValue = -32768;
-                    spinEdit.Properties.MaxValue = 32767;
+                    // The range follows the bounds of the specific integer type.
+                    spinEdit.Properties.MinValue = ColumnType.Name == "smallint" ? short.MinValue : ColumnType.Name == "integer" ? int.MinValue : long.MinValue;
+                    spinEdit.Properties.MaxValue = ColumnType.Name == "smallint" ? short.MaxValue : ColumnType.Name == "integer" ? int.MaxValue : long.MaxValue;
                     spinEdit.Properties.ValidateOnEnterKey = true;
                     return spinEdit;
                 case "numeric":
