@@ -129,7 +129,7 @@ ORDER BY p.oid;", parameters, '{', '}');
 
         private void WriteColumnCollation(IDataReader reader, PgSqlPartitionColumnReference column)
         {
-            var collationColumnName = reader.GetString(7);
+            var collationColumnName = reader.IsDBNull(7) ? null : reader.GetString(7);
             if (string.IsNullOrEmpty(collationColumnName))
                 return;
 
