@@ -574,9 +574,9 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
 
         private string GetTimeZone(PgSqlTimeStamp stampValue)
         {
-            // The last sign followed by two digits in the stamp text is taken as the zone hour.
-            // For example, "...10:00:00+03" yields "+03".
-            var matches = Regex.Matches(stampValue.ToString(), "[+-][0-9]{2}");
+            // The last sign followed by two digits, with any minutes after them, in the stamp text
+            // is taken as the zone. For example, "...10:00:00+03" yields "+03".
+            var matches = Regex.Matches(stampValue.ToString(), "[+-][0-9]{2}(:?[0-9]{2})?");
             return matches.Count > 0 ? matches[matches.Count - 1].Value : String.Empty;
         }
 
@@ -694,6 +694,8 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
             if (value.Position > 0)
                 value.Seek(0, SeekOrigin.Begin);
 
+            Decoder decoder = Encoding.UTF8.GetDecoder();
+
             while (value.Position < value.Length)
             {
                 // The last block is shrunk so that decoding never includes stale bytes from the
@@ -705,10 +707,12 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
                 }               
 
                 // The Read return value is ignored, so a short read leaves part of the buffer
-                // unfilled. Decoding block by block can split a multi-byte UTF-8 character across
-                // blocks.
+                // unfilled. The decoder carries a multi-byte UTF-8 character split across blocks
+                // over to the next block.
                 value.Read(byteArr, 0, blockSize);
-                string text = Encoding.UTF8.GetString(byteArr);
+                char[] chars = new char[Encoding.UTF8.GetMaxCharCount(blockSize)];
+                int charCount = decoder.GetChars(byteArr, 0, blockSize, chars, 0);
+                string text = new string(chars, 0, charCount);
 
                 if (needEscape)
                     MiscUtils.EscapeString(text, output.TextWriter);
@@ -747,7 +751,7 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
             {
                 charsRead = hexReader.Read(buffer, 0, buffer.Length);
                 if (charsRead > 0)
-                    output.Write(buffer, charsRead);
+                    output.Write(new string(buffer, 0, charsRead).Replace("'", "''"));
             } while (charsRead >= bufferLength);
             output.Write("'");
 
