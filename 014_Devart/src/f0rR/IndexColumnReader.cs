@@ -95,8 +95,8 @@ ORDER BY pi.indrelid, pi.indexrelid, pa.attnum;", sl, '{', '}');
 				ic.Parent = index.Parent;
 				index.AddReference(ic);
 			}
-			ic.NullsOrder = r.GetString(7);
-			ic.SortOrder = r.GetString(6);
+			ic.NullsOrder = r.IsDBNull(7) ? null : r.GetString(7);
+			ic.SortOrder = r.IsDBNull(6) ? null : r.GetString(6);
 			System.Int32[] ocArr = r.GetValue(3) as int[];
 			if ((ocArr != null) && (ocArr.Length > 0)) {
 				IDbObjectReference oc = CreateReference(null, DbObjectType.OperatorClass, DbObjectReferenceType.Undefined);
