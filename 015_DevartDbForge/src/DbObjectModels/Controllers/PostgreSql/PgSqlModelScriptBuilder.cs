@@ -451,9 +451,9 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 				builder.AppendLine("security definer");
 			}
 			string parallel = function.Properties.GetProperty<string>(FunctionParallelProperty, null);
-			// Unsafe is the default parallel mode and is omitted; as with volatility, a null value
-			// is not expected.
-			if (!parallel.Equals("unsafe", StringComparison.InvariantCultureIgnoreCase))
+			// Unsafe is the default parallel mode and is omitted; a null value (servers without
+			// parallel modes) is omitted as well.
+			if (parallel != null && !parallel.Equals("unsafe", StringComparison.InvariantCultureIgnoreCase))
 			{
 				builder.AppendLine("parallel " + parallel);
 			}
