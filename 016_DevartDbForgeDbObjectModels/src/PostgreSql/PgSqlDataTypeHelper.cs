@@ -907,9 +907,9 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
 				case Timestamptz:
 				case TimestampWithTimeZone:
 					dataType.MinValue = 0;
-					// The timestamptz types use the one-day tick limit here, unlike the timestamp
+					// The timestamptz types use the same full date range as the timestamp
 					// without time zone entries above.
-					dataType.MaxValue = 24 * 3600 * 10000000L;
+					dataType.MaxValue = DateTime.MaxValue.Ticks;
 					dataType.Precision = GetValue<int?>(null, properties, DataTypeModelProperty.Precision);
 					dataType.Length = 8;
 					break;
