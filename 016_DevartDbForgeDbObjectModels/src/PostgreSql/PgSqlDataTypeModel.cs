@@ -96,7 +96,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql {
                 return Length == other.Length;
             }
 
-            if (Name.Equals("text", StringComparison.OrdinalIgnoreCase) || Name.Equals("varchar", StringComparison.OrdinalIgnoreCase) || Name.Equals("bit varying", StringComparison.OrdinalIgnoreCase)) {
+            if (Name.Equals("text", StringComparison.OrdinalIgnoreCase) || Name.Equals("varchar", StringComparison.OrdinalIgnoreCase) || Name.Equals("character varying", StringComparison.OrdinalIgnoreCase) || Name.Equals("bit varying", StringComparison.OrdinalIgnoreCase)) {
                 // Null and -1 both mean no length was given.
                 if ((Length == null || Length == -1) && (other.Length == null || other.Length == -1)) {
                     return true;
@@ -105,7 +105,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql {
             }
 
             if (Name.Equals("time without time zone", StringComparison.OrdinalIgnoreCase) || Name.Equals("time with time zone", StringComparison.OrdinalIgnoreCase) ||
-                Name.Equals("timestamp", StringComparison.OrdinalIgnoreCase) || Name.Equals("timestamp with time zone", StringComparison.OrdinalIgnoreCase) || Name.StartsWith("interval", StringComparison.OrdinalIgnoreCase)) {
+                Name.Equals("timestamp", StringComparison.OrdinalIgnoreCase) || Name.Equals("timestamp without time zone", StringComparison.OrdinalIgnoreCase) || Name.Equals("timestamp with time zone", StringComparison.OrdinalIgnoreCase) || Name.StartsWith("interval", StringComparison.OrdinalIgnoreCase)) {
                 // Null and 0 precision are treated alike, so timestamp equals timestamp(0).
                 if ((Precision == null || Precision == 0) && (other.Precision == null || other.Precision == 0)) {
                     return true;
