@@ -37,14 +37,14 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators
             // Doubling single quotes keeps the name a valid SQL literal, e.g. o'db becomes
             // 'o''db'.
             string escapedName = dbname == null ? null : dbname.Replace("'", "''");
-            // Up to 9010000 and on Redshift the activity view column is procpid; newer servers use
+            // Below 9020000 and on Redshift the activity view column is procpid; newer servers use
             // pid. The own backend is excluded so the script does not end its own session.
-            if ((version >= 8040000 && version <= 9010000) || (bool)serverInformation.GetProperty("IsAmazonRedshift"))
+            if ((version >= 8040000 && version < 9020000) || (bool)serverInformation.GetProperty("IsAmazonRedshift"))
                 return @"SELECT pg_terminate_backend(sa.procpid)
             FROM pg_stat_activity sa
             WHERE sa.datname = '" + escapedName + @"'
               AND sa.procpid <> pg_backend_pid();";
-            if (version > 9010000)
+            if (version >= 9020000)
                 return @"SELECT pg_terminate_backend(sa.pid)
             FROM pg_stat_activity sa
             WHERE sa.datname = '" + escapedName + @"'
