@@ -120,7 +120,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators {
       if (objectType == "View" || objectType == "Table" || objectType == "MaterializedView") {
         return string.Empty;
       }
-      return objectType.ToUpper();
+      return objectType.ToUpperInvariant();
     }
   }
 }
