@@ -463,13 +463,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
               continue;
             }
 
-            // An unmatched name yields a column built from a model with a null name, not from the
-            // reference name.
-            IDbObjectModel columnModel =
-              new PgSqlColumnModel(
-                new ObjectModelName(container.Resolve<ISchemaObjectNameConverter>(), null),
-                null);
-            viewColumn = new PgSqlColumn(container, columnModel.Name, viewResult);
+            // An unmatched name yields a column named after the reference.
+            viewColumn = new PgSqlColumn(container, referenceName, viewResult);
           }
 
           viewResult.Columns.Add(viewColumn);
