@@ -41,17 +41,17 @@ namespace Devart.DbForge.DbObjects.PostgreSql
         case 205:
           // Type 205 reads difference.Source without a null check, so it needs a
           // PgSqlColumnDifference; the new default comes from Source.
-          return stringBuilder.Append(AlterColumnSetDefaultValue(difference.Source)).Append(";").ToString();
+          return stringBuilder.Append(AlterColumnSetDefaultValue(difference.Source, nameConverter)).Append(";").ToString();
         case 206:
           // Dropping a default works on either a difference or a plain column.
           target = difference?.Target ?? target;
-          return stringBuilder.Append(AlterColumnDropDefaultValue(target)).Append(";").ToString();
+          return stringBuilder.Append(AlterColumnDropDefaultValue(target, nameConverter)).Append(";").ToString();
         case 207:
         case 208:
           // Types 207 and 208 read difference.Target directly, so they also need a difference.
           target = difference.Target;
           // 207 emits DROP NOT NULL and 208 emits SET NOT NULL.
-          return stringBuilder.Append(AlterColumnNotNull(action, target)).Append(";").ToString();
+          return stringBuilder.Append(AlterColumnNotNull(action, target, nameConverter)).Append(";").ToString();
         case 209:
           return stringBuilder.Append(AlterColumnRename(action, options, serverInformation, nameConverter)).Append(";").ToString();
         default:
@@ -119,21 +119,19 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       }
     }
 
-    private static string AlterColumnSetDefaultValue(PgSqlColumn column)
+    private static string AlterColumnSetDefaultValue(PgSqlColumn column, ISchemaObjectNameConverter nameConverter)
     {
-      // Column name and default go in verbatim, with no identifier validation or quoting, unlike
-      // rename and drop.
-      return "ALTER COLUMN " + column.Name + " SET DEFAULT " + column.DefaultValue;
+      return "ALTER COLUMN " + nameConverter.Validate(column.Name, ValidateOptions.UpperCase) + " SET DEFAULT " + column.DefaultValue;
     }
 
-    private static string AlterColumnDropDefaultValue(PgSqlColumn column)
+    private static string AlterColumnDropDefaultValue(PgSqlColumn column, ISchemaObjectNameConverter nameConverter)
     {
-      return "ALTER COLUMN " + column.Name + " DROP DEFAULT";
+      return "ALTER COLUMN " + nameConverter.Validate(column.Name, ValidateOptions.UpperCase) + " DROP DEFAULT";
     }
 
-    private static string AlterColumnNotNull(ScriptAction action, PgSqlColumn column)
+    private static string AlterColumnNotNull(ScriptAction action, PgSqlColumn column, ISchemaObjectNameConverter nameConverter)
     {
-      return "ALTER COLUMN " + column.Name + " " + (action.Type == 207 ? "DROP" : "SET") + " NOT NULL";
+      return "ALTER COLUMN " + nameConverter.Validate(column.Name, ValidateOptions.UpperCase) + " " + (action.Type == 207 ? "DROP" : "SET") + " NOT NULL";
     }
 
     internal static string AlterColumnRename(ScriptAction action, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
