@@ -159,7 +159,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
       foreach (ScriptAction i in actions)
       {
-        if (i.Type == ScriptActionType.DropConstraint)
+        if (i.Type == ScriptActionType.Drop)
         {
           // Dropping the column loses its data, so the drop carries a data-loss warning.
           AddWarning(i, CompareSR.SchemaCompareWarning_DataLoss,
