@@ -71,6 +71,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       }
       if (foreignKey.Deferrable)
         builder.Append(" ").Append("DEFERRABLE");
+      if (foreignKey.Deferrable && foreignKey.Deferred)
+        builder.Append(" ").Append("INITIALLY DEFERRED");
       // INITIALLY IMMEDIATE appears only when the server supports it and the key is not deferred.
       if (serverInformation.IsPropertySupported("SupportsInitiallyImmediate") && !foreignKey.Deferred)
         builder.Append(" ").Append("INITIALLY IMMEDIATE");
