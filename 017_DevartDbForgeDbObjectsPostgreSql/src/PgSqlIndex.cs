@@ -84,13 +84,16 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		}
 
 		/// <summary>
-		/// Only IsDisabled is copied beyond the base state. Comment, deferrable flags and
-		/// KeyLengths are not carried to the copy.
+		/// IsDisabled, Comment, deferrable flags and KeyLengths are copied beyond the base state.
 		/// </summary>
 		public override void CopyTo(DbObject o, bool copyOwner)
 		{
 			base.CopyTo(o, copyOwner);
 			((PgSqlIndex)o).IsDisabled = IsDisabled;
+			((PgSqlIndex)o).Comment = Comment;
+			((PgSqlIndex)o).Deferrable = Deferrable;
+			((PgSqlIndex)o).Deferred = Deferred;
+			((PgSqlIndex)o).KeyLengths = KeyLengths == null ? null : new Dictionary<string, int>(KeyLengths);
 		}
 
 		protected override void InitializeFromModelInternal(IDbObjectModel model)
