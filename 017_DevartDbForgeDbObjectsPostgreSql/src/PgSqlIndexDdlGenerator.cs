@@ -217,8 +217,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 		}
 
 		private string GetRenameSrcipt(DbIndex target, string newName, ISchemaObjectNameConverter nameConverter) {
-			return "RENAME INDEX " + nameConverter.Validate(target.Name) +
-				" TO " + nameConverter.Validate(newName);
+			return "ALTER INDEX " + nameConverter.Validate(target.Name) +
+				" RENAME TO " + nameConverter.Validate(newName);
 		}
 
 		/// <summary>
