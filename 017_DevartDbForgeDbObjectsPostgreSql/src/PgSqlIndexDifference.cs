@@ -35,9 +35,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     public bool IsRenamed
     {
-      // True when nothing but the name differs, even when the names are equal, so an unchanged
-      // index with no other differences also drops and re-creates.
-      get { return !this.ArePropertiesDifferent(true, NameState); }
+      // True when the name differs, whatever else differs or not.
+      get { return this.ArePropertiesDifferent(false, NameState); }
     }
 
     public override string GetActionScript(ScriptAction action, IOptionGroup options, IServerInformation serverInformation)
