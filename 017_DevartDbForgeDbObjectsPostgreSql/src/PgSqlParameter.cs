@@ -108,8 +108,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 				base.GetHashCode(),
 				DataType,
 				Direction,
-				Name,
-				DefaultValue);
+				Name);
 		}
 
 		public override bool IsEqual(DbParameter parameter)
