@@ -38,7 +38,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 
         /// <summary>
         /// Only types listed in TypesSupportsPrivileges are read. Objects whose Privileges value is
-        /// null or empty are skipped.
+        /// null or empty are skipped, unless they contain columns.
         /// </summary>
         internal static PgSqlPrivilegesHelper Create(IDictionary<string, IList<IDbObject>> objectsByType)
         {
@@ -50,7 +50,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
                 {
                     foreach (IPrivilegesContainer privilegesContainer in (IEnumerable<IDbObject>)dbObjectList)
                     {
-                        if (!string.IsNullOrEmpty(privilegesContainer.Privileges))
+                        if (!string.IsNullOrEmpty(privilegesContainer.Privileges) || privilegesContainer is IDbColumnsContainer)
                             result.AddPrivileges(privilegesContainer.Privileges, (IDbObject)privilegesContainer);
                     }
                 }
