@@ -207,9 +207,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql
                 InitInformationSchemaData(reader);
             }
             Comment = reader.GetString(reader.GetOrdinal("description"));
-            // Temporary status is inferred from the schema name: any schema containing "temp" in
-            // any case marks the sequence temporary.
-            IsTemporary = SchemaName.Contains("temp", StringComparison.OrdinalIgnoreCase);
+            // Temporary status is inferred from the schema name: only the server's per-session
+            // temporary schemas (pg_temp_N) mark the sequence temporary.
+            IsTemporary = SchemaName.StartsWith("pg_temp_", StringComparison.Ordinal);
             // Owner columns may be absent or NULL; a null owner means the sequence is not tied to
             // a column.
             OwnedBySchema = reader.SafeGetValue("owner_schema", (string)null);
