@@ -112,8 +112,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
       // supplied.
       PgSqlSequence sequence = seqDiff != null ? seqDiff.Target : action.ScriptView as PgSqlSequence;
       Argument.VerifyNotNull(sequence, "sequence");
-      return string.Format("DROP SEQUENCE{0} {1}{2}{3};",
-        sequence.IsTemporary ? " TEMPORARY " : string.Empty,
+      return string.Format("DROP SEQUENCE {0}{1}{2};",
         PgSqlCheckExistence.GetIfExists(sequence.ObjectType, options, serverInformation),
         sequence.GetFullName(sequence.Name, options, serverInformation),
         PgSqlDbObjectUtils.GetCascade(options));
