@@ -30,10 +30,10 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		public override RebuildType RebuildType
 		{
 			get {
-				// Any changed property except the column list forces a rebuild; with no changed
+				// Any changed property, the column list included, forces a rebuild; with no changed
 				// property the result is None.
 				for (int i = 0; i < PropertyStates.Length; i++)
-					if (i != ColumnsState && PropertyStates[i] == DifferencePropertyStates.Changed)
+					if (PropertyStates[i] == DifferencePropertyStates.Changed)
 						return RebuildType.Custom;
 				return RebuildType.None;	
 			}
