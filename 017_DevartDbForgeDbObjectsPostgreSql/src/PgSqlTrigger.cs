@@ -182,13 +182,12 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
 		private PgSqlFunction GetTriggerFunction(IDbCommandExtension command, bool force, CancellationToken cancellation)
 		{
-			// Forms a path such as "db.public" to find this trigger's schema in the object cache.
-			var schemaPath = string.Join(".", DatabaseName, SchemaName);
+			// Forms a path such as "db.public" to find the trigger function's schema in the object cache.
+			var schemaPath = string.Join(".", DatabaseName, FunctionSchema);
 
 			var tableSchema = Container.Resolve<IDbObjectCache>().GetManager(ConnectionSupport).GetObject(schemaPath, typeof(PgSqlSchema)) as PgSqlSchema;
 
-			// If the schema is not cached, no function is found and the caller clears the function
-			// name.
+			// If the schema is not cached, no function is found and the caller adds no child.
 			if (tableSchema == null)
 			{
 				return null;
@@ -222,11 +221,9 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			{
 				Function = GetTriggerFunction(command, force, cancellation);
 			}
-			// If no function is found, both name parts are cleared, so later calls skip the lookup
-			// until they are set again.
+			// If no function is found, no child is added and both name parts are kept.
 			if (Function == null)
 			{
-				FunctionSchema = FunctionName = null;
 				return;
 			}
 			list.Add(Function);
