@@ -185,6 +185,6 @@ public class PgSqlUniqueKeyDdlGenerator
 			DbObject ownerObject2 = pgSqlUniqueKey.OwnerObject;
 			ownerName = ownerObject2.GetFullName(ownerObject2.Name, options, serverInformation);
 		}
-		return new PgSqlCommentHelper(nameConverter).GetConstraintCommentScript(nameConverter.Validate(name), nameConverter.Validate(ownerName), comment);
+		return new PgSqlCommentHelper(nameConverter).GetConstraintCommentScript(nameConverter.Validate(name), ownerName, comment);
 	}
 }
