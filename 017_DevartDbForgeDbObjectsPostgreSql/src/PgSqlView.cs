@@ -67,7 +67,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
             // A null definition becomes an empty string so the Trim below and the parser in
             // CleanViewSql never receive null.
-            string definition = reader.GetString(reader.GetOrdinal("definition")) ?? string.Empty;
+            string definition = reader.IsDBNull(reader.GetOrdinal("definition")) ? string.Empty : reader.GetString(reader.GetOrdinal("definition"));
 
 
             // On Amazon Redshift the stored definition is parsed and cut down by CleanViewSql; on
