@@ -39,8 +39,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot
                             int value = -1;
                             while (t.Read())
                             {
-                                // Unlike the index reader, this loop reads every Item in a single
-                                // callback and resets key and value after each one.
+                                // Like the index reader, each callback reads one Item and ends at
+                                // its closing tag.
                                 if (t.NodeType == XmlNodeType.Element)
                                 {
                                     if (t.Name == "Key")
@@ -65,6 +65,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot
                                         // The reset stops one Item's Key or Value from carrying
                                         // over into the next Item.
                                         value = -1;
+                                        break;
                                     }
                                 }
                             }
