@@ -32,7 +32,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 				case "Security":
 					// Security and VolatileType are parsed from the enum names that the serializer
 					// writes with ToString.
-					func.Security = SnapshotUtils.DeserializeEnum<Security>(reader);
+					func.Security = SnapshotUtils.DeserializeEnum<SqlSecurity>(reader);
 					break;
 				case "Language":
 					func.Language = SnapshotUtils.ReadField(reader);
@@ -44,12 +44,15 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 					func.ReturnType = SnapshotUtils.ReadField(reader);
 					break;
 				case "List":
-					// Every List element is passed to both the column and the config reader, so
-					// the right one has to be picked inside DeserializeTypedList.
-					SnapshotUtils.DeserializeTypedList(reader, func.Columns, this.GetObjectDeserializer("Column"));
+					// The Name attribute of the List element selects the column or the config reader.
+					if (reader.GetAttribute("Name") == "Columns")
+						SnapshotUtils.DeserializeTypedList(reader, func.Columns, this.GetObjectDeserializer("Column"));
 					// Each config item is rebuilt as a (Name, Value) pair from the Name attribute
 					// and the element text.
-					SnapshotUtils.DeserializeTypedList(reader, func.Config, (reader2) => (reader2.GetAttribute("Name"), SnapshotUtils.DeserializeString(reader2)));
+					else if (reader.GetAttribute("Name") == "Config")
+						SnapshotUtils.DeserializeTypedList(reader, func.Config, (reader2) => (reader2.GetAttribute("Name"), SnapshotUtils.DeserializeString(reader2)));
+					else
+						base.ReadMetaData(reader, snapshotContext, obj);
 					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);
