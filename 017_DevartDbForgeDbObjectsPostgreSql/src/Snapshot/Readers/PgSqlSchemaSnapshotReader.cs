@@ -30,20 +30,23 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 					string collection;
 					if (SnapshotUtils.IsCollection(reader, out collection))
 					{
-						// These names are singular, while the serializer writes plural list names
-						// such as "Tables", so they only match if IsCollection maps one to the
-						// other.
+						// Both the singular names and the plural list names written by the
+						// serializer, such as "Tables", are accepted.
 						switch (collection)
 						{
+							case "Functions":
 							case "Function":
 								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Function"), GetObjectDeserializer("Function"));
 								break;
+							case "Procedures":
 							case "Procedure":
 								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Procedure"), GetObjectDeserializer("Procedure"));
 								break;
+							case "Tables":
 							case "Table":
 								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("Table"), GetObjectDeserializer("Table"));
 								break;
+							case "Views":
 							case "View":
 								SnapshotUtils.DeserializeList2(reader, snapshotContext, schema.GetCollection("View"), GetObjectDeserializer("View"));
 								break;
