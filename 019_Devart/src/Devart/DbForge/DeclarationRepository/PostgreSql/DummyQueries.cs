@@ -181,8 +181,8 @@ ORDER BY c.conrelid;";
 
         /// <summary>
         /// Pairs the columns without UNNEST by finding each attnum followed by a comma in the
-        /// comma-joined key list. The trailing comma keeps 1, from matching inside 11,; the match
-        /// position lines up own and referenced columns.
+        /// comma-joined key list. Commas on both sides keep ,1, from matching inside ,11,; the
+        /// count of commas before the match lines up own and referenced columns.
         /// </summary>
         public static string GetOldForeignKeysQueryBase =
 @"SELECT
@@ -200,18 +200,18 @@ FROM pg_constraint fk
     SELECT
       fk.oid,
       pa.attname,
-      POSITION(pa.tnum IN fk.tconkey) AS pos
-    FROM(SELECT oid, conrelid, ARRAY_TO_STRING(conkey, ',') || ',' AS tconkey FROM pg_constraint WHERE contype = 'f') fk
-     LEFT JOIN(SELECT attrelid, attname, attnum, CAST(attnum AS VARCHAR(3)) || ',' AS tnum FROM pg_attribute) pa ON fk.conrelid = pa.attrelid
+      (LENGTH(SUBSTRING(fk.tconkey FROM 1 FOR POSITION(pa.tnum IN fk.tconkey))) - LENGTH(REPLACE(SUBSTRING(fk.tconkey FROM 1 FOR POSITION(pa.tnum IN fk.tconkey)), ',', ''))) AS pos
+    FROM(SELECT oid, conrelid, ',' || ARRAY_TO_STRING(conkey, ',') || ',' AS tconkey FROM pg_constraint WHERE contype = 'f') fk
+     LEFT JOIN(SELECT attrelid, attname, attnum, ',' || CAST(attnum AS VARCHAR(3)) || ',' AS tnum FROM pg_attribute) pa ON fk.conrelid = pa.attrelid
   WHERE POSITION(pa.tnum IN fk.tconkey) > 0
     ORDER BY fk.oid, pos) own_cols ON own_cols.oid = fk.oid
   LEFT JOIN(
     SELECT
       fk.oid,
       pa.attname,
-      POSITION(pa.tnum IN fk.tconkey) AS pos
-    FROM(SELECT oid, confrelid, ARRAY_TO_STRING(confkey, ',') || ',' AS tconkey FROM pg_constraint WHERE contype = 'f') fk
-     LEFT JOIN(SELECT attrelid, attname, attnum, CAST(attnum AS VARCHAR(3)) || ',' AS tnum FROM pg_attribute) pa ON fk.confrelid = pa.attrelid
+      (LENGTH(SUBSTRING(fk.tconkey FROM 1 FOR POSITION(pa.tnum IN fk.tconkey))) - LENGTH(REPLACE(SUBSTRING(fk.tconkey FROM 1 FOR POSITION(pa.tnum IN fk.tconkey)), ',', ''))) AS pos
+    FROM(SELECT oid, confrelid, ',' || ARRAY_TO_STRING(confkey, ',') || ',' AS tconkey FROM pg_constraint WHERE contype = 'f') fk
+     LEFT JOIN(SELECT attrelid, attname, attnum, ',' || CAST(attnum AS VARCHAR(3)) || ',' AS tnum FROM pg_attribute) pa ON fk.confrelid = pa.attrelid
   WHERE POSITION(pa.tnum IN fk.tconkey) > 0
     ORDER BY fk.oid, pos) ref_cols ON ref_cols.oid = fk.oid AND own_cols.pos = ref_cols.pos
 ORDER BY fk.conrelid";
@@ -317,7 +317,7 @@ ORDER BY pt.typnamespace;";
             "SELECT usename as user_name FROM pg_shadow ORDER BY user_name";
 
         public static string GetRolesQuery =
-            "SELECT rolname AS role_name FROM pg_authid ORDER BY role_name";
+            "SELECT rolname AS role_name FROM pg_roles ORDER BY role_name";
 
         public static string GetTriggersQuery =
             @"
