@@ -37,8 +37,9 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql
 				context.AddReader(new TriggerReader());
 			}
 			// On Redshift the external routine and external schema readers run and the early
-			// return skips the package reader. The cast expects the property to hold a bool.
-			if ((bool)context.ServerInfo.GetProperty("IsAmazonRedshift"))
+			// return skips the package reader. A missing or non-boolean value counts as not Redshift.
+			object isRedshift = context.ServerInfo.GetProperty("IsAmazonRedshift");
+			if (isRedshift is bool && (bool)isRedshift)
 			{
 				context.AddReader(new PgSqlExternalRoutineReader());
 				context.AddReader(new PgSqlExternalSchemaReader(false));
