@@ -147,6 +147,7 @@ namespace t5H3
 		private PgSqlDataTypeInfo(PgSqlDataTypeInfo source) : base(source.Name, source.Precision, source.Scale, source.Length)
 		{
 			schemaName = source.schemaName;
+			dimensions = source.dimensions;
 		}
 
 		public int Dimensions
