@@ -1487,17 +1487,17 @@ using Devart.DbForge.LanguageService.PgSql;
 						EmanateFollowTokens(2, suppressEmanateTokens ? null : CHECK_ARRAY_1699, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
 						// With an identifier followed by a dot, the third token decides the
-						// branch: when MetaIdentifier matches it against tokens 1097 or 1098 the
-						// input is taken as a qualified user type name (alternative 3), and only a
-						// plain 1097 or 1098 token selects the spatial type path (alternative 2).
+						// branch: a 1097 or 1098 token selects the spatial type path
+						// (alternative 2), and otherwise, when MetaIdentifier matches it, the
+						// input is taken as a qualified user type name (alternative 3).
 						// The order of these two tests therefore decides which rule wins.
-						if ( (LA2219_3 == MetaIdentifier(3, CHECK_ARRAY_1700)) )
-						{
-							alt2219=3;
-						}
-						else if ( ((LA2219_3 >= 1097 && LA2219_3 <= 1098)) )
+						if ( ((LA2219_3 >= 1097 && LA2219_3 <= 1098)) )
 						{
 							alt2219=2;
+						}
+						else if ( (LA2219_3 == MetaIdentifier(3, CHECK_ARRAY_1700)) )
+						{
+							alt2219=3;
 						}
 
 						else
