@@ -109,6 +109,7 @@ public partial class PgSqlParser : PgSqlParserBase {
             // The cursor name is mandatory, even when no direction or FROM/IN came before it.
             Match(input, Identifier, FOLLOW_Identifier_in_moveStatement14872, PHRASE_FOLLOW_Identifier_in_moveStatement14872);
             if(failed) return ;
+            Do(Actions.ResetCodeContext);
         }
         catch (RecognitionException re) {
         	ReportError(re);
