@@ -33,8 +33,8 @@ public void dmlCondition() // throws RecognitionException [1]
     	// When suppressEmanateTokens is set, null is passed for both arrays.
     	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_1091, true, suppressEmanateTokens ? null : PHRASE_ARRAY_413);
     	// Token types 6 through 9 are tested as a range ahead of the switch. Any of them, or a
-    	// lookahead equal to MetaIdentifier's result, selects the expression branch.
-    	if ( (LA1091_0 >= 6 && LA1091_0 <= 9) || LA1091_0 == MetaIdentifier( 1, CHECK_ARRAY_1092 ) )
+    	// lookahead of type 16 or equal to MetaIdentifier's result, selects the expression branch.
+    	if ( (LA1091_0 >= 6 && LA1091_0 <= 9) || LA1091_0 == 16 || LA1091_0 == MetaIdentifier( 1, CHECK_ARRAY_1092 ) )
     	{
     		alt1091 = 1;
     	}
