@@ -969,8 +969,11 @@ namespace Devart.DbForge.LanguageService.PgSql
 
 		protected void EndFormatTriggerTransitions(bool preprocess, Action ruleMethod)
 		{
-			EndIndent("Trigger_Referencing_IndentTransitions");
-			EndStack(preprocess, ruleMethod);
+			if (backtracking == 0)
+			{
+				EndIndent("Trigger_Referencing_IndentTransitions");
+				EndStack(preprocess, ruleMethod);
+			}
 		}
 
 		/// <summary>
