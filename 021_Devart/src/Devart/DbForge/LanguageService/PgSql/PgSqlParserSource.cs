@@ -477,8 +477,8 @@ using System.Diagnostics.CodeAnalysis;
 					}
 					// Pairs with the Do(262150u, RecursiveCte) call on entry. Because it runs in
 					// finally, it also runs after a failed or early return. It is keyed only on
-					// token, so it fires whenever 2038 was matched, at any backtracking level.
-					if (token != null)
+					// token on the real pass, so it fires only when the scope was opened.
+					if (backtracking == 0 && token != null)
 					{
 						Do( 262151u, ScriptScopeType.RecursiveCte);
 					}
