@@ -484,7 +484,7 @@ using Devart.DbForge.SqlComplete;
 							  // closed here in finally, so an early return on failure after the
 							  // scope was opened still leaves the open and close calls paired.
 							  // Keep both sides guarded by the same tok test.
-							  if (tok!=null)
+							  if (backtracking == 0 && tok!=null)
 							  {
 							    Do(262151u, ScriptScopeType.Cte);
 							  }
