@@ -449,6 +449,7 @@ using Devart.Shell;
 	public void insertStatementBody() // throws RecognitionException [1]
 	{        
 		InitInsertValuesTokenSet();
+		bool parenContextOpened = input.LA(1) == 75;
 
 		// The code context for the paren pair (75..76) is set up only when the body begins with a
 		// parenthesis. It covers both the column-list and subquery readings.
@@ -499,9 +500,9 @@ using Devart.Shell;
 				        break;
 
 				}
-				// Do(0x20005) here closes the context opened at 422. It runs even when no
-				// parenthesis was present.
-				if ( backtracking == 0 ) 
+				// Do(0x20005) here closes the context opened at 422. It runs only when that
+				// parenthesis context was opened.
+				if ( backtracking == 0 && parenContextOpened ) 
 				{
 					Do(0x20005, Array.Empty<object>());
 				}
