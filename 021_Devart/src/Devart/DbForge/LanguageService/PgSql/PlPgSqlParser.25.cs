@@ -105,7 +105,7 @@ using Devart.Shell;
             /// 576460752303423488 is 2^59, so the follow bitset sets only bit 59 of word 0.
             /// </summary>
             public static readonly BitSet FOLLOW_expressionScalar_in_expressionPattern23128 = new BitSet(new ulong[]{576460752303423488UL});
-            public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_expressionPattern23128 = { new int[]{59} };
+            public static readonly int[][] PHRASE_FOLLOW_expressionScalar_in_expressionPattern23128 = { new int[]{900} };
             public static readonly BitSet FOLLOW_900_in_expressionPattern23131 = new BitSet(new ulong[]{0UL});
             public static readonly int[][] PHRASE_FOLLOW_900_in_expressionPattern23131 = { new int[]{64, 106, 138, 149, 190, 240, 245, 258, 270, 274, 278, 298, 301, 308, 313, 318, 322, 347, 350, 365, 374, 389, 397, 409, 418, 423, 465, 490, 494, 497, 519, 580, 616, 655, 679, 843, 1003, 1007, 1142, 1173, 1189, 1291, 1298, 1307, 1323, 1329, 1346, 1351, 1357, 1382, 1383, 1420, 1433, 1441, 1446, 1452, 1455, 1459, 1474, 1476, 1487, 1489, 1491, 1496, 1525, 1554, 1557, 1589, 1594, 1600, 1606, 1618, 1619, 1635, 1646, 1649, 1684, 1720, 1751, 1779, 1780, 1860, 1866, 1877, 1891, 1895, 1902, 1911, 1928, 1929, 1947, 1949, 1966, 1967, 1992, 1998, 2000, 2008, 2020, 2037, 2039, 2040, 2042, 2066, 2068, 2081, 2083, 2084, 2085, 2089, 2096, 2118, 2122, 2130, 2151, 2157, 2166, 2168, 2187, 2194, 2198, 2201, 2219, 2225, 2236, 2242, 2249, 2299, 2346, 2358, 2363, 2364, 2367, 2371, 2373, 2379, 2383, 2405, 2421, 2429, 2433} };
             public static readonly BitSet FOLLOW_expressionScalar_in_expressionPattern23133 = new BitSet(new ulong[]{0UL});
