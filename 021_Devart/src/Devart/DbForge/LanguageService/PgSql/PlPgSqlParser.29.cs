@@ -613,6 +613,7 @@ using Devart.Shell;
 				}
 				else
 				{
+				    if ( backtracking > 0 ) {failed = true; return ;}
 				    // Unlike the optional rules, an element is mandatory, so an unmatched
 				    // lookahead is a hard error here rather than a fallback to the empty
 				    // alternative.
