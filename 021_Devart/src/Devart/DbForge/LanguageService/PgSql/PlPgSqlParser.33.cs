@@ -44,9 +44,9 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	// Suggestion tokens for whatever may follow the first argument are sent out before
     	    	// the decision, so completion can offer PASSING even when it is absent.
     	    	EmanateFollowTokens(-1, (suppressEmanateTokens ? null : CHECK_ARRAY_1438), true, suppressEmanateTokens ? null : PHRASE_ARRAY_485);
-    	    	// Token 465 is PASSING from the rule comment; without it the optional clause is
+    	    	// Token 1865 is PASSING from the rule comment; without it the optional clause is
     	    	// skipped and parsing goes on to the closing parenthesis.
-    	    	if ( (LA1168_0 == 465) ) 
+    	    	if ( (LA1168_0 == 1865) ) 
     	    	{
     	    	    alt1168 = 1;
     	    	}
@@ -60,7 +60,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	    case 1 :
     	    	        // PlPgSqlParser.g:9915:1: PASSING ( ( '(' expressionScalar ')' ) | expressionScalar )
     	    	        {
-    	    	        	Match(input, 465, FOLLOW_465_in_xmlexistsArgs28067, PHRASE_FOLLOW_465_in_xmlexistsArgs28067); if (failed) 
+    	    	        	Match(input, 1865, FOLLOW_465_in_xmlexistsArgs28067, PHRASE_FOLLOW_465_in_xmlexistsArgs28067); if (failed) 
     	    	        	    return ;
     	    	        	if ( (backtracking==0) )
     	    	        	{
@@ -79,7 +79,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	    	        	// parenthesized form, so a value like "(a) || b" is parsed with its
     	    	        	// first parenthesis inside the wrapper branch rather than as the start
     	    	        	// of a plain expression.
-    	    	        	if ( (LA1167_0 == 2039) ) 
+    	    	        	if ( (LA1167_0 == 75) ) 
     	    	        	{
     	    	        	    alt1167 = 1;
     	    	        	}
@@ -111,7 +111,7 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	        	        	// PlPgSqlParser.g:9917:1: ( '(' expressionScalar ')' )
     	        	        	// PlPgSqlParser.g:9918:1: '(' expressionScalar ')'
     	        	        	{
-    	        	        		Match(input, 2039, FOLLOW_2039_in_xmlexistsArgs28069, PHRASE_FOLLOW_2039_in_xmlexistsArgs28069); if (failed) 
+    	        	        		Match(input, 75, FOLLOW_2039_in_xmlexistsArgs28069, PHRASE_FOLLOW_2039_in_xmlexistsArgs28069); if (failed) 
     	        	        		    return ;
     	        	        		if ( (backtracking==0) )
     	        	        		{
@@ -126,6 +126,14 @@ public partial class PlPgSqlParser : PgSqlParserBase {
     	        	        		if (failed) return ;
 
     	        	        		EmanateFollowTokens(-1, FOLLOW_expressionScalar_in_xmlexistsArgs28075, PHRASE_FOLLOW_expressionScalar_in_xmlexistsArgs28075);
+
+    	        	        		if ( (backtracking==0) )
+    	        	        		{
+
+    	        	        		  InsertSpacesWithinArgumentsListBraces();
+    	        	        		}
+    	        	        		Match(input, 76, FOLLOW_expressionScalar_in_xmlexistsArgs28078, PHRASE_FOLLOW_expressionScalar_in_xmlexistsArgs28078); if (failed) 
+    	        	        		    return ;
 
 
     	        	        		}
