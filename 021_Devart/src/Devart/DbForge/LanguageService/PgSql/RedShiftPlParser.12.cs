@@ -428,7 +428,7 @@ using Devart.DbForge.SqlComplete;
 				if ( (backtracking == 0) )
 				{
 					AddTypeProperty(Devart.DbForge.DataTypeModelProperty.Schema, schema);
-					AddTypeProperty(Devart.DbForge.DataTypeModelProperty.Schema, type);
+					AddTypeProperty(Devart.DbForge.DataTypeModelProperty.Name, type);
 				}
 			}
 			catch (RecognitionException x)	{ ReportError(x); Recover(input, x); }
