@@ -197,13 +197,13 @@ using Hashtable = System.Collections.Hashtable;
 
 					// alias2 exists only when the optional second declaration after token 245 was
 					// matched. Otherwise just alias1 is recorded.
-					if (alias2 != null)
+					if (backtracking == 0 && alias2 != null)
 		            	Do(262153u, alias2.Text, DeclarationType.ColumnAlias, GetTrackedText(false, false), DeclarationType.Column, GetTrackedSpan(false));
 
 					// alias1 is registered after any alias2, and only this call passes true to
 					// GetTrackedSpan. The false passed for alias2 keeps the tracked tokens
 					// available for this second read.
-					Do(262153u, alias1.Text, DeclarationType.ColumnAlias, GetTrackedText(false, false), DeclarationType.Column, GetTrackedSpan(true));
+					if (backtracking == 0) Do(262153u, alias1.Text, DeclarationType.ColumnAlias, GetTrackedText(false, false), DeclarationType.Column, GetTrackedSpan(true));
 					Do(131077u);
 		     }
 	        }
