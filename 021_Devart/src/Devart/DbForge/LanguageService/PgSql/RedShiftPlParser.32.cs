@@ -177,13 +177,13 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
                             // token means a schema-qualified user type, and only 1097 or 1098
                             // switch to the spatial branch. Any other token is a syntax error at
                             // decision 901, state 3.
-                            if (la3 == MetaIdentifier(3, CHECK_ARRAY_1307))
-                            {
-                                alt = 3;
-                            }
-                            else if (la3 >= 1097 && la3 <= 1098)
+                            if (la3 >= 1097 && la3 <= 1098)
                             {
                                 alt = 2;
+                            }
+                            else if (la3 == MetaIdentifier(3, CHECK_ARRAY_1307))
+                            {
+                                alt = 3;
                             }
                             else
                             {
