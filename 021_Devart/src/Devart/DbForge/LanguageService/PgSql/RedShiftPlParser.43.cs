@@ -761,9 +761,9 @@ using Devart.DbForge.LanguageService;
 		{
 		    {
 		    	// This test must accept the same token types as the aggregateFunctions alternative
-		    	// in aggregateFunction_PlPgSql, except that 1713 is absent here; ranges such as
+		    	// in aggregateFunction_PlPgSql; ranges such as
 		    	// 2056 to 2064 cover every type in between.
-		    	if (input.LA(1) == 195 || input.LA(1) == 269 || input.LA(1) == 299 || input.LA(1) == 302 || input.LA(1) == 326 || input.LA(1) == 328 || input.LA(1) == 657 || (input.LA(1) >= 666 && input.LA(1) <= 667) || input.LA(1) == 921 || input.LA(1) == 1709 || input.LA(1) == 1726 || (input.LA(1) >= 2056 && input.LA(1) <= 2064) || (input.LA(1) >= 2191 && input.LA(1) <= 2193) || input.LA(1) == 2197 || input.LA(1) == 2212 || (input.LA(1) >= 2369 && input.LA(1) <= 2370) || input.LA(1) == 2377 || input.LA(1) == 2409 ) 
+		    	if (input.LA(1) == 195 || input.LA(1) == 269 || input.LA(1) == 299 || input.LA(1) == 302 || input.LA(1) == 326 || input.LA(1) == 328 || input.LA(1) == 657 || (input.LA(1) >= 666 && input.LA(1) <= 667) || input.LA(1) == 921 || input.LA(1) == 1709 || input.LA(1) == 1713 || input.LA(1) == 1726 || (input.LA(1) >= 2056 && input.LA(1) <= 2064) || (input.LA(1) >= 2191 && input.LA(1) <= 2193) || input.LA(1) == 2197 || input.LA(1) == 2212 || (input.LA(1) >= 2369 && input.LA(1) <= 2370) || input.LA(1) == 2377 || input.LA(1) == 2409 ) 
 		    	{
 		    	    EmanateFollowTokens(1, FOLLOW_set_in_aggregateFunctions_PlPgSql0, PHRASE_FOLLOW_set_in_aggregateFunctions_PlPgSql0);
 		    	    // Consumes the matched token; the flags are reset afterwards so an earlier
