@@ -84,9 +84,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					synpredHelper.Clear(backtracking);
 				// The END action runs only when the optional token 2038 was matched, mirroring the
 				// BEGIN condition in the body; without this check a WITH lacking that token would
-				// close a scope it never opened. The BEGIN itself also requires backtracking == 0,
-				// while the END does not, so it can run during backtracking as well.
-				if (recursive != null)
+				// close a scope it never opened. Like the BEGIN, the END also requires
+				// backtracking == 0, so it does not run during backtracking.
+				if (backtracking == 0 && recursive != null)
 				{
 					Do(0 /* ActionIds.END_IDENTIFIER_ON_EXPECTED_STATE */, new Object [] { 0 /* PredefinedScopes.commonTableExpressionScope */});
 				}
