@@ -105,6 +105,7 @@ using Devart.Shell;
 
 				Match(input, Identifier, FOLLOW_Identifier_in_moveStatement16036, PHRASE_FOLLOW_Identifier_in_moveStatement16036);
 				if (failed) return;
+				Do(131077u, Array.Empty<object>());
 			}
 			catch (RecognitionException rex)
 			{
