@@ -840,8 +840,8 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     int LA374_0 = input.LA(1);
                     EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_558), true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
                     
-                    // Only a QuotedIdentifier triggers the optional quoted match. The Identifier
-                    // match below runs in every case of this branch.
+                    // Only a QuotedIdentifier triggers the quoted match. The Identifier match
+                    // below runs only when no quoted identifier was matched.
                     if ( (LA374_0 == 19) )
                     {
                         alt374 = 1;
@@ -861,7 +861,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
                     
                     }
                     
-                    Match(input,Identifier,FOLLOW_Identifier_in_schemaAuthorization9973, PHRASE_FOLLOW_Identifier_in_schemaAuthorization9973); if (failed) return ;
+                    if (alt374 != 1) { Match(input,Identifier,FOLLOW_Identifier_in_schemaAuthorization9973, PHRASE_FOLLOW_Identifier_in_schemaAuthorization9973); if (failed) return ; }
                     
 
                     }
