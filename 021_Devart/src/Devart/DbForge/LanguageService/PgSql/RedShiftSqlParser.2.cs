@@ -36,7 +36,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             // RedShiftSqlParser.g:105:2: ( ( ( hierarchicalQueryClause )? groupByClause )? )
             // RedShiftSqlParser.g:106:2: ( ( hierarchicalQueryClause )? groupByClause )?
             {
-            	int alt79 = 2;
+            	int alt79 = 3;
             	
             	    int LA79_0 = input.LA(1);
             	    
@@ -56,20 +56,11 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             	    {
             	        alt79 = 2;
             	    }
-            	    else 
+            	    else if( recoveryMode == SyntaxErrorRecoveryMode.Full )
             	    {
-            	        // Any token other than CONNECT, START or GROUP ends up here. The error is
-            	        // passed to ProcessSyntaxError and the method returns at once, so no token
-            	        // is consumed and the catch block below is not reached.
-            	        NoViableAltException nvae =
-            	            new NoViableAltException("", 79, 0, input);
-            	
-            	        // The lookahead is confirmed as not matched (false) before the error is
-            	        // raised, so completion sees that none of the published tokens were
-            	        // present.
-            	        ConfirmLookAheadTokens(-1 /*elementIndex*/, false);
-            	        ProcessSyntaxError(nvae);
-            	        return ;
+            	        // Any token other than CONNECT, START or GROUP means the optional clause is
+            	        // absent. alt79 stays 3, no case matches it, and no token is consumed.
+            	        ConfirmLookAheadTokens(-1 /*elementIndex*/, true);
             	    }
             	switch (alt79) 
             	{
@@ -173,8 +164,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
             catch (RecognitionException re)
     	{
     	    // ReportError and Recover run only for RecognitionException thrown by nested Match or
-    	    // rule calls. NoViableAltException raised in the decision code above is routed through
-    	    // ProcessSyntaxError instead.
+    	    // rule calls. The decision code above raises no NoViableAltException.
     	    ReportError(re);
     	    Recover(input,re);
     	}
