@@ -256,6 +256,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 			            case 2369 :
 			            case 2370 :
 			            case 2374 :
+			            case 2375 :
 			            case 2377 :
 			            case 2409 :
 			            case 2412 :
