@@ -30,6 +30,7 @@ using System;
     public void ctePrefixReadonly()
     {
       IToken t = (IToken) null;
+      bool scopeOpened = false;
       try
       {
         Match((IIntStream) input, 2395, FOLLOW_2395_in_ctePrefixReadonly3390, PHRASE_FOLLOW_2395_in_ctePrefixReadonly3390);
@@ -54,10 +55,13 @@ using System;
             return;
         }
         // The local scope opens only when the optional token was consumed. t stays null when that
-        // token is absent, and the finally block relies on this to decide whether to close the
-        // scope.
+        // token is absent, and scopeOpened records whether the scope was opened so the finally
+        // block can decide whether to close it.
         if (backtracking == 0 && t != null)
+        {
           Do(262150U, (object) ScriptScopeType.LocalTableVariable);
+          scopeOpened = true;
+        }
         PushFollow(FOLLOW_namedQueriesReadonly_in_ctePrefixReadonly3405);
         namedQueriesReadonly();
         EmanateFollowTokens(-1, FOLLOW_namedQueriesReadonly_in_ctePrefixReadonly3405, PHRASE_FOLLOW_namedQueriesReadonly_in_ctePrefixReadonly3405);
@@ -84,11 +88,10 @@ using System;
           // interrupts unwinding.
           if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full)
             synpredHelper.Clear(backtracking);
-          // The closing scope call runs in finally and only when the optional token after the
-          // prefix was matched, so it mirrors the opening call exactly once, even when the rule
-          // fails or a recognition error is recovered. It checks t rather than backtracking, so it
-          // can still run during a speculative pass in which no scope was opened.
-          if (t != null)
+          // The closing scope call runs in finally and only when the opening call ran, so it
+          // mirrors the opening call exactly once, even when the rule fails or a recognition
+          // error is recovered.
+          if (scopeOpened)
             Do(262151U, (object) ScriptScopeType.LocalTableVariable);
         }
         catch (SourceChangedException ex)
