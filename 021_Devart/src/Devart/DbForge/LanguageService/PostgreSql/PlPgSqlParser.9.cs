@@ -130,6 +130,7 @@ using Devart.Shell;
                     {
                         synpredHelper.Clear(backtracking);
                     }
+                    Do(0x20005);
                     // This matches the CreateNode call at the start of the method. It runs on
                     // every path, including early returns after failed.
                     CloseNode(false);
