@@ -109,8 +109,9 @@ public partial class RedShiftSqlParser
 
                     if (failed) return ;
                     
-					// At most one more privilege can follow, after token 79. A third privilege is
-					// not accepted by this rule.
+					// Any number of further privileges can follow, each after token 79.
+					for ( ; ; )
+					{
 					int alt2 = 2;
 					int LA2_0 = input.LA(1);
 					EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_189), true, suppressEmanateTokens ? null : PHRASE_ARRAY_80);
@@ -139,6 +140,8 @@ public partial class RedShiftSqlParser
                             }
                             break;
 
+                    }
+                    if (alt2 != 1) break;
                     }
 
                     // Here the privilege target uses the base form only, while the 146 branch also
