@@ -388,10 +388,9 @@ using Devart.DbForge.LanguageService.PgSql;
 							synpredHelper.Clear(backtracking);
 					}
 	
-					// The pop is tied only to RECURSIVE50 being set, not to the backtracking
-					// level. The push, however, happens only at backtracking 0, so pairing depends
-					// on the token being captured only in that case.
-					if(RECURSIVE50 != null)
+					// The pop is tied to RECURSIVE50 being set and to the backtracking level,
+					// matching the push, which happens only at backtracking 0.
+					if(this.backtracking == 0 && RECURSIVE50 != null)
 					{
 						base.Do((uint)0 /* FunctionDo.PopScriptScope */, new object[]{(ScriptScopeType)ScriptScopeType.PSqRecursiveWith});
 					}
