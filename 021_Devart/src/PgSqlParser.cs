@@ -333,10 +333,9 @@ public partial class PgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlPar
 
 
                 // The RECURSIVE closing call sits in finally so it is paired with the opening call
-                // at 283 even when matching fails or an exception unwinds. It runs whenever the
-                // keyword token was captured, even during backtracking, while the opening call
-                // needed backtracking == 0; keep both conditions in mind before changing either.
-                if ( SYM_RECURSIVE18 != null )
+                // at 283 even when matching fails or an exception unwinds. Like the opening call,
+                // it runs only when the keyword token was captured and backtracking == 0.
+                if ( backtracking == 0 && SYM_RECURSIVE18 != null )
                 {
                 	Do( 262151,  ScriptScopeType.Recursive );
                 }
