@@ -180,7 +180,7 @@ public partial class PlPgSqlParser : Devart.DbForge.LanguageService.PgSql.PgSqlP
                 int LA21_1 = 2;
                 int LA21_0 = ((Antlr.Runtime.IIntStream)input).LA(1);
                 this.EmanateFollowTokens(-1, base.suppressEmanateTokens ? null : CHECK_ARRAY_468, true, base.suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
-                if (LA21_0 == base.MetaIdentifier(1, CHECK_ARRAY_EMPTY)) {
+                if (LA21_0 == Declaration) {
                     LA21_1 = 1;
                 } else if (LA21_0 == base.MetaIdentifier(1, CHECK_ARRAY_EMPTY)) {
                     LA21_1 = 2;
