@@ -19,7 +19,8 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
         // The optional line break and the indent are requested before any token is consumed, so
         // they apply from the first keyword of the statement.
         NL("Select_ForClause_LineBreakBeforeFor", FormatActionPriority.Optional);
-        BeginIndent("Select_ForClause_IndentForKeyword");
+        if ( backtracking == 0 )
+            BeginIndent("Select_ForClause_IndentForKeyword");
 
 
         try 
@@ -99,14 +100,6 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
             // the start is closed only on a full match.
             Do(131077u);
 
-            // The indent opened at the start is closed only when not backtracking, so speculative
-            // passes leave the formatting stack alone; on an early return after a failed match the
-            // EndIndent is skipped.
-            if ( backtracking == 0 )
-            {
-                EndIndent("Select_ForClause_IndentForKeyword");
-            }
-
         }
         catch (RecognitionException ex) 
     	{
@@ -115,6 +108,12 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
     	}
     	finally 
     	{
+            // The indent opened at the start is closed here on every exit path, and only when not
+            // backtracking, so speculative passes leave the formatting stack alone.
+            if ( backtracking == 0 )
+            {
+                EndIndent("Select_ForClause_IndentForKeyword");
+            }
             // This cleanup runs on every exit path, including the early returns after a failed
             // match, and only at the outermost level (backtracking == 0) with intelligent
             // recovery, so speculative passes never clear state that the real pass still needs.
