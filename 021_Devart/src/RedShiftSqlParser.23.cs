@@ -534,7 +534,8 @@ public partial class RedShiftSqlParser : PgSqlParserBase
     // When the body opens with a parenthesis a FromTable context is opened from the next token,
     // taking 76 as its closing token, so completion inside the column list offers target table
     // columns.
-    if (input.LA(1) == 75)
+    bool fromTableContextOpened = input.LA(1) == 75;
+    if (fromTableContextOpened)
       Do(131075u, CodeContexts.FromTable, TE(1), 76);
     try 
     {
@@ -577,7 +578,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 
         }
 
-        if (backtracking == 0)
+        if (backtracking == 0 && fromTableContextOpened)
         {
           // The context is closed whether or not a column list was parsed, pairing with the open
           // made on entry.
