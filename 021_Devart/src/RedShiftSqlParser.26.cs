@@ -643,7 +643,7 @@ public partial class RedShiftSqlParser : PgSqlParserBase {
     public void ddlToExplain() {
         // The node is opened before the try block and closed in finally, so it is closed on every
         // exit path, including the early returns on failure and a thrown recognition error.
-        CreateDdlNode(DdlAction.Alter);
+        CreateDdlNode(DdlAction.Create);
         try
         {
             // The leading keyword is matched here, and only then does the next token decide
