@@ -139,6 +139,7 @@ try {
 					// CloseNode pairs with the CreateNode(2) at the top of the method and runs on
 					// every exit path. A SourceChangedException from it is swallowed so that an
 					// edit made during parsing does not escape the rule.
+					Do(131077u);
 					CloseNode();
 					} catch (SourceChangedException) {}
         }
