@@ -179,9 +179,12 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 
     public void valuesColumn()
     {
-        // Marks the start of the column value at the first token; the matching end mark after the
-        // value is only written when not backtracking.
-        Do(720899, this.TS(1));
+        // Marks the start of the column value at the first token; both this mark and the matching
+        // end mark after the value are only written when not backtracking.
+        if (backtracking == 0)
+        {
+            Do(720899, this.TS(1));
+        }
 
         try
         {
