@@ -94,11 +94,15 @@ internal class AdditionalParamsPresenter : IAdditionalConnectionParamsPresenter
 
         var parameters = pgSqlBuilder.ToString();
 
-        // The editor keeps its previous text when nothing is left; otherwise a trailing semicolon
+        // The editor is cleared when nothing is left; otherwise a trailing semicolon
         // is added.
         if (!string.IsNullOrEmpty(parameters))
         {
             _editor.Parameters = parameters + ";";
+        }
+        else
+        {
+            _editor.Parameters = string.Empty;
         }
     }
 
@@ -134,9 +138,9 @@ internal class AdditionalParamsPresenter : IAdditionalConnectionParamsPresenter
                 }
             }
 
-            // parameters can still be null when only the old text is set; this call then throws
-            // NullReferenceException, which the ArgumentException catch below does not handle.
-            parameters = parameters.TrimStart(';').TrimEnd(';');
+            // parameters can still be null when only the old text is set; it is then treated as
+            // empty.
+            parameters = (parameters ?? string.Empty).TrimStart(';').TrimEnd(';');
 
             if (!string.IsNullOrEmpty(parameters))
             {
