@@ -114,7 +114,15 @@ internal class DestinationConnectionPresenter : DatabaseDestinationPresenter
     /// </summary>
     async void OpenConnectionAsync(DatabaseDestinationPresenter presenter)
     {
-        await presenter.ConnectionSupport.OpenAsync().ConfigureAwait(true);
+        try
+        {
+            await presenter.ConnectionSupport.OpenAsync().ConfigureAwait(true);
+        }
+        catch (Exception)
+        {
+            // The connection stays closed; enabled states and schema are left as they are.
+            return;
+        }
         OnConnectionOpened();
         ReloadDatabaseContents(presenter);
     }
