@@ -41,8 +41,7 @@ namespace Devart.DbForge.PostgreSql
 
         /// <summary>
         /// Hides new-object, project and DDL generation commands for this provider. The GenerateDDL
-        /// prefix check is case-sensitive, and the base check receives the CommandGroup property
-        /// rather than the commandGroup argument.
+        /// prefix check is case-sensitive, and the base check receives the commandGroup argument.
         /// </summary>
         protected override bool IsCommandAllowed(string commandName, string commandGroup)
         {
@@ -50,7 +49,7 @@ namespace Devart.DbForge.PostgreSql
                    !commandName.Equals("NewProject", StringComparison.OrdinalIgnoreCase) &&
                    !commandName.Equals("BlankProject", StringComparison.OrdinalIgnoreCase) &&
                    !commandName.StartsWith("GenerateDDL") &&
-                   base.IsCommandAllowed(commandName, CommandGroup);
+                   base.IsCommandAllowed(commandName, commandGroup);
         }
 
         protected override void RegisterHelpKeywords()
