@@ -231,7 +231,7 @@ namespace Devart.DbForge.PostgreSql
                 columnType.Scale = 0;
                 columnType.Precision = 0;
                 columnType.Length = 0;
-                columnType.Name = "time with time zone";
+                columnType.Name = "timestamp with time zone";
             }
             else if (type == typeof(PgSqlTimeStamp)) {
                 columnType.Scale = 0;
