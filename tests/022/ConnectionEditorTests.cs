@@ -30,7 +30,7 @@ namespace Tests.Part022
 			var ssl = new PgSqlConnectionStringBuilder("Host=db;SSL Cert=client.crt");
 			model.CopyTo(ssl);
 			Assert.Equal(SslMode.Require, ssl.SslMode);
-			Assert.Equal("1.1", ssl.SslTlsProtocol);
+			Assert.Equal("1.2", ssl.SslTlsProtocol);
 			Assert.True(string.IsNullOrEmpty(ssl.SshHost));
 
 			model.CopyFrom(ssl);

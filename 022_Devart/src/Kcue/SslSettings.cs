@@ -53,7 +53,7 @@ namespace Kcue
       SslCert = connectionString.SslCert;
       SslKey = connectionString.SslKey;
       SslCipherList = connectionString.SslCipherList;
-      TlsVersion = string.IsNullOrEmpty(connectionString.SslTlsProtocol) ? "1.1" : connectionString.SslTlsProtocol;
+      TlsVersion = string.IsNullOrEmpty(connectionString.SslTlsProtocol) ? "1.2" : connectionString.SslTlsProtocol;
     }
 
     public void WriteTo(PgSqlConnectionStringBuilder connectionString)
