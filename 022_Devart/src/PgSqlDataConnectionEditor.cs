@@ -551,9 +551,9 @@ internal class PgSqlDataConnectionEditor : DXtraUserControl, IDataConnectionEdit
 			}
 		}
 
-		// With an empty box, index 1 is selected. This is the second entry of the list.
-		if (string.IsNullOrEmpty(container.Text))
-			container.SelectedIndex = 1;
+		// With an empty box, index 0 is selected. This is the most recent entry of the list.
+		if (string.IsNullOrEmpty(container.Text) && container.Properties.Items.Count > 0)
+			container.SelectedIndex = 0;
 	}
 
 	#endregion
