@@ -357,14 +357,13 @@ namespace PgSqlQueryProfiler
 
 		public void VirtualTreeGetCellValue(VirtualTreeGetCellValueInfo info)
 		{
-			// List properties are shown comma-joined; every other value is expected to be a
-			// string.
+			// List properties are shown comma-joined; every other value is passed through as is.
 			object property = this.GetProperty<object>(info.Column.Name);
 			var valuesList = property as List<string>;
 			if (valuesList != null)
 				info.CellData = string.Join(", ", valuesList);
 			else if (property != null)
-				info.CellData = (string)property;
+				info.CellData = property;
 		}
 
 		public void VirtualTreeGetChildNodes(VirtualTreeGetChildNodesInfo info)
