@@ -362,11 +362,10 @@ namespace PqUs
         {
             properties.Nq8e("HashAgg-Batches", ReadInt32());
             ParseMemoryUsage(properties);
-            // Moves past the unit token left after the memory figure.
-            NextToken();
             if (TryConsumeText("Disk Usage", Cqzo.Fqzy))
             {
                 properties.Nq8e("Disk-Usage", ReadInt32());
+                NextToken();
             }
 
             if (!GetCurrentToken().IsEndOfLine())
