@@ -260,7 +260,7 @@ namespace hZPO
                 }
                 // Rebinding makes existing shapes pick up the new theme; with no children there is
                 // nothing to redraw, so the rebind is skipped.
-                if (base.ModelService.RootModel.Children.Count > 0)
+                if (base.ModelService.RootModel != null && base.ModelService.RootModel.Children.Count > 0)
                 {
                     base.ModelService.RemoveModelBinding();
                     base.ModelService.RestoreModelBinding();
