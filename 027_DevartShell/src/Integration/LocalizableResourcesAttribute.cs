@@ -19,10 +19,10 @@ namespace Devart.Shell.Integration {
 		/// </summary>
 		/// <param name="localizableType">Resource class</param>
 		public LocalizableResourcesAttribute(Type localizableType) {
-			// The lookup is deferred until the first Localize call. A missing public "Culture"
+			// The lookup is deferred until the first Localize call. A missing static "Culture"
 			// property yields null here, so the failure surfaces there, not at attribute
 			// construction.
-			this.cultureInfoProperty = new Lazy<PropertyInfo>(() => localizableType.GetProperty("Culture"));
+			this.cultureInfoProperty = new Lazy<PropertyInfo>(() => localizableType.GetProperty("Culture", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic));
 		}
 
 		#region ILocalizable Members
