@@ -125,10 +125,9 @@ namespace Devart.DbForge.ExecutionWarnings
 
 			IDocument document = ServiceManager.Documents.FindDocument(e.Moniker);
 
-			// FindDocument must return a document here; a null result would throw on
-			// document.Name.
+			// FindDocument returns null when the document was closed; the file name is used then.
 			ExecutionNotifier.ShowNotification(new StringBuilder()
-			   .AppendFormat(ExecutionWarningsSR.ExecutionNotificationsTextDocument, document.Name)
+			   .AppendFormat(ExecutionWarningsSR.ExecutionNotificationsTextDocument, document != null ? document.Name : Path.GetFileName(e.FileName))
 			   .AppendLine()
 			   .AppendFormat(ExecutionWarningsSR.ExecutionNotificationsTextDuration, GetExecutionTime(e))
 			   .ToString(),
@@ -216,7 +215,7 @@ namespace Devart.DbForge.ExecutionWarnings
 				catch(TaskCanceledException)
 				{
 				}
-				catch(AggregateException ex)
+				catch(Exception ex)
 				{
 					ServiceManager.HandleException(this, ex);
 				}
