@@ -906,7 +906,7 @@ namespace BinaryValueDecoders {
             ResultReader command = GetActiveCommand();
             int length = ReadMessageLength();
             if (command == null) {
-                GetStream().ReadBytes(length);
+                GetStream().ReadBytes(length - 4);
             }
             else {
                 // The parameter count from ParameterDescription is stored as the batch offset, and
