@@ -138,7 +138,7 @@ namespace Devart.Common
           break;
 
         case CommandType.TableDirect:
-          commandText = "select * from " + ((DbCommandBase)command).CommandText.ToLower();
+          commandText = "select * from " + ((DbCommandBase)command).CommandText;
           break; 
         
         default:
