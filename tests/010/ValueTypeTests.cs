@@ -46,5 +46,29 @@ namespace Tests.Part010
 					}
 			}
 		}
+
+		/// <summary>
+		/// A numeric of eight digit groups with small inner groups, read in binary, keeps its digits.
+		/// </summary>
+		[Fact]
+		public void LongNumericsReadInBinary()
+		{
+			using (PgSqlConnection connection = PgTestDatabase.Open())
+			using (var command = new PgSqlCommand("SELECT 1.0005000000000000000000000001::numeric", connection))
+			using (PgSqlDataReader reader = command.ExecuteReader())
+			{
+				Assert.True(reader.Read());
+				Assert.Equal(1.0005000000000000000000000001m, reader.GetValue(0));
+			}
+		}
+
+		/// <summary>Intervals compare, hash and convert with 30-day months, also when days carried from microseconds make a month.</summary>
+		[Fact]
+		public void IntervalsNormalizeWithThirtyDayMonths()
+		{
+			Assert.Equal(new PgSqlInterval(1, 5, 0L), new PgSqlInterval(0, 25, 10L * 86400000000L));
+			Assert.Equal(new PgSqlInterval(1, 0, 0L).GetHashCode(), new PgSqlInterval(0, 30, 0L).GetHashCode());
+			Assert.Equal(System.TimeSpan.FromDays(180), (System.TimeSpan)new PgSqlInterval(6, 0, 0L));
+		}
 	}
 }
