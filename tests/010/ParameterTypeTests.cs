@@ -50,6 +50,18 @@ namespace Tests.Part010
 			}
 		}
 
+		/// <summary>A byte array bound to a bit varying parameter sends its bits.</summary>
+		[Fact]
+		public void ByteArrayBitParameterSendsItsBits()
+		{
+			using (PgSqlConnection connection = PgTestDatabase.Open())
+			using (PgSqlCommand select = new PgSqlCommand("select cast(cast(:p as varbit) as text)", connection))
+			{
+				select.Parameters.Add(new PgSqlParameter("p", PgSqlType.VarBit) { Value = new byte[] { 0xA5, 0x01 } });
+				Assert.Equal("1010010100000001", select.ExecuteScalar());
+			}
+		}
+
 		/// <summary>An inet read as text carries its /32, read in binary it does not: both are compared as one form.</summary>
 		private static object Expected(string type, object value) => type == "inet" ? PgSqlInet.Parse(value.ToString()).ToString() : value;
 	}
