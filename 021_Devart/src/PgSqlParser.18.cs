@@ -468,6 +468,7 @@ public partial class PgSqlParser : PgSqlParserBase
 	public void insertStatementBody()
 	{
 		InitInsertValuesTokenSet();
+		bool parenContextOpened = base.input.LA(1) == 75;
 		// When the body starts with an opening token, a completion context is set that runs up to
 		// the matching closing token 76.
 		if (base.input.LA(1) == 75)
@@ -510,9 +511,9 @@ public partial class PgSqlParser : PgSqlParserBase
 					return;
 				}
 			}
-			// This closes the code context opened before the try in insertStatementBody, or the
-			// one that insertStatementRule opened with its Do(131075u…) call.
-			if (backtracking == 0)
+			// This closes the code context opened before the try in insertStatementBody, only
+			// when that context was opened.
+			if (backtracking == 0 && parenContextOpened)
 			{
 				base.Do(131077u, new object[0]);
 			}
