@@ -459,6 +459,7 @@ public partial class RedShiftPlParser : PgSqlParserBase
 		// $ANTLR start "insertStatementBody"
 
 		InitInsertValuesTokenSet();
+		bool parenContextOpened = input.LA(1) == 75;
 							// When the body starts with '(' a context is opened up to the matching
 							// ')', covering a column list or a parenthesised query alike.
 							if (input.LA(1) == 75)
@@ -512,8 +513,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				}
 
 				// Closes the context opened before the column list whether or not a column list
-				// was present.
-				if ( backtracking == 0 ) {
+				// was present, only when that context was opened.
+				if ( backtracking == 0 && parenContextOpened ) {
 				 
 				       // Runs outside backtracking only, so speculative parses leave the context
 				       // stack untouched.
