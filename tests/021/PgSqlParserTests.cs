@@ -116,6 +116,12 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ParsesXmlExistsWithAPassingValueInABody()
+		{
+			Assert.Empty(Parse("DO $$ BEGIN PERFORM XMLEXISTS('//a' PASSING ('<a/>')); PERFORM XMLEXISTS('//a' PASSING '<a/>'); END $$;").Errors.Select(e => e.ToString()));
+		}
+
+		[Fact]
 		public void KeywordsStandAsNamesUnlessReserved()
 		{
 			// "name", "text" and "value" are keywords that PostgreSQL lets stand as names; an alias needs no AS
