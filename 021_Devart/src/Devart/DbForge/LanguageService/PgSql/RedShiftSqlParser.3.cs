@@ -463,9 +463,9 @@ using Antlr.Runtime;
 						synpredHelper.Clear(backtracking);
 					// This closing call sits in finally so that it runs whenever the opening call
 					// above ran. That keeps the pair balanced even when namedQueries fails or
-					// throws. The opening call happens only when backtracking is 0, but this one
-					// checks only that the token was captured.
-					if ( recursive != null ) 
+					// throws. Like the opening call, it happens only when backtracking is 0 and the
+					// token was captured.
+					if ( backtracking == 0 && recursive != null ) 
 					{
 					Do(262151U, new object[] { Devart.DbForge.DeclarationRepository.ScriptScopeType.Cte});
 					}
