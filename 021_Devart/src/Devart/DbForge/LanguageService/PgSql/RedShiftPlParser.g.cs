@@ -480,7 +480,7 @@ using Devart.DbForge.SqlComplete;
 			    try
 			    {
 			        if (backtracking == 0 && recoveryMode == SyntaxErrorRecoveryMode.Full) synpredHelper.Clear(backtracking);
-			        if (recursive1 != null) {
+			        if (backtracking == 0 && recursive1 != null) {
 					    Do(0 /* TokenHandlerCommand.ClearScopeType */, new object[]
 					        {
 					            Devart.DbForge.DeclarationRepository.ScriptScopeType.CteList
