@@ -206,16 +206,16 @@ public partial class RedShiftSqlParser : PgSqlParserBase
 		            int LA1306_38 = input.LA(3);
 		            
 		            EmanateFollowTokens(2, (suppressEmanateTokens ? null : CHECK_ARRAY_1309), true, (suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY));
-		            // A token matching as an identifier after "Identifier 83" means a dotted user
-		            // type name (alternative 3); tokens 1097 to 1098 instead select the qualified
-		            // spatial type (alternative 2), so deciding needs three tokens of lookahead.
-		            if ( (LA1306_38 == MetaIdentifier(3, CHECK_ARRAY_1310)) ) 
-		            {
-		                alt1306 = 3;
-		            }
-		            else if ( ((LA1306_38 >= 1097 && LA1306_38 <= 1098)) ) 
+		            // Tokens 1097 to 1098 after "Identifier 83" select the qualified spatial type
+		            // (alternative 2); any other token matching as an identifier means a dotted user
+		            // type name (alternative 3), so deciding needs three tokens of lookahead.
+		            if ( ((LA1306_38 >= 1097 && LA1306_38 <= 1098)) ) 
 		            {
 		                alt1306 = 2;
+		            }
+		            else if ( (LA1306_38 == MetaIdentifier(3, CHECK_ARRAY_1310)) ) 
+		            {
+		                alt1306 = 3;
 		            }
 		            else 
 		            {
