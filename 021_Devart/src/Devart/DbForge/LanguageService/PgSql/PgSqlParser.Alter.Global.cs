@@ -111,12 +111,13 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 						EmanateFollowTokens( -1, FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody3281, PHRASE_FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody3281 );
 						followingStackPointer_--;
 						if (failed) return ;
+						// Any number of further privileges can follow, each after a 79.
+						for ( ; ; )
+						{
 						int alt238 = 2;
 						CInt LA238_0 = input.LA(1);
 						EmanateFollowTokens( -1, suppressEmanateTokens ? null : PgSqlParser.CHECK_ARRAY_141 , true, suppressEmanateTokens ? null : PgSqlParser.PHRASE_ARRAY_60);
 						
-						// At most two privileges are accepted: a second one is parsed only after a
-						// single 79. Three or more are not handled in this rule.
 						if ( (LA238_0 == 79) )
 						{
 							alt238 = 1;
@@ -137,6 +138,8 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 								if (failed) return ;
 							}
 							break;
+						}
+						if (alt238 != 1) break;
 						}
 						
 						Match(input,1833,FOLLOW_1833_in_alterPrivilegeActionBody3290, PHRASE_FOLLOW_1833_in_alterPrivilegeActionBody3290); if (failed) return ;
