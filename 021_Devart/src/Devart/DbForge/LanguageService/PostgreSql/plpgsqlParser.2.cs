@@ -118,11 +118,12 @@ using Devart.Shell;
 					EmanateFollowTokens(-1, FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody6482, PHRASE_FOLLOW_abbreviatedPrivilege_in_alterPrivilegeActionBody6482);
 					followingStackPointer_--;
 					if (failed) return ;
+					// Token 79 joins each further privilege to the list.
+					for ( ; ; )
+					{
 					int alt160 = 2;
 					int LA160_0 = input.LA(1);
 					EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_217, true, suppressEmanateTokens ? null : PHRASE_ARRAY_78);
-					// Token 79 joins a second privilege to the first; only one extra privilege is
-					// accepted, since this is an optional block, not a loop.
 					if ( (LA160_0 == 79) )
 					{
 					    alt160 = 1;
@@ -144,6 +145,8 @@ using Devart.Shell;
 					        }
 					        break;
 
+					}
+					if (alt160 != 1) break;
 					}
 
 					Match(input,1833,FOLLOW_1833_in_alterPrivilegeActionBody6491, PHRASE_FOLLOW_1833_in_alterPrivilegeActionBody6491); if (failed) return ;
