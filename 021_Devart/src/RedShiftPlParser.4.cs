@@ -111,8 +111,9 @@ public partial class RedShiftPlParser : PgSqlParserBase
 				{
 					return;
 				}
-				// A second privilege is optional and taken only after token 79. The shown code
-				// accepts at most two privileges, not an open-ended list.
+				// Each further privilege is taken after token 79.
+				for ( ; ; )
+				{
 				int alt46 = 2;
 				int LA2 = input.LA(1);
 				EmanateFollowTokens(-1, (object)(suppressEmanateTokens ? null : CHECK_ARRAY_186), true, suppressEmanateTokens ? null : PHRASE_ARRAY_79);
@@ -139,6 +140,8 @@ public partial class RedShiftPlParser : PgSqlParserBase
 					{
 						return;
 					}
+				}
+				if (alt46 != 1) break;
 				}
 				Match(input, 1833, FOLLOW_1833_in_alterPrivilegeActionBody4454, PHRASE_FOLLOW_1833_in_alterPrivilegeActionBody4454);
 				if (failed)
