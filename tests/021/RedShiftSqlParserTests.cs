@@ -69,6 +69,17 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ParsesAQuotedSchemaOwnerThreeDefaultPrivilegesAndAnyOverAColumnNamedVariable()
+		{
+			ISqlParser parser = Parse(@"CREATE SCHEMA s AUTHORIZATION ""bob"";
+ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;
+SELECT a FROM t WHERE x = ANY (variable);");
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+			Assert.Equal(3, parser.RootNode.Children.Count);
+		}
+
+		[Fact]
 		public void ReportsTheErrorOfABrokenStatementAndGoesOn()
 		{
 			ISqlParser parser = Parse("SELECT a FROM sales WHERE;\nSELECT seller_id FROM sales;");
