@@ -122,6 +122,12 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void AlterDefaultPrivilegesGrantsAListOfThreePrivileges()
+		{
+			Assert.Empty(Parse("ALTER DEFAULT PRIVILEGES GRANT SELECT, INSERT, UPDATE ON TABLES TO bob;").Errors.Select(e => e.ToString()));
+		}
+
+		[Fact]
 		public void KeywordsStandAsNamesUnlessReserved()
 		{
 			// "name", "text" and "value" are keywords that PostgreSQL lets stand as names; an alias needs no AS
