@@ -129,5 +129,31 @@ namespace Tests.Part013
 			var uuids = new PgSqlWeightedListGeneratorRegexValues(patterns);
 			Assert.All(Enumerable.Range(0, 20).Select(_ => (string)uuids.GetNextValue()), v => Guid.Parse(v));
 		}
+
+		[Fact]
+		public void TheVinGeneratorGivesVehicleIdentificationNumbersWithTheirCheckCharacter()
+		{
+			var column = new DgColumn { Name = "vin", DataType = new DgColumnType((PgSqlColumnType)"character varying") };
+			var options = new Devart.DbForge.DataGeneration.Options.GeneratorOptions();
+			options.Assign(column, new DgSettings { Seed = 6 });
+			var generator = new PgSqlVINGenerator(options);
+			const string characters = "0123456789ABCDEFGHJKLMNPRSTUVWXYZ", values = "012345678912345678123457923456789";
+			int[] weights = { 8, 7, 6, 5, 4, 3, 2, 10, 0, 9, 8, 7, 6, 5, 4, 3, 2 };
+			foreach (string vin in Enumerable.Range(0, 50).Select(_ => (string)generator.GetNextValue()))
+			{
+				Assert.Matches(new Regex("^[0-9A-HJ-NPR-Z]{8}[0-9X][1-9A-HJ-NPR-TV-Y][0-9A-HJ-NPR-Z]{7}$"), vin);
+				int check = vin.Select((c, i) => (values[characters.IndexOf(c)] - '0') * weights[i]).Sum() % 11;
+				Assert.Equal(check == 10 ? 'X' : (char)('0' + check), vin[8]);
+			}
+		}
+
+		[Fact]
+		public void NewTimeZoneOptionsHaveTheMinimumZoneBelowTheMaximum()
+		{
+			var time = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgSqlTimeTZGeneratorOptions();
+			Assert.Equal((-5, 5), (time.MinTimeZone, time.MaxTimeZone));
+			var stamp = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgTimestampTZGeneratorOptions();
+			Assert.Equal((-14, 14), (stamp.MinTimeZone, stamp.MaxTimeZone));
+		}
 	}
 }
