@@ -74,5 +74,25 @@ namespace Tests.Part014
 				Assert.Equal(0L, Convert.ToInt64(Scalar(connection, "SELECT count(*) FROM dst")));
 			}
 		}
+
+		[Fact]
+		public void AHalfHourZoneQuotedByteaTextAndALongUtf8StreamAreWrittenWhole()
+		{
+			IDmlGenerator generator = Start().Resolve<IDmlGenerator>();
+			using (PgSqlConnection connection = PgTestDatabase.Open())
+			{
+				Execute(connection, "CREATE TEMP TABLE dst (id int, b bytea, tstz timestamptz, s text)");
+				// 4095 one-byte characters put the two bytes of the first "é" on either side of a 4096-byte block.
+				string text = new string('a', 4095) + "é" + new string('b', 100) + "é";
+				var columns = new List<DmlColumnInfo>
+				{
+					new DmlColumnInfo("id", "integer", 1), new DmlColumnInfo("b", "bytea", "it's"),
+					new DmlColumnInfo("tstz", "timestamp with time zone", new DateTimeOffset(2024, 1, 1, 10, 0, 0, TimeSpan.FromMinutes(330))),
+					new DmlColumnInfo("s", "text", new MemoryStream(System.Text.Encoding.UTF8.GetBytes(text)))
+				};
+				Execute(connection, generator.Generate(DmlType.Insert, new DmlParameters { ObjectFullName = "dst", EnforceColumnList = true }, columns));
+				Assert.Equal(true, Scalar(connection, "SELECT b = 'it''s'::bytea AND tstz = '2024-01-01 10:00:00+05:30' AND s = repeat('a', 4095) || 'é' || repeat('b', 100) || 'é' FROM dst"));
+			}
+		}
 	}
 }
