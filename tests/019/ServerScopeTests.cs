@@ -98,5 +98,23 @@ CREATE ROLE r{db};";
 				}
 			}
 		}
+
+		[Fact]
+		public void AnOrdinaryRoleSeesTheRoles()
+		{
+			using (var db = new Db019("CREATE ROLE r{db} LOGIN PASSWORD 'r'"))
+			{
+				IIocContainer container = Provider022.Start();
+				IDataConnectionSupport support = Provider022.Connect(container, db.Connection + ";User Id=r" + db.Name + ";Password=r");
+				try
+				{
+					Assert.Contains(Describer(container, support).Describe(null), d => d.Type == DeclarationType.Role && d.Name == "r" + db.Name);
+				}
+				finally
+				{
+					support.Close();
+				}
+			}
+		}
 	}
 }
