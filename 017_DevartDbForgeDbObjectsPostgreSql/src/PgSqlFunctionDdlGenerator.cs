@@ -153,12 +153,12 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             if (function.IsFunction) {
                 // Volatility and STRICT apply to functions only; procedures get a SECURITY clause
                 // instead.
-                result.AppendLine(function.VolatileType.ToString().ToUpper());
+                result.AppendLine(function.VolatileType.ToString().ToUpperInvariant());
                 if (function.IsStrict) {
                     result.AppendLine("STRICT");
                 }
             } else {
-                result.AppendFormat("SECURITY {0}", function.Security.ToString().ToUpper()).AppendLine();
+                result.AppendFormat("SECURITY {0}", function.Security.ToString().ToUpperInvariant()).AppendLine();
             }
 
             if (function.Config != null && function.Config.Count > 0)
@@ -232,7 +232,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
                 AppendHead(result, source.IsFunction, "ALTER", scriptFullName);
 
                 if (diff.IsChanged(PgSqlFunctionDifference.VolatileTypeState)) {
-                    result.AppendLine().Append(source.VolatileType.ToString().ToUpper());
+                    result.AppendLine().Append(source.VolatileType.ToString().ToUpperInvariant());
                 }
                 if (diff.IsChanged(PgSqlFunctionDifference.StrictState)){
                     // Losing STRICT needs an explicit CALLED ON NULL INPUT, since omitting the
@@ -241,7 +241,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
                     result.AppendLine().Append(strictMedifier);
                 }
 				if (diff.IsChanged(PgSqlFunctionDifference.SecurityState)) {
-					result.AppendLine().AppendFormat("SECURITY {0}", source.Security.ToString().ToUpper());
+					result.AppendLine().AppendFormat("SECURITY {0}", source.Security.ToString().ToUpperInvariant());
 				}
                 // Several changed clauses share one ALTER statement closed by a single semicolon.
                 result.Append(";");
