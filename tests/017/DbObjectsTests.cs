@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.DbObjects;
@@ -249,6 +251,74 @@ namespace Tests.Part017
 			string sync = generator.GetActionScript(new ScriptAction(300, ScriptActionCategory.Other, security, difference), new OptionGroup(), items.ServerInformation);
 			Assert.Matches($"REVOKE INSERT ON \"?{DbObjectsFixture.Schema}\"?\\.\"?items\"? FROM {db.RoleName};", sync);
 			Assert.DoesNotContain("GRANT", sync);
+		}
+
+		private PgSqlDatabase FreshDatabase()
+			=> (PgSqlDatabase)db.Container.Resolve<IDbObjectManager>(db.Container, db.Connect(db.DatabaseName), null).FindDatabase(db.DatabaseName, null);
+
+		private PgSqlSchema FreshSchema(string name)
+			=> FreshDatabase().GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == name);
+
+		[Fact]
+		public void AMixedCaseColumnsDefaultIsDroppedByItsQuotedName()
+		{
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17c", "CREATE TABLE s17c.\"Mixed\" (\"Qty\" int DEFAULT 1)");
+			PgSqlColumn qty = FreshSchema("s17c").GetCollection("Table").Cast<PgSqlTable>().Single().Columns.Cast<PgSqlColumn>().Single();
+			string script = qty.GetActionScript(new ScriptAction(ScriptActionType.DropDefault, qty), new OptionGroup(), qty.ServerInformation);
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), script);
+		}
+
+		[Fact]
+		public void AFunctionsDdlAndGrantsRunWhenWrittenUnderTurkishCulture()
+		{
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17t", "CREATE FUNCTION s17t.twice(a integer) RETURNS integer LANGUAGE sql AS 'SELECT a * 2'",
+				$"GRANT EXECUTE ON FUNCTION s17t.twice(integer) TO {db.RoleName}");
+			PgSqlFunction function = FreshSchema("s17t").GetCollection("Function").Cast<PgSqlFunction>().Single();
+			var security = new PgSqlSecurity(db.Container, db.Connection, db.Connection.ServerInformation);
+			security.Fill(new Dictionary<string, IList<IDbObject>> { { "Function", new List<IDbObject> { function } } });
+			var script = new StringBuilder();
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			// Upper-casing in this culture turns i into a dotted capital I.
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+			try
+			{
+				script.AppendLine(function.GetDdlText(new OptionGroup(), function.ServerInformation));
+				new PgSqlPermissionsDdlGenerator(db.Container).AppendPermissionsText(script, security, function, new OptionGroup(), function.ServerInformation);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+			Assert.Contains("EXECUTE ON FUNCTION", script.ToString());
+			using (var empty = new PgTestDatabase("p017_tr_"))
+				DbObjectsFixture.Execute(db.ConnectionTo(empty.Name), "CREATE SCHEMA s17t", script.ToString());
+		}
+
+		[Fact]
+		public void AUniqueKeysKeyLengthsReadBackWithTheObjectsAfterThem()
+		{
+			PgSqlDatabase database = FreshDatabase();
+			PgSqlSchema schema = database.GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == DbObjectsFixture.Schema);
+			PgSqlUniqueKey key = schema.GetCollection("Table").Cast<PgSqlTable>().Single(t => t.Name == "items").Constraints.OfType<PgSqlUniqueKey>().Single(k => k.Name == "items_name_key");
+			key.KeyLengths["name"] = 10;
+			key.KeyLengths["id"] = 4;
+			var factory = db.Container.Resolve<ISerializersFactory>();
+			var context = new SnapshotContext(db.Connection);
+			string path = Path.Combine(Path.GetTempPath(), db.DatabaseName + "_keys.snap");
+			try
+			{
+				var helper = new PgSqlSnapshotHelper();
+				helper.Save(path, new PgSqlSnapshotInfo("localhost", "15", DateTime.UtcNow, db.DatabaseName, Guid.Empty), database, factory, context);
+				var loaded = (PgSqlDatabase)helper.Load(path, factory, context, out SnapshotInfo info);
+				PgSqlSchema loadedSchema = loaded.GetCollection("Schema").Cast<PgSqlSchema>().Single(s => s.Name == DbObjectsFixture.Schema);
+				Assert.Equal(new[] { "events", "items", "orders" }, Names(loadedSchema.GetCollection("Table")));
+				PgSqlUniqueKey loadedKey = loadedSchema.GetCollection("Table").Cast<PgSqlTable>().Single(t => t.Name == "items").Constraints.OfType<PgSqlUniqueKey>().Single(k => k.Name == "items_name_key");
+				Assert.Equal(new[] { "id:4", "name:10" }, loadedKey.KeyLengths.Select(p => p.Key + ":" + p.Value).OrderBy(p => p).ToArray());
+			}
+			finally
+			{
+				File.Delete(path);
+			}
 		}
 	}
 }
