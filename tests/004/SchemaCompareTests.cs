@@ -10,6 +10,7 @@ using Devart.DbForge.Compare.MetadataProviders;
 using Devart.DbForge.Compare.PostgreSql;
 using Devart.DbForge.Compare.PostgreSql.SchemaComparison;
 using Devart.DbForge.Compare.PostgreSql.SchemaComparison.DifferenceCreators;
+using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.DbForge.PostgreSql;
 using Devart.Shell;
 using Devart.Shell.Host;
@@ -115,6 +116,25 @@ namespace Tests.Part004
 			Assert.Equal(ComparisonState.Source, StateOf("View", "v1"));
 			Assert.Equal(ComparisonState.Different, StateOf("View", "v2"));
 			Assert.Equal(ComparisonState.Different, StateOf("Function", "f1"));
+		}
+	}
+
+	public class SchemaMappingTests
+	{
+		[Fact]
+		public void UnderMappingIgnoreCaseSchemasDifferingOnlyInCaseAreMapped()
+		{
+			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
+			var mapper = container.Resolve<SchemaComparisonObjectMapper>();
+			mapper.Options = new PgSqlSchemaComparisonOptionGroup { MappingIgnoreCase = true };
+			mapper.SourceObjects = new List<IDbObject> { new PgSqlTable(container, "t", null, "Sales", null, null) };
+			mapper.TargetObjects = new List<IDbObject> { new PgSqlTable(container, "t", null, "sales", null, null) };
+			mapper.ComparisonObjects = new List<IComparisonObject>();
+			mapper.DoMapping(null);
+			Assert.Single(mapper.ComparisonObjects);
+			Assert.Empty(mapper.SourceUnmappedObjects);
+			Assert.Empty(mapper.TargetUnmappedObjects);
 		}
 	}
 
