@@ -117,6 +117,19 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void ScriptsFolderUpdateKeepsTheTypeAndFileNameOptions()
+		{
+			var controller = new PgSqlSchemaSynchronizationOptionGroupController();
+			var group = new Group();
+			group.SetValue("SynchronizeType", default(SynchronizeType));
+			group.SetValue("SynchronizationFileName", "sync.sql");
+			var scripts = new Sync { TargetProvider = new ScriptsFolder() };
+
+			Assert.Equal(default(SynchronizeType), controller.GetValue(scripts, group, "SynchronizeType"));
+			Assert.Equal("sync.sql", controller.GetValue(scripts, group, "SynchronizationFileName"));
+		}
+
+		[Fact]
 		public void DataComparisonHidesTemporalSystemColumns()
 		{
 			var controller = new PgSqlDataComparisonOptionGroupController();
