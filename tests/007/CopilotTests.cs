@@ -121,6 +121,21 @@ namespace Tests.Part007
 		}
 
 		[Fact]
+		public void AnIndentedCodeBlockIsShownAndEachSpaceOfPlainCodeIsOneSpace()
+		{
+			using (var start = new AssistantStart())
+			{
+				string Html(string text) => new AiMessageViewModel(new CopilotMessageModel("a", text, DateTime.Now, null), new ChatMessageActionHandler(start.Container)).Content;
+				Assert.Contains("select 42", Html("Indented:\n\n    select 42\n"));
+				string plain = Html("```text\nif a:\n    b\n```\n");
+				string line = plain.Substring(0, plain.IndexOf("<span>b</span>"));
+				line = line.Substring(line.LastIndexOf("<div class='code-line'>"));
+				Assert.Equal(4, line.Split(new[] { "&nbsp;" }, StringSplitOptions.None).Length - 1);
+				Assert.Contains("`b", Html("a `b"));
+			}
+		}
+
+		[Fact]
 		public void TheChatOpensInTheMainWindowTakesAQuestionAndShowsTheRefusalBeforeSignIn()
 		{
 			using (var start = new AssistantStart())
