@@ -28,6 +28,19 @@ namespace Tests.Part009
 		}
 
 		[Fact]
+		public void TrackCallsAfterTheServiceIsDisposedAreDropped()
+		{
+			var events = Start(new LicensedProduct("Std"), true, out _);
+			IAnalyticsService analytics = ServiceManager.GetService<IAnalyticsService>();
+			events.GetEvent<LicenseInfoEvent>().Publish(new LicenseInfoEventArgs(false, false));
+			((IDisposable)analytics).Dispose();
+			analytics.Track("late");
+			analytics.TrackFeature("Late");
+
+			Assert.Equal(new[] { "TrackLaunch", "Track FullLicenseInfo", "TrackClose" }, Calls(Segment.Sent));
+		}
+
+		[Fact]
 		public void NothingIsSentWithTheOptionOffOrNoLicenceInfo()
 		{
 			var events = Start(new LicensedProduct("Std"), false, out _);
