@@ -270,12 +270,12 @@ namespace hZPO
 		public void VirtualTreeGetCellValue(VirtualTreeGetCellValueInfo info)
 		{
 			var value = GetValue<object>(info.Column.Name);
-			// List properties (see IsListProperty) are shown comma-joined. Any other value must
-			// already be a string, or the cast throws.
+			// List properties (see IsListProperty) are shown comma-joined. Any other value is
+			// passed through as is.
 			if (value is List<string> list)
 				info.CellData = string.Join(", ", list);
 			else if (value != null)
-				info.CellData = (string)value;
+				info.CellData = value;
 		}
 
 		public void VirtualTreeGetChildNodes(VirtualTreeGetChildNodesInfo info)
