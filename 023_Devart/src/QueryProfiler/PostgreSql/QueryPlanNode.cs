@@ -320,9 +320,8 @@ namespace QueryProfiler.PostgreSql
 				info.CellData = string.Join(", ", v);
 				return;
 			}
-            // Non-list values are cast to string, so any other stored type in a shown column would
-            // throw here.
-            if (value != null) info.CellData = (string)value;
+            // Non-list values are passed through as is.
+            if (value != null) info.CellData = value;
 		}
 
 		public void VirtualTreeGetChildNodes(VirtualTreeGetChildNodesInfo info)
