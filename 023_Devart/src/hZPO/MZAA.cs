@@ -402,12 +402,11 @@ namespace hZPO
         {
             node.pZAj("HashAgg-Batches", ReadInt32());
             ParseMemoryUsage(node);
-            // Skips the unit after the memory figure.
-            NextToken();
 
             if (SkipWord("Disk Usage", PlanTokens.Colon))
             {
                 node.pZAj("Disk-Usage", ReadInt32());
+                NextToken();
             }
 
             if (!CurrentToken().IsEndOfLine())
