@@ -132,9 +132,7 @@ namespace Devart.DbForge.SqlComplete.Core.PostgreSql.Features.Common
                         DeclarationType.Table | DeclarationType.MaterializedView | DeclarationType.Database,
                         DeclarationType.Table | DeclarationType.MaterializedView, KeywordFilter.ExcludeFunction);
                 case CodeContexts.PredicateFunc:
-                    // This case is created with the PredicateName context id and not
-                    // PredicateFunc, so both cases share the same identity downstream.
-                    return new CodeContext(CodeContexts.PredicateName,
+                    return new CodeContext(CodeContexts.PredicateFunc,
                         DeclarationType.Column | DeclarationType.Function | DeclarationType.BuiltInFunction | DeclarationType.UserDataType |
                         DeclarationType.UserTableType | DeclarationType.CollectionType | DeclarationType.Schema |
                         DeclarationType.Database,
