@@ -530,6 +530,31 @@ namespace Tests.Part023
 			Assert.False(trigger.cZAZ("Constraint-Name"));
 		}
 
+		[Fact]
+		public void TheTextParserReadsDiskUsageAfterMemoryUsageAndTheTreeShowsNumericCells()
+		{
+			Program.Run(new[] { "/?" }, new Features(), new StringWriter());
+			int alerts = 0;
+			PlanNode root;
+			// A parsing error asks for feedback in a dialog: it is counted and closed.
+			using (var close = new System.Windows.Forms.Timer { Interval = 50 })
+			{
+				close.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<PlanReaderAlertDialog>().ToList().ForEach(d => { alerts++; d.Close(); });
+				close.Start();
+				root = MZAA.QZAh(string.Join("\n",
+					"HashAggregate  (cost=20.81..22.66 rows=185 width=40) (actual time=15.918..22.383 rows=10 loops=1)",
+					"  Group Key: a.name",
+					"  Batches: 5  Memory Usage: 4145kB  Disk Usage: 1024kB"));
+			}
+			Assert.Equal(0, alerts);
+			PlanNode aggregate = Assert.Single(root.GetChildren());
+			Assert.Equal(4145, aggregate.GetValue<int>("Peak-Memory-Usage"));
+			Assert.Equal(1024, aggregate.GetValue<int>("Disk-Usage"));
+			var cell = new DevExpress.XtraTreeList.VirtualTreeGetCellValueInfo(aggregate, new DevExpress.XtraTreeList.Columns.TreeListColumn { Name = "Total-Cost" });
+			aggregate.VirtualTreeGetCellValue(cell);
+			Assert.Equal(22.66, Convert.ToDouble(cell.CellData));
+		}
+
 		private static void AssertSameShape(PlanNode xml, PlanNode text)
 		{
 			Assert.Equal(xml.GetNodeType(), text.GetNodeType());
