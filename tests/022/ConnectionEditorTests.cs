@@ -63,6 +63,14 @@ namespace Tests.Part022
 		}
 
 		[Fact]
+		public void AConnectionWithoutExtraParametersLoadedAfterOneWithThemShowsNone()
+		{
+			var (control, editor) = Advanced("Host=db;Database=d;Keep Alive=30");
+			control.LoadSettings(new PgSqlConnectionStringBuilder("Host=db2;Database=d"), new PgSqlDataConnectionSupport(new Devart.DbForge.Provider.ConnectionModelBuilder((IIocContainer)null).Build()));
+			Assert.Equal(string.Empty, editor.Parameters);
+		}
+
+		[Fact]
 		public void MalformedOrUnknownExtraParametersAreRejected()
 		{
 			var (control, editor) = Advanced("Host=db;Database=d");
