@@ -195,6 +195,17 @@ namespace Tests.Part029
 			}
 		}
 
+		[Fact]
+		public void AFinishedNotificationForAClosedDocumentNamesItsFile()
+		{
+			Start("Notifications");
+			using (new MainWindow(loaded))
+			{
+				Executed("closed.sql", ExecutionStatus.Executed, TimeSpan.FromSeconds(11));
+				Assert.Equal("Document: closed.sql" + Environment.NewLine + "Duration: 00:00:11", Assert.Single(Shown).Text);
+			}
+		}
+
 		/// <summary>A rule that "Don't show" dropped is kept in the user's settings: the next test starts with none kept.</summary>
 		public void Dispose()
 		{
