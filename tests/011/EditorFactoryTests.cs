@@ -72,7 +72,7 @@ namespace Tests.Part011
 			Assert.Equal(LobFormat.Text, lob.DetectedFormat);
 			Assert.Equal("110", lob.Content);
 			lob.Value = PgSqlPoint.Parse("(1,2)");
-			Assert.IsType<bm6e>(lob.Content);
+			Assert.IsType<PgSqlGeometryValue>(lob.Content);
 		}
 	}
 }

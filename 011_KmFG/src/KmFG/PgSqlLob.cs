@@ -28,7 +28,7 @@ namespace KmFG
     }
 
     /// <summary>
-    /// Null values go straight to the base; each geometric type is wrapped in bm6e and raises
+    /// Null values go straight to the base; each geometric type is wrapped in PgSqlGeometryValue and raises
     /// OnValueChanged, since it bypasses base.SetValue.
     /// </summary>
     protected override void SetValue(object value)
@@ -55,31 +55,31 @@ namespace KmFG
             this.ParseBlob(data);
             break;
           case PgSqlCircle circle:
-            this.Content = (object) new bm6e(circle);
+            this.Content = (object) new PgSqlGeometryValue(circle);
             this.OnValueChanged();
             break;
           case PgSqlBox box:
-            this.Content = (object) new bm6e(box);
+            this.Content = (object) new PgSqlGeometryValue(box);
             this.OnValueChanged();
             break;
           case PgSqlPoint point:
-            this.Content = (object) new bm6e(point);
+            this.Content = (object) new PgSqlGeometryValue(point);
             this.OnValueChanged();
             break;
           case PgSqlLine line:
-            this.Content = (object) new bm6e(line);
+            this.Content = (object) new PgSqlGeometryValue(line);
             this.OnValueChanged();
             break;
           case PgSqlPath path:
-            this.Content = (object) new bm6e(path);
+            this.Content = (object) new PgSqlGeometryValue(path);
             this.OnValueChanged();
             break;
           case PgSqlLSeg lseg:
-            this.Content = (object) new bm6e(lseg);
+            this.Content = (object) new PgSqlGeometryValue(lseg);
             this.OnValueChanged();
             break;
           case PgSqlPolygon polygon:
-            this.Content = (object) new bm6e(polygon);
+            this.Content = (object) new PgSqlGeometryValue(polygon);
             this.OnValueChanged();
             break;
           default:
@@ -138,12 +138,12 @@ namespace KmFG
     }
 
     /// <summary>
-    /// Null and DBNull are never spatial; otherwise SqlGeometry or anything bm6e.fm6i accepts
+    /// Null and DBNull are never spatial; otherwise SqlGeometry or anything PgSqlGeometryValue.IsGeometric accepts
     /// counts.
     /// </summary>
     private bool IsSpatial(object n)
     {
-      return n != null && !Convert.IsDBNull(n) && (n is SqlGeometry || bm6e.fm6i(n));
+      return n != null && !Convert.IsDBNull(n) && (n is SqlGeometry || PgSqlGeometryValue.IsGeometric(n));
     }
   }
 }

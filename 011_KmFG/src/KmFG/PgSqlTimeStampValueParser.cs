@@ -23,7 +23,7 @@ namespace KmFG
 		public bool TryParseValue(string text, string format, out DbDateTime result)
 		{
 			PgSqlTimeStamp timeStamp;
-			if (Fm6U.om68(text, format, out timeStamp))
+			if (PgSqlTimeStampTextParser.TryParse(text, format, out timeStamp))
 			{
 				result = PgSqlTimeStampExtensions.ToDbDateTime(timeStamp);
 				return true;

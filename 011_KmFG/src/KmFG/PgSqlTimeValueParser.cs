@@ -25,7 +25,7 @@ namespace KmFG
 		public bool TryParseValue(string text, string format, out DbDateTime result)
 		{
 			PgSqlTime time;
-			if (rm6x.im6D(text, format, out time))
+			if (PgSqlTimeTextParser.TryParse(text, format, out time))
 			{
 				result = PgSqlTimeExtensions.ToDbDateTime(time);
 				return true;

@@ -30,7 +30,7 @@ namespace KmFG
 
 		internal static void RegisterPgSqlDateEdit()
 		{
-			DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Add(new DevExpress.XtraEditors.Registrator.EditorClassInfo("PgSqlDateEdit", typeof(Gm6H), typeof(RepositoryItemPgSqlDateEdit), typeof(Devart.DbForge.DataEditor.XtraEditors.ViewInfo.DbDateTimeEditViewInfo), new DevExpress.XtraEditors.Drawing.ButtonEditPainter(), true, DevExpress.XtraEditors.Registrator.EditImageIndexes.DateTimeEdit, typeof(DevExpress.Accessibility.BaseSpinEditAccessible)));
+			DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Add(new DevExpress.XtraEditors.Registrator.EditorClassInfo("PgSqlDateEdit", typeof(PgSqlDateEdit), typeof(RepositoryItemPgSqlDateEdit), typeof(Devart.DbForge.DataEditor.XtraEditors.ViewInfo.DbDateTimeEditViewInfo), new DevExpress.XtraEditors.Drawing.ButtonEditPainter(), true, DevExpress.XtraEditors.Registrator.EditImageIndexes.DateTimeEdit, typeof(DevExpress.Accessibility.BaseSpinEditAccessible)));
 		}
 
 		/// <summary>

@@ -81,7 +81,7 @@ namespace KmFG
 
 		internal static void RegisterPgSqlDateTimeEdit()
 		{
-			DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Add(new DevExpress.XtraEditors.Registrator.EditorClassInfo("PgSqlDateTimeEdit", typeof(lm6b), typeof(RepositoryItemPgSqlDateTimeEdit), typeof(Devart.DbForge.DataEditor.XtraEditors.ViewInfo.DbDateTimeEditViewInfo), new DevExpress.XtraEditors.Drawing.ButtonEditPainter(), true, DevExpress.XtraEditors.Registrator.EditImageIndexes.DateTimeEdit, typeof(DevExpress.Accessibility.BaseSpinEditAccessible)));
+			DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Add(new DevExpress.XtraEditors.Registrator.EditorClassInfo("PgSqlDateTimeEdit", typeof(PgSqlDateTimeEdit), typeof(RepositoryItemPgSqlDateTimeEdit), typeof(Devart.DbForge.DataEditor.XtraEditors.ViewInfo.DbDateTimeEditViewInfo), new DevExpress.XtraEditors.Drawing.ButtonEditPainter(), true, DevExpress.XtraEditors.Registrator.EditImageIndexes.DateTimeEdit, typeof(DevExpress.Accessibility.BaseSpinEditAccessible)));
 		}
 
 		/// <summary>

@@ -9,13 +9,13 @@ namespace Devart.DbForge.DataEditor.PostgreSql
     internal class IocModuleRegistration : IIocModuleRegistration
   {
     /// <summary>
-    /// Km6F is registered for both the table adapter and the repository item factory.
+    /// PgSqlRepositoryItemFactory is registered for both the table adapter and the repository item factory.
     /// </summary>
     public void Register(IIocContainerBuilder builder)
     {
-        builder.Register<Km6F, DataEditorTableAdapter>();
-        builder.Register<Km6F, IRepositoryItemFactory>();
-        builder.Register<xm6J, IDataFormats>();
+        builder.Register<PgSqlRepositoryItemFactory, DataEditorTableAdapter>();
+        builder.Register<PgSqlRepositoryItemFactory, IRepositoryItemFactory>();
+        builder.Register<PgSqlDataFormats, IDataFormats>();
     }
   }
 }

@@ -13,7 +13,7 @@ namespace KmFG
     /// The PostgreSQL cell editors: picks the repository item for each column type and makes the items of each
     /// editor kind.
     /// </summary>
-    internal class Km6F : DataEditorTableAdapter, IRepositoryItemFactory
+    internal class PgSqlRepositoryItemFactory : DataEditorTableAdapter, IRepositoryItemFactory
     {
         /// <summary>
         /// Server type names as the provider reports them ("timestamp(3) with time zone", "_int4", "numeric"); null

@@ -4,7 +4,7 @@ namespace KmFG
     /// <summary>
     /// Editor control of time cells (registered as "PgSqlTimeEdit").
     /// </summary>
-    internal class km6n : lm6b
+    internal class PgSqlTimeEdit : PgSqlDateTimeEdit
     {
         public override string EditorTypeName => "PgSqlTimeEdit";
 

@@ -4,7 +4,7 @@ namespace KmFG
     /// <summary>
     /// Editor control of date cells (registered as "PgSqlDateEdit").
     /// </summary>
-    internal class Gm6H : lm6b
+    internal class PgSqlDateEdit : PgSqlDateTimeEdit
     {
         public override string EditorTypeName => "PgSqlDateEdit";
 

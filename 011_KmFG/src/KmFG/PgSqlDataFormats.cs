@@ -6,7 +6,7 @@ namespace KmFG
     /// <summary>
     /// The standard format letters the PostgreSQL date, timestamp and time cells offer.
     /// </summary>
-    internal class xm6J : IDataFormats
+    internal class PgSqlDataFormats : IDataFormats
     {
         public string[] GetFormats(string optionsFormatName)
         {

@@ -10,7 +10,7 @@ namespace KmFG
     /// Text to PostgreSQL timestamp: "infinity", "-infinity", the server's form
     /// (2024-01-02 03:04:05.123456+02, years up to seven digits, "BC") or the format's culture form.
     /// </summary>
-    internal static class Fm6U
+    internal static class PgSqlTimeStampTextParser
     {
         private static readonly Regex IsoForm = new Regex(
             @"^(?<y>\d{1,7})-(?<M>\d{1,2})-(?<d>\d{1,2})(?:[ T](?<h>\d{1,2}):(?<m>\d{1,2})(?::(?<s>\d{1,2})(?:\.(?<f>\d{1,9}))?)?)?\s*(?<z>Z|[+-]\d{1,2}(?::?\d{2})?)?(?:\s*(?<era>BC|AD))?$",
@@ -20,7 +20,7 @@ namespace KmFG
 
         private static readonly Regex ZoneSuffix = new Regex(@"\d\s*(?<z>[+-]\d{1,2}(?::?\d{2})?)$", RegexOptions.CultureInvariant);
 
-        public static bool om68(string text, string fmt, out PgSqlTimeStamp result)
+        public static bool TryParse(string text, string fmt, out PgSqlTimeStamp result)
         {
             result = PgSqlTimeStamp.Null;
             if (string.IsNullOrWhiteSpace(text))

@@ -6,7 +6,7 @@ namespace KmFG
     /// <summary>
     /// Editor control of timestamp cells (registered as "PgSqlDateTimeEdit").
     /// </summary>
-    internal class lm6b : TextEdit
+    internal class PgSqlDateTimeEdit : TextEdit
     {
         public override string EditorTypeName => "PgSqlDateTimeEdit";
 
