@@ -18,7 +18,7 @@ namespace IIFq
 	/// Comparator for PostgreSql tables, which depends on the
 	/// selected DBMS version and the type of table.
 	/// </summary>
-	internal class PostgreSqlTableMetadataComparator : RIVo
+	internal class PostgreSqlTableMetadataComparator : PgSqlTableComparatorBase
 	{
 		internal PostgreSqlTableMetadataComparator(IOptionGroup optionGroup) : base(optionGroup)
 		{

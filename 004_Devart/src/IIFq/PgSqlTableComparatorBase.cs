@@ -6,9 +6,9 @@ namespace IIFq
 	/// <summary>
 	/// Base of the table comparator: the PostgreSQL difference creator's members.
 	/// </summary>
-	internal abstract class RIVo : PgSqlDifferenceCreator
+	internal abstract class PgSqlTableComparatorBase : PgSqlDifferenceCreator
 	{
-		protected RIVo(IOptionGroup optionGroup) : base(optionGroup)
+		protected PgSqlTableComparatorBase(IOptionGroup optionGroup) : base(optionGroup)
 		{
 		}
 	}
