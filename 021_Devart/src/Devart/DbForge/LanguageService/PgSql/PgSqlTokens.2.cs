@@ -6,7 +6,7 @@ namespace Devart.DbForge.LanguageService.PgSql
     /// Runs once before first use, so setup precedes any member access.
     /// </summary>
     static PgSqlTokens() {
-      PgSqlTokens.nogU();
+      PgSqlTokens.InitTokens();
     }
   }
 }

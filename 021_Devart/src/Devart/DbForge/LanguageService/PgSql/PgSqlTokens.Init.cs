@@ -8,7 +8,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// Fills the token lookup: every keyword by its text, the lower-cased name of its constant, and the
 		/// punctuation by the text the lexer reads for it. No server-version categories are known here.
 		/// </summary>
-		private static void nogU()
+		private static void InitTokens()
 		{
 			Tokens = new TokenTree();
 			foreach (FieldInfo field in typeof(PgSqlTokens).GetFields(BindingFlags.Public | BindingFlags.Static))
