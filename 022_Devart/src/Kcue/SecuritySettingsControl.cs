@@ -32,7 +32,7 @@ namespace Kcue
         private readonly DPortEdit edRemotePort;
         private readonly DTextEdit edUser;
         private readonly DCheckEdit rbPasswordAuth;
-        private readonly DCheckEdit rbSsl2;
+        private readonly DCheckEdit rbPublicKeyAuth;
         private readonly DTableLayoutPanel tlpPasswordAuth;
         private readonly DPasswordEdit edPassword;
         private readonly DCheckEdit chkSavePassword;
@@ -167,12 +167,12 @@ namespace Kcue
                     tlpSsh.Controls.Add(rbPasswordAuth, 0, 3);
 
                     // Name is set from rbSsl, so two controls share that name.
-                    rbSsl2 = new DCheckEdit { Name = nameof(rbSsl), Text = PgSqlRes.SecurityConnectionSettingsControl_chkPublicKeyAuth_Properties_Caption };
-                    rbSsl2.Properties.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
-                    rbSsl2.Properties.CheckStyle = (CheckStyles)(-1);
-                    rbSsl2.Properties.RadioGroupIndex = 1;
-                    tlpSsh.SetColumnSpan(rbSsl2, tlpSsh.ColumnCount);
-                    tlpSsh.Controls.Add(rbSsl2.StickTop(), 0, 4);
+                    rbPublicKeyAuth = new DCheckEdit { Name = nameof(rbSsl), Text = PgSqlRes.SecurityConnectionSettingsControl_chkPublicKeyAuth_Properties_Caption };
+                    rbPublicKeyAuth.Properties.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
+                    rbPublicKeyAuth.Properties.CheckStyle = (CheckStyles)(-1);
+                    rbPublicKeyAuth.Properties.RadioGroupIndex = 1;
+                    tlpSsh.SetColumnSpan(rbPublicKeyAuth, tlpSsh.ColumnCount);
+                    tlpSsh.Controls.Add(rbPublicKeyAuth.StickTop(), 0, 4);
 
                     tlpPasswordAuth = new DTableLayoutPanel{Name = nameof(tlpPasswordAuth)};
                     tlpPasswordAuth.SuspendLayout();
@@ -254,7 +254,7 @@ namespace Kcue
             mvvm.SetBinding<DCheckEdit, bool>(chkSavePassphrase, ed => ed.Visible, viewModel => viewModel.SshIsPublicKeyAuth);
             mvvm.SetBinding<DCheckEdit, bool>(chkSavePassphrase, ed => ed.Checked, viewModel => viewModel.SshAllowSavingPassphrase);
             mvvm.SetBinding<DCheckEdit, bool>(rbPasswordAuth, ed => ed.Checked, viewModel => viewModel.SshIsPasswordAuth);
-            mvvm.SetBinding<DCheckEdit, bool>(rbSsl2, ed => ed.Checked, viewModel => viewModel.SshIsPublicKeyAuth);
+            mvvm.SetBinding<DCheckEdit, bool>(rbPublicKeyAuth, ed => ed.Checked, viewModel => viewModel.SshIsPublicKeyAuth);
             // Keyboard-interactive mode is offered only with password authentication, so
             // visibility follows SshIsPasswordAuth while the checked state has its own binding.
             mvvm.SetBinding<DCheckEdit, bool>(chkKeyboardInteractiveMode, ed => ed.Visible, viewModel => viewModel.SshIsPasswordAuth);
