@@ -55,31 +55,31 @@ namespace KmFG
             this.ParseBlob(data);
             break;
           case PgSqlCircle circle:
-            this.Content = (object) new PgSqlGeometryValue(circle);
+            this.Content = new PgSqlGeometryValue(circle);
             this.OnValueChanged();
             break;
           case PgSqlBox box:
-            this.Content = (object) new PgSqlGeometryValue(box);
+            this.Content = new PgSqlGeometryValue(box);
             this.OnValueChanged();
             break;
           case PgSqlPoint point:
-            this.Content = (object) new PgSqlGeometryValue(point);
+            this.Content = new PgSqlGeometryValue(point);
             this.OnValueChanged();
             break;
           case PgSqlLine line:
-            this.Content = (object) new PgSqlGeometryValue(line);
+            this.Content = new PgSqlGeometryValue(line);
             this.OnValueChanged();
             break;
           case PgSqlPath path:
-            this.Content = (object) new PgSqlGeometryValue(path);
+            this.Content = new PgSqlGeometryValue(path);
             this.OnValueChanged();
             break;
           case PgSqlLSeg lseg:
-            this.Content = (object) new PgSqlGeometryValue(lseg);
+            this.Content = new PgSqlGeometryValue(lseg);
             this.OnValueChanged();
             break;
           case PgSqlPolygon polygon:
-            this.Content = (object) new PgSqlGeometryValue(polygon);
+            this.Content = new PgSqlGeometryValue(polygon);
             this.OnValueChanged();
             break;
           default:
@@ -99,7 +99,7 @@ namespace KmFG
       if (lobFormat != 0 && lobFormat != LobFormat.Text)
       {
         this.DetectedFormat = lobFormat;
-        this.Content = (object) data;
+        this.Content = data;
       }
       else
       {
@@ -108,7 +108,7 @@ namespace KmFG
         {
           // Parses the bytes as WKB with SRID 1000; a FormatException means the bytes are not
           // geometry.
-          this.Content = (object) new SpatialData(SqlGeometry.STGeomFromWKB(sqlBytes, 1000));
+          this.Content = new SpatialData(SqlGeometry.STGeomFromWKB(sqlBytes, 1000));
           // Size comes from the blob stream length, because Content is now a SpatialData rather
           // than the bytes.
           this.Size = data.Length;
