@@ -8,8 +8,8 @@ namespace Devart.DbForge.SqlComplete.PostgreSql
 	/// <summary>
 	/// The Guid attribute and the Module attribute carry the same id, so both must change together.
 	/// </summary>
-	[Guid("3ECB264E-5041-45A4-9B3C-2778A8061DA5")]
-	[Module("3ECB264E-5041-45A4-9B3C-2778A8061DA5", false)]
+	[Guid(Constants.PgSqlCompleteModuleId)]
+	[Module(Constants.PgSqlCompleteModuleId, false)]
 	internal class PgSqlCompleteModule : SqlCompleteBaseModule
 	{
 		public PgSqlCompleteModule() : base(Constants.PgSqlProviderId)

@@ -95,8 +95,8 @@ namespace Devart.DbForge.PostgreSql
 
 namespace Devart.DbForge.PostgreSql
 {
-	[Module("CAE26321-97DA-499C-8FE3-8BAD00642F47", true)]
-	[Guid("CAE26321-97DA-499C-8FE3-8BAD00642F47")]
+	[Module(Constants.PgSqlProviderErrorsModuleId, true)]
+	[Guid(Constants.PgSqlProviderErrorsModuleId)]
 	public class PgSqlProviderErrorsModule : DatabaseProviderErrorsModule
 	{
 		protected override IErrorHandler CreateErrorHandler()

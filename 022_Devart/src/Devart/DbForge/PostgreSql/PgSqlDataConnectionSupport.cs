@@ -661,7 +661,7 @@ internal class PgSqlServerInformation : IServerInformation, IPropertyProvider, I
             case "ServerVersionShort":
                 return serverVersion;
             case "ParserID":
-                return IsAmazonRedshift ? "4288E823-BF82-4E8D-A78A-B7B02CEF55E6" : "7A9915DD-F095-4355-930F-3AC5C1AE34A8";
+                return IsAmazonRedshift ? Constants.RedShiftParserId : Constants.PgSqlParserId;
             case "ServerNameAndVersion":
                 return GetServerPrefix() + "PostgreSQL " + ServerVersion;
             case "DefaultCollation":

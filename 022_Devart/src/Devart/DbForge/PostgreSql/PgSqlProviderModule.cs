@@ -10,8 +10,8 @@ namespace Devart.DbForge.PostgreSql
     /// <summary>
     /// The Guid attribute and the Module id must stay the same value.
     /// </summary>
-    [Guid("EB7F6353-C333-4356-A7CE-EAEB92D870D6")]
-    [Module("EB7F6353-C333-4356-A7CE-EAEB92D870D6", true, Feature = "Provider")]
+    [Guid(Constants.PgSqlProviderModuleId)]
+    [Module(Constants.PgSqlProviderModuleId, true, Feature = "Provider")]
     public class PgSqlProviderModule : DatabaseProviderModule
     {
         public PgSqlProviderModule()

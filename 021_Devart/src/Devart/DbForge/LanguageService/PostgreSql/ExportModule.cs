@@ -59,14 +59,14 @@ namespace Devart.DbForge.LanguageService.PostgreSql
 
             // The child container for this GUID repeats the parser registrations, so resolving
             // there gives the PostgreSQL parsers explicitly.
-            var postgreSqlContainer = builder.CreateContainer(new Guid("7A9915DD-F095-4355-930F-3AC5C1AE34A8"));
+            var postgreSqlContainer = builder.CreateContainer(new Guid(Constants.PgSqlParserId));
             postgreSqlContainer.Register<global::PgSqlParser, Devart.DbForge.ISqlParser>();
             postgreSqlContainer.Register<global::PgSqlParser, IInjectionParser>("sql");
             postgreSqlContainer.Register<global::PlPgSqlParser, IInjectionParser>("plpgsql");
 
             // For this GUID the Redshift parsers replace the PostgreSQL ones under the same
             // service types and the same "sql" and "plpgsql" keys.
-            var redShiftContainer = builder.CreateContainer(new Guid("4288E823-BF82-4E8D-A78A-B7B02CEF55E6"));
+            var redShiftContainer = builder.CreateContainer(new Guid(Constants.RedShiftParserId));
             redShiftContainer.Register<global::RedShiftSqlParser, Devart.DbForge.ISqlParser>();
             redShiftContainer.Register<global::RedShiftSqlParser, IInjectionParser>("sql");
             redShiftContainer.Register<global::RedShiftPlParser, IInjectionParser>("plpgsql");
