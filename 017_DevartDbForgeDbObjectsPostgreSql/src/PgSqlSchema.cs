@@ -87,7 +87,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
       // Domains need both the capability flag and a server version number of at least 9040000;
       // either check failing leaves domains_ null.
-      if (serverInformation.ServerVersionNumber >= 9040000 && serverInformation.IsPropertySupported("Domain")) {
+      if (serverInformation.ServerVersionNumber >= Constants.PostgreSql94 && serverInformation.IsPropertySupported("Domain")) {
         domains_ = new DbObjectCollection(this, GlossaryRes.Domains, CreateDomains);
         domains_.ItemType = "Domain";
       }

@@ -141,7 +141,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 			// multi-column keys join every column with "_", for example "t_a_b_key". Before 9.0,
 			// or for one column, only the first column is used, giving "t_a_key". StartsWith also
 			// accepts names with a numeric suffix such as "t_a_key1".
-			return Name.StartsWith(string.Format("{0}_{1}_key", Owner, ServerInformation.ServerVersionNumber >= 9000000 && Columns.Count > 1 ? Columns.ToString("_") : Columns[0].Name));
+			return Name.StartsWith(string.Format("{0}_{1}_key", Owner, ServerInformation.ServerVersionNumber >= Constants.PostgreSql90 && Columns.Count > 1 ? Columns.ToString("_") : Columns[0].Name));
 		}
 
 		public override IList<ScriptAction> GetCreateActions(IList<ScriptAction> objectActions, IList<DependencyInfo> invalidDependencies, IDictionary<DependencyInfo, IList<ScriptAction>> detachedActions, IOptionGroup options, IServerInformation serverInfo, ISchemaSyncContext context)

@@ -299,7 +299,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
             list.Add(Columns);
             // Rules and triggers are listed as children only when the server version number is at
             // least 9010000.
-            if (ServerInformation.ServerVersionNumber >= 9010000)
+            if (ServerInformation.ServerVersionNumber >= Constants.PostgreSql91)
             {
                 list.Add(Rules);
                 list.Add(Triggers);

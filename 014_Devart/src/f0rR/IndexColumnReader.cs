@@ -81,9 +81,9 @@ ORDER BY pi.indrelid, pi.indexrelid, pa.attnum;", sl, '{', '}');
 		protected override void FillParameters(SortedList<string, object> ht) {
 			ht.Add("filter", string.Join(", ", indexes.Select(t => { return t.Properties.GetProperty<Int64>((byte)PgSqlPropertyId.Id1, 0); })));
 			// Below this version the query uses indnatts, so every column counts as a key column.
-			ht.Add("no_include", Context.ServerInfo.ServerVersionNumber < 11000000);
-			ht.Add("no_sort", Context.ServerInfo.ServerVersionNumber < 9060000);
-			ht.Add("no_collation", Context.ServerInfo.ServerVersionNumber < 9010000);
+			ht.Add("no_include", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql110);
+			ht.Add("no_sort", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql96);
+			ht.Add("no_collation", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql91);
 		}
 
 		private void ReadKeyColumn(IDataReader r, PgSqlIndexModel index) {

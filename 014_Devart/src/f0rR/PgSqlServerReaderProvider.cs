@@ -64,7 +64,7 @@ namespace f0rR {
 				ctx.AddReader(new TableController(tableIds));
 				// The version checks add version-gated readers only on servers at or above each
 				// version number.
-				if (ctx.ServerInfo.ServerVersionNumber >= 10010000)
+				if (ctx.ServerInfo.ServerVersionNumber >= Constants.PostgreSql100)
 					ctx.AddReader(new PartitionController(tableIds));
 				ctx.AddReader(new TableColumnReader());
 				ctx.AddReader(new TableIndexController());
@@ -75,9 +75,9 @@ namespace f0rR {
 				// Added after IndexColumnReader, which adds the operator class references this
 				// reader collects.
 				ctx.AddReader(new OperatorClassReader());
-				if (ctx.ServerInfo.ServerVersionNumber >= 12000000)
+				if (ctx.ServerInfo.ServerVersionNumber >= Constants.PostgreSql120)
 					ctx.AddReader(new AccessMethodReader());
-				if (ctx.ServerInfo.ServerVersionNumber >= 9010000)
+				if (ctx.ServerInfo.ServerVersionNumber >= Constants.PostgreSql91)
 					ctx.AddReader(new CollationsMapper());
 			}
 			if (materializedViewIds.Count > 0)

@@ -185,9 +185,9 @@ namespace f0rR
       parameters.Add("filter", string.Join<long>(", ", Enumerable.Select(tables, t => t.Properties.GetProperty<long>((byte) 2, 0L))));
       // Version numbers use the packed form major*1000000 + minor*10000, so 9010000 is 9.1 and
       // 12000000 is 12.0.
-      parameters.Add("no_collation", Context.ServerInfo.ServerVersionNumber < 9010000);
-      parameters.Add("no_identity", Context.ServerInfo.ServerVersionNumber < 10010000);
-      parameters.Add("no_stored", Context.ServerInfo.ServerVersionNumber < 12000000);
+      parameters.Add("no_collation", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql91);
+      parameters.Add("no_identity", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql100);
+      parameters.Add("no_stored", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql120);
       parameters.Add("no_attgenerated", !Context.ServerInfo.IsPropertySupported("ComputedOptionSupport"));
       parameters.Add("no_redshift", !(bool) Context.ServerInfo.GetProperty("IsAmazonRedshift"));
     }
@@ -316,9 +316,9 @@ namespace f0rR
     protected override void FillParameters(System.Collections.Generic.SortedList<string, object> parameters)
     {
       parameters.Add("filter", string.Join<long>(", ", Enumerable.Select(tables, t => t.Properties.GetProperty<long>((byte) 2, 0L))));
-      parameters.Add("no_inherit", Context.ServerInfo.ServerVersionNumber < 9020000);
-      parameters.Add("no_exclude", Context.ServerInfo.ServerVersionNumber < 9000000);
-      parameters.Add("no_islocal", Context.ServerInfo.ServerVersionNumber < 8040000);
+      parameters.Add("no_inherit", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql92);
+      parameters.Add("no_exclude", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql90);
+      parameters.Add("no_islocal", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql84);
       parameters.Add("no_confdelsetcols", !Context.ServerInfo.IsPropertySupported("SupportsDeleteRuleColumns"));
     }
 

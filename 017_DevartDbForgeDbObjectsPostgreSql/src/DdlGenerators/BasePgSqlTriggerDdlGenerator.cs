@@ -52,7 +52,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql.DdlGenerators {
     protected StringBuilder AppendTriggerFunctionCallScript(StringBuilder builder, PgSqlTrigger trigger, IServerInformation serverInformation) {
       // 11000000 is the version threshold in this numbering: older servers get EXECUTE PROCEDURE,
       // and newer ones get EXECUTE FUNCTION.
-      builder.Append(serverInformation.ServerVersionNumber < 11000000 ? "EXECUTE PROCEDURE " : "EXECUTE FUNCTION ");
+      builder.Append(serverInformation.ServerVersionNumber < Constants.PostgreSql110 ? "EXECUTE PROCEDURE " : "EXECUTE FUNCTION ");
       builder.Append(GetTriggerLinkedFunctionName(trigger));
       return builder;
     }

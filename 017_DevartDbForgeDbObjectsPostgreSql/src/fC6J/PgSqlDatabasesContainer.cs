@@ -154,7 +154,7 @@ namespace fC6J
       {
         // Servers below version 8.4 (number 8040000) and Amazon Redshift get a query that returns
         // an empty datcollate, so the reader still has three columns either way.
-        string query = (this.Connection.ServerInformation.ServerVersionNumber < 8040000 || (bool)((IPropertyProvider)this.Connection.ServerInformation).GetProperty("IsAmazonRedshift")) ? "\r\nSELECT\r\n  datname,\r\n  PG_ENCODING_TO_CHAR(encoding) AS encoding,\r\n  '' AS datcollate\r\nFROM\r\n  pg_database\r\nWHERE\r\n  datallowconn\r\nORDER BY\r\n  datname" : "\r\nSELECT\r\n  datname,\r\n  PG_ENCODING_TO_CHAR(encoding) AS encoding,\r\n  datcollate\r\nFROM\r\n  pg_database\r\nWHERE\r\n  datallowconn\r\nORDER BY\r\n  datname";
+        string query = (this.Connection.ServerInformation.ServerVersionNumber < Constants.PostgreSql84 || (bool)((IPropertyProvider)this.Connection.ServerInformation).GetProperty("IsAmazonRedshift")) ? "\r\nSELECT\r\n  datname,\r\n  PG_ENCODING_TO_CHAR(encoding) AS encoding,\r\n  '' AS datcollate\r\nFROM\r\n  pg_database\r\nWHERE\r\n  datallowconn\r\nORDER BY\r\n  datname" : "\r\nSELECT\r\n  datname,\r\n  PG_ENCODING_TO_CHAR(encoding) AS encoding,\r\n  datcollate\r\nFROM\r\n  pg_database\r\nWHERE\r\n  datallowconn\r\nORDER BY\r\n  datname";
         using (IDataReader reader = QueryHelper.ExecuteReader(command, query))
         {
           // Cancellation is checked after the query runs and before any row is read.

@@ -663,7 +663,7 @@ ORDER BY sequence_name";
 
 		public static string GetDatabasesQuery(IServerInformation serverInfo)
 		{
-			return serverInfo == null || (serverInfo.ServerVersionNumber >= 8040000 && !(bool)serverInfo.GetProperty("IsAmazonRedshift")) ? DatabaseNames : DatabaseNames83;
+			return serverInfo == null || (serverInfo.ServerVersionNumber >= Constants.PostgreSql84 && !(bool)serverInfo.GetProperty("IsAmazonRedshift")) ? DatabaseNames : DatabaseNames83;
 		}
 
 		public static string GetObjectsQuery(string query, long schemaId)
@@ -688,7 +688,7 @@ ORDER BY sequence_name";
 			else
 			{
 				query = schemaName == null ? RoutinesAll : Routines;
-				query = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IStringTemplate>().Format(query, new[] { new KeyValuePair<string, object>("function_arg_default", serverInfo.ServerVersionNumber >= 9050000) });
+				query = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IStringTemplate>().Format(query, new[] { new KeyValuePair<string, object>("function_arg_default", serverInfo.ServerVersionNumber >= Constants.PostgreSql95) });
 			}
 
 			string routineType = GetFunctionRoutineFilter(serverInfo, type);
@@ -702,7 +702,7 @@ ORDER BY sequence_name";
 			var converter = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<ISchemaObjectNameConverter>();
 
 			return string.Format(
-				(bool)serverInfo.GetProperty("IsAmazonRedshift") ? RoutineByNameRedshift : ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IStringTemplate>().Format(RoutineByName, new[] { new KeyValuePair<string, object>("function_arg_default", serverInfo.ServerVersionNumber >= 9050000) }),
+				(bool)serverInfo.GetProperty("IsAmazonRedshift") ? RoutineByNameRedshift : ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IStringTemplate>().Format(RoutineByName, new[] { new KeyValuePair<string, object>("function_arg_default", serverInfo.ServerVersionNumber >= Constants.PostgreSql95) }),
 				converter.DoubleStringQuote(routine.Name),
 				converter.DoubleStringQuote(routine.SchemaName), 
 				GetFunctionSelectSource(type, serverInfo));
@@ -719,7 +719,7 @@ ORDER BY sequence_name";
 					if (isAmazonRedShift)
 						return "t.typname IS NOT NULL AND p.prosrc <> 'aggregate_dummy'";
 
-					return serverInfo.ServerVersionNumber >= 11000000 ?
+					return serverInfo.ServerVersionNumber >= Constants.PostgreSql110 ?
 						"t.typname NOT IN ('trigger', 'event_trigger') AND p.prokind NOT IN ('p', 'a')" :
 						"t.typname NOT IN ('trigger', 'event_trigger') AND p.prosrc <> 'aggregate_dummy'";
 
@@ -737,7 +737,7 @@ ORDER BY sequence_name";
 		private static string GetFunctionSelectSource(string type, IServerInformation serverInformation)
 		{
 			return (type == "Function" || type == "TableValuedFunction" || type == "Procedure") &&
-					serverInformation.ServerVersionNumber >= 14000000 && !(bool)serverInformation.GetProperty("IsAmazonRedshift") ?
+					serverInformation.ServerVersionNumber >= Constants.PostgreSql140 && !(bool)serverInformation.GetProperty("IsAmazonRedshift") ?
 				"CASE WHEN p.prosqlbody IS NULL THEN p.prosrc ELSE pg_get_function_sqlbody(p.oid) END" :
 				"p.prosrc";
 		}
@@ -890,7 +890,7 @@ ORDER BY
 			var schemaFilter = !criteria.IsNullOrEmpty() ? DoubleQuotedSchemaName(CriteriaType.NameWithSchema, criteria, null, serverInformation) : string.Empty;
 
 			string query;
-			if (serverInformation.ServerVersionNumber < 9000000)
+			if (serverInformation.ServerVersionNumber < Constants.PostgreSql90)
 			{
 				if (schemaFilter.IsNullOrEmpty())
 				{
@@ -955,7 +955,7 @@ target_object_name,
 trigger_name", relationKindStr, schemaFilter);
 				}
 			}
-			else if (serverInformation.ServerVersionNumber < 10010000)
+			else if (serverInformation.ServerVersionNumber < Constants.PostgreSql100)
 			{
 				if (schemaFilter.IsNullOrEmpty())
 				{
@@ -1221,7 +1221,7 @@ ORDER BY
   user_name";
 			else
 			{
-				if (serverInfo.ServerVersionNumber >= 9050000)
+				if (serverInfo.ServerVersionNumber >= Constants.PostgreSql95)
 					query = @"SELECT
 usesysid as id,
 usename as user_name,
@@ -1235,7 +1235,7 @@ valuntil::TIMESTAMP as password_expire_time
 FROM pg_shadow
 ORDER BY
   user_name";
-				else if (serverInfo.ServerVersionNumber >= 9020000)
+				else if (serverInfo.ServerVersionNumber >= Constants.PostgreSql92)
 					query = @"SELECT
 usesysid as id,
 usename as user_name,
@@ -1557,7 +1557,7 @@ ORDER BY
   n.nspname, pc.relname, c.attnum";
 					break;
 				}
-				case var _ when serverInformation.ServerVersionNumber < 9030000:
+				case var _ when serverInformation.ServerVersionNumber < Constants.PostgreSql93:
 				{
 					query = @"
 #if(IsNameWithSchemaCriteria)#
@@ -1606,7 +1606,7 @@ ORDER BY
 					break;
 				}
 				// since 9.3.0
-				case var _ when serverInformation.ServerVersionNumber < 9060000:
+				case var _ when serverInformation.ServerVersionNumber < Constants.PostgreSql96:
 				{
 					query = @"
 #if(IsNameWithSchemaCriteria)#
@@ -1656,7 +1656,7 @@ ORDER BY
 					break;
 				}
 				// since 9.6.0
-				case var _ when serverInformation.ServerVersionNumber < 10010000:
+				case var _ when serverInformation.ServerVersionNumber < Constants.PostgreSql100:
 				{
 					query = @"
 #if(IsNameWithSchemaCriteria)#
@@ -1707,7 +1707,7 @@ ORDER BY
 					break;
 				}
 				// since 10.1.0
-				case var _ when serverInformation.ServerVersionNumber < 12000000:
+				case var _ when serverInformation.ServerVersionNumber < Constants.PostgreSql120:
 				{
 					query = @"
 #if(IsNameWithSchemaCriteria)#
@@ -1833,7 +1833,7 @@ ORDER BY
 		public static string GetIndexesQuery(IServerInformation serverInformation, DbObjectType objectType, params object[] criteria)
 		{
 			var isAmazonRedshift = (bool)serverInformation.GetProperty("IsAmazonRedshift");
-			string query = isAmazonRedshift ? IndexesRedShift : serverInformation.ServerVersionNumber >= 9000000 ? Indexes : Indexes84;
+			string query = isAmazonRedshift ? IndexesRedShift : serverInformation.ServerVersionNumber >= Constants.PostgreSql90 ? Indexes : Indexes84;
 
 			string relKind;
 			if (objectType == DbObjectType.MaterializedView)
@@ -1894,7 +1894,7 @@ ORDER BY
   tables.relname,
   pc.conname";
 			}
-			else if (serverInformation.ServerVersionNumber < 9030000)
+			else if (serverInformation.ServerVersionNumber < Constants.PostgreSql93)
 			{
 				query = @"#if(IsNameWithSchemaCriteria)#
 WITH nwsc AS (
@@ -2060,7 +2060,7 @@ WITH nwsc AS (
 #endif#
 ";
 
-			if (serverInformation.ServerVersionNumber < 9010000)
+			if (serverInformation.ServerVersionNumber < Constants.PostgreSql91)
 			{
 				if ((bool)serverInformation.GetProperty("IsAmazonRedshift"))
 				{
@@ -2131,7 +2131,7 @@ ORDER BY
   table_name";
 				}
 			}
-			else if (serverInformation.ServerVersionNumber >= 10010000)
+			else if (serverInformation.ServerVersionNumber >= Constants.PostgreSql100)
 			{
 				query = queryPartA + @"SELECT
   c.oid AS id,
@@ -2240,7 +2240,7 @@ ORDER BY
 
 			switch (true)
 			{
-				case var _ when serverInformation.ServerVersionNumber < 9010000:
+				case var _ when serverInformation.ServerVersionNumber < Constants.PostgreSql91:
 				{
 					if ((bool)serverInformation.GetProperty("IsAmazonRedshift"))
 					{

@@ -547,67 +547,67 @@ internal class PgSqlServerInformation : IServerInformation, IPropertyProvider, I
             case "MaterializedView":
                 // Feature checks compare the encoded version, for example 9030000 = 9.3, 10010000
                 // = 10.1 and 11000000 = 11.0.
-                return IsAmazonRedshift || ServerVersionNumber >= 9030000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql93;
             case "Procedure":
-                return IsAmazonRedshift || ServerVersionNumber >= 11000000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql110;
             case "Sequence":
-                return ServerVersionNumber >= 8040000 && !IsAmazonRedshift;
+                return ServerVersionNumber >= Constants.PostgreSql84 && !IsAmazonRedshift;
             case "TriggerSource":
             case "SupportExclusionConstraint":
-                return ServerVersionNumber >= 9000000;
+                return ServerVersionNumber >= Constants.PostgreSql90;
             case "TargetDatabaseName":
                 return false;
             case "SupportsPartitioning":
-                return ServerVersionNumber >= 10010000;
+                return ServerVersionNumber >= Constants.PostgreSql100;
             case "IdentityOptionSupport":
-                return ServerVersionNumber >= 10010000;
+                return ServerVersionNumber >= Constants.PostgreSql100;
             case "ComputedOptionSupport":
-                return ServerVersionNumber >= 12000000;
+                return ServerVersionNumber >= Constants.PostgreSql120;
             case "SupportsIsBypassesSecurityPolicy":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9050000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql95;
             case "CreateProcedureStatementSupport":
-                return IsAmazonRedshift || ServerVersionNumber >= 11000000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql110;
             case "SupportsProcedureParametersDefaults":
-                return !IsAmazonRedshift && ServerVersionNumber >= 8040000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql84;
             case "SupportsValidateConstraint":
             case "SupportsRenameConstraint":
             case "SupportsInheritConstraint":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9030000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsSequenceAsDataType":
-                return ServerVersionNumber >= 10010000;
+                return ServerVersionNumber >= Constants.PostgreSql100;
             case "DescribeSequencesWithInformationSchema":
                 // AnalyticDB and servers before 10.1 read sequence metadata through
                 // information_schema.
-                return IsAlibabaAnalyticDB || ServerVersionNumber < 10010000;
+                return IsAlibabaAnalyticDB || ServerVersionNumber < Constants.PostgreSql100;
             case "SupportsDeleteRuleColumns":
-                return ServerVersionNumber >= 15000000;
+                return ServerVersionNumber >= Constants.PostgreSql150;
             case "SupportsSourceTextLoadUp":
-                return IsAmazonRedshift || ServerVersionNumber >= 8040000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql84;
             case "SupportsRangeTypes":
             case "SupportsExtensions":
             case "SupportsForeignTables":
             case "SupportsPartitionedTables":
             case "SupportsInheritedTables":
-                return !IsAmazonRedshift && ServerVersionNumber >= 11000000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql110;
             case "DdlTrigger":
             case "SupportsDdlTriggers":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9030000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsViewDmlTriggers":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9030000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsConstraintDmlTriggers":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsReferencedTableNameDmlTriggers":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsDeferrableDmlTriggers":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsReferencingRelationDmlTriggers":
-                return ServerVersionNumber >= 10010000;
+                return ServerVersionNumber >= Constants.PostgreSql100;
             case "SupportsWhenConditionDmlTriggers":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsUpdateOfColumnsDmlTriggers":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "SupportsCreateOrReplaceDmlTriggers":
-                return ServerVersionNumber >= 14000000;
+                return ServerVersionNumber >= Constants.PostgreSql140;
             case "ForeignKey":
             case "UniqueKey":
             case "Primary":
@@ -720,18 +720,18 @@ internal class PgSqlServerInformation : IServerInformation, IPropertyProvider, I
             case "Column":
             case "CheckConstraint":
             case "UniqueKey":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9030000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql93;
             case "Schema":
             case "Table":
             case "View":
             case "Function":
             case "TableValuedFunction":
-                return IsAmazonRedshift || ServerVersionNumber >= 8020000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql82;
             case "Procedure":
-                return IsAmazonRedshift || ServerVersionNumber >= 11000000;
+                return IsAmazonRedshift || ServerVersionNumber >= Constants.PostgreSql110;
             case "TriggerFunction":
             case "Sequence":
-                return !IsAmazonRedshift && ServerVersionNumber >= 8020000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql82;
             case "MaterializedView":
                 return IsPropertySupported("MaterializedView");
             case "Domain":
@@ -743,7 +743,7 @@ internal class PgSqlServerInformation : IServerInformation, IPropertyProvider, I
             case "Trigger":
                 return !IsAmazonRedshift;
             case "DdlTrigger":
-                return !IsAmazonRedshift && ServerVersionNumber >= 9030000;
+                return !IsAmazonRedshift && ServerVersionNumber >= Constants.PostgreSql93;
             default:
                 return false;
         }
@@ -754,14 +754,14 @@ internal class PgSqlServerInformation : IServerInformation, IPropertyProvider, I
         switch (objectType)
         {
             case "Table":
-                return ServerVersionNumber >= 9010000;
+                return ServerVersionNumber >= Constants.PostgreSql91;
             case "Schema":
-                return ServerVersionNumber >= 9030000;
+                return ServerVersionNumber >= Constants.PostgreSql93;
             case "Index":
             case "Sequence":
-                return ServerVersionNumber >= 9050000;
+                return ServerVersionNumber >= Constants.PostgreSql95;
             case "MaterializedView":
-                return IsPropertySupported("MaterializedView") && ServerVersionNumber >= 9050000;
+                return IsPropertySupported("MaterializedView") && ServerVersionNumber >= Constants.PostgreSql95;
             default:
                 return false;
         }

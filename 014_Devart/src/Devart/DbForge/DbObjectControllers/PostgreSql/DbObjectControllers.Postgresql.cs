@@ -77,17 +77,17 @@ namespace Devart.DbForge.DbObjectControllers.PostgreSql
 			// or for Redshift. no_window is also set from 11000000 on because prokind carries the
 			// window kind there.
 			bool isRedshift = (bool)base.Context.ServerInfo.GetProperty("IsAmazonRedshift", new object[0]);
-			parameters.Add("no_alltypes", base.Context.ServerInfo.ServerVersionNumber < 8010000 && !isRedshift);
-			parameters.Add("no_cost_rows", isRedshift || base.Context.ServerInfo.ServerVersionNumber < 8030000);
+			parameters.Add("no_alltypes", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql81 && !isRedshift);
+			parameters.Add("no_cost_rows", isRedshift || base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql83);
 			parameters.Add("is_redshift", isRedshift);
-			parameters.Add("no_config", base.Context.ServerInfo.ServerVersionNumber < 8030000);
-			parameters.Add("no_defaults", base.Context.ServerInfo.ServerVersionNumber < 8040000);
-			parameters.Add("no_window", base.Context.ServerInfo.ServerVersionNumber < 8040000 || base.Context.ServerInfo.ServerVersionNumber >= 11000000);
-			parameters.Add("no_leakproof", base.Context.ServerInfo.ServerVersionNumber < 9020000);
-			parameters.Add("no_transform", base.Context.ServerInfo.ServerVersionNumber < 9050000);
-			parameters.Add("no_parallel", base.Context.ServerInfo.ServerVersionNumber < 9060000);
-			parameters.Add("no_kind", base.Context.ServerInfo.ServerVersionNumber < 11000000);
-			parameters.Add("sql_body_syntax", base.Context.ServerInfo.ServerVersionNumber >= 14000000 && !isRedshift);
+			parameters.Add("no_config", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql83);
+			parameters.Add("no_defaults", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql84);
+			parameters.Add("no_window", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql84 || base.Context.ServerInfo.ServerVersionNumber >= Constants.PostgreSql110);
+			parameters.Add("no_leakproof", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql92);
+			parameters.Add("no_transform", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql95);
+			parameters.Add("no_parallel", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql96);
+			parameters.Add("no_kind", base.Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql110);
+			parameters.Add("sql_body_syntax", base.Context.ServerInfo.ServerVersionNumber >= Constants.PostgreSql140 && !isRedshift);
 			base.FillParameters(parameters);
 		}
 

@@ -91,13 +91,13 @@ ORDER BY pc.oid;", parameters, '{', '}');
 
         protected override void FillParameters(SortedList<string, object> parameters)
         {
-            parameters.Add("no_options", Context.ServerInfo.ServerVersionNumber < 9020000);
-            parameters.Add("no_temp", Context.ServerInfo.ServerVersionNumber < 8040000);
-            parameters.Add("no_persistance", Context.ServerInfo.ServerVersionNumber < 9010000);
-            parameters.Add("no_am", Context.ServerInfo.ServerVersionNumber < 12000000);
-            parameters.Add("no_typebased", Context.ServerInfo.ServerVersionNumber < 9000000);
+            parameters.Add("no_options", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql92);
+            parameters.Add("no_temp", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql84);
+            parameters.Add("no_persistance", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql91);
+            parameters.Add("no_am", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql120);
+            parameters.Add("no_typebased", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql90);
             // relhasoids was removed in PostgreSQL 12, so NULL is selected from that version on.
-            parameters.Add("no_oids", Context.ServerInfo.ServerVersionNumber >= 12000000);
+            parameters.Add("no_oids", Context.ServerInfo.ServerVersionNumber >= Constants.PostgreSql120);
             // Throws if the server info has no boolean IsAmazonRedshift property.
             parameters.Add("no_redshift", !(bool)Context.ServerInfo.GetProperty("IsAmazonRedshift"));
 

@@ -133,8 +133,8 @@ ORDER BY pi.indrelid, pi.indexrelid;", parameters, '{', '}');
             parameters.Add("filter", string.Join(", ", tables.Select(t => t.Properties.GetProperty(DataObjectIdProperty, 0L))));
             // Version numbers use the form major*1000000 + minor*10000, so 9020000 means 9.2 and
             // 11000000 means 11.
-            parameters.Add("no_options", Context.ServerInfo.ServerVersionNumber < 9020000);
-            parameters.Add("no_partitions", Context.ServerInfo.ServerVersionNumber < 11000000);
+            parameters.Add("no_options", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql92);
+            parameters.Add("no_partitions", Context.ServerInfo.ServerVersionNumber < Constants.PostgreSql110);
         }
 
         private void WriteIndexExpression(PgSqlIndexModel model, string indexExpression)
