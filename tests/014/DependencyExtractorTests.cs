@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.Part014
 {
-	/// <summary>J4: the registered dependency extractor lists a view as using its table (PostgreSQL 15).</summary>
+	/// <summary>The registered dependency extractor lists a view as using its table (PostgreSQL 15).</summary>
 	public class DependencyExtractorTests
 	{
 		[Fact]

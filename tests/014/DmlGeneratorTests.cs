@@ -10,7 +10,7 @@ using static Tests.PgTestDatabase;
 
 namespace Tests.Part014
 {
-	/// <summary>J3: the registered DML generator's INSERT / UPDATE / DELETE literals, run on PostgreSQL 15.</summary>
+	/// <summary>The registered DML generator's INSERT / UPDATE / DELETE literals, run on PostgreSQL 15.</summary>
 	public class DmlGeneratorTests
 	{
 		private static IIocContainer Start()

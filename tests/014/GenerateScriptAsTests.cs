@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.Part014
 {
-	/// <summary>J1 and J2: describing a schema into models and "Generate Script As" CREATE, on PostgreSQL 15.</summary>
+	/// <summary>Describing a schema into models and "Generate Script As" CREATE, on PostgreSQL 15.</summary>
 	public class GenerateScriptAsTests
 	{
 		private const string Schema = @"
