@@ -119,7 +119,7 @@ namespace Tests.Part023
 			Assert.Equal(ProfilerDatabase.Join, root.StatementText);
 			Assert.True(root.GetValue<double>("Planning-Time") > 0);
 			Assert.True(root.GetValue<double>("Execution-Time") > 0);
-			Assert.True(root.GetChildren()[0].Properties.cZAZ("Shared-Hit-Blocks"));
+			Assert.True(root.GetChildren()[0].Properties.ContainsKey("Shared-Hit-Blocks"));
 			AssertJoinPlan(root);
 			PlanNode scanA = root.GetChildren()[0].GetChildren()[1].GetChildren()[0];
 			Assert.Equal("public.a a", scanA.GetValue<string>("ObjectInfoColumn"));
@@ -515,19 +515,19 @@ namespace Tests.Part023
 			PlanNode join = Assert.Single(gather.GetChildren());
 			Assert.Equal(new[] { "Hash Join", "Left", "true", "(a.id = b.a_id)", "3" },
 				new[] { "Node-Type", "Join-Type", "Parallel-Aware", "Hash-Cond", "Actual-Loops" }.Select(join.GetValue<string>).ToArray());
-			List<uZAG> workers = join.GetValue<List<uZAG>>("Workers");
-			Assert.Equal(new[] { 0, 1 }, workers.Select(w => w.KZAg<int>("Worker-Number")).ToArray());
-			Assert.Equal(0.175, workers[1].KZAg<double>("Actual-Total-Time"));
+			List<PlanNodeProperties> workers = join.GetValue<List<PlanNodeProperties>>("Workers");
+			Assert.Equal(new[] { 0, 1 }, workers.Select(w => w.GetValue<int>("Worker-Number")).ToArray());
+			Assert.Equal(0.175, workers[1].GetValue<double>("Actual-Total-Time"));
 			PlanNode index = join.GetChildren()[0];
 			Assert.Equal(new[] { "Index Scan", "b_a", "b", "8.15", null },
 				new[] { "Node-Type", "Index-Name", "Relation-Name", "Total-Cost", "Actual-Rows" }.Select(index.GetValue<string>).ToArray());
 			PlanNode insert = join.GetChildren()[1];
 			Assert.Equal(new[] { "ModifyTable", "Insert", "b", "false" },
 				new[] { "Node-Type", "Operation", "Relation-Name", "One-Time-Filter" }.Select(insert.GetValue<string>).ToArray());
-			uZAG trigger = root.GetValue<uZAG>("Triggers").KZAg<uZAG>("b_fk");
-			Assert.Equal(0.18, trigger.KZAg<double>("Time"));
-			Assert.Equal(1, trigger.KZAg<int>("Calls"));
-			Assert.False(trigger.cZAZ("Constraint-Name"));
+			PlanNodeProperties trigger = root.GetValue<PlanNodeProperties>("Triggers").GetValue<PlanNodeProperties>("b_fk");
+			Assert.Equal(0.18, trigger.GetValue<double>("Time"));
+			Assert.Equal(1, trigger.GetValue<int>("Calls"));
+			Assert.False(trigger.ContainsKey("Constraint-Name"));
 		}
 
 		[Fact]
@@ -558,8 +558,8 @@ namespace Tests.Part023
 		private static void AssertSameShape(PlanNode xml, PlanNode text)
 		{
 			Assert.Equal(xml.GetNodeType(), text.GetNodeType());
-			var xmlKeys = new HashSet<string>(xml.Properties.JZAJ());
-			Assert.All(text.Properties.JZAJ(), key => Assert.Contains(key, xmlKeys));
+			var xmlKeys = new HashSet<string>(xml.Properties.GetKeys());
+			Assert.All(text.Properties.GetKeys(), key => Assert.Contains(key, xmlKeys));
 			foreach (string key in new[] { "Startup-Cost", "Total-Cost", "Plan-Rows", "Plan-Width", "Actual-Rows", "Actual-Loops" })
 				Assert.Equal(xml.GetValue<double>(key), text.GetValue<double>(key));
 			foreach (string key in new[] { "Strategy", "Partial-Mode", "Join-Type", "Hash-Buckets", "Hash-Batches", "Group-Key" })

@@ -104,12 +104,12 @@ namespace c0H
 		}
 
 		/// <summary>
-		/// Nested bags (uZAG) recurse: their title is indented, then each member is added one level deeper
+		/// Nested bags (PlanNodeProperties) recurse: their title is indented, then each member is added one level deeper
 		/// and the indent restored.
 		/// </summary>
 		private static void AddProperty(HintPropertyInfo hintViewProperty, SuperToolTip tooltip, string name, object value)
 		{
-			uZAG group = value as uZAG;
+			PlanNodeProperties group = value as PlanNodeProperties;
 			if (group != null)
 			{
 				hintViewProperty.Indent();
@@ -117,9 +117,9 @@ namespace c0H
 				{
 					LeftIndent = hintViewProperty.GetLeftIndent()
 				});
-				foreach (string text in group.JZAJ())
+				foreach (string text in group.GetKeys())
 				{
-					PlanHintToolTipBuilder.AddProperty(hintViewProperty, tooltip, text, group.KZAg<object>(text));
+					PlanHintToolTipBuilder.AddProperty(hintViewProperty, tooltip, text, group.GetValue<object>(text));
 				}
 				hintViewProperty.Unindent();
 				return;

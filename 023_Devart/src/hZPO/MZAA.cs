@@ -35,8 +35,8 @@ namespace hZPO
         /// SortedList throws on a duplicate key, so each property name may be registered only once;
         /// several names can share one handler.
         /// </summary>
-        private readonly SortedList<string, Action<uZAG>> propertyHandlers =
-            new SortedList<string, Action<uZAG>>();
+        private readonly SortedList<string, Action<PlanNodeProperties>> propertyHandlers =
+            new SortedList<string, Action<PlanNodeProperties>>();
         private string pendingSubplanName;
         private int position;
 
@@ -264,20 +264,20 @@ namespace hZPO
             }
         }
 
-        private void AddAlertMessage(uZAG node)
+        private void AddAlertMessage(PlanNodeProperties node)
         {
             // The first message creates the list; later ones append to it.
-            List<string> messages = node.KZAg<List<string>>("Alert-Messages");
+            List<string> messages = node.GetValue<List<string>>("Alert-Messages");
             if (messages == null)
             {
-                node.pZAj("Alert-Messages", new List<string> {ReadToken()});
+                node.SetValue("Alert-Messages", new List<string> {ReadToken()});
                 return;
             }
 
             messages.Add(ReadToken());
         }
 
-        private void ParseProperty(uZAG node)
+        private void ParseProperty(PlanNodeProperties node)
         {
             // A subplan name only applies to the node line that comes right after it, so any
             // property line clears it.
@@ -295,14 +295,14 @@ namespace hZPO
             // its state gives.
             if (SkipToken(PlanTokens.Colon))
             {
-                if (propertyHandlers.TryGetValue(name, out Action<uZAG> handler))
+                if (propertyHandlers.TryGetValue(name, out Action<PlanNodeProperties> handler))
                 {
                     handler(node);
                     return;
                 }
-                node.pZAj(name, ReadValue(state));
+                node.SetValue(name, ReadValue(state));
             }
-            else if (propertyHandlers.TryGetValue(name, out Action<uZAG> otherHandler))
+            else if (propertyHandlers.TryGetValue(name, out Action<PlanNodeProperties> otherHandler))
             {
                 otherHandler(node);
             }
@@ -341,40 +341,40 @@ namespace hZPO
             throw new InvalidOperationException();
         }
 
-        private void ParseSortMethod(uZAG node)
+        private void ParseSortMethod(PlanNodeProperties node)
         {
-            node.pZAj("Sort-Method", ReadSortMethod());
+            node.SetValue("Sort-Method", ReadSortMethod());
             // The sort method stops before Memory or Disk, so that word becomes the space type up
             // to the separator.
-            node.pZAj("Sort-Space-Type", ReadUntil(PlanTokens.Colon));
+            node.SetValue("Sort-Space-Type", ReadUntil(PlanTokens.Colon));
             // Skips the separator between the space type and the amount.
             NextToken();
 
-            node.pZAj("Sort-Space-Used", ReadInt32());
+            node.SetValue("Sort-Space-Used", ReadInt32());
         }
 
-		private void ParseBuckets(uZAG node)
+		private void ParseBuckets(PlanNodeProperties node)
         {
-            node.pZAj("Hash-Buckets", ReadInt32());
+            node.SetValue("Hash-Buckets", ReadInt32());
 
             // An opening token here means an original value follows before the closing one.
             if (SkipToken(PlanTokens.OpenParenthesis))
             {
                 NextToken();
 
-                node.pZAj("Original-Hash-Buckets", ReadInt32());
+                node.SetValue("Original-Hash-Buckets", ReadInt32());
                 ExpectToken(PlanTokens.CloseParenthesis);
             }
 
             // ExpectWord reports a missing Batches, and the following fields are then skipped.
             if (ExpectWord("Batches", PlanTokens.Colon))
             {
-                node.pZAj("Hash-Batches", ReadInt32());
+                node.SetValue("Hash-Batches", ReadInt32());
                 if (SkipToken(PlanTokens.OpenParenthesis))
                 {
                     NextToken();
 
-                    node.pZAj("Original-Hash-Batches", ReadInt32());
+                    node.SetValue("Original-Hash-Batches", ReadInt32());
                     ExpectToken(PlanTokens.CloseParenthesis);
                 }
 
@@ -388,24 +388,24 @@ namespace hZPO
             }
         }
 
-        private void ParseMemoryUsage(uZAG node)
+        private void ParseMemoryUsage(PlanNodeProperties node)
         {
             if (ExpectWord("Memory Usage", PlanTokens.Colon))
             {
-                node.pZAj("Peak-Memory-Usage", ReadInt32());
+                node.SetValue("Peak-Memory-Usage", ReadInt32());
                 // Skips the unit after the amount.
                 NextToken();
             }
         }
 
-		private void ParseBatches(uZAG node)
+		private void ParseBatches(PlanNodeProperties node)
         {
-            node.pZAj("HashAgg-Batches", ReadInt32());
+            node.SetValue("HashAgg-Batches", ReadInt32());
             ParseMemoryUsage(node);
 
             if (SkipWord("Disk Usage", PlanTokens.Colon))
             {
-                node.pZAj("Disk-Usage", ReadInt32());
+                node.SetValue("Disk-Usage", ReadInt32());
                 NextToken();
             }
 
@@ -415,11 +415,11 @@ namespace hZPO
             }
         }
 
-		private void ParseWorker(uZAG node)
+		private void ParseWorker(PlanNodeProperties node)
         {
             // Each worker line gets its own set of values, added to the node's Workers list.
-            uZAG worker = new uZAG();
-            worker.pZAj("Worker-Number", ReadInt32());
+            PlanNodeProperties worker = new PlanNodeProperties();
+            worker.SetValue("Worker-Number", ReadInt32());
 
             if (ExpectToken(PlanTokens.Colon))
             {
@@ -435,27 +435,27 @@ namespace hZPO
                 }
             }
 
-            if (node.cZAZ("Workers"))
+            if (node.ContainsKey("Workers"))
             {
-                node.KZAg<List<uZAG>>("Workers").Add(worker);
+                node.GetValue<List<PlanNodeProperties>>("Workers").Add(worker);
             }
             else
             {
-                node.pZAj("Workers", new List<uZAG> {worker});
+                node.SetValue("Workers", new List<PlanNodeProperties> {worker});
             }
         }
 
-		private void ParseHeapBlocks(uZAG node)
+		private void ParseHeapBlocks(PlanNodeProperties node)
         {
             // Each part is optional, but the order is fixed: exact comes before lossy.
             if (SkipWord("exact", PlanTokens.Equal))
             {
-                node.pZAj("Exact-Heap-Blocks", ReadInt32());
+                node.SetValue("Exact-Heap-Blocks", ReadInt32());
             }
 
             if (SkipWord("lossy", PlanTokens.Equal))
             {
-                node.pZAj("Lossy-Heap-Blocks", ReadInt32());
+                node.SetValue("Lossy-Heap-Blocks", ReadInt32());
             }
 
             if (!CurrentToken().IsEndOfLine())
@@ -464,34 +464,34 @@ namespace hZPO
             }
         }
 
-		private void ParseSampling(uZAG node)
+		private void ParseSampling(PlanNodeProperties node)
         {
-            node.pZAj("Sampling-Method", ReadToken());
+            node.SetValue("Sampling-Method", ReadToken());
             if (ExpectToken(PlanTokens.OpenParenthesis))
             {
-                node.pZAj("Sampling-Parameters", ReadUntil(PlanTokens.CloseParenthesis));
+                node.SetValue("Sampling-Parameters", ReadUntil(PlanTokens.CloseParenthesis));
                 NextToken();
             }
 
             // The seed is read only when REPEATABLE is followed by its opening token.
             if (SkipKeyword("REPEATABLE") && ExpectToken(PlanTokens.OpenParenthesis))
             {
-                node.pZAj("Repeatable-Seed", ReadUntil(PlanTokens.CloseParenthesis));
+                node.SetValue("Repeatable-Seed", ReadUntil(PlanTokens.CloseParenthesis));
             }
         }
 
-		private void ParsePlanning(uZAG node)
+		private void ParsePlanning(PlanNodeProperties node)
         {
             // Buffers and I/O-Timings lines that come after this are stored under Planning.
-            node.pZAj("Planning", new uZAG());
+            node.SetValue("Planning", new PlanNodeProperties());
         }
 
-		private void ParseBuffers(uZAG node)
+		private void ParseBuffers(PlanNodeProperties node)
         {
             // After a Planning line, the figures belong to planning and not to the node.
-            if (node.cZAZ("Planning"))
+            if (node.ContainsKey("Planning"))
             {
-                node = node.KZAg<uZAG>("Planning");
+                node = node.GetValue<PlanNodeProperties>("Planning");
             }
 
             // The groups are optional, but their order is fixed: shared, then local, then temp.
@@ -500,19 +500,19 @@ namespace hZPO
             {
                 if (SkipWord("hit", PlanTokens.Equal))
                 {
-                    node.pZAj("Shared-Hit-Blocks", ReadInt64());
+                    node.SetValue("Shared-Hit-Blocks", ReadInt64());
                 }
                 if (SkipWord("read", PlanTokens.Equal))
                 {
-                    node.pZAj("Shared-Read-Blocks", ReadInt64());
+                    node.SetValue("Shared-Read-Blocks", ReadInt64());
                 }
                 if (SkipWord("dirtied", PlanTokens.Equal))
                 {
-                    node.pZAj("Shared-Dirtied-Blocks", ReadInt64());
+                    node.SetValue("Shared-Dirtied-Blocks", ReadInt64());
                 }
                 if (SkipWord("written", PlanTokens.Equal))
                 {
-                    node.pZAj("Shared-Written-Blocks", ReadInt64());
+                    node.SetValue("Shared-Written-Blocks", ReadInt64());
                 }
 
                 SkipToken(PlanTokens.Comma);
@@ -522,19 +522,19 @@ namespace hZPO
             {
                 if (SkipWord("hit", PlanTokens.Equal))
                 {
-                    node.pZAj("Local-Hit-Blocks", ReadInt64());
+                    node.SetValue("Local-Hit-Blocks", ReadInt64());
                 }
                 if (SkipWord("read", PlanTokens.Equal))
                 {
-                    node.pZAj("Local-Read-Blocks", ReadInt64());
+                    node.SetValue("Local-Read-Blocks", ReadInt64());
                 }
                 if (SkipWord("dirtied", PlanTokens.Equal))
                 {
-                    node.pZAj("Local-Dirtied-Blocks", ReadInt64());
+                    node.SetValue("Local-Dirtied-Blocks", ReadInt64());
                 }
                 if (SkipWord("written", PlanTokens.Equal))
                 {
-                    node.pZAj("Local-Written-Blocks", ReadInt64());
+                    node.SetValue("Local-Written-Blocks", ReadInt64());
                 }
 
                 SkipToken(PlanTokens.Comma);
@@ -544,11 +544,11 @@ namespace hZPO
             {
                 if (SkipWord("read", PlanTokens.Equal))
                 {
-                    node.pZAj("Temp-Read-Blocks", ReadInt64());
+                    node.SetValue("Temp-Read-Blocks", ReadInt64());
                 }
                 if (SkipWord("written", PlanTokens.Equal))
                 {
-                    node.pZAj("Temp-Written-Blocks", ReadInt64());
+                    node.SetValue("Temp-Written-Blocks", ReadInt64());
                 }
             }
 
@@ -558,11 +558,11 @@ namespace hZPO
             }
         }
 
-		private void ParseIOTimings(uZAG node)
+		private void ParseIOTimings(PlanNodeProperties node)
         {
-            if (node.cZAZ("Planning"))
+            if (node.ContainsKey("Planning"))
             {
-                node = node.KZAg<uZAG>("Planning");
+                node = node.GetValue<PlanNodeProperties>("Planning");
             }
 
             // The groups run in the order shared/local then temp, and each one may be missing.
@@ -570,12 +570,12 @@ namespace hZPO
             {
                 if (SkipWord("read", PlanTokens.Equal))
                 {
-                    node.pZAj("I/O-Read-Time", ReadDouble());
+                    node.SetValue("I/O-Read-Time", ReadDouble());
                 }
 
                 if (SkipWord("write", PlanTokens.Equal))
                 {
-                    node.pZAj("I/O-Write-Time", ReadDouble());
+                    node.SetValue("I/O-Write-Time", ReadDouble());
                 }
 
                 SkipToken(PlanTokens.Comma);
@@ -585,12 +585,12 @@ namespace hZPO
             {
                 if (SkipWord("read", PlanTokens.Equal))
                 {
-                    node.pZAj("Temp-I/O-Read-Time", ReadDouble());
+                    node.SetValue("Temp-I/O-Read-Time", ReadDouble());
                 }
 
                 if (SkipWord("write", PlanTokens.Equal))
                 {
-                    node.pZAj("Temp-I/O-Write-Time", ReadDouble());
+                    node.SetValue("Temp-I/O-Write-Time", ReadDouble());
                 }
             }
 
@@ -600,30 +600,30 @@ namespace hZPO
             }
         }
 
-        private void ParseJit(uZAG node)
+        private void ParseJit(PlanNodeProperties node)
         {
-            node.pZAj("JIT", new uZAG());
+            node.SetValue("JIT", new PlanNodeProperties());
         }
 
-		private void ParseTrigger(uZAG node)
+		private void ParseTrigger(PlanNodeProperties node)
         {
-            uZAG trigger = new uZAG();
+            PlanNodeProperties trigger = new PlanNodeProperties();
 
             // A trigger may have no name of its own, for example when it is named only by a
             // constraint.
             if (CurrentToken().Kind() == IdentifierToken)
             {
-                trigger.pZAj("Trigger-Name", ReadIdentifier());
+                trigger.SetValue("Trigger-Name", ReadIdentifier());
             }
 
             if (SkipKeyword("for") && ExpectKeyword("constraint"))
             {
-                trigger.pZAj("Constraint-Name", ReadIdentifier());
+                trigger.SetValue("Constraint-Name", ReadIdentifier());
             }
 
             if (SkipKeyword("on"))
             {
-                trigger.pZAj("Relation", ReadIdentifier());
+                trigger.SetValue("Relation", ReadIdentifier());
             }
 
             if (ExpectToken(PlanTokens.Colon))
@@ -636,123 +636,123 @@ namespace hZPO
                 }
             }
 
-            uZAG triggers = node.KZAg<uZAG>("Triggers");
+            PlanNodeProperties triggers = node.GetValue<PlanNodeProperties>("Triggers");
             if (triggers == null)
             {
-                node.pZAj("Triggers", triggers = new uZAG());
+                node.SetValue("Triggers", triggers = new PlanNodeProperties());
             }
 
             // The trigger is filed under the first of these that is present: its name, then its
-            // constraint, then its relation. The key that was used is passed to NZAx.
+            // constraint, then its relation. The key that was used is passed to Remove.
             string key = "Trigger-Name";
-            string name = trigger.KZAg<string>(key);
+            string name = trigger.GetValue<string>(key);
             if (name == null)
             {
                 key = "Constraint-Name";
-                name = trigger.KZAg<string>(key);
+                name = trigger.GetValue<string>(key);
                 if (name == null)
                 {
                     key = "Relation";
-                    name = trigger.KZAg<string>(key);
+                    name = trigger.GetValue<string>(key);
                 }
             }
-            trigger.NZAx(key);
-            triggers.pZAj(name, trigger);
+            trigger.Remove(key);
+            triggers.SetValue(name, trigger);
         }
 
-        private void ParseJitFunctions(uZAG node)
+        private void ParseJitFunctions(PlanNodeProperties node)
         {
             // These handlers expect a JIT entry from an earlier JIT line.
-            node.KZAg<uZAG>("JIT").pZAj("Functions", ReadInt32());
+            node.GetValue<PlanNodeProperties>("JIT").SetValue("Functions", ReadInt32());
         }
 
-		private void ParseJitOptions(uZAG node)
+		private void ParseJitOptions(PlanNodeProperties node)
         {
-            uZAG options = new uZAG();
+            PlanNodeProperties options = new PlanNodeProperties();
             if (ExpectKeyword("Inlining"))
             {
                 // Each option runs up to the separator of kind GZhU; the last one, Deforming, runs
                 // to the end of the line.
-                options.pZAj("Inlining", ReadUntil(PlanTokens.Comma));
+                options.SetValue("Inlining", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
             if (ExpectKeyword("Optimization"))
             {
-                options.pZAj("Optimization", ReadUntil(PlanTokens.Comma));
+                options.SetValue("Optimization", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
             if (ExpectKeyword("Expressions"))
             {
-                options.pZAj("Expressions", ReadUntil(PlanTokens.Comma));
+                options.SetValue("Expressions", ReadUntil(PlanTokens.Comma));
                 NextToken();
             }
 
             if (ExpectKeyword("Deforming"))
             {
-                options.pZAj("Deforming", ReadUntil(EndOfLineToken));
+                options.SetValue("Deforming", ReadUntil(EndOfLineToken));
             }
 
-            node.KZAg<uZAG>("JIT").pZAj("Options", options);
+            node.GetValue<PlanNodeProperties>("JIT").SetValue("Options", options);
         }
 
-		private void ParseJitTiming(uZAG node)
+		private void ParseJitTiming(PlanNodeProperties node)
         {
-            uZAG timing = new uZAG();
+            PlanNodeProperties timing = new PlanNodeProperties();
             if (ExpectKeyword("Generation"))
             {
                 // Each time is a number followed by a unit, which NextToken skips, and then a
                 // separator.
-                timing.pZAj("Generation", ReadDouble());
+                timing.SetValue("Generation", ReadDouble());
                 NextToken();
                 SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Inlining"))
             {
-                timing.pZAj("Inlining", ReadDouble());
+                timing.SetValue("Inlining", ReadDouble());
                 NextToken();
                 SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Optimization"))
             {
-                timing.pZAj("Optimization", ReadDouble());
+                timing.SetValue("Optimization", ReadDouble());
                 NextToken();
                 SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Emission"))
             {
-                timing.pZAj("Emission", ReadDouble());
+                timing.SetValue("Emission", ReadDouble());
                 NextToken();
                 SkipToken(PlanTokens.Comma);
             }
 
             if (ExpectKeyword("Total"))
             {
-                timing.pZAj("Total", ReadDouble());
+                timing.SetValue("Total", ReadDouble());
             }
 
-            node.KZAg<uZAG>("JIT").pZAj("Timing", timing);
+            node.GetValue<PlanNodeProperties>("JIT").SetValue("Timing", timing);
         }
 
-		private void ParseWal(uZAG node)
+		private void ParseWal(PlanNodeProperties node)
         {
             if (SkipWord("records", PlanTokens.Equal))
             {
-                node.pZAj("WAL-Records", ReadInt64());
+                node.SetValue("WAL-Records", ReadInt64());
             }
 
             if (SkipWord("fpi", PlanTokens.Equal))
             {
-                node.pZAj("WAL-FPI", ReadInt64());
+                node.SetValue("WAL-FPI", ReadInt64());
             }
 
             if (SkipWord("bytes", PlanTokens.Equal))
             {
-                node.pZAj("WAL-Bytes", ReadInt64());
+                node.SetValue("WAL-Bytes", ReadInt64());
             }
 
             if (!CurrentToken().IsEndOfLine())
@@ -761,26 +761,26 @@ namespace hZPO
             }
         }
 
-		private void ParseTuples(uZAG node)
+		private void ParseTuples(PlanNodeProperties node)
         {
             if (SkipWord("inserted", PlanTokens.Equal))
             {
-                node.pZAj("Tuples-Inserted", ReadDouble());
+                node.SetValue("Tuples-Inserted", ReadDouble());
             }
 
             if (SkipWord("updated", PlanTokens.Equal))
             {
-                node.pZAj("Tuples-Updated", ReadDouble());
+                node.SetValue("Tuples-Updated", ReadDouble());
             }
 
             if (SkipWord("deleted", PlanTokens.Equal))
             {
-                node.pZAj("Tuples-Deleted", ReadDouble());
+                node.SetValue("Tuples-Deleted", ReadDouble());
             }
 
             if (SkipWord("skipped", PlanTokens.Equal))
             {
-                node.pZAj("Tuples-Skipped", ReadDouble());
+                node.SetValue("Tuples-Skipped", ReadDouble());
             }
 
             if (!CurrentToken().IsEndOfLine())
@@ -789,52 +789,52 @@ namespace hZPO
             }
         }
 
-		private void ParseCacheHits(uZAG node)
+		private void ParseCacheHits(PlanNodeProperties node)
         {
-            node.pZAj("Cache-Hits", ReadInt32());
+            node.SetValue("Cache-Hits", ReadInt32());
 
             if (ExpectWord("Misses", PlanTokens.Colon))
             {
-                node.pZAj("Cache-Misses", ReadInt32());
+                node.SetValue("Cache-Misses", ReadInt32());
             }
 
             if (ExpectWord("Evictions", PlanTokens.Colon))
             {
-                node.pZAj("Cache-Evictions", ReadInt32());
+                node.SetValue("Cache-Evictions", ReadInt32());
             }
 
             if (ExpectWord("Overflows", PlanTokens.Colon))
             {
-                node.pZAj("Cache-Overflows", ReadInt32());
+                node.SetValue("Cache-Overflows", ReadInt32());
             }
 
             if (ExpectWord("Memory Usage", PlanTokens.Colon))
             {
-                node.pZAj("Peak-Memory-Usage", ReadInt32());
+                node.SetValue("Peak-Memory-Usage", ReadInt32());
             }
         }
 
-		private void ParseTargetTable(uZAG node)
+		private void ParseTargetTable(PlanNodeProperties node)
         {
-            uZAG table = new uZAG();
+            PlanNodeProperties table = new PlanNodeProperties();
             // The relation key comes from the type of the node that owns this line, e.g.
             // ModifyTable gives Relation-Name.
             ParseRelation(table, CurrentParent().GetNodeType());
 
-            if (node.cZAZ("Target-Tables"))
+            if (node.ContainsKey("Target-Tables"))
             {
-                node.KZAg<List<uZAG>>("Target-Tables").Add(table);
+                node.GetValue<List<PlanNodeProperties>>("Target-Tables").Add(table);
             }
             else
             {
-                node.pZAj("Target-Tables", new List<uZAG> {table});
+                node.SetValue("Target-Tables", new List<PlanNodeProperties> {table});
             }
         }
 
 		/// <summary>
 		/// This line is only reported as unparsed and adds no values.
 		/// </summary>
-		private void ParseFullSortGroups(uZAG node)
+		private void ParseFullSortGroups(PlanNodeProperties node)
         {
             diagnostics.PropertyParsingFailed("Full-Sort-Groups");
         }
@@ -846,16 +846,16 @@ namespace hZPO
         private void ParseNode(int indent)
         {
             PlanNode holder = new PlanNode(false);
-            uZAG node = holder.Properties;
+            PlanNodeProperties node = holder.Properties;
 
             string nodeType = ParseNodeType(node);
-            node.pZAj("Node-Type", nodeType);
+            node.SetValue("Node-Type", nodeType);
 
             // A pending subplan name from the previous line is attached to this node and then used
             // up.
             if (pendingSubplanName != null)
             {
-                node.pZAj("Subplan-Name", pendingSubplanName);
+                node.SetValue("Subplan-Name", pendingSubplanName);
                 pendingSubplanName = null;
             }
 
@@ -871,9 +871,9 @@ namespace hZPO
                 // Partial-Mode may already have been set by a word of the node type; otherwise it
                 // is Simple.
                 case "Aggregate":
-                    if (!node.cZAZ("Partial-Mode"))
+                    if (!node.ContainsKey("Partial-Mode"))
                     {
-                        node.pZAj("Partial-Mode", "Simple");
+                        node.SetValue("Partial-Mode", "Simple");
                     }
                     break;
             }
@@ -885,7 +885,7 @@ namespace hZPO
 
             if (HasDistributionStrategy(nodeType))
             {
-                node.pZAj("Distribution-Strategy", ReadToken());
+                node.SetValue("Distribution-Strategy", ReadToken());
             }
 
             // Called twice: first for the estimated costs, then for the actual figures. A missing
@@ -930,13 +930,13 @@ namespace hZPO
             return state;
         }
 
-        private string ParseNodeType(uZAG node)
+        private string ParseNodeType(PlanNodeProperties node)
         {
             iZAl state = MatchWords(iZAl.qZAD, ' ', (word, text) =>
             {
                 if (word.sZAU())
                 {
-                    node.pZAj(word.iZA8().Item1, word.iZA8().Item2 ?? text);
+                    node.SetValue(word.iZA8().Item1, word.iZA8().Item2 ?? text);
                 }
                 return word.HZAd();
             });
@@ -993,7 +993,7 @@ namespace hZPO
             return (state == null) && (CurrentToken().Kind() != PlanTokens.Colon);
         }
 
-        private void ParseCustomScan(uZAG node)
+        private void ParseCustomScan(PlanNodeProperties node)
         {
             int start = AZbm();
             // An opening token with cost after it is the cost block, not a provider name, so
@@ -1001,7 +1001,7 @@ namespace hZPO
             if (SkipToken(PlanTokens.OpenParenthesis)
                 && !SkipWord("cost", PlanTokens.Equal))
             {
-                node.pZAj("Custom-Plan-Provider", ReadIdentifier());
+                node.SetValue("Custom-Plan-Provider", ReadIdentifier());
                 ExpectToken(PlanTokens.CloseParenthesis);
             }
             else
@@ -1010,7 +1010,7 @@ namespace hZPO
             }
         }
 
-        private void ParseCostBlock(uZAG node)
+        private void ParseCostBlock(PlanNodeProperties node)
         {
             if (CurrentToken().Kind() == PlanTokens.OpenParenthesis)
             {
@@ -1033,7 +1033,7 @@ namespace hZPO
             }
         }
 
-        private void ParseCost(uZAG node)
+        private void ParseCost(PlanNodeProperties node)
         {
             jZH4 state = ParseKeyValues(node, jZH4.uZAq);
             if (state.MZHe() || !state.CanEnd())
@@ -1042,7 +1042,7 @@ namespace hZPO
             }
         }
 
-        private jZH4 ParseKeyValues(uZAG node, jZH4 state)
+        private jZH4 ParseKeyValues(PlanNodeProperties node, jZH4 state)
         {
             // Stops at the first word the state does not accept, or when the state asks for text,
             // leaving that word unread.
@@ -1054,27 +1054,27 @@ namespace hZPO
                 {
                     NextToken();
                 }
-                node.pZAj(next.Name, ReadValue(next));
+                node.SetValue(next.Name, ReadValue(next));
                 state = next;
             }
 
             return state;
         }
 
-        private void ParseIndexScan(uZAG node)
+        private void ParseIndexScan(PlanNodeProperties node)
         {
             if (SkipKeyword("Backward"))
             {
-                node.pZAj("Scan-Direction", "Backward");
+                node.SetValue("Scan-Direction", "Backward");
             }
 
             if (ExpectKeyword("using"))
             {
-                node.pZAj("Index-Name", ReadIdentifier());
+                node.SetValue("Index-Name", ReadIdentifier());
             }
         }
 
-        private void ParseRelation(uZAG node, string nodeType)
+        private void ParseRelation(PlanNodeProperties node, string nodeType)
         {
             // The leading "on" is optional; its result is discarded on purpose.
             _ = SkipKeyword("on");
@@ -1088,12 +1088,12 @@ namespace hZPO
             // A qualified name: the first part is the schema and the second part is the relation.
             if (SkipToken(PlanTokens.Dot))
             {
-                node.pZAj("Schema", name);
-                node.pZAj(GetRelationKey(nodeType), ReadIdentifier());
+                node.SetValue("Schema", name);
+                node.SetValue(GetRelationKey(nodeType), ReadIdentifier());
             }
             else
             {
-                node.pZAj(GetRelationKey(nodeType), name);
+                node.SetValue(GetRelationKey(nodeType), name);
             }
 
             // Seq Scan may give a location before or after its alias.
@@ -1117,24 +1117,24 @@ namespace hZPO
             }
         }
 
-        private void ParseAlias(uZAG node)
+        private void ParseAlias(PlanNodeProperties node)
         {
             // An alias already set, for example from GetRelationKey's default, is not overwritten.
-            if (!node.cZAZ("Alias") && IsIdentifier(CurrentToken().Kind()))
+            if (!node.ContainsKey("Alias") && IsIdentifier(CurrentToken().Kind()))
             {
-                node.pZAj("Alias", ReadToken());
+                node.SetValue("Alias", ReadToken());
             }
         }
 
-        private bool ParseLocation(uZAG node)
+        private bool ParseLocation(PlanNodeProperties node)
         {
             if (SkipWord("location", PlanTokens.Colon))
             {
-                node.pZAj("Location", ReadToken());
+                node.SetValue("Location", ReadToken());
 
                 if (SkipWord("format", PlanTokens.Colon))
                 {
-                    node.pZAj("Format", ReadToken());
+                    node.SetValue("Format", ReadToken());
                 }
 
                 return true;

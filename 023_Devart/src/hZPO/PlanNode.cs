@@ -87,7 +87,7 @@ namespace hZPO
 			set
 			{
 				statementText = value;
-				properties.pZAj("Node-Type", GetStatementType(statementText));
+				properties.SetValue("Node-Type", GetStatementType(statementText));
 			}
 		}
 
@@ -107,10 +107,10 @@ namespace hZPO
 			return SumChildren("Total-Cost");
 		}
 
-		private readonly uZAG properties = new uZAG();
+		private readonly PlanNodeProperties properties = new PlanNodeProperties();
 
 		[Browsable(false)]
-		public uZAG Properties => properties;
+		public PlanNodeProperties Properties => properties;
 
 		[SpecialName]
 		public bool HasChildren() => children != null && children.Count > 0;
@@ -242,14 +242,14 @@ namespace hZPO
 
 		public T GetValue<T>(string l)
 		{
-			object value = properties.KZAg<T>(l);
+			object value = properties.GetValue<T>(l);
 			// Only the synthetic ObjectInfoColumn is computed lazily, and it is cached once it is
 			// non-null. A null result is not stored, so it is recomputed on every later call.
-			if (value == null && l == "ObjectInfoColumn" && !properties.cZAZ(l))
+			if (value == null && l == "ObjectInfoColumn" && !properties.ContainsKey(l))
 			{
 				value = GetObjectInfo();
 				if (value != null)
-					properties.pZAj(l, value);
+					properties.SetValue(l, value);
 			}
 			// This cast throws if the stored value is of a different type than T.
 			if (value != null)
@@ -257,7 +257,7 @@ namespace hZPO
 			return default(T);
 		}
 
-		public void SetValue(string l, object p) => properties.pZAj(l, p);
+		public void SetValue(string l, object p) => properties.SetValue(l, p);
 
 		public static bool IsListProperty(string l) =>
 			l == "Output" ||

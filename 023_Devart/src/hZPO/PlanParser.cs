@@ -46,7 +46,7 @@ namespace hZPO
 								var triggersData = ReadTriggers(reader);
 								// The Triggers property is set only when at least one named
 								// trigger was read.
-								if (triggersData.CZAs() > 0)
+								if (triggersData.GetCount() > 0)
 								{
 									planRoot.SetValue("Triggers", triggersData);
 								}
@@ -115,9 +115,9 @@ namespace hZPO
 			}
 		}
 
-		static uZAG ReadTriggers(XmlReader reader)
+		static PlanNodeProperties ReadTriggers(XmlReader reader)
 		{
-			uZAG triggers = new uZAG();
+			PlanNodeProperties triggers = new PlanNodeProperties();
 			
 			while (reader.Read())
 			{
@@ -126,11 +126,11 @@ namespace hZPO
 					var triggerPlan = ReadPlanOperation(reader, "Trigger");
 					// Triggers without a Trigger-Name are dropped. The name is stored as the key
 					// and then removed from the trigger's own properties.
-					if (triggerPlan.Properties.cZAZ("Trigger-Name"))
+					if (triggerPlan.Properties.ContainsKey("Trigger-Name"))
 					{
-						var triggerName = triggerPlan.Properties.KZAg<string>("Trigger-Name");
-						triggers.pZAj(triggerName, triggerPlan.Properties);
-						triggerPlan.Properties.NZAx("Trigger-Name");
+						var triggerName = triggerPlan.Properties.GetValue<string>("Trigger-Name");
+						triggers.SetValue(triggerName, triggerPlan.Properties);
+						triggerPlan.Properties.Remove("Trigger-Name");
 					}
 				}
 				else if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "Triggers")

@@ -26,7 +26,7 @@ namespace hZPO
 			table.BeginLoadData();
 			try
 			{
-				foreach (string key in node.Properties.JZAJ())
+				foreach (string key in node.Properties.GetKeys())
 				{
 					table.LoadDataRow(
 						new object[] { PlanNode.GetCaption(key), node.GetValue<string>(key) },

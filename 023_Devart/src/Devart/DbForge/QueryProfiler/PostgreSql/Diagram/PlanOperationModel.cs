@@ -133,7 +133,7 @@ internal class PlanOperationModel : LinkableModelBase
 				Text = "(" + text3 + ")"
 			});
 		}
-		if (this.BaseModel.Properties.cZAZ("Triggers"))
+		if (this.BaseModel.Properties.ContainsKey("Triggers"))
 		{
 			// The triggers label uses the same offset as the type label, so both sit in the same
 			// row when both are present.

@@ -8,11 +8,11 @@ namespace hZPO
 	/// Property bag of a plan node: values keyed by the plan's element names, stored as the parsers
 	/// give them (strings, string lists, nested bags) and converted on a typed read.
 	/// </summary>
-	internal sealed class uZAG
+	internal sealed class PlanNodeProperties
 	{
 		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-		public void pZAj(string key, object value)
+		public void SetValue(string key, object value)
 		{
 			values[key] = value;
 		}
@@ -21,7 +21,7 @@ namespace hZPO
 		/// A missing key gives default(T); a stored string is converted to T (double, ulong, int,
 		/// bool, ...) with the invariant culture.
 		/// </summary>
-		public T KZAg<T>(string key)
+		public T GetValue<T>(string key)
 		{
 			if (!values.TryGetValue(key, out object value) || value == null)
 				return default(T);
@@ -33,22 +33,22 @@ namespace hZPO
 			return default(T);
 		}
 
-		public bool cZAZ(string key)
+		public bool ContainsKey(string key)
 		{
 			return values.ContainsKey(key);
 		}
 
-		public void NZAx(string key)
+		public void Remove(string key)
 		{
 			values.Remove(key);
 		}
 
-		public IEnumerable<string> JZAJ()
+		public IEnumerable<string> GetKeys()
 		{
 			return values.Keys;
 		}
 
-		public int CZAs()
+		public int GetCount()
 		{
 			return values.Count;
 		}
