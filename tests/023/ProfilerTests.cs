@@ -438,7 +438,7 @@ namespace Tests.Part023
 			IIocContainer container = ProfilerDatabase.Start();
 			// The filter's "<" is text, not markup.
 			const string query = ProfilerDatabase.Join + " where b.id < 100";
-			PlanNode text = MZAA.QZAh(database.Explain("analyze", query));
+			PlanNode text = TextPlanParser.ParsePlan(database.Explain("analyze", query));
 			text.StatementText = query;
 			Assert.Contains("(id < 100)", text.PlanText);
 			var history = new ProfilerHistoryElement(query, DateTime.Now, 0f, null,
@@ -475,7 +475,7 @@ namespace Tests.Part023
 				string xmlOptions = options == "analyze" ? "(analyze, format xml)" : options.Replace(")", ", format xml)");
 				PlanNode xml = PlanParser.ParsePlan(database.Explain(xmlOptions, query));
 				string text = database.Explain(options, query);
-				PlanNode parsed = MZAA.QZAh(text);
+				PlanNode parsed = TextPlanParser.ParsePlan(text);
 
 				Assert.True(parsed.IsExecutorStart());
 				Assert.Equal(text, parsed.PlanText);
@@ -490,7 +490,7 @@ namespace Tests.Part023
 		public void TheTextParserSplitsNodeWordsIntoTheXmlKeysAndReadsWorkersAndTriggers()
 		{
 			Program.Run(new[] { "/?" }, new Features(), new StringWriter());
-			PlanNode root = MZAA.QZAh(string.Join("\n",
+			PlanNode root = TextPlanParser.ParsePlan(string.Join("\n",
 				"HashAggregate  (cost=20.81..22.66 rows=185 width=40) (actual time=15.918..22.383 rows=10 loops=1)",
 				"  Group Key: a.name",
 				"  Batches: 1  Memory Usage: 40kB",

@@ -122,7 +122,7 @@ namespace hZPO
 
 	internal sealed class PlanReaderErrorLog
 	{
-		private readonly MZAA reader;
+		private readonly TextPlanParser reader;
 
 		private bool hasException;
 
@@ -130,7 +130,7 @@ namespace hZPO
 
 		private readonly StringBuilder errors = new StringBuilder();
 
-		public PlanReaderErrorLog(MZAA reader)
+		public PlanReaderErrorLog(TextPlanParser reader)
 		{
 			this.reader = reader;
 		}
@@ -208,7 +208,7 @@ namespace hZPO
 		public void AddError(string message)
 		{
 			// Each entry records the current line and the reader position, padded to width 4.
-			errors.AppendLine(string.Format("Line: {0,-4} Index: {1,-4} {2}", GetLine(), reader.AZbm(), message));
+			errors.AppendLine(string.Format("Line: {0,-4} Index: {1,-4} {2}", GetLine(), reader.GetPosition(), message));
 		}
 
 		/// <summary>

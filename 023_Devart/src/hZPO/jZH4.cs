@@ -87,7 +87,7 @@ namespace hZPO
 			root.Add("Planning Time", ValueKind.Double);
 			root.Add("Execution Time", ValueKind.Double);
 			root.Add("Total runtime", ValueKind.Double, "Total-Runtime");
-			// Names read by their own handlers in MZAA.
+			// Names read by their own handlers in TextPlanParser.
 			foreach (string label in new[]
 			{
 				"Planning", "Sort Method", "Buckets", "Batches", "JIT", "Functions", "Options", "Timing", "Tuples", "Hits",

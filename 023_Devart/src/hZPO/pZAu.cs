@@ -5,14 +5,14 @@ using System.Xml;
 namespace hZPO
 {
 	/// <summary>
-	/// Reads a plan with the parser its format needs: XML with PlanParser, text with MZAA; from the
+	/// Reads a plan with the parser its format needs: XML with PlanParser, text with TextPlanParser; from the
 	/// server's result, from a .sqlplan file's PlanXml element and from a saved history node.
 	/// </summary>
 	internal static class pZAu
 	{
 		public static PlanNode qZAo(IDataReader reader, bool useXml, string queryText)
 		{
-			PlanNode plan = useXml ? PlanParser.ReadPlan(reader) : MZAA.uZAb(reader);
+			PlanNode plan = useXml ? PlanParser.ReadPlan(reader) : TextPlanParser.ReadPlan(reader);
 			plan.StatementText = queryText;
 			return plan;
 		}
@@ -44,7 +44,7 @@ namespace hZPO
 
 		private static PlanNode Parse(string plan, bool textFormat)
 		{
-			return textFormat ? MZAA.QZAh(plan) : PlanParser.ParsePlan(plan);
+			return textFormat ? TextPlanParser.ParsePlan(plan) : PlanParser.ParsePlan(plan);
 		}
 	}
 }

@@ -11,7 +11,7 @@ using Devart.Shell.Common;
 
 namespace hZPO
 {
-	internal sealed class MZAA
+	internal sealed class TextPlanParser
 	{
         private const int NumberToken = 11;
         private const int WhitespaceToken = 13;
@@ -40,7 +40,7 @@ namespace hZPO
         private string pendingSubplanName;
         private int position;
 
-        private MZAA()
+        private TextPlanParser()
         {
             diagnostics = new PlanReaderErrorLog(this);
             lexer = ServiceManager.GetContainer(Devart.DbForge.Constants.PgSqlProviderId)
@@ -75,19 +75,19 @@ namespace hZPO
         /// <summary>
         /// The text of the plan is rebuilt from the rows read, one line per row.
         /// </summary>
-        public static PlanNode uZAb(IDataReader reader)
+        public static PlanNode ReadPlan(IDataReader reader)
         {
-            return new MZAA().Parse(ReadLines(reader));
+            return new TextPlanParser().Parse(ReadLines(reader));
         }
 
         /// <summary>
         /// The given text is kept as the plan text, so it is not rebuilt from the lines.
         /// </summary>
-        public static PlanNode QZAh(string text)
+        public static PlanNode ParsePlan(string text)
         {
             using (StringReader reader = new StringReader(text))
             {
-                return new MZAA().Parse(ReadLines(reader), text);
+                return new TextPlanParser().Parse(ReadLines(reader), text);
             }
         }
 
@@ -141,7 +141,7 @@ namespace hZPO
             }
         }
 
-        public int AZbm() { return position; }
+        public int GetPosition() { return position; }
 
         /// <summary>
         /// Position is an index into tokens and is rewound by the Skip and Parse helpers when a
@@ -158,7 +158,7 @@ namespace hZPO
 
         private Token CurrentToken()
         {
-            return tokens[AZbm()];
+            return tokens[GetPosition()];
         }
 
         private static IEnumerable<string> ReadLines(IDataReader reader)
@@ -995,7 +995,7 @@ namespace hZPO
 
         private void ParseCustomScan(PlanNodeProperties node)
         {
-            int start = AZbm();
+            int start = GetPosition();
             // An opening token with cost after it is the cost block, not a provider name, so
             // position is rewound for ParseCostBlock.
             if (SkipToken(PlanTokens.OpenParenthesis)
@@ -1283,7 +1283,7 @@ namespace hZPO
                 textBuilder.Append(' ').Append(word);
             }
 
-            int current = AZbm();
+            int current = GetPosition();
             // Steps back one token, so the stop word is read again by the caller.
             SetPosition(current - 1);
             word = textBuilder.ToString();
@@ -1315,7 +1315,7 @@ namespace hZPO
 
         private bool SkipWord(string word, int terminator)
         {
-            int start = AZbm();
+            int start = GetPosition();
 
             // No report if the terminator is missing; position is restored on a mismatch, so a
             // failed try consumes nothing.
@@ -1420,9 +1420,9 @@ namespace hZPO
         private Token NextToken()
         {
             // Never moves past the end-of-line token, so repeated calls keep returning it.
-            if (AZbm() < tokens.Count - 1)
+            if (GetPosition() < tokens.Count - 1)
             {
-                int current = AZbm();
+                int current = GetPosition();
                 SetPosition(current + 1);
             }
             return CurrentToken();
