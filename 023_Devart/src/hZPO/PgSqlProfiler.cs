@@ -47,7 +47,7 @@ namespace hZPO
 						// the reader's current node is checked again here.
 						if (xmlReader.Name == "PlanXml")
 						{
-							plan = pZAu.EZAw(xmlReader);
+							plan = PlanReader.ReadPlanXml(xmlReader);
 						}
 						else if (xmlReader.Name == "PlanItem")
 						{
@@ -142,7 +142,7 @@ namespace hZPO
 				command.CommandText = GetExplainQuery(out var useRowset);
 				using (IDataReader reader = command.ExecuteReader())
 				{
-					return pZAu.qZAo(reader, useRowset, base.queryText);
+					return PlanReader.Read(reader, useRowset, base.queryText);
 				}
 			}
 			catch (PgSqlException ex)

@@ -17,7 +17,7 @@ namespace hZPO
 		/// </summary>
 		protected override ProfilerElement LoadProfilerElement(XmlNode node)
 		{
-			PlanNode plan = pZAu.YZAR(node);
+			PlanNode plan = PlanReader.ReadHistoryNode(node);
 			List<ProfilerElement> children = new List<ProfilerElement>(4)
 			{
 				new ProfilerElement(ProfilerElementType.PlanTree, plan),

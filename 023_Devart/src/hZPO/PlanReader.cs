@@ -8,9 +8,9 @@ namespace hZPO
 	/// Reads a plan with the parser its format needs: XML with PlanParser, text with TextPlanParser; from the
 	/// server's result, from a .sqlplan file's PlanXml element and from a saved history node.
 	/// </summary>
-	internal static class pZAu
+	internal static class PlanReader
 	{
-		public static PlanNode qZAo(IDataReader reader, bool useXml, string queryText)
+		public static PlanNode Read(IDataReader reader, bool useXml, string queryText)
 		{
 			PlanNode plan = useXml ? PlanParser.ReadPlan(reader) : TextPlanParser.ReadPlan(reader);
 			plan.StatementText = queryText;
@@ -21,7 +21,7 @@ namespace hZPO
 		/// The reader stands on the PlanXml element and is left on its end, so the caller's next
 		/// Read reaches what follows.
 		/// </summary>
-		public static PlanNode EZAw(XmlReader reader)
+		public static PlanNode ReadPlanXml(XmlReader reader)
 		{
 			bool textFormat = IsTextFormat(reader.GetAttribute("TextFormat"));
 			using (XmlReader element = reader.ReadSubtree())
@@ -31,7 +31,7 @@ namespace hZPO
 			}
 		}
 
-		public static PlanNode YZAR(XmlNode node)
+		public static PlanNode ReadHistoryNode(XmlNode node)
 		{
 			bool textFormat = IsTextFormat(node.Attributes?["TextFormat"]?.Value);
 			return Parse(textFormat ? node.InnerText : node.InnerXml, textFormat);
