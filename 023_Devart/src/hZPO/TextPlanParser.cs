@@ -282,7 +282,7 @@ namespace hZPO
             // A subplan name only applies to the node line that comes right after it, so any
             // property line clears it.
             pendingSubplanName = null;
-            string name = ParsePropertyName(out jZH4 state);
+            string name = ParsePropertyName(out PlanPropertyWords state);
             // A name with no known state and no following separator is a subplan heading, kept for
             // the next node.
             if (IsSubplanName(state))
@@ -312,27 +312,27 @@ namespace hZPO
             }
         }
 
-        private object ReadValue(jZH4 state)
+        private object ReadValue(PlanPropertyWords state)
         {
             // With no state, or a state that asks for text, the rest of the line is the value and
             // position is not moved.
-            if (state == null || state.MZHe())
+            if (state == null || state.IsText())
             {
                 return CurrentToken().GetText();
             }
-            if (state.CZHc())
+            if (state.IsBoolean())
             {
                 return ReadBoolean();
             }
-            if (state.BZHC())
+            if (state.IsDouble())
             {
                 return ReadDouble();
             }
-            if (state.OZHW())
+            if (state.IsInt32())
             {
                 return ReadInt32();
             }
-            if (state.XZHB())
+            if (state.IsInt64())
             {
                 return ReadInt64();
             }
@@ -629,8 +629,8 @@ namespace hZPO
             if (ExpectToken(PlanTokens.Colon))
             {
                 // The rest of the line is read as key/value pairs, such as time and calls.
-                jZH4 state = ParseKeyValues(trigger, jZH4.bZAS);
-                if (state.MZHe() || !state.CanEnd())
+                PlanPropertyWords state = ParseKeyValues(trigger, PlanPropertyWords.TriggerKeys);
+                if (state.IsText() || !state.CanEnd())
                 {
                     diagnostics.ParsingError("Trigger");
                 }
@@ -932,13 +932,13 @@ namespace hZPO
 
         private string ParseNodeType(PlanNodeProperties node)
         {
-            iZAl state = MatchWords(iZAl.qZAD, ' ', (word, text) =>
+            PlanNodeTypeWords state = MatchWords(PlanNodeTypeWords.NodeTypes, ' ', (word, text) =>
             {
-                if (word.sZAU())
+                if (word.SetsProperty())
                 {
-                    node.SetValue(word.iZA8().Item1, word.iZA8().Item2 ?? text);
+                    node.SetValue(word.GetProperty().Item1, word.GetProperty().Item2 ?? text);
                 }
-                return word.HZAd();
+                return word.IsNodeTypeText();
             });
 
             // A known state name is used first, then the joined words; if no word matched, the
@@ -952,10 +952,10 @@ namespace hZPO
             return nodeType;
         }
 
-        private string ParsePropertyName(out jZH4 state)
+        private string ParsePropertyName(out PlanPropertyWords state)
         {
             // Property names are joined with '-', e.g. "Sort Method" becomes "Sort-Method".
-            state = MatchWords(jZH4.RZA6, '-');
+            state = MatchWords(PlanPropertyWords.PropertyNames, '-');
 
             string matched = state.Name ?? textBuilder.ToString();
             if (state.CanEnd())
@@ -965,7 +965,7 @@ namespace hZPO
 
             // If no word matched, the state is cleared, and the line may then be read as a subplan
             // name.
-            if (ReferenceEquals(state, jZH4.RZA6))
+            if (ReferenceEquals(state, PlanPropertyWords.PropertyNames))
             {
                 state = null;
             }
@@ -988,7 +988,7 @@ namespace hZPO
             return name;
         }
 
-        private bool IsSubplanName(jZH4 state)
+        private bool IsSubplanName(PlanPropertyWords state)
         {
             return (state == null) && (CurrentToken().Kind() != PlanTokens.Colon);
         }
@@ -1035,19 +1035,19 @@ namespace hZPO
 
         private void ParseCost(PlanNodeProperties node)
         {
-            jZH4 state = ParseKeyValues(node, jZH4.uZAq);
-            if (state.MZHe() || !state.CanEnd())
+            PlanPropertyWords state = ParseKeyValues(node, PlanPropertyWords.CostKeys);
+            if (state.IsText() || !state.CanEnd())
             {
                 diagnostics.ParsingError("Cost");
             }
         }
 
-        private jZH4 ParseKeyValues(PlanNodeProperties node, jZH4 state)
+        private PlanPropertyWords ParseKeyValues(PlanNodeProperties node, PlanPropertyWords state)
         {
             // Stops at the first word the state does not accept, or when the state asks for text,
             // leaving that word unread.
-            while (state.TryGetChild(CurrentToken().Text(), out jZH4 next)
-                   && !next.MZHe())
+            while (state.TryGetChild(CurrentToken().Text(), out PlanPropertyWords next)
+                   && !next.IsText())
             {
                 // Skips the separator of kind FZhN between key and value when it is there.
                 if (NextToken().Kind() == PlanTokens.Equal)

@@ -3,11 +3,11 @@ using System.Text.RegularExpressions;
 namespace hZPO
 {
 	/// <summary>
-	/// Words of the server's text EXPLAIN output: property names (RZA6), the keys of a cost block
-	/// (uZAq) and of a trigger line (bZAS). A node that ends a name carries the XML element name and
+	/// Words of the server's text EXPLAIN output: property names (PropertyNames), the keys of a cost block
+	/// (CostKeys) and of a trigger line (TriggerKeys). A node that ends a name carries the XML element name and
 	/// the kind of value that follows.
 	/// </summary>
-	internal sealed class jZH4 : KeywordNode<jZH4>
+	internal sealed class PlanPropertyWords : KeywordNode<PlanPropertyWords>
 	{
 		private enum ValueKind
 		{
@@ -21,34 +21,34 @@ namespace hZPO
 
 		private ValueKind kind;
 
-		public static readonly jZH4 RZA6 = CreatePropertyNames();
+		public static readonly PlanPropertyWords PropertyNames = CreatePropertyNames();
 
-		public static readonly jZH4 uZAq = CreateCostKeys();
+		public static readonly PlanPropertyWords CostKeys = CreateCostKeys();
 
-		public static readonly jZH4 bZAS = CreateTriggerKeys();
+		public static readonly PlanPropertyWords TriggerKeys = CreateTriggerKeys();
 
-		protected override jZH4 CreateNode()
+		protected override PlanPropertyWords CreateNode()
 		{
-			return new jZH4();
+			return new PlanPropertyWords();
 		}
 
-		public bool MZHe() => kind == ValueKind.Text;
+		public bool IsText() => kind == ValueKind.Text;
 
-		public bool CZHc() => kind == ValueKind.Boolean;
+		public bool IsBoolean() => kind == ValueKind.Boolean;
 
-		public bool BZHC() => kind == ValueKind.Double;
+		public bool IsDouble() => kind == ValueKind.Double;
 
-		public bool OZHW() => kind == ValueKind.Int32;
+		public bool IsInt32() => kind == ValueKind.Int32;
 
-		public bool XZHB() => kind == ValueKind.Int64;
+		public bool IsInt64() => kind == ValueKind.Int64;
 
 		/// <summary>
 		/// Adds the words of a label as the lexer splits them ("One-Time Filter" is One, -, Time,
 		/// Filter); the last one ends the name, by default the label with '-' for spaces.
 		/// </summary>
-		private jZH4 Add(string label, ValueKind valueKind, string name = null)
+		private PlanPropertyWords Add(string label, ValueKind valueKind, string name = null)
 		{
-			jZH4 node = this;
+			PlanPropertyWords node = this;
 			foreach (Match word in Regex.Matches(label, @"\w+|\.\.|\?+|\S"))
 				node = node.Append(word.Value);
 			node.Name = name ?? label.Replace(' ', '-');
@@ -56,9 +56,9 @@ namespace hZPO
 			return node.MarkTerminal();
 		}
 
-		private static jZH4 CreatePropertyNames()
+		private static PlanPropertyWords CreatePropertyNames()
 		{
-			jZH4 root = new jZH4();
+			PlanPropertyWords root = new PlanPropertyWords();
 			foreach (string label in new[]
 			{
 				"Output", "Group Key", "Sort Key", "Presorted Key", "Hash Key", "Hash Cond", "Merge Cond", "Join Filter",
@@ -101,14 +101,14 @@ namespace hZPO
 			return root;
 		}
 
-		private static jZH4 CreateCostKeys()
+		private static PlanPropertyWords CreateCostKeys()
 		{
-			jZH4 root = new jZH4();
+			PlanPropertyWords root = new PlanPropertyWords();
 			root.Add("cost", ValueKind.Double, "Startup-Cost")
 				.Add("..", ValueKind.Double, "Total-Cost")
 				.Add("rows", ValueKind.Int64, "Plan-Rows")
 				.Add("width", ValueKind.Int32, "Plan-Width");
-			jZH4 rows = root.Add("time", ValueKind.Double, "Actual-Startup-Time")
+			PlanPropertyWords rows = root.Add("time", ValueKind.Double, "Actual-Startup-Time")
 				.Add("..", ValueKind.Double, "Actual-Total-Time")
 				.Add("rows", ValueKind.Int64, "Actual-Rows");
 			rows.Add("loops", ValueKind.Int64, "Actual-Loops");
@@ -117,9 +117,9 @@ namespace hZPO
 			return root;
 		}
 
-		private static jZH4 CreateTriggerKeys()
+		private static PlanPropertyWords CreateTriggerKeys()
 		{
-			jZH4 root = new jZH4();
+			PlanPropertyWords root = new PlanPropertyWords();
 			root.Add("time", ValueKind.Double, "Time").Add("calls", ValueKind.Int64, "Calls");
 			return root;
 		}

@@ -4,54 +4,54 @@ using System.Collections.Generic;
 namespace hZPO
 {
 	/// <summary>
-	/// Node-type words of the server's text EXPLAIN output (qZAD). A word may stand for a value
+	/// Node-type words of the server's text EXPLAIN output (NodeTypes). A word may stand for a value
 	/// the XML output keeps apart: "HashAggregate" is Node-Type Aggregate with Strategy Hashed,
 	/// "Hash Left Join" is Hash Join with Join-Type Left, "Parallel Seq Scan" is Seq Scan with
 	/// Parallel-Aware true, "Insert" is ModifyTable with Operation Insert.
 	/// </summary>
-	internal sealed class iZAl : KeywordNode<iZAl>
+	internal sealed class PlanNodeTypeWords : KeywordNode<PlanNodeTypeWords>
 	{
 		private string key;
 
 		private string value;
 
-		public static readonly iZAl qZAD = CreateNodeTypes();
+		public static readonly PlanNodeTypeWords NodeTypes = CreateNodeTypes();
 
-		protected override iZAl CreateNode()
+		protected override PlanNodeTypeWords CreateNode()
 		{
-			return new iZAl();
+			return new PlanNodeTypeWords();
 		}
 
 		/// <summary>The word sets a property of the node.</summary>
-		public bool sZAU() => key != null;
+		public bool SetsProperty() => key != null;
 
 		/// <summary>The property the word sets; a null value means the word itself.</summary>
-		public Tuple<string, string> iZA8() => Tuple.Create(key, value);
+		public Tuple<string, string> GetProperty() => Tuple.Create(key, value);
 
 		/// <summary>The word is part of the node type's text.</summary>
-		public bool HZAd() => key == null;
+		public bool IsNodeTypeText() => key == null;
 
 		/// <summary>The node reached by the words, added where missing.</summary>
-		private iZAl Path(string words)
+		private PlanNodeTypeWords Path(string words)
 		{
-			iZAl node = this;
+			PlanNodeTypeWords node = this;
 			foreach (string word in words.Split(' '))
 				node = node.Append(word);
 			return node;
 		}
 
-		private iZAl Add(string words, string name, string setKey = null, string setValue = null)
+		private PlanNodeTypeWords Add(string words, string name, string setKey = null, string setValue = null)
 		{
-			iZAl node = Path(words);
+			PlanNodeTypeWords node = Path(words);
 			node.Name = name;
 			node.key = setKey;
 			node.value = setValue;
 			return node.MarkTerminal();
 		}
 
-		private static iZAl CreateNodeTypes()
+		private static PlanNodeTypeWords CreateNodeTypes()
 		{
-			iZAl root = new iZAl();
+			PlanNodeTypeWords root = new PlanNodeTypeWords();
 			foreach (string name in new[]
 			{
 				"Result", "ProjectSet", "Append", "Merge Append", "Recursive Union", "BitmapAnd", "BitmapOr", "Seq Scan",
@@ -79,7 +79,7 @@ namespace hZPO
 				root.Path("Merge").Add(joinType, "Merge Join", "Join-Type", joinType).Add("Join", "Merge Join");
 			}
 			// Aggregates and set operations, each with the strategy its word names.
-			var aggregates = new SortedList<string, iZAl>(StringComparer.OrdinalIgnoreCase)
+			var aggregates = new SortedList<string, PlanNodeTypeWords>(StringComparer.OrdinalIgnoreCase)
 			{
 				{ "Aggregate", root.Add("Aggregate", "Aggregate", "Strategy", "Plain") },
 				{ "GroupAggregate", root.Add("GroupAggregate", "Aggregate", "Strategy", "Sorted") },
@@ -90,7 +90,7 @@ namespace hZPO
 			root.AppendWithChildren("Finalize", aggregates).Set("Partial-Mode", "Finalize");
 			foreach (string setOp in new[] { "SetOp", "HashSetOp" })
 			{
-				iZAl node = root.Add(setOp, "SetOp", "Strategy", setOp == "SetOp" ? "Sorted" : "Hashed");
+				PlanNodeTypeWords node = root.Add(setOp, "SetOp", "Strategy", setOp == "SetOp" ? "Sorted" : "Hashed");
 				foreach (string command in new[] { "Intersect", "Except" })
 					node.Add(command, "SetOp", "Command").Add("All", "SetOp", "Command", command + " All");
 			}
@@ -100,7 +100,7 @@ namespace hZPO
 			return root;
 		}
 
-		private iZAl Set(string setKey, string setValue)
+		private PlanNodeTypeWords Set(string setKey, string setValue)
 		{
 			key = setKey;
 			value = setValue;
