@@ -200,7 +200,7 @@ namespace Tests.Part023
 					ProfilerHistoryElement item = Assert.Single(profilerView.Items);
 					// The server gives Execution-Time in milliseconds.
 					Assert.Equal("[" + Plan(item).GetValue<string>("Execution-Time") + " ms] " + ProfilerDatabase.Join, profilerView.GetHistoryElementName(item));
-					var diagram = Assert.IsType<XZhr>(profilerView.CurrentElementView);
+					var diagram = Assert.IsType<PgSqlPlanDiagramView>(profilerView.CurrentElementView);
 					// One box per step under the bound root model, a link from each parent into its step.
 					Assert.Equal(9, diagram.Diagram.ModelService.RootModel.Children.Count);
 					// The root model's controller is the plan root, holding the steps' and links' controllers.
@@ -319,7 +319,7 @@ namespace Tests.Part023
 					foreach (ProfilerPropertiesControl grid in new[] { properties, top })
 						Assert.Equal(grid.Table.Rows.Count, ((System.Windows.Forms.DataGridView)grid.Controls.Find("Rows", true).Single()).Rows.Count);
 					// The diagram's popup menu opens on right-click.
-					var diagram = (XZhr)profilerView.ShowElement(((ProfilerElement)profilerView.Items[1].Elements[0]).Elements[1]);
+					var diagram = (PgSqlPlanDiagramView)profilerView.ShowElement(((ProfilerElement)profilerView.Items[1].Elements[0]).Elements[1]);
 					Assert.Contains("ZoomMenu", diagram.Controls.Find("Diagram", true).Single().ContextMenuStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Select(i => i.Name));
 
 					view.Save(file);
@@ -345,7 +345,7 @@ namespace Tests.Part023
 		public void HoveringAStepFillsTheHintWithItsFiguresConditionsAndOutput()
 		{
 			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start()).Profile(ProfilerDatabase.Join);
-			var diagram = new XZhr(null);
+			var diagram = new PgSqlPlanDiagramView(null);
 			diagram.ShowInfo(history, ((ProfilerElement)history.Elements[0]).Elements[1], null);
 			PlanOperationModel hashJoin = diagram.Nodes[1];
 			diagram.Diagram.ControllerService.GetControllerForModel(hashJoin).Execute(new Devart.Diagram.MouseEnterCommand());
@@ -365,11 +365,11 @@ namespace Tests.Part023
 		public void TheDiagramsMenuOffersZoomAndSavingOnlyWithDiagramming()
 		{
 			ProfilerDatabase.Start();
-			Assert.Empty(new XZhr(null).PopupProvider.Commands);
+			Assert.Empty(new PgSqlPlanDiagramView(null).PopupProvider.Commands);
 
 			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start("Diagramming")).Profile(ProfilerDatabase.Join);
 			IQueryProfilerElement diagramElement = ((ProfilerElement)history.Elements[0]).Elements[1];
-			var diagram = new XZhr(null);
+			var diagram = new PgSqlPlanDiagramView(null);
 			diagram.ShowInfo(history, diagramElement, null);
 			ExecutionPlanPopupProvider menu = diagram.PopupProvider;
 			Assert.Contains(menu.Commands, c => c.Name == "ZoomTo100" && c.ParentName == "ZoomMenu");
@@ -382,7 +382,7 @@ namespace Tests.Part023
 		public void TheDiagramsPrintEntryOpensThePrintDialogAndAPageDrawsTheBoxesOnThePageOptionsPage()
 		{
 			ProfilerHistoryElement history = database.Profiler(ProfilerDatabase.Start("Diagramming")).Profile(ProfilerDatabase.Join);
-			var diagram = new XZhr(null);
+			var diagram = new PgSqlPlanDiagramView(null);
 			diagram.ShowInfo(history, ((ProfilerElement)history.Elements[0]).Elements[1], null);
 			// The profiler's Page and Print option pages: Letter, landscape, a left margin of 50, fit to page.
 			var settings = (Devart.DbForge.Diagramming.PageSettingsOptionGroup)ServiceManager.Options.StartEditGroup("ProfilerPageSettings");

@@ -14,13 +14,13 @@ namespace hZPO
 
 		private readonly PostgreSqlExecutionPlanControl planTreeView;
 
-		private readonly XZhr diagramView;
+		private readonly PgSqlPlanDiagramView diagramView;
 
 		private readonly PlanTopOperationsView topOperationsView;
 
 		private readonly PgSqlPlanXmlView planXmlView;
 
-		private readonly iZhw compareView;
+		private readonly PgSqlPlanCompareView compareView;
 
 		public PgSqlProfilerControl(IIocContainer container)
 			: base(container)
@@ -28,8 +28,8 @@ namespace hZPO
 			// The properties view starts with an empty dictionary.
 			propertiesView = new PostgreSqlPropertiesControl(this, new Dictionary<string, string>(0));
 			planTreeView = new PostgreSqlExecutionPlanControl(this);
-			diagramView = new XZhr(this);
-			compareView = new iZhw(this);
+			diagramView = new PgSqlPlanDiagramView(this);
+			compareView = new PgSqlPlanCompareView(this);
 			topOperationsView = new PlanTopOperationsView(this);
 			planXmlView = new PgSqlPlanXmlView();
 		}
@@ -183,7 +183,7 @@ namespace hZPO
 		{
 			// The loop looks for a common history parent but does not change the result; the
 			// compare view is returned whenever it accepts the elements.
-			if (compareView.nZhR(elements))
+			if (compareView.CanCompare(elements))
 			{
 				IQueryProfilerElement queryProfilerElement = null;
 				foreach (IQueryProfilerElement element in elements)
@@ -212,7 +212,7 @@ namespace hZPO
 			// property view shows the comparison.
 			if (base.CurrentElementView == compareView)
 			{
-				compareView.uZhp(elements);
+				compareView.ShowCompare(elements);
 				return;
 			}
 			string text = string.Format(CultureInfo.CurrentCulture, SqlProfilerComparePropertiesHeader, Delta);

@@ -17,12 +17,12 @@ namespace hZPO
 	/// step (with its labels and image) and one PlanOperationLinkModel from each step's parent to
 	/// the step, under a PlanRootModel bound to the view's diagram. The boxes are listed by depth.
 	/// </summary>
-	internal sealed class XZhr : UserControl, IProfilerElementView
+	internal sealed class PgSqlPlanDiagramView : UserControl, IProfilerElementView
 	{
 		private readonly TreeView boxes = new TreeView { Dock = DockStyle.Fill, Name = "Diagram" };
 		private readonly OperationImageCache images = new OperationImageCache();
 
-		public XZhr(SqlProfilerControl profiler)
+		public PgSqlPlanDiagramView(SqlProfilerControl profiler)
 		{
 			Profiler = profiler;
 			Diagram = new Diagram("PlanDiagram", null);

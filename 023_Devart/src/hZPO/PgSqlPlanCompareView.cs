@@ -9,22 +9,22 @@ namespace hZPO
 	/// Compare view: the selected profiling results side by side, one column per plan, one row per
 	/// statement-level figure and per step type of the plans.
 	/// </summary>
-	internal sealed class iZhw : ProfilerPropertiesControl
+	internal sealed class PgSqlPlanCompareView : ProfilerPropertiesControl
 	{
 		private IList<IQueryProfilerElement> elements;
 
-		public iZhw(SqlProfilerControl profiler)
+		public PgSqlPlanCompareView(SqlProfilerControl profiler)
 			: base(profiler, null)
 		{
 		}
 
 		/// <summary>Two or more results, each a Properties element with a plan, can be compared.</summary>
-		public bool nZhR(IList<IQueryProfilerElement> selected)
+		public bool CanCompare(IList<IQueryProfilerElement> selected)
 		{
 			return selected.Count > 1 && selected.All(e => e.ElementType == ProfilerElementType.Properties && e.Data is PlanNode);
 		}
 
-		public void uZhp(IList<IQueryProfilerElement> selected)
+		public void ShowCompare(IList<IQueryProfilerElement> selected)
 		{
 			elements = selected;
 			IsCompare = true;
@@ -34,7 +34,7 @@ namespace hZPO
 		public override void ShowInfo(ProfilerHistoryElement profilerResult, IQueryProfilerElement element, string headerText)
 		{
 			HeaderText = headerText;
-			uZhp(elements ?? new List<IQueryProfilerElement> { element });
+			ShowCompare(elements ?? new List<IQueryProfilerElement> { element });
 		}
 
 		protected override DataTable GetPropertyTable(IQueryProfilerElement element)
