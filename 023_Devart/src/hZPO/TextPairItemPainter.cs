@@ -35,16 +35,16 @@ namespace hZPO
 				// Wrapped lines start one font line below the label, because row 0 is the label's
 				// row.
 				int num = 1;
-				foreach (bZXg textLineInfo in viewInfo.SubTextInfo)
+				foreach (TextLineInfo textLineInfo in viewInfo.SubTextInfo)
 				{
 					// Zero-length entries, such as the empty one added in front of a single
 					// wrapped line, take no row.
-					bool flag2 = textLineInfo.rZXJ() == 0;
+					bool flag2 = textLineInfo.Length() == 0;
 					if (!flag2)
 					{
 						Rectangle bounds = new Rectangle(location.X, location.Y + num * subTextFont.Height, info.Bounds.Width, subTextFont.Height);
 						num++;
-						TextRenderer.DrawText(info.Graphics, viewInfo.SubText.Substring(textLineInfo.lZXF(), textLineInfo.rZXJ()), subTextFont, bounds, info.ViewInfo.PaintAppearance.GetForeColor(), TextFormatFlags.TextBoxControl | TextFormatFlags.NoPadding);
+						TextRenderer.DrawText(info.Graphics, viewInfo.SubText.Substring(textLineInfo.Start(), textLineInfo.Length()), subTextFont, bounds, info.ViewInfo.PaintAppearance.GetForeColor(), TextFormatFlags.TextBoxControl | TextFormatFlags.NoPadding);
 					}
 				}
 			}

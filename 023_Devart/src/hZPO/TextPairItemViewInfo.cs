@@ -65,11 +65,11 @@ namespace hZPO
 				StringFormat lineFormat = base.PaintAppearance.GetStringFormat(TextOptions.DefaultOptionsMultiLine);
 				// This first split, at the width left beside the label, is replaced below by the
 				// full-width split.
-				DZXy lineParts = new DZXy(font.Height, new Rectangle(0, 0, num - this.TextSize.Width, int.MaxValue));
-				IList subTextInfo = lineParts.cZXu(this.SubText, this.fontCache.GetCharactersWidth(base.GInfo.Graphics, this.SubText, lineFormat));
+				TextLineSplitter lineParts = new TextLineSplitter(font.Height, new Rectangle(0, 0, num - this.TextSize.Width, int.MaxValue));
+				IList subTextInfo = lineParts.Split(this.SubText, this.fontCache.GetCharactersWidth(base.GInfo.Graphics, this.SubText, lineFormat));
 				this.SubTextInfo = subTextInfo;
-				lineParts = new DZXy(font.Height, new Rectangle(new Point(0, 0), new Size(num, int.MaxValue)));
-				subTextInfo = lineParts.cZXu(this.SubText, this.fontCache.GetCharactersWidth(base.GInfo.Graphics, this.SubText, lineFormat));
+				lineParts = new TextLineSplitter(font.Height, new Rectangle(new Point(0, 0), new Size(num, int.MaxValue)));
+				subTextInfo = lineParts.Split(this.SubText, this.fontCache.GetCharactersWidth(base.GInfo.Graphics, this.SubText, lineFormat));
 				// Height is the label height plus one font line per wrapped line, and the width
 				// takes the whole available width.
 				Size textSize = new Size(num, this.TextSize.Height + subTextInfo.Count * font.Height);
@@ -78,15 +78,15 @@ namespace hZPO
 				bool flag3 = subTextInfo.Count == 1;
 				if (flag3)
 				{
-					subTextInfo.Insert(0, default(bZXg));
+					subTextInfo.Insert(0, default(TextLineInfo));
 				}
 				this.SubTextInfo = subTextInfo;
 				this.calculatedSize = textSize;
 				return this.calculatedSize;
 			}
-			IList subTextInfo2 = new List<bZXg>
+			IList subTextInfo2 = new List<TextLineInfo>
 			{
-				new bZXg(0, this.SubText.Length, size.Width)
+				new TextLineInfo(0, this.SubText.Length, size.Width)
 			};
 			this.SubTextInfo = subTextInfo2;
 			// Side by side: label width plus value width plus 30 pixels of gap, e.g. 80 + 120 + 30

@@ -8,20 +8,20 @@ namespace hZPO
 	/// Splits a text into lines that fit the bounds' width, breaking after the last space of a line
 	/// where there is one; no more lines than the bounds' height holds.
 	/// </summary>
-	internal class DZXy
+	internal class TextLineSplitter
 	{
 		private readonly int lineHeight;
 		private readonly Rectangle bounds;
 
-		public DZXy(int lineHeight, Rectangle bounds)
+		public TextLineSplitter(int lineHeight, Rectangle bounds)
 		{
 			this.lineHeight = lineHeight;
 			this.bounds = bounds;
 		}
 
-		public IList cZXu(string text, int[] widths)
+		public IList Split(string text, int[] widths)
 		{
-			List<bZXg> lines = new List<bZXg>();
+			List<TextLineInfo> lines = new List<TextLineInfo>();
 			int maxLines = lineHeight > 0 ? bounds.Height / lineHeight : int.MaxValue;
 			int start = 0;
 			while (start < text.Length && lines.Count < maxLines)
@@ -38,7 +38,7 @@ namespace hZPO
 				width = 0;
 				for (int i = start; i < end; i++)
 					width += widths[i];
-				lines.Add(new bZXg(start, end - start, width));
+				lines.Add(new TextLineInfo(start, end - start, width));
 				start = end < text.Length && text[end] == '\n' ? end + 1 : end;
 			}
 			return lines;

@@ -3,25 +3,25 @@ namespace hZPO
 	/// <summary>
 	/// One wrapped line of a tooltip value: its start and length in the text and its drawn width.
 	/// </summary>
-	internal struct bZXg
+	internal struct TextLineInfo
 	{
 		private readonly int start;
 		private readonly int length;
 		private readonly int width;
 
-		public bZXg(int start, int length, int width)
+		public TextLineInfo(int start, int length, int width)
 		{
 			this.start = start;
 			this.length = length;
 			this.width = width;
 		}
 
-		public int lZXF()
+		public int Start()
 		{
 			return start;
 		}
 
-		public int rZXJ()
+		public int Length()
 		{
 			return length;
 		}
