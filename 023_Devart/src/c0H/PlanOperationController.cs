@@ -48,14 +48,14 @@ namespace c0H
 		}
 
 		/// <summary>
-		/// On mouse enter, posts an ffo for this model to the gfy service before normal handling,
+		/// On mouse enter, posts a PlanHoverEventArgs for this model to the PlanHoverService before normal handling,
 		/// so hover feedback fires before the base controller sees the command.
 		/// </summary>
 		public override bool Execute(Command command)
 		{
 			if (command is MouseEnterCommand)
 			{
-				base.ControllerService.GetService<gfy>().sfx(new ffo(base.Model));
+				base.ControllerService.GetService<PlanHoverService>().SetCurrent(new PlanHoverEventArgs(base.Model));
 			}
 			return base.Execute(command);
 		}
@@ -90,7 +90,7 @@ namespace c0H
 		protected override void RegisterCommandHandlers()
 		{
 			base.RegisterCommandHandlers();
-			base.CommandHandlers.Add(new dfw(this, base.ControllerService));
+			base.CommandHandlers.Add(new PlanMouseLeaveCommandHandler(this, base.ControllerService));
 		}
 
 		/// <summary>

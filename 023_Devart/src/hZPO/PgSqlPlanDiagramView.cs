@@ -30,9 +30,9 @@ namespace hZPO
 			Diagram.Options.PageOptions.OptionGroupId = "ProfilerPageSettings";
 			Diagram.ViewService.AddService(typeof(ApplicationProperties), new ApplicationProperties());
 			Diagram.ViewService.AddService(typeof(IPlanDiagramColorService), new PlanDiagramColorService());
-			var hover = new gfy();
+			var hover = new PlanHoverService();
 			hover.HoverChanged += OnHoverChanged;
-			Diagram.ControllerService.AddService(typeof(gfy), hover);
+			Diagram.ControllerService.AddService(typeof(PlanHoverService), hover);
 			ControllerFactoryRegistry registry = Diagram.ControllerService.Registry;
 			registry.Add(typeof(PlanRootModel), typeof(DBPlanFreeFormRootController));
 			registry.Add(typeof(PlanOperationModel), typeof(PlanOperationController));
@@ -128,7 +128,7 @@ namespace hZPO
 				SetCaptions(child);
 		}
 
-		private void OnHoverChanged(object sender, ffo e)
+		private void OnHoverChanged(object sender, PlanHoverEventArgs e)
 		{
 			if (e.Model is PlanOperationModel model)
 				PlanHintToolTipBuilder.Fill(model.BaseModel, Hint);

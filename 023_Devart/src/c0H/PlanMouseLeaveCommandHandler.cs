@@ -7,9 +7,9 @@ namespace c0H
 	/// Mouse-leave handler of a plan step: tells the hover service that the mouse has left the
 	/// step, the counterpart of the step controller's mouse-enter.
 	/// </summary>
-	internal class dfw : ControllerCommandHandler
+	internal class PlanMouseLeaveCommandHandler : ControllerCommandHandler
 	{
-		public dfw(Controller controller, ControllerService controllerService) : base(controller, controllerService)
+		public PlanMouseLeaveCommandHandler(Controller controller, ControllerService controllerService) : base(controller, controllerService)
 		{
 		}
 
@@ -19,9 +19,9 @@ namespace c0H
 		{
 			if (!(command is MouseLeaveCommand))
 				return false;
-			gfy hover = ControllerService.GetService<gfy>();
+			PlanHoverService hover = ControllerService.GetService<PlanHoverService>();
 			if (hover != null && hover.Current == Controller.Model)
-				hover.sfx(new ffo(null));
+				hover.SetCurrent(new PlanHoverEventArgs(null));
 			return true;
 		}
 	}

@@ -7,13 +7,13 @@ namespace c0H
 	/// Hover service of the plan diagram: keeps the step the mouse is over and tells its listeners
 	/// (the step's hint) when it changes.
 	/// </summary>
-	internal class gfy
+	internal class PlanHoverService
 	{
 		public IModel Current { get; private set; }
 
-		public event EventHandler<ffo> HoverChanged;
+		public event EventHandler<PlanHoverEventArgs> HoverChanged;
 
-		public void sfx(ffo e)
+		public void SetCurrent(PlanHoverEventArgs e)
 		{
 			Current = e.Model;
 			HoverChanged?.Invoke(this, e);

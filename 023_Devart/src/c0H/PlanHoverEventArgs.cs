@@ -4,9 +4,9 @@ using Devart.Diagram;
 namespace c0H
 {
 	/// <summary>The model the mouse is over in the plan diagram; null once it has left.</summary>
-	internal class ffo : EventArgs
+	internal class PlanHoverEventArgs : EventArgs
 	{
-		public ffo(IModel model)
+		public PlanHoverEventArgs(IModel model)
 		{
 			Model = model;
 		}
