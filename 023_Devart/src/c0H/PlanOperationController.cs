@@ -166,7 +166,7 @@ namespace c0H
 		private void UpdateCostComment()
 		{
 			CommentModel comment = this.OperationModel.GetComment(CommentType.OperatorType);
-			comment.Color = p3B.P3d(this.OperationModel.BaseModel.PercentCost);
+			comment.Color = PlanCostColors.CostLabelColor(this.OperationModel.BaseModel.PercentCost);
 			comment.ForeColor = this.ColorScheme.GetTextColor();
 			((Model)comment).Location = new PointD((base.Model.Size.Width - ((Model)comment).Size.Width) / 2.0, ((Model)comment).Location.Y);
 			comment.Text = string.Format("{0} .. {1}", this.OperationModel.BaseModel.GetStartupCost(), this.OperationModel.BaseModel.GetTotalCost());
