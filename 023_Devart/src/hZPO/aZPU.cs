@@ -167,11 +167,10 @@ namespace hZPO
     {
         public ProfilerDiagramBase(string l, IServiceProvider p) : base(l, p)
         {
-            WatermarkLabel tz3o = new WatermarkLabel(this);
-            tz3o.Name = "watermark";
-            tz3o.SetActive(true);
-            tz3o.BackColor = Color.Transparent;
-            this.watermark = tz3o;
+            this.watermark = new WatermarkLabel(this);
+            this.watermark.Name = "watermark";
+            this.watermark.SetActive(true);
+            this.watermark.BackColor = Color.Transparent;
             this.watermark.HyperlinkClick += this.OnWatermarkHyperlinkClick;
             base.ViewService.DrawService.DiagramControl.SetScrollBars(new HScrollBar(), new VScrollBar());
             base.ViewService.RemoveService(typeof(IInlineEditorFactory));
