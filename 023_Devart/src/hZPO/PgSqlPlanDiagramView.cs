@@ -26,7 +26,7 @@ namespace hZPO
 		{
 			Profiler = profiler;
 			Diagram = new Diagram("PlanDiagram", null);
-			// The diagram is printed on the page the profiler's Page and Print option pages set (aZPU).
+			// The diagram is printed on the page the profiler's Page and Print option pages set (ProfilerOptionsAndDiagram.cs).
 			Diagram.Options.PageOptions.OptionGroupId = "ProfilerPageSettings";
 			Diagram.ViewService.AddService(typeof(ApplicationProperties), new ApplicationProperties());
 			Diagram.ViewService.AddService(typeof(IPlanDiagramColorService), new PlanDiagramColorService());
