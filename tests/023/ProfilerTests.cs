@@ -541,7 +541,7 @@ namespace Tests.Part023
 			{
 				close.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<PlanReaderAlertDialog>().ToList().ForEach(d => { alerts++; d.Close(); });
 				close.Start();
-				root = MZAA.QZAh(string.Join("\n",
+				root = TextPlanParser.ParsePlan(string.Join("\n",
 					"HashAggregate  (cost=20.81..22.66 rows=185 width=40) (actual time=15.918..22.383 rows=10 loops=1)",
 					"  Group Key: a.name",
 					"  Batches: 5  Memory Usage: 4145kB  Disk Usage: 1024kB"));
