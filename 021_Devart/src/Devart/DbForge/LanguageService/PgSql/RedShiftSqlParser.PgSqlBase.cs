@@ -3,7 +3,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 // Rules of the shared PgSqlBase grammar that RedShiftSqlParser calls and no piece of it holds: the sibling parsers' copies.
 public partial class RedShiftSqlParser
 {
-	// from PgSqlParser.3
+	// from PgSqlParser.CodeBlockToBeginStatement
         /// <summary>
         /// Skips every token up to the next StatementDelimiter without building any node. The
         /// delimiter itself is left in the input for the caller to match.
@@ -33,7 +33,7 @@ public partial class RedShiftSqlParser
             }
         }
 
-	// from PgSqlParser.26
+	// from PgSqlParser.CommonArgumentsToArrayElementAccess
 	/// <summary>
 	/// Parses one array subscript: "[expr]", "[expr:expr]", "[expr:]", "[:expr]" or "[:]". Only
 	/// token 116 can start it; anything else is reported as a syntax error and the method returns
@@ -248,7 +248,7 @@ public partial class RedShiftSqlParser
 		}
 	}
 
-	// from PgSqlParser.46
+	// from PgSqlParser.BuiltinFunctionCallToExtractFunction
 		/// <summary>
 		/// This rule parses the fixed sequence 616, 1070, 75, then an expression, then 76. Like the
 		/// other call rules, it stops expansion of * in the enclosing select list.
@@ -301,7 +301,7 @@ public partial class RedShiftSqlParser
 			return;
 		}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// Parses one transaction mode, then further modes for as long as each is introduced by
 		/// token 79; a list is never empty.
@@ -374,7 +374,7 @@ public partial class RedShiftSqlParser
 			}
 		}
 
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// Picks one sequence option by its first token. Token 1781 needs a second token because it starts
 /// more than one option.
@@ -576,7 +576,7 @@ public void sequenceDefinition()
         return ;
     }
 
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// Parses a temporary marker or token 2344 (both optional), then the required 2129, an optional
 /// ifNotExists, the name, and zero or more sequence options. With no options at all, the statement
@@ -720,7 +720,7 @@ public void createSequenceStatement()
         return ;
     }
 
-	// from PgSqlParser.46
+	// from PgSqlParser.BuiltinFunctionCallToExtractFunction
 		public void builtinFunctionCall()
 		{
 			// The scope flag and the token retyping are side effects. They must only happen on the
@@ -1119,7 +1119,7 @@ public void createSequenceStatement()
 			return;
 		}
 
-	// from PgSqlParser.46
+	// from PgSqlParser.BuiltinFunctionCallToExtractFunction
 		/// <summary>
 		/// Token 685 is a complete call on its own with no argument list. The other date/time names
 		/// take at most one argument, and only when a 75 follows.
@@ -1221,7 +1221,7 @@ public void createSequenceStatement()
 			return;
 		}
 
-	// from PgSqlParser.26
+	// from PgSqlParser.CommonArgumentsToArrayElementAccess
 	/// <summary>
 	/// Parses a call's argument list: "(", optional quantifier token 146 or 827, optional
 	/// expression list, optional ORDER BY (1843), ")", then an optional OVER clause (1851). Every
@@ -1390,7 +1390,7 @@ public void createSequenceStatement()
 		}
 	}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// Parses 621 and 1833, the comment target, 1591, then a string constant, strictly in that
 		/// order; a failure at any step stops the statement there and the node is still closed.
@@ -1453,7 +1453,7 @@ public void createSequenceStatement()
 			}
 		}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// The cursor context is opened before 602 is matched, so TE(1) looks ahead one token to
 		/// anchor it at the statement's first token; the context is not closed in this method.
@@ -1503,7 +1503,7 @@ public void createSequenceStatement()
 			}
 		}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// The clause support check runs before the node is created, so a dialect without procedure
 		/// support is reported for this statement before any of it is matched.
@@ -1561,7 +1561,7 @@ public void createSequenceStatement()
 			}
 		}
 
-	// from PgSqlParser.3
+	// from PgSqlParser.CodeBlockToBeginStatement
         /// <summary>
         /// Parses BEGIN followed by optional transaction modes inside its own statement node.
         /// </summary>
@@ -1626,7 +1626,7 @@ public void createSequenceStatement()
 			}
 		}
 
-	// from PlPgSqlParser.36
+	// from PlPgSqlParser.IntervalTypeToRangeTypes
 		/// <summary>
 		/// Single-token rule for pseudo types: matches one of the listed tokens and returns its
 		/// text.
@@ -1673,7 +1673,7 @@ public void createSequenceStatement()
 	        return text;
 		}
 
-	// from PlPgSqlParser.36
+	// from PlPgSqlParser.IntervalTypeToRangeTypes
 		/// <summary>
 		/// Single-token rule for range types; the last test covers two adjacent token numbers
 		/// inclusively.
@@ -1721,7 +1721,7 @@ public void createSequenceStatement()
 	        }
 	        return text;
 		}
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// Chooses among three forms by the first token: 1601 followed by 1667 and an isolation
 		/// level, 2032 followed by one of a pair, or an optional 1799 before 778.
@@ -1848,7 +1848,7 @@ public void createSequenceStatement()
 			}
 		}
 
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// The line break and indent open before the try. The indent closes only after the type is parsed,
 /// and only outside backtracking. On an early failed return the indent is not closed here.
@@ -1892,7 +1892,7 @@ public void sequenceTypeClause()
         return ;
     }
 
-	// from PgSqlParser.19
+	// from PgSqlParser.SequenceMaxValueToRealValue
     public void sequenceStart() 
     {
     		NL( "Sequence_Start_LineBreak", FormatActionPriority.High );
@@ -1971,7 +1971,7 @@ public void sequenceTypeClause()
         return ;
     }
 
-	// from PgSqlParser.19
+	// from PgSqlParser.SequenceMaxValueToRealValue
     public void sequenceOwner() 
     {
     		NL( "Sequence_Owned_LineBreak", FormatActionPriority.High );
@@ -2073,7 +2073,7 @@ public void sequenceTypeClause()
         return ;
     }
 
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// Two forms are accepted: 1732 followed by an integer, or 1781 followed by 1732 with no value.
 /// Only one token of lookahead is needed here, because the caller has already checked the pair.
@@ -2154,7 +2154,7 @@ public void sequenceMinValue()
         return ;
     }
 
-	// from PgSqlParser.19
+	// from PgSqlParser.SequenceMaxValueToRealValue
     public void sequenceMaxValue() 
     {
     		// The line break is requested before BeginIndent, so the option keyword starts on a
@@ -2266,7 +2266,7 @@ public void sequenceMinValue()
         return ;
     }
 
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// The structure is 1266, an optional 465, then a required integer. The indent opened here closes
 /// only on success and only outside backtracking.
@@ -2333,7 +2333,7 @@ public void sequenceIncrement()
         return ;
     }
 
-	// from PgSqlParser.19
+	// from PgSqlParser.SequenceMaxValueToRealValue
     public void sequenceCycle() 
     {
     		NL( "Sequence_Cycle_LineBreak", FormatActionPriority.High );
@@ -2401,7 +2401,7 @@ public void sequenceIncrement()
         return ;
     }
 
-	// from PgSqlParser.19
+	// from PgSqlParser.SequenceMaxValueToRealValue
     public void sequenceCache() 
     {
     		NL( "Sequence_Cache_LineBreak", FormatActionPriority.High );
@@ -2441,7 +2441,7 @@ public void sequenceIncrement()
         return ;
     }
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		public void beginTransaction()
 		{
 			try
@@ -2634,7 +2634,7 @@ public void sequenceIncrement()
         return ;
     }
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// The routine code context is opened before the name is parsed so completion can offer
 		/// routine names at the name position, and it is closed only after a successful parse.
@@ -2682,7 +2682,7 @@ public void sequenceIncrement()
 			}
 		}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		public void callArguments()
 		{
 			// Arguments are parsed inside an arguments code context that starts at the previously
@@ -2764,7 +2764,7 @@ public void sequenceIncrement()
 				return success;
 			}
 
-	// from PgSqlParser.53
+	// from PgSqlParser.SynPredicates
 	public bool synpred1808() { return EvaluateSynpred("synpred1808", synpred1808_fragment); }
 
 	// from PgSqlParserServices
@@ -2851,7 +2851,7 @@ public void sequenceIncrement()
 			}
 			Match(input,117,FOLLOW_117_in_synpred180820509, PHRASE_FOLLOW_117_in_synpred180820509); if (failed) return ;
 		}
-	// from PgSqlParser.18
+	// from PgSqlParser.RuleEventToSequenceMinValue
 /// <summary>
 /// Data-type mode is switched off in finally, so it is always paired with the start, even on a
 /// mismatch or early return.
@@ -2899,7 +2899,7 @@ public void sequenceType()
         return ;
     }
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// Accepts a single identifier as the cursor name; no qualified name is accepted by this
 		/// rule.
@@ -2934,7 +2934,7 @@ public void sequenceType()
 			}
 		}
 
-	// from PgSqlParser.4
+	// from PgSqlParser.BeginTransactionToCommentStatement
 		/// <summary>
 		/// Chooses an isolation level by its first token: 2134 alone, 2077 then 2032, or 2032 then
 		/// 625 or 2331.
@@ -3029,7 +3029,7 @@ public void sequenceType()
 			}
 		}
 
-	// from PgSqlParser.53
+	// from PgSqlParser.SynPredicates
 	/// <summary>
 	/// Runs one fragment speculatively and reports whether it matched. Input position, backtracking
 	/// depth and the failed flag are all restored before returning, so a predicate never consumes
