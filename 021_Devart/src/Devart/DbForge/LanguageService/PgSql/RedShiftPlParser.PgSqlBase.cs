@@ -3,7 +3,7 @@ using Devart.DbForge.LanguageService.PgSql; using Devart.DbForge.LanguageService
 // Rules of the shared PgSqlBase grammar that RedShiftPlParser calls and no piece of it holds: the sibling parsers' copies.
 public partial class RedShiftPlParser
 {
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void dropOption()
 	{
 		try
@@ -45,7 +45,7 @@ public partial class RedShiftPlParser
 		}
 	}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public IScope dmlStatement()
 	{
 		IScope result = null;
@@ -166,7 +166,7 @@ public partial class RedShiftPlParser
 		return result;
 	}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void routineParameters()
 	{
 		// The flag stays true unless a parameter list was actually parsed outside backtracking.
@@ -254,7 +254,7 @@ public partial class RedShiftPlParser
 		}
 	}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	/// <summary>
 	/// This differs from dropSchemaObject only in taking a list of objects through schemaObjects.
 	/// </summary>
@@ -335,7 +335,7 @@ public partial class RedShiftPlParser
 		}
 	}
 
-	// from PlPgSqlParser.23
+	// from PlPgSqlParser.OrderByItemsToLimitClause
 		public void limitClause()
 		{
 			// Runs before the try block. It therefore fires even when the lookahead matches none
@@ -592,7 +592,7 @@ public partial class RedShiftPlParser
 			return ;
 		}
 
-	// from PlPgSqlParser.23
+	// from PlPgSqlParser.OrderByItemsToLimitClause
 		public void sortOrder()
 		{
 			try
@@ -683,7 +683,7 @@ public partial class RedShiftPlParser
 			return ;
 		}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void dropTableObject()
 	{
 		try
@@ -783,7 +783,7 @@ public partial class RedShiftPlParser
 		}
 	}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void dropRoutinesBase()
 	{
 		try
@@ -885,7 +885,7 @@ public partial class RedShiftPlParser
 		}
 	}
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void commentStatement()
 {   
     CreateNode(2, false, VisibilityState.Visible, Array.Empty<int>());
@@ -939,7 +939,7 @@ public void commentStatement()
     return ;
 }
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void closeStatement()
 {   
     // The node is opened before the position is recorded and before anything is matched, so a
@@ -980,7 +980,7 @@ public void closeStatement()
     return ;
 }
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void callStatement()
 {   
     // Clause support is checked before the node is created, so the check runs even if the
@@ -1035,7 +1035,7 @@ public void callStatement()
     return ;
 }
 
-	// from PlPgSqlParser.23
+	// from PlPgSqlParser.OrderByItemsToLimitClause
 		public void nullsPosition()
 		{
 			if (backtracking == 0)
@@ -1081,7 +1081,7 @@ public void callStatement()
 			}
 		}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void forBlock() // throws pass
 		{
 			try
@@ -1129,7 +1129,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.29
+	// from PlPgSqlParser.LimitExpressionPgSqlBaseToLockOptions
 	/// <summary>
 	/// Matches the single token 1834. It is kept as a separate rule so that its follow set can be
 	/// pushed and published for completion independently.
@@ -1167,7 +1167,7 @@ public void callStatement()
 		return ;
 	}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void exitStatement() // throws pass
 		{
 			CreateNode(2);
@@ -1234,7 +1234,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void dropProcedure()
 	{
 		// Clause support is checked before the keyword is matched, so it is checked even when the
@@ -1287,7 +1287,7 @@ public void callStatement()
 		}
 	}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void continueStatement() // throws pass
 		{
 			try
@@ -1350,7 +1350,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void caseBody() // throws pass
 		{
 			try
@@ -1638,7 +1638,7 @@ public void callStatement()
 			return ;
 		}
 
-	// from PlPgSqlParser.23
+	// from PlPgSqlParser.OrderByItemsToLimitClause
 		public void customSortOperator()
 		{
 			try
@@ -1903,7 +1903,7 @@ public void callStatement()
 			return ;
 		}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.ParameterTypeToLimitExpression
 	public void limitExpression() {
 		try
 		{
@@ -2019,7 +2019,7 @@ public void callStatement()
 			return ;
 		}
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	/// <summary>
 	/// This is a schema-qualified name, optionally followed by a parameter list when the next token
 	/// opens one.
@@ -2079,7 +2079,7 @@ public void callStatement()
 		}
 	}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void simpleWhenBlock() // throws pass
 		{
 			// The node opened here is closed only on the successful, non-backtracking path below.
@@ -2135,7 +2135,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void searchedWhenBlock() // throws pass
 		{
 			// This mirrors simpleWhenBlock, except that it takes a single condition instead of an
@@ -2188,7 +2188,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void forLoopDefinition() // throws pass
 		{
 			// The expected-keyword entry is registered for the whole loop header. It is removed in
@@ -2285,7 +2285,7 @@ public void callStatement()
 			return;
 		}
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void cursorToClose()
 {   
     try 
@@ -2314,7 +2314,7 @@ public void cursorToClose()
     return ;
 }
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void callProcedureName()
 {   
     // The completion context is recorded before the name is parsed, so it covers the position
@@ -2352,7 +2352,7 @@ public void callProcedureName()
     return ;
 }
 
-	// from PlPgSqlParser.9
+	// from PlPgSqlParser.CallStatementToCommentStatement
 public void callArguments()
 {   
     // Opens a completion region ahead of the argument list, so positions inside the arguments fall
@@ -2389,7 +2389,7 @@ public void callArguments()
     return ;
 }
 
-	// from PlPgSqlParser.21
+	// from PlPgSqlParser.DropRoutinesBaseToDmlStatement
 	public void routineParameterList()
 	{
 		bool flag = base.StartFormatRoutineParamList();
@@ -2465,7 +2465,7 @@ public void callArguments()
 			}
 		}
 	}
-	// from PlPgSqlParser.2
+	// from PlPgSqlParser.CaseBodyToForLoopTarget
 		public void forLoopTarget() // throws pass
 		{
 			try
