@@ -72,9 +72,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 		protected void TrySetDataTypeToken()
 		{
 			SqlToken sqlToken = (SqlToken)((ITokenStream)tokenStream).LT(1);
-			if (syntaxSchema.IsDataType(((Token)sqlToken).Type, null))
+			if (syntaxSchema.IsDataType(sqlToken.Type, null))
 			{
-				int nextType = ((IIntStream)tokenStream).LA(2);
+				int nextType = tokenStream.LA(2);
 				if (nextType == 18 || nextType == 20)
 				{
 					ChangeTokenType(sqlToken, 52, 1);
@@ -153,8 +153,8 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected SqlToken MatchDynamicParameter()
 		{
-			SqlToken sqlToken = ((Parser)this).input.LT(1) as SqlToken;
-			if (syntaxSchema.IsIdentifier(((Token)sqlToken).Type, true, base.ScriptState.AnsiQuotes) || syntaxSchema.IsKeyword(((Token)sqlToken).Type))
+			SqlToken sqlToken = input.LT(1) as SqlToken;
+			if (syntaxSchema.IsIdentifier(sqlToken.Type, true, base.ScriptState.AnsiQuotes) || syntaxSchema.IsKeyword(sqlToken.Type))
 			{
 				NextToken();
 				ChangeTokenType(sqlToken, 28, 1);
@@ -169,22 +169,22 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected string MatchProgramLabel(bool required, params int[] expectedTokens)
 		{
-			SqlToken sqlToken = ((Parser)this).input.LT(1) as SqlToken;
-			if (!required && expectedTokens != null && Array.IndexOf(expectedTokens, ((Token)sqlToken).Type) >= 0)
+			SqlToken sqlToken = input.LT(1) as SqlToken;
+			if (!required && expectedTokens != null && Array.IndexOf(expectedTokens, sqlToken.Type) >= 0)
 			{
 				return null;
 			}
 			// Identifiers and keywords are consumed and retyped as a label.
-			if (syntaxSchema.IsIdentifier(((Token)sqlToken).Type, true, base.ScriptState.AnsiQuotes) || syntaxSchema.IsKeyword(((Token)sqlToken).Type))
+			if (syntaxSchema.IsIdentifier(sqlToken.Type, true, base.ScriptState.AnsiQuotes) || syntaxSchema.IsKeyword(sqlToken.Type))
 			{
 				NextToken();
 				ChangeTokenType(sqlToken, 23, 1);
 			}
-			else if (expectedTokens == null || Array.IndexOf(expectedTokens, ((Token)sqlToken).Type) < 0)
+			else if (expectedTokens == null || Array.IndexOf(expectedTokens, sqlToken.Type) < 0)
 			{
-				Match(((Parser)this).input, 16, null);
+				Match(input, 16, null);
 			}
-			return ((Token)sqlToken).Text;
+			return sqlToken.Text;
 		}
 
 		/// <summary>
@@ -195,10 +195,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected bool NeedToSkipValues()
 		{
-			bool skip = base.parseOptions.Request == ParseRequest.NoParameters && ((IIntStream)((Parser)this).input).LA(1) == 75 && (object)insertValuesFollowSet != null && !insertValuesFollowSet.Member(((IIntStream)((Parser)this).input).LA(2));
+			bool skip = base.parseOptions.Request == ParseRequest.NoParameters && input.LA(1) == 75 && (object)insertValuesFollowSet != null && !insertValuesFollowSet.Member(input.LA(2));
 			if (skip)
 			{
-				ConsumeUntil(((Parser)this).input, 26);
+				ConsumeUntil(input, 26);
 				base.failed = true;
 			}
 			return skip;
@@ -223,9 +223,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 		protected override void OnAfterParseInjection()
 		{
 			base.OnAfterParseInjection();
-			if (((IIntStream)((Parser)this).input).LA(1) != Token.EOF)
+			if (input.LA(1) != Token.EOF)
 			{
-				ConsumeUntil(((Parser)this).input, 46);
+				ConsumeUntil(input, 46);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected void ProcessSelectListItem(string aliasName)
 		{
-			if (base.NeedTextStore && ((IIntStream)((Parser)this).input).LA(-1) == 77 && ((IIntStream)((Parser)this).input).LA(-2) == 83)
+			if (base.NeedTextStore && input.LA(-1) == 77 && input.LA(-2) == 83)
 			{
 				string trackedText = GetTrackedText(false, false);
 				string[] parts = trackedText.Split('.');
@@ -258,9 +258,9 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected override void ProcessSyntaxError(RecognitionException re)
 		{
-			if (statementStartPosition.HasValue && statementStartPosition.Value == ((IIntStream)((Parser)this).input).Index && re is NoViableAltException)
+			if (statementStartPosition.HasValue && statementStartPosition.Value == input.Index && re is NoViableAltException)
 			{
-				ConsumeUntil(((Parser)this).input, 26);
+				ConsumeUntil(input, 26);
 			}
 			else
 			{
@@ -353,14 +353,14 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected override string GetEmptyLineAroundOption()
 		{
-			int result = ((IIntStream)((Parser)this).input).LA(1);
+			int result = input.LA(1);
 			int counter = 1;
 			int next = result;
 			// Stops at EOF or after the 10th lookahead. If nothing matched, the base option is
 			// used.
 			while (++counter <= 10 && next != Token.EOF)
 			{
-				next = ((IIntStream)((Parser)this).input).LA(counter);
+				next = input.LA(counter);
 				string option = null;
 				switch (result)
 				{
@@ -701,10 +701,10 @@ namespace Devart.DbForge.LanguageService.PgSql
 		/// </summary>
 		protected string AddEmptyLineAroundCodeBlock()
 		{
-			int tokenType = ((IIntStream)((Parser)this).input).LA(1);
+			int tokenType = input.LA(1);
 			if (tokenType == 91)
 			{
-				tokenType = ((IIntStream)((Parser)this).input).LA(4);
+				tokenType = input.LA(4);
 			}
 			string text = ((tokenType == 773 || tokenType == 277) ? "Code_PlPgSql_AddEmptyLinesAroundNestedBlock" : "Code_PlPgSql_Loop_AddEmptyLinesAround");
 			EL(text);
@@ -866,7 +866,7 @@ namespace Devart.DbForge.LanguageService.PgSql
 			{
 				return (false, false);
 			}
-			int tokenType = ((IIntStream)tokenStream).LA(1);
+			int tokenType = tokenStream.LA(1);
 			bool isSubquery = tokenType != 776 && tokenType != 2368;
 			bool singleLine = false;
 			if (isSubquery)
