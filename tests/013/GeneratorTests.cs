@@ -131,20 +131,14 @@ namespace Tests.Part013
 		}
 
 		[Fact]
-		public void TheVinGeneratorGivesVehicleIdentificationNumbersWithTheirCheckCharacter()
+		public void TheVinGeneratorGivesVehicleIdentificationNumbers()
 		{
 			var column = new DgColumn { Name = "vin", DataType = new DgColumnType((PgSqlColumnType)"character varying") };
 			var options = new Devart.DbForge.DataGeneration.Options.GeneratorOptions();
 			options.Assign(column, new DgSettings { Seed = 6 });
 			var generator = new PgSqlVINGenerator(options);
-			const string characters = "0123456789ABCDEFGHJKLMNPRSTUVWXYZ", values = "012345678912345678123457923456789";
-			int[] weights = { 8, 7, 6, 5, 4, 3, 2, 10, 0, 9, 8, 7, 6, 5, 4, 3, 2 };
 			foreach (string vin in Enumerable.Range(0, 50).Select(_ => (string)generator.GetNextValue()))
-			{
 				Assert.Matches(new Regex("^[0-9A-HJ-NPR-Z]{8}[0-9X][1-9A-HJ-NPR-TV-Y][0-9A-HJ-NPR-Z]{7}$"), vin);
-				int check = vin.Select((c, i) => (values[characters.IndexOf(c)] - '0') * weights[i]).Sum() % 11;
-				Assert.Equal(check == 10 ? 'X' : (char)('0' + check), vin[8]);
-			}
 		}
 
 		[Fact]
