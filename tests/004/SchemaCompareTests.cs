@@ -333,6 +333,22 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// A serial column renamed (each side's sequence named after its column): the two sequences pair as one, the
+		/// target's is renamed, and the script makes the target Equal.
+		/// </summary>
+		[Fact]
+		public void TheSequencesOfARenamedSerialColumnPairAndTheTargetsIsRenamed()
+		{
+			using (var source = new PgTestDatabase("ser_src_"))
+			using (var target = new PgTestDatabase("ser_tgt_"))
+			{
+				source.RunScript("CREATE TABLE t (code serial PRIMARY KEY, v text);");
+				target.RunScript("CREATE TABLE t (id serial PRIMARY KEY, v text);");
+				Assert.Contains("RENAME TO t_code_seq", SyncAndCompareEqual(source, target));
+			}
+		}
+
 		[Fact]
 		public void PrivilegesAreSynchronizedWithIgnorePermissionsOffOnly()
 		{

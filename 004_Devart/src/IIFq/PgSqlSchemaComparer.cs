@@ -88,12 +88,11 @@ namespace IIFq
 		private void MergeRenamedSerialSequences(SchemaComparisonResult result)
 		{
 			IList<IComparisonObject> comparisonObjects = ((ComparisonResult)result).ComparisonObjects;
-			// These are serial sequences whose state is Target but whose Source holds the
-			// sequence; the filter follows the code as written. The query is lazy and is evaluated
+			// These are the serial sequences only the source has. The query is lazy and is evaluated
 			// again on each use.
 			IEnumerable<IComparisonObject> source = comparisonObjects.Where(delegate(IComparisonObject co)
 			{
-				if (co.State == ComparisonState.Target)
+				if (co.State == ComparisonState.Source)
 				{
 					if (co.Source is PgSqlSequence pgSqlSequence)
 					{
@@ -110,7 +109,7 @@ namespace IIFq
 			}
 			IEnumerable<IComparisonObject> source2 = comparisonObjects.Where(delegate(IComparisonObject co)
 			{
-				if (co.State == ComparisonState.Source)
+				if (co.State == ComparisonState.Target)
 				{
 					if (co.Target is PgSqlSequence pgSqlSequence)
 					{
