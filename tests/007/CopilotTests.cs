@@ -88,6 +88,17 @@ namespace Tests.Part007
 			}
 		}
 
+		/// <summary>An answer that arrives in a context made without a user, which the context allows, still takes its text.</summary>
+		[Fact]
+		public async Task AnAnswerInAContextWithoutAUserTakesItsText()
+		{
+			var answer = new CopilotMessageModel("a", null, DateTime.Now, null);
+			var context = new CopilotContext(new IocContainer(), new CopilotSessionMetadataModel(), null);
+			await answer.LoadAsync(context, (progress, ct) => Task.FromResult<IMessageLoadResult>(new ChatCompletionResult("The answer", new ChatToolCallInfo[0],
+				new Devart.DbForge.Copilot.Client.TokenBalance { Total = 100, Used = 90 })), System.Threading.CancellationToken.None);
+			Assert.Equal("The answer", answer.Message);
+		}
+
 		[Fact]
 		public async Task TheSummaryKeepsTheLatestMetadataMessageAndTheLastMessagesUpToTen()
 		{

@@ -225,7 +225,7 @@ namespace Devart.DbForge.Copilot.Data
 			if (result is ChatCompletionResult chatCompletion)
 			{
 				// The balance is updated first so the quota check below reads the new value.
-				context.User.InternalSetBalance(chatCompletion.Balance);
+				context.User?.InternalSetBalance(chatCompletion.Balance);
 
 				Message = result.Result;
 				// If the metadata is invalid and the model asked a metadata tool, the status asks
@@ -239,7 +239,7 @@ namespace Devart.DbForge.Copilot.Data
 					}
 				}
 
-				if (context.User.IsTokenQuotaNearLimit)
+				if (context.User?.IsTokenQuotaNearLimit == true)
 				{
 					// Shows the used share. For example, 15 percent remaining is shown as 85.
 					Data = new HistoryMessageData(TokenQuotaNearLimit, string.Format(CopilotSR.TokenQuotaNearLimit, 100 - context.User.TokensRemainingPercent));
