@@ -149,5 +149,36 @@ namespace Tests.Part013
 			var stamp = new Devart.DbForge.DataGeneration.PostgreSql.Options.PgTimestampTZGeneratorOptions();
 			Assert.Equal((-14, 14), (stamp.MinTimeZone, stamp.MaxTimeZone));
 		}
+
+		/// <summary>
+		/// A composite row (a, (b, (c, d), e), f): its placeholders go to the simple items in the row's order, the nearest
+		/// parent of a nested composite resuming first.
+		/// </summary>
+		[Fact]
+		public void CompositePlaceholdersFollowTheItemsOfNestedCompositesInTheRowsOrder()
+		{
+			var part = typeof(PgSqlDgColumnTypeHelper).Assembly;
+			Type composite = part.GetType("Devart.DbForge.DataGeneration.PostgreSql.Internal.CompositeGeneratorNode", true);
+			Type item = part.GetType("Devart.DbForge.DataGeneration.PostgreSql.Internal.ColumnGeneratorNode", true);
+			object Item(string name) => Activator.CreateInstance(item, new DgColumn { Name = name }, false);
+			object Node(params object[] children)
+			{
+				object node = Activator.CreateInstance(composite, "row");
+				foreach (object child in children)
+					((System.Collections.IList)composite.GetProperty("Children").GetValue(node)).Add(child);
+				return node;
+			}
+			object row = Node(Item("a"), Node(Item("b"), Node(Item("c"), Item("d")), Item("e")), Item("f"));
+			var substitute = (Devart.DbForge.DataGeneration.Extentions.Xeger.IRegexPlaceholderSubstitute)Activator.CreateInstance(
+				part.GetType("Devart.DbForge.DataGeneration.PostgreSql.Options.CompositeDataGeneratorOptions+PgSqlRegexPlaceholderSubstitute", true), row);
+			var column = new Devart.DbForge.DataGeneration.Extentions.RegularExp.ExternalSourceReaders.ColumnInformation();
+			var names = Enumerable.Range(0, 6).Select(_ =>
+			{
+				substitute.Substitute(new Devart.DbForge.DataGeneration.Extentions.RegularExp.ExternalSourceReaders.ExternalDataSourceMgr(),
+					new[] { new Devart.DbForge.DataGeneration.Extentions.Xeger.Transition() }, column);
+				return column.Column.Name;
+			}).ToList();
+			Assert.Equal(new[] { "a", "b", "c", "d", "e", "f" }, names);
+		}
 	}
 }

@@ -131,11 +131,11 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
 
             /// <summary>
             /// Flattens nested composites and yields only simple items. Parent enumerators wait in
-            /// the queue while nested items are read.
+            /// the stack while nested items are read, and the nearest one resumes first.
             /// </summary>
             private class SimpleItemsEnumerator : IEnumerator<CompositeTypeSimpleItem>
             {
-                private Queue<IEnumerator<CompositeTypeItem>> enumerators = new Queue<IEnumerator<CompositeTypeItem>>();
+                private Stack<IEnumerator<CompositeTypeItem>> enumerators = new Stack<IEnumerator<CompositeTypeItem>>();
                 IEnumerator<CompositeTypeItem> enumerator;
 
                 public SimpleItemsEnumerator(IEnumerator<CompositeTypeItem> enumerator)
@@ -156,14 +156,14 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
                 }
 
                 /// <summary>
-                /// Disposes the current enumerator and every one still waiting in the queue.
+                /// Disposes the current enumerator and every one still waiting in the stack.
                 /// </summary>
                 public void Dispose()
                 {
                     enumerator.Dispose();
                     while (enumerators.Count > 0)
                     {
-                        enumerator = enumerators.Dequeue();
+                        enumerator = enumerators.Pop();
                         enumerator.Dispose();
                     }
                 }
@@ -176,20 +176,20 @@ namespace Devart.DbForge.DataGeneration.PostgreSql.Options
                             return true;
 
                         CompositeType compositeType = (CompositeType)enumerator.Current;
-                        enumerators.Enqueue(enumerator);
+                        enumerators.Push(enumerator);
                         enumerator = compositeType.Children.GetEnumerator();
                         // Descends into the nested composite. An empty one fails at once and
-                        // reading carries on from the queue.
+                        // reading carries on from the stack.
                         return MoveNext();
                     }
 
-                    // False only when the current enumerator is exhausted and the queue is empty.
+                    // False only when the current enumerator is exhausted and the stack is empty.
                     // The last enumerator is then released by Dispose.
                     if (enumerators.Count == 0)
                         return false;
 
                     enumerator.Dispose();
-                    enumerator = enumerators.Dequeue();
+                    enumerator = enumerators.Pop();
 
                     return MoveNext();
                 }
