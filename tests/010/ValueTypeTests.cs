@@ -70,5 +70,15 @@ namespace Tests.Part010
 			Assert.Equal(new PgSqlInterval(1, 0, 0L).GetHashCode(), new PgSqlInterval(0, 30, 0L).GetHashCode());
 			Assert.Equal(System.TimeSpan.FromDays(180), (System.TimeSpan)new PgSqlInterval(6, 0, 0L));
 		}
+
+		/// <summary>An index past its dimension, or more indices than the rank, is refused instead of reading another row's element.</summary>
+		[Fact]
+		public void ArrayIndicesOutsideTheDimensionsAreRefused()
+		{
+			var array = new PgSqlArray(new object[] { 1, 2, 3, 4, 5, 6 }, PgSqlType.Int, 2, 2, 3);
+			Assert.Equal(6, array.GetValue(2, 3));
+			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 4));
+			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 1, 1));
+		}
 	}
 }

@@ -76,12 +76,12 @@ namespace Devart.Data.PostgreSql
         throw new InvalidOperationException("Data is Null. This method or property cannot be called on Null values.");
 
       if (indices.Length > this.Rank)
-        new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
+        throw new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
 
       for (int i = 0; i < indices.Length; i++)
       {
         if (indices[i] > this.dimensions[i] || indices[i] < 1)
-          new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
+          throw new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
       }
       
       if (indices.Length == this.Rank)
@@ -115,7 +115,7 @@ namespace Devart.Data.PostgreSql
     public int GetLength(int dimension)
     {
       if (dimension < 1 || dimension > this.rank)
-        new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
+        throw new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
 
       return this.dimensions[dimension - 1];
     }
@@ -123,7 +123,7 @@ namespace Devart.Data.PostgreSql
     public int GetLowerBound(int dimension)
     {
       if (dimension < 1 || dimension > this.rank)
-        new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
+        throw new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
 
       return this.lowerBounds[dimension - 1];
     }
@@ -131,7 +131,7 @@ namespace Devart.Data.PostgreSql
     public int GetUpperBound(int dimension)
     {
       if (dimension < 1 || dimension > this.rank)
-        new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
+        throw new ArgumentOutOfRangeException("Index was outside the bounds of the array.");
 
       return this.dimensions[dimension - 1];
     }
