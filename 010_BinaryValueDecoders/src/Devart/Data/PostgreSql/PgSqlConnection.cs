@@ -176,8 +176,8 @@ namespace Devart.Data.PostgreSql
 
     /// <summary>
     /// Brings the server state in line with _autoCommit. Turning it on commits an open transaction,
-    /// and turning it off opens one. The caller sets _autoCommit only after this returns, so the
-    /// branch follows the old value.
+    /// and turning it off opens one. The caller sets _autoCommit before this runs, so the branch
+    /// follows the new value.
     /// </summary>
     private void AutoCommitInit()
     {
@@ -187,7 +187,7 @@ namespace Devart.Data.PostgreSql
         if (_autoCommit)
         {
           if (_transaction != null)
-            Commit();
+            _transaction.Commit();
         }
         else
         {
@@ -827,11 +827,11 @@ namespace Devart.Data.PostgreSql
     {
       if (_autoCommit != value)
       {
+        _autoCommit = value;
         if (State == ConnectionState.Open)
         {
           AutoCommitInit();
         }
-        _autoCommit = value;
       }
     }
 
