@@ -269,6 +269,15 @@ namespace Tests.Part017
 		}
 
 		[Fact]
+		public void TheDomainsQueryGivenDomainsReadsThoseDomains()
+		{
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17d", "CREATE DOMAIN s17d.posint AS int CHECK (VALUE > 0)", "CREATE DOMAIN s17d.label AS text");
+			IDbObject domain = FreshSchema("s17d").GetCollection("Domain").Cast<IDbObject>().Single(d => d.Name == "posint");
+			string query = MetadataSql.GetDomainsQuery(db.Connection.ServerInformation, null, new object[] { domain });
+			Assert.Equal("s17d.posint", PgTestDatabase.Execute(db.DatabaseName, $"SELECT string_agg(schema_name || '.' || type_name, ',') FROM ({query}) d"));
+		}
+
+		[Fact]
 		public void AFunctionsDdlAndGrantsRunWhenWrittenUnderTurkishCulture()
 		{
 			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17t", "CREATE FUNCTION s17t.twice(a integer) RETURNS integer LANGUAGE sql AS 'SELECT a * 2'",

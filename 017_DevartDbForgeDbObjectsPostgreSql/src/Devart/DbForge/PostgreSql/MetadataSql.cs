@@ -1352,8 +1352,8 @@ FROM (SELECT oid, typname, typrelid, typnamespace, typbasetype, typnotnull FROM 
   JOIN nwsc ON nwsc.schema_name = n.nspname AND nwsc.table_name = t.typname
 #endif#
 
-WHERE
 #if(IsSingleSchemaCriteria)#
+WHERE
   n.nspname = '{0}'
 #endif#
 ORDER BY
@@ -1363,7 +1363,7 @@ ORDER BY
 			var criteriaType = GetCriteriaType(criteria, schemaName);
 			query = ServiceManager.Container.Resolve<IStringTemplate>().Format(query, criteriaType.GetStringTemplateArgs());
 
-			return string.Format(query, DoubleQuotedSchemaName(criteriaType, null, schemaName, serverInformation));
+			return string.Format(query, DoubleQuotedSchemaName(criteriaType, criteria, schemaName, serverInformation));
 		}
 
 		public static string GetDomainConstraintsQuery(IServerInformation serverInformation, params object[] criteria)
