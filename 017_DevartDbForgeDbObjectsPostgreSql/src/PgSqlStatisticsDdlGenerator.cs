@@ -77,13 +77,13 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 
     private string GenerateStatisticsGroupDrop(PgSqlStatistics statistics, Shell.IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter)
     {
-      // The statistics name is qualified by the owner object's schema-qualified name. The name
-      // part is bracket-validated before it is combined.
+      // The statistics name is qualified by the owner object's schema. The name part is
+      // bracket-validated before it is combined.
       return string.Format(
         CultureInfo.InvariantCulture,
         "DROP STATISTICS {0}",
         nameConverter.Build(
-          statistics.OwnerObject.GetNameWithSchema(options),
+          statistics.OwnerObject.SchemaName,
           nameConverter.Validate(statistics.Name, ValidateOptions.IncludeBrackets)));
     }
   }

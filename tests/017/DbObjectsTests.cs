@@ -278,6 +278,16 @@ namespace Tests.Part017
 		}
 
 		[Fact]
+		public void ATablesStatisticsAreDroppedByTheirSchemaQualifiedName()
+		{
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17s", "CREATE TABLE s17s.pairs (a int, b int)", "CREATE STATISTICS s17s.pairs_stats ON a, b FROM s17s.pairs");
+			PgSqlStatistics statistics = FreshSchema("s17s").GetCollection("Table").Cast<PgSqlTable>().Single().Statistics.Cast<PgSqlStatistics>().Single();
+			string script = statistics.GetActionScript(new ScriptAction(ScriptActionType.Drop, statistics), new OptionGroup(), statistics.ServerInformation);
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), script);
+			Assert.Equal(0L, PgTestDatabase.Execute(db.DatabaseName, "SELECT count(*) FROM pg_statistic_ext WHERE stxname = 'pairs_stats'"));
+		}
+
+		[Fact]
 		public void AFunctionsDdlAndGrantsRunWhenWrittenUnderTurkishCulture()
 		{
 			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17t", "CREATE FUNCTION s17t.twice(a integer) RETURNS integer LANGUAGE sql AS 'SELECT a * 2'",
