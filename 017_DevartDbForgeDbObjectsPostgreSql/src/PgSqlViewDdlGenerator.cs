@@ -79,13 +79,13 @@ public class PgSqlViewDdlGenerator
 	}
 
 	/// <summary>
-	/// When property 8 differs, only a COMMENT ON VIEW script is returned and the view body is not
-	/// regenerated.
+	/// When only property 8 (the comment) differs, only a COMMENT ON VIEW script is returned and the
+	/// view body is not regenerated.
 	/// </summary>
 	private string GetAlterText(PgSqlViewDifference diff, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter nameConverter, bool useCreateOrReplaceFragment = false)
 	{
 		string fullName = diff.Target.GetFullName(diff.Target.Name, options, serverInformation);
-		if (diff.ArePropertiesDifferent(8))
+		if (diff.IsChangedOnly(8))
 		{
 			return new PgSqlCommentHelper(nameConverter).GetCommentScript("VIEW", fullName, diff.Source.Comment);
 		}

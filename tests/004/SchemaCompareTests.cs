@@ -498,6 +498,20 @@ namespace Tests.Part004
 		}
 
 		[Fact]
+		public void AViewWhoseQueryAndCommentBothChangedGetsTheNewQueryAndComment()
+		{
+			using (var source = new PgTestDatabase("vc_src_"))
+			using (var target = new PgTestDatabase("vc_tgt_"))
+			{
+				source.RunScript("CREATE TABLE t (id int); CREATE VIEW v AS SELECT id FROM t WHERE id > 1; COMMENT ON VIEW v IS 'new';");
+				target.RunScript("CREATE TABLE t (id int); CREATE VIEW v AS SELECT id FROM t; COMMENT ON VIEW v IS 'old';");
+				string script = SyncAndCompareEqual(source, target);
+				Assert.Single(Regex.Matches(script, "COMMENT ON VIEW").Cast<Match>());
+				Assert.Equal("new", PgTestDatabase.Execute(target.Name, "SELECT obj_description('v'::regclass)"));
+			}
+		}
+
+		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{
 			var features = new Features();
