@@ -9,7 +9,7 @@ using Devart.Shell;
 namespace Devart.DbForge.DbObjects.PostgreSql
 {
 	/// <summary>
-	/// Builds create, drop and comment scripts for schemas; a schema has no alter script.
+	/// Builds create, drop, comment and rename scripts for schemas; a schema has no alter script.
 	/// </summary>
 	public class PgSqlSchemaDdlGenerator
 	{
@@ -29,6 +29,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					return GetDropSchemaStatement(action.ScriptView as PgSqlSchema, options, serverInformation, nameConverter);
 				case (int)DbObjectDeltaType.ChangeComment:
 					return GetScriptCommentOn(action.ScriptView, nameConverter);
+				case (int)DbObjectDeltaType.Rename:
+					return GetRenameSchemaStatement((PgSqlSchemaDifference)action.ScriptView, nameConverter);
 				default:
 					throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
 			}
@@ -44,6 +46,7 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					return PgSqlDbObjectSR.DropSchemas;
 				case (int)DbObjectDeltaType.Alter:
 				case (int)DbObjectDeltaType.ChangeComment:
+				case (int)DbObjectDeltaType.Rename:
 					return PgSqlDbObjectSR.AlterSchemas;
 				default:
 					throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
@@ -69,6 +72,11 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 					return string.Format(CultureInfo.CurrentCulture, PgSqlDbObjectSR.AlterSchema, (action.ScriptView as PgSqlSchemaDifference).Source.GetFullNameForComments(options));
 				case (int)DbObjectDeltaType.Drop:
 					return string.Format(CultureInfo.CurrentCulture, PgSqlDbObjectSR.DropSchema, ((PgSqlSchema)action.ScriptView).GetFullNameForComments(options));
+				case (int)DbObjectDeltaType.Rename:
+				{
+					var diff = (PgSqlSchemaDifference)action.ScriptView;
+					return string.Format(CultureInfo.CurrentCulture, DbObjectSR.RenameObject, DbForgeUtils.GetStringResourceByType(diff.Source.ObjectType, false).ToLower(), diff.Target.GetFullNameForComments(options), diff.Source.GetFullNameForComments(options));
+				}
 				default:
 					throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, "Invalid action type {0}", action.Type));
 			}
@@ -109,6 +117,13 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 				.Append(PgSqlDbObjectUtils.GetCascade(options)).Append(";");
 
 			return sql.ToString();
+		}
+
+		internal string GetRenameSchemaStatement(PgSqlSchemaDifference difference, ISchemaObjectNameConverter objectNameConverter)
+		{
+			// The target's schema takes the source's name.
+			return "ALTER SCHEMA " + objectNameConverter.Validate(difference.Target.Name, ValidateOptions.SkipComplexBasicIdentifier)
+				+ " RENAME TO " + objectNameConverter.Validate(difference.Source.Name, ValidateOptions.SkipComplexBasicIdentifier) + ";";
 		}
 
 		internal string GetCreateSchemaStatement(PgSqlSchema source, IOptionGroup options, IServerInformation serverInformation, ISchemaObjectNameConverter objectNameConverter)

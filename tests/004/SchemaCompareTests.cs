@@ -511,6 +511,34 @@ namespace Tests.Part004
 			}
 		}
 
+		/// <summary>
+		/// Under MappingIgnoreCase a source schema "Sales" pairs with the target's sales: the script renames it.
+		/// </summary>
+		[Fact]
+		public void ASchemaPairedByNameIgnoringCaseIsRenamedToTheSourcesName()
+		{
+			Assert.Equal(0, Program.Run(new[] { "/?" }, new Features(), new StringWriter()));
+			IIocContainer container = ServiceManager.GetContainer(Constants.PgSqlProviderId).Resolve<IComparisonService>().Container;
+			using (var source = new PgTestDatabase("sren_src_"))
+			using (var target = new PgTestDatabase("sren_tgt_"))
+			{
+				source.RunScript("CREATE SCHEMA \"Sales\";");
+				target.RunScript("CREATE SCHEMA sales;");
+				IDataConnectionSupport Connect(string database)
+					=> new PgSqlDataConnectionSupport(new DataConnectionModel(PgTestDatabase.ConnectionString(database), 0, new Dictionary<string, object>(), new Dictionary<string, string>()));
+				ISchemaComparison comparison = container.Resolve<ISchemaComparison>();
+				comparison.SourceProvider = new PgSqlDatabaseMetadataProvider(source.Name, Connect(source.Name));
+				comparison.TargetProvider = new PgSqlDatabaseMetadataProvider(target.Name, Connect(target.Name));
+				((DatabaseComparison)comparison).Options.SetValue("MappingIgnoreCase", true);
+				comparison.Compare();
+				Assert.Equal(ComparisonState.Different, comparison.ComparisonObjects.Single(o => o.Source?.Name == "Sales").State);
+				var synchronization = container.Resolve<ISchemaSynchronization>();
+				synchronization.Initialize(comparison);
+				target.RunScript(synchronization.GetScript());
+				Assert.Equal("Sales", PgTestDatabase.Execute(target.Name, "SELECT string_agg(nspname, ',') FROM pg_namespace WHERE lower(nspname) = 'sales'"));
+			}
+		}
+
 		[Fact]
 		public void TheReportIsWrittenInEachFormatWithOrWithoutSync()
 		{
