@@ -69,6 +69,19 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ParsesCommentOnAnOperatorAndOnAnOperatorClassInAProcedureBody()
+		{
+			ISqlParser parser = Parse(@"CREATE PROCEDURE comments() AS $$
+BEGIN
+  COMMENT ON OPERATOR + (integer, integer) IS 'adds';
+  COMMENT ON OPERATOR CLASS int4_ops USING btree IS 'ints';
+END;
+$$ LANGUAGE plpgsql;");
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+		}
+
+		[Fact]
 		public void ParsesAQuotedSchemaOwnerThreeDefaultPrivilegesAndAnyOverAColumnNamedVariable()
 		{
 			ISqlParser parser = Parse(@"CREATE SCHEMA s AUTHORIZATION ""bob"";

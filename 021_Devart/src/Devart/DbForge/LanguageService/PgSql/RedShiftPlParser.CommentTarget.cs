@@ -117,8 +117,8 @@ using RewriteRuleNodeStream = Antlr.Runtime.Tree.RewriteRuleNodeStream;
 			case 1838:
 			    {
 			    // Token 1838 begins two alternatives. If the second token is 600 or 940,
-			    // alternative 18 is chosen; if it is an identifier-like token, a custom operator
-			    // or one of the listed symbol tokens, alternative 19 is chosen.
+			    // alternative 19 is chosen; if it is an identifier-like token, a custom operator
+			    // or one of the listed symbol tokens, alternative 18 is chosen.
 			    int LA96_17 = input.LA(2);
 			    EmanateFollowTokens(1, suppressEmanateTokens ? null : CHECK_ARRAY_109, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
 
@@ -126,11 +126,11 @@ using RewriteRuleNodeStream = Antlr.Runtime.Tree.RewriteRuleNodeStream;
 			    // two sets are tried in this order and the first match wins.
 			    if ( (LA96_17==600||LA96_17==940) )
 			    {
-			        alt96 = 18;
+			        alt96 = 19;
 			    }
 			    else if ( (LA96_17==base.MetaIdentifier(2, CHECK_ARRAY_110)||LA96_17==PostgreCustomOperator||LA96_17==60||LA96_17==69||(LA96_17>=77 && LA96_17<=78)||LA96_17==80||LA96_17==85||LA96_17==89||(LA96_17>=94 && LA96_17<=95)||(LA96_17>=98 && LA96_17<=100)||LA96_17==118) )
 			    {
-			        alt96 = 19;
+			        alt96 = 18;
 			    }
 			    else 
 			    {
@@ -494,9 +494,9 @@ using RewriteRuleNodeStream = Antlr.Runtime.Tree.RewriteRuleNodeStream;
 			    case 18 : 
 			        {
 			        	Match(input,1838,FOLLOW_1838_in_commentTarget2770,PHRASE_FOLLOW_1838_in_commentTarget2770); if (failed) return ;
-			        	// This alternative was chosen because the second token is 600 or 940. Even
-			        	// so, the optional qualified prefix is tested here on the token after
-			        	// 1838.
+			        	// This alternative was chosen because the second token is an
+			        	// identifier-like token or an operator symbol. The optional qualified
+			        	// prefix is tested here on the token after 1838.
 			        	int alt100 = 2;
 			        	int LA100_0 = input.LA(1);
 			        	EmanateFollowTokens(-1, suppressEmanateTokens ? null : CHECK_ARRAY_114, true, suppressEmanateTokens ? null : PHRASE_ARRAY_EMPTY);
@@ -547,10 +547,8 @@ using RewriteRuleNodeStream = Antlr.Runtime.Tree.RewriteRuleNodeStream;
 			    case 19 : 
 			        {
 			        	Match(input,1838,FOLLOW_1838_in_commentTarget2790,PHRASE_FOLLOW_1838_in_commentTarget2790); if (failed) return ;
-			        	// The set test runs again on the token after 1838. Because alternative 19
-			        	// was chosen for a different second token, this test fails and a
-			        	// MismatchedSetException is raised, unless the decision above gets a
-			        	// different input.
+			        	// The set test runs again on the token after 1838, which the decision
+			        	// above found to be 600 or 940.
 			        	if ( input.LA(1) == 600 || input.LA(1) == 940 ) 
 			        	{
 			        	    EmanateFollowTokens(1, FOLLOW_set_in_commentTarget2792, PHRASE_FOLLOW_set_in_commentTarget2792);
