@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
+using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Devart.Shell.Host;
 using Xunit;
@@ -19,12 +21,30 @@ namespace Tests.Part021
 			return ServiceManager.GetContainer(Constants.PgSqlProviderId);
 		}
 
-		private static ISqlParser Parse(string script)
+		/// <summary>The code contexts (completion places) a parse opens, in order, and how many it closes.</summary>
+		public sealed class CodeContextRecorder : ISqlParserActionTarget
+		{
+			public List<CodeContexts> Opened { get; } = new List<CodeContexts>();
+			public int Closed { get; private set; }
+
+			public object Do(uint code, object[] args)
+			{
+				if (code == Actions.SetCodeContext)
+					Opened.Add((CodeContexts)Convert.ToUInt64(args[0]));
+				else if (code == Actions.ResetCodeContext)
+					Closed++;
+				return null;
+			}
+		}
+
+		private static ISqlParser Parse(string script, object actionTarget = null)
 		{
 			IIocContainer container = StartedContainer();
 			ISqlTokenSource tokens = container.Resolve<ITokenSourceProvider>().GetTokens(script, true);
 			ITokenStreamEx stream = container.Resolve<ITokenStreamProvider>().CreateTokenStream(tokens, null);
 			var parser = container.Resolve<ISqlParser>(stream);
+			if (actionTarget != null)
+				parser.AddActionTarget(actionTarget);
 			parser.Parse(null, new ParseOptions(ParseRequest.Full));
 			return parser;
 		}
@@ -113,6 +133,20 @@ $$ LANGUAGE plpgsql;");
 			Assert.Equal(new[] { "SELECT", "CREATE", "DO", "UPDATE" }, parser.RootNode.Children.Select(n => n.Name));
 			// the SQL body is parsed by the SQL parser: its SELECT node stands in the function's injection node
 			Assert.Equal("SELECT", parser.RootNode.Children[1].Children.Single().Children.Single().Name);
+		}
+
+		[Fact]
+		public void CallInABodyOpensAndClosesTheRoutineAndArgumentsPlacesAsACallStatementDoes()
+		{
+			var statement = new CodeContextRecorder();
+			Parse("CALL p(1);", statement);
+			var body = new CodeContextRecorder();
+			Parse("DO $$ BEGIN CALL p(1); END $$;", body);
+
+			Assert.Equal(new List<CodeContexts> { CodeContexts.Routine, CodeContexts.Arguments }, statement.Opened);
+			// the body's block, then the call's procedure name and its arguments
+			Assert.Equal(new List<CodeContexts> { CodeContexts.SubqueryContext, CodeContexts.Routine, CodeContexts.Arguments }, body.Opened);
+			Assert.Equal(3, body.Closed);
 		}
 
 		[Fact]
