@@ -2319,7 +2319,7 @@ public void callProcedureName()
 {   
     // The completion context is recorded before the name is parsed, so it covers the position
     // where the procedure name starts.
-    Do(0 /* AddPosition */, (object)MySqlIdentifierQuotedAtIdentifier, TE(-1));
+    Do(Actions.SetCodeContext, CodeContexts.Routine, TE(-1));
     		
     try 
     {
@@ -2330,9 +2330,9 @@ public void callProcedureName()
     		followingStackPointer_--;
     		if (failed) return ;
     		
-    		// The procedure reference is marked only after schemaObjectName succeeds. A failed or
+    		// The routine context is closed only after schemaObjectName succeeds. A failed or
     		// backtracking pass returns before reaching it.
-    		Do(0 /* MarkProcReference */);
+    		Do(Actions.ResetCodeContext);
     	}
     }
 
@@ -2357,7 +2357,7 @@ public void callArguments()
 {   
     // Opens a completion region ahead of the argument list, so positions inside the arguments fall
     // under that context.
-    Do(0 /* AddPosition */, (object)RegionStart, TE(-1));
+    Do(Actions.SetCodeContext, CodeContexts.Arguments, TE(-1));
     		
     try 
     {
@@ -2368,8 +2368,8 @@ public void callArguments()
     		followingStackPointer_--;
     		if (failed) return ;
     		
-    		// Marked only after the whole argument list has parsed without a failed flag.
-    		Do(0 /* MarkProcReference */);
+    		// Closed only after the whole argument list has parsed without a failed flag.
+    		Do(Actions.ResetCodeContext);
     	}
     }
 
