@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Devart.DbForge;
 using Devart.DbForge.LanguageService;
+using Devart.DbForge.SqlComplete;
 using Devart.Shell;
 using Xunit;
 
@@ -10,13 +12,15 @@ namespace Tests.Part021
 	[Collection("Part021")]
 	public class RedShiftSqlParserTests
 	{
-		private static ISqlParser Parse(string script)
+		private static ISqlParser Parse(string script, object actionTarget = null)
 		{
 			IIocContainer redShift = PgSqlParserTests.StartedContainer()[new Guid("4288E823-BF82-4E8D-A78A-B7B02CEF55E6")];
 			ISqlTokenSource tokens = redShift.Resolve<ITokenSourceProvider>().GetTokens(script, true);
 			ITokenStreamEx stream = redShift.Resolve<ITokenStreamProvider>().CreateTokenStream(tokens, null);
 			var parser = (ISqlParser)((IocContainer)redShift).Resolve(typeof(IInjectionParser), "sql", new object[] { stream });
 			Assert.Equal("RedShiftSqlParser", parser.GetType().Name);
+			if (actionTarget != null)
+				parser.AddActionTarget(actionTarget);
 			parser.Parse(null, new ParseOptions(ParseRequest.Full));
 			return parser;
 		}
@@ -79,6 +83,20 @@ END;
 $$ LANGUAGE plpgsql;");
 
 			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+		}
+
+		[Fact]
+		public void ASelectListInAProcedureBodyIsTheSelectListPlace()
+		{
+			var places = new PgSqlParserTests.CodeContextRecorder();
+			ISqlParser parser = Parse(@"CREATE PROCEDURE copy_ids() AS $$
+BEGIN
+  INSERT INTO ids SELECT id FROM sales;
+END;
+$$ LANGUAGE plpgsql;", places);
+
+			Assert.Empty(parser.Errors.Select(e => e.Token.Text + "@" + e.Token.Line + ":" + e.Token.CharPositionInLine));
+			Assert.Contains(CodeContexts.BlockComment, places.Opened);
 		}
 
 		[Fact]

@@ -205,7 +205,7 @@ public partial class RedShiftPlParser : Devart.DbForge.LanguageService.PgSql.PgS
 		// The recovery range is opened before the leading keyword is matched, and EndRecoveryRange
 		// in finally always closes it. This keeps the range balanced on early returns too.
 		StartRecoveryRange(true, selectListRecoveryRange);
-		Do(131075u, (object)BlockComment, TE(1));
+		Do(131075u, CodeContexts.BlockComment, TE(1));
 		try
 		{
 			// The query must begin with this keyword. The select-list body after it is optional.
