@@ -79,9 +79,9 @@ public partial class PgSqlParser
             {
                 // schema.sql:7809:13: ( COMMENTS | CONSTRAINTS | DEFAULTS | IDENTITY | INCLUDING | INDEXES | STATISTICS | STORAGE )
                 {
-                    // The set holds six token types, not the eight keywords the grammar lists, so
-                    // membership is decided by these numbers and not by the rule text.
-                    if (input.LA(1) == 146 || input.LA(1) == 622 || input.LA(1) == 646 || input.LA(1) == 777 || input.LA(1) == 1275 || input.LA(1) == 2194)
+                    // The set holds eight token types, the grammar's keywords with ALL in place of
+                    // INCLUDING, so membership is decided by these numbers and not by the rule text.
+                    if (input.LA(1) == 146 || input.LA(1) == 622 || input.LA(1) == 646 || input.LA(1) == 777 || input.LA(1) == 1252 || input.LA(1) == 1275 || input.LA(1) == 2190 || input.LA(1) == 2194)
                     {
                         EmanateFollowTokens(1, FOLLOW_set_in_likeOption0, PHRASE_FOLLOW_set_in_likeOption0);
                         NextToken(CHECK_ARRAY_616);

@@ -65,13 +65,13 @@ partial class PlPgSqlParser
   }
 
   /// <summary>
-  /// Accepts exactly one token from a fixed set of six as a LIKE option.
+  /// Accepts exactly one token from a fixed set of eight as a LIKE option.
   /// </summary>
   public void likeOption()
   {
     try
     {
-      if (input.LA(1) == 146 || input.LA(1) == 622 || input.LA(1) == 646 || input.LA(1) == 777 || input.LA(1) == 1275 || input.LA(1) == 2194)
+      if (input.LA(1) == 146 || input.LA(1) == 622 || input.LA(1) == 646 || input.LA(1) == 777 || input.LA(1) == 1252 || input.LA(1) == 1275 || input.LA(1) == 2190 || input.LA(1) == 2194)
         {
           EmanateFollowTokens(1, FOLLOW_set_in_likeOption0, PHRASE_FOLLOW_set_in_likeOption0);
           NextToken(CHECK_ARRAY_692);

@@ -162,6 +162,12 @@ $$ LANGUAGE plpgsql;");
 		}
 
 		[Fact]
+		public void ALikeCopiesIdentityAndStatisticsInSqlAndInABody()
+		{
+			Assert.Empty(Parse("CREATE TABLE t2 (LIKE t INCLUDING IDENTITY EXCLUDING STATISTICS);\nDO $$ BEGIN CREATE TABLE t3 (LIKE t INCLUDING STATISTICS); END $$;").Errors.Select(e => e.ToString()));
+		}
+
+		[Fact]
 		public void KeywordsStandAsNamesUnlessReserved()
 		{
 			// "name", "text" and "value" are keywords that PostgreSQL lets stand as names; an alias needs no AS
