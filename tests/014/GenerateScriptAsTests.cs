@@ -6,6 +6,7 @@ using Devart.Data.PostgreSql;
 using Devart.DbForge;
 using Devart.DbForge.DbObjectControllers;
 using Devart.DbForge.DbObjectModels;
+using Devart.DbForge.DbObjectModels.PostgreSql;
 using Devart.DbForge.DbObjects;
 using Devart.DbForge.DbObjects.PostgreSql;
 using Devart.Shell;
@@ -200,6 +201,26 @@ ORDER BY 2 DESC", connection))
 				PgTestDatabase.Execute(database.Name, "UPDATE stamps SET d = '2000-01-01', ts = '2000-01-01', t = '01:00'");
 				database.RunScript(generator.Generate(new[] { table }, GenerateContentType.Update));
 				Assert.Equal(1L, PgTestDatabase.Execute(database.Name, "SELECT count(*) FROM stamps WHERE id = 0 AND d = CURRENT_DATE AND ts > '2000-01-01' AND t <> '01:00'"));
+			}
+		}
+
+		[Fact]
+		public void AnIndexModelWithoutTheRecursiveFlagIsBuiltOnThePartitionsToo()
+		{
+			IIocContainer container = Start();
+			using (var database = new PgTestDatabase("t014_"))
+			{
+				database.RunScript("CREATE TABLE sales (id int, at date) PARTITION BY RANGE (at); CREATE TABLE sales_2024 PARTITION OF sales FOR VALUES FROM ('2024-01-01') TO ('2025-01-01');");
+				IDataConnectionSupport support = database.Connect(container);
+				var index = new PgSqlIndexModel(new ObjectModelName(null) { Parts = { { "Schema", "public" }, { "Index", "sales_at_idx" } } }, new ServerLocation(support, database.Name))
+				{
+					Parent = new DbObjectReference("sales", DbObjectType.Table) { Parent = new DbObjectReference("public", DbObjectType.Schema) }
+				};
+				index.AddReference(new PgSqlIndexColumnReference("at"));
+				var builder = container.Resolve<IModelScriptBuilder>(support.ServerInformation);
+
+				database.RunScript(builder.GetDdlText(index, GenerateContentType.Create));
+				Assert.Equal(1L, Convert.ToInt64(PgTestDatabase.Execute(database.Name, "SELECT count(*) FROM pg_indexes WHERE tablename = 'sales_2024'")));
 			}
 		}
 	}

@@ -671,10 +671,11 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 		private string GetIndexText(PgSqlIndexModel index)
 		{
 			StringBuilder stringBuilder = new StringBuilder("create " + (index.IsUnique ? "unique " : string.Empty) + "index " + this.GetIfNotExists("Index") + this.QuoteName(index.Name));
-			bool concurrent = index.Properties.GetProperty<bool>(IndexConcurrentProperty, false);
-			// When the concurrent flag is false the index is built with "on only", so it is not
-			// applied to child tables; when true only a space is written.
-			stringBuilder.AppendLine().Append("on " + (concurrent ? " " : "only ") + this.GetReferenceName(index.Parent));
+			bool recursive = index.Properties.GetProperty<bool>(IndexRecursiveProperty, true);
+			// When the recursive flag is false (the server's index was made with ON ONLY) the index is
+			// built with "on only", so it is not applied to child tables; when true or unset (an
+			// ordinary index) only a space is written.
+			stringBuilder.AppendLine().Append("on " + (recursive ? " " : "only ") + this.GetReferenceName(index.Parent));
 			IDbObjectReference dbObjectReference = index.References.FirstOrDefault((IDbObjectReference r) => r.ObjectType == DbObjectType.AccessMethod);
 			// btree is the default access method and is not written.
 			if (dbObjectReference != null && dbObjectReference.Name != "btree")
@@ -1544,7 +1545,7 @@ namespace Devart.DbForge.DbObjectModels.Controllers.PostgreSql
 
 		private const byte IndexPredicateProperty = 12;
 
-		private const byte IndexConcurrentProperty = 13;
+		private const byte IndexRecursiveProperty = 13;
 
 		private const byte MaterializedViewStorageParametersProperty = 10;
 
