@@ -157,15 +157,10 @@ namespace Devart.DbForge.DbObjectModels.Describe
           catch (Exception)
           {
             // Other errors become ConnectionClosedException when the connection has dropped, and
-            // otherwise are rethrown unchanged.
+            // otherwise are rethrown unchanged. The reader is left open, even after an error: the
+            // executor moves on from it to the next result or command, and closes it at dispose.
             this.CheckExceptionOnClosedConnection();
             throw;
-          }
-          finally
-          {
-            // The reader is closed even after an error so the executor can move to the next result
-            // or command.
-            dataReader.Close();
           }
           ++queryIndex;
           // No progress is reported past the last query, since its index would be out of range.

@@ -38,8 +38,10 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql.Describe
       if (!this.queryEnumerator.MoveNext())
         return (IDataReader) null;
       ((IDbCommand) this.command).CommandText = this.queryEnumerator.Current.Text;
-      // The previous reader must be closed before this call, because the connection holds one open
+      // The previous reader is closed before this call, because the connection holds one open
       // reader at a time.
+      if (this.dataReader != null)
+        this.dataReader.Close();
       return this.dataReader = ((IDbCommand) this.command).ExecuteReader();
     }
   }
