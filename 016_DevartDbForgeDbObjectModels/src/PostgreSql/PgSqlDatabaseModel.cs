@@ -14,7 +14,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
   {
     private string FOwner;
     private bool FTemplate;
-    private bool FEncoding;
+    private string FEncoding;
     private string FCollationOrder;
     private string FCharacterClassification;
     private string FTableSpace;
@@ -40,7 +40,7 @@ namespace Devart.DbForge.DbObjectModels.PostgreSql
       set { FTemplate = value; }
     }
     
-    public bool Encoding
+    public string Encoding
     {
       get { return FEncoding; }
       set { FEncoding = value; }
