@@ -105,8 +105,8 @@ namespace t5H3
 				// Dimensions = 3.
 				info.Dimensions = properties.Count((Tuple<DataTypeModelProperty, string> property) => property.Item1 == DataTypeModelProperty.Dimension);
 				info.Length = GetPropertyValue<int>(properties, DataTypeModelProperty.Length);
-				info.Precision = GetPropertyValue<int>(properties, DataTypeModelProperty.Length);
-				info.Scale = GetPropertyValue<int>(properties, DataTypeModelProperty.Length);
+				info.Precision = GetPropertyValue<int>(properties, DataTypeModelProperty.Precision);
+				info.Scale = GetPropertyValue<int>(properties, DataTypeModelProperty.Scale);
 			}
 			return info;
 		}
