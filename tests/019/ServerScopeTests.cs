@@ -100,6 +100,29 @@ CREATE ROLE r{db};";
 		}
 
 		[Fact]
+		public void AKeyAfterADroppedColumnNamesItsOwnColumns()
+		{
+			using (var db = new Db019("CREATE TABLE public.gaps (id int, gone int, code text UNIQUE);\nALTER TABLE public.gaps DROP COLUMN gone"))
+			{
+				IIocContainer container = Provider022.Start();
+				IDataConnectionSupport support = Provider022.Connect(container, db.Connection);
+				try
+				{
+					ServerScopeDescriber describer = Describer(container, support);
+					var database = (ICompositeDeclaration)describer.Describe(null).Single(d => d.Type == DeclarationType.Database && d.Name == db.Name);
+					describer.Describe(new DeclarationUpdateInfo(database, DeclarationType.Schema));
+					ICompositeDeclaration gaps = Member(Member(database, "public", DeclarationType.Schema), "gaps", DeclarationType.Table);
+					describer.Describe(new DeclarationUpdateInfo(gaps, DeclarationType.Column | DeclarationType.Index));
+					Assert.Equal(new[] { "code" }, ((IndexDeclaration)gaps.Members.Single(d => d.Type == DeclarationType.Index)).Columns.ToArray());
+				}
+				finally
+				{
+					support.Close();
+				}
+			}
+		}
+
+		[Fact]
 		public void AnOrdinaryRoleSeesTheRoles()
 		{
 			using (var db = new Db019("CREATE ROLE r{db} LOGIN PASSWORD 'r'"))

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 
 using Devart.DbForge;
 using Devart.DbForge.DeclarationRepository;
@@ -55,18 +56,18 @@ namespace Devart.DbForge.DeclarationRepository.PostgreSql {
 			if(columns == null || columns.Count == 0)
 				return;
 
-			// conkey arrives as text such as {2,1}; each number is a 1-based column position. For
-			// {2,1}, columns[1] and then columns[0] are added in that order. Values that do not
-			// parse or are out of range are skipped.
+			// conkey arrives as text such as {2,1}; each number is a column's attnum, the Id its
+			// column declaration was read with. For {2,1}, the columns with Id 2 and then Id 1 are
+			// added in that order. Values that do not parse or match no column are skipped.
 			cols = cols.Trim(new char[] { '{', '}' });
 			var names = cols.Split(new char[] { ',' });
 
-			// This maps attnum to list position, which holds only while the loaded column list has
-			// no gaps from dropped columns.
+			// A column is found by its attnum, not its list position, so gaps left by dropped
+			// columns do not shift the key.
 			foreach(var name_str in names) {
 				int id;
-				if(int.TryParse(name_str, out id) && id >= 1 && id <= columns.Count)
-					index.Columns.Add(columns[id - 1].Name);
+				if(int.TryParse(name_str, out id) && columns.Any(c => c.Id == id))
+					index.Columns.Add(columns.First(c => c.Id == id).Name);
 			}
 
 			table.Members.Add(index);
