@@ -80,5 +80,16 @@ namespace Tests.Part010
 			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 4));
 			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 1, 1));
 		}
+
+		/// <summary>The server's text of a three-dimensional array parses to its elements.</summary>
+		[Fact]
+		public void ArraysParseTheServersText()
+		{
+			using (PgSqlConnection connection = PgTestDatabase.Open())
+			{
+				var cube = PgSqlArray.Parse((string)PgTestDatabase.Scalar(connection, "SELECT CAST(ARRAY[[[1,2],[3,4]],[[5,6],[7,8]]] AS text)"), PgSqlType.Int);
+				Assert.Equal(7, cube.GetValue(2, 2, 1));
+			}
+		}
 	}
 }

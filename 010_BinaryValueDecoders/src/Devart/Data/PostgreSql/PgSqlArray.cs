@@ -444,7 +444,7 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>
-    /// Only a separator that comes after both a '{' and a '}' has been seen counts, which means it
+    /// Only a separator that comes after the '}' closing the first '{' counts, which means it
     /// lies after a finished inner group. Quote state is toggled by '"' unless the quote is
     /// preceded by a backslash.
     /// </summary>
@@ -452,15 +452,15 @@ namespace Devart.Data.PostgreSql
     {
       char valueSeparator = (type == PgSqlType.Box) ? ';' : ',';
       bool inNonames = false;
-      bool openBracketFound = false;
+      int openBracketCount = 0;
       bool closeBracketFound = false;
 
       while (index < value.Length)
       {
         if (value[index] == '{' && !inNonames)
-          openBracketFound = true;
+          openBracketCount++;
         else if (value[index] == '}' && !inNonames)
-          closeBracketFound = true;
+          closeBracketFound = --openBracketCount == 0;
         else if (value[index] == '"')
         {
           if (inNonames)
@@ -471,7 +471,7 @@ namespace Devart.Data.PostgreSql
           else
             inNonames = true;
         }
-        else if (value[index] == valueSeparator && !inNonames && openBracketFound && closeBracketFound)
+        else if (value[index] == valueSeparator && !inNonames && closeBracketFound)
           return;
 
         index++;
