@@ -81,7 +81,7 @@ namespace Tests.Part010
 			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 1, 1));
 		}
 
-		/// <summary>The server's text of a three-dimensional array parses to its elements.</summary>
+		/// <summary>The server's text of a three-dimensional array and of text elements with quotes and backslashes parses to its elements, and so does the array's own text.</summary>
 		[Fact]
 		public void ArraysParseTheServersText()
 		{
@@ -89,6 +89,9 @@ namespace Tests.Part010
 			{
 				var cube = PgSqlArray.Parse((string)PgTestDatabase.Scalar(connection, "SELECT CAST(ARRAY[[[1,2],[3,4]],[[5,6],[7,8]]] AS text)"), PgSqlType.Int);
 				Assert.Equal(7, cube.GetValue(2, 2, 1));
+				var text = PgSqlArray.Parse((string)PgTestDatabase.Scalar(connection, "SELECT CAST(ARRAY['e\\', 'a\"b', 'c\\d', '\"q\"'] AS text)"), PgSqlType.Text);
+				Assert.Equal(new object[] { "e\\", "a\"b", "c\\d", "\"q\"" }, new[] { text[1], text[2], text[3], text[4] });
+				Assert.Equal(text, PgSqlArray.Parse(text.ToString(), PgSqlType.Text));
 			}
 		}
 	}

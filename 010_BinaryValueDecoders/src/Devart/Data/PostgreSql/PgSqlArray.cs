@@ -445,8 +445,8 @@ namespace Devart.Data.PostgreSql
 
     /// <summary>
     /// Only a separator that comes after the '}' closing the first '{' counts, which means it
-    /// lies after a finished inner group. Quote state is toggled by '"' unless the quote is
-    /// preceded by a backslash.
+    /// lies after a finished inner group. A backslash escapes the character after it, and quote
+    /// state is toggled by any other '"'.
     /// </summary>
     private static void GetArraySeparatorIndex(string value, ref int index, PgSqlType type, int deepLevel)
     {
@@ -457,20 +457,14 @@ namespace Devart.Data.PostgreSql
 
       while (index < value.Length)
       {
-        if (value[index] == '{' && !inNonames)
+        if (value[index] == '\\')
+          index++;
+        else if (value[index] == '{' && !inNonames)
           openBracketCount++;
         else if (value[index] == '}' && !inNonames)
           closeBracketFound = --openBracketCount == 0;
         else if (value[index] == '"')
-        {
-          if (inNonames)
-          {
-            if (index != 0 && value[index - 1] != '\\')
-              inNonames = false;
-          }
-          else
-            inNonames = true;
-        }
+          inNonames = !inNonames;
         else if (value[index] == valueSeparator && !inNonames && closeBracketFound)
           return;
 
@@ -552,16 +546,16 @@ namespace Devart.Data.PostgreSql
           bool waitForDelimiter = false;
           while (i < value.Length)
           {
-            if (value[i] == '"')
-              if (i == 0 || (i > 0 && value[i - 1] != '\\'))
+            if (value[i] == '\\')
+              i++;
+            else if (value[i] == '"')
               {
                 inNonames = !inNonames;
                 if (inNonames && waitForDelimiter)
                     throw new FormatException(string.Format("The string representation of the array has invalid format: missing delimiter or closing double quotes.\r\n {0}", value));
                 waitForDelimiter = true;
               }
-            
-            if (value[i] == ',' && !inNonames)
+            else if (value[i] == ',' && !inNonames)
             {
               string it = value.Substring(start, i - start);
               if (elemType == PgSqlType.ByteA)
@@ -811,7 +805,7 @@ namespace Devart.Data.PostgreSql
     /// <summary>
     /// Geometric and range values are always quoted. Timestamps and rows are quoted only when they
     /// contain a comma. Text is quoted when it is empty, reads as the null marker, or contains
-    /// braces, commas or spaces, so that it parses back as the same single element.
+    /// braces, commas, spaces or quotes, so that it parses back as the same single element.
     /// </summary>
     private static string QuoteIfNeed(string value, PgSqlType type)
     {
@@ -835,7 +829,7 @@ namespace Devart.Data.PostgreSql
       if (PgSqlUtils.IsTextTypes(type))
       {
         value = EscapeIfNeed(value, type);
-        if (value == string.Empty || PgSqlUtils.IsDbNullStr(value) || value.IndexOfAny(new char[] { '{', '}', ',', ' ' }) != -1)
+        if (value == string.Empty || PgSqlUtils.IsDbNullStr(value) || value.IndexOfAny(new char[] { '{', '}', ',', ' ', '"' }) != -1)
           value = string.Format("\"{0}\"", value);
         return value;
       }
@@ -851,7 +845,8 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>
-    /// Strips either plain surrounding quotes or backslash-escaped ones, after trimming whitespace.
+    /// Strips either plain surrounding quotes or backslash-escaped ones, after trimming whitespace,
+    /// and then the backslash that escapes a character.
     /// </summary>
     private static string UnquoteIfNeed(string value, PgSqlType type)
     {
@@ -862,6 +857,8 @@ namespace Devart.Data.PostgreSql
         value = value.Substring(1, value.Length - 2);
       else if (value != null && value.Length > 3 && value[0] == '\\' && value[1] == '"' && value[value.Length - 2] == '\\' && value[value.Length - 1] == '"')
         value = value.Substring(2, value.Length - 4);
+      if (value != null)
+        value = System.Text.RegularExpressions.Regex.Replace(value, @"\\(.)", "$1", System.Text.RegularExpressions.RegexOptions.Singleline);
 
       return value;
     }
