@@ -81,6 +81,14 @@ namespace Tests.Part010
 			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 1, 1));
 		}
 
+		/// <summary>An array, also the null array, is unequal to null.</summary>
+		[Fact]
+		public void ArraysAreUnequalToNull()
+		{
+			Assert.False(new PgSqlArray(new object[] { 1 }, PgSqlType.Int, 1, 1).Equals(null));
+			Assert.False(PgSqlArray.Null.Equals(null));
+		}
+
 		/// <summary>The server's text of a three-dimensional array and of text elements with quotes and backslashes parses to its elements, and so does the array's own text.</summary>
 		[Fact]
 		public void ArraysParseTheServersText()

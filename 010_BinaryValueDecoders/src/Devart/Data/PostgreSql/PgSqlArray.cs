@@ -302,7 +302,7 @@ namespace Devart.Data.PostgreSql
         return (PgSqlArray)obj == this;
 
       // A null array also equals DBNull.Value.
-      return obj.Equals(DBNull.Value) && IsNull;
+      return obj != null && obj.Equals(DBNull.Value) && IsNull;
     }
 
     public IEnumerator GetEnumerator()
