@@ -81,12 +81,13 @@ namespace Tests.Part010
 			Assert.Throws<System.ArgumentOutOfRangeException>(() => array.GetValue(1, 1, 1));
 		}
 
-		/// <summary>An array, also the null array, is unequal to null.</summary>
+		/// <summary>An array, also the null array, is unequal to null, and the null array serves as a dictionary key.</summary>
 		[Fact]
-		public void ArraysAreUnequalToNull()
+		public void ArraysAreUnequalToNullAndTheNullArrayHashes()
 		{
 			Assert.False(new PgSqlArray(new object[] { 1 }, PgSqlType.Int, 1, 1).Equals(null));
 			Assert.False(PgSqlArray.Null.Equals(null));
+			Assert.Equal(1, new System.Collections.Generic.Dictionary<PgSqlArray, int> { { PgSqlArray.Null, 1 } }[PgSqlArray.Null]);
 		}
 
 		/// <summary>The server's text of a three-dimensional array and of text elements with quotes and backslashes parses to its elements, and so does the array's own text.</summary>

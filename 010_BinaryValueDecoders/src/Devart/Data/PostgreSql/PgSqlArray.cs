@@ -284,6 +284,8 @@ namespace Devart.Data.PostgreSql
 
     public override int GetHashCode()
     {
+      if (this.IsNull)
+        return 0;
       // XOR is order-independent, so arrays that hold the same elements in a different order share
       // a hash. That is allowed, because Equals compares positions.
       int code = Rank ^ PgSqlType.GetHashCode();
