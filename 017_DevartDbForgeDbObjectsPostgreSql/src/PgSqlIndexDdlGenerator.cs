@@ -155,10 +155,13 @@ namespace Devart.DbForge.DbObjects.PostgreSql {
 		/// </summary>
 		internal string GetPrimaryScript(DbIndex index, IOptionGroup options, IServerInformation server, ISchemaObjectNameConverter nameConverter, DbColumnCollection columns = null) {
 			var storageOptions = (IPgSqlIndexOptionsProvider)index;
+			var key = index as PgSqlUniqueKey;
 			return new StringBuilder()
 				.Append("PRIMARY KEY")
 				.Append(" ")
 				.AppendFormat("({0})", GetColumnsListForIndex(columns ?? index.Columns, storageOptions, nameConverter))
+				.Append(" DEFERRABLE", key?.Deferrable == true)
+				.Append(" INITIALLY DEFERRED", key?.Deferrable == true && key.Deferred)
 				.ToString();
 		}
 

@@ -139,6 +139,7 @@ public class PgSqlUniqueKeyDdlGenerator
 		StringBuilder stringBuilder = new StringBuilder();
 		stringBuilder.AppendFormat("CONSTRAINT {0} UNIQUE", nameConverter.Validate(key.Name));
 		AppendColumnList(stringBuilder, key);
+		stringBuilder.Append(" DEFERRABLE", key.Deferrable).Append(" INITIALLY DEFERRED", key.Deferrable && key.Deferred);
 		return stringBuilder.ToString();
 	}
 

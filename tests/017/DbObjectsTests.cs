@@ -288,6 +288,17 @@ namespace Tests.Part017
 		}
 
 		[Fact]
+		public void DeferrableKeysAreAddedBackDeferrable()
+		{
+			string connection = db.ConnectionTo(db.DatabaseName);
+			DbObjectsFixture.Execute(connection, "CREATE SCHEMA s17k", "CREATE TABLE s17k.codes (id int PRIMARY KEY DEFERRABLE, code int UNIQUE DEFERRABLE INITIALLY DEFERRED)");
+			PgSqlUniqueKey[] keys = FreshSchema("s17k").GetCollection("Table").Cast<PgSqlTable>().Single().Constraints.OfType<PgSqlUniqueKey>().ToArray();
+			string[] scripts = keys.Select(k => k.GetActionScript(new ScriptAction(ScriptActionType.Create, k), new OptionGroup(), k.ServerInformation)).ToArray();
+			DbObjectsFixture.Execute(connection, new[] { "ALTER TABLE s17k.codes DROP CONSTRAINT codes_pkey, DROP CONSTRAINT codes_code_key" }.Concat(scripts).ToArray());
+			Assert.Equal("p10,u11", PgTestDatabase.Execute(db.DatabaseName, "SELECT string_agg(contype::text || condeferrable::int || condeferred::int, ',' ORDER BY contype) FROM pg_constraint WHERE conrelid = 's17k.codes'::regclass"));
+		}
+
+		[Fact]
 		public void AFunctionsDdlAndGrantsRunWhenWrittenUnderTurkishCulture()
 		{
 			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17t", "CREATE FUNCTION s17t.twice(a integer) RETURNS integer LANGUAGE sql AS 'SELECT a * 2'",
