@@ -326,7 +326,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql
 		{
 			var target = diff.Target;
 			var sourceSchemaView = diff.Source;
-			var sourceViewName = sourceSchemaView.GetFullName(sourceSchemaView.Name, options, serverInformation);
+			// RENAME TO takes the bare new name: the view stays in its schema.
+			var sourceViewName = sourceSchemaView.ValidName;
 			var targetViewName = target.GetFullName(target.Name, options, serverInformation);
 
 			var script = new StringBuilder(0x100);

@@ -299,6 +299,22 @@ namespace Tests.Part017
 		}
 
 		[Fact]
+		public void AMaterializedViewIsRenamedInItsSchema()
+		{
+			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17m", "CREATE MATERIALIZED VIEW s17m.totals AS SELECT 1 AS x");
+			PgSqlMaterializedView target = FreshSchema("s17m").GetCollection("MaterializedView").Cast<PgSqlMaterializedView>().Single();
+			PgSqlMaterializedView source = FreshSchema("s17m").GetCollection("MaterializedView").Cast<PgSqlMaterializedView>().Single();
+			source.Name = "sums";
+			var difference = new PgSqlMaterializedViewDifference(source, target, new DifferencePropertyStates[PgSqlMaterializedViewDifference.PropertiesCount], new OptionGroup(), target.NameConverter);
+			string script = difference.GetActionScript(new ScriptAction(ScriptActionType.Rename, difference), new OptionGroup(), target.ServerInformation);
+			using (var empty = new PgTestDatabase("p017_mv_"))
+			{
+				DbObjectsFixture.Execute(db.ConnectionTo(empty.Name), "CREATE SCHEMA s17m", "CREATE MATERIALIZED VIEW s17m.totals AS SELECT 1 AS x", script);
+				Assert.Equal("sums", PgTestDatabase.Execute(empty.Name, "SELECT string_agg(matviewname, ',') FROM pg_matviews WHERE schemaname = 's17m'"));
+			}
+		}
+
+		[Fact]
 		public void AFunctionsDdlAndGrantsRunWhenWrittenUnderTurkishCulture()
 		{
 			DbObjectsFixture.Execute(db.ConnectionTo(db.DatabaseName), "CREATE SCHEMA s17t", "CREATE FUNCTION s17t.twice(a integer) RETURNS integer LANGUAGE sql AS 'SELECT a * 2'",
