@@ -38,9 +38,8 @@ namespace Devart.DbForge.DbObjects.PostgreSql.Snapshot.Readers
 					view.DefinitionText = SnapshotUtils.ReadField(reader);
 					break;
 				case "Rules":
-					// Rules are read as plain strings here, while the serializer writes them as
-					// objects.
-					SnapshotUtils.DeserializeTypedList(reader, view.Rules, SnapshotUtils.DeserializeString);
+					// Rules are read back as the rule objects the serializer writes.
+					SnapshotUtils.DeserializeSubObjectsList(reader, snapshotContext, view, view.Rules, GetSubObjectDeserializer("Rule"));
 					break;
 				default:
 					base.ReadMetaData(reader, snapshotContext, obj);
