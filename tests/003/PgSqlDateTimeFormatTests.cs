@@ -32,7 +32,7 @@ namespace Tests.Part003
 		{
 			var date = new DateTime(2021, 3, 6, 14, 5, 0);
 			using (var connection = PgTestDatabase.Open())
-				foreach (string pattern in new[] { "ddd, MMM d yyyy", "dddd, MMMM d, yyyy" })
+				foreach (string pattern in new[] { "ddd, MMM d yyyy", "dddd, MMMM d, yyyy", "'Day' d 'of' MMMM" })
 					using (var command = new PgSqlCommand("SELECT to_char(CAST(:d AS timestamp), CAST(:f AS text))", connection))
 					{
 						command.Parameters.AddWithValue("d", date);

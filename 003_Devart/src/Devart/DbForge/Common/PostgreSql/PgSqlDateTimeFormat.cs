@@ -142,18 +142,14 @@ namespace Devart.DbForge.Common.PostgreSql
 						// and minutes.
 						postgreFormat.Append(n == 1 ? "TZH" : "TZH:TZM");
 						break;
-					// A single quote is copied unchanged and does not start a skipped literal.
-					case '\'':
-						postgreFormat.Append(csFormat[idx]);
-						idx++;
-						break;
 					// The '%' prefix is dropped, so "%d" is treated as "d".
 					case '%':
 						idx++;
 						break;
-					// Double-quoted text is copied along with its quotes. If there is no closing
-					// quote, the rest of the input is copied and a closing quote is appended, so
-					// the output always ends the literal.
+					// Text in single or double quotes is copied in double quotes, PostgreSQL's
+					// literal text. If there is no closing quote, the rest of the input is copied
+					// and a closing quote is appended, so the output always ends the literal.
+					case '\'':
 					case '\"':
 						int start = idx; 
 						idx++;
@@ -161,12 +157,12 @@ namespace Devart.DbForge.Common.PostgreSql
 						if (idx < 0)
 						{
 							idx = value.Length;
-							postgreFormat.Append(csFormat.Substring(start, idx - start)).Append('\"');
+							postgreFormat.Append('\"').Append(csFormat.Substring(start + 1, idx - start - 1)).Append('\"');
 						}
 						else
 						{
 							idx++;
-							postgreFormat.Append(csFormat.Substring(start, idx - start));
+							postgreFormat.Append('\"').Append(csFormat.Substring(start + 1, idx - start - 2)).Append('\"');
 						}
 						break;
 					case ':':
