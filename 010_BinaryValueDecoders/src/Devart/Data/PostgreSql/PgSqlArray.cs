@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -860,7 +861,7 @@ namespace Devart.Data.PostgreSql
       else if (value != null && value.Length > 3 && value[0] == '\\' && value[1] == '"' && value[value.Length - 2] == '\\' && value[value.Length - 1] == '"')
         value = value.Substring(2, value.Length - 4);
       if (value != null)
-        value = System.Text.RegularExpressions.Regex.Replace(value, @"\\(.)", "$1", System.Text.RegularExpressions.RegexOptions.Singleline);
+        value = Regex.Replace(value, @"\\(.)", "$1", RegexOptions.Singleline);
 
       return value;
     }
